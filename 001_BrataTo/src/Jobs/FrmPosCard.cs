@@ -1,0 +1,841 @@
+using BrataTo.AppWide;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using Infragistics.Win.UltraWinToolbars;
+using BrataTo.Entities;
+using BrataTo.Misc;
+using BrataTo.Services;
+using BrataTo.TransactionContext;
+using BrataTo.Data;
+using BrataTo.Utilities;
+using BrataTo.ML;
+namespace BrataTo.Jobs
+{
+    public partial class FrmPosCard : CCardForm
+    {
+        private void bgwLoadJobItemData_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                var bgw = sender as BackgroundWorker;
+                var parameters = e.Argument as JobLineParameter;
+                var wm = new JobItemQuery(true, true);
+                // Only lines for the requested job are fetched, and the job id is carried into the
+                // result so the completed handler can check it.
+                wm.AppendEquals(JobItemColumn.JobId, parameters.JobID.ToString());
+
+                // Cancellation is checked between each costly step so a superseded load stops
+                // early.
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                // Lines come back ordered by LineId, which keeps the grid order stable.
+                var jobItemList = JobItemservice.Find(wm, JobItemColumn.LineId.ToString());
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                //-- Populate fields not loaded as part of the main query
+
+                //Populate Brand Name field
+                JobItemservice.PopulateBrandFields(jobItemList);
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                //Populate Line/Total fields
+                JobItemservice.PopulateCalculatedFields(jobItemList);
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                JobItemservice.PopulateInventoryFields(jobItemList);
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                var result = new JobItemLineResult(parameters.JobID, jobItemList);
+                // Setting the result does not guard against a late cancel; a cancelled run's
+                // result is not used.
+                e.Result = result;
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any exception is reported as a cancellation, so the completed handler treats a
+                // failed load the same way as a cancelled one.
+                e.Cancel = true;
+            }
+        }
+
+        private void ThreadedPrepaymentLoad()
+        {
+            try
+            {
+                ThreadedPrepaymentLoad(true);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        private void ThreadedPrepaymentLoad(bool saveExisting)
+        {
+            try
+            {
+                // RunWorkerAsync throws while the worker is still running, so a busy worker is
+                // only asked to cancel. Its completed handler sees the cancel and calls back in to
+                // start the load for the job that is current then.
+                if (bgwLoadPrepaymentData.IsBusy)
+                {
+                    bgwLoadPrepaymentData.CancelAsync();
+                    return;
+                }
+
+                // Pending prepayment edits are saved before the list is cleared, so changes made
+                // on the previous job are not lost.
+                if (saveExisting)
+                {
+                    SavePrepayments();
+                }
+
+                if (PrepaymentList != null)
+                    PrepaymentList.Clear();
+
+                // The payment grid stays disabled until a result for the current job arrives,
+                // which keeps edits out of a list that is about to be replaced.
+                dgvPaymentList.Enabled = false;
+
+                var parameters = new JobLineParameter(SelectedEntity);
+                bgwLoadPrepaymentData.RunWorkerAsync(parameters);
+
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        private void bgwLoadPrepaymentData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (SelectedEntity == null)
+                    return;
+
+                if (e.Cancelled)
+                {
+                    // A cancelled run is either superseded by a newer request or failed in DoWork,
+                    // so a fresh load for the current job is started here. Together with the early
+                    // return on a busy worker, this lets the newest request win.
+                    ThreadedPrepaymentLoad();
+                    return;
+                }
+
+                //Cast our result object into a JobPrepaymentResult object
+                var result = e.Result as JobPrepaymentResult;
+
+                if (result == null)
+                    return;
+
+                // The result belongs to a job the user has already moved away from, so it is
+                // thrown away and the current job is loaded instead.
+                if (result.JobID != SelectedEntity.Id)
+                {
+                    ThreadedPrepaymentLoad();
+                    return;
+                }
+
+                // Re-enabled only once the result is known to match the selected job.
+                dgvPaymentList.Enabled = true;
+
+                //Pass the prepayment list via the JobPrepaymentResult to our PrepaymentList Property
+                if (e.Result != null)
+                    PrepaymentList = result.PrepaymentList;
+
+                // The first payment row is made active so the grid has a current row once the list
+                // is bound.
+                if (dgvPaymentList.Rows.Count > 0)
+                    dgvPaymentList.ActiveRow = dgvPaymentList.Rows[0];
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        private void bgwLoadPrepaymentData_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+        }
+        private void bgwLoadPrepaymentData_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                var bgw = sender as BackgroundWorker;
+                var parameters = e.Argument as JobLineParameter;
+                var wm = new PrePaymentQuery(true, true);
+                wm.AppendEquals(PrePaymentColumn.JobId, parameters.JobID.ToString());
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                var jobPrepaymentList = prepaymentService.Find(wm);
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                var result = new JobPrepaymentResult(parameters.JobID, jobPrepaymentList);
+                e.Result = result;
+
+                if (bgw.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any exception is reported as a cancellation, and the completed handler then
+                // restarts the load for the current job.
+                e.Cancel = true;
+            }
+        }
+        private void UnLoadControlEvents()
+        {
+            try
+            {
+                this.ddbJob.DroppingDown -= new System.ComponentModel.CancelEventHandler(this.ddbJob_DroppingDown);
+                this.tbxItemPriceDiscountPercent.Validated -= new System.EventHandler(this.tbxJobDiscountPercent_Validated);
+                this.tbxItemMarginDiscountPercent.Validated -= new System.EventHandler(this.tbxMarkupFactorPercent_Validated);
+                this.tbxItemMarginDiscountPercent.Validating -= new System.ComponentModel.CancelEventHandler(this.tbxMarkupFactorPercent_Validating);
+                this.btnProcessAndPrint.Click -= new System.EventHandler(this.btnProcessAndPrint_Click);
+
+                this.uceAmountDue.ValueChanged -= new System.EventHandler(this.uceAmountDue_ValueChanged);
+                this.tbxAmountTendered.ValueChanged -= new System.EventHandler(this.tbxAmountTendered_ValueChanged);
+                this.tbxAmountTendered.Enter -= new System.EventHandler(this.tbxAmountTendered_Enter);
+                this.cmbPosPaymentMethod.Validated -= new System.EventHandler(this.cmbPosPaymentMethod_Validated);
+                cmbPosPaymentMethod.ValueChanged -= new System.EventHandler(cmbPosPaymentMethod_ValueChanged);
+
+                this.uneInvisibleAmountDue.ValueChanged -= new System.EventHandler(this.uneInvisibleAmountDue_ValueChanged);
+
+                this.ddbReports.Click -= new System.EventHandler(this.ddbReports_Click);
+
+                this.tbxBarcode.Validated -= new System.EventHandler(this.tbxBarcode_Validated);
+                btnBarcodeReceiveMultUnits.Click -= new EventHandler(btnBarcodeReceiveMultUnits_Click);
+
+                tbxAmountTendered.AfterEnterEditMode -= tbxAmountTendered_AfterEnterEditMode;
+
+                this.ddbJob.DroppingDown -= new System.ComponentModel.CancelEventHandler(this.ddbJob_DroppingDown);
+                this.tbxItemPriceDiscountPercent.Validated -= new System.EventHandler(this.tbxJobDiscountPercent_Validated);
+                this.tbxItemMarginDiscountPercent.Validated -= new System.EventHandler(this.tbxMarkupFactorPercent_Validated);
+                this.tbxItemMarginDiscountPercent.Validating -= new System.ComponentModel.CancelEventHandler(this.tbxMarkupFactorPercent_Validating);
+                this.btnProcessAndPrint.Click -= new System.EventHandler(this.btnProcessAndPrint_Click);
+
+                this.uceAmountDue.ValueChanged -= new System.EventHandler(this.uceAmountDue_ValueChanged);
+                this.tbxAmountTendered.ValueChanged -= new System.EventHandler(this.tbxAmountTendered_ValueChanged);
+                this.tbxAmountTendered.Enter -= new System.EventHandler(this.tbxAmountTendered_Enter);
+                this.cmbPosPaymentMethod.Validated -= new System.EventHandler(this.cmbPosPaymentMethod_Validated);
+                cmbPosPaymentMethod.ValueChanged -= new System.EventHandler(cmbPosPaymentMethod_ValueChanged);
+
+                this.uneInvisibleAmountDue.ValueChanged -= new System.EventHandler(this.uneInvisibleAmountDue_ValueChanged);
+
+                this.ddbReports.Click -= new System.EventHandler(this.ddbReports_Click);
+
+                this.ultraTabControl1.KeyDown -= new System.Windows.Forms.KeyEventHandler(this.ultraTabControl1_KeyDown);
+
+                uceAvailableCredit.ValueChanged -= uceAvailableCredit_ValueChanged;
+                btnApplyCredit.Click -= btnApplyCredit_Click;
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        private void LoadControlEvents()
+        {
+            try
+            {
+                this.ddbJob.DroppingDown += new System.ComponentModel.CancelEventHandler(this.ddbJob_DroppingDown);
+                this.tbxItemPriceDiscountPercent.Validated += new System.EventHandler(this.tbxJobDiscountPercent_Validated);
+                this.tbxItemMarginDiscountPercent.Validated += new System.EventHandler(this.tbxMarkupFactorPercent_Validated);
+                this.tbxItemMarginDiscountPercent.Validating += new System.ComponentModel.CancelEventHandler(this.tbxMarkupFactorPercent_Validating);
+                this.btnProcessAndPrint.Click += new System.EventHandler(this.btnProcessAndPrint_Click);
+
+                this.uceAmountDue.ValueChanged += new System.EventHandler(this.uceAmountDue_ValueChanged);
+                this.tbxAmountTendered.ValueChanged += new System.EventHandler(this.tbxAmountTendered_ValueChanged);
+                this.tbxAmountTendered.Enter += new System.EventHandler(this.tbxAmountTendered_Enter);
+                this.cmbPosPaymentMethod.Validated += new System.EventHandler(this.cmbPosPaymentMethod_Validated);
+                cmbPosPaymentMethod.ValueChanged += new System.EventHandler(cmbPosPaymentMethod_ValueChanged);
+
+                this.uneInvisibleAmountDue.ValueChanged += new System.EventHandler(this.uneInvisibleAmountDue_ValueChanged);
+
+                this.ddbReports.Click += new System.EventHandler(this.ddbReports_Click);
+
+                this.tbxBarcode.Validated += new System.EventHandler(this.tbxBarcode_Validated);
+                btnBarcodeReceiveMultUnits.Click += new EventHandler(btnBarcodeReceiveMultUnits_Click);
+
+                tbxAmountTendered.AfterEnterEditMode += tbxAmountTendered_AfterEnterEditMode;
+
+                uceAvailableCredit.ValueChanged += uceAvailableCredit_ValueChanged;
+                this.btnApplyCredit.Click += new EventHandler(btnApplyCredit_Click);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        #region Available Credit Fields
+
+        void btnApplyCredit_Click(object sender, EventArgs e)
+        {
+            ApplyCredit();
+        }
+        private void ApplyCredit()
+        {
+            EntityService.ApplyCreditToPOS(SelectedEntity);
+
+            // The service changes the entity directly, so the current item is reset to make the
+            // bound controls read the new values.
+            this.entityBindingSource.ResetCurrentItem();
+        }
+
+        void uceAvailableCredit_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateAvailableCreditFieldsVisible();
+        }
+        private void UpdateAvailableCreditFieldsVisible()
+        {
+            decimal? availableCredit = null;
+            if (SelectedEntity != null)
+                availableCredit = SelectedEntity.CustCreditRemainingC;
+
+            // Null and zero credit are handled the same: all credit controls are hidden.
+            if (!availableCredit.HasValue || availableCredit == 0)
+            {
+                uceAvailableCredit.Visible = false;
+                lblAvailCredit.Visible = false;
+                lblCustCreditToUse.Visible = false;
+                uceCustCreditToUse.Visible = false;
+                btnApplyCredit.Visible = false;
+            }
+            else
+            {
+                uceAvailableCredit.Visible = true;
+                lblAvailCredit.Visible = true;
+                lblCustCreditToUse.Visible = true;
+                uceCustCreditToUse.Visible = true;
+                btnApplyCredit.Visible = true;
+            }
+        }
+        #endregion
+
+        void btnBarcodeReceiveMultUnits_Click(object sender, EventArgs e)
+        {
+            ReceiveMultipleUnits();
+        }
+        private void tbxBarcode_Validated(object sender, EventArgs e)
+        {
+            ScanBarcode();
+        }
+
+        private void ddbReports_Click(object sender, EventArgs e)
+        {
+            PrintPOSDefaultFormat();
+        }
+        private void Panel2_Enter(object sender, EventArgs e)
+        {
+            spcPanelLastIn = 2;
+        }
+        private void Panel1_Enter(object sender, EventArgs e)
+        {
+            spcPanelLastIn = 1;
+        }
+        #region POS Custom functionality
+        private void uneInvisibleAmountDue_ValueChanged(object sender, EventArgs e)
+        {
+            decimal value = Convert.ToDecimal(uneInvisibleAmountDue.Value);
+            UpdateVisibleAmountDue();
+        }
+        private void cmbPosPaymentMethod_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateAmountDueAndChangeDueFieldsVisible();
+            UpdateVisibleAmountDue();
+        }
+        private void cmbPosPaymentMethod_Validated(object sender, EventArgs e)
+        {
+            UpdatePOSFormEditable();
+        }
+        private void cmbPaymentMethod_Validated(object sender, EventArgs e)
+        {
+            UpdatePOSFormEditable();
+        }
+        private void tbxAmountTendered_Enter(object sender, EventArgs e)
+        {
+            // A null filter means the field still holds the hint text, so on first entry it is
+            // reset to 0 before the currency filter goes back on.
+            if (tbxAmountTendered.DataFilter == null)
+            {
+                tbxAmountTendered.Value = 0;
+                tbxAmountTendered.DataFilter = new CurrencyDataFilter();
+            }
+            // Selecting all lets a typed amount replace the current value.
+            tbxAmountTendered.SelectAll();
+        }
+        private void tbxAmountTendered_AfterEnterEditMode(object sender, EventArgs e)
+        {
+            tbxAmountTendered.SelectAll();
+        }
+        private void tbxAmountTendered_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateChangeDue();
+        }
+
+        private void uceAmountDue_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateChangeDue();
+        }
+        private void btnProcessAndPrint_Click(object sender, EventArgs e)
+        {
+            ProcessAndPrint();
+        }
+        private void ProcessAndPrint()
+        {
+            try
+            {
+                //Save the last line entry, if not already saved
+                dgvJobItem.PerformAction(UltraGridAction.CommitRow);
+                ultraCalcManager.ReCalc();
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 1");
+                decimal newAmountTendered = default(Decimal);
+                decimal newChangeDue = default(Decimal);
+                Calcs.ConvertObjectToDecimal(tbxAmountTendered.Value, out newAmountTendered);
+                Calcs.ConvertObjectToDecimal(tbxChangeDue.Value, out newChangeDue);
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 2");
+
+                // The dialog takes the totals read above, after the commit and recalculation, so
+                // it shows the final figures.
+                FrmPOSSaleDetails f = new FrmPOSSaleDetails(SelectedEntity.Number.Value, uceAmountDue.Value, newChangeDue, newAmountTendered);
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 3");
+                // The sale is posted before the details dialog is shown. If posting fails, the
+                // method returns and neither the dialog nor a new sale happens.
+                if (!PostPOS())
+                    return;
+
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 4");
+                FormMngt.ShowDialogForm(f, this);
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 5");
+                // Starts a new sale at once, so the till is ready for the next customer.
+                jobBindingNavigator.AddNewItem.PerformClick();
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 6");
+                
+                // Pumps pending messages so the new record is bound before the grid is focused and
+                // put into edit mode.
+                Application.DoEvents();
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 7");
+                dgvJobItem.Focus();
+                dgvJobItem.ActiveRow = dgvJobItem.Rows.TemplateAddRow;
+                dgvJobItem.ActiveCell = dgvJobItem.Rows.TemplateAddRow.Cells["BrandIdC"];
+                dgvJobItem.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 8");
+                // A key pressed to close the details dialog is passed on to the new sale's first
+                // brand cell.
+                if (f.LastPressedKey != null)
+                    System.Windows.Forms.SendKeys.Send(f.LastPressedKey.Value.ToString());
+
+                Logging.Write(this.Name, "ProcessAndPrint", "Point 9");
+            }
+            catch (Exception ex)
+            {
+                Logging.WriteError("FrmJobCard", "ProcessAndPrint", ex);
+                ErrorBox.Show(ex.Message);
+            }
+        }
+
+        private void tbxMarkupFactorPercent_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+
+        }
+        private void tbxMarkupFactorPercent_Validated(object sender, EventArgs e)
+        {
+            if (SelectedEntity != null)
+                Logging.Write(this.Name, "tbxMarkupFactorPercent_Validated", "Before LoadJobItemData(). SuppressEntityEvents is: " + SelectedEntity.SuppressEntityEvents);
+            else
+                Logging.Write(this.Name, "tbxMarkupFactorPercent_Validated", "Before LoadJobItemData()");
+            Logging.Write(this.Name, "tbxMarkupFactorPercent_Validated", "After LoadJobItemData()");
+        }
+
+        private void cmbCustomerTaxCodeId_Validated(object sender, EventArgs e)
+        {
+            IsFieldValueDifferent((Control)sender);
+        }
+        private void tbxJobDiscountPercent_Validated(object sender, EventArgs e)
+        {
+            try
+            {
+                IsFieldValueDifferent((Control)sender);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        private void cmbEmployee_Validated(object sender, EventArgs e)
+        {
+            try
+            {
+                //If selection has changed, reload job item grid to filter list on new employee
+                if (IsFieldValueDifferent((Control)sender))
+                {
+                    // The line grid is refiltered only when the chosen employee has actually
+                    // changed.
+                    SetJobItemEmployeeFilter();
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        private void cmbEmployee_AfterCloseUp(object sender, EventArgs e)
+        {
+        }
+        #endregion
+        #region ddbJob
+
+        private void ddbJob_DroppingDown(object sender, CancelEventArgs e)
+        {
+            try
+            {
+                FormatDdbJob();
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        #endregion
+
+        private void UpdateJobItemEmployeeDropDowns()
+        {
+            try
+            {
+                foreach (UltraGridRow ugr in dgvJobItem.Rows)
+                {
+                    // Each line's employee list is narrowed to the selected job's customer and
+                    // branch.
+                    CustomerEmployeemngt.SetDropDown(ugr, jobItemGridValidationMngt.DropDownSelectedmngt, JobItemColumn.EmployeeId.ToString(), SelectedEntity.CustomerId, SelectedEntity.CustomerBranchId);
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        protected override void onBindControls(EventArgs e)
+        {
+            try
+            {
+                base.onBindControls(e);
+
+                this.BindControl(dteInvoiceDate, "Text", JobColumn.InvoiceDate.ToString());
+                this.BindControl(nedFactor, "Text", JobColumn.Factor.ToString());
+                ControlMngt.BindControl(tbxJobNotes, "Text", JobColumn.Notes.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxNumber, "Text", JobColumn.Number.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxItemPriceDiscountPercent, JobColumn.ItemPriceDiscPercent.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxItemMarginDiscountPercent, JobColumn.ItemMarginDiscPercent.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxExternalNotes, JobColumn.ExternalNotes.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbPosPaymentMethod, JobColumn.PosPaymentMethodIdC.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbMessageID, JobColumn.MessageId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbCustomerId, JobColumn.CustomerId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(dteSaleDate, JobColumn.SaleDate.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxInvoiceNo, JobColumn.InvoiceNo.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbSalespersonID, JobColumn.SalespersonId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(uceAvailableCredit, "CustCreditRemainingC", entityBindingSource);
+
+
+                ControlMngt.BindControl(uceCustCreditToUse, "CustCreditToUse", entityBindingSource);
+
+
+                ControlMngt.BindControl(tbxCustomerSearch2, JobColumn.CustomerId.ToString(), entityBindingSource);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+        private void BindControl(Control control, string propertyName, string dataMember)
+        {
+            control.DataBindings.Clear();
+            // Values are written back to the entity on validation, not on every keystroke. Passing
+            // true turns on formatting, so null and typed values convert for display.
+            control.DataBindings.Add(propertyName, this.entityBindingSource, dataMember, true, DataSourceUpdateMode.OnValidation);
+        }
+        private void LoadBindingSourceEvents()
+        {
+            this.entityBindingSource.PositionChanged += new System.EventHandler(this.entityBindingSource_PositionChanged);
+            this.entityBindingSource.CurrentChanged += new System.EventHandler(this.entityBindingSource_CurrentChanged);
+            this.jobItemBindingSource.CurrentItemChanged += new System.EventHandler(this.jobItemBindingSource_CurrentItemChanged);
+        }
+        private void UnLoadBindingSourceEvents()
+        {
+            if (this.entityBindingSource != null)
+            {
+                this.entityBindingSource.PositionChanged -= entityBindingSource_PositionChanged;
+                this.entityBindingSource.CurrentChanged -= entityBindingSource_CurrentChanged;
+            }
+            if (this.jobItemBindingSource != null)
+            {
+                this.jobItemBindingSource.CurrentItemChanged -= jobItemBindingSource_CurrentItemChanged;
+            }
+        }
+
+        private void jobItemBindingSource_CurrentItemChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                UpdateWarningTab();
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        
+        }
+        private void entityBindingSource_CurrentChanged(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void entityBindingSource_PositionChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                // Events raised while binding is suspended are ignored.
+                if (!RunBindingSourceEvents)
+                    return;
+
+                // With no entity and no new record being opened, there is nothing to show, so the
+                // form closes.
+                if (SelectedEntity == null && !openNewRecord)
+                {
+                    Close();
+                    return;
+                }
+
+                // Dropping the data filter lets the hint text show in the currency field. The
+                // Enter handler keys on the null filter to clear the hint and put the filter back.
+                tbxAmountTendered.DataFilter = null;
+                tbxAmountTendered.Text = "<Alt>+t";
+
+                // Child data for the entity just left is saved before the lines and payments for
+                // the new position are loaded over it.
+                OnSaveChildData(e);
+
+                //Thread Job Line load
+                ThreadedCurrentJobLoad();
+                ThreadedJobItemLoad();
+                ThreadedPrepaymentLoad();
+
+                boolCustomerNotesRetreived = false;
+
+                UpdateControlFormatting();
+                LoadDecorationData();
+
+                UpdateLockPricesFieldsEditable();
+                UpdatePOSFormEditable();
+                UpdateControlsEnabled();
+                UpdateItemMenu();
+                UpdateWebMenuVisibleEnabled();
+
+                ClearScanResultFields();
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        private void LoadBindingNavigatorEvents()
+        {
+            this.bindingNavigatorDeleteItem.Click += new System.EventHandler(this.bindingNavigatorDeleteItem_Click);
+            this.bindingNavigatorAddNewItem.Click += new EventHandler(bindingNavigatorAddNewItem_Click);
+        }
+        private void UnLoadBindingNavigatorEvents()
+        {
+            if (this.bindingNavigatorDeleteItem != null)
+            {
+                this.bindingNavigatorDeleteItem.Click -= bindingNavigatorDeleteItem_Click;
+            }
+            if (this.bindingNavigatorAddNewItem != null)
+            {
+                this.bindingNavigatorAddNewItem.Click -= bindingNavigatorAddNewItem_Click;
+            }
+        }
+
+        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // While the new record is being initialised, this flag keeps the binding source
+                // events from saving it.
+                DontSaveEntityInBindingSourceEvents = true;
+                SelectedEntity.Type = FormType;
+                EntityService.InitialiseValuesWithType(SelectedEntity);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+            finally
+            {
+                // Reset in finally, so a failed initialisation does not leave saves switched off.
+                DontSaveEntityInBindingSourceEvents = false;
+            }
+        }
+        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedEntity == null)
+                return;
+
+            if (YesNoBox.Show(string.Format(MLMsg.DeleteCurrentEntityConfirm, Job.ReturnJobTypeAsText(this.SelectedEntity.TypeEnum))) != DialogResult.Yes)
+                return;
+
+            SelectedEntity.MarkToDelete();
+
+            try
+            {
+                DontSaveEntityInBindingSourceEvents = true;
+
+                int result = EntityMngt.Save(SelectedEntity);
+                // Result 0 means the delete was saved, and 2 means the window is no longer valid.
+                switch (result)
+                {
+                    // Remove Line from Grid
+                    case 0:
+                        JobItemList.Clear();
+                        DontSaveEntityInBindingSourceEvents = true;
+                        EntityList.Remove(SelectedEntity);
+                        // The removed job stays in the deleted items after being saved as deleted.
+                        // Clearing them keeps a later save from deleting it a second time.
+                        EntityList.DeletedItems.Clear(); // So we don't delete the Line twice, once is enough
+                        // Removing the item may not raise PositionChanged for the record now
+                        // shown, so the handler is called directly to reload its data.
+                        entityBindingSource_PositionChanged(this, new EventArgs());
+                        DontSaveEntityInBindingSourceEvents = false;
+                        break;
+
+                    // Invalid Window
+                    case 2:
+                        FormClosingBool = true;
+                        this.Close();
+                        break;
+                }
+            }
+            catch(Exception exc)
+            {
+                // The save failed, so the delete mark is taken off and the entity goes back to
+                // being a normal record.
+                SelectedEntity.RemoveDeleteMark();
+                ErrorBox.Show(exc);
+            }
+            finally
+            {
+                DontSaveEntityInBindingSourceEvents = false;
+                UpdateControlFormatting();
+            }
+        }
+
+        // Save Routine
+        protected override int OnSave(EventArgs e)
+        {
+            return Save();
+        }
+        private int Save()
+        {
+            bool isNew = false;
+            try
+            {
+                if (this.SelectedEntity != null)
+                {
+                    // IsNew is captured before saving, because the save may clear it.
+                    isNew = this.SelectedEntity.IsNew;
+                    if (this.SelectedEntity.IsNew)
+                    {
+                        // New records take the form's job type before their first save.
+                        SelectedEntity.Type = FormType;
+                    }
+
+                    int result = this.EntityMngt.Save(SelectedEntity, true);
+
+                    // Result 1 means a database problem, 2 an invalid window, and 0 success.
+                    switch (result)
+                    {
+                        // Problem with DB
+                        case 1:
+                            return 1;
+
+                        // Invalid Window
+                        case 2:
+                            FormClosingBool = true;
+                            this.Close();
+                            break;
+                    }
+
+                    // Lines and prepayments are saved only after the job itself, and a failure in
+                    // either returns 1.
+                    if (!SaveJobItems())
+                        return 1;
+
+                    if (!SavePrepayments())
+                        return 1;
+
+                    // A new job is recorded once by Id, so saving it again does not add a
+                    // duplicate.
+                    if (isNew && jobsCreatedList.Exists(entity => { return entity.Id == this.SelectedEntity.Id; }) == false)
+                        jobsCreatedList.Add(SelectedEntity);
+
+                    return 0;
+                }
+            }
+            catch (Exception exc)
+            {
+                ErrorBox.Show(exc);
+            }
+
+            return 0;
+        }
+    }
+}

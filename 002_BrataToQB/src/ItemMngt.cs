@@ -1,0 +1,219 @@
+using CoreObjX50;
+using Microsoft.VisualBasic;
+
+namespace BrataTo.QB
+{
+    /// <summary>
+    /// Thin wrappers over the company's item list; each call reads Company from the connection
+    /// again rather than caching it, so items always come from the connection's current company.
+    /// </summary>
+    public class ItemMngt
+    {
+        #region Inventory
+        /// <summary>
+        /// Only triggers the active-inventory query; nothing is returned, so any results stay on
+        /// the company's Items collection.
+        /// </summary>
+        public void GetInventoryItems(ref QBConnection qbConnection)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeInventory);
+        }
+
+        public ItemInventory Add(ref QBConnection qbConnection, string name)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            // The new item exists only in memory until passed to Commit.
+            ItemInventory itemInventory = (CoreObjX50.ItemInventory)qBCompany.Items.AddInventory(name);
+            return (CoreObjX50.ItemInventory)itemInventory;
+        }
+
+        public ItemOtherCharge AddOtherCharge(ref QBConnection qbConnection, string name)
+        {
+            QBCompany qBCompany = qbConnection.Company;                       
+            ItemOtherCharge itemOtherCharge = (CoreObjX50.ItemOtherCharge)qBCompany.Items.AddOtherChargeWithSalesAndPurchase(name);
+            return (CoreObjX50.ItemOtherCharge)itemOtherCharge;
+        }
+
+        /// <summary>
+        /// A null or empty parent creates a top-level service; otherwise the service is created
+        /// under the named parent.
+        /// </summary>
+        public ItemService AddService(ref QBConnection qbConnection, string name, string parent = null)
+        {
+            ItemService itemService;
+            if (string.IsNullOrEmpty(parent))
+            {
+                QBCompany qBCompany = qbConnection.Company;
+                itemService = (CoreObjX50.ItemService)qBCompany.Items.AddServiceWithSalesAndPurchase(name);
+            }
+            else
+            {                
+                QBCompany qBCompany = qbConnection.Company;
+                itemService = (CoreObjX50.ItemService)qBCompany.Items.AddServiceWithSalesAndPurchase(name, parent);
+            }
+            return (CoreObjX50.ItemService)itemService;
+        }
+
+        /// <summary>
+        /// The cast throws InvalidCastException if the ListID belongs to an item of another type;
+        /// use GetQCItemByListID when the type is unknown.
+        /// </summary>
+        public ItemInventory GetByListID(ref QBConnection qbConnection, string listID)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            ItemInventory itemsById = (CoreObjX50.ItemInventory)qBCompany.Items.GetByListID(listID);
+            return (CoreObjX50.ItemInventory)itemsById;
+        }
+
+        public ItemOtherCharge GetItemOtherChangeByListID(ref QBConnection qbConnection, string listID)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            ItemOtherCharge itemsById = (CoreObjX50.ItemOtherCharge)qBCompany.Items.GetByListID(listID);
+            return (CoreObjX50.ItemOtherCharge)itemsById;
+        }
+
+        public ItemService GetItemServiceByListID(ref QBConnection qbConnection, string listID)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            ItemService itemsById = (CoreObjX50.ItemService)qBCompany.Items.GetByListID(listID);
+            return (CoreObjX50.ItemService)itemsById;
+        }
+
+        /// <summary>
+        /// Returns the base item type, so it works for any item kind, unlike the typed lookups
+        /// above.
+        /// </summary>
+        public qcItem GetQCItemByListID(ref QBConnection qbConnection, string listID)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qcItem itemsById = (CoreObjX50.qcItem)qBCompany.Items.GetByListID(listID);
+            return (CoreObjX50.qcItem)itemsById;
+        }
+
+        /// <summary>
+        /// Saving goes through the company's Items collection, not through the item itself; edits
+        /// made after Add or a lookup are lost without this call.
+        /// </summary>
+        public void Commit(ref QBConnection qbConnection, ref ItemInventory qbItem)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.Commit(qbItem);
+        }
+
+        public void CommitService(ref QBConnection qbConnection, ref ItemService qbService)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.Commit(qbService);
+        }
+
+        /// <summary>
+        /// The account string is passed straight through; an empty value is not checked here.
+        /// </summary>
+        public InventoryAdjustment AddInvAdjustment(ref QBConnection qbConnection, ref string account)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            InventoryAdjustment inventoryAdjustment = (CoreObjX50.InventoryAdjustment)qBCompany.InventoryAdjustments.Add(account);
+            return (CoreObjX50.InventoryAdjustment)inventoryAdjustment;
+        }
+
+        public void CommitInvAdjustment(ref QBConnection qbConnection, ref InventoryAdjustment qbInvAdjustment)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.InventoryAdjustments.Commit(qbInvAdjustment);
+        }
+
+        public void CommitItemOtherCharge(ref QBConnection qbConnection, ref ItemOtherCharge qbItemOtherCharge)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.Commit(qbItemOtherCharge);
+        }
+
+        /// <summary>
+        /// Returns the flag reported by the company's Rename call; the local qcItem cast is never
+        /// used, but it throws if qbItem is not an item.
+        /// </summary>
+        public bool Rename(ref QBConnection qbConnection, ref ItemInventory qbItem, ref string newName)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qcItem qcItem = (CoreObjX50.qcItem)qbItem;
+            bool flag1 = (bool)qBCompany.Items.Rename(ref qbItem, ref newName);
+            return flag1;
+        }
+
+        public bool RenameQCItem(ref QBConnection qbConnection, ref qcItem qcItem, ref string newName)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            bool flag1 = (bool)qBCompany.Items.Rename(ref qcItem, ref newName);
+            return (bool)flag1;
+        }
+ 
+        #endregion
+
+        #region Misc
+
+        public void GetActiveItemServices(ref QBConnection qbConnection)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeService);
+        }
+        public void GetActiveItemDiscounts(ref QBConnection qbConnection)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeDiscount);
+        }
+
+        public ItemDiscount GetItemDiscountByListID(ref QBConnection qbConnection, string listID)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            ItemDiscount itemsById = (CoreObjX50.ItemDiscount)qBCompany.Items.GetByListID(listID);
+            return (CoreObjX50.ItemDiscount)itemsById;
+        }
+
+        public void GetActiveItemsNonInventory(ref QBConnection qbConnection)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeNonInventory);
+        }
+        public ItemNonInventory GetItemNonInventoryByListID(ref QBConnection qbConnection, string listID)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            ItemNonInventory itemsById = (CoreObjX50.ItemNonInventory)qBCompany.Items.GetByListID(listID);
+            return (CoreObjX50.ItemNonInventory)itemsById;
+        }
+
+        /// <summary>
+        /// Returns null when the name resolves to an item that is not an other-charge item, instead
+        /// of failing on the cast.
+        /// </summary>
+        public ItemOtherCharge GetItemOtherChangeByFullName(ref QBConnection qbConnection, string fullName)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qcItem itemsById = (CoreObjX50.qcItem)qBCompany.Items.GetByFullName(fullName);
+            ItemOtherCharge qcItemCastTo;
+            // ItemType is read before any cast, so a lookup that returns null throws here rather
+            // than returning null.
+            if (itemsById.ItemType == qbEnumItemType.qbItemTypeOtherCharge)
+            {
+                qcItemCastTo = (CoreObjX50.ItemOtherCharge)itemsById;
+            }
+            else
+            {
+                qcItemCastTo = null;
+            }
+            return (CoreObjX50.ItemOtherCharge)qcItemCastTo;
+        }
+
+        /// <summary>
+        /// Gives the untyped item; callers check ItemType before casting, as
+        /// GetItemOtherChangeByFullName does.
+        /// </summary>
+        public qcItem GetItemByFullName(ref QBConnection qbConnection, string fullName)
+        {
+            QBCompany qBCompany = qbConnection.Company;
+            qcItem itemsById = (CoreObjX50.qcItem)qBCompany.Items.GetByFullName(fullName);
+            return (CoreObjX50.qcItem)itemsById;
+        }
+        #endregion
+    }
+}

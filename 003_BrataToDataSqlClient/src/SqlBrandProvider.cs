@@ -1,0 +1,38 @@
+#region using directives
+
+using System;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	///<summary>
+	/// This class is the data access class for the <see cref="Brand"/> business entity.
+	///</summary>
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlBrandProvider : SqlBrandProviderBase
+	{
+		#region Constructors
+	
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="SqlBrandProvider"/> class.
+		/// </summary>
+		public SqlBrandProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		
+		#endregion Constructors
+	}
+}

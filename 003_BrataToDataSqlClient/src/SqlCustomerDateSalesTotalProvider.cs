@@ -1,0 +1,32 @@
+using System;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Entities.Bases;
+using BrataTo.Entities.SqlClient;
+using BrataTo.Data.Bases;
+using BrataTo.Data;
+
+namespace BrataTo.Data.SqlClient
+{
+	///<summary>
+	/// This class is the CLSCompliant implementation of the SqlCustomerDateSalesTotalProviderBase class that is 
+	/// used to access the database. 
+	///</summary>
+	[CLSCompliant(true)]	
+	[System.ComponentModel.DataObject]
+	public class SqlCustomerDateSalesTotalProvider : SqlCustomerDateSalesTotalProviderBase
+	{		
+		///<summary>
+		/// Creates a new <see cref="SqlCustomerDateSalesTotalProvider"/> instance.
+		///</summary>
+		public SqlCustomerDateSalesTotalProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			: base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+	}
+}   	

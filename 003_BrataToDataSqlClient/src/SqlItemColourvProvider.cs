@@ -1,0 +1,33 @@
+#region Using Directives
+using System;
+using System.Data.SqlClient;
+using System.Data.Common;
+
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the Sql implementation of the ItemColourvProviderBase class.
+	/// </summary>
+	[System.ComponentModel.DataObject]
+	[CLSCompliant(true)]
+	public class SqlItemColourvProvider : SqlItemColourvProviderBase
+	{
+		#region Constructors
+		/// <summary>
+		/// Creates a new <see cref="SqlItemColourvProvider"/> instance.
+		/// </summary>
+		public SqlItemColourvProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			: base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		#endregion Constructors
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Data.SqlTypes;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+namespace BrataTo.Data.SqlClient
+{
+	///<summary>
+	/// This class is the Sql implementation of the ItemWebMenuWithWebMenuProviderBase
+	///</summary>
+	[System.ComponentModel.DataObject]	
+	[CLSCompliant(true)]
+	public class SqlItemWebMenuWithWebMenuProvider : SqlItemWebMenuWithWebMenuProviderBase
+	{	
+		#region Constructors
+		
+		/// <summary>
+		/// Only forwards the settings to the base class. Every query method comes from the base, so
+		/// queries behave exactly as they do there.
+		/// </summary>
+		public SqlItemWebMenuWithWebMenuProvider(string connectionString, bool useStoredProcedure, string providerInvariantName): base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+			// Do nothing
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.SqlClient;
+using BrataTo.Data.Bases;
+
+namespace BrataTo.Data.SqlClient
+{
+	///<summary>
+	/// This class is the concrete Sql Server implementation of the <see cref="JobForReports1ProviderBase"/> class.
+	///</summary>
+	[System.ComponentModel.DataObject]
+	[CLSCompliant(true)]
+	public class SqlJobForReports1Provider : SqlJobForReports1ProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlJobForReports1Provider"/> class.
+		/// </summary>
+		public SqlJobForReports1Provider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			: base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+
+		#endregion
+	}
+}

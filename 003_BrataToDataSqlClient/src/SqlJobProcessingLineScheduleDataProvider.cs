@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Data.SqlClient;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the SQL Server implementation of the JobProcessingLineScheduleData object model (architectural pattern).
+	/// </summary>
+	/// <remarks>
+	/// Encapsulates the data access layer for the BrataTo.Data.SqlClient {JobProcessingLineScheduleData} table.
+	/// </remarks>
+	[System.ComponentModel.DataObject]
+	[CLSCompliant(true)]
+	public class SqlJobProcessingLineScheduleDataProvider : SqlJobProcessingLineScheduleDataProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlJobProcessingLineScheduleDataProvider"/> class.
+		/// </summary>
+		/// <param name="connectionString">The connection string.</param>
+		/// <param name="useStoredProcedure">if set to <c>true</c> [use stored procedure].</param>
+		/// <param name="providerInvariantName">Name of the provider invariant.</param>
+		public SqlJobProcessingLineScheduleDataProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : 
+				base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Data.SqlClient;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the SQL Server implementation of the JobProcessingLinesForReports object model (architectural pattern).
+	/// </summary>
+	/// <remarks>
+	/// View columns mapped to DataRow BrataTo.Entities.JobProcessingLinesForReports
+	/// </remarks>
+	[System.ComponentModel.DataObject]
+	[CLSCompliant(true)]
+	public class SqlJobProcessingLinesForReportsProvider : SqlJobProcessingLinesForReportsProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlJobProcessingLinesForReportsProvider"/> class.
+		/// </summary>
+		/// <param name="connectionString">The connection string.</param>
+		/// <param name="useStoredProcedure">if set to <c>true</c> [use stored procedure].</param>
+		/// <param name="providerInvariantName">Name of the provider invariant.</param>
+		public SqlJobProcessingLinesForReportsProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : 
+				base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		
+		#endregion
+	}
+}

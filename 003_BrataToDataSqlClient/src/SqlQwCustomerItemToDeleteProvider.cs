@@ -1,0 +1,40 @@
+#region Using Directives
+
+using System;
+using System.Data.Common;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the Sql Provider implementation for accessing and manipulating data sources.
+	/// </summary> 
+	/// <remarks>
+	/// This class inherit methods and properties from its base classes.
+	/// It exposes methods to retrieve and modify data from the <c>QwCustomerItemToDelete</c> table using Microsoft Enterprise Library.
+	/// You must not override any property or method in this class!
+	/// </remarks>
+	[System.ComponentModel.DataObject]
+	[CLSCompliant(true)]
+	public class SqlQwCustomerItemToDeleteProvider : SqlQwCustomerItemToDeleteProviderBase
+	{				
+		#region Contructors
+	
+        /// <summary>
+        /// 	Creates a new <see cref="SqlQwCustomerItemToDeleteProvider"/> instance.
+        /// </summary>
+        public SqlQwCustomerItemToDeleteProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		
+		#endregion
+
+	}
+}

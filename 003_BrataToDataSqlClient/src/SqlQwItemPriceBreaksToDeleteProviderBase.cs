@@ -1,0 +1,320 @@
+#region Using Directives
+
+using System;
+using System.Data;
+using System.Data.Common;
+using SqlTypes = System.Data.SqlTypes;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{ 
+	/// <summary>
+	/// This class is the base class for any <see cref="QwItemPriceBreaksToDeleteProviderBase"/> implementation.  It exposes methods that return
+	/// a type-safe collection of <see cref="QwItemPriceBreaksToDelete"/> objects.
+	///</summary>
+	public abstract class SqlQwItemPriceBreaksToDeleteProviderBase : QwItemPriceBreaksToDeleteProviderBase
+	{
+		#region Private Members
+		
+		/// <summary>
+		/// Settings are held per instance and read on each call, so property changes apply to the
+		/// next query.
+		/// </summary>
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		
+		#endregion
+		
+		#region Methods
+		
+		///<summary>
+		/// For internal use only.
+		///</summary>
+		protected SqlQwItemPriceBreaksToDeleteProviderBase()
+		{ 
+		}
+		///<summary>
+		/// Initializes a new instance of the <see cref="SqlQwItemPriceBreaksToDeleteProviderBase"/> class with the specified settings.
+		///</summary>
+		/// <param name="connectionString">Specifies the connection string value used to establish a connection to the database.</param>
+		/// <param name="useStoredProcedure">Specifies whether the provider should use the stored procedures that are
+		/// defined to perform data access. SQL 7.0 can call any SQL statements not only stored procedures.
+		/// Note that if you set this to <see langword="false"/> all SQL statements
+		/// will be generated and executed from this class.</param>
+		/// <param name="providerInvariantName">The provider for the underlying data storage.</param>
+		public SqlQwItemPriceBreaksToDeleteProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			// Values are stored unchecked; a bad connection string fails only at the first query.
+			this._connectionString = connectionString;
+			this._useStoredProcedure = useStoredProcedure;
+			this._providerInvariantName = providerInvariantName;
+		}
+		
+		#endregion
+		
+		#region Properties
+		
+		/// <summary>
+		/// Gets or sets the connection string used to connect to the data source.
+		/// </summary>
+		/// <value>The connection string.</value>
+		public string ConnectionString
+		{
+			get {return _connectionString;}
+			set {_connectionString = value;}
+		}
+		
+		/// <summary>
+		/// Indicates whether the provider should use the stored procedures that
+		/// are defined to perform data access. SQL7.0 can call any SQL statements not only stored procedures.
+		/// Note that if you set this to <see langword="false"/> all SQL statements will be generated and executed from this class.
+		/// </summary>
+		/// <value>Specifies whether the provider should use stored procedure or not.</value>
+		public bool UseStoredProcedure
+		{
+			get {return _useStoredProcedure;}
+			set {_useStoredProcedure = value;}
+		}
+		
+		/// <summary>
+		/// Gets or sets the provider.
+		/// </summary>
+		/// <value>The provider name.</value>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+
+		#endregion
+		
+		#region Get Methods
+
+        /// <summary>
+        /// Retrieves all <see cref="QwItemPriceBreaksToDelete"/> objects.
+        /// </summary>
+        /// <param name="count">The number of rows that match this query.</param>
+        /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+        /// <param name="start">Index of the first row to return.</param>
+        /// <param name="pageLength">Number of rows to return.</param>
+        /// <returns>A list of <see cref="QwItemPriceBreaksToDelete"/> objects.</returns>
+        public override VList<QwItemPriceBreaksToDelete> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			// Create instance of the database class
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			
+			// Create command object from stored-procedure or SQL text
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.QwItemPriceBreaksToDelete_Get_List", _useStoredProcedure);
+			
+			// Execute reader
+			IDataReader reader = null;
+			// Each call fills a new list, so results from separate pages never mix.
+			VList<QwItemPriceBreaksToDelete> rows = new VList<QwItemPriceBreaksToDelete>();
+			
+			// The try covers execution, so the finally can close any reader that was opened.
+			try
+			{
+				// Passing a transaction manager runs the query on its connection and inside its
+				// transaction; null makes the database open its own connection.
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, cmd);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, cmd);
+				}
+				
+				// Rows before start are read and dropped, and at most pageLength are kept. For
+				// example, start 5 and pageLength 5 keeps rows 5 to 9.
+				Fill(reader, rows, start, pageLength);
+
+				//count all rows. since cmd contains a different number of parameters than
+				//in our procedure we have to use another one.
+				count = rows.Count;
+				// The total is read from a second result set when it exists and has a row;
+				// otherwise count is the number of rows kept, not the table total.
+				if (reader.NextResult() && reader.Read())
+				{
+					// The first column must be readable as a 32-bit integer, or GetInt32 throws.
+					count = reader.GetInt32(0);
+				}
+			}
+			finally
+			{
+				// close datareader
+				if (reader != null)
+				{
+					// Closing the reader is the only cleanup, so it runs on success and on
+					// failure.
+					reader.Close();
+				}
+			}
+			// Return collection to caller
+			return rows;
+		}
+		
+        /// <summary>
+        /// Retrieves a <see cref="VList&lt;QwItemPriceBreaksToDelete&gt;"/> class that matches the specified criteria.
+        /// </summary>
+        /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+        /// <param name="whereClause">A <see cref="string"/> instance that contains the WHERE clause.</param>
+        /// <param name="orderBy">A <see cref="string"/> instance that contains the ORDER BY clause.</param>
+        /// <param name="start">Index of the first row to return.</param>
+        /// <param name="pageLength">Number of rows to return.</param>
+        /// <param name="count">The number of rows that match this query.</param>
+        /// <returns>A <see cref="VList&lt;QwItemPriceBreaksToDelete&gt;"/> class.</returns>
+		public override VList<QwItemPriceBreaksToDelete> Get(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			// Create instance of the database class
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			
+			// Create command object from stored-procedure or SQL text
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.QwItemPriceBreaksToDelete_Get", _useStoredProcedure);
+			
+			// The stored procedure supports passing multiple paramaters
+			// and returns a reader with multiple result sets.
+			// Create parameters for 1/2 stored procedures
+			database.AddInParameter(cmd, "@WhereClause", System.Data.DbType.String, whereClause);
+			// The clause strings reach the procedure as plain values and are interpreted there.
+			database.AddInParameter(cmd, "@OrderBy", System.Data.DbType.String, orderBy);
+			// The procedure applies these paging values, which is why Fill keeps every row it
+			// receives.
+			database.AddInParameter(cmd, "@PageIndex", System.Data.DbType.Int32, start);
+			database.AddInParameter(cmd, "@PageSize", System.Data.DbType.Int32, pageLength);
+			
+			// Execute reader
+			IDataReader reader = null;
+			
+			// Create collection
+			VList<QwItemPriceBreaksToDelete> rows = new VList<QwItemPriceBreaksToDelete>();
+			
+			// The finally guarantees the reader is closed even if reading fails.
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, cmd);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, cmd);
+				}
+				
+				// fill the collection
+				Fill(reader, rows, 0, int.MaxValue);
+
+				//count all rows. since cmd contains a different number of parameters than
+				//in our procedure we have to use another one.
+				count = rows.Count;
+				// With no second result set, count equals the number of rows returned.
+				if (reader.NextResult() && reader.Read())
+				{
+					count = reader.GetInt32(0);
+				}
+			}
+			finally
+			{
+				// close the reader
+				if (reader != null)
+				{
+					reader.Close();
+				}
+			}
+			// Return collection
+			return rows;
+		}
+		
+		#endregion
+		
+		#region Find Methods
+
+        /// <summary>
+        /// Returns rows meeting the whereclause condition from the <see cref="QwItemPriceBreaksToDelete"/> table.
+        /// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">A <see cref="SqlFilterParameterCollection"/> object that contains the parameters.</param>
+		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
+		/// <param name="orderBy">A <see cref="string"/> instance that contains the ORDER BY clause.</param>
+		/// <param name="start">Index of the first row to return.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+        /// <param name="count">The number of rows that match this query.</param>
+		/// <returns>A <see cref="VList&lt;QwItemPriceBreaksToDelete&gt;"/> class.</returns>
+		public override VList<QwItemPriceBreaksToDelete> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			// A null filter collection becomes empty, so the search runs unfiltered instead of
+			// failing.
+			SqlFilterParameterCollection sqlParams = null;
+			if (parameters == null)
+			{
+				sqlParams = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlParams = parameters.GetParameters();
+			}
+
+			// Create instance of the database class
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			
+			// Create command object from stored-procedure or SQL text
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.QwItemPriceBreaksToDelete_Find_Dynamic", typeof(QwItemPriceBreaksToDeleteColumn), sqlParams, orderBy, start, pageLength);
+
+			// Parameter names added here must match the placeholders that GetCommandWrapper
+			// generated from the same filters.
+			foreach (SqlFilterParameter parameter in sqlParams)
+			{
+				database.AddInParameter(cmd, parameter.Name, parameter.DbType, parameter.GetValue());
+			}
+
+			// Execute reader
+			IDataReader reader = null;
+			
+			VList<QwItemPriceBreaksToDelete> rows = new VList<QwItemPriceBreaksToDelete>();
+
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, cmd);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, cmd);
+				}
+				// The command already carries the paging values, so every row read is kept.
+				Fill(reader, rows, 0, int.MaxValue);
+
+				//count all rows. since cmd contains a different number of parameters than
+				//in our procedure we have to use another one.
+				count = rows.Count;
+				// A missing total leaves count at the number of rows read.
+				if (reader.NextResult() && reader.Read())
+				{
+					count = reader.GetInt32(0);
+				}
+			}
+			finally
+			{
+				// close the reader
+				if (reader != null)
+				{
+					// The reader is closed on every path, including failures.
+					reader.Close();
+				}
+			}
+			// Return collection
+			return rows;
+		}
+		
+		#endregion
+	}
+}

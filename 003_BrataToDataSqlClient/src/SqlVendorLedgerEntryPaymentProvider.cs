@@ -1,0 +1,22 @@
+using System;
+using BrataTo.Entities;
+using BrataTo.Data.SqlClient;
+using BrataTo.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the datasource for the VendorLedgerEntryPaymentProvider component.
+	/// </summary>
+	[System.ComponentModel.DataObject]
+	[System.CLSCompliant ( true )]
+	public class SqlVendorLedgerEntryPaymentProvider : SqlVendorLedgerEntryPaymentProviderBase
+	{
+		/// <summary>
+		/// Constructs a new instance of the <see cref="SqlVendorLedgerEntryPaymentProvider"/> class.
+		/// </summary>
+		public SqlVendorLedgerEntryPaymentProvider( string connectionString, bool useStoredProcedure, string providerInvariantName )
+			: base( connectionString, useStoredProcedure, providerInvariantName ) { }
+	}
+}

@@ -1,0 +1,29 @@
+#region Using Directives
+
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+#endregion
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="CampaignHeaderAndBrandvProviderBase"/> implementation.
+	/// It exposes methods to fill Entities, located in BrataTo.Entities namespace, with data stored in the database.
+	///</summary>
+	public abstract class CampaignHeaderAndBrandvProviderBase : CampaignHeaderAndBrandvProviderBaseCore
+	{	
+	
+		
+		#region Constructors
+		///<summary>
+		/// Initializes a new instance of the CampaignHeaderAndBrandvProviderBase class.
+		///</summary>
+		protected CampaignHeaderAndBrandvProviderBase()
+		{
+		}
+		#endregion
+	}
+}

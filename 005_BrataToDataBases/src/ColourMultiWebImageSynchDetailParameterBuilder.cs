@@ -1,0 +1,43 @@
+#region Using Directives
+
+using System;
+using System.Data.SqlClient;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	/// <summary>
+	/// Provides ParameterizedSqlFilterBuilder overrides that uses the database SQL server collation for string comparison.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class ColourMultiWebImageSynchDetailParameterBuilder : ParameterizedSqlFilterBuilder<ColourMultiWebImageSynchDetailColumn>
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Creates a new <see cref="ColourMultiWebImageSynchDetailParameterBuilder"/> instance.
+		/// </summary>
+		public ColourMultiWebImageSynchDetailParameterBuilder() : base() { }
+		
+		/// <summary>
+		/// Creates a new <see cref="ColourMultiWebImageSynchDetailParameterBuilder"/> instance.
+		/// </summary>
+		/// <param name="ignoreCase">Ignore case for string comparison</param>
+		public ColourMultiWebImageSynchDetailParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		/// <summary>
+		/// Creates a new <see cref="ColourMultiWebImageSynchDetailParameterBuilder"/> instance.
+		/// </summary>
+		/// <param name="ignoreCase">Ignore case for string comparison</param>
+		/// <param name="useAnd">Boolean operator used when connecting statements - true for AND, false for OR.</param>
+		public ColourMultiWebImageSynchDetailParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		
+		#endregion
+	}
+	
+} // end namespace

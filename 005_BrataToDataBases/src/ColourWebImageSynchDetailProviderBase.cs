@@ -1,0 +1,19 @@
+#region Using Directives
+
+using System.Data.SqlTypes;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{	
+	/// <summary>
+	///	This class is the base class for any <see cref="ColourWebImageSynchDetailProviderBase"/> implementation.
+	/// </summary>
+	public abstract class ColourWebImageSynchDetailProviderBase : BrataTo.Data.Bases.ColourWebImageSynchDetailProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,31 @@
+using System;
+
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{
+	///<summary>
+	///This is a filter builder class which forms a Search Expression
+	///</summary>
+	[CLSCompliant(true)]
+	public class CustLedgerApplicationFilterBuilder : SqlFilterBuilder<CustLedgerApplicationColumn>
+	{
+		///<summary>
+		///Initializes a new instance of the <see cref="CustLedgerApplicationFilterBuilder"/> class.
+		///</summary>
+		public CustLedgerApplicationFilterBuilder() : base() { }
+
+		///<summary>
+		///Initializes a new instance of the <see cref="CustLedgerApplicationFilterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">Perform a case-insensitive string comparison.</param>
+		public CustLedgerApplicationFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		///<summary>
+		///Initializes a new instance of the <see cref="CustLedgerApplicationFilterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">Perform a case-insensitive string comparison.</param>
+		///<param name="useAnd">Indicates whether to join expressions with AND.</param>
+		public CustLedgerApplicationFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+	}
+}

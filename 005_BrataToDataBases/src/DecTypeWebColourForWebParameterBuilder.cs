@@ -1,0 +1,43 @@
+#region Using Directives
+
+using System;
+using BrataTo;
+using BrataTo.Entities;
+using BrataTo.Data;
+using System.Data.Common;
+
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// Represents a <see cref="IParameterizedSqlFilterBuilder"/> object.
+	///</summary>
+	[CLSCompliant(true)]
+	public class DecTypeWebColourForWebParameterBuilder : ParameterizedSqlFilterBuilder<DecTypeWebColourForWebColumn>
+	{		
+		#region Constructors
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DecTypeWebColourForWebParameterBuilder"/> class.
+		/// </summary>
+		public DecTypeWebColourForWebParameterBuilder() : base() { }
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DecTypeWebColourForWebParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">true to ignore case; false to honor case.</param>
+		public DecTypeWebColourForWebParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DecTypeWebColourForWebParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">true to ignore case; false to honor case.</param>
+		/// <param name="useAnd">true to use the AND operand; false to use the OR operand.</param>
+		public DecTypeWebColourForWebParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		
+		#endregion
+	}
+	
+} // end namespace

@@ -1,0 +1,22 @@
+#region Using Directives
+
+using System.Data.SqlTypes;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{		
+	///<summary>
+	/// This class is the base class for any <see cref="EmailAttachmentLogWithSentDatetimeProviderBase"/> implementation.
+	/// It exposes methods that returns populated collections of <see cref="EmailAttachmentLogWithSentDatetime"/> objects;
+	///</summary>
+	public abstract class EmailAttachmentLogWithSentDatetimeProviderBase : EmailAttachmentLogWithSentDatetimeProviderBaseCore
+	{
+	}
+	
+} // end namespace

@@ -1,0 +1,33 @@
+namespace BrataTo.Data.Bases
+{		
+	/// <summary>
+	/// This enumeration defines the ItemCostMatrixChildEntityTypes used by ItemCostMatrixChildEntityProperty.
+	/// </summary>
+	public enum ItemCostMatrixChildEntityTypes
+	{
+		
+		/// <summary>
+		/// Represents a child entity of type 'Colour'.
+		/// </summary>
+		[ChildEntityType(typeof(BrataTo.Entities.Colour))]		
+		Colour,
+		
+		/// <summary>
+		/// Represents a child entity of type 'Item'.
+		/// </summary>
+		[ChildEntityType(typeof(BrataTo.Entities.Item))]		
+		Item,
+		
+		/// <summary>
+		/// Represents a child entity of type 'Sizet'.
+		/// </summary>
+		[ChildEntityType(typeof(BrataTo.Entities.Sizet))]		
+		Sizet,
+		
+		/// <summary>
+		/// Represents a child entity of type 'Vendor'.
+		/// </summary>
+		[ChildEntityType(typeof(BrataTo.Entities.Vendor))]		
+		Vendor		
+	}
+}

@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using BrataTo.Entities;
+using BrataTo.Data;
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// This class is the Testing Connection class that provides the base instance of Data Access methods for querying and executing actions.<br/>
+	/// In order to introduce strict typing, this class has been automatically generated to include the most common methods.<br/>
+	/// You should not modify this class. You may want to modify the generated Connection class that derives from this one.<br/>
+	/// If you want to edit the class, please do so in the ItemWithMultiWebInfoProviderBaseCore.cs file.<br/>
+	///</summary>
+	public abstract class ItemWithMultiWebInfoProviderBase : ItemWithMultiWebInfoProviderBaseCore
+	{	
+	    #region Constructors
+	
+		/// <summary>
+		///	Initializes a new instance of the <see cref="ItemWithMultiWebInfoProviderBase"></see> class.
+		/// </summary>
+		protected ItemWithMultiWebInfoProviderBase() : base()
+		{
+		}
+		
+		#endregion
+	} // End Class
+} // End Namespace

@@ -1,0 +1,38 @@
+using System;
+#region BrataTo.Entities
+	using BrataTo.Entities;
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	///<summary>
+	/// This class is used to filter the 'JobItem' table.
+	///</summary>
+	[CLSCompliant(true)]
+	public class JobItemFilterBuilder : SqlFilterBuilder<JobItemColumn>
+	{
+		#region Constructors
+
+		///<summary>
+		/// Creates a new <see cref="JobItemFilterBuilder"/> instance.
+		///</summary>
+		public JobItemFilterBuilder() : base() { }
+
+		///<summary>
+		/// Creates a new <see cref="JobItemFilterBuilder"/> instance.
+		///</summary>
+		///<param name="ignoreCase">Ignore case for the filters.</param>
+		public JobItemFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+
+		 ///<summary>
+		 /// Represents a boolean <see cref="System.Enum">Enum</see> value relating how to string filters should be compared.
+		 ///</summary>
+		 ///<param name="ignoreCase">True to ignore case; false to honor case.</param>
+		 ///<param name="useAnd">True to use AND; false to use OR.</param>
+		public JobItemFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+
+		#endregion
+	}
+	
+}

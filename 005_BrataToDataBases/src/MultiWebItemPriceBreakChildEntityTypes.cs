@@ -1,0 +1,34 @@
+#region using
+
+using System.Data.SqlClient;
+using System.Data.Common;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.SqlClient;
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	/// <summary>
+	/// Price break for an Item on a website. It loads the Item and the MultiWebsiteSetup as single
+	/// records.
+	/// </summary>
+	public enum MultiWebItemPriceBreakChildEntityTypes
+	{
+///<summary>
+/// Composite Property for <c>Item</c> at DecItemIdItem
+///</summary>
+		[ChildEntityType(typeof(Item))]
+		Item,
+
+///<summary>
+/// Composite Property for <c>MultiWebsiteSetup</c> at MultiWebsiteSetupIdMultiWebsiteSetup
+///</summary>
+		[ChildEntityType(typeof(MultiWebsiteSetup))]
+		MultiWebsiteSetup,
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{	
+	/// <summary>
+	/// Builds a string to be used as an sql (SORT BY statement).
+	/// </summary>	
+	[CLSCompliant(true)]
+	public class MultiWebMenuWithItemSortBuilder : SqlSortBuilder<MultiWebMenuWithItemColumn>
+	{
+		#region Constructors
+		/// <summary>
+		/// Creates an instance of the SqlSortBuilder.
+		/// </summary>
+		public MultiWebMenuWithItemSortBuilder() : base() {}
+		#endregion
+	}
+	
+} // end namespace

@@ -1,0 +1,47 @@
+#region Using Directives
+
+using System;
+using System.Data.SqlClient; 
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases; 
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	#region MultiWebSynchLogFilterBuilder
+		
+	/// <summary>
+	/// This class is used to build filters where where a class like MultiWebSynchLogColumn doesn't exist.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class MultiWebSynchLogFilterBuilder : SqlFilterBuilder<MultiWebSynchLogColumn>
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the MultiWebSynchLogFilterBuilder class.
+		/// </summary>
+		public MultiWebSynchLogFilterBuilder() : base() { }
+		
+		/// <summary>
+		/// Initializes a new instance of the MultiWebSynchLogFilterBuilder class 
+		/// that is case insensitive.
+		/// </summary>
+		public MultiWebSynchLogFilterBuilder(bool ignoreCase):base(ignoreCase) { }
+		
+		/// <summary>
+		/// Initializes a new instance of the MultiWebSynchLogFilterBuilder class 
+		/// that is case insensitive and uses the 'AND' operation if true.
+		/// </summary>
+		public MultiWebSynchLogFilterBuilder(bool ignoreCase, bool useAnd)
+			: base(ignoreCase, useAnd) { }
+
+		#endregion Constructors
+	}
+	
+	#endregion
+	
+} // end namespace

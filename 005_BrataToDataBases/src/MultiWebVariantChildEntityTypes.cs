@@ -1,0 +1,27 @@
+#region using
+
+using System.Data.SqlClient;
+using System.Data.Common;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.SqlClient;
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	/// <summary>
+	/// The only related record a MultiWebVariant can load is its MultiWebstoreSetup.
+	/// </summary>
+	public enum MultiWebVariantChildEntityTypes
+	{
+///<summary>
+/// Composite Property for <c>MultiWebstoreSetup</c> at MultiWebstoreSetupIdMultiWebstoreSetup
+///</summary>
+		[ChildEntityType(typeof(MultiWebstoreSetup))]
+		MultiWebstoreSetup,
+	}
+}

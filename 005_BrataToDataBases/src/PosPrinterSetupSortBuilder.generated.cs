@@ -1,0 +1,25 @@
+#region Using Directives
+
+using System;
+using BrataTo.Entities;
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{	
+	/// <summary>
+	/// Represent a SortBuilder object.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class PosPrinterSetupSortBuilder : SqlSortBuilder<PosPrinterSetupColumn>
+	{		
+		#region Constructors
+		
+        /// <summary>
+        ///  Public Constructor.
+        /// </summary>
+        public PosPrinterSetupSortBuilder() : base() {}
+        
+		#endregion
+	}
+}

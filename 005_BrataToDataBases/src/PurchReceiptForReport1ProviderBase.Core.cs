@@ -1,0 +1,107 @@
+#region Using Directives
+using System;
+using System.Data.SqlClient;
+using BrataTo.Entities;
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	#region PurchReceiptForReport1FilterBuilder
+	
+	#region PurchReceiptForReport1ParameterBuilder
+	
+	#region PurchReceiptForReport1SortBuilder
+
+	
+	/// <summary>
+	/// This class is used to build dynamic sort statements.
+	/// </summary>
+	[System.CLSCompliant(true)]
+	public class PurchReceiptForReport1SortBuilder : SqlSortBuilder<PurchReceiptForReport1Column>
+	{	
+	#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1SortBuilder class.
+		/// </summary>
+		public PurchReceiptForReport1SortBuilder() : base() {}
+		#endregion
+	}
+
+	#endregion
+	
+	#endregion PurchReceiptForReport1ParameterBuilder
+	
+	#region PurchReceiptForReport1FilterBuilder : SqlFilterBuilder<PurchReceiptForReport1Column>
+	
+	/// <summary>
+	/// This class is used to build dynamic filter statements.
+	/// </summary>
+	[System.CLSCompliant(true)]
+	public class PurchReceiptForReport1FilterBuilder : SqlFilterBuilder<PurchReceiptForReport1Column>
+	{	
+	#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1FilterBuilder class.
+		/// </summary>
+		public PurchReceiptForReport1FilterBuilder() : base() {}
+
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1FilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Start with ignore case</param>
+		public PurchReceiptForReport1FilterBuilder(bool ignoreCase) : base(ignoreCase) {}
+
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1FilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Start with ignore case</param>
+		/// <param name="useAnd">Start with AND</param>
+		public PurchReceiptForReport1FilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}	
+		#endregion
+	}
+	
+	#endregion
+	
+	#region PurchReceiptForReport1ParameterBuilder : ParameterizedSqlFilterBuilder<PurchReceiptForReport1Column>
+	
+	/// <summary>
+	/// This class is used to build a parameterized filter.
+	/// </summary>
+	[System.CLSCompliant(true)]
+	public class PurchReceiptForReport1ParameterBuilder : ParameterizedSqlFilterBuilder<PurchReceiptForReport1Column>
+	{		
+	#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1ParameterBuilder class.
+		/// </summary>
+		public PurchReceiptForReport1ParameterBuilder() : base() {}
+
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1ParameterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Start with ignore case</param>
+		public PurchReceiptForReport1ParameterBuilder(bool ignoreCase)  : base(ignoreCase){}
+
+		/// <summary>
+		/// Initializes a new instance of the PurchReceiptForReport1ParameterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Start with ignore case</param>
+		/// <param name="useAnd">Start with AND</param>
+		public PurchReceiptForReport1ParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}	
+		#endregion
+	}
+	
+	#endregion
+	#endregion PurchReceiptForReport1FilterBuilder
+
+	#region PurchReceiptForReport1ProviderBase
+	
+	/// <summary>
+	/// This class is the base class for any <see cref="PurchReceiptForReport1ProviderBaseCore"/> implementation.
+	/// All custom providers must inherit from this class.
+	/// </summary>	
+	public abstract class PurchReceiptForReport1ProviderBase : PurchReceiptForReport1ProviderBaseCore
+	{
+	} // end class	
+	#endregion PurchReceiptForReport1ProviderBase
+} // end namespace

@@ -1,0 +1,32 @@
+using System;
+
+namespace BrataTo.Data.Bases
+{
+	///<summary>
+	/// This class is used to represents a parameterised SQL where clause with the database.
+	///</summary>
+	[CLSCompliant(true)]
+	public class QuickbooksItemDiscountParameterBuilder : ParameterizedSqlFilterBuilder<BrataTo.Entities.QuickbooksItemDiscountColumn>
+	{		
+		#region Constructors
+			/// <summary>
+			/// Initializes a new instance of the <see cref="QuickbooksItemDiscountParameterBuilder"/> class.
+			/// </summary>
+			public QuickbooksItemDiscountParameterBuilder() : base() { }
+			
+			/// <summary>
+			/// Initializes a new instance of the <see cref="QuickbooksItemDiscountParameterBuilder"/> class.
+			/// </summary>
+			/// <param name="ignoreCase">Specify true for case sensitive.</param>
+			public QuickbooksItemDiscountParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+			/// <summary>
+			/// Initializes a new instance of the <see cref="QuickbooksItemDiscountParameterBuilder"/> class.
+			/// </summary>
+			/// <param name="ignoreCase">Specify true for case sensitive.</param>
+			/// <param name="useAnd">if set to <c>true</c> then "AND" else "OR".</param>
+			public QuickbooksItemDiscountParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
+	}
+	
+}

@@ -1,0 +1,32 @@
+using System;
+
+namespace BrataTo.Data.Bases
+{
+	///<summary>
+	/// This class is used to represents a parameterised SQL where clause with the database.
+	///</summary>
+	[CLSCompliant(true)]
+	public class QuickbooksNonInventoryPartParameterBuilder : ParameterizedSqlFilterBuilder<BrataTo.Entities.QuickbooksNonInventoryPartColumn>
+	{		
+		#region Constructors
+			/// <summary>
+			/// Initializes a new instance of the <see cref="QuickbooksNonInventoryPartParameterBuilder"/> class.
+			/// </summary>
+			public QuickbooksNonInventoryPartParameterBuilder() : base() { }
+			
+			/// <summary>
+			/// Initializes a new instance of the <see cref="QuickbooksNonInventoryPartParameterBuilder"/> class.
+			/// </summary>
+			/// <param name="ignoreCase">Specify true for case sensitive.</param>
+			public QuickbooksNonInventoryPartParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+			/// <summary>
+			/// Initializes a new instance of the <see cref="QuickbooksNonInventoryPartParameterBuilder"/> class.
+			/// </summary>
+			/// <param name="ignoreCase">Specify true for case sensitive.</param>
+			/// <param name="useAnd">if set to <c>true</c> then "AND" else "OR".</param>
+			public QuickbooksNonInventoryPartParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
+	}
+	
+}

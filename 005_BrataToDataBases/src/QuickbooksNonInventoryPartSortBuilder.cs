@@ -1,0 +1,43 @@
+namespace BrataTo.Data.Bases
+{
+	#region Using Directives
+	using System;
+	using System.Data.SqlClient;
+	using System.Security.Cryptography;
+	using NetTiers.Data;
+	using NetTiers.Utility;
+	using NetTiers.DataAccessLayer;
+	using BrataTo.Entities;
+	#endregion
+
+	/// <summary>
+	/// This class is a helper class to construct sorting criteria with a strongly typed class.
+	/// </summary>	
+	///	<remarks>
+	/// This sort builder uses the method AppendQuoteIfNeeded() to format the value.
+	/// In order to speed up the actual execution of your statement you can use a SqlSortBuilder 
+	/// and subclasses instead. SqlSortBuilder does not use reflection and there fore provides you a better performance.
+	/// </remarks>
+	/// <example>
+	/// This sample shows how to build a type safe orderby collection and pass it to the Find() method.
+	/// <code>
+	/// QuickbooksNonInventoryPartSortBuilder builder = new QuickbooksNonInventoryPartSortBuilder();
+	/// builder.AppendAscending(QuickbooksNonInventoryPartColumn.ColumnName);
+	/// // Insert code to Find and return a typed collection using your builder
+	/// // Return typed collection = DataRepository.QuickbooksNonInventoryPartotherproductsrawbtProvider.Find( builder.ToSqlString() );
+	/// </code>
+	/// </example>
+	[CLSCompliant(true)]
+	public class QuickbooksNonInventoryPartSortBuilder : SqlSortBuilder<QuickbooksNonInventoryPartColumn>
+	{
+	#region Constructors
+	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="QuickbooksNonInventoryPartSortBuilder"/> class.
+		/// </summary>
+		public QuickbooksNonInventoryPartSortBuilder() : base() {}
+			
+	#endregion Constructors
+	
+	}
+}

@@ -1,0 +1,17 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="QuoteHistoryDecQuoteHistoryItemDecvProviderBase"/> implementation.
+	/// </summary>
+	
+	public abstract class QuoteHistoryDecQuoteHistoryItemDecvProviderBase : QuoteHistoryDecQuoteHistoryItemDecvProviderBaseCore
+	{
+		
+	} // end class
+} // end namespace

@@ -1,0 +1,41 @@
+using System;
+using System.Data.SqlClient;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{
+    /// <summary>
+    /// This class represent a filter used on Sql queries
+    /// </summary>
+    [CLSCompliant(true)]
+    public class QwItemWebAttributeValueWithEachWebsiteParameterBuilder : ParameterizedSqlFilterBuilder<QwItemWebAttributeValueWithEachWebsiteColumn>
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Create a new ParameterizedFilterBuilder object
+        /// </summary>
+        public QwItemWebAttributeValueWithEachWebsiteParameterBuilder()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Create a new ParameterizedFilterBuilder object
+        /// </summary>
+        public QwItemWebAttributeValueWithEachWebsiteParameterBuilder(bool ignoreCase)
+            : base(ignoreCase)
+        {
+        }
+
+        /// <summary>
+        /// Create a new ParameterizedFilterBuilder object
+        /// </summary>
+        public QwItemWebAttributeValueWithEachWebsiteParameterBuilder(bool ignoreCase, bool useAnd)
+            : base(ignoreCase, useAnd)
+        {
+        }
+        #endregion Constructors
+
+    }//End FilterBuilder Class
+}//End Namespace

@@ -1,0 +1,17 @@
+#region Using Directives
+using System.Data.Common;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.Bases
+{		
+	///<summary>
+	/// The base class for accessing <see cref="QwItemWebAttributeValueWithEachWebsite"/> view data.
+	///</summary>
+	public abstract class QwItemWebAttributeValueWithEachWebsiteProviderBase : QwItemWebAttributeValueWithEachWebsiteProviderBaseCore
+	{
+	}
+} // end namespace

@@ -1,0 +1,41 @@
+using System;
+using System.Data.SqlClient;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{
+    /// <summary>
+    /// This class represent a filter used on Sql queries
+    /// </summary>
+    [CLSCompliant(true)]
+    public class QwItemWebMenuToBeDeletedForWebsiteParameterBuilder : ParameterizedSqlFilterBuilder<QwItemWebMenuToBeDeletedForWebsiteColumn>
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Create a new ParameterizedFilterBuilder object
+        /// </summary>
+        public QwItemWebMenuToBeDeletedForWebsiteParameterBuilder()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Create a new ParameterizedFilterBuilder object
+        /// </summary>
+        public QwItemWebMenuToBeDeletedForWebsiteParameterBuilder(bool ignoreCase)
+            : base(ignoreCase)
+        {
+        }
+
+        /// <summary>
+        /// Create a new ParameterizedFilterBuilder object
+        /// </summary>
+        public QwItemWebMenuToBeDeletedForWebsiteParameterBuilder(bool ignoreCase, bool useAnd)
+            : base(ignoreCase, useAnd)
+        {
+        }
+        #endregion Constructors
+
+    }//End FilterBuilder Class
+}//End Namespace

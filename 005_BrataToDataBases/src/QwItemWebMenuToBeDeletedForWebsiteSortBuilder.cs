@@ -1,0 +1,18 @@
+using System;
+using System.Data.SqlClient;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{
+	/// <summary>
+	/// This class represent a sort clause
+	/// </summary>
+    [CLSCompliant(true)]
+    public class QwItemWebMenuToBeDeletedForWebsiteSortBuilder : SqlSortBuilder<QwItemWebMenuToBeDeletedForWebsiteColumn>
+	{
+		/// <summary>
+		/// Create a new SortBuilder object
+		/// </summary>
+		public QwItemWebMenuToBeDeletedForWebsiteSortBuilder() : base() {}
+	}//End FilterBuilder Class
+}//End Namespace

@@ -1,0 +1,16 @@
+#region Using Directives
+using System.Data.SqlClient;
+using BrataTo.Entities;
+using BrataTo.Data;
+#endregion
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="QwMultiWebInvoiceForBranchToModifyProviderBase"/> implementation.
+	/// It exposes methods to retrieve items from the QwMultiWebInvoiceForBranchToModify view in the database.	
+	///</summary>	
+	public abstract class QwMultiWebInvoiceForBranchToModifyProviderBase : QwMultiWebInvoiceForBranchToModifyProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,26 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="QwStandardItemWebMenuToUploadForWebsiteProviderBase"/> implementation. It exposes predefined data access methods (CRUD).
+	///		This data access methods can be customized by overriding this class, and used by setting the <see cref="DataRepositoryBase.Provider"/> static instance.
+	///</summary>
+	public abstract class QwStandardItemWebMenuToUploadForWebsiteProviderBase : QwStandardItemWebMenuToUploadForWebsiteProviderBaseCore
+	{		
+
+
+		#region Constructors
+
+		/// <summary>
+		///   Initializes a new instance of the <see cref="QwStandardItemWebMenuToUploadForWebsiteProviderBase"/> class.
+		/// </summary>
+		protected QwStandardItemWebMenuToUploadForWebsiteProviderBase() : base()
+		{
+		}
+		#endregion
+	} // end class
+
+} // end namespace

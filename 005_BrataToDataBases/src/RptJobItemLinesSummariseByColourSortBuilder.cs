@@ -1,0 +1,28 @@
+using System;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+
+namespace BrataTo.Data.Bases
+{
+	///<summary>
+	/// This class is a SortBuilder for contructing a 'ORDER BY' SQL clause.
+	/// Use Append to concatenate together the columns that it will sort by.
+	///</summary>
+	[CLSCompliant(true)]
+	public class RptJobItemLinesSummariseByColourSortBuilder : SqlSortBuilder<RptJobItemLinesSummariseByColourColumn>
+	{
+		#region Standard Members
+
+		///<summary>	
+		///	Initializes a new instance of the <see cref="RptJobItemLinesSummariseByColourSortBuilder"/> class.
+		///</summary>
+		public RptJobItemLinesSummariseByColourSortBuilder() : base() { }
+
+		#endregion
+	} // end class
+} // end namespace

@@ -1,0 +1,43 @@
+#region Using Directives
+
+using System;
+using System.Data.SqlTypes;
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	#region StandardItemMultiWebAttributeValueForWebFilterBuilder
+	
+	///<summary>
+	///This class is used as a base class for the FilterBuilder.
+	///</summary>
+	[CLSCompliant(true)]
+	public class StandardItemMultiWebAttributeValueForWebFilterBuilder : SqlFilterBuilder<StandardItemMultiWebAttributeValueForWebColumn>
+	{	
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the StandardItemMultiWebAttributeValueForWebFilterBuilder class.
+		/// </summary>
+		public StandardItemMultiWebAttributeValueForWebFilterBuilder() : base() { }
+
+		/// <summary>
+		/// Initializes a new instance of the StandardItemMultiWebAttributeValueForWebFilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">true to ignore case; false to honor case. </param>
+		public StandardItemMultiWebAttributeValueForWebFilterBuilder(bool ignoreCase) : base(ignoreCase) {}
+	
+		/// <summary>
+		/// Initializes a new instance of the StandardItemMultiWebAttributeValueForWebFilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">true to ignore case; false to honor case. </param>
+		/// <param name="useAnd">true to and; otherwise, false.</param>		
+		public StandardItemMultiWebAttributeValueForWebFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+		#endregion	
+	}
+	#endregion	
+
+} // end namespace

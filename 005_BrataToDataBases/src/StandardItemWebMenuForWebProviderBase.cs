@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using System.Data.Common;
+
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using System.Xml.Serialization;
+
+namespace BrataTo.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="StandardItemWebMenuForWebProviderBase"/> implementation.
+	/// </summary>
+	public abstract class StandardItemWebMenuForWebProviderBase : StandardItemWebMenuForWebProviderBaseCore
+	{
+
+	} // end class
+} // end namespace

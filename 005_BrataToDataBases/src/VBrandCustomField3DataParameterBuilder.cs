@@ -1,0 +1,31 @@
+using System;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using BrataTo.Entities;
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	/// The ParameterBuilder for working with strong typed Filters,Where,Order By and Between clause for the 'VBrandCustomField3Data' view.
+	/// This class creates parameritized queries which helps prevent Sql Injection Attack
+	///</summary>
+	[CLSCompliant(true)]
+	public class VBrandCustomField3DataParameterBuilder : ParameterizedSqlFilterBuilder<VBrandCustomField3DataColumn>
+	{
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="VBrandCustomField3DataParameterBuilder"/> instance.
+		///</summary>
+		public VBrandCustomField3DataParameterBuilder() : base() { }
+		
+		///<summary>
+		/// Creates a new <see cref="VBrandCustomField3DataParameterBuilder"/> instance.
+		///</summary>
+		public VBrandCustomField3DataParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		///<summary>
+		/// Creates a new <see cref="VBrandCustomField3DataParameterBuilder"/> instance.
+		///</summary>
+		public VBrandCustomField3DataParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
+	}
+}

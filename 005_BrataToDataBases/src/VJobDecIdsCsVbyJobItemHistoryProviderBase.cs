@@ -1,0 +1,16 @@
+#region Using Directives
+using System.Data.SqlClient;
+
+using BrataTo.Entities; 
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+    ///<summary>
+    /// This class is the base class for any <see cref="VJobDecIdsCsVbyJobItemHistoryProviderBase"/> implementation.
+    ///</summary>	
+    public abstract class VJobDecIdsCsVbyJobItemHistoryProviderBase : VJobDecIdsCsVbyJobItemHistoryProviderBaseCore
+    {
+     	     
+    } // end class
+} // end namespace

@@ -1,0 +1,19 @@
+#region Using Directives
+
+using System.Data.SqlClient;
+using System.Data.Common;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.Bases
+{
+	/// <summary>
+	/// Provides Entity View provider base for the <see cref="WebRelatedItemForWeb"/> Entity View.
+	/// </summary>	
+	public abstract class WebRelatedItemForWebProviderBase : WebRelatedItemForWebProviderBaseCore
+	{	
+	}	
+}

@@ -1,0 +1,16 @@
+using System.Data.Common;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Factories;
+
+namespace BrataTo.Data.Bases
+{	
+	///<summary>
+	///This class is the base class for any <see cref="WebsiteSynchDetailProviderBaseCore"/> implementation.
+	///</summary>
+	public abstract class WebsiteSynchDetailProviderBase : WebsiteSynchDetailProviderBaseCore
+	{
+	}
+	
+} // end namespace

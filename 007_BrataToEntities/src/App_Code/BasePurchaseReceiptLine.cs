@@ -1,0 +1,9 @@
+namespace BrataTo.Entities.App_Code
+{
+    /// <summary>
+    /// Empty base type with no fields.
+    /// </summary>
+    public class BasePurchaseReceiptLine : BaseReportObject
+    {
+    }
+}

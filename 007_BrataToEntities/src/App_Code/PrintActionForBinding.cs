@@ -1,0 +1,45 @@
+using System;
+
+namespace BrataTo.Entities.App_Code
+{
+    /// <summary>
+    /// Print action choice for a list control: display text plus the enum value as a short ID.
+    /// </summary>
+    public class PrintActionForBinding
+    {
+        #region Private Variables
+        private string _action;
+        private Int16 _id;
+        #endregion
+
+        #region Constructors
+        public PrintActionForBinding(){}
+
+        public PrintActionForBinding(ReportSetup.PrintActionEnum printActionEnum)
+        {
+            this.Action = ReportSetup.ReturnPrintActionEnumAsText(printActionEnum);
+            // The cast assumes every PrintActionEnum value fits in Int16.
+            this.ID = (Int16)printActionEnum;
+        }
+
+        #endregion 
+
+        #region Public Properties
+
+        [System.ComponentModel.Bindable(System.ComponentModel.BindableSupport.Yes)]
+        public string Action
+        {
+            get { return _action; }
+            set { _action = value; }
+        }
+
+        [System.ComponentModel.Bindable(System.ComponentModel.BindableSupport.Yes)]
+        public Int16 ID
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+
+    }
+}

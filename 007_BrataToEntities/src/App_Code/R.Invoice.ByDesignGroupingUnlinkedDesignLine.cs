@@ -1,0 +1,12 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+namespace BrataTo.Entities.App_Code
+{
+	/// <summary>
+	/// Invoice design line that belongs to no design group.
+	/// </summary>
+	public class RInvoiceByDesignGroupingUnlinkedDesignLine : RBasePostedInvoiceDecLine
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using Calcs = BrataTo.BaseObjects.Calcs;
+
+namespace BrataTo.Entities.App_Code
+{
+    /// <summary>
+    /// Item line type that carries no linked decoration lines.
+    /// </summary>
+    public class RSalesInvoiceItemLineWithoutLinkedDecs : RBaseSalesInvoiceItemLine
+    {
+
+        public RSalesInvoiceItemLineWithoutLinkedDecs()
+            :base()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,15 @@
+using BrataTo.Core.Collections;
+using BrataTo.Core;
+
+namespace BrataTo.Entities.App_Code
+{
+	/// <summary>
+	/// Same values as TransactionTypeEnum, but a distinct type.
+	/// </summary>
+	public enum TransactionTypeFilterEnum 
+	{
+		Both = 0, 
+		Sales = 1, 
+		Credits = 2, 
+	} // end of enum TransactionTypeFilterEnum
+}

@@ -1,0 +1,19 @@
+#pragma warning disable 1591
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Value Object that represents a single data row in the view: 'GLEntry_Aid_Icf2Id_Pd'.
+	/// </summary>
+	[System.Serializable]
+	[System.CLSCompliant(true)]
+	public class GlEntryAidIcf2IdPd : BrataTo.Entities.GlEntryAidIcf2IdPdBase
+	{
+		/// <summary>
+		/// The parameterless constructor lets Copy, the static Create method and serialization
+		/// build instances of this type.
+		/// </summary>
+		public GlEntryAidIcf2IdPd() { }
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,49 @@
+#region using directives
+
+using System;
+using System.Data;
+
+using Microsoft.Practices.ObjectBuilder;
+
+#endregion
+
+namespace BrataTo.Entities
+{
+	#region SampleColumn
+	/// <summary>
+	/// Enumerate the GlEntryAidIcf2IdPd columns.
+	/// </summary>	
+	[Serializable]
+	public enum GlEntryAidIcf2IdPdColumn
+	{
+		/// <summary>
+		/// Same layout as GlEntryAidIcf2IdColumn, with PostingDate added at ordinal 6.
+		/// </summary>
+		[EnumTextValue("GlAccountID")]
+		[ColumnEnum("GlAccountID", typeof(System.Int64), System.Data.DbType.Int64, false, false, false)]
+		GlAccountId = 0,
+		[EnumTextValue("SumAmount")]
+		[ColumnEnum("SumAmount", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		SumAmount = 1,
+		[EnumTextValue("Cnt")]
+		[ColumnEnum("Cnt", typeof(System.Int64), System.Data.DbType.Int64, false, false, true)]
+		Cnt = 2,
+		[EnumTextValue("ItemCustField2Id")]
+		[ColumnEnum("ItemCustField2Id", typeof(System.Int64), System.Data.DbType.Int64, false, false, true)]
+		ItemCustField2Id = 3,
+		[EnumTextValue("SumDebits")]
+		[ColumnEnum("SumDebits", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		SumDebits = 4,
+		[EnumTextValue("SumCredits")]
+		[ColumnEnum("SumCredits", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		SumCredits = 5,
+		/// <summary>
+		/// PostingDate's last flag is false, like GlAccountID's.
+		/// </summary>
+		[EnumTextValue("PostingDate")]
+		[ColumnEnum("PostingDate", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, false)]
+		PostingDate = 6,
+	}
+	#endregion SampleColumn
+	
+} // end namespace

@@ -1,0 +1,46 @@
+#region using directives
+
+using System;
+using System.Data;
+
+using Microsoft.Practices.ObjectBuilder;
+
+#endregion
+
+namespace BrataTo.Entities
+{
+	#region SampleColumn
+	/// <summary>
+	/// Enumerate the GlEntryAidSpid columns.
+	/// </summary>	
+	[Serializable]
+	public enum GlEntryAidSpidColumn
+	{
+		/// <summary>
+		/// The layout matches the other grouped summaries, with the salesperson at ordinal 3.
+		/// </summary>
+		[EnumTextValue("GlAccountID")]
+		[ColumnEnum("GlAccountID", typeof(System.Int64), System.Data.DbType.Int64, false, false, false)]
+		GlAccountId = 0,
+		[EnumTextValue("SumAmount")]
+		[ColumnEnum("SumAmount", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		SumAmount = 1,
+		[EnumTextValue("Cnt")]
+		[ColumnEnum("Cnt", typeof(System.Int64), System.Data.DbType.Int64, false, false, true)]
+		Cnt = 2,
+		/// <summary>
+		/// Int32 key, unlike the Int64 custom field ids. Its last flag is true.
+		/// </summary>
+		[EnumTextValue("SalespersonId")]
+		[ColumnEnum("SalespersonId", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		SalespersonId = 3,
+		[EnumTextValue("SumDebits")]
+		[ColumnEnum("SumDebits", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		SumDebits = 4,
+		[EnumTextValue("SumCredits")]
+		[ColumnEnum("SumCredits", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		SumCredits = 5,
+	}
+	#endregion SampleColumn
+	
+} // end namespace

@@ -1,0 +1,148 @@
+namespace BrataTo.Entities
+{
+	///<summary>
+	/// This class is the interface that represents a row in the WebstoreSynchDetail table
+	///</summary>	
+	public interface IWebstoreSynchDetail
+	{
+		#region Variables and Properties
+
+		///<summary>
+		/// This type represents the TableId column associated with the underlying table.
+		///</summary>
+		byte TableId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the OriginalTableId column associated with the underlying table.
+		///</summary>
+		byte OriginalTableId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the RecordId column associated with the underlying table.
+		///</summary>
+		long RecordId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the OriginalRecordId column associated with the underlying table.
+		///</summary>
+		long OriginalRecordId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the WebstoreId column associated with the underlying table.
+		///</summary>
+		int WebstoreId
+		{
+			// WebstoreId joins TableId and RecordId in the key, so each web store tracks the
+			// record separately.
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the OriginalWebstoreId column associated with the underlying table.
+		///</summary>
+		int OriginalWebstoreId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the RecordTs column associated with the underlying table.
+		///</summary>
+		byte[] RecordTs
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the LastActionId column associated with the underlying table.
+		///</summary>
+		byte LastActionId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the Ts column associated with the underlying table.
+		///</summary>
+		byte[] Ts
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the ParentRecordId column associated with the underlying table.
+		///</summary>
+		long? ParentRecordId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the RecordTypeId column associated with the underlying table.
+		///</summary>
+		byte? RecordTypeId
+		{
+			get;
+			set;
+		}
+
+
+
+		///<summary>
+		/// This type represents the WebId column associated with the underlying table.
+		///</summary>
+		string WebId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Clone returns object, so callers must cast the result.
+		/// </summary>
+		object Clone();
+		#endregion
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration.CacheManagerSettings;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Subscriptions;
+using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStoreImplementations;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Persistence;
+using ML=DataMapping.LinqMedium;
+
+namespace BrataTo.Entities 
+{
+	/// <summary>
+	/// Strongly Typed Object representing the dbo.ItemLedgerTotalsV database object.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	[ToolboxItem(false)]
+	public class ItemLedgerTotalsv : ItemLedgerTotalsvBase
+	{
+
+		#region Constructors
+		
+		/// <summary>
+		/// This is the only concrete type the base creates in its factory and Copy, so those
+		/// methods need it to keep a public parameterless constructor.
+		/// </summary>
+		public ItemLedgerTotalsv() : base()
+		{ 
+		} 
+		#endregion
+	}  // End of Class
+} // End of Namespace

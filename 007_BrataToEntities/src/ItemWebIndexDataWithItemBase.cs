@@ -1,0 +1,615 @@
+#region Using Directives
+
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Xml.Serialization;
+
+#endregion
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// This object represents the properties and methods of a ItemWebIndexDataWithItem.
+	/// </summary>
+	[System.Serializable]
+	[System.CLSCompliant(true)]
+	[ToolboxItem(false)]
+	public abstract class ItemWebIndexDataWithItemBase : System.IComparable, System.ICloneable, INotifyPropertyChanged
+	{
+		#region Public Constructors
+
+		/// <summary>
+		/// Leaves every field at its default, with WebItem and Inactive false and IsNew true.
+		/// </summary>
+		public ItemWebIndexDataWithItemBase()
+		{
+		}
+
+		/// <summary>
+		/// Writes the fields directly, so no change event is raised and IsDirty stays false. The
+		/// parameter order differs from the other index records and starts with the item id.
+		/// </summary>
+		public ItemWebIndexDataWithItemBase
+		(
+			int _itemId,
+			bool _webItem,
+			long _id,
+			long? _webIndex1,
+			long? _webIndex2,
+			byte[] _ts,
+			bool _inactive
+		)
+		{
+			this._itemId = _itemId;
+			this._webItem = _webItem;
+			this._id = _id;
+			this._webIndex1 = _webIndex1;
+			this._webIndex2 = _webIndex2;
+			this._ts = _ts;
+			this._inactive = _inactive;
+		}
+
+		/// <summary>
+		/// Goes through the setters, so the result has IsDirty true and still IsNew true. This
+		/// holds even when every argument equals a default, because a null web index always counts
+		/// as a change.
+		/// </summary>
+		public static ItemWebIndexDataWithItem CreateItemWebIndexDataWithItem
+		(
+			int _itemId,
+			bool _webItem,
+			long _id,
+			long? _webIndex1,
+			long? _webIndex2,
+			byte[] _ts,
+			bool _inactive
+		)
+		{
+			return new ItemWebIndexDataWithItem
+			{
+				ItemId = _itemId,
+				WebItem = _webItem,
+				Id = _id,
+				WebIndex1 = _webIndex1,
+				WebIndex2 = _webIndex2,
+				Ts = _ts,
+				Inactive = _inactive
+			};
+		}
+
+		#endregion Public Constructors
+
+		#region Public Instance Properties
+
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual int ItemId
+		{
+			get { return _itemId; }
+			set
+			{
+				if (_itemId == value)
+				{
+					return;
+				}
+				_itemId = value;
+				_isDirty = true;
+				OnPropertyChanged("ItemId");
+			}
+		}
+
+		/// <summary>
+		/// Setting the same flag value returns early, so IsDirty stays as it was and no event is
+		/// raised.
+		/// </summary>
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual bool WebItem
+		{
+			get { return _webItem; }
+			set
+			{
+				if (_webItem == value)
+				{
+					return;
+				}
+				_webItem = value;
+				_isDirty = true;
+				OnPropertyChanged("WebItem");
+			}
+		}
+
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual long Id
+		{
+			get { return _id; }
+			set
+			{
+				if (_id == value)
+				{
+					return;
+				}
+				_id = value;
+				_isDirty = true;
+				OnPropertyChanged("Id");
+			}
+		}
+
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual long? WebIndex1
+		{
+			get { return _webIndex1; }
+			set
+			{
+				// Returns early only when the value is equal and non-null. Assigning null over
+				// null still sets IsDirty and raises the event.
+				if (_webIndex1 == value && WebIndex1.HasValue)
+				{
+					return;
+				}
+				_webIndex1 = value;
+				_isDirty = true;
+				OnPropertyChanged("WebIndex1");
+			}
+		}
+
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual long? WebIndex2
+		{
+			get { return _webIndex2; }
+			set
+			{
+				if (_webIndex2 == value && WebIndex2.HasValue)
+				{
+					return;
+				}
+				_webIndex2 = value;
+				_isDirty = true;
+				OnPropertyChanged("WebIndex2");
+			}
+		}
+
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual byte[] Ts
+		{
+			get { return _ts; }
+			set
+			{
+				// This compares array references. A new array holding the same bytes counts as a
+				// change.
+				if (_ts == value)
+				{
+					return;
+				}
+				_ts = value;
+				_isDirty = true;
+				OnPropertyChanged("Ts");
+			}
+		}
+
+		[Description("")]
+		[Bindable(BindableSupport.Yes)]
+		public virtual bool Inactive
+		{
+			get { return _inactive; }
+			set
+			{
+				if (_inactive == value)
+				{
+					return;
+				}
+				_inactive = value;
+				_isDirty = true;
+				OnPropertyChanged("Inactive");
+			}
+		}
+
+		/// <summary>
+		/// Tag never sets IsDirty or raises an event, and Copy and Equals ignore it.
+		/// </summary>
+		[Bindable(false)]
+		[Localizable(false)]
+		[Description("Object containing data to be associated with this object")]
+		public virtual object Tag
+		{
+			get { return _tag; }
+			set
+			{
+				if (_tag == value)
+				{
+					return;
+				}
+				_tag = value;
+			}
+		}
+
+		#endregion Public Instance Properties
+
+		#region Public Instance Methods
+
+		#region AcceptChanges
+
+		/// <summary>
+		/// Resets all flags and accepts current changes
+		/// </summary>
+		public virtual void AcceptChanges()
+		{
+			_isDeleted =
+			_isDirty = false;
+			_isNew = false;
+
+			// An empty property name tells bound screens that every property may have changed.
+			OnPropertyChanged(string.Empty);
+		}
+
+		#endregion AcceptChanges
+
+		#region CancelChanges
+
+		public virtual void CancelChanges()
+		{
+			// Always throws. Earlier values are not kept, so edits cannot be rolled back.
+			throw new System.NotSupportedException("Method currently not Supported.");
+		}
+
+		#endregion CancelChanges
+
+		#region MarkToDelete
+
+		public virtual void MarkToDelete()
+		{
+			// Only sets the flag. It neither sets IsDirty nor raises an event.
+			_isDeleted = true;
+		}
+
+		#endregion MarkToDelete
+
+		#region Copy
+
+		/// <summary>
+		/// The copy carries both flags, WebItem and Inactive, and ends up neither new, dirty nor
+		/// deleted. It shares the same Ts array, and Tag and subscribers are not copied.
+		/// </summary>
+		public virtual ItemWebIndexDataWithItemBase Copy()
+		{
+			ItemWebIndexDataWithItem copy = new ItemWebIndexDataWithItem();
+			copy.ItemId = this.ItemId;
+			copy.WebItem = this.WebItem;
+			copy.Id = this.Id;
+			copy.WebIndex1 = this.WebIndex1;
+			copy.WebIndex2 = this.WebIndex2;
+			copy.Ts = this.Ts;
+			copy.Inactive = this.Inactive;
+			copy.AcceptChanges();
+			return copy;
+		}
+
+		#endregion Copy
+
+		#region Clone
+
+		public object Clone()
+		{
+			return this.Copy();
+		}
+
+		/// <summary>
+		/// Throws NotSupportedException for any argument that is not ICloneable, including null.
+		/// </summary>
+		public static object MakeCopyOf(object x)
+		{
+			if (x is ICloneable)
+			{
+				return ((ICloneable) (x)).Clone();
+			}
+			else
+			{
+				throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
+			}
+		}
+
+		#endregion Clone
+
+		#region Equals
+
+		public virtual bool Equals(ItemWebIndexDataWithItemBase toObject)
+		{
+			if (toObject == null)
+			{
+				return false;
+			}
+			return Equals(this, toObject);
+		}
+
+		public static bool Equals
+		(
+			ItemWebIndexDataWithItemBase Object1,
+			ItemWebIndexDataWithItemBase Object2
+		)
+		{
+			//Both null, so they are equal
+			if (Object1 == null && Object2 == null)
+			{
+				return true;
+			}
+			//One is null so they cannot be the same 
+			if (Object1 == null ^ Object2 == null) //XOR
+			{
+				return false;
+			}
+			// Tag and the state flags play no part in equality.
+			bool areEqual = true; // assume true
+			//ItemId
+			if (Object1.ItemId != Object2.ItemId) { areEqual = false; }
+			//WebItem
+			if (Object1.WebItem != Object2.WebItem) { areEqual = false; }
+			//Id
+			if (Object1.Id != Object2.Id) { areEqual = false; }
+			//WebIndex1
+			if (Object1.WebIndex1.HasValue && Object2.WebIndex1.HasValue)
+			{
+				if (Object1.WebIndex1 != Object2.WebIndex1) { areEqual = false; }
+			}
+			else if (Object1.WebIndex1 == null ^ Object2.WebIndex1 == null) // XOR
+			{
+				areEqual = false;
+			}
+			//WebIndex2
+			if (Object1.WebIndex2.HasValue && Object2.WebIndex2.HasValue)
+			{
+				if (Object1.WebIndex2 != Object2.WebIndex2) { areEqual = false; }
+			}
+			else if (Object1.WebIndex2 == null ^ Object2.WebIndex2 == null) // XOR
+			{
+				areEqual = false;
+			}
+			//Ts
+			if (Object1.Ts != null && Object2.Ts != null)
+			{
+				// This is reference comparison. Equal bytes in separate arrays make the objects
+				// unequal.
+				if (Object1.Ts != Object2.Ts) { areEqual = false; }
+			}
+			else if (Object1.Ts == null ^ Object2.Ts == null) // XOR
+			{
+				areEqual = false;
+			}
+			//Inactive
+			if (Object1.Inactive != Object2.Inactive) { areEqual = false; }
+			return areEqual;
+		}
+
+		/// <summary>
+		/// Implementation of interface method. Raises a NotImplementedException.
+		/// </summary>
+		/// <param name="obj"></param>
+		/// <returns></returns>
+		public virtual int CompareTo(object obj)
+		{
+			// Always throws, so default sorting of these objects fails.
+			throw new System.NotImplementedException();
+		}
+
+		#endregion #Equals
+
+		#endregion Public Instance Methods
+
+		#region Events
+
+		#region PropertyChanged Event
+
+		/// <summary>
+		/// This field is used by the NPC event to inform clients
+		/// when a property value has changed. Signals the client
+		/// when a property value has changed so that the UI can
+		/// be refreshed to display the current data.
+		/// </summary>
+		[field: NonSerialized]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		/// <summary>
+		/// This method raises the PropertyChanged event with a provided
+		/// property name. Calls the OnPropertyChanged method and passes
+		/// in a new instance of the PropertyChangedEventArgs class that
+		/// populates it with the property name.
+		/// </summary>
+		/// <param name="propertyName">This param accepts the name of the
+		/// property that has changed.</param>
+		protected virtual void OnPropertyChanged(string propertyName)
+		{
+			OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+		}
+
+		/// <summary>
+		/// This methods raises the PropertyChanged event passing in the
+		/// event argument and a reference to this object.
+		/// </summary>
+		/// <param name="e"></param>
+		protected virtual void OnPropertyChanged(PropertyChangedEventArgs e)
+		{
+			// While events are suppressed, the change is still recorded in IsDirty but not
+			// announced.
+			if (!SuppressEntityEvents)
+			{
+				// Make a temporary copy of the event to avoid possibility of
+				// a race condition if the last subscriber unsubscribes
+				// immediately after the null check and before the event is raised.
+				PropertyChangedEventHandler handler = PropertyChanged;
+
+				// Event will be null if there are no subscribers
+				if (handler != null)
+				{
+					handler(this, e); // Use this to raise the event
+				}
+			}
+		}
+
+		#endregion PropertyChanged Event
+
+		#endregion Events
+		#region Private Data Members
+
+		private int _itemId = (int) 0;
+		private bool _webItem = (bool) false;
+		private long _id = (long) 0;
+		private long? _webIndex1 = null;
+		private long? _webIndex2 = null;
+		private byte[] _ts = null;
+		private bool _inactive = (bool) false;
+		private object _tag;
+
+		/// <summary>
+		/// Not serialized, so a deserialized object always starts with events enabled.
+		/// </summary>
+		[NonSerialized]
+		private bool suppressEntityEvents = false;
+
+		#endregion
+
+		#region Protected Instance Fields
+
+		private bool _isDeleted = false;
+		private bool _isDirty = false;
+		private bool _isNew = true;
+
+		#endregion
+
+		#region Public Properties
+
+		#region SuppressEntityEvents
+
+		[Bindable(false), Browsable(false), XmlIgnore]
+		public bool SuppressEntityEvents
+		{
+			get { return suppressEntityEvents; }
+			set { suppressEntityEvents = value; }
+		}
+
+		#endregion SuppressEntityEvents
+
+		#endregion //Public Properties
+
+		#region Public Members
+		#region IsDeleted
+
+		[Browsable(false), XmlIgnore]
+		public virtual bool IsDeleted
+		{
+			get { return _isDeleted; }
+		}
+
+		#endregion IsDeleted
+
+		#region IsDirty
+
+		[Browsable(false), XmlIgnore]
+		public virtual bool IsDirty
+		{
+			get { return _isDirty; }
+		}
+
+		#endregion IsDirty
+
+		#region IsNew
+
+		[Browsable(false), XmlIgnore]
+		public virtual bool IsNew
+		{
+			get { return _isNew; }
+			set { _isNew = value; }
+		}
+
+		#endregion
+
+		#region ViewName
+
+		[Browsable(false), XmlIgnore]
+		public string ViewName
+		{
+			get { return "ItemWebIndexDataWithItem"; }
+		}
+
+		#endregion
+
+		#endregion
+
+		#region Entity Property Name to Value Translator Helpers
+
+		#region GetPropertyValueByName
+
+		public static object GetPropertyValueByName
+		(
+			ItemWebIndexDataWithItem entity,
+			string propertyName
+		)
+		{
+			// Unknown names, including null, return null without reading the entity. Known names
+			// need a non-null entity.
+			switch (propertyName)
+			{
+				case "ItemId":
+				{
+					return entity.ItemId;
+				}
+				case "WebItem":
+				{
+					return entity.WebItem;
+				}
+				case "Id":
+				{
+					return entity.Id;
+				}
+				case "WebIndex1":
+				{
+					return entity.WebIndex1;
+				}
+				case "WebIndex2":
+				{
+					return entity.WebIndex2;
+				}
+				case "Ts":
+				{
+					return entity.Ts;
+				}
+				case "Inactive":
+				{
+					return entity.Inactive;
+				}
+				default:
+				{
+					return null;
+				}
+			}
+		}
+
+		public object GetPropertyValueByName(string propertyName)
+		{
+			// The cast gives null when this object is not an ItemWebIndexDataWithItem.
+			return GetPropertyValueByName(this as ItemWebIndexDataWithItem, propertyName);
+		}
+
+		#endregion
+
+		#endregion
+
+		#region Public Overrides
+
+		#region ToString
+
+		public override string ToString()
+		{
+			// Null values print as empty text, and the two flags print as True or False. A
+			// non-null Ts prints the array's type name, not its bytes.
+			return string.Format(CultureInfo.InvariantCulture, "{8}{7}- ItemId: {0}{7}- WebItem: {1}{7}- Id: {2}{7}- WebIndex1: {3}{7}- WebIndex2: {4}{7}- Ts: {5}{7}- Inactive: {6}{7}", ItemId, WebItem, Id, !WebIndex1.HasValue ? string.Empty : WebIndex1.ToString(), !WebIndex2.HasValue ? string.Empty : WebIndex2.ToString(), (Ts == null ? string.Empty : Ts.ToString()), Inactive, Environment.NewLine, this.GetType());
+		}
+
+		#endregion ToString
+
+		#endregion
+	}
+}

@@ -1,0 +1,11 @@
+using System.Data.Common;
+using BrataTo.Core;
+using BrataTo.Core.Exceptions;
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Handler signature for events that carry JobCostDiscountEventArgs.
+	/// </summary>
+	public delegate void JobCostDiscountEventHandler(object sender, JobCostDiscountEventArgs e);
+} // End namespace

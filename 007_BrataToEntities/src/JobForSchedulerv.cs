@@ -1,0 +1,31 @@
+using System;
+using System.Xml.Serialization;
+using BrataTo.EntityBase;
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using System.Security;
+using System.Dynamic;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
+using BrataTo.Core;
+using BrataTo.EntityFactory;
+
+
+namespace BrataTo.Entities
+{
+    /// <summary>
+    // This object represents the properties and methods of a JobForSchedulerv.
+    /// </summary>
+    [Serializable]
+    [CLSCompliant(true)]
+    public class JobForSchedulerv : JobForSchedulervBase
+    {
+        /// <summary>
+        /// Adds nothing to its base class and keeps only a public parameterless constructor.
+        /// </summary>
+        public JobForSchedulerv() 
+        { 
+        }
+    }
+}

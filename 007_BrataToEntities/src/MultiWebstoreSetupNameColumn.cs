@@ -1,0 +1,33 @@
+namespace BrataTo.Entities
+{
+    using System;
+    using System.Security.Permissions;
+    using System.Xml.Serialization;
+    using System.Data;
+
+    using BrataTo.Toolkit;
+
+    #region MultiWebstoreSetupNameColumn
+
+    /// <summary>
+    /// Represenation of enum to the database table : multi_webstore_setup_name.
+    /// </summary>
+    [Serializable]
+    public enum MultiWebstoreSetupNameColumn
+    {
+        /// <summary>
+        /// Represents column : ID.
+        /// </summary>
+        [EnumTextValue("ID")]
+        [ColumnEnum("ID", typeof(int), System.Data.DbType.Int32, false, false, false)]
+        Id = 0,
+        /// <summary>
+        /// Represents column : Name.
+        /// </summary>
+        [EnumTextValue("Name")]
+        [ColumnEnum("Name", typeof(string), System.Data.DbType.String, false, false, true, 50)]
+        Name = 1,
+    }
+
+    #endregion MultiWebstoreSetupNameColumn
+}

@@ -1,0 +1,4 @@
+    using System;
+
+    #region PostedPurchReturnLineWithHeaderEventArgs Delegate
+    #endregion

@@ -1,0 +1,4 @@
+    using System;
+
+    #region PostedSalesInvDecUnlinkedEventArgs Delegate
+    #endregion

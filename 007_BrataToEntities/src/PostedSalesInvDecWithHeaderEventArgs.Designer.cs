@@ -1,0 +1,4 @@
+    using System;
+
+    #region PostedSalesInvDecWithHeaderEventArgs Delegate
+    #endregion

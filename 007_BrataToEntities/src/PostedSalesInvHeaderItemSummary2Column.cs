@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using System.Xml.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using BrataTo.ML.Entity;
+
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Define an enumeration for the 'PostedSalesInvHeaderItemSummary2' view.
+	/// </summary>
+	[Serializable]
+	public enum PostedSalesInvHeaderItemSummary2Column
+	{
+		/// <summary>
+		/// HeaderID.
+		/// </summary>
+		[ColumnEnum("HeaderID", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
+		[EnumTextValue("HeaderID")]
+		HeaderId,
+		/// <summary>
+		/// LineAmountIncTax.
+		/// </summary>
+		[ColumnEnum("LineAmountIncTax", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		[EnumTextValue("LineAmountIncTax")]
+		LineAmountIncTax,
+		/// <summary>
+		/// LineAmountExTax.
+		/// </summary>
+		[ColumnEnum("LineAmountExTax", typeof(System.Decimal), System.Data.DbType.Currency, false, false, true)]
+		[EnumTextValue("LineAmountExTax")]
+		LineAmountExTax,
+		/// <summary>
+		/// LineCost.
+		/// </summary>
+		[ColumnEnum("LineCost", typeof(System.Decimal), System.Data.DbType.Decimal, false, false, true)]
+		[EnumTextValue("LineCost")]
+		LineCost,
+	}//End Enum
+} // end namespace

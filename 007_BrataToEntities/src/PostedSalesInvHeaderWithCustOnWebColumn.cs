@@ -1,0 +1,35 @@
+using System;
+using System.Data;
+using System.Xml.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using BrataTo.ML.Entity;
+
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Define an enumeration for the 'PostedSalesInvHeaderWithCustOnWeb' view.
+	/// </summary>
+	[Serializable]
+	public enum PostedSalesInvHeaderWithCustOnWebColumn
+	{
+		/// <summary>
+		/// WebsiteId.
+		/// </summary>
+		[ColumnEnum("WebsiteId", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
+		[EnumTextValue("WebsiteId")]
+		WebsiteId,
+		/// <summary>
+		/// InvoiceID.
+		/// </summary>
+		[ColumnEnum("InvoiceID", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
+		[EnumTextValue("InvoiceID")]
+		InvoiceId,
+		/// <summary>
+		/// CustomerID.
+		/// </summary>
+		[ColumnEnum("CustomerID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		[EnumTextValue("CustomerID")]
+		CustomerId,
+	}//End Enum
+} // end namespace

@@ -1,0 +1,23 @@
+ using System;
+ using System.Data.Common;
+ using System.Xml.Serialization;
+ using System.Xml.Schema;
+ using System.Runtime;
+ using System.Runtime.CompilerServices;
+ using BrataTo.Entities;
+ using BrataTo.Entities.Util;
+ using BrataTo.ML;
+ using BrataTo.ML.Configuration;
+ using BrataTo.ML.Data;
+ using BrataTo.ML.Data.SqlClient;
+ using BrataTo.ML.Data.Hierarchical;
+ using System.Linq.Expressions;
+
+namespace BrataTo.Entities 
+{
+    [Serializable(), CLSCompliant(true)]
+    public class PostedSalesInvItemDec : PostedSalesInvItemDecBase 
+    {
+
+    } // End Class
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// This object represents the properties and methods of a QwColourImageToDelete.
+	/// </summary>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class QwColourImageToDelete : QwColourImageToDeleteBase
+	{
+	
+		#region Constructors
+		/// <summary>
+		/// Only a default constructor is declared, so values are set through the properties, the
+		/// object initialiser or the factory method on the base class.
+		/// </summary>
+		public QwColourImageToDelete() {}
+		#endregion
+	}
+}

@@ -1,0 +1,400 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Globalization;
+
+namespace BrataTo.Entities
+{
+	///<summary>
+	/// An object representation of the 'QwItemWebMenuToBeDeletedForWebsite' table. [No description found]
+	///</summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	[ToolboxItem(false)]
+	public abstract partial class QwItemWebMenuToBeDeletedForWebsiteBase : IComparable, ICloneable, INotifyPropertyChanged
+	{
+#region Variables
+
+		private long _itemWebMenuId;
+		/// <summary>
+		/// Nullable key; a null value is printed as an empty string by ToString and counts as equal
+		/// only to another null in Equals.
+		/// </summary>
+		private long? _itemId;
+		private int _websiteId;
+		private object _tag;
+
+		/// <summary>
+		/// Kept out of binary serialization, so a deserialized copy always starts with events
+		/// enabled.
+		/// </summary>
+		[NonSerialized]
+		private bool suppressEntityEvents = false;
+
+		private bool _isDeleted = false;
+		private bool _isDirty = false;
+		/// <summary>
+		/// Starts true so a record built in code counts as new until AcceptChanges runs.
+		/// </summary>
+		private bool _isNew = true;
+
+		public QwItemWebMenuToBeDeletedForWebsiteBase() {}
+
+		/// <summary>
+		/// Sets the fields directly, so unlike the factory it leaves IsDirty false and raises no
+		/// events.
+		/// </summary>
+		public QwItemWebMenuToBeDeletedForWebsiteBase(long _itemWebMenuId,long? _itemId,int _websiteId)
+		{
+			this._itemWebMenuId = _itemWebMenuId;
+			this._itemId = _itemId;
+			this._websiteId = _websiteId;
+		}
+
+		/// <summary>
+		/// Goes through the property setters, so any key that differs from the field default marks
+		/// the record dirty; IsNew stays true.
+		/// </summary>
+		public static QwItemWebMenuToBeDeletedForWebsite CreateQwItemWebMenuToBeDeletedForWebsite(long _itemWebMenuId, long? _itemId, int _websiteId)
+		{
+			QwItemWebMenuToBeDeletedForWebsite newQwItemWebMenuToBeDeletedForWebsite = new QwItemWebMenuToBeDeletedForWebsite();
+			newQwItemWebMenuToBeDeletedForWebsite.ItemWebMenuId = _itemWebMenuId;
+			newQwItemWebMenuToBeDeletedForWebsite.ItemId = _itemId;
+			newQwItemWebMenuToBeDeletedForWebsite.WebsiteId = _websiteId;
+			return newQwItemWebMenuToBeDeletedForWebsite;
+		}
+
+#endregion // End of Default Constructor
+
+#region Public Properties
+
+		[System.ComponentModel.DescriptionAttribute("")]
+		[System.ComponentModel.BindableAttribute(BindableSupport.Yes)]
+		public virtual long ItemWebMenuId
+		{
+			get { return _itemWebMenuId; }
+			set
+			{
+				// Returns early on an unchanged value, so assigning the same number neither marks
+				// the record dirty nor raises an event.
+				if(_itemWebMenuId == value)
+				{
+					return;
+				}
+				_itemWebMenuId = value;
+				_isDirty = true;
+				OnPropertyChanged("ItemWebMenuId");
+			}
+		}
+		
+		[System.ComponentModel.DescriptionAttribute("")]
+		[System.ComponentModel.BindableAttribute(BindableSupport.Yes)]
+		public virtual long? ItemId
+		{
+			get { return _itemId; }
+			set
+			{
+				// Returns early only when the value is unchanged and not null; assigning null over
+				// null still marks the record dirty and raises the event.
+				if((_itemId == value) && (ItemId != null))
+				{
+					return;
+				}
+				_itemId = value;
+				// Set before the event fires, so handlers already see IsDirty as true.
+				_isDirty = true;
+				OnPropertyChanged("ItemId");
+			}
+		}
+		
+		[System.ComponentModel.DescriptionAttribute("")]
+		[System.ComponentModel.BindableAttribute(BindableSupport.Yes)]
+		public virtual int WebsiteId
+		{
+			get { return _websiteId; }
+			set
+			{
+				if(_websiteId == value)
+				{
+					return;
+				}
+				_websiteId = value;
+				_isDirty = true;
+				OnPropertyChanged("WebsiteId");
+			}
+		}
+		
+
+		#region Base Method
+
+		[Localizable(false)]
+		[Bindable(false)]
+		[Description("Object containing data to be associated with this object")]
+		public virtual object Tag
+		{
+			get { return _tag; }
+			set
+			{
+				// Compares references, not values; Tag never marks the record dirty and raises no
+				// event.
+				if (_tag == value)
+				{
+					return;
+				}
+				_tag = value;
+			}
+		}
+
+		#endregion // End of Default Property Block
+
+		#region Custom Properties
+
+
+		/// <summary>
+		/// If set to true, the object's events will not fire.
+		/// </summary>
+		[XmlIgnore]
+		[Bindable(false)]
+		[Browsable(false)]
+		public bool SuppressEntityEvents
+		{
+			get { return suppressEntityEvents; }
+			set { suppressEntityEvents = value; }
+		}
+
+		[Browsable(false)]
+  		[XmlIgnore]
+		public virtual bool IsDeleted
+		{
+			get {return _isDeleted;}
+		}
+
+		[Browsable(false)]
+  		[XmlIgnore]
+		public virtual bool IsDirty
+		{
+			get {return _isDirty;}
+		}
+		
+		[Browsable(false)]
+  		[XmlIgnore]
+		public virtual bool IsNew
+		{
+			get { return _isNew; }
+			set { _isNew= value; }
+		}
+
+		[Browsable(false)]
+  		[XmlIgnore]
+		public string ViewName
+		{
+			get { return "QwItemWebMenuToBeDeletedForWebsite"; }
+		}
+
+		#endregion // End of Custom Properties
+
+
+#endregion
+
+#region Comparision Functions
+	#region Base Method
+		/// <summary>
+		/// Clears all three state flags, so a record marked for deletion is no longer deleted
+		/// afterwards.
+		/// </summary>
+		public virtual void AcceptChanges()
+		{
+			_isDeleted = false;
+			_isDirty = false;
+			_isNew = false;
+			// An empty property name tells bound screens that every property may have changed.
+			OnPropertyChanged(string.Empty);
+		}
+		
+		public virtual void CancelChanges()
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
+		/// <summary>
+		/// Only sets the flag; the keys and IsDirty stay as they were, and only AcceptChanges
+		/// clears it.
+		/// </summary>
+		public virtual void MarkToDelete()
+		{
+			_isDeleted = true;
+		}
+
+		/// <summary>
+		/// The copy holds the three keys only; Tag and event handlers are not carried over.
+		/// </summary>
+		public virtual QwItemWebMenuToBeDeletedForWebsiteBase Copy()
+		{
+			QwItemWebMenuToBeDeletedForWebsite entity = new QwItemWebMenuToBeDeletedForWebsite();
+			entity.ItemWebMenuId = this.ItemWebMenuId;
+			entity.ItemId = this.ItemId;
+			entity.WebsiteId = this.WebsiteId;
+			// Runs after the keys are set, so the copy starts clean and not new whatever the
+			// source's state.
+			entity.AcceptChanges();
+			return entity;
+		}
+		
+		public object Clone()
+		{
+			return Copy();
+		}
+		
+		/// <summary>
+		/// Throws NotSupportedException for anything that is not ICloneable, including null.
+		/// </summary>
+		public static object MakeCopyOf(object x)
+		{
+			if (x is ICloneable)
+			{
+				return ((ICloneable) x).Clone();
+			}
+			else
+			{
+				throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
+			}
+		}
+		
+		public virtual bool Equals(QwItemWebMenuToBeDeletedForWebsiteBase toObject)
+		{
+			if(toObject == null)
+			{
+				return false;
+			}
+			return Equals(this, toObject);
+		}
+
+		/// <summary>
+		/// Compares the three keys only; Tag and the state flags are ignored. Two nulls are equal,
+		/// and one null against a record is not.
+		/// </summary>
+		public static bool Equals(QwItemWebMenuToBeDeletedForWebsiteBase Object1, QwItemWebMenuToBeDeletedForWebsiteBase Object2)
+		{
+			if ((Object1 == null) && (Object2 == null))
+			{
+				return true;
+			}
+			else if ((Object1 == null) ^ (Object2 == null))
+			{
+				return false;
+			}
+
+			bool equalsSoFar = true;
+
+			if (!(Object1.ItemWebMenuId.Equals(Object2.ItemWebMenuId)))
+			{
+				equalsSoFar = false;
+			}
+			// Null matches only null; two values must both be present and equal.
+			if(!((Object1.ItemId == null && Object2.ItemId == null) || (Object1.ItemId != null && Object2.ItemId != null && Object1.ItemId == Object2.ItemId)))
+			{
+				equalsSoFar = false;
+			}
+			if (!(Object1.WebsiteId.Equals(Object2.WebsiteId)))
+			{
+				equalsSoFar = false;
+			}
+			return equalsSoFar;
+		}
+	#endregion
+
+#endregion
+#region INotifyPropertyChanged Members
+
+		/// <summary>
+		/// The field is not serialized, so subscribers are dropped when the record is serialized.
+		/// </summary>
+		[field: NonSerialized]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void OnPropertyChanged(string propertyName)
+		{
+			this.OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+		}
+		
+
+		protected virtual void OnPropertyChanged(PropertyChangedEventArgs e)
+		{
+			// While events are suppressed, setters still change values and mark the record dirty;
+			// only the notification is skipped.
+			if (!suppressEntityEvents)
+			{
+				// Copied into a local so a handler removed between the check and the call cannot
+				// leave a null delegate.
+				PropertyChangedEventHandler handler = this.PropertyChanged;
+				if (handler != null)
+				{
+					handler(this, e);
+				}				
+			}
+		}
+#endregion
+
+		#region GetPropertyValueByName Method
+
+		/// <summary>
+		/// Unknown names and null return null rather than throwing, so a null result can also mean
+		/// ItemId is empty.
+		/// </summary>
+		public static object GetPropertyValueByName(QwItemWebMenuToBeDeletedForWebsite entity, string propertyName)
+		{
+			switch(propertyName)
+			{
+				
+				case "ItemWebMenuId" :
+					return entity.ItemWebMenuId;
+				case "ItemId" :
+					return entity.ItemId;
+				case "WebsiteId" :
+					return entity.WebsiteId;
+				default:
+					return null;
+			}
+		}
+
+		public object GetPropertyValueByName(string propertyName)
+		{
+			// The cast gives null for any subclass that is not QwItemWebMenuToBeDeletedForWebsite.
+			return GetPropertyValueByName(this as QwItemWebMenuToBeDeletedForWebsite, propertyName);
+		}
+		#endregion
+
+		#region ToString Method
+		/// <summary>
+		/// Generates a string representation of the current object.
+		/// </summary>
+		/// <returns>Returns a <see cref="System.String">String</see> that represents the current object.</returns>
+		public override string ToString()
+		{
+			// Type name first, then one line per key. For example, keys 7, no item and 2 give the
+			// type name, then "- ItemWebMenuId: 7", "- ItemId: " and "- WebsiteId: 2", each ending
+			// in a newline.
+			return string.Format(CultureInfo.InvariantCulture, "{4}{3}- ItemWebMenuId: {0}{3}- ItemId: {1}{3}- WebsiteId: {2}{3}", 
+				ItemWebMenuId,
+				(!ItemId.HasValue ? string.Empty : ItemId.ToString()),
+				WebsiteId,
+				Environment.NewLine,
+				this.GetType());
+		}
+		#endregion
+	}
+	#region Entity
+	///<summary>
+	/// An object representation of the 'QwItemWebMenuToBeDeletedForWebsite' table. [No description found]
+	///</summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class QwItemWebMenuToBeDeletedForWebsite : QwItemWebMenuToBeDeletedForWebsiteBase
+	{
+		/// <summary>
+		/// Concrete type that the factory, Copy and GetPropertyValueByName create or expect.
+		/// </summary>
+		public QwItemWebMenuToBeDeletedForWebsite() : base() { }
+	}
+	#endregion
+}

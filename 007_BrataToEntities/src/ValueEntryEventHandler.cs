@@ -1,0 +1,7 @@
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Event Handler delegate for ValueEntry.
+	/// </summary>
+	public delegate void ValueEntryEventHandler(object sender, ValueEntryEventArgs e);
+}

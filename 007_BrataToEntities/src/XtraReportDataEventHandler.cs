@@ -1,0 +1,10 @@
+using BrataTo.Core.Collections;
+using BrataTo.Core;
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Handler signature for events that pass XtraReportDataEventArgs.
+	/// </summary>
+	public delegate void XtraReportDataEventHandler(object sender, XtraReportDataEventArgs e);
+} // end of namespace BrataTo.Entities

@@ -1,0 +1,10 @@
+using BrataTo.Core.Collections;
+using BrataTo.Core;
+
+namespace BrataTo.Entities
+{
+	/// <summary>
+	/// Handler signature for events that pass XtraReportTemplateEventArgs.
+	/// </summary>
+	public delegate void XtraReportTemplateEventHandler(object sender, XtraReportTemplateEventArgs e);
+} // end of namespace BrataTo.Entities
