@@ -1,4 +1,5 @@
 using CoreObjX50;
+using QBCompany = CoreObjX50.Company;
 using Microsoft.VisualBasic;
 
 namespace BrataTo.QB
@@ -17,7 +18,7 @@ namespace BrataTo.QB
         public void GetInventoryItems(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeInventory);
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemInventory);
         }
 
         public ItemInventory Add(ref QBConnection qbConnection, string name)
@@ -113,14 +114,16 @@ namespace BrataTo.QB
         public InventoryAdjustment AddInvAdjustment(ref QBConnection qbConnection, ref string account)
         {
             QBCompany qBCompany = qbConnection.Company;
-            InventoryAdjustment inventoryAdjustment = (CoreObjX50.InventoryAdjustment)qBCompany.InventoryAdjustments.Add(account);
+            string none = null; System.DateTime txnDate = default(System.DateTime); object txnNumber = System.Type.Missing;
+            InventoryAdjustment inventoryAdjustment = (CoreObjX50.InventoryAdjustment)qBCompany.InventoryAdjustments.Add(ref account, ref none, ref none, ref none, ref none, ref txnDate, ref txnNumber);
             return (CoreObjX50.InventoryAdjustment)inventoryAdjustment;
         }
 
         public void CommitInvAdjustment(ref QBConnection qbConnection, ref InventoryAdjustment qbInvAdjustment)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qBCompany.InventoryAdjustments.Commit(qbInvAdjustment);
+            object member = qbInvAdjustment;
+            qBCompany.InventoryAdjustments.Commit(ref member);
         }
 
         public void CommitItemOtherCharge(ref QBConnection qbConnection, ref ItemOtherCharge qbItemOtherCharge)
@@ -130,21 +133,24 @@ namespace BrataTo.QB
         }
 
         /// <summary>
-        /// Returns the flag reported by the company's Rename call; the local qcItem cast is never
-        /// used, but it throws if qbItem is not an item.
+        /// Returns the flag reported by the company's Rename call; the item goes through a local
+        /// _qcItem, the type Rename takes by reference; the cast throws if qbItem is not an item.
         /// </summary>
         public bool Rename(ref QBConnection qbConnection, ref ItemInventory qbItem, ref string newName)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qcItem qcItem = (CoreObjX50.qcItem)qbItem;
-            bool flag1 = (bool)qBCompany.Items.Rename(ref qbItem, ref newName);
+            _qcItem qcItem = (CoreObjX50.qcItem)qbItem;
+            bool flag1 = (bool)qBCompany.Items.Rename(ref qcItem, ref newName);
+            qbItem = (CoreObjX50.ItemInventory)qcItem;
             return flag1;
         }
 
         public bool RenameQCItem(ref QBConnection qbConnection, ref qcItem qcItem, ref string newName)
         {
             QBCompany qBCompany = qbConnection.Company;
-            bool flag1 = (bool)qBCompany.Items.Rename(ref qcItem, ref newName);
+            _qcItem item = qcItem;
+            bool flag1 = (bool)qBCompany.Items.Rename(ref item, ref newName);
+            qcItem = (CoreObjX50.qcItem)item;
             return (bool)flag1;
         }
  
@@ -155,12 +161,12 @@ namespace BrataTo.QB
         public void GetActiveItemServices(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeService);
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemService);
         }
         public void GetActiveItemDiscounts(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeDiscount);
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemDiscount);
         }
 
         public ItemDiscount GetItemDiscountByListID(ref QBConnection qbConnection, string listID)
@@ -173,7 +179,7 @@ namespace BrataTo.QB
         public void GetActiveItemsNonInventory(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qBCompany.Items.GetActive(qbEnumItemType.qbItemTypeNonInventory);
+            qBCompany.Items.GetActive(qbEnumItemType.qbItemNonInventory);
         }
         public ItemNonInventory GetItemNonInventoryByListID(ref QBConnection qbConnection, string listID)
         {
@@ -193,7 +199,7 @@ namespace BrataTo.QB
             ItemOtherCharge qcItemCastTo;
             // ItemType is read before any cast, so a lookup that returns null throws here rather
             // than returning null.
-            if (itemsById.ItemType == qbEnumItemType.qbItemTypeOtherCharge)
+            if (itemsById.ItemType == qbEnumItemType.qbItemOtherCharge)
             {
                 qcItemCastTo = (CoreObjX50.ItemOtherCharge)itemsById;
             }

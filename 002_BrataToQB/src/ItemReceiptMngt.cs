@@ -1,4 +1,5 @@
 using CoreObjX50;
+using QBCompany = CoreObjX50.Company;
 
 namespace BrataTo.QB
 {

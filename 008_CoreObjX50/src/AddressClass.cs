@@ -9,7 +9,7 @@ namespace CoreObjX50
     /// example as a property value.
     /// </summary>
     [Guid("F9A16033-1EFF-4014-ADFE-E4316C20B576"), ClassInterface(ClassInterfaceType.None), ComImport]
-    public class AddressClass : _Address, Address
+    public partial class AddressClass : _Address, Address
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030011)]
         public virtual extern bool IsEmpty();

@@ -41,7 +41,7 @@ namespace CoreObjX50
     }
 
     [ComImport, DefaultMember("Name"), Guid("75130707-0E1B-4B47-A75C-51A724F562CA"), TypeLibType((short)0x10d0)]
-    public interface _ItemInventory
+    public partial interface _ItemInventory
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030040)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);
@@ -50,7 +50,7 @@ namespace CoreObjX50
     }
 
     [ComImport, TypeLibType((short)0x10d0), DefaultMember("Name"), Guid("BFF86A9E-4C6B-497D-87BC-E1BD642803A8")]
-    public interface _ItemNonInventory
+    public partial interface _ItemNonInventory
     {
         [DispId(0x60030036), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);
@@ -59,7 +59,7 @@ namespace CoreObjX50
     }
 
     [ComImport, DefaultMember("Name"), TypeLibType((short)0x10d0), Guid("1D64BAE7-A65C-438A-81D3-98143BD30B61")]
-    public interface _ItemOtherCharge
+    public partial interface _ItemOtherCharge
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030036)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);
@@ -68,7 +68,7 @@ namespace CoreObjX50
     }
 
     [ComImport, TypeLibType((short)0x10d0), Guid("E295E5D9-BDFF-4BC9-B59B-8E21AB336950"), DefaultMember("Name")]
-    public interface _ItemService
+    public partial interface _ItemService
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030036)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);
@@ -86,7 +86,7 @@ namespace CoreObjX50
     }
 
     [ComImport, TypeLibType((short)0x10d0), Guid("0EEDF1D9-BEF5-47AC-B5D4-C23F952F5793")]
-    public interface _ItemReceipt
+    public partial interface _ItemReceipt
     {
         [DispId(0x60030015), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);

@@ -377,7 +377,7 @@ namespace CoreObjX50 {
     [System.Runtime.InteropServices.GuidAttribute("B616EC3E-77D7-4D1C-A396-5C44CABC90A9")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMemberAttribute("Name")]
-    public interface _PaymentMethod {
+    public partial interface _PaymentMethod {
         /// <summary>
         /// Validate is the only member declared on _PaymentMethod, so it takes the first vtable
         /// slot after the IDispatch methods.

@@ -226,7 +226,7 @@ namespace CoreObjX50
     [ComImport]
     [Guid("00775396-9419-4204-8581-D7AFA84755A1")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class CompanyClass : _Company, Company
+    public partial class CompanyClass : _Company, Company
     {
         /// <summary>
         /// The int result comes straight from the component and is not checked here. Callers decide

@@ -14,7 +14,7 @@ namespace CoreObjX50
     /// </summary>
     [TypeLibType(4304), Guid("339FE017-1FAB-4CD5-A3AB-34670EBD8F3C")]
     [ComImport]
-    public interface _Company
+    public partial interface _Company
     {
         [DispId(0x60030048), MethodImpl(MethodImplOptions.InternalCall)]
         int SaveApplicationFields();

@@ -626,7 +626,7 @@ namespace CoreObjX50
         public virtual extern int GetAll([In, 
             Out, 
             Optional, 
-            DefaultParameterValue(qbEnumItemType.qbItemNone)] ref qbEnumItemType ItemType, [In, 
+            DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType, [In, 
             Out, 
             Optional] ref int MaxReturned, [In, 
             Out, 
@@ -644,7 +644,7 @@ namespace CoreObjX50
         public virtual extern int GetActive([In, 
             Out, 
             Optional, 
-            DefaultParameterValue(qbEnumItemType.qbItemNone)] ref qbEnumItemType ItemType, [In, 
+            DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType, [In, 
             Out, 
             Optional] ref int MaxReturned, [In, 
             Out, 
@@ -712,7 +712,7 @@ namespace CoreObjX50
             MarshalAs(UnmanagedType.BStr)] ref string sMDBPath, [In, 
             Out, 
             Optional, 
-            DefaultParameterValue(qbEnumItemType.qbItemNone)] ref qbEnumItemType ItemType);
+            DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType);
 
 
         /// <summary>
@@ -732,7 +732,7 @@ namespace CoreObjX50
             MarshalAs(UnmanagedType.BStr)] ref string sMDBPath, [In, 
             Out, 
             Optional, 
-            DefaultParameterValue(qbEnumItemType.qbItemNone)] ref qbEnumItemType ItemType);
+            DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType);
 
 
         /// <summary>

@@ -125,7 +125,7 @@ namespace CoreObjX50
   [Guid("2914BE60-866C-4A4A-BB6E-6348F9BC2F6D")]
   [TypeLibType(4304)]
   [ComImport]
-  public interface _Address
+  public partial interface _Address
   {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809361)]
@@ -281,7 +281,7 @@ namespace CoreObjX50
   [DefaultMember("RefNumber")]
   [ComImport]
   [Guid("32B33AF0-1700-4DAB-B4AB-1D6B36AF67DE")]
-  public interface _Bill
+  public partial interface _Bill
   {
     /// <summary>
     /// ListOrTxnId is passed by reference, so the library may write a value back into the caller's

@@ -77,7 +77,7 @@ namespace CoreObjX50
 
 
     [ComImport, Guid("50BDD825-876A-4146-9BEA-E72B5EF3FA06"), TypeLibType(4304), DefaultMember("Name")]
-    public interface _Customer
+    public partial interface _Customer
     {
         [DispId(1610809410), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);

@@ -128,7 +128,7 @@ namespace CoreObjX50
         /// on this interface does not resolve through this binding.
         /// </summary>
         [ComImport, DefaultMember("Name"), Guid("4FD575D1-4676-4484-A797-310443BB9E38"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-        public interface _ItemDiscount
+        public partial interface _ItemDiscount
         {
             [DispId(0x60030036), MethodImpl(MethodImplOptions.InternalCall)]
             bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);

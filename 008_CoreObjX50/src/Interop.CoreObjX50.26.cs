@@ -75,7 +75,7 @@ namespace CoreObjX50
     /// though that member is not declared on this interface.
     /// </summary>
     [ComImport, Guid("39F5AB8F-93C7-43AE-9A88-1CD518819849"), DefaultMember("RefNumber"), TypeLibType((short) 0x10d0)]
-    public interface _SalesReceipt
+    public partial interface _SalesReceipt
     {
         [DispId(0x6003002c), MethodImpl(MethodImplOptions.InternalCall)]
         void CommitCustomFields();

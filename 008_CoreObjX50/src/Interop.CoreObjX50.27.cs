@@ -127,7 +127,7 @@ namespace CoreObjX50
 	[Guid("05AC7367-5E41-463E-96C1-ADC4A4FF3DD6")]
 	[TypeLibType(4304)]
 	[ComImport]
-	public interface _SalesTaxCode
+	public partial interface _SalesTaxCode
 	{
 		/// <summary>
 		/// This DispId equals GetByNameMatch's in _SalesTaxCodes; DispIds only have to be unique

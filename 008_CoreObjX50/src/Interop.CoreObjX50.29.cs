@@ -325,7 +325,7 @@ namespace CoreObjX50
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("5C2D69A1-A47B-46BE-B902-B4CF61F0BFFC")]
-    public interface _Vendor
+    public partial interface _Vendor
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030035)]
@@ -392,7 +392,7 @@ namespace CoreObjX50
     [ComImport]
     [Guid("A978DDD4-CD36-405E-80A1-13A699AA7ED8")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface _VendorCredit
+    public partial interface _VendorCredit
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030018)]

@@ -125,7 +125,7 @@ namespace CoreObjX50
     [Guid("1AEB325D-ED4E-4AA9-885B-22E363699366")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    public class AccountClass : _Account, Account, _qcBase, _qcListObject
+    public partial class AccountClass : _Account, Account, _qcBase, _qcListObject
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809389)]

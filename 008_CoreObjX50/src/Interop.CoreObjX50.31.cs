@@ -13,7 +13,7 @@ namespace CoreObjX50 {
     [ComImport()]
     [TypeLibTypeAttribute(((short)(4304)))]
     [GuidAttribute("DFC8D974-D42B-45F0-A40A-BAA9647B2FC9")]
-    public interface _txnItemLine {
+    public partial interface _txnItemLine {
         
         /// <summary>
         /// The return is marshalled as a COM VARIANT_BOOL, the interop default for bool on COM
@@ -427,7 +427,7 @@ namespace CoreObjX50 {
     [ComImport()]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [GuidAttribute("68889ADB-9CF1-40DB-BEE7-BFDD0E93E3A9")]
-    public class itemSalesAndPurchaseClass : _itemSalesAndPurchase, itemSalesAndPurchase {
+    public partial class itemSalesAndPurchaseClass : _itemSalesAndPurchase, itemSalesAndPurchase {
         [DispId(1610809359)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern bool Validate();

@@ -135,7 +135,7 @@ namespace CoreObjX50
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E6BD33C0-0701-408A-BEAF-EF83D2B57AE6")]
-    public class qcErrorClass : _qcError, qcError
+    public partial class qcErrorClass : _qcError, qcError
     {
         /// <summary>
         /// This member is hidden in the type library, so it does not appear in late-bound member
@@ -243,7 +243,7 @@ namespace CoreObjX50
     [ComImport()]
     [Guid("E294B41D-2209-4CAD-81F3-6DD0FF8DA218")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class qcItemClass : _qcItem, qcItem
+    public partial class qcItemClass : _qcItem, qcItem
     {
         [DispId(1610809364)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -60,7 +60,7 @@ namespace CoreObjX50
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("B8B693D8-2BFE-4678-9E6F-0E96ACC34401")]
-    public class txnAppliedToClass : _txnAppliedTo, txnAppliedTo {
+    public partial class txnAppliedToClass : _txnAppliedTo, txnAppliedTo {
         
         /// <summary>
         /// Loads this line from an XML DOM node passed through IDispatch. The reference is in/out,
@@ -159,7 +159,7 @@ namespace CoreObjX50
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("986EA240-BF54-45CB-BCD0-DA2DDEA804EB")]
-    public class txnExpenseLineClass : _txnExpenseLine, txnExpenseLine {
+    public partial class txnExpenseLineClass : _txnExpenseLine, txnExpenseLine {
         
         /// <summary>
         /// This FromDom is flagged hidden in the type library but stays callable from .NET.
@@ -223,7 +223,7 @@ namespace CoreObjX50
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("5E445F50-DD6E-4BE5-9981-C24AD122BFA6")]
     [ComSourceInterfaces("CoreObjX50.__txnItemLine\0\0")]
-    public class txnItemLineClass : _txnItemLine, txnItemLine, __txnItemLine_Event {
+    public partial class txnItemLineClass : _txnItemLine, txnItemLine, __txnItemLine_Event {
         
         /// <summary>
         /// ComSourceInterfaces on this class ties it to the COM event interface, and the events

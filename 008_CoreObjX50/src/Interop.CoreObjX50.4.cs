@@ -156,7 +156,7 @@ namespace CoreObjX50 {
             }
         }
         public void Dispose() {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -290,7 +290,7 @@ namespace CoreObjX50 {
             }
         }
         public void Dispose() {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -422,7 +422,7 @@ namespace CoreObjX50 {
             }
         }
         public void Dispose() {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -554,7 +554,7 @@ namespace CoreObjX50 {
             }
         }
         public void Dispose() {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -686,7 +686,7 @@ namespace CoreObjX50 {
             }
         }
         public void Dispose() {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

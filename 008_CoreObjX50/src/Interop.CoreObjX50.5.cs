@@ -137,7 +137,7 @@ namespace CoreObjX50
     /// get the customer name.
     /// </summary>
     [ComImport, Guid("1992E9AD-92CE-4B16-81EC-19B8F5C61FBF"), ClassInterface(ClassInterfaceType.None), DefaultMember("Name")]
-    public class CustomerClass : _Customer, Customer, _qcBase, _qcListObject
+    public partial class CustomerClass : _Customer, Customer, _qcBase, _qcListObject
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030042)]

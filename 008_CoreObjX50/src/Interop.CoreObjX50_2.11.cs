@@ -103,7 +103,7 @@ namespace CoreObjX50
     /// is given.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10d0), DefaultMember("RefNumber"), Guid("A9B6D772-B75B-4D84-B11E-F0A0AB3D724A")]
-    public interface _Check
+    public partial interface _Check
     {
         [DispId(0x60030019), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool SaveDataExtensions([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListOrTxnId);

@@ -10,7 +10,7 @@ namespace CoreObjX50
     /// members come through the inherited interfaces.
     /// </summary>
     [DefaultMember("Name"), ComImport, ClassInterface(ClassInterfaceType.None), Guid("84747740-F68E-45A4-BBF2-234B5D6AAB75")]
-    public class PaymentMethodClass : _PaymentMethod, PaymentMethod, _qcBase, _qcListObject
+    public partial class PaymentMethodClass : _PaymentMethod, PaymentMethod, _qcBase, _qcListObject
     {
         /// <summary>
         /// Validate uses DispId 0x60030024 here, unlike 0x60030034 on OtherNameClass, so dispatch

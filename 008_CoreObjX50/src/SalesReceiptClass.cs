@@ -22,7 +22,7 @@ namespace CoreObjX50
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [global::System.Reflection.DefaultMemberAttribute("RefNumber")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("CoreObjX50.__SalesReceipt\0\0")]
-    public class SalesReceiptClass : _SalesReceipt, SalesReceipt, __SalesReceipt_Event, _qcBase
+    public partial class SalesReceiptClass : _SalesReceipt, SalesReceipt, __SalesReceipt_Event, _qcBase
     {
         /// <summary>
         /// This call takes no arguments and returns nothing. Any failure comes back only as a COM

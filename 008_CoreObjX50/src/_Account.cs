@@ -14,7 +14,7 @@ namespace CoreObjX50
 	[TypeLibType(4304)]
 	[DefaultMember("Name")]
 	[ComImport]
-	public interface _Account
+	public partial interface _Account
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809389)]

@@ -12,7 +12,7 @@ namespace CoreObjX50
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("RefNumber")]
-	public interface _CreditMemo
+	public partial interface _CreditMemo
 	{
 		/// <summary>
 		/// The id is passed by reference as a BSTR, so the native side may write a value back

@@ -10,7 +10,7 @@ namespace CoreObjX50 {
     [GuidAttribute("C2F5EF50-7B9B-4803-965E-A8884917C63A")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImportAttribute()]
-    public interface _InventoryAdjustment {
+    public partial interface _InventoryAdjustment {
         
         /// <summary>
         /// The transaction or list id is passed by reference, so the callee may write back into it.

@@ -338,14 +338,14 @@ namespace CoreObjX50 {
         [DispId(1610809397)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int GetAll(
-            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qcItemAll)] ref qbEnumItemType ItemType, 
+            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType, 
             [In, Out, Optional] ref int MaxReturned, 
             [In, Out, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] ref string sMDBPath);
 
         [DispId(1610809398)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int GetActive(
-            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qcItemAll)] ref qbEnumItemType ItemType, 
+            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType, 
             [In, Out, Optional] ref int MaxReturned,
             [In, Out, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] ref string sMDBPath);
 
@@ -384,7 +384,7 @@ namespace CoreObjX50 {
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ToName, 
             [In, Out, Optional] ref int MaxReturned, 
             [In, Out, Optional, MarshalAs(UnmanagedType.BStr)] ref string sMDBPath, 
-            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qcItemAll)] ref qbEnumItemType ItemType);
+            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType);
 
         [DispId(1610809403)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -393,7 +393,7 @@ namespace CoreObjX50 {
             [In, Out] ref qbEnumMatchType MatchType, 
             [In, Out, Optional] ref int MaxReturned, 
             [In, Out, Optional, MarshalAs(UnmanagedType.BStr)] ref string sMDBPath, 
-            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qcItemAll)] ref qbEnumItemType ItemType);
+            [In, Out, Optional, DefaultParameterValue(qbEnumItemType.qbItemEmpty)] ref qbEnumItemType ItemType);
 
         /// <summary>
         /// Unlike the name queries, ItemType has no declared default here.

@@ -142,7 +142,7 @@ namespace CoreObjX50 {
         public void Dispose() {
             // SuppressFinalize runs only after Finalize returns. If Finalize throws, the object
             // stays registered for finalization.
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

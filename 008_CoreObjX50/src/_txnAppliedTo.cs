@@ -10,7 +10,7 @@ namespace CoreObjX50
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("374BADF3-C67A-4E81-B626-953E53BAE438")]
-    public interface _txnAppliedTo
+    public partial interface _txnAppliedTo
     {
         /// <summary>
         /// DispId 1610809361 must match the type library, because late binding resolves by id.

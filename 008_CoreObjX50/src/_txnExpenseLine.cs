@@ -10,7 +10,7 @@ namespace CoreObjX50
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("6CA14CAE-99F1-4ACB-A5D2-4C570199ABE9")]
-    public interface _txnExpenseLine
+    public partial interface _txnExpenseLine
     {
         /// <summary>
         /// FHidden only hides the member from browsers. It still binds at runtime by DispId

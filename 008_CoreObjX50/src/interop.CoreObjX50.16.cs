@@ -70,7 +70,7 @@ namespace CoreObjX50
  [global::System.Runtime.InteropServices.GuidAttribute("CD45BA15-EC50-4410-B0E8-A7222F892BCD")]
  [global::System.Runtime.InteropServices.ComImportAttribute()]
  [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("CoreObjX50.__ReceivePayment\0\0")]
- public class ReceivePaymentClass : global::CoreObjX50._ReceivePayment, global::CoreObjX50.ReceivePayment, global::CoreObjX50.__ReceivePayment_Event, global::CoreObjX50._qcBase
+ public partial class ReceivePaymentClass : global::CoreObjX50._ReceivePayment, global::CoreObjX50.ReceivePayment, global::CoreObjX50.__ReceivePayment_Event, global::CoreObjX50._qcBase
  {
   
   

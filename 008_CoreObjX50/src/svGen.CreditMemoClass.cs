@@ -9,7 +9,7 @@ namespace CoreObjX50;
 [global::System.Runtime.InteropServices.ComSourceInterfaces("CoreObjX50.__CreditMemo\0\0")]
 [global::System.Runtime.InteropServices.ClassInterface((short)0)]
 [global::System.Reflection.DefaultMember("RefNumber")]
-public class CreditMemoClass : _CreditMemo, CreditMemo, __CreditMemo_Event, _qcBase {
+public partial class CreditMemoClass : _CreditMemo, CreditMemo, __CreditMemo_Event, _qcBase {
     /// <summary>
     /// ListOrTxnId is ref In/Out, so the COM side may replace the caller's id string.
     /// </summary>

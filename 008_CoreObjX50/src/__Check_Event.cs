@@ -1,0 +1,19 @@
+namespace CoreObjX50
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Event interface of the __Check source interface; __Check_EventProvider connects handlers to the
+    /// COM connection point through its add_ and remove_ methods, so the interface itself declares no members.
+    /// </summary>
+    [ComEventInterface(typeof(__Check), typeof(__Check_EventProvider))]
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface __Check_Event
+    {
+    }
+}

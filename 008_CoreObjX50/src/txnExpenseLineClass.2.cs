@@ -1,0 +1,19 @@
+namespace CoreObjX50
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The rest of txnExpenseLineClass (see Interop.CoreObjX50.33.cs): the members of _txnExpenseLine its callers use.
+    /// </summary>
+    public partial class txnExpenseLineClass
+    {
+        [DispId(1745027328)]
+        public virtual extern string Account { [DispId(1745027328), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027328), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027329)]
+        public virtual extern decimal Amount { [DispId(1745027329), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [DispId(1745027329), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
+        [DispId(1745027330)]
+        public virtual extern string Customer { [DispId(1745027330), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027330), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+    }
+}
