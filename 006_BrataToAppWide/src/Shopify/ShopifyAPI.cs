@@ -940,7 +940,7 @@ namespace BrataTo.AppWide.Shopify
 
         #region Fulfilments
 
-        public ShopifyFulfillmentDownload CreateFulfillment(long orderId, ShopifyFulFillmentCreate fullfillment)
+        public ShopifyFullfillment CreateFulfillment(long orderId, ShopifyFulFillmentCreate fullfillment)
         {
             string resourceCreate = String.Format("orders/{0}/fulfillments.json", orderId);
 
