@@ -1,0 +1,27 @@
+-- Standard procedures of JobDecScheduleData, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `JobDecScheduleData_Get`$$
+CREATE PROCEDURE `JobDecScheduleData_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `JobDecID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `JobDecID`, `JobID`, `DecID`, `DecTypeID`, `Quantity`, `QtyOutstanding`, `StitchCount`, `ProductionMins`, `DefaultProductionMins`, `Released`, `QtyComplete`, `QtyInvoiced` FROM `JobDecScheduleData`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `JobDecScheduleData`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `JobDecScheduleData_Get_List`$$
+CREATE PROCEDURE `JobDecScheduleData_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`JobDecID`, t.`JobID`, t.`DecID`, t.`DecTypeID`, t.`Quantity`, t.`QtyOutstanding`, t.`StitchCount`, t.`ProductionMins`, t.`DefaultProductionMins`, t.`Released`, t.`QtyComplete`, t.`QtyInvoiced` FROM `JobDecScheduleData` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,27 @@
+-- Standard procedures of JobProcessingLineScheduleData, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `JobProcessingLineScheduleData_Get`$$
+CREATE PROCEDURE `JobProcessingLineScheduleData_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `JobProcessingLineID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `JobProcessingLineID`, `JobID`, `JobDecID`, `DecID`, `Quantity`, `QuantityComplete`, `StitchCount`, `ProductionMins`, `DefaultProductionMins`, `Released`, `ID`, `JobItemQtyInvoiced`, `JobDecQtyInvoiced` FROM `JobProcessingLineScheduleData`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `JobProcessingLineScheduleData`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `JobProcessingLineScheduleData_Get_List`$$
+CREATE PROCEDURE `JobProcessingLineScheduleData_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`JobProcessingLineID`, t.`JobID`, t.`JobDecID`, t.`DecID`, t.`Quantity`, t.`QuantityComplete`, t.`StitchCount`, t.`ProductionMins`, t.`DefaultProductionMins`, t.`Released`, t.`ID`, t.`JobItemQtyInvoiced`, t.`JobDecQtyInvoiced` FROM `JobProcessingLineScheduleData` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,27 @@
+-- Standard procedures of QwMultiWebStandardItemToModify, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `QwMultiWebStandardItemToModify_Get`$$
+CREATE PROCEDURE `QwMultiWebStandardItemToModify_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `ID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `ID`, `CustomerID`, `ItemID`, `ColourID`, `TS`, `WebsiteId`, `WebstoreId`, `WebMenuCount`, `ImageTS`, `ItemInactive`, `StandardItemUpdate` FROM `QwMultiWebStandardItemToModify`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `QwMultiWebStandardItemToModify`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `QwMultiWebStandardItemToModify_Get_List`$$
+CREATE PROCEDURE `QwMultiWebStandardItemToModify_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`CustomerID`, t.`ItemID`, t.`ColourID`, t.`TS`, t.`WebsiteId`, t.`WebstoreId`, t.`WebMenuCount`, t.`ImageTS`, t.`ItemInactive`, t.`StandardItemUpdate` FROM `QwMultiWebStandardItemToModify` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

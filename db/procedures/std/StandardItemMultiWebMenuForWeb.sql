@@ -1,0 +1,27 @@
+-- Standard procedures of StandardItemMultiWebMenuForWeb, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `StandardItemMultiWebMenuForWeb_Get`$$
+CREATE PROCEDURE `StandardItemMultiWebMenuForWeb_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `WebstoreId`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `WebstoreId`, `ID`, `StandardItemID`, `TS`, `WebMenuID`, `WebID`, `Expr1` FROM `StandardItemMultiWebMenuForWeb`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `StandardItemMultiWebMenuForWeb`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `StandardItemMultiWebMenuForWeb_Get_List`$$
+CREATE PROCEDURE `StandardItemMultiWebMenuForWeb_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`WebstoreId`, t.`ID`, t.`StandardItemID`, t.`TS`, t.`WebMenuID`, t.`WebID`, t.`Expr1` FROM `StandardItemMultiWebMenuForWeb` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

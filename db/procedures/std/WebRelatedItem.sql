@@ -1,0 +1,127 @@
+-- Standard procedures of WebRelatedItem, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `WebRelatedItem_Delete`$$
+CREATE PROCEDURE `WebRelatedItem_Delete`(IN `Id` BIGINT, IN `Ts` BINARY(8))
+BEGIN
+  DELETE t FROM `WebRelatedItem` t WHERE t.`ID` = `Id` AND t.`TS` = `Ts`;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_Find`$$
+CREATE PROCEDURE `WebRelatedItem_Find`(IN `SearchUsingOR` BOOLEAN, IN `Id` BIGINT, IN `ItemId` INT, IN `RelationTypeId` TINYINT UNSIGNED, IN `RelatedItemId` INT, IN `Ts` BINARY(8))
+BEGIN
+  DECLARE cnt INT;
+  IF IFNULL(SearchUsingOR, 0) <> 1 THEN
+    SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+    WHERE (t.`ID` = `Id` OR `Id` IS NULL)
+      AND (t.`ItemID` = `ItemId` OR `ItemId` IS NULL)
+      AND (t.`RelationTypeId` = `RelationTypeId` OR `RelationTypeId` IS NULL)
+      AND (t.`RelatedItemId` = `RelatedItemId` OR `RelatedItemId` IS NULL)
+      AND (t.`TS` = `Ts` OR `Ts` IS NULL);
+  ELSE
+    SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+    WHERE (t.`ID` = `Id` AND `Id` IS NOT NULL)
+      OR (t.`ItemID` = `ItemId` AND `ItemId` IS NOT NULL)
+      OR (t.`RelationTypeId` = `RelationTypeId` AND `RelationTypeId` IS NOT NULL)
+      OR (t.`RelatedItemId` = `RelatedItemId` AND `RelatedItemId` IS NOT NULL)
+      OR (t.`TS` = `Ts` AND `Ts` IS NOT NULL);
+  END IF;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_GetById`$$
+CREATE PROCEDURE `WebRelatedItem_GetById`(IN `Id` BIGINT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+  WHERE t.`ID` = `Id`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_GetByItemId`$$
+CREATE PROCEDURE `WebRelatedItem_GetByItemId`(IN `ItemId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+  WHERE t.`ItemID` = `ItemId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_GetByItemIdRelationTypeId`$$
+CREATE PROCEDURE `WebRelatedItem_GetByItemIdRelationTypeId`(IN `ItemId` INT, IN `RelationTypeId` TINYINT UNSIGNED)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+  WHERE t.`ItemID` = `ItemId` AND t.`RelationTypeId` = `RelationTypeId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_GetByItemIdRelationTypeIdRelatedItemId`$$
+CREATE PROCEDURE `WebRelatedItem_GetByItemIdRelationTypeIdRelatedItemId`(IN `ItemId` INT, IN `RelationTypeId` TINYINT UNSIGNED, IN `RelatedItemId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+  WHERE t.`ItemID` = `ItemId` AND t.`RelationTypeId` = `RelationTypeId` AND t.`RelatedItemId` = `RelatedItemId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_GetByRelatedItemId`$$
+CREATE PROCEDURE `WebRelatedItem_GetByRelatedItemId`(IN `RelatedItemId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
+  WHERE t.`RelatedItemId` = `RelatedItemId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_GetPaged`$$
+CREATE PROCEDURE `WebRelatedItem_GetPaged`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `ID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `ID`, `ItemID`, `RelationTypeId`, `RelatedItemId`, `TS` FROM `WebRelatedItem`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `WebRelatedItem`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_Get_List`$$
+CREATE PROCEDURE `WebRelatedItem_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_Insert`$$
+CREATE PROCEDURE `WebRelatedItem_Insert`(OUT `Id` BIGINT, IN `ItemId` INT, IN `RelationTypeId` TINYINT UNSIGNED, IN `RelatedItemId` INT, OUT `Ts` BINARY(8))
+BEGIN
+  SET `Ts` = next_ts();
+  INSERT INTO `WebRelatedItem` (`ItemID`, `RelationTypeId`, `RelatedItemId`, `TS`)
+  VALUES (`ItemId`, `RelationTypeId`, `RelatedItemId`, `Ts`);
+  SET `Id` = LAST_INSERT_ID();
+END$$
+
+DROP PROCEDURE IF EXISTS `WebRelatedItem_Update`$$
+CREATE PROCEDURE `WebRelatedItem_Update`(IN `Id` BIGINT, IN `ItemId` INT, IN `RelationTypeId` TINYINT UNSIGNED, IN `RelatedItemId` INT, IN `Ts` BINARY(8), OUT `ReturnedTs` BINARY(8))
+BEGIN
+  SET `ReturnedTs` = next_ts();
+  UPDATE `WebRelatedItem` t SET
+    t.`ItemID` = `ItemId`,
+    t.`RelationTypeId` = `RelationTypeId`,
+    t.`RelatedItemId` = `RelatedItemId`,
+    t.`TS` = `ReturnedTs`
+  WHERE t.`ID` = `Id` AND t.`TS` = `Ts`;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,23 @@
+-- View ItemForMultiSelect (entity ItemForMultiSelect): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `ItemForMultiSelect` AS
+SELECT v_.`ID`,
+  v_.`Description`,
+  v_.`BrandItemCode`,
+  v_.`BrandID`,
+  v_.`Inactive`,
+  v_.`Name`,
+  v_.`NonstockItem`,
+  v_.`Style`,
+  v_.`DefaultVendorID`,
+  v_.`Code`,
+  v_.`CategoryName`,
+  v_.`ItemVendorName`,
+  v_.`BrandName`,
+  v_.`BrandDefaultVendorId`,
+  v_.`BrandCode`,
+  v_.`BrandVendorName`,
+  v_.`CustomField1Name`,
+  v_.`CustomField2Name`,
+  v_.`CustomField3Name`,
+  v_.`CustomField4Name`
+FROM (SELECT i.`ID`, i.`Description`, i.`BrandItemCode`, i.`BrandID`, i.`Inactive`, i.`Name`, i.`NonstockItem`, i.`Style`, i.`DefaultVendorID`, i.`Code`, cat.`Name` AS `CategoryName`, iv.`Name` AS `ItemVendorName`, b.`Name` AS `BrandName`, b.`DefaultVendorID` AS `BrandDefaultVendorId`, b.`Code` AS `BrandCode`, bv.`Name` AS `BrandVendorName`, f1.`Name` AS `CustomField1Name`, f2.`Name` AS `CustomField2Name`, f3.`Name` AS `CustomField3Name`, f4.`Name` AS `CustomField4Name` FROM `Item` i LEFT JOIN `ItemCategory` cat ON cat.`ID` = i.`Category` LEFT JOIN `Vendor` iv ON iv.`ID` = i.`DefaultVendorID` LEFT JOIN `Brand` b ON b.`ID` = i.`BrandID` LEFT JOIN `Vendor` bv ON bv.`ID` = b.`DefaultVendorID` LEFT JOIN `CustomFieldData` f1 ON f1.`ID` = i.`CustomField1` LEFT JOIN `CustomFieldData` f2 ON f2.`ID` = i.`CustomField2` LEFT JOIN `CustomFieldData` f3 ON f3.`ID` = i.`CustomField3` LEFT JOIN `CustomFieldData` f4 ON f4.`ID` = i.`CustomField4`) v_;

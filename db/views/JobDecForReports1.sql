@@ -1,0 +1,28 @@
+-- View JobDecForReports1 (entity JobDecForReports1): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `JobDecForReports1` AS
+SELECT v_.`ID`,
+  v_.`JobID`,
+  v_.`DecID`,
+  v_.`Description`,
+  v_.`Quantity`,
+  v_.`UnitPrice`,
+  v_.`LineAmount`,
+  v_.`Approved`,
+  v_.`Released`,
+  v_.`QtyComplete`,
+  v_.`QtyInvoiced`,
+  v_.`LineTaxAmount`,
+  v_.`TaxRateP`,
+  v_.`PricesIncludeTax`,
+  v_.`UnitPriceIncTax`,
+  v_.`UnitPriceExTax`,
+  v_.`LineAmountIncTax`,
+  v_.`LineAmountExTax`,
+  v_.`Dec_Description`,
+  v_.`DecType_Description`,
+  v_.`DecPos_Description`,
+  v_.`DecFile_Description`,
+  v_.`DecColourSchema_Description`,
+  to_int(v_.`JobDecCount`) AS `JobDecCount`,
+  v_.`LinkedQty`
+FROM (SELECT d.`ID`, d.`JobID`, d.`DecID`, d.`Description`, d.`Quantity`, d.`UnitPrice`, d.`LineAmount`, d.`Approved`, d.`Released`, d.`QtyComplete`, d.`QtyInvoiced`, d.`LineTaxAmount`, d.`TaxRateP`, d.`PricesIncludeTax`, d.`UnitPriceIncTax`, d.`UnitPriceExTax`, d.`LineAmountIncTax`, d.`LineAmountExTax`, dc.`Description` AS `Dec_Description`, dt.`Description` AS `DecType_Description`, dp.`Description` AS `DecPos_Description`, df.`Description` AS `DecFile_Description`, dcs.`Description` AS `DecColourSchema_Description`, (SELECT COUNT(*) FROM `JobItemDec` l WHERE l.`JobDecID` = d.`ID`) AS `JobDecCount`, (SELECT SUM(ji.`Quantity`) FROM `JobItemDec` l JOIN `JobItem` ji ON ji.`ID` = l.`JobItemID` WHERE l.`JobDecID` = d.`ID`) AS `LinkedQty` FROM `JobDec` d LEFT JOIN `Decoration` dc ON dc.`ID` = d.`DecID` LEFT JOIN `DecType` dt ON dt.`ID` = d.`DecTypeID` LEFT JOIN `DecPosition` dp ON dp.`ID` = d.`DecPosID` LEFT JOIN `DecFile` df ON df.`ID` = d.`DecFileID` LEFT JOIN `DecColourSchema` dcs ON dcs.`ID` = d.`DecColourSchemaID`) v_;

@@ -1,0 +1,15 @@
+-- View JobForSchedulerReleasedOnlyv (entity JobForSchedulerReleasedOnlyv): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `JobForSchedulerReleasedOnlyv` AS
+SELECT v_.`JobID`,
+  v_.`JobNumber`,
+  v_.`DecTypeID`,
+  v_.`JobDesc`,
+  v_.`ReceivedDate`,
+  v_.`RequiredDate`,
+  v_.`Quantity`,
+  v_.`QtyComplete`,
+  v_.`CustomerName`,
+  v_.`QtyInvoiced`,
+  v_.`HoldDecorations`,
+  v_.`CustomerID`
+FROM (SELECT j.`ID` AS `JobID`, j.`Number` AS `JobNumber`, d.`DecTypeID`, j.`Description` AS `JobDesc`, j.`ReceivedDate`, j.`RequiredDate`, SUM(d.`Quantity`) AS `Quantity`, SUM(d.`QtyComplete`) AS `QtyComplete`, c.`Name` AS `CustomerName`, SUM(d.`QtyInvoiced`) AS `QtyInvoiced`, j.`HoldDecorations`, j.`CustomerID` FROM `Job` j JOIN `JobDec` d ON d.`JobID` = j.`ID` LEFT JOIN `Customer` c ON c.`ID` = j.`CustomerID` WHERE j.`Type` = 2 AND d.`Released` = 1 GROUP BY j.`ID`, j.`Number`, d.`DecTypeID`, j.`Description`, j.`ReceivedDate`, j.`RequiredDate`, c.`Name`, j.`HoldDecorations`, j.`CustomerID`) v_;

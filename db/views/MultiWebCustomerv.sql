@@ -1,0 +1,26 @@
+-- View MultiWebCustomerv (entity MultiWebCustomerv): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `MultiWebCustomerv` AS
+SELECT v_.`WebsiteId` AS `WebsiteId`,
+  v_.`CustomerId` AS `CustomerId`,
+  v_.`CustWebsiteId` AS `CustWebsiteId`,
+  v_.`MagCustGroupId` AS `MagCustGroupId`,
+  v_.`Name` AS `Name`,
+  v_.`ContactName` AS `ContactName`,
+  v_.`Address1` AS `Address1`,
+  v_.`Address2` AS `Address2`,
+  v_.`Address3` AS `Address3`,
+  v_.`Inactive` AS `Inactive`,
+  v_.`Email` AS `Email`,
+  v_.`Phone` AS `Phone`,
+  v_.`Fax` AS `Fax`,
+  v_.`MobPhone` AS `MobPhone`,
+  v_.`HomePhone` AS `HomePhone`,
+  v_.`Website` AS `Website`,
+  v_.`TS` AS `TS`,
+  v_.`CompanyName` AS `CompanyName`,
+  v_.`AccountNumber` AS `AccountNumber`,
+  v_.`PricesIncludeTax` AS `PricesIncludeTax`,
+  v_.`City` AS `City`,
+  v_.`PostCode` AS `PostCode`,
+  v_.`State` AS `State`
+FROM (SELECT m.`WebsiteId`, m.`CustomerId`, m.`CustWebsiteId`, m.`MagCustGroupId`, c.`Name`, c.`ContactName`, c.`Address1`, c.`Address2`, c.`Address3`, c.`Inactive`, c.`Email`, c.`Phone`, c.`Fax`, c.`MobPhone`, c.`HomePhone`, c.`Website`, c.`TS`, c.`CompanyName`, c.`AccountNumber`, c.`PricesIncludeTax`, c.`City`, c.`PostCode`, c.`State` FROM `MultiWebCustomer` m JOIN `Customer` c ON c.`ID` = m.`CustomerId`) v_;

@@ -1,0 +1,25 @@
+-- View MultiWebItemWithItemDetails (entity MultiWebItemWithItemDetails): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `MultiWebItemWithItemDetails` AS
+SELECT v_.`WebstoreId`,
+  v_.`WebItem`,
+  v_.`ID`,
+  v_.`Description`,
+  v_.`DefaultVendorID`,
+  v_.`Code`,
+  v_.`BrandItemCode`,
+  v_.`SingleColour`,
+  v_.`SingleSize`,
+  v_.`BrandID`,
+  v_.`Category`,
+  v_.`Inactive`,
+  v_.`SingleColourName`,
+  v_.`WebShowcase`,
+  v_.`WebMetaTitle`,
+  v_.`WebDescription`,
+  v_.`WebFeatures`,
+  v_.`WebMetaTagDescription`,
+  v_.`WebSeoKeywords`,
+  v_.`WebTags`,
+  v_.`WebQuickFeatures`,
+  v_.`WebsiteId`
+FROM (SELECT mi.`WebstoreId`, mi.`WebItem`, i.`ID`, i.`Description`, i.`DefaultVendorID`, i.`Code`, i.`BrandItemCode`, i.`SingleColour`, i.`SingleSize`, i.`BrandID`, i.`Category`, i.`Inactive`, i.`SingleColourName`, i.`WebShowcase`, i.`WebMetaTitle`, i.`WebDescription`, i.`WebFeatures`, i.`WebMetaTagDescription`, i.`WebSeoKeywords`, i.`WebTags`, i.`WebQuickFeatures`, st.`WebsiteSetupID` AS `WebsiteId` FROM `MultiWebItem` mi JOIN `Item` i ON i.`ID` = mi.`ItemId` JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId`) v_;

@@ -1,0 +1,25 @@
+-- View PostedJobReturnHeaderSummary (entity PostedJobReturnHeaderSummary): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `PostedJobReturnHeaderSummary` AS
+SELECT v_.`ID`,
+  v_.`CustomerID`,
+  v_.`CreditDate`,
+  v_.`RefundTypeID`,
+  v_.`JobTypeID`,
+  v_.`EnteredByID`,
+  v_.`CampaignID`,
+  v_.`CustomerName`,
+  v_.`CustomerLevelID`,
+  v_.`PostCode`,
+  v_.`State`,
+  v_.`IndustryID`,
+  v_.`MarketingGroupID`,
+  v_.`EnteredByName`,
+  v_.`CustomerLevelName`,
+  v_.`IndustryName`,
+  v_.`MarketingGroupName`,
+  v_.`ItemAmountIncTax`,
+  v_.`ItemAmountExTax`,
+  v_.`ItemCost`,
+  v_.`DecAmountIncTax`,
+  v_.`DecAmountExTax`
+FROM (SELECT h.`ID`, h.`CustomerID`, h.`CreditDate`, h.`RefundTypeID`, h.`JobTypeID`, h.`EnteredByID`, h.`CampaignID`, c.`Name` AS `CustomerName`, c.`LevelID` AS `CustomerLevelID`, c.`PostCode`, c.`State`, c.`IndustryID`, c.`MarketingGroupID`, eb.`Name` AS `EnteredByName`, lv.`Name` AS `CustomerLevelName`, ind.`Name` AS `IndustryName`, mg.`Name` AS `MarketingGroupName`, (SELECT SUM(x.`LineAmountIncTax`) FROM `PostedJobReturnItem` x WHERE x.`HeaderID` = h.`ID`) AS `ItemAmountIncTax`, (SELECT SUM(x.`LineAmountExTax`) FROM `PostedJobReturnItem` x WHERE x.`HeaderID` = h.`ID`) AS `ItemAmountExTax`, (SELECT SUM(IFNULL(x.`UnitCost`, 0) * IFNULL(x.`BaseQuantity`, x.`Quantity`)) FROM `PostedJobReturnItem` x WHERE x.`HeaderID` = h.`ID`) AS `ItemCost`, (SELECT SUM(x.`LineAmountIncTax`) FROM `PostedJobReturnDec` x WHERE x.`HeaderID` = h.`ID`) AS `DecAmountIncTax`, (SELECT SUM(x.`LineAmountExTax`) FROM `PostedJobReturnDec` x WHERE x.`HeaderID` = h.`ID`) AS `DecAmountExTax` FROM `PostedJobReturnHeader` h LEFT JOIN `Customer` c ON c.`ID` = h.`CustomerID` LEFT JOIN `CompanyEmployee` eb ON eb.`ID` = h.`EnteredByID` LEFT JOIN `CustomerLevel` lv ON lv.`ID` = c.`LevelID` LEFT JOIN `Industry` ind ON ind.`ID` = c.`IndustryID` LEFT JOIN `MarketingGroup` mg ON mg.`ID` = c.`MarketingGroupID`) v_;

@@ -1,0 +1,25 @@
+-- View PostedSalesInvDecsNotLinked (entity PostedSalesInvDecsNotLinked): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `PostedSalesInvDecsNotLinked` AS
+SELECT v_.`ID`,
+  v_.`PostedSalesInvID`,
+  v_.`DecID`,
+  v_.`Description`,
+  v_.`Quantity`,
+  v_.`UnitPrice`,
+  v_.`LineAmount`,
+  v_.`UnitPriceExTax`,
+  v_.`UnitPriceIncTax`,
+  v_.`LineAmountIncTax`,
+  v_.`LineAmountExTax`,
+  v_.`LineTaxAmount`,
+  v_.`TaxRateP`,
+  v_.`Dec_Description`,
+  v_.`DecType_Description`,
+  v_.`DecPos_Description`,
+  v_.`DecFile_Description`,
+  v_.`DecColourSchema_Description`,
+  v_.`PostedSalesInvItemID`,
+  v_.`PostedSalesInvDecID`,
+  v_.`TaxCode`,
+  v_.`TaxCode_Description`
+FROM (SELECT d.`ID`, d.`HeaderID` AS `PostedSalesInvID`, d.`DecID`, d.`Description`, d.`Quantity`, d.`UnitPrice`, d.`LineAmount`, d.`UnitPriceExTax`, d.`UnitPriceIncTax`, d.`LineAmountIncTax`, d.`LineAmountExTax`, d.`LineTaxAmount`, d.`TaxRateP`, dc.`Description` AS `Dec_Description`, dt.`Description` AS `DecType_Description`, dp.`Description` AS `DecPos_Description`, df.`Description` AS `DecFile_Description`, dcs.`Description` AS `DecColourSchema_Description`, l.`PostedSalesInvItemID`, l.`PostedSalesInvDecID`, tc.`Code` AS `TaxCode`, tc.`Description` AS `TaxCode_Description` FROM `PostedSalesInvDec` d LEFT JOIN `PostedSalesInvItemDec` l ON l.`PostedSalesInvDecID` = d.`ID` LEFT JOIN `Decoration` dc ON dc.`ID` = d.`DecID` LEFT JOIN `DecType` dt ON dt.`ID` = d.`DecTypeID` LEFT JOIN `DecPosition` dp ON dp.`ID` = d.`DecPosID` LEFT JOIN `DecFile` df ON df.`ID` = d.`DecFileID` LEFT JOIN `DecColourSchema` dcs ON dcs.`ID` = d.`DecColourSchemaID` LEFT JOIN `TaxCode` tc ON tc.`ID` = d.`TaxCodeID` WHERE l.`PostedSalesInvDecID` IS NULL) v_;

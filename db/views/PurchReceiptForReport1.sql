@@ -1,0 +1,28 @@
+-- View PurchReceiptForReport1 (entity PurchReceiptForReport1): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `PurchReceiptForReport1` AS
+SELECT v_.`ID`,
+  v_.`ReceiptDate`,
+  v_.`Vendor_Name`,
+  v_.`Line_ID`,
+  v_.`Line_ItemID`,
+  v_.`Line_OrderQty`,
+  v_.`Line_QtyReceived`,
+  v_.`Line_UnitCost`,
+  v_.`Line_Line_Cost`,
+  v_.`Line_BrandItemCode`,
+  v_.`DisbLine_ID`,
+  v_.`DisbLine_Quantity`,
+  v_.`DisbLine_JobID`,
+  v_.`Brand_Name`,
+  v_.`Item_Name`,
+  v_.`Item_Description`,
+  v_.`UOM_Abbreviation`,
+  v_.`UOM_Name`,
+  v_.`PurchaseHeaderID`,
+  v_.`Job_Type`,
+  v_.`Job_Number`,
+  v_.`CustomerBranch_Name`,
+  v_.`Customer_Name`,
+  v_.`Size_Name`,
+  v_.`Colour_Name`
+FROM (SELECT h.`ID`, h.`ReceiptDate`, v.`Name` AS `Vendor_Name`, l.`ID` AS `Line_ID`, l.`ItemID` AS `Line_ItemID`, l.`OrderQuantity` AS `Line_OrderQty`, l.`QtyReceived` AS `Line_QtyReceived`, l.`UnitCost` AS `Line_UnitCost`, l.`LineCost` AS `Line_Line_Cost`, i.`BrandItemCode` AS `Line_BrandItemCode`, d.`ID` AS `DisbLine_ID`, d.`Quantity` AS `DisbLine_Quantity`, d.`JobID` AS `DisbLine_JobID`, b.`Name` AS `Brand_Name`, i.`Name` AS `Item_Name`, i.`Description` AS `Item_Description`, u.`Abbreviation` AS `UOM_Abbreviation`, u.`Name` AS `UOM_Name`, h.`PurchaseHeaderID`, j.`Type` AS `Job_Type`, IFNULL(d.`JobNumber`, j.`Number`) AS `Job_Number`, cb.`Name` AS `CustomerBranch_Name`, c.`Name` AS `Customer_Name`, s.`Name` AS `Size_Name`, co.`Name` AS `Colour_Name` FROM `PurchReceiptHeader` h JOIN `PurchReceiptLine` l ON l.`HeaderID` = h.`ID` LEFT JOIN `Vendor` v ON v.`ID` = h.`VendorID` LEFT JOIN `PurchRcptLineDisbursement` d ON d.`LineID` = l.`ID` LEFT JOIN `Item` i ON i.`ID` = l.`ItemID` LEFT JOIN `Brand` b ON b.`ID` = i.`BrandID` LEFT JOIN `UnitOfMeasure` u ON u.`ID` = l.`UnitOfMeasureID` LEFT JOIN `Job` j ON j.`ID` = d.`JobID` LEFT JOIN `Customer` c ON c.`ID` = IFNULL(d.`CustomerID`, j.`CustomerID`) LEFT JOIN `CustomerBranch` cb ON cb.`ID` = IFNULL(d.`BranchID`, j.`CustomerBranchID`) LEFT JOIN `SizeT` s ON s.`ID` = l.`SizeID` LEFT JOIN `Colour` co ON co.`ID` = l.`ColourID`) v_;

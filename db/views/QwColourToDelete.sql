@@ -1,0 +1,6 @@
+-- View QwColourToDelete (entity QwColourToDelete): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwColourToDelete` AS
+SELECT v_.`ColourId`,
+  v_.`WebsiteId`,
+  v_.`ItemId`
+FROM (SELECT sd.`RecordID` AS `ColourId`, sd.`WebsiteId`, sd.`ParentRecordID` AS `ItemId` FROM `WebsiteSynchDetail` sd JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w0 ON w0.`WebsiteId` = sd.`WebsiteId` WHERE sd.`TableID` = 2 AND sd.`LastActionID` <> 2 AND NOT EXISTS (SELECT 1 FROM (SELECT r.`ID`, r.`Name`, r.`ItemID`, r.`Inactive`, r.`UnitPrice`, r.`TS`, r.`ImportID`, r.`Code`, r.`PrimWebAttributeId`, r.`SecWebAttributeId`, r.`OmitFromWeb`, w.`WebsiteId`, w.`DontUpdateItems` FROM `Colour` r JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w ON EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = r.`ItemID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1) WHERE r.`Inactive` = 0 AND r.`OmitFromWeb` = 0) q WHERE q.`ID` = sd.`RecordID` AND q.`WebsiteId` = sd.`WebsiteId`)) v_;

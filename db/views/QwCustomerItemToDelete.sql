@@ -1,0 +1,6 @@
+-- View QwCustomerItemToDelete (entity QwCustomerItemToDelete): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwCustomerItemToDelete` AS
+SELECT v_.`CustomerItemId`,
+  v_.`WebsiteId`,
+  v_.`ItemId`
+FROM (SELECT sd.`RecordID` AS `CustomerItemId`, sd.`WebsiteId`, sd.`ParentRecordID` AS `ItemId` FROM `WebsiteSynchDetail` sd JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w0 ON w0.`WebsiteId` = sd.`WebsiteId` WHERE sd.`TableID` = 22 AND sd.`LastActionID` <> 2 AND NOT EXISTS (SELECT 1 FROM (SELECT r.`CustomerID`, r.`ItemID`, r.`UnitPrice`, r.`ID`, r.`Quantity`, r.`TS`, r.`UnitPriceIncTax`, r.`EnteredIncTax`, r.`ModifiedDatetime`, w.`WebsiteId`, w.`DontUpdateItems` FROM `CustomerItem` r JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w ON EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = r.`ItemID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1) WHERE EXISTS (SELECT 1 FROM `MultiWebCustomer` mc WHERE mc.`CustomerId` = r.`CustomerID` AND mc.`WebsiteId` = w.`WebsiteId`)) q WHERE q.`ID` = sd.`RecordID` AND q.`WebsiteId` = sd.`WebsiteId`)) v_;

@@ -1,0 +1,7 @@
+-- View QwImageFileToUpload (entity QwImageFileToUpload): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwImageFileToUpload` AS
+SELECT v_.`LinkTableName`,
+  v_.`LinkTableID`,
+  v_.`AlwaysOne`,
+  v_.`WebsiteId`
+FROM (SELECT q.`LinkTableName`, q.`LinkTableID`, 1 AS `AlwaysOne`, q.`WebsiteId` FROM (SELECT f.`LinkTableName`, f.`LinkTableID`, f.`Image`, f.`FileExtension`, f.`TS`, f.`FilePath`, w.`WebsiteId` FROM `ImageFile` f JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w LEFT JOIN `Colour` c ON f.`LinkTableName` = 'Colour' AND c.`ID` = f.`LinkTableID` WHERE ((f.`LinkTableName` = 'Item' OR f.`LinkTableName` LIKE 'ItemExtraImage\_%') AND EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = f.`LinkTableID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1)) OR (f.`LinkTableName` = 'Colour' AND EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = c.`ItemID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1))) q LEFT JOIN `MultiWebImageSynchDetail` sd ON sd.`WebsiteId` = q.`WebsiteId` AND sd.`LinkTableName` = q.`LinkTableName` AND sd.`LinkRecordID` = q.`LinkTableID` WHERE sd.`LinkRecordID` IS NULL OR sd.`LastActionID` = 2 OR NOT (sd.`RecordTS` <=> q.`TS`)) v_;

@@ -1,0 +1,6 @@
+-- View QwItemBarcodeToBeUploaded (entity QwItemBarcodeToBeUploaded): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwItemBarcodeToBeUploaded` AS
+SELECT v_.`WebsiteId`,
+  v_.`ID`,
+  v_.`ItemID`
+FROM (SELECT q.`WebsiteId`, q.`ID`, q.`ItemID` FROM (SELECT r.`ID`, r.`ItemID`, r.`SizeID`, r.`ColourID`, r.`Barcode`, r.`TS`, w.`WebsiteId`, w.`DontUpdateItems` FROM `ItemBarcode` r JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w ON EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = r.`ItemID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1) WHERE r.`Barcode` IS NOT NULL AND r.`Barcode` <> '') q LEFT JOIN `WebsiteSynchDetail` sd ON sd.`TableID` = 28 AND sd.`RecordID` = q.`ID` AND sd.`WebsiteId` = q.`WebsiteId` WHERE sd.`RecordID` IS NULL OR sd.`LastActionID` = 2 OR NOT (sd.`RecordTS` <=> q.`TS`)) v_;

@@ -1,0 +1,6 @@
+-- View QwItemBarcodesToDelete (entity QwItemBarcodesToDelete): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwItemBarcodesToDelete` AS
+SELECT to_int(v_.`ItemBarcodesToDelete`) AS `ItemBarcodesToDelete`,
+  v_.`ItemId`,
+  v_.`WebsiteId`
+FROM (SELECT COUNT(*) AS `ItemBarcodesToDelete`, d.`ItemId`, d.`WebsiteId` FROM (SELECT sd.`RecordID` AS `ItemBarcodeId`, sd.`ParentRecordID` AS `ItemId`, sd.`WebsiteId` FROM `WebsiteSynchDetail` sd JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w0 ON w0.`WebsiteId` = sd.`WebsiteId` WHERE sd.`TableID` = 28 AND sd.`LastActionID` <> 2 AND NOT EXISTS (SELECT 1 FROM (SELECT r.`ID`, r.`ItemID`, r.`SizeID`, r.`ColourID`, r.`Barcode`, r.`TS`, w.`WebsiteId`, w.`DontUpdateItems` FROM `ItemBarcode` r JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w ON EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = r.`ItemID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1) WHERE r.`Barcode` IS NOT NULL AND r.`Barcode` <> '') q WHERE q.`ID` = sd.`RecordID` AND q.`WebsiteId` = sd.`WebsiteId`)) d GROUP BY d.`ItemId`, d.`WebsiteId`) v_;

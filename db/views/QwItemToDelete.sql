@@ -1,0 +1,11 @@
+-- View QwItemToDelete (entity QwItemToDelete): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwItemToDelete` AS
+SELECT v_.`ItemId`,
+  v_.`WebsiteId`,
+  to_int(v_.`ActiveVariantCount`) AS `ActiveVariantCount`,
+  to_int(v_.`ActiveColourCount`) AS `ActiveColourCount`,
+  to_int(v_.`ActiveSizeCount`) AS `ActiveSizeCount`,
+  to_int(v_.`ItemWebMenuCount`) AS `ItemWebMenuCount`,
+  to_int(v_.`WebItemPriceBreakCount`) AS `WebItemPriceBreakCount`,
+  v_.`UploadItemsWithoutWebPriceBreaks`
+FROM (SELECT sd.`RecordID` AS `ItemId`, sd.`WebsiteId`, a.`ActiveVariantCount`, a.`ActiveColourCount`, a.`ActiveSizeCount`, (SELECT COUNT(*) FROM `WebItemPriceBreak` p WHERE p.`ItemID` = sd.`RecordID`) AS `WebItemPriceBreakCount`, (SELECT COUNT(*) FROM `MultiItemWebMenu` x JOIN `MultiWebMenu` mm ON mm.`ID` = x.`WebMenuID` JOIN `MultiWebstoreSetup` s2 ON s2.`ID` = mm.`WebstoreID` WHERE x.`ItemID` = sd.`RecordID` AND s2.`WebsiteSetupID` = w.`WebsiteId`) AS `ItemWebMenuCount`, w.`UploadItemsWithoutWebPriceBreaks` FROM `WebsiteSynchDetail` sd JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems`, ws.`UploadItemsWithoutWebPriceBreaks`, ws.`UploadBarcodes` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w ON w.`WebsiteId` = sd.`WebsiteId` LEFT JOIN (SELECT i.`ID` AS `ItemID`, IFNULL(s.n, 0) AS `ActiveSizeCount`, IFNULL(c.n, 0) AS `ActiveColourCount`, GREATEST(IFNULL(s.n, 0), IF(i.`SingleSize`, 1, 0)) * GREATEST(IFNULL(c.n, 0), IF(i.`SingleColour`, 1, 0)) AS `ActiveVariantCount` FROM `Item` i LEFT JOIN (SELECT s.`ItemID`, COUNT(*) AS n FROM `SizeT` s WHERE s.`IsRange` = 0 AND s.`Inactive` = 0 AND s.`OmitFromWeb` = 0 GROUP BY s.`ItemID`) s ON s.`ItemID` = i.`ID` LEFT JOIN (SELECT c.`ItemID`, COUNT(*) AS n FROM `Colour` c WHERE c.`Inactive` = 0 AND c.`OmitFromWeb` = 0 GROUP BY c.`ItemID`) c ON c.`ItemID` = i.`ID`) a ON a.`ItemID` = sd.`RecordID` WHERE sd.`TableID` = 0 AND sd.`LastActionID` <> 2 AND NOT EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` JOIN `Item` i ON i.`ID` = mi.`ItemId` WHERE mi.`ItemId` = sd.`RecordID` AND st.`WebsiteSetupID` = sd.`WebsiteId` AND mi.`WebItem` = 1 AND i.`Inactive` = 0)) v_;

@@ -1,0 +1,6 @@
+-- View QwSizeToDelete (entity QwSizeToDelete): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `QwSizeToDelete` AS
+SELECT v_.`SizeId` AS `SizeId`,
+  v_.`WebsiteId` AS `WebsiteId`,
+  v_.`ItemId` AS `ItemId`
+FROM (SELECT sd.`RecordID` AS `SizeId`, sd.`WebsiteId`, sd.`ParentRecordID` AS `ItemId` FROM `WebsiteSynchDetail` sd JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w0 ON w0.`WebsiteId` = sd.`WebsiteId` WHERE sd.`TableID` = 3 AND sd.`LastActionID` <> 2 AND NOT EXISTS (SELECT 1 FROM (SELECT r.`ID`, r.`Name`, r.`ItemID`, r.`Inactive`, r.`UnitPrice`, r.`IsRange`, r.`Range`, r.`TS`, r.`ImportID`, r.`Measurement`, r.`OmitFromWeb`, w.`WebsiteId`, w.`DontUpdateItems` FROM `SizeT` r JOIN (SELECT ws.`ID` AS `WebsiteId`, ws.`DontUpdateItems` FROM `MultiWebsiteSetup` ws WHERE ws.`UseQw` = 1 AND ws.`Inactive` = 0) w ON EXISTS (SELECT 1 FROM `MultiWebItem` mi JOIN `MultiWebstoreSetup` st ON st.`ID` = mi.`WebstoreId` WHERE mi.`ItemId` = r.`ItemID` AND st.`WebsiteSetupID` = w.`WebsiteId` AND mi.`WebItem` = 1) WHERE r.`IsRange` = 0 AND r.`Inactive` = 0 AND r.`OmitFromWeb` = 0) q WHERE q.`ID` = sd.`RecordID` AND q.`WebsiteId` = sd.`WebsiteId`)) v_;

@@ -1,0 +1,25 @@
+-- View SalesDetail (entity SalesDetail): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `SalesDetail` AS
+SELECT v_.`InvoiceDate`,
+  v_.`ItemID`,
+  v_.`POstedSalesInvItemID`,
+  v_.`Quantity`,
+  v_.`BrandItemCode`,
+  v_.`Description`,
+  v_.`BrandID`,
+  v_.`BrandName`,
+  v_.`SizeName`,
+  v_.`ColourName`,
+  v_.`ColourCode`,
+  v_.`UseColourCodes`,
+  v_.`SingleColour`,
+  v_.`SingleSize`,
+  v_.`SingleColourName`,
+  v_.`SingleSizeName`,
+  v_.`JobType`,
+  v_.`UnitCost`,
+  v_.`UnitPriceIncTax`,
+  v_.`UnitPriceExTax`,
+  v_.`LineAmountIncTax`,
+  v_.`LineAmountExTax`
+FROM (SELECT h.`InvoiceDate`, x.`ItemID`, x.`ID` AS `POstedSalesInvItemID`, x.`Quantity`, i.`BrandItemCode`, x.`Description`, i.`BrandID`, b.`Name` AS `BrandName`, s.`Name` AS `SizeName`, co.`Name` AS `ColourName`, co.`Code` AS `ColourCode`, b.`UseColourCodes`, i.`SingleColour`, i.`SingleSize`, i.`SingleColourName`, i.`SingleSizeName`, h.`JobType`, x.`UnitCost`, x.`UnitPriceIncTax`, x.`UnitPriceExTax`, x.`LineAmountIncTax`, x.`LineAmountExTax` FROM `PostedSalesInvItem` x JOIN `PostedSalesInvHeader` h ON h.`ID` = x.`HeaderID` LEFT JOIN `Item` i ON i.`ID` = x.`ItemID` LEFT JOIN `Brand` b ON b.`ID` = i.`BrandID` LEFT JOIN `SizeT` s ON s.`ID` = x.`SizeID` LEFT JOIN `Colour` co ON co.`ID` = x.`ColourID`) v_;

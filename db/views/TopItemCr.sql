@@ -1,0 +1,26 @@
+-- View TopItemCr (entity TopItemCr): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `TopItemCr` AS
+SELECT v_.`LineAmountExTax` AS `LineAmountExTax`,
+  v_.`LineAmountIncTax` AS `LineAmountIncTax`,
+  v_.`LineCost` AS `LineCost`,
+  v_.`CreditDate`,
+  v_.`BrandID` AS `BrandID`,
+  v_.`ColourID` AS `ColourID`,
+  v_.`SizeID` AS `SizeID`,
+  v_.`Quantity` AS `Quantity`,
+  v_.`ItemID` AS `ItemID`,
+  v_.`Description` AS `Description`,
+  v_.`BrandItemCode` AS `BrandItemCode`,
+  v_.`Inactive` AS `Inactive`,
+  v_.`BrandName` AS `BrandName`,
+  v_.`BrandCode` AS `BrandCode`,
+  v_.`UseColourCodes` AS `UseColourCodes`,
+  v_.`SizeName` AS `SizeName`,
+  v_.`ColourName` AS `ColourName`,
+  v_.`ColourCode` AS `ColourCode`,
+  v_.`NonstockItem` AS `NonstockItem`,
+  v_.`SingleColourName` AS `SingleColourName`,
+  v_.`SingleColour` AS `SingleColour`,
+  v_.`SingleSize` AS `SingleSize`,
+  v_.`SingleSizeName` AS `SingleSizeName`
+FROM (SELECT x.`LineAmountExTax`, x.`LineAmountIncTax`, IFNULL(x.`UnitCost`, 0) * IFNULL(x.`BaseQuantity`, x.`Quantity`) AS `LineCost`, h.`CreditDate`, i.`BrandID`, x.`ColourID`, x.`SizeID`, x.`Quantity`, x.`ItemID`, i.`Description`, i.`BrandItemCode`, i.`Inactive`, b.`Name` AS `BrandName`, b.`Code` AS `BrandCode`, b.`UseColourCodes`, s.`Name` AS `SizeName`, co.`Name` AS `ColourName`, co.`Code` AS `ColourCode`, i.`NonstockItem`, i.`SingleColourName`, i.`SingleColour`, i.`SingleSize`, i.`SingleSizeName` FROM `PostedJobReturnItem` x JOIN `PostedJobReturnHeader` h ON h.`ID` = x.`HeaderID` LEFT JOIN `Item` i ON i.`ID` = x.`ItemID` LEFT JOIN `Brand` b ON b.`ID` = i.`BrandID` LEFT JOIN `SizeT` s ON s.`ID` = x.`SizeID` LEFT JOIN `Colour` co ON co.`ID` = x.`ColourID`) v_;

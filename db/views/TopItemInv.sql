@@ -1,0 +1,28 @@
+-- View TopItemInv (entity TopItemInv): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `TopItemInv` AS
+SELECT v_.`ItemID`,
+  v_.`LineAmountIncTax`,
+  v_.`InvoiceDate`,
+  v_.`BrandID`,
+  v_.`LineAmountExTax`,
+  v_.`LineCost`,
+  v_.`Sample`,
+  v_.`BrandItemCode`,
+  v_.`BrandName`,
+  v_.`BrandCode`,
+  v_.`Quantity`,
+  v_.`SizeID`,
+  v_.`ColourID`,
+  v_.`Description`,
+  v_.`ColourName`,
+  v_.`SizeName`,
+  v_.`Inactive`,
+  v_.`ColourCode`,
+  v_.`UseColourCodes`,
+  v_.`NonstockItem`,
+  v_.`SingleColour`,
+  v_.`SingleSize`,
+  v_.`SingleSizeName`,
+  v_.`SingleColourName`,
+  v_.`JobType`
+FROM (SELECT x.`ItemID`, x.`LineAmountIncTax`, h.`InvoiceDate`, i.`BrandID`, x.`LineAmountExTax`, IFNULL(x.`UnitCost`, 0) * IFNULL(x.`BaseQuantity`, x.`Quantity`) AS `LineCost`, h.`Sample`, i.`BrandItemCode`, b.`Name` AS `BrandName`, b.`Code` AS `BrandCode`, x.`Quantity`, x.`SizeID`, x.`ColourID`, i.`Description`, co.`Name` AS `ColourName`, s.`Name` AS `SizeName`, i.`Inactive`, co.`Code` AS `ColourCode`, b.`UseColourCodes`, i.`NonstockItem`, i.`SingleColour`, i.`SingleSize`, i.`SingleSizeName`, i.`SingleColourName`, h.`JobType` FROM `PostedSalesInvItem` x JOIN `PostedSalesInvHeader` h ON h.`ID` = x.`HeaderID` LEFT JOIN `Item` i ON i.`ID` = x.`ItemID` LEFT JOIN `Brand` b ON b.`ID` = i.`BrandID` LEFT JOIN `SizeT` s ON s.`ID` = x.`SizeID` LEFT JOIN `Colour` co ON co.`ID` = x.`ColourID`) v_;
