@@ -1,0 +1,25 @@
+// Made by /work/tools/gen_services.py from the provider's members the callers use; business members
+// of the service are written by hand in XxxService.<Part>.cs (partial class).
+using System;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    /// <summary>
+    /// The component layer over DataRepository.PurchReceiptHeaderProvider.
+    /// </summary>
+    public partial class PurchReceiptHeaderService : ServiceBase<PurchReceiptHeader, PurchReceiptHeaderKey>
+    {
+        protected override EntityProviderBase<PurchReceiptHeader, PurchReceiptHeaderKey> EntityProvider
+        {
+            get { return DataRepository.PurchReceiptHeaderProvider; }
+        }
+
+        public virtual BrataTo.Entities.PurchReceiptHeader GetById(System.Int32 _id)
+        {
+            return DataRepository.PurchReceiptHeaderProvider.GetById(CurrentTransaction, _id);
+        }
+    }
+}
