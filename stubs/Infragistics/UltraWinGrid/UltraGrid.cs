@@ -1,0 +1,399 @@
+// Stand-in for the Infragistics control library, built on System.Windows.Forms.
+// Infragistics.Win.UltraWinGrid.UltraGrid: shows the root band's rows in a DataGridView (virtual mode) and
+// turns its edits, clicks, deletes and selection into the grid events.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    [ToolboxItem(true)]
+    public class UltraGrid : UltraGridBase
+    {
+        private readonly DataGridView _view;
+        private List<UltraGridColumn> _shownColumns = new List<UltraGridColumn>();
+        private List<UltraGridRow> _shownRows = new List<UltraGridRow>();
+        private bool _syncing;
+
+        public UltraGrid()
+        {
+            _view = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                VirtualMode = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = true,
+                AllowUserToResizeRows = false,
+                AutoGenerateColumns = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window,
+            };
+            _view.CellValueNeeded += View_CellValueNeeded;
+            _view.CellValuePushed += View_CellValuePushed;
+            _view.CellFormatting += View_CellFormatting;
+            _view.CurrentCellChanged += View_CurrentCellChanged;
+            _view.SelectionChanged += View_SelectionChanged;
+            _view.CellDoubleClick += View_CellDoubleClick;
+            _view.CellContentClick += View_CellContentClick;
+            _view.CellClick += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) OnClickCell(new ClickCellEventArgs(c)); };
+            _view.UserDeletingRow += View_UserDeletingRow;
+            _view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
+            _view.DataError += (s, e) => { e.ThrowException = false; OnCellDataError(new CellDataErrorEventArgs(false)); };
+            _view.CellBeginEdit += (s, e) =>
+            {
+                var c = CellAt(e.RowIndex, e.ColumnIndex);
+                if (c == null || !CanEdit(c)) { e.Cancel = true; return; }
+                IsInEditMode = true;
+                var ce = new CancelEventArgs();
+                OnBeforeEnterEditMode(ce);
+                e.Cancel = ce.Cancel;
+                if (!e.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
+            };
+            _view.CellEndEdit += (s, e) => { IsInEditMode = false; OnAfterExitEditMode(EventArgs.Empty); };
+            _view.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                var c = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
+                if (c != null) OnCellChange(new CellEventArgs(c));
+                if (_view.CurrentCell is DataGridViewCheckBoxCell || _view.CurrentCell is DataGridViewComboBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            _view.KeyDown += (s, e) => OnKeyDown(e);
+            _view.KeyUp += (s, e) => OnKeyUp(e);
+            _view.KeyPress += (s, e) => OnKeyPress(e);
+            _view.MouseDown += (s, e) => OnMouseDown(e);
+            _view.MouseUp += (s, e) => OnMouseUp(e);
+            _view.MouseMove += (s, e) => OnMouseMove(e);
+            _view.Click += (s, e) => OnClick(e);
+            _view.DoubleClick += (s, e) => OnDoubleClick(e);
+            _view.DragDrop += (s, e) => OnDragDrop(e);
+            _view.DragOver += (s, e) => OnDragOver(e);
+            _view.DragEnter += (s, e) => OnDragEnter(e);
+            Controls.Add(_view);
+        }
+
+        /// <summary>The DataGridView the grid shows its rows in.</summary>
+        [Browsable(false)]
+        public DataGridView View => _view;
+
+        public override bool AllowDrop { get => base.AllowDrop; set { base.AllowDrop = value; _view.AllowDrop = value; } }
+
+        // ---- building the view ----------------------------------------------------------------
+        protected override void OnRefreshView()
+        {
+            if (_syncing) return;
+            _syncing = true;
+            try
+            {
+                var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+                var cols = band == null ? new List<UltraGridColumn>() : band.OrderedVisibleColumns.ToList();
+                if (!cols.SequenceEqual(_shownColumns)) BuildColumns(cols);
+                else UpdateColumns();
+                _shownRows = Rows.Where(r => !r.HiddenResolved).ToList();
+                if (_view.RowCount != _shownRows.Count)
+                {
+                    _view.CurrentCell = null;
+                    _view.RowCount = _shownRows.Count;
+                }
+                ShowActiveRowCore();
+                ShowSelectionCore();
+                _view.Invalidate();
+            }
+            catch (InvalidOperationException) { }
+            finally { _syncing = false; }
+        }
+
+        private void BuildColumns(List<UltraGridColumn> cols)
+        {
+            _view.Columns.Clear();
+            foreach (var c in cols)
+            {
+                DataGridViewColumn vc;
+                Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
+                if (c.ValueList != null)
+                {
+                    var cb = new DataGridViewComboBoxColumn { DisplayMember = "Value", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                    cb.DataSource = c.ValueList.GetEntries().ToList();
+                    vc = cb;
+                }
+                else if (t == typeof(bool) || c.Style == ColumnStyle.CheckBox) vc = new DataGridViewCheckBoxColumn { ThreeState = t != c.DataType };
+                else if (c.Style == ColumnStyle.Button) vc = new DataGridViewButtonColumn();
+                else vc = new DataGridViewTextBoxColumn();
+                vc.Tag = c;
+                vc.Name = c.Key;
+                vc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                vc.ValueType = c.ValueList != null ? typeof(object) : c.DataType;
+                _view.Columns.Add(vc);
+            }
+            _shownColumns = cols;
+            UpdateColumns();
+        }
+
+        private void UpdateColumns()
+        {
+            foreach (DataGridViewColumn vc in _view.Columns)
+            {
+                var c = (UltraGridColumn)vc.Tag;
+                vc.HeaderText = c.Header.Caption ?? c.Key;
+                vc.Width = Math.Max(c.Width, 5);
+                vc.ToolTipText = c.Header.ToolTipText;
+                vc.ReadOnly = !CanEditColumn(c);
+                vc.DefaultCellStyle.Format = c.Format;
+                c.CellAppearance.ApplyTo(vc.DefaultCellStyle, Font);
+                vc.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Ascending ? SortOrder.Ascending : c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.None;
+                vc.Frozen = false;
+            }
+            var o = DisplayLayout.Override;
+            _view.MultiSelect = o.SelectTypeRow != SelectType.Single && o.SelectTypeRow != SelectType.None;
+            _view.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
+            _view.ColumnHeadersVisible = DisplayLayout.Bands.Count == 0 || DisplayLayout.Bands[0].ColHeadersVisible;
+            _view.AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
+            _view.AllowUserToResizeColumns = o.AllowColSizing != AllowColSizing.None;
+            _view.AllowUserToOrderColumns = o.AllowColMoving != AllowColMoving.NotAllowed;
+            _view.SelectionMode = o.CellClickAction == CellClickAction.CellSelect || o.CellClickAction == CellClickAction.Edit || o.CellClickAction == CellClickAction.EditAndSelectText
+                ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.FullRowSelect;
+            if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) _view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            DisplayLayout.Appearance.ApplyTo(this);
+            if (!DisplayLayout.Appearance.BackColor.IsEmpty) _view.BackgroundColor = DisplayLayout.Appearance.BackColor;
+        }
+
+        private bool CanEditColumn(UltraGridColumn c)
+        {
+            var band = c.Band;
+            if (c.CellActivation != Activation.AllowEdit) return false;
+            if (c.PropertyDescriptor != null && c.PropertyDescriptor.IsReadOnly) return false;
+            if (band?.Override.AllowUpdate == DefaultableBoolean.False) return false;
+            if (DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False && band?.Override.AllowUpdate != DefaultableBoolean.True) return false;
+            var click = band?.Override.CellClickAction != CellClickAction.Default ? band.Override.CellClickAction : DisplayLayout.Override.CellClickAction;
+            if (click == CellClickAction.RowSelect || click == CellClickAction.CellSelect) return false;
+            return true;
+        }
+
+        private bool CanEdit(UltraGridCell c) => CanEditColumn(c.Column) && c.Activation == Activation.AllowEdit && c.Row.Activation == Activation.AllowEdit;
+
+        internal override void AutoResizeView() { if (IsHandleCreated) _view.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+
+        private UltraGridCell CellAt(int rowIndex, int colIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= _shownRows.Count || colIndex < 0 || colIndex >= _shownColumns.Count) return null;
+            return _shownRows[rowIndex].Cells[_shownColumns[colIndex]];
+        }
+
+        // ---- view events ----------------------------------------------------------------------
+        private void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var c = CellAt(e.RowIndex, e.ColumnIndex);
+            if (c == null) return;
+            object v = c.Value;
+            if (c.Column.ValueList != null) { e.Value = v; return; }
+            if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool ? v : (object)false; return; }
+            e.Value = v;
+        }
+
+        private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var c = CellAt(e.RowIndex, e.ColumnIndex);
+            if (c == null) return;
+            if (!(_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(_view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
+            {
+                e.Value = c.Text;
+                e.FormattingApplied = true;
+            }
+            c.Row.Appearance.ApplyTo(e.CellStyle, Font);
+            c.Appearance.ApplyTo(e.CellStyle, Font);
+        }
+
+        private void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var c = CellAt(e.RowIndex, e.ColumnIndex);
+            if (c == null) return;
+            object v = e.Value;
+            if (v is string && c.Column.ValueList != null)
+            {
+                int idx = -1;
+                object dv = c.Column.ValueList.GetValue((string)v, ref idx);
+                if (idx >= 0) v = dv;
+            }
+            if (!c.SetValue(v, true)) _view.InvalidateCell(e.ColumnIndex, e.RowIndex);
+        }
+
+        private void View_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (_syncing) return;
+            var p = _view.CurrentCellAddress;
+            if (p.Y < 0 || p.Y >= _shownRows.Count) return;
+            _syncing = true;
+            try
+            {
+                ActiveRow = _shownRows[p.Y];
+                var cell = CellAt(p.Y, p.X);
+                if (cell != null) ActiveCell = cell;
+            }
+            finally { _syncing = false; }
+        }
+
+        private void View_SelectionChanged(object sender, EventArgs e)
+        {
+            if (_syncing) return;
+            var items = Selected.Rows.Items;
+            items.Clear();
+            foreach (DataGridViewRow vr in _view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
+                if (vr.Index >= 0 && vr.Index < _shownRows.Count) items.Add(_shownRows[vr.Index]);
+            Selected.Cells.Clear();
+            foreach (DataGridViewCell vc in _view.SelectedCells)
+            {
+                var c = CellAt(vc.RowIndex, vc.ColumnIndex);
+                if (c != null) Selected.Cells.Add(c);
+            }
+            OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
+        }
+
+        private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= _shownRows.Count) return;
+            var row = _shownRows[e.RowIndex];
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell != null) OnDoubleClickCell(new DoubleClickCellEventArgs(cell));
+            OnDoubleClickRow(new DoubleClickRowEventArgs(row, e.ColumnIndex < 0 ? RowArea.RowSelectorArea : RowArea.Cells));
+        }
+
+        private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var c = CellAt(e.RowIndex, e.ColumnIndex);
+            if (c == null) return;
+            if (_view.Columns[e.ColumnIndex] is DataGridViewButtonColumn || c.Column.Style == ColumnStyle.EditButton)
+                OnClickCellButton(new CellEventArgs(c));
+        }
+
+        private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        {
+            e.Cancel = true;
+            if (_syncing) return;
+            var rows = Selected.Rows.Count > 0 ? Selected.Rows.All : (e.Row.Index >= 0 && e.Row.Index < _shownRows.Count ? new[] { _shownRows[e.Row.Index] } : new UltraGridRow[0]);
+            BeginInvokeSafe(() => DeleteRows(rows, true));
+        }
+
+        private void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+
+        private void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || e.ColumnIndex >= _shownColumns.Count || e.Button != MouseButtons.Left) return;
+            var col = _shownColumns[e.ColumnIndex];
+            var band = col.Band;
+            var action = band.Override.HeaderClickAction != HeaderClickAction.Default ? band.Override.HeaderClickAction : DisplayLayout.Override.HeaderClickAction;
+            if (action != HeaderClickAction.SortSingle && action != HeaderClickAction.SortMulti) return;
+            bool desc = col.SortIndicator == SortIndicator.Ascending;
+            var be = new BeforeSortChangeEventArgs(band, band.SortedColumns);
+            OnBeforeSortChange(be);
+            if (be.Cancel) return;
+            if (action == HeaderClickAction.SortSingle || (ModifierKeys & Keys.Shift) == 0)
+                foreach (var c in band.SortedColumns.ToList()) if (c != col) band.SortedColumns.Remove(c);
+            band.SortedColumns.Add(col, desc);
+            OnAfterSortChange(new BandEventArgs(band));
+        }
+
+        // ---- active row and selection shown in the view ---------------------------------------
+        protected override void ShowActiveRow() { if (!_syncing) { _syncing = true; try { ShowActiveRowCore(); } finally { _syncing = false; } } }
+
+        private void ShowActiveRowCore()
+        {
+            var row = ActiveRow;
+            int i = row == null ? -1 : _shownRows.IndexOf(row);
+            if (i < 0 || _shownColumns.Count == 0) return;
+            int col = ActiveCell != null ? Math.Max(0, _shownColumns.IndexOf(ActiveCell.Column)) : Math.Max(0, _view.CurrentCellAddress.X);
+            if (col >= _view.ColumnCount) col = 0;
+            try
+            {
+                if (_view.CurrentCellAddress.Y != i || _view.CurrentCellAddress.X != col) _view.CurrentCell = _view[col, i];
+            }
+            catch (InvalidOperationException) { }
+        }
+
+        protected override void ShowSelection() { if (!_syncing) { _syncing = true; try { ShowSelectionCore(); } finally { _syncing = false; } } }
+
+        private void ShowSelectionCore()
+        {
+            if (Selected.Rows.Count == 0 && ActiveRow != null) return;
+            for (int i = 0; i < _shownRows.Count && i < _view.RowCount; i++)
+            {
+                bool sel = Selected.Rows.Contains(_shownRows[i]);
+                if (_view.Rows[i].Selected != sel) _view.Rows[i].Selected = sel;
+            }
+        }
+
+        protected override void OnEnterEditMode() { if (_view.CurrentCell != null && IsHandleCreated) _view.BeginEdit(true); }
+        protected override void OnExitEditMode() { if (_view.IsCurrentCellInEditMode) _view.EndEdit(); }
+        internal override void CancelEdit() { base.CancelEdit(); if (_view.IsCurrentCellInEditMode) _view.CancelEdit(); }
+
+        public override bool PerformAction(UltraGridAction action, bool shift, bool control)
+        {
+            if (action == UltraGridAction.CommitRow && _view.IsCurrentCellInEditMode) _view.EndEdit();
+            return base.PerformAction(action, shift, control);
+        }
+
+        /// <summary>The grid's root element: finds the row/cell/header element under a point of the grid.</summary>
+        public override ControlUIElementBase MainUIElement => _main ?? (_main = new ControlUIElementBase(this, ElementAt));
+        private ControlUIElementBase _main;
+
+        private UIElement ElementAt(Point p)
+        {
+            var root = _main;
+            var hit = _view.HitTest(p.X, p.Y);
+            if (hit.Type == DataGridViewHitTestType.ColumnHeader && hit.ColumnIndex >= 0 && hit.ColumnIndex < _shownColumns.Count)
+                return new HeaderUIElement(root, _shownColumns[hit.ColumnIndex].Header) { Control = this, Rect = _view.GetCellDisplayRectangle(hit.ColumnIndex, -1, false) };
+            if (hit.RowIndex >= 0 && hit.RowIndex < _shownRows.Count)
+            {
+                var rowEl = new RowUIElement(root, _shownRows[hit.RowIndex]) { Control = this, Rect = _view.GetRowDisplayRectangle(hit.RowIndex, false) };
+                if (hit.Type == DataGridViewHitTestType.Cell && hit.ColumnIndex >= 0 && hit.ColumnIndex < _shownColumns.Count)
+                {
+                    var cell = _shownRows[hit.RowIndex].Cells[_shownColumns[hit.ColumnIndex]];
+                    var rect = _view.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false);
+                    var cellEl = new CellUIElement(rowEl, cell) { Control = this, Rect = rect };
+                    return new TextUIElement { Parent = cellEl, Control = this, Rect = rect, Text = cell.Text, Font = Font };
+                }
+                return rowEl;
+            }
+            return root;
+        }
+
+        // ---- events only the visible grid raises ------------------------------------------------
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickCellEventHandler DoubleClickCell;
+        public event CellEventHandler ClickCellButton;
+        public event ClickCellEventHandler ClickCell;
+        public event CellEventHandler CellChange;
+        public event CellEventHandler AfterCellListCloseUp;
+        public event CancelableCellEventHandler BeforeCellListDropDown;
+        public event CellDataErrorEventHandler CellDataError;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterEnterEditMode;
+        public event BeforeExitEditModeEventHandler BeforeExitEditMode;
+        public event EventHandler AfterExitEditMode;
+        public event BeforeSortChangeEventHandler BeforeSortChange;
+        public event BandEventHandler AfterSortChange;
+        public event InitializeGroupByRowEventHandler InitializeGroupByRow;
+        public event AfterColPosChangedEventHandler AfterColPosChanged;
+        public event DoubleClickHeaderEventHandler DoubleClickHeader;
+        public event BeforeColumnChooserDisplayedEventHandler BeforeColumnChooserDisplayed;
+        public event BeforeRowFilterDropDownEventHandler BeforeRowFilterDropDown;
+        public event BeforeSelectChangeEventHandler BeforeSelectChange;
+        public event EventHandler AfterRowCollapsed;
+        public event CancelEventHandler SelectionDrag;
+        public event CancelEventHandler BeforeRowDeactivate;
+        public event EventHandler AfterRowExpanded;
+
+        protected virtual void OnDoubleClickRow(DoubleClickRowEventArgs e) => DoubleClickRow?.Invoke(this, e);
+        protected virtual void OnDoubleClickCell(DoubleClickCellEventArgs e) => DoubleClickCell?.Invoke(this, e);
+        protected virtual void OnClickCellButton(CellEventArgs e) => ClickCellButton?.Invoke(this, e);
+        protected virtual void OnClickCell(ClickCellEventArgs e) => ClickCell?.Invoke(this, e);
+        protected virtual void OnCellChange(CellEventArgs e) => CellChange?.Invoke(this, e);
+        protected virtual void OnCellDataError(CellDataErrorEventArgs e) => CellDataError?.Invoke(this, e);
+        protected virtual void OnBeforeEnterEditMode(CancelEventArgs e) => BeforeEnterEditMode?.Invoke(this, e);
+        protected virtual void OnAfterEnterEditMode(EventArgs e) => AfterEnterEditMode?.Invoke(this, e);
+        protected virtual void OnAfterExitEditMode(EventArgs e) => AfterExitEditMode?.Invoke(this, e);
+        protected virtual void OnBeforeSortChange(BeforeSortChangeEventArgs e) => BeforeSortChange?.Invoke(this, e);
+        protected virtual void OnAfterSortChange(BandEventArgs e) => AfterSortChange?.Invoke(this, e);
+    }
+}
