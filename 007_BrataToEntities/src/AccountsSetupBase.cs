@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Design.Serialization;
 using System.Globalization;
 using System.Collections.Generic;
-using BrataTo.ML.Data;
 using BrataTo.Entities;
 
 namespace BrataTo.Entities
@@ -19,7 +18,7 @@ namespace BrataTo.Entities
 	[ToolboxItem(false)]
 	[DataObject]
 	[CLSCompliant(true)]
-	public abstract class AccountsSetupBase : EntityBase, IAccountsSetup, IEntityId<AccountsSetupKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class AccountsSetupBase : EntityBase, IEntityId<AccountsSetupKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{		
 		#region Variable Declarations
 
@@ -852,7 +851,7 @@ namespace BrataTo.Entities
 					this.EntityId.Id = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -948,7 +947,7 @@ namespace BrataTo.Entities
 					entityData.ItemIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1030,7 +1029,7 @@ namespace BrataTo.Entities
 					entityData.DesignIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1112,7 +1111,7 @@ namespace BrataTo.Entities
 					entityData.DefNonstockItemIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1194,7 +1193,7 @@ namespace BrataTo.Entities
 					entityData.ItemCogsAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1276,7 +1275,7 @@ namespace BrataTo.Entities
 					entityData.ItemAssetAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1358,7 +1357,7 @@ namespace BrataTo.Entities
 					entityData.DefAccRecAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1440,7 +1439,7 @@ namespace BrataTo.Entities
 					entityData.DefAccPayAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1522,7 +1521,7 @@ namespace BrataTo.Entities
 					entityData.DefBankAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1604,7 +1603,7 @@ namespace BrataTo.Entities
 					entityData.UseAccounts = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1686,7 +1685,7 @@ namespace BrataTo.Entities
 					entityData.DefTaxLiabilityAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1768,7 +1767,7 @@ namespace BrataTo.Entities
 					entityData.PaymentDiscountAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1850,7 +1849,7 @@ namespace BrataTo.Entities
 					entityData.ItemAdjustmentAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1932,7 +1931,7 @@ namespace BrataTo.Entities
 					entityData.AccountingBasisId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2014,7 +2013,7 @@ namespace BrataTo.Entities
 					entityData.ItemExpectedIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2096,7 +2095,7 @@ namespace BrataTo.Entities
 					entityData.DesignExpectedIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2178,7 +2177,7 @@ namespace BrataTo.Entities
 					entityData.ItemWrittenOffIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2260,7 +2259,7 @@ namespace BrataTo.Entities
 					entityData.DesignWrittenOffIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2342,7 +2341,7 @@ namespace BrataTo.Entities
 					entityData.DefNonstockItemExpectedIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2424,7 +2423,7 @@ namespace BrataTo.Entities
 					entityData.DefNonstockItemWrittenOffIncomeAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2506,7 +2505,7 @@ namespace BrataTo.Entities
 					entityData.ItemPurchaseAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2588,7 +2587,7 @@ namespace BrataTo.Entities
 					entityData.DesignPurchaseAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2670,7 +2669,7 @@ namespace BrataTo.Entities
 					entityData.DefNonstockItemPurchaseAccId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2752,7 +2751,7 @@ namespace BrataTo.Entities
 					entityData.TrackTax = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2834,7 +2833,7 @@ namespace BrataTo.Entities
 					entityData.EditTaxAmounts = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2916,7 +2915,7 @@ namespace BrataTo.Entities
 					entityData.DefaultTaxAgencyId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -2998,7 +2997,7 @@ namespace BrataTo.Entities
 					entityData.TaxReportingBasisId = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -3080,7 +3079,7 @@ namespace BrataTo.Entities
 					entityData.ShowSalesExclTax = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -3162,7 +3161,7 @@ namespace BrataTo.Entities
 					entityData.ReturnDueAfterPeriodDays = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -3244,7 +3243,7 @@ namespace BrataTo.Entities
 					entityData.Ts = value;
 					
 					//Marks the object state to 'Changed' only when the current state is 'UnChanged'.  
-					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.UnChanged)
+					if((int)this.EntityState == (int)BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -4425,7 +4424,7 @@ namespace BrataTo.Entities
 						this.EntityState = BrataTo.Entities.EntityState.Added;
 						this.bindingIsNew = false;
 					}
-					else if((int)this.EntityState == (int) BrataTo.Entities.EntityState.UnChanged)
+					else if((int)this.EntityState == (int) BrataTo.Entities.EntityState.Unchanged)
 					{	
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}

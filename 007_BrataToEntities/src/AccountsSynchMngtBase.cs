@@ -20,7 +20,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class AccountsSynchMngtBase : EntityBase, IAccountsSynchMngt, IEntityId<AccountsSynchMngtKey>, ICloneableEx, IEditableObject, IComponent
+	public abstract partial class AccountsSynchMngtBase : EntityBase, IEntityId<AccountsSynchMngtKey>, ICloneableEx, IEditableObject, IComponent
 	{
 		#region Protected Instance Fields
 

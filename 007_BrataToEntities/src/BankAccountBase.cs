@@ -21,7 +21,7 @@ namespace BrataTo.Entities
     [CLSCompliant(true)]
     [ToolboxItem(false)]
     public abstract class BankAccountBase
-          : EntityBase, IBankAccount, IEntityId<BankAccountKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+          : EntityBase, IEntityId<BankAccountKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
     {	
 	
 	

@@ -122,7 +122,7 @@ namespace BrataTo.Entities
 	#endregion
 
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class BankLedgerEntryBase : EntityBase, IBankLedgerEntry, IEntityId<BankLedgerEntryKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
+	public abstract class BankLedgerEntryBase : EntityBase, IEntityId<BankLedgerEntryKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		/// <summary>
@@ -324,7 +324,7 @@ namespace BrataTo.Entities
 					
 					// Only Loaded moves to Changed. An Added entity stays Added, so it is still
 					// inserted rather than updated.
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -413,7 +413,7 @@ namespace BrataTo.Entities
 					entityData.BankAccountId=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -499,7 +499,7 @@ namespace BrataTo.Entities
 					entityData.PostingDate=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -585,7 +585,7 @@ namespace BrataTo.Entities
 					entityData.TransactionTypeId=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -671,7 +671,7 @@ namespace BrataTo.Entities
 					entityData.TransactionId=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -757,7 +757,7 @@ namespace BrataTo.Entities
 					entityData.Description=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -849,7 +849,7 @@ namespace BrataTo.Entities
 					entityData.Amount=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -937,7 +937,7 @@ namespace BrataTo.Entities
 					entityData.RemainingAmount=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1023,7 +1023,7 @@ namespace BrataTo.Entities
 					entityData.IsOpen=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1109,7 +1109,7 @@ namespace BrataTo.Entities
 					entityData.Positive=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1196,7 +1196,7 @@ namespace BrataTo.Entities
 					entityData.DebitAmount=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1283,7 +1283,7 @@ namespace BrataTo.Entities
 					entityData.CreditAmount=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1369,7 +1369,7 @@ namespace BrataTo.Entities
 					entityData.BalAccountTypeId=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1455,7 +1455,7 @@ namespace BrataTo.Entities
 					entityData.BalAccountId=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1541,7 +1541,7 @@ namespace BrataTo.Entities
 					entityData.BankAccRecId=value;
 					
 					
-					if (this.EntityState == BrataTo.Entities.EntityState.Loaded)
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -1756,7 +1756,7 @@ namespace BrataTo.Entities
 						EntityState = BrataTo.Entities.EntityState.Added;
 						bindingIsNew = false;
 					}
-					else if (EntityState == BrataTo.Entities.EntityState.Loaded)
+					else if (EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						EntityState = BrataTo.Entities.EntityState.Changed;
 					}

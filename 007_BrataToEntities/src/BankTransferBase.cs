@@ -22,7 +22,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[ToolboxItem(false)]
 	[DataObject, CLSCompliant(true)]
-	public abstract class BankTransferBase : EntityBase , IBankTransfer , IEntityId<BankTransferKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable
+	public abstract class BankTransferBase : EntityBase , IEntityId<BankTransferKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable
 	{
 		#region Variable Declarations
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.XPath;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Resources;
 
 namespace BrataTo.Entities
 {

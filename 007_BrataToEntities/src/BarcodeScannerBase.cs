@@ -7,7 +7,6 @@ using System.Collections;
 using System.Globalization;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Resources;
 
 namespace BrataTo.Entities
 {
@@ -18,7 +17,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[DataObject, CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class BarcodeScannerBase : EntityBase, IBarcodeScanner, IEntityId<BarcodeScannerKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class BarcodeScannerBase : EntityBase, IEntityId<BarcodeScannerKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Declarations
 

@@ -14,7 +14,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class BigTextStoreBase : EntityBase, IBigTextStore, IEntityId<BigTextStoreKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class BigTextStoreBase : EntityBase, IEntityId<BigTextStoreKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Private Members
 

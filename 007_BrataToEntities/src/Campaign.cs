@@ -5,6 +5,7 @@ using System.ComponentModel;
 using BrataTo.Entities.App_Code;
 
 using ML = BrataTo.ML.MLText;
+using BrataTo.ML;
 
 namespace BrataTo.Entities
 {
@@ -234,15 +235,15 @@ namespace BrataTo.Entities
 			{
 				case CampaignStatusEnum.Active:
 					{
-						return ML.Active;
+						return MLText.Active;
 					}
 				case CampaignStatusEnum.Complete:
 					{
-						return ML.Complete;
+						return MLText.Complete;
 					}
 				case CampaignStatusEnum.Planning:
 					{
-						return ML.Planning;
+						return MLText.Planning;
 					}
 				// An undefined value, such as a cast integer outside 0 to 2, gives null, so
 				// callers must handle a missing label.

@@ -1,12 +1,11 @@
 using System;
+using FreeImageAPI;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime;
-using BrataTo.Settings;
 using System.Data.SqlTypes;
 using System.Drawing.Imaging;
-using FreeImageAPI;
 using System.Linq;
 
 

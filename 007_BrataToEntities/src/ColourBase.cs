@@ -11,7 +11,6 @@ using System.Security.Permissions;
 using System.Diagnostics.CodeAnalysis;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Security;
 
 #region BrataTo.Entities - Colour
 

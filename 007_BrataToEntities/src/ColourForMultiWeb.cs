@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using BrataTo.Settings;
 
 namespace BrataTo.Entities
 {

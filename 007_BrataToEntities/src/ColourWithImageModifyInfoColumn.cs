@@ -1,4 +1,3 @@
-using BrataTo.Common;
 
 namespace BrataTo.Entities
 {

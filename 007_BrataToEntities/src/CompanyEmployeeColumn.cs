@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BrataTo.Common;
 
 namespace BrataTo.Entities
 {

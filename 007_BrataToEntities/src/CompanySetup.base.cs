@@ -5,10 +5,7 @@ using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using BrataTo.Entities.Meta;
-using BrataTo.Utility;
 using BrataTo.Entities;
-using BrataTo.Core;
 namespace BrataTo.Entities
 {
 	/// <summary>
@@ -78,7 +75,7 @@ namespace BrataTo.Entities
 			entityData.UsePermissions = value;
 			// Only Original moves to Changed. Other states, such as a newly added entity, are left
 			// as they are, so a later save still treats them by their own state.
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -160,7 +157,7 @@ catch (Exception initCauseException) {
 			// throwing.
 			entityData.JobReadyForInvoicingIndicatorId = value;
 			// Only Original becomes Changed.
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -234,7 +231,7 @@ catch (Exception initCauseException) {
 			// Null is allowed; the column is declared nullable in DataObjectField.
 			entityData.DefaultQuoteMessageId = value;
 			// Only Original becomes Changed.
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -304,7 +301,7 @@ catch (Exception initCauseException) {
 		    OnColumnChanging(CompanySetupColumn.DefaultJobMessageId , entityData.DefaultJobMessageId , value);
 			// Null is allowed; the column is nullable.
 			entityData.DefaultJobMessageId = value;
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -373,7 +370,7 @@ catch (Exception initCauseException) {
 	      	OnPropertyChanging(ColumnDefaultPosSaleMessageId);
 		    OnColumnChanging(CompanySetupColumn.DefaultPosSaleMessageId , entityData.DefaultPosSaleMessageId , value);
 			entityData.DefaultPosSaleMessageId = value;
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -442,7 +439,7 @@ catch (Exception initCauseException) {
 	      	OnPropertyChanging(ColumnDefaultSaleReturnMessageId);
 		    OnColumnChanging(CompanySetupColumn.DefaultSaleReturnMessageId , entityData.DefaultSaleReturnMessageId , value);
 			entityData.DefaultSaleReturnMessageId = value;
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -514,7 +511,7 @@ catch (Exception initCauseException) {
 			// the column, so longer text is stored as given here.
 			entityData.CompanyWebsite = value;
 			// Only Original becomes Changed.
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -584,7 +581,7 @@ catch (Exception initCauseException) {
 		    OnColumnChanging(CompanySetupColumn.AutoCalcSalesDiscounts , entityData.AutoCalcSalesDiscounts , value);
 			// Written only after both changing handlers have returned.
 			entityData.AutoCalcSalesDiscounts = value;
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -653,7 +650,7 @@ catch (Exception initCauseException) {
 		    OnColumnChanging(CompanySetupColumn.DefaultInvoiceFormatId , entityData.DefaultInvoiceFormatId , value);
 			// No range check is made; any byte value from 0 to 255 is stored as given.
 			entityData.DefaultInvoiceFormatId = value;
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -722,7 +719,7 @@ catch (Exception initCauseException) {
 		    OnColumnChanging(CompanySetupColumn.ProcessingMethodId , entityData.ProcessingMethodId , value);
 			// No range check is made; any byte value is stored as given.
 			entityData.ProcessingMethodId = value;
-			if (EntityState == EntityState.Original) 
+			if (EntityState == EntityState.Unchanged) 
    				{ EntityState= EntityState.Changed; }
 				
 			
@@ -753,7 +750,7 @@ catch (Exception initCauseException) {
 		/// values can be serialized along with it.
 		/// </summary>
 		[Serializable]
-		private class CompanySetupEntityData
+		protected internal partial class CompanySetupEntityData
 		{
 				                	  		  		
 			public bool UsePermissions;
@@ -791,7 +788,6 @@ catch (Exception initCauseException) {
 			/// A shallow copy. Every field is a value type, a nullable value type or an immutable
 			/// string, so changing a field on the copy never changes the source.
 			/// </summary>
-			internal CompanySetupEntityData Clone() { return (CompanySetupEntityData)this.MemberwiseClone();}
 		
 			
 		}

@@ -2,7 +2,6 @@ namespace BrataTo.Entities
 {
     using BrataTo.ML;
     using Microsoft.Practices.EnterpriseLibrary.Caching;
-    using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
     using System;
     using System.ComponentModel;
     

@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	[System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
 	[System.ComponentModel.ToolboxItem(false)]
-	public abstract class CompanySetupBase : EntityBase, ICompanySetup, IEntityId<CompanySetupKey>
+	public abstract partial class CompanySetupBase : EntityBase, ICompanySetup, IEntityId<CompanySetupKey>
 	{
 	#region Variable Declarations
 		/// <summary>
@@ -56,13 +56,6 @@ namespace BrataTo.Entities
 
 		#region IEntity properties
 
-		/// <summary>
-		/// Setters move this from Unchanged to Changed on the first real edit. No setter here ever
-		/// moves it back.
-		/// </summary>
-		public override EntityState EntityState {get; set;
-		
-		}
 
 		#endregion
 

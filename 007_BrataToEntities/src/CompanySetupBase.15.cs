@@ -5,10 +5,6 @@ using System.ComponentModel;
 using System.Linq.Expressions;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Data;
-using BrataTo.Entities.Extenders;
-using BrataTo.Entities.Factories;
-using BrataTo.Entities.Interfaces;
 
 
 namespace BrataTo.Entities

@@ -14,10 +14,6 @@ namespace BrataTo.Entities
 	/// that is safe from re-generation - simply put any re-usable class logic
 	/// in the inheriting <see cref="CompanySetup"/> class.
 	/// </summary>
-	[CLSCompliant(true)]
-	[ToolboxItem(false)]
-	[DataObject]
-	[Serializable()]
 	public abstract partial class CompanySetupBase : EntityBase, ICompanySetup, IEntityId< CompanySetupKey >
 	{	
 		#region AddValidationRules
@@ -352,7 +348,6 @@ namespace BrataTo.Entities
 		/// <summary>
 		/// Returns the table name associated with this object.
 		/// </summary>
-		
 		[Browsable(false), XmlIgnore]
 		public override string TableName
 		{

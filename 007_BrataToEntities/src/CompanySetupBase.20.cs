@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
 
 namespace BrataTo.Entities {
     #region CompanySetupBase

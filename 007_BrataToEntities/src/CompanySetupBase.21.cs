@@ -5,11 +5,6 @@ namespace BrataTo.Entities
     using System;
     using System.ComponentModel;
     
-    
-    [Serializable()]
-    [DataObject()]
-    [CLSCompliant(true)]
-    [ToolboxItem(false)]
     public abstract partial class CompanySetupBase : EntityBase, ICompanySetup
     {
         /// <summary>

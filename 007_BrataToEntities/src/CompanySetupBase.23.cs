@@ -591,7 +591,6 @@ namespace BrataTo.Entities
 		/// <summary>
 		/// Represents the entity data for the <see cref="BrataTo.Entities.CompanySetup"/> type. 
 		/// </summary>
-		[Serializable]
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected internal partial class CompanySetupEntityData : ICloneable, ICloneableEx
@@ -674,16 +673,6 @@ namespace BrataTo.Entities
 			public bool PoDateOrderedDefaultsToDateCreated;
 			public long? QbDefaultItemDiscountId;
 			public long? QbPurchaseDiscountQbNonInventoryPartId;
-			public bool UsePermissions;
-			public byte JobReadyForInvoicingIndicatorId;
-			public long? DefaultQuoteMessageId;
-			public long? DefaultJobMessageId;
-			public long? DefaultPosSaleMessageId;
-			public long? DefaultSaleReturnMessageId;
-			public string CompanyWebsite;
-			public bool AutoCalcSalesDiscounts;
-			public byte DefaultInvoiceFormatId;
-			public byte ProcessingMethodId;
 			public byte CountryId;
 			public byte ItemPriceCalcMethodId;
 			public byte LineCostMarkupMethodId;

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using BrataTo.Entities.Factories;
 
 
 namespace BrataTo.Entities

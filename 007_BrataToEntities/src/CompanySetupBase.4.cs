@@ -12,7 +12,7 @@ namespace BrataTo.Entities
 	/// <summary>
 	/// This class represents an object for the <b>CompanySetup</b> Table.
 	/// </summary>
-	public abstract partial class CompanySetupBase : EntityBase, ICompanySetup, System.IComparable, System.ICloneable, IEditableObject, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class CompanySetupBase : EntityBase, ICompanySetup, System.ICloneable, IEditableObject, System.ComponentModel.INotifyPropertyChanged
 	{	
 		#region Public Properties
 		

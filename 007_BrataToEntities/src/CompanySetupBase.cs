@@ -8,9 +8,6 @@ namespace BrataTo.Entities
 	/// <summary>
 	///		Base Class for EntitySubtype CompanySetup.
 	/// </summary>
-	[CLSCompliant(true)]
-	[DataObject, Serializable, ToolboxItem(false)]
-	
 	public abstract partial class CompanySetupBase : EntityBase, ICompanySetup, IEntityId<CompanySetupKey>
 	{
 	
@@ -18,7 +15,6 @@ namespace BrataTo.Entities
 		
 		#region Variable Declarations
 		
-		private CompanySetupEntityData entityData;
 		/// <summary>
 		/// No constructor shown assigns this field, so it is null on an instance built by the
 		/// parameterless constructor until other code sets it.
@@ -144,14 +140,6 @@ namespace BrataTo.Entities
 		public const string ColumnQbSynchPrepayments = @"QbSynchPrepayments";
 		public const string ColumnQbAllowTaxInclusive = @"QbAllowTaxInclusive";
 		public const string ColumnQbSalesFiguresId = @"QbSalesFiguresId";
-		public const string ColumnJobMarkupFactorOmmitsPriceBreakLines = @"JobMarkupFactorOmmitsPriceBreakLines";
-		public const string ColumnJobMarkupFactorOmmitsTotalItemCostMarkupLines = @"JobMarkupFactorOmmitsTotalItemCostMarkupLines";
-		public const string ColumnJobMarkupFactorOmmitsCustomerUnitPriceLines = @"JobMarkupFactorOmmitsCustomerUnitPriceLines";
-		public const string ColumnJobMarkupFactorOmmitsItemMarkupOverrideLines = @"JobMarkupFactorOmmitsItemMarkupOverrideLines";
-		public const string ColumnJobMarkupFactorOmmitsItemTypeMarkupLines = @"JobMarkupFactorOmmitsItemTypeMarkupLines";
-		public const string ColumnJobMarkupFactorOmmitsItemUnitPriceOverrideLines = @"JobMarkupFactorOmmitsItemUnitPriceOverrideLines";
-		public const string ColumnJobMarkupFactorOmmitsManualLines = @"JobMarkupFactorOmmitsManualLines";
-		public const string ColumnJobMarkupFactorOmmitsPriceGrupUnitCostMarkupLines = @"JobMarkupFactorOmmitsPriceGrupUnitCostMarkupLines";
 		public const string ColumnJobMarkupFactorOmmitsUnitCostMarkupLines = @"JobMarkupFactorOmmitsUnitCostMarkupLines";
 		public const string ColumnQbSynchPosInvoices = @"QbSynchPosInvoices";
 		public const string ColumnQbSalesRefundBankAccount = @"QbSalesRefundBankAccount";

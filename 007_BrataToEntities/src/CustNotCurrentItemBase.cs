@@ -9,7 +9,6 @@ using System.Text;
 using System.Xml.Serialization;
 using Microsoft.Practices.ObjectBuilder;
 
-using BrataTo.Entities.Design;
 using BrataTo.Entities.Validation;
 
 #endregion

@@ -4,7 +4,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 
-using BrataTo.Entities.Design;
 
 
 #endregion

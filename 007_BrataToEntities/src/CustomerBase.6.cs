@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
 
-using BrataTo.ML.Common;
 
 namespace BrataTo.Entities
 {
@@ -932,7 +931,7 @@ namespace BrataTo.Entities
 			{
 				// The handler is copied into a local so it cannot be cleared between the check and
 				// the call.
-				Customer.CustomerEventHandler handler = ColumnChanging;
+				CustomerEventHandler handler = ColumnChanging;
 				if (handler != null)
 				{
 					handler(this, new CustomerEventArgs(column, value, newValue));
@@ -951,7 +950,7 @@ namespace BrataTo.Entities
 			// so no change notification reaches listeners.
 			if (!SuppressEntityEvents)
 			{
-				Customer.CustomerEventHandler handler = ColumnChanged;
+				CustomerEventHandler handler = ColumnChanged;
 				if (handler != null)
 				{
 					handler(this, new CustomerEventArgs(column, value));

@@ -25,7 +25,7 @@ namespace BrataTo.Entities
 	/// public partial class BankAccount : BankAccountBase {}
 	/// </example>
 	public abstract partial class CustomerBase
-		: EntityBase, ICustomer, System.IComparable 
+		: EntityBase, ICustomer 
 	{
 		#region General Data Implementation
 		/// <summary>

@@ -18,10 +18,6 @@ namespace BrataTo.Entities
 	///  This class is the base class for any <see cref="Customer"/> implementation.
 	///	 It is not intended to be instantiated directly.
 	/// </summary>
-	[Serializable]
-	[System.ComponentModel.DataObject]
-	[System.CLSCompliant(true)]	
-	[ToolboxItem(false)]
 	public abstract partial class CustomerBase : EntityBase, ICustomer, IEntityId<CustomerKey>
 	{	
 		#region Variable Declarations

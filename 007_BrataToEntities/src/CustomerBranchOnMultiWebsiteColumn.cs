@@ -1,4 +1,3 @@
-using BrataTo.Framework.Entities;
 using System; 
 
 namespace BrataTo.Entities

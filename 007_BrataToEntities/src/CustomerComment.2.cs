@@ -9,13 +9,7 @@ namespace BrataTo.Entities
 
     #region Delegates
 
-    /// <summary>
-    /// Handler signature for events raised with CustomerCommentEventArgs. In CustomerCommentColumn,
-    /// Id is Int64 while CustomerId, CustomerBranchId and CustomerEmployeeId are Int32. CustomerId
-    /// and CustomerTypeId are the non-Id columns whose third flag is false. Comment holds at most
-    /// 200 characters.
-    /// </summary>
-    public delegate void CustomerCommentEventHandler(object sender, CustomerCommentEventArgs e);
+
 
     #endregion
 

@@ -16,7 +16,7 @@ namespace BrataTo.Entities
 	[Serializable,
 	CLSCompliant(true),
 	ToolboxItem(false)]
-	public abstract partial class CustomerWithMultiWebValidBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class CustomerWithMultiWebValidBase : ICloneable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		/// <summary>

@@ -16,7 +16,7 @@ namespace BrataTo.Entities
 	[Serializable,
 	CLSCompliant(true),
 	ToolboxItem(false)]
-	public abstract partial class DecColourSchemaForWebBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class DecColourSchemaForWebBase : ICloneable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		/// <summary>

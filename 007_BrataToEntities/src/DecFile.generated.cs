@@ -8,11 +8,9 @@ using System.Collections.Generic;
 using KeyValue=System.Collections.Generic.KeyValuePair<string, object>;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Extensions; 
 using BrataTo.ML;
 using BrataTo.Entities.Validation; 
 
-using BrataTo.Entities.Common; 
 #endregion
 
 namespace BrataTo.Entities

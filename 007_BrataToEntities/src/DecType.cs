@@ -78,7 +78,8 @@ namespace BrataTo.Entities
         public enum PriceCalcTypeEnum
         {
             None = 0,
-            Embroidery = 1
+            Embroidery = 1,
+            ProductionMins = 2
         }
 
         [System.ComponentModel.Bindable(System.ComponentModel.BindableSupport.No)]

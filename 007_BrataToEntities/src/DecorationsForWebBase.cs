@@ -24,7 +24,7 @@ namespace BrataTo.Entities
 	[Serializable()]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class DecorationsForWebBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class DecorationsForWebBase : ICloneable, INotifyPropertyChanged
 	{
 		#region Member Variables
 

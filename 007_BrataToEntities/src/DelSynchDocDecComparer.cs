@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Core.Common;
 
 namespace BrataTo.Entities{ 
 /// <summary>

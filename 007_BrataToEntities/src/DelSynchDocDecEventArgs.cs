@@ -1,4 +1,4 @@
-using System;using System.Collections.Generic;using System.Linq;using System.Text;using Core.Common;
+using System;using System.Collections.Generic;using System.Linq;using System.Text;
 namespace BrataTo.Entities{ 
 
 /// <summary>

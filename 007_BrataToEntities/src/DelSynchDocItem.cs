@@ -1,4 +1,4 @@
-using System;using System.ComponentModel;using System.Collections;using System.Collections.Generic;using System.Linq;using System.Text;using Core.Common;using Core.Services;using Core.Provider;using BrataTo.Entities.App_Code;using System.Xml.Serialization;using System.Runtime.Serialization;using ProtoBuf;
+using System;using System.ComponentModel;using System.Collections;using System.Collections.Generic;using System.Linq;using System.Text;using BrataTo.Entities.App_Code;using System.Xml.Serialization;using System.Runtime.Serialization;using ProtoBuf;
 namespace BrataTo.Entities{ 
 [Serializable()]
 [CLSCompliant(true)]

@@ -10,7 +10,6 @@ using System.Data.SqlTypes;
 using System.Globalization;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Factories;
 using System.Xml.Serialization;
 #endregion
 

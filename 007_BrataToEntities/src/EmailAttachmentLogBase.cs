@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using System.Text;
 using System.Xml.Serialization;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.Validators;
 
 using System.ComponentModel;
 using System.ComponentModel.Design;
@@ -15,7 +14,6 @@ using System.Globalization;
 using System.Security.Principal;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Data;
 
 #endregion
 

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
-using BrataTo.ML.Common;
-using BrataTo.ML.Common.PagedArrayList;
 
 namespace BrataTo.Entities
 {

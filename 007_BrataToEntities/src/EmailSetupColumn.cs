@@ -45,6 +45,5 @@ public enum EmailSetupColumn {
 [EnumTextValue("Use Html"),ColumnEnum("UseHtml",typeof(Boolean),System.Data.DbType.Boolean,false,false,false)] UseHtml=19
 }
 
-/// <summary>	Represents the method that will handle the event raised when a EmailSetup is added, updated, or removed. </summary>
-public delegate void EmailSetupEventHandler(object sender, EmailSetupEventArgs e);
+
 }

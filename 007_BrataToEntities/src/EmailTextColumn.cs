@@ -15,6 +15,5 @@ public enum EmailTextColumn {
 [EnumTextValue("Filename"),ColumnEnum("Filename",typeof(String),System.Data.DbType.String,false,false,true,50)] Filename=4
 }
 
-/// <summary>	Represents the method that will handle the event raised when a EmailText is added, updated, or removed. </summary>
-public delegate void EmailTextEventHandler(object sender, EmailTextEventArgs e);
+
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.ComponentModel;
-using Sydavio.ML;
-using Sydavio.ML.DAO;
 
 namespace BrataTo.Entities {
     #region CallstackLogLine Event Args

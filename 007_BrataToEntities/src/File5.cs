@@ -4,7 +4,6 @@ namespace BrataTo.Entities
     using System.Security.Permissions;
     using System.Xml.Serialization;
 
-    using BrataTo.Toolkit;
 
     /// <summary>
     /// Delegate for <see cref="NavSetup"/> events

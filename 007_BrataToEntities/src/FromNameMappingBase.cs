@@ -244,7 +244,7 @@ namespace BrataTo.Entities
 					this.OnColumnChanging(FromNameMappingColumn.Id, this.entityData.Id, value);
 					this.entityData.Id = value;
 					this.EntityId.Id = value;
-					if (this.EntityState == BrataTo.Entities.EntityState.Original) this.EntityState = BrataTo.Entities.EntityState.Changed;
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged) this.EntityState = BrataTo.Entities.EntityState.Changed;
 					this.OnColumnChanged(FromNameMappingColumn.Id, this.entityData.Id);
 					this.OnPropertyChanged(ColumnId);
 					CColumnChanged(FromNameMappingColumn.Id.ToString(), this.entityData.Id); 
@@ -306,7 +306,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnTypeId);
 					this.OnColumnChanging(FromNameMappingColumn.TypeId, this.entityData.TypeId, value);
 					this.entityData.TypeId = value;
-					if (this.EntityState == BrataTo.Entities.EntityState.Original) this.EntityState = BrataTo.Entities.EntityState.Changed;
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged) this.EntityState = BrataTo.Entities.EntityState.Changed;
 					this.OnColumnChanged(FromNameMappingColumn.TypeId, this.entityData.TypeId);
 					this.OnPropertyChanged(ColumnTypeId);
 					CColumnChanged(FromNameMappingColumn.TypeId.ToString(), this.entityData.TypeId); 
@@ -368,7 +368,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnName);
 					this.OnColumnChanging(FromNameMappingColumn.Name, this.entityData.Name, value);
 					this.entityData.Name = value;
-					if (this.EntityState == BrataTo.Entities.EntityState.Original) this.EntityState = BrataTo.Entities.EntityState.Changed;
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged) this.EntityState = BrataTo.Entities.EntityState.Changed;
 					this.OnColumnChanged(FromNameMappingColumn.Name, this.entityData.Name);
 					this.OnPropertyChanged(ColumnName);
 					CColumnChanged(FromNameMappingColumn.Name.ToString(), this.entityData.Name); 
@@ -430,7 +430,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnToNameMappingId);
 					this.OnColumnChanging(FromNameMappingColumn.ToNameMappingId, this.entityData.ToNameMappingId, value);
 					this.entityData.ToNameMappingId = value;
-					if (this.EntityState == BrataTo.Entities.EntityState.Original) this.EntityState = BrataTo.Entities.EntityState.Changed;
+					if (this.EntityState == BrataTo.Entities.EntityState.Unchanged) this.EntityState = BrataTo.Entities.EntityState.Changed;
 					this.OnColumnChanged(FromNameMappingColumn.ToNameMappingId, this.entityData.ToNameMappingId);
 					this.OnPropertyChanged(ColumnToNameMappingId);
 					CColumnChanged(FromNameMappingColumn.ToNameMappingId.ToString(), this.entityData.ToNameMappingId); 
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 						this.EntityState = BrataTo.Entities.EntityState.Added;
 						this.bindingIsNew = false;
 					}
-					else if (this.EntityState == BrataTo.Entities.EntityState.Original)
+					else if (this.EntityState == BrataTo.Entities.EntityState.Unchanged)
 					{
 						this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}

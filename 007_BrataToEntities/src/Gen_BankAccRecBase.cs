@@ -25,7 +25,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class BankAccRecBase : EntityBase, IBankAccRec, IEntityId<BankAccRecKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
+	public abstract class BankAccRecBase : EntityBase, IEntityId<BankAccRecKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
 	{
 
 		#region Variable Declarations

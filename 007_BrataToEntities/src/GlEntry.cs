@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
-using BrataTo.SqlTypes;
 using BrataTo.ML;
 
 namespace BrataTo.Entities {

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Resources;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using BrataTo.Entities.Exceptions;
 
 #pragma warning disable 1591
 

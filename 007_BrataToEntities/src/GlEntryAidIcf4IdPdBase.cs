@@ -12,7 +12,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class GlEntryAidIcf4IdPdBase : IComparable, System.ICloneable, INotifyPropertyChanged 
+	public abstract partial class GlEntryAidIcf4IdPdBase : System.ICloneable, INotifyPropertyChanged 
 	{
 		#region Properties and Fields
 		

@@ -10,8 +10,6 @@ using BrataTo.Entities;
 using System.Security.Cryptography;
 using BrataTo.Entities.Validation;
 using System.Globalization;
-using BrataTo.Entities.Tracking;
-using BrataTo.Entities.Properties;
 
 namespace BrataTo.Entities
 {

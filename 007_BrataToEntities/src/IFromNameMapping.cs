@@ -11,7 +11,7 @@ namespace BrataTo.Entities
 	/// <summary>
 	/// Interface for FromNameMapping entities.
 	/// </summary>
-	public partial interface IFromNameMapping : IEntityBase
+	public partial interface IFromNameMapping : IEntity
 	{
 		#region Public Specific Properties 
 

@@ -1,4 +1,5 @@
 using System;
+using FreeImageAPI;
 using System.Linq;
 using System.Drawing.Imaging;
 using System.Drawing;
@@ -7,7 +8,6 @@ using System.Net;
 using BrataTo.Entities.App_Code;
 using BrataTo.ML;
 using System.Drawing.Drawing2D;
-using FreeImageAPI;
 using System.ComponentModel;
 
 namespace BrataTo.Entities

@@ -1640,7 +1640,7 @@ namespace BrataTo.Entities
 		/// <summary>
 		/// Accepts the changes made to this object. 
 		/// </summary>
-		/// <remarks>This method sets the entity state back to <see cref="EntityState.UnChanged"/> and resets
+		/// <remarks>This method sets the entity state back to <see cref="EntityState.Unchanged"/> and resets
 		/// the dirty properties
 		/// </remarks>
 		public override void AcceptChanges()

@@ -7,9 +7,7 @@ using System.Data;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Globalization;
-using CslaToEntityProxy;
 using BrataTo.Entities;
-using BrataTo.ML.Validation;
 
 #endregion
 

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 
 
-using BrataTo.Data;
 using BrataTo.Entities;
 
 #endregion

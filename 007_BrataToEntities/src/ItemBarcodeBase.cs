@@ -9,7 +9,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Design;
 
 #endregion
 

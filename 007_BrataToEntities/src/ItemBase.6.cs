@@ -535,7 +535,7 @@ namespace BrataTo.Entities
 		/// Gets or sets the state of this entity.
 		/// </summary>
 		[Browsable(false), XmlIgnore]
-		public override BrataTo.ML.EntityState EntityState
+		public override BrataTo.Entities.EntityState EntityState
 		{
 			get
 			{

@@ -12,10 +12,7 @@ namespace BrataTo.Entities
 	/// <summary>
 	///		Entity Source for the 'Item' table.
 	///	</summary>
-	[Serializable]	
-	[CLSCompliant(true)]
-	[DataObject, ToolboxItem(false)]
-	public abstract partial class ItemBase : EntityBase, IItem, IEntityId<ItemKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class ItemBase : EntityBase, IItem, IEntityId<ItemKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		// Variable declarations
 		private ItemBase.ItemEntityData entityData;

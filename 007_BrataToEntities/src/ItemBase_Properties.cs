@@ -8,9 +8,6 @@ using System.ComponentModel;
 #region using
 
 using BrataTo.Entities;
-using BrataTo.Enterprise;
-using BrataTo.Management;
-using BrataTo.Entities.Common;
 
 #endregion
 

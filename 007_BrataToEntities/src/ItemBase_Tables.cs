@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 #region using
 
 using BrataTo.Entities;
-using BrataTo.Enterprise;
-using BrataTo.Management;
-using BrataTo.Entities.Common;
 #endregion
 
 namespace BrataTo.Entities

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 
-using BrataTo.Data;
 using BrataTo.Entities;
 
 #endregion

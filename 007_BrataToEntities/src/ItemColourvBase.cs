@@ -1,5 +1,4 @@
 using System;
-using BrataTo.Functions;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Data.SqlTypes;

@@ -1,5 +1,4 @@
 using System;
-using BrataTo.Functions;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using INT32 = System.Int32;

@@ -5,7 +5,6 @@ namespace BrataTo.Entities {
     using System.Security.Permissions;
     using System.Globalization;
     using System.Security.Cryptography;
-    using BrataTo.Libraries.ML.Interfaces;
     using BrataTo.Entities;
     /// <summary>
 	/// Provides the entity for ItemLedgerTotal containing ItemLedgerTotalBase and an optional Tag entries.

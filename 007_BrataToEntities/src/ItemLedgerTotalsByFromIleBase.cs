@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.ComponentModel;
 using System.Linq;
 using System.Globalization;
-using BrataTo.Common;
 using BrataTo.Entities;
 
 namespace BrataTo.Entities

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Data.Common;
-using BrataTo.Common;
 using BrataTo.Entities;
 
 namespace BrataTo.Entities

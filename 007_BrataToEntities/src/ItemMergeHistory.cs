@@ -1,15 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration.CacheManagerSettings;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Subscriptions;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStoreImplementations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Persistence;
-using ML=DataMapping.LinqMedium;
 
 namespace BrataTo.Entities 
 {

@@ -8,7 +8,7 @@ namespace BrataTo.Entities
     [Serializable]
     [CLSCompliant(true)]
     [ToolboxItem(false)]
-    public abstract partial class ItemNullColourvBase : IComparable, ICloneable, INotifyPropertyChanged
+    public abstract partial class ItemNullColourvBase : ICloneable, INotifyPropertyChanged
     {
         #region Definitions
 

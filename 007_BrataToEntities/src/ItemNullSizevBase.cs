@@ -8,7 +8,7 @@ namespace BrataTo.Entities
     [Serializable]
     [CLSCompliant(true)]
     [ToolboxItem(false)]
-    public abstract partial class ItemNullSizevBase : IComparable, ICloneable, INotifyPropertyChanged
+    public abstract partial class ItemNullSizevBase : ICloneable, INotifyPropertyChanged
     {
         #region Definitions
 

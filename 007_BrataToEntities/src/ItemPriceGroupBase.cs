@@ -1437,43 +1437,7 @@ namespace BrataTo.Entities
 		
 			#region ItemPriceGroupColumn Enum
 
-			/// <summary>
-			/// Enumerate the ItemPriceGroup columns.
-			/// </summary>
-			[Serializable]
-			public enum ItemPriceGroupColumn : int
-			{		
-				/// <summary>
-				/// Id : 
-				/// </summary>
-				[EnumTextValue("Id")]
-				[ColumnEnum("Id", typeof(System.Int32), System.Data.DbType.Int32, true, true, false)]
-				Id = 1,
-				/// <summary>
-				/// Name : 
-				/// </summary>
-				[EnumTextValue("Name")]
-				[ColumnEnum("Name", typeof(System.String), System.Data.DbType.String, false, false, false, 50)]
-				Name = 2,
-				/// <summary>
-				/// Inactive : 
-				/// </summary>
-				[EnumTextValue("Inactive")]
-				[ColumnEnum("Inactive", typeof(System.Boolean), System.Data.DbType.Boolean, false, false, false)]
-				Inactive = 3,
-				/// <summary>
-				/// DiscountPercent : 
-				/// </summary>
-				[EnumTextValue("DiscountPercent")]
-				[ColumnEnum("DiscountPercent", typeof(System.Decimal), System.Data.DbType.Decimal, false, false, true)]
-				DiscountPercent = 4,
-				/// <summary>
-				/// Ts : 
-				/// </summary>
-				[EnumTextValue("Ts")]
-				[ColumnEnum("Ts", typeof(System.Byte[]), System.Data.DbType.Binary, false, false, false)]
-				Ts = 5
-			}//End enum
+//End enum
 		
 			#endregion ItemPriceGroupColumn Enum
 		
@@ -1483,27 +1447,6 @@ namespace BrataTo.Entities
 			/// </summary>
 			public delegate void ItemPriceGroupEventHandler(object sender, ItemPriceGroupEventArgs e);	
 			
-			#region ItemPriceGroupEventArgs class
-			/// <summary>
-			/// Provides data for the ColumnChanging and ColumnChanged events.
-			/// </summary>
-			public partial class ItemPriceGroupEventArgs : ColumnChangingEventArgs
-			{
-				/// <summary>
-				/// Initializes a new instance of the <see cref="ItemPriceGroupEventArgs"/> class.
-				/// </summary>
-				/// <param name="column">The column for which to fire events.</param>
-				/// <param name="value">The value for the column.</param>
-				public ItemPriceGroupEventArgs( ItemPriceGroupColumn column, object value ) : base( (int) column, value ) {}
-				
-				/// <summary>
-				/// Initializes a new instance of the <see cref="ItemPriceGroupEventArgs"/> class.
-				/// </summary>
-				/// <param name="column">The column for which to fire events.</param>
-				/// <param name="value">The value for the column.</param>
-				/// <param name="newValue">The new value for the column.</param>
-				public ItemPriceGroupEventArgs( ItemPriceGroupColumn column, object value, object newValue ) : base( (int) column, value, newValue ) {}
-			}
-			#endregion		
+
 			#endregion
 } // end namespace

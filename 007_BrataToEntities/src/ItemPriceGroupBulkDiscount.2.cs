@@ -6,7 +6,6 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using BrataTo;
-using BrataTo.Data;
 
 #endregion
 

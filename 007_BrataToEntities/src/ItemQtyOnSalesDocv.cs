@@ -1,9 +1,6 @@
 using System;
-using BrataTo.ML.Data;
-using BrataTo.ML.Validation;
 
 
-using BrataTo.Entities.Validators;
 using System.Xml.Serialization;
 
 namespace BrataTo.Entities

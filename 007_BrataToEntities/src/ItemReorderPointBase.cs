@@ -14,14 +14,9 @@ using System.Collections.Generic;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Extensions;
-using BrataTo.Entities.Adapters;
-using BrataTo.Entities.Factories;
 #endregion
 
 namespace BrataTo.Entities

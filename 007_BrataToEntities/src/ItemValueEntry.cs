@@ -1,4 +1,3 @@
-using BrataTo.Entities.Data;
 
 namespace BrataTo.Entities
 {

@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using BrataTo.ML;
 using BrataTo.Entities.App_Code;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Classes;
 using CommonRules = BrataTo.Entities.Validation.CommonRules;
 
 namespace BrataTo.Entities

@@ -6,8 +6,6 @@ namespace BrataTo.Entities
 	
 	using BrataTo.Entities;
 	using BrataTo.ML;
-	using BrataTo.ML.GeneratedCode;
-	using BrataTo.ML.Business;
 
 	/// <summary>
 	/// Base class for the Job business object (entity). </summary>

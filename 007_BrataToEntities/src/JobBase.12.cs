@@ -7,12 +7,8 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Globalization;
 
-using BrataTo.ML.DynamicProperties;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Tracking;
-using BrataTo.Entities.Factories;
-using BrataTo.Entities.Extensions;
 
 #region JobBase base class
 namespace BrataTo.Entities

@@ -84,7 +84,7 @@ namespace BrataTo.Entities
                     // Only Original moves to Changed. Any other state is left alone, so a record
                     // that is not yet saved does not stop being treated as new because it was
                     // edited.
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     // OnColumnChanged receives the value just stored, so handlers see the new
@@ -178,7 +178,7 @@ namespace BrataTo.Entities
 
                     this.entityData.ItemPriceDiscountPercent = value;
                     // Only Original becomes Changed. Other states are kept.
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.ItemPriceDiscountPercent, this.entityData.ItemPriceDiscountPercent);
@@ -266,7 +266,7 @@ namespace BrataTo.Entities
 
                     this.entityData.ItemMarginDiscountPercent = value;
                     // Only an Original record is moved to Changed.
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.ItemMarginDiscountPercent, this.entityData.ItemMarginDiscountPercent);
@@ -353,7 +353,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustomerPo, this.entityData.CustomerPo, value);
 
                     this.entityData.CustomerPo = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustomerPo, this.entityData.CustomerPo);
@@ -436,7 +436,7 @@ namespace BrataTo.Entities
 
                     this.entityData.ExternalNotes = value;
                     // Only Original becomes Changed. Other states are kept.
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.ExternalNotes, this.entityData.ExternalNotes);
@@ -518,7 +518,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustContactName, this.entityData.CustContactName, value);
 
                     this.entityData.CustContactName = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustContactName, this.entityData.CustContactName);
@@ -599,7 +599,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustAddress1, this.entityData.CustAddress1, value);
 
                     this.entityData.CustAddress1 = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustAddress1, this.entityData.CustAddress1);
@@ -678,7 +678,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustAddress2, this.entityData.CustAddress2, value);
 
                     this.entityData.CustAddress2 = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustAddress2, this.entityData.CustAddress2);
@@ -756,7 +756,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustAddress3, this.entityData.CustAddress3, value);
 
                     this.entityData.CustAddress3 = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustAddress3, this.entityData.CustAddress3);
@@ -834,7 +834,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustContactTitle, this.entityData.CustContactTitle, value);
 
                     this.entityData.CustContactTitle = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustContactTitle, this.entityData.CustContactTitle);
@@ -913,7 +913,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustPhone, this.entityData.CustPhone, value);
 
                     this.entityData.CustPhone = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustPhone, this.entityData.CustPhone);
@@ -991,7 +991,7 @@ namespace BrataTo.Entities
                     OnColumnChanging(JobColumn.CustFax, this.entityData.CustFax, value);
 
                     this.entityData.CustFax = value;
-                    if (this.EntityState == EntityState.Original)
+                    if (this.EntityState == EntityState.Unchanged)
                         EntityState = EntityState.Changed;
 
                     OnColumnChanged(JobColumn.CustFax, this.entityData.CustFax);

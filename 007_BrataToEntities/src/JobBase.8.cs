@@ -10,7 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.CommonRules;
+using static BrataTo.Entities.Validation.CommonRules;
 
 namespace BrataTo.Entities
 {

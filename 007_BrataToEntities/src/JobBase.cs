@@ -14,10 +14,6 @@ namespace BrataTo.Entities
 	///</remarks>
 	/// <seealso cref="Job"/>
 	/// <seealso cref="JobKey"/>
-	[Serializable]
-	[System.ComponentModel.DataObject]
-	[CLSCompliant(true)]
-	[ToolboxItem(false)]
 	public abstract partial class JobBase : EntityBase, IJob, IEntityId<JobKey>, System.ICloneable, ICloneableEx, IEditableObject
 	{
 		#region enums
@@ -49,10 +45,6 @@ namespace BrataTo.Entities
 		// during a call to Save() on this instance
 		private bool inTxn;
 
-		/// <summary>
-		/// Site assigned by a component container, if any.
-		/// </summary>
-		private System.ComponentModel.ISite _site;
 
 		/// <summary>
 		/// Key object for this entity. The Id setter keeps it aligned with the Id column.

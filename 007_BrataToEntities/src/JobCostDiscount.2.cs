@@ -1,6 +1,4 @@
 using System.Data.Common;
-using BrataTo.Core;
-using BrataTo.Core.Exceptions;
 
 namespace BrataTo.Entities
 {

@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	///<summary>
 	/// This class is the base class for the <see cref="JobDec"/> class which maps to the <c>JobDec</c> table.
 	///</summary>
-	public abstract partial class JobDecBase : EntityBase, IJobDec, IEntityId<JobDecKey>, System.IComparable
+	public abstract partial class JobDecBase : EntityBase, IJobDec, IEntityId<JobDecKey>
 	{
 		#region JobDecEntityData class
 		/// <summary>

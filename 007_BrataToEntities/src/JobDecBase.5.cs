@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;	
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Modules.TypeConverters;
-using BrataTo.Entities.MetaData;
 
 
 namespace BrataTo.Entities 

@@ -8,7 +8,6 @@ using System.Security.Permissions;
 using BrataTo.Entities;
 using System.Text;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 
 namespace BrataTo.Entities
 {

@@ -81,7 +81,6 @@ public abstract partial class JobDecBase
 	public const string ColumnUnitPriceIncTax = "UnitPriceIncTax";
 	public const string ColumnUnitPriceExTax = "UnitPriceExTax";
 	public const string ColumnLineAmountIncTax = "LineAmountIncTax";
-	public const string ColumnLineAmountExTax = "LineAmountExTax";
 	public const string ColumnJobType = "JobType";
 	public const string ColumnOutsourceFixedCost = "OutsourceFixedCost";
 	public const string ColumnSimpleProcessingOnly = "SimpleProcessingOnly";

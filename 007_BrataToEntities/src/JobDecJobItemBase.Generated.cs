@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Globalization;
 using BrataTo.Entities;
 using System.ComponentModel.Design;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStoreImplementations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
 
 namespace BrataTo.Entities {
 	#region JobDecJobItemBase

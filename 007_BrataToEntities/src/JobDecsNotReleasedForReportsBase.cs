@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 using ProtoBuf;
 
 // Enterprise Library using declarations
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 #endregion
 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace BrataTo.Entities
 {
 	[Serializable, CLSCompliant(true), ToolboxItem(false)]
-	public abstract partial class JobForReports2Base : System.ComponentModel.INotifyPropertyChanged, System.ICloneable, IComparable
+	public abstract partial class JobForReports2Base : System.ComponentModel.INotifyPropertyChanged, System.ICloneable
 	{
 		#region Private Local Copies
 

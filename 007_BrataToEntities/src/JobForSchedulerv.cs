@@ -1,15 +1,11 @@
 using System;
 using System.Xml.Serialization;
-using BrataTo.EntityBase;
 using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 using System.Security;
 using System.Dynamic;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using BrataTo.Core;
-using BrataTo.EntityFactory;
 
 
 namespace BrataTo.Entities

@@ -7,7 +7,6 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using Microsoft.Practices.ObjectBuilder;
 using System.Linq.Expressions;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 
 namespace BrataTo.Entities

@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	/// It exists to provide a clear separation of generated and user defined code.
 	/// </summary>
 	[Serializable(), DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract partial class JobHistoryBase : EntityBase, IJobHistory, IEntityId<JobHistoryKey>, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract partial class JobHistoryBase : EntityBase, IJobHistory, IEntityId<JobHistoryKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 

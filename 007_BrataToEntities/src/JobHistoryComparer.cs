@@ -66,7 +66,7 @@ namespace BrataTo.Entities
 			// The column name is passed as a property name, so each JobHistoryColumn member must
 			// match a property on JobHistory. A new comparer is built on every call, so changing
 			// WhichComparison applies to the next comparison at once.
-			BrataTo.Entities.Comparers.EntityPropertyComparer _comparer = new BrataTo.Entities.Comparers.EntityPropertyComparer(this.whichComparison.ToString());
+			EntityPropertyComparer _comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return _comparer.Compare(a, b);
 		}
 

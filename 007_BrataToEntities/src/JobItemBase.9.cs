@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using BrataTo.Entities.Data;
 using System.Text;
 using System.Globalization;
-using BrataTo.Data;
 
 #region BrataTo.Entities.JobItemBase
 

@@ -4,11 +4,7 @@ using System;
 using System.Xml.Serialization;
 using System.Data.Common;
 
-using BrataTo.ML.CacheManager.Core;
-using BrataTo.ML.CacheManager.Collections;
 
-using BrataTo.ML.EntitiesBase;
-using BrataTo.ML.Entities.Collections.Internal;
 
 #endregion
 

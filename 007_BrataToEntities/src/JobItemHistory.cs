@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ComponentModel;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.Properties;
 
 namespace BrataTo.Entities {
 	/// <summary>

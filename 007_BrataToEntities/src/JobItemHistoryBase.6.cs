@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.Versioning;
 using System.Xml.Serialization;
-using BrataTo.Entities.Services;
 using BrataTo.Entities.Validation;
 
 namespace BrataTo.Entities

@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	[ToolboxItem(false)]
 	[Serializable()]
 	[DataObject()]
-	public abstract partial class JobItemHistoryBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IJobItemHistory, IEntityId<JobItemHistoryKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class JobItemHistoryBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IJobItemHistory, IEntityId<JobItemHistoryKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Variable Declarations
 

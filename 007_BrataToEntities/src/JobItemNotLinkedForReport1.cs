@@ -1,4 +1,3 @@
-using BrataTo.Entities.Core;
 using System;
 
 namespace BrataTo.Entities

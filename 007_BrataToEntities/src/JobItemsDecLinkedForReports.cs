@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using ProtoBuf;
-using BrataTo.Utils;
 
 namespace BrataTo.Entities
 {

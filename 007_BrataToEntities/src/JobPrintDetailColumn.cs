@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 
-using ML.Common;
 
 #endregion
 

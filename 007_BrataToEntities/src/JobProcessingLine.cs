@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 using BrataTo;
-using BrataTo.Data;
 using BrataTo.Entities;
 
 

@@ -22,7 +22,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class JobProcessingLineBase : EntityBase, IJobProcessingLine, IEntityId<JobProcessingLineKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class JobProcessingLineBase : EntityBase, IJobProcessingLine, IEntityId<JobProcessingLineKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		private JobProcessingLineEntityData entityData;
 		private JobProcessingLineEntityData _originalData;

@@ -11,10 +11,6 @@ namespace BrataTo.Entities
 	using ProtoBuf;
 
 	using BrataTo.Entities;
-	using BrataTo.Entities.Validators;
-	using BrataTo.Entities.Interfaces;
-	using BrataTo.Entities.HelperClasses;
-	using BrataTo.Entities.EntityServiceFactoryLocator;
 
 	/// <summary>Base class for the JobProcessingLineForSchedulerv Entity. <br /><br /></summary>
 	[Serializable]

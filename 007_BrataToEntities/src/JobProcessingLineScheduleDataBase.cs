@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using System.Xml.Serialization;
 
-using BrataTo.Enums;
 
 using System.Globalization;
 

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 
 using BrataTo.ML;
-using BrataTo.Enums;
 
 
 namespace BrataTo.Entities

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 using BrataTo.Entities;
 

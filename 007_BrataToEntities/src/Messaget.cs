@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.CommonRules;
 
 namespace BrataTo.Entities
 {

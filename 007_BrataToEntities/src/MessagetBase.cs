@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using System.Text;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.CommonRules;
+using static BrataTo.Entities.Validation.CommonRules;
 
 namespace BrataTo.Entities
 {	

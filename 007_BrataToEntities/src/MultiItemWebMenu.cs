@@ -4,7 +4,6 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.CommonRules;
 
 namespace BrataTo.Entities
 {

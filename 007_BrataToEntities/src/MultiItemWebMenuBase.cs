@@ -12,7 +12,6 @@ using System.Globalization;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Data;
 
 namespace BrataTo.Entities
 {

@@ -13,8 +13,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
  	public abstract partial class MultiItemWebMenuWithWebstoreIdBase
-	: System.IComparable
-	, System.ICloneable
+	: System.ICloneable
 	, INotifyPropertyChanged
 	{
 		#region Private Members

@@ -8,7 +8,6 @@ using System.ComponentModel.Design.Serialization;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Data;
 
 #endregion
 

@@ -1,6 +1,5 @@
 namespace BrataTo.Entities{
 	using System;
-using BrataTo.Entities.Exceptions;
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using System.Globalization;

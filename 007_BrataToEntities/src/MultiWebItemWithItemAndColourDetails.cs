@@ -3,7 +3,6 @@
 using System;
 using System.Data.SqlClient;
 
-using BrataTo.Entities.Exceptions;
 using System.Xml.Serialization;
 
 #endregion

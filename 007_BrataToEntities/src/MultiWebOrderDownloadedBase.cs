@@ -12,8 +12,6 @@ using System.Text;
 using System.Timers;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Design;
-using BrataTo.Entities.Extended;
 using BrataTo.Entities.Validation;
 
 namespace BrataTo.Entities

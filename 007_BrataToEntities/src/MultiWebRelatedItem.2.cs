@@ -5,32 +5,7 @@ namespace BrataTo.Entities
 {
 	#region MultiWebRelatedItemEventArgs
 	
-	/// <summary>
-	/// Define the foreign key column for the MultiWebRelatedItem table.
-	/// </summary>
-	public enum MultiWebRelatedItemColumn
-	{
-		[EntityDescriptionAttribute()]
-		Id,
-		
-		[EntityDescriptionAttribute("Available: y, Sold: s, Price on Application: p, Price By Call: c")]
-		AvailStatus,
-		
-		[EntityDescriptionAttribute("A reference for the item local to the creator of the item")]
-		CreatorRef,
-		
-		[EntityDescriptionAttribute()]
-		ItemName,
-		
-		[EntityDescriptionAttribute("Required only for Vehicles")]
-		GuideID,
-		
-		[EntityDescriptionAttribute()]
-		Municipality,
-		
-		[EntityDescriptionAttribute("i.e. the District or Island")]
-		CountrySubentityId
-	}//End enum
+//End enum
 	
 	/// <summary>
 	/// This class named MultiWebRelatedItemEventArgs for the entity <see cref="MultiWebRelatedItem"/> and the <see cref="MultiWebRelatedItemService"/>.

@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Enterprise;
 using BrataTo.ML;
-using BrataTo.Management;
 
 
 namespace BrataTo.Entities

@@ -81,7 +81,7 @@ namespace BrataTo.Entities
             this.LogType = logType;
             // The message is cut to the Message column length so saving does not fail on an
             // overlong text.
-            this.Message = Calcs.GetSubstringBasedOnColumnLength(this, this.ColumnMessage, message);
+            this.Message = Calcs.GetSubstringBasedOnColumnLength(this, ColumnMessage, message);
             // Local time, not UTC, so entries reflect the clock of the machine that created them.
             this.LogDateTime = DateTime.Now;
         }

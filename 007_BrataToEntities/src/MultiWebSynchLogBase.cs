@@ -684,7 +684,7 @@ CurrentMultiWebSynchLog.EntityState = this.EntityState;
 				{
 					// A key assigned from outside is pointed back at this entity, so the key and
 					// its entity always refer to each other.
-					value.Entity = (IEntity)this;
+					value.Entity = this;
 				}
 				_entityId = value;
 			}

@@ -1093,7 +1093,7 @@ namespace BrataTo.Entities
 				// The key is linked back to this entity, so changes to the key columns can be
 				// pushed into it.
 				if (value != null)
-					value.Entity = (IMultiWebVariant) this;
+					value.Entity = this;
 					
 				_entityId = value;					
 			}

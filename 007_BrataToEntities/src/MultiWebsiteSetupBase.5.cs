@@ -95,7 +95,7 @@ namespace BrataTo.Entities
 					entityData.MagCustTaxClassId = value;
                     // Only an Original row becomes Changed. Any other state is kept, so a newly
                     // added row is not turned into an update by editing it.
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -192,7 +192,7 @@ namespace BrataTo.Entities
 					OnColumnChanging(MultiWebsiteSetupColumn.LinkProductsToCustGroupsViaId, entityData.LinkProductsToCustGroupsViaId, value);
 					entityData.LinkProductsToCustGroupsViaId = value;
                     // Only Original becomes Changed; every other state is left alone.
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -277,7 +277,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnMagCustGroupsCatalogAttCode);
 					OnColumnChanging(MultiWebsiteSetupColumn.MagCustGroupsCatalogAttCode, entityData.MagCustGroupsCatalogAttCode, value);
 					entityData.MagCustGroupsCatalogAttCode = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -361,7 +361,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnMagIsSingleWebsite);
 					OnColumnChanging(MultiWebsiteSetupColumn.MagIsSingleWebsite, entityData.MagIsSingleWebsite, value);
 					entityData.MagIsSingleWebsite = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -446,7 +446,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnMagAccountPaymentMethodId);
 					OnColumnChanging(MultiWebsiteSetupColumn.MagAccountPaymentMethodId, entityData.MagAccountPaymentMethodId, value);
 					entityData.MagAccountPaymentMethodId = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -529,7 +529,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnPrefixItemSkuWithWebsiteId);
 					OnColumnChanging(MultiWebsiteSetupColumn.PrefixItemSkuWithWebsiteId, entityData.PrefixItemSkuWithWebsiteId, value);
 					entityData.PrefixItemSkuWithWebsiteId = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -615,7 +615,7 @@ namespace BrataTo.Entities
 					OnColumnChanging(MultiWebsiteSetupColumn.TaxCodeId, entityData.TaxCodeId, value);
 					// A null tax code is a legal value here. The column is declared nullable.
 					entityData.TaxCodeId = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnWebPricesIncTax);
 					OnColumnChanging(MultiWebsiteSetupColumn.WebPricesIncTax, entityData.WebPricesIncTax, value);
 					entityData.WebPricesIncTax = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -781,7 +781,7 @@ namespace BrataTo.Entities
 					entityData.Inactive = value;
                     // Toggling this flag on an Original row marks the whole row Changed, like any
                     // other column.
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -862,7 +862,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnWebsiteTypeId);
 					OnColumnChanging(MultiWebsiteSetupColumn.WebsiteTypeId, entityData.WebsiteTypeId, value);
 					entityData.WebsiteTypeId = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}
@@ -945,7 +945,7 @@ namespace BrataTo.Entities
 					this.OnPropertyChanging(ColumnUploadBarcodes);
 					OnColumnChanging(MultiWebsiteSetupColumn.UploadBarcodes, entityData.UploadBarcodes, value);
 					entityData.UploadBarcodes = value;
-                    if(this.EntityState == EntityState.Original)
+                    if(this.EntityState == EntityState.Unchanged)
 					{
                         this.EntityState = BrataTo.Entities.EntityState.Changed;
 					}

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace BrataTo.Entities
 {
-	public abstract partial class MultiWebsiteSetupBase : EntityBase, IMultiWebsiteSetup, System.IComparable, ICloneableEx
+	public abstract partial class MultiWebsiteSetupBase : EntityBase, IMultiWebsiteSetup, ICloneableEx
 	{
 
 		#region Default ( New ) Property Settings

@@ -14,7 +14,7 @@ namespace BrataTo.Entities
 	///The default implementation of the <see cref="IMultiWebsiteSetup"/> interface.    
 	///</summary>
 #region Base Class
-	public abstract partial class MultiWebsiteSetupBase : EntityBase , IMultiWebsiteSetup, IEntityId<MultiWebsiteSetupKey>, ICloneable, ICloneableEx, System.IComparable
+	public abstract partial class MultiWebsiteSetupBase : EntityBase , IMultiWebsiteSetup, IEntityId<MultiWebsiteSetupKey>, ICloneable, ICloneableEx
 	{
 		#region Static Methods
 		

@@ -20,7 +20,6 @@ namespace BrataTo.Entities
 	/// <summary>
 	/// This class is the base class for any <see cref="MultiWebsiteSetupBase"/> implementation.
 	/// </summary>
-	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
 	public abstract partial class MultiWebsiteSetupBase : EntityBase, IMultiWebsiteSetup, IEntityId<MultiWebsiteSetupKey>
 	{
 		#region  Data Members

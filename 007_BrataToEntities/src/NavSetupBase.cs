@@ -8,7 +8,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Globalization;
 
-using BrataTo.Entities.Data;
 using BrataTo.Entities.Validation;
 using BrataTo.Entities;
 

@@ -8,7 +8,6 @@ namespace BrataTo.Entities
 	using System.Data.SqlClient;
 	using System.Text;
 	using System.Xml.Serialization;
-	using KeyAttribute = BrataTo.Entities.KeyAttribute;
 	#endregion
 
 	/// <summary>

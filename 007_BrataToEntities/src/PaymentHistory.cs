@@ -45,7 +45,8 @@ namespace BrataTo.Entities
 			/// </summary>
 			Prepayment = 0,
 			PostedPayment,
-			PostedRefund
+			PostedRefund,
+			OrphanedPayment
 		}
 
 		public TypeEnum Type

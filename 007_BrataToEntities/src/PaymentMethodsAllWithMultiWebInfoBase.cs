@@ -9,7 +9,7 @@ namespace BrataTo.Entities
     [Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class PaymentMethodsAllWithMultiWebInfoBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class PaymentMethodsAllWithMultiWebInfoBase : ICloneable, INotifyPropertyChanged
 	{
 		#region "Private Members"
 

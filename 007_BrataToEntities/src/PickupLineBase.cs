@@ -10,7 +10,6 @@ using System.Text;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Data;
 
 namespace BrataTo.Entities
 {

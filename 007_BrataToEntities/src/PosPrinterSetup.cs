@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using KodeSmithEntityDelegate = BrataTo.Entities.EntityDelegate;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
 using SqlString = System.String;

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.CommonRules;
 
 #endregion
 

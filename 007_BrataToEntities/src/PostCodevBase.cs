@@ -9,7 +9,7 @@ namespace BrataTo.Entities
     [Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class PostCodevBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class PostCodevBase : ICloneable, INotifyPropertyChanged
 	{
 		#region "Private Members"
 

@@ -9,7 +9,7 @@ namespace BrataTo.Entities
     [Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class PostedJobReturnDecSummaryBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class PostedJobReturnDecSummaryBase : ICloneable, INotifyPropertyChanged
 	{
 		#region "Private Members"
 

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Bases;
 using BrataTo;
 
 namespace BrataTo.Entities

@@ -12,8 +12,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Resources;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using ProtoBuf;
 using System.Xml.Serialization;
 using BrataTo.Entities;

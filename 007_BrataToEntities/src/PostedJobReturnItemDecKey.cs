@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Bases;
 using BrataTo.Entities.App_Code;
 namespace BrataTo.Entities
 {

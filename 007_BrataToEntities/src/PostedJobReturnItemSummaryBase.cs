@@ -17,7 +17,7 @@ namespace BrataTo.Entities
 	[System.Serializable]
 	[System.CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class PostedJobReturnItemSummaryBase : System.IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class PostedJobReturnItemSummaryBase : System.ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{
 
 		#region Variable Declarations

@@ -6,14 +6,10 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Security.Permissions;
 
-using BrataTo.Framework.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 
-using BrataTo.Framework;
-using BrataTo.Framework.Data;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Service;
 
 #endregion
 

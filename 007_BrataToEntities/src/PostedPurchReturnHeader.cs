@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using BrataTo.Framework;
-using BrataTo.Framework.Data;
 
 namespace BrataTo.Entities
 {

@@ -7,15 +7,10 @@ using System.Collections.Generic;
 using System.Drawing.Design;
 using System.Security.Permissions;
 
-using BrataTo.Framework.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 
-using BrataTo.Framework;
-using BrataTo.Framework.Data;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Service;
-using BrataTo.Framework.Search;
 
 #endregion
 

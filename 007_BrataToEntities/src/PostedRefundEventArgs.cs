@@ -1,5 +1,4 @@
 using System;
-using BrataTo.Framework;
 
 namespace BrataTo.Entities
 {

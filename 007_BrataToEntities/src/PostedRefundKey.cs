@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using BrataTo.Framework;
-using BrataTo.Framework.Data;
 
 namespace BrataTo.Entities
 {

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using BrataTo.Entities;
-using BrataTo.Entities.Design;
 
 
 namespace BrataTo.Entities

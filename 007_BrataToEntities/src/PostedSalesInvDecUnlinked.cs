@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using ML.Common;
 
 namespace BrataTo.Entities
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using ML.Common;
 using System.Globalization;
 using System.Xml.Serialization;
 namespace BrataTo.Entities

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
-using ML.Common;
 using System.Globalization;
 using System.Xml.Serialization;
-using BrataTo.DataAccessLayer;
 
 namespace BrataTo.Entities
 {

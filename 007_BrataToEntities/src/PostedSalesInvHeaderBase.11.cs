@@ -10,16 +10,14 @@ namespace BrataTo.Entities
 	[System.ComponentModel.ToolboxItem(false)]
 	[System.ComponentModel.DataObject]
 	[System.CLSCompliant(true)]
-	public abstract partial class PostedSalesInvHeaderBase : EntityBase, IPostedSalesInvHeader, System.IComparable, System.ICloneable, ICloneableEx, 
+	public abstract partial class PostedSalesInvHeaderBase : EntityBase, IPostedSalesInvHeader, System.ICloneable, ICloneableEx, 
 		System.ComponentModel.IEditableObject, IEntityId<PostedSalesInvHeaderKey>
 	{
 		#region  PostedSalesInvHeaderEntityData class
 		/// <summary>
 		/// This class holds the data of the entity in a serializable form
 		/// </summary>
-		[Serializable]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal class PostedSalesInvHeaderEntityData : System.ICloneable, ICloneableEx
+		protected internal partial class PostedSalesInvHeaderEntityData : System.ICloneable, ICloneableEx
 		{
 			/// <summary>
 			/// Current state of the entity.
@@ -40,101 +38,23 @@ namespace BrataTo.Entities
 			///<summary>						
 			///		PostedSalesInvHeaderEntityData internal member variable for property <c>Id</c>.
 			///</summary>
-			public int Id;
-			public string QbListId;
-			public System.Nullable<int> JobId;
-			public System.Nullable<int> JobNumber;
-			public System.Nullable<int> JobType;
-			public System.Nullable<int> CustomerId;
-			public System.Nullable<int> CustomerBranchId;
-			public string Description;
-			public System.Nullable<System.DateTime> InvoiceDate;
-			public bool AmountsIncludeTax;
-			public decimal PrePaymentAppliedAmount;
-			public string CustContactName;
-			public string CustAddress1;
-			public string CustAddress2;
-			public string CustAddress3;
-			public string CustContactTitle;
-			public string CustPhone;
-			public string CustFax;
-			public string CustMobPhone;
-			public bool DontSynchronise;
-			public System.Nullable<int> PaymentMethod;
-			public System.Nullable<int> Terms;
 			/// <summary>
 			/// Written as 0.0m, so the untouched value carries one decimal place and prints as
 			/// "0.0", not "0".
 			/// </summary>
 			public decimal ItemPriceDiscountPercent = 0.0m;
 			public decimal ItemMarginDiscountPercent = 0.0m;
-			public string CustomerPo;
-			public System.Nullable<System.DateTime> PaymentDate;
-			public System.Nullable<int> QuoteNo;
-			public System.Nullable<long> SalespersonId;
-			public System.Nullable<long> PackerId;
-			public System.Nullable<long> OperatorId;
-			public System.Nullable<long> MessageId;
-			public System.Nullable<int> CustomerTaxCodeId;
-			public System.Nullable<System.DateTime> DueDate;
-			public bool WrittenOff;
-			public System.Nullable<System.DateTime> WrittenOffDate;
-			public decimal WrittenOffValue;
-			public bool Sample;
-			public System.Nullable<byte> LastReportId;
-			public System.Nullable<long> LastReportTemplateId;
-			public System.Nullable<decimal> PosAmountTendered;
-			public System.Nullable<long> Number;
-			public System.Nullable<System.DateTime> InvoiceDateTime;
-			public string CustCity;
-			public string CustPostCode;
-			public string CustState;
-			public System.Nullable<long> EnteredById;
-			public System.Nullable<long> CampaignId;
-			public System.Nullable<int> DespatchMethodId;
-			public System.Nullable<System.DateTime> DateDespatched;
-			public string DespatchLabelNo;
-			public string WebsiteId;
-			public string CustEmail;
-			public System.Nullable<System.DateTime> OrderReceivedDate;
-			public System.Nullable<System.DateTime> OrderRequiredDate;
-			public System.Nullable<int> WebstoreSetupId;
-			public System.Nullable<int> WebsiteSetupId;
-			public string ExternalNotes;
-			public string Notes;
-			public System.Nullable<long> TransactionRecId;
 			
 
 			// Source/Parent Entities
-			public virtual Campaign CampaignIdSource { get; set; }
 			/// <summary>
 			/// Salesperson, packer, operator and entered-by are all CompanyEmployee. When two roles
 			/// point at the same employee, the shared existingCopies map gives them one copy
 			/// between them.
 			/// </summary>
-			public virtual CompanyEmployee SalespersonIdSource { get; set; }
-			public virtual CompanyEmployee PackerIdSource { get; set; }
-			public virtual CompanyEmployee OperatorIdSource { get; set; }
-			public virtual CompanyEmployee EnteredByIdSource { get; set; }
-			public virtual Customer CustomerIdSource { get; set; }
-			public virtual CustomerBranch CustomerBranchIdSource { get; set; }
-			public virtual DespatchMethod DespatchMethodIdSource { get; set; }
-			public virtual Job JobIdSource { get; set; }
-			public virtual Messaget MessageIdSource { get; set; }
-			public virtual PaymentMethod PaymentMethodSource { get; set; }
-			public virtual TaxCode CustomerTaxCodeIdSource { get; set; }
-			public virtual Terms TermsSource { get; set; }
-			public virtual TransactionRec TransactionRecIdSource { get; set; }
 
 			// Collections
 
-			public TList<PostedSalesInvItemDec> PostedSalesInvItemDecCollection { get; set; }
-			public TList<PickupHeader> PickupHeaderCollection { get; set; }
-			public TList<PostedSalesInvDec> PostedSalesInvDecCollection { get; set; }
-			public TList<PostedSalesInvPayment> PostedSalesInvPaymentCollection { get; set; }
-			public TList<PrePayment> PrePaymentIdPrePaymentCollection_From_PrepaymentApplication { get; set; }
-			public TList<PrepaymentApplication> PrepaymentApplicationCollection { get; set; }
-			public TList<PostedSalesInvItem> PostedSalesInvItemCollection { get; set; }
 
 			/// <summary>
 			/// Creates a new copy of this instance.

@@ -7,7 +7,6 @@ using System.Drawing.Imaging;
 using System.ComponentModel;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;  
 
 using BrataTo.Entities;

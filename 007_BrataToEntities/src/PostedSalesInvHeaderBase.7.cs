@@ -17,7 +17,7 @@ namespace BrataTo.Entities
 	/// wishes to support entity-specific validation rules.
 	/// </summary>
 	public abstract partial class PostedSalesInvHeaderBase
-		: EntityBase, IPostedSalesInvHeader, IEntityId<PostedSalesInvHeaderKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+		: EntityBase, IPostedSalesInvHeader, IEntityId<PostedSalesInvHeaderKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	
 	{
 		#region Properties

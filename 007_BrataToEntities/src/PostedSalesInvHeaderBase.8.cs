@@ -6,11 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 namespace BrataTo.Entities
 {
 	#region PostedSalesInvHeader
-	
-	[Serializable]
-	[DataObject(true)]
-	[System.ComponentModel.ToolboxItem(false)]
-	[System.CLSCompliant(true)]
 	public abstract partial class PostedSalesInvHeaderBase : EntityBase, IPostedSalesInvHeader, IEntityId<PostedSalesInvHeaderKey>, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject
 	{
 		/// <summary>

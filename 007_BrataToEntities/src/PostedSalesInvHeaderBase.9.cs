@@ -15,9 +15,6 @@ namespace BrataTo.Entities
 	/// <summary>
 	/// This object represents the properties and methods of a PostedSalesInvHeader object.
 	/// </summary>
-	[CLSCompliant(true)]
-	[DataObject, ToolboxItem(false)]
-	[Serializable()]
 	public abstract partial class PostedSalesInvHeaderBase : EntityBase, IPostedSalesInvHeader, IEntityId<PostedSalesInvHeaderKey>, IEntity, System.ComponentModel.INotifyPropertyChanged, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable
 	{
 		#region Primary Key(s) 

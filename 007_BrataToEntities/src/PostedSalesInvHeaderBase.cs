@@ -9,7 +9,6 @@ namespace BrataTo.Entities
 	///<summary>
 	/// An object representation of the 'PostedSalesInvHeader' table. [No description found]
 	/// </summary>
-	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
 	public abstract partial class PostedSalesInvHeaderBase : EntityBase, IPostedSalesInvHeader, IEntityId<PostedSalesInvHeaderKey>
 	{
 		#region Private Members

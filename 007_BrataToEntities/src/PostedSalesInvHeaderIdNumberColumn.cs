@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using BrataTo.ML.Entity;
 
 
 namespace BrataTo.Entities

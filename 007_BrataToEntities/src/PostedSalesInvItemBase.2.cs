@@ -82,7 +82,7 @@ namespace BrataTo.Entities
 					
 					// Only an Original entity moves to Changed. Other states, such as a new
 					// entity, keep their state when a column is edited.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -182,7 +182,7 @@ namespace BrataTo.Entities
 				    entityData.UnitPrice = value;							
 					
 					// Only Original becomes Changed. Other states stay as they are.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -269,7 +269,7 @@ namespace BrataTo.Entities
 				    entityData.TaxRatep = value;							
 					
 					// Only an Original entity is marked Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -354,7 +354,7 @@ namespace BrataTo.Entities
 				    entityData.LineDiscountPercent = value;							
 					
 					// Only an Original entity moves to Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -442,7 +442,7 @@ namespace BrataTo.Entities
 				    entityData.LineAmount = value;							
 					
 					// Only Original becomes Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -528,7 +528,7 @@ namespace BrataTo.Entities
 				    entityData.CustomerEmployeeId = value;							
 					
 					// Only an Original entity is marked Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -612,7 +612,7 @@ namespace BrataTo.Entities
 				    entityData.TaxCodeId = value;							
 					
 					// Only Original becomes Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -701,7 +701,7 @@ namespace BrataTo.Entities
 				    entityData.LineTaxAmount = value;							
 					
 					// Only an Original entity moves to Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;
@@ -786,7 +786,7 @@ namespace BrataTo.Entities
 				    entityData.UnitOfMeasureId = value;							
 					
 					// Only Original becomes Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						
 						this.EntityState = EntityState.Changed;

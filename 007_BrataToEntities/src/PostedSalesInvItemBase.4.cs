@@ -9,7 +9,6 @@ using BrataTo.Entities;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
 #endregion
 
 namespace BrataTo.Entities
@@ -77,7 +76,7 @@ namespace BrataTo.Entities
 					this.entityData.QbListId = value;
 				
 					// Only Original moves to Changed. Any other state is left as it is.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -152,7 +151,7 @@ namespace BrataTo.Entities
 				
 					// A real flip of the flag marks an Original record as Changed like any other
 					// column.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -229,7 +228,7 @@ namespace BrataTo.Entities
 					// Stores the amount already rounded to four decimals.
 					this.entityData.StandardUnitPriceExTax = value;
 	
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -297,7 +296,7 @@ namespace BrataTo.Entities
 					this.OnColumnChanging(PostedSalesInvItemColumn.Taxable, entityData.Taxable, value);
 					this.entityData.Taxable = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -370,7 +369,7 @@ namespace BrataTo.Entities
 					this.OnColumnChanging(PostedSalesInvItemColumn.PreVoidLineAmountIncTax, entityData.PreVoidLineAmountIncTax, value);
 					this.entityData.PreVoidLineAmountIncTax = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -440,7 +439,7 @@ namespace BrataTo.Entities
 					this.OnColumnChanging(PostedSalesInvItemColumn.PreVoidLineAmountExTax, entityData.PreVoidLineAmountExTax, value);
 					this.entityData.PreVoidLineAmountExTax = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -508,7 +507,7 @@ namespace BrataTo.Entities
 					this.OnColumnChanging(PostedSalesInvItemColumn.IsRounding, entityData.IsRounding, value);
 					this.entityData.IsRounding = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -580,7 +579,7 @@ namespace BrataTo.Entities
 					// are.
 					this.entityData.SortOrder = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -651,7 +650,7 @@ namespace BrataTo.Entities
 					// attribute declares a length of 20.
 					this.entityData.CustomerPo = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -721,7 +720,7 @@ namespace BrataTo.Entities
 					// campaigns here.
 					this.entityData.CampaignIdPriceFrom = value;
 				
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}

@@ -282,7 +282,7 @@ namespace BrataTo.Entities
 					this.EntityId.Id = value;
 					// Only an Original entity becomes Changed; any other state is kept, so setting
 					// a field never moves the entity back to Changed from another state.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -358,7 +358,7 @@ namespace BrataTo.Entities
 					this.entityData.HeaderId = value;
 					// Only an Original entity becomes Changed; HeaderId has no key object to keep
 					// in step.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -430,7 +430,7 @@ namespace BrataTo.Entities
 					// null.
 					OnColumnChanging(PostedSalesInvItemColumn.JobItemId, this.entityData.JobItemId, value);
 					this.entityData.JobItemId = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -497,7 +497,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnItemId);
 					OnColumnChanging(PostedSalesInvItemColumn.ItemId, this.entityData.ItemId, value);
 					this.entityData.ItemId = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -566,7 +566,7 @@ namespace BrataTo.Entities
 					this.entityData.Quantity = value;
 					// Clearing the quantity to null is a real change and marks an Original entity
 					// Changed.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -632,7 +632,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnColourId);
 					OnColumnChanging(PostedSalesInvItemColumn.ColourId, this.entityData.ColourId, value);
 					this.entityData.ColourId = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnSizeId);
 					OnColumnChanging(PostedSalesInvItemColumn.SizeId, this.entityData.SizeId, value);
 					this.entityData.SizeId = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;
 					}

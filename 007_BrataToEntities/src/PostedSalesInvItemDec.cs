@@ -5,12 +5,7 @@
  using System.Runtime;
  using System.Runtime.CompilerServices;
  using BrataTo.Entities;
- using BrataTo.Entities.Util;
  using BrataTo.ML;
- using BrataTo.ML.Configuration;
- using BrataTo.ML.Data;
- using BrataTo.ML.Data.SqlClient;
- using BrataTo.ML.Data.Hierarchical;
  using System.Linq.Expressions;
 
 namespace BrataTo.Entities 

@@ -6,8 +6,6 @@ namespace BrataTo.Entities
     using System.Xml.Serialization;
     using System.ComponentModel;
 
-    using BrataTo.Utilities;
-    using BrataTo.Data;
 
     #endregion
 		

@@ -13,7 +13,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class PostedSalesInvItemWithHeaderBase : System.IComparable, System.ICloneable, INotifyPropertyChanged
+	public abstract partial class PostedSalesInvItemWithHeaderBase : System.ICloneable, INotifyPropertyChanged
 	{
 
 		#region Variables And Properties

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using BrataTo.Entities;
 using System.ComponentModel.DataAnnotations;
-using BrataTo.ML.DataAnnotations;
 
 namespace BrataTo.Entities
 {

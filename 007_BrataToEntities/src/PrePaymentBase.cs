@@ -2431,7 +2431,7 @@ namespace BrataTo.Entities
 		{
 			#region Shallow Copy 
             // This copy is made by EntityHelper.Clone, not by the copy logic in this class.
-            PrePayment copy = this.EntityHelper.Clone<PrePayment>(this as PrePayment);
+            PrePayment copy = EntityHelper.Clone<PrePayment>(this as PrePayment);
             #endregion Shallow Copy
 
 			return copy;

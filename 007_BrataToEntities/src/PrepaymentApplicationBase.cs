@@ -3,10 +3,6 @@
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using BrataTo.ML;
-using BrataTo.ML.Common;
-using BrataTo.ML.DataAccessObject;
-using BrataTo.ML.DataAccessObject.Util;
-using BrataTo.ML.DataAccessObject.Transactions;
 using System;
 using System.ComponentModel;
 using System.Collections;
@@ -17,7 +13,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Configuration;
 using System.Drawing.Imaging;
-using FreeImageAPI;
 
 #endregion
 

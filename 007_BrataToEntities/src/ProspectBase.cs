@@ -3327,7 +3327,7 @@ namespace BrataTo.Entities
 		/// </summary>
 		/// <remarks>
 		/// Any call to <see cref="CancelChanges"/> after calling this method won't have any effect.
-		/// <para>This method also changes the <see cref="EntityState"/> to EntityState.UnChanged.</para>
+		/// <para>This method also changes the <see cref="EntityState"/> to EntityState.Unchanged.</para>
 		/// </remarks>
 		public override void AcceptChanges()
 		{

@@ -4,7 +4,6 @@ namespace BrataTo.Entities
     using System.Data;
     using System.Data.SqlClient;
 
-    using BrataTo.ML.Common;
     
     
     #region PurchInvoiceHeaderColumn

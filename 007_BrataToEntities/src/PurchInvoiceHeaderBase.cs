@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using BrataTo.Entities;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Factory;
 
 namespace BrataTo.Entities
 {	

@@ -6,7 +6,6 @@ namespace BrataTo.Entities
     using System.Data.SqlClient;
     using System.Drawing;
 
-    using BrataTo.ML.Common;
     
     
 

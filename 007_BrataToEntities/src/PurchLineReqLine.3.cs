@@ -4,7 +4,6 @@ namespace BrataTo.Entities
     using System.Data;
     using System.Data.SqlClient;
 
-    using BrataTo.ML.Common;
     
     
 
@@ -81,9 +80,6 @@ namespace BrataTo.Entities
 			
     #region PurchLineReqLineEventArgs class
 
-    /// <summary>
-    /// Represents the method that handles PurchLineReqLine events
-    /// </summary>
-    public delegate void PurchLineReqLineEventHandler(object sender, PurchLineReqLineEventArgs e);
+
     #endregion PurchLineReqLineEventArgs class
 }

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Data.SqlTypes;
 using BrataTo.Entities;
-using BrataTo.Entities.Bases;
 using BrataTo.Entities.App_Code;
 using BrataTo.ML;
 

@@ -5,7 +5,6 @@ namespace BrataTo.Entities
     using System.Data;
     using System.Data.SqlClient;
 
-    using BrataTo.ML.Common;
     
     
 

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data.Common;
 
-using ML.Caching;
 
 using BrataTo.Entities.App_Code;
 

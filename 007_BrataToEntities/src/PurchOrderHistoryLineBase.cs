@@ -10,7 +10,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using BrataTo.Entities;
-using BrataTo.Entities.Design;
 using BrataTo.Entities.Validation;
 
 #endregion

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Xml;
-using BrataTo.ML.Data;
 using ProtoBuf;
 
 namespace BrataTo.Entities
@@ -13,7 +12,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[System.ComponentModel.ToolboxItem(false)]
-	public abstract partial class PurchReceiptWithDispBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class PurchReceiptWithDispBase : ICloneable, INotifyPropertyChanged
 	{
 	//=================================================================
 	//  General Notes on Object Construction:

@@ -7,14 +7,7 @@ using BrataTo.Entities.App_Code;
 
 namespace BrataTo.Entities
 {    
-    ///<summary>
-    ///This object represents the properties and methods of a PurchaseDesignLine.
-    ///</summary>
-    [Serializable]
-    [CLSCompliant(true)]
-    public class PurchaseDesignLine : PurchaseDesignLineBase
-    {     
-    }
+
 
     /// <summary>
     /// Carries the column a change concerns, with an optional current value and an optional new

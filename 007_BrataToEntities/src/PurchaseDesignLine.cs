@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Services;
 using BrataTo.Entities.Validation;
 
 namespace BrataTo.Entities

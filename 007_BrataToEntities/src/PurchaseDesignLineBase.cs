@@ -12,7 +12,6 @@ using System.Globalization;
 using System.ComponentModel.Design.Serialization;
 using System.Reflection.Emit;
 
-using BrataTo.Utils;
 using BrataTo.Entities.Validation;
 using BrataTo.Entities;
 

@@ -61,7 +61,7 @@ namespace BrataTo.Entities
 					if (entityData.DateOrdered == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDateOrdered))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDateOrdered);
 					}
@@ -79,7 +79,7 @@ namespace BrataTo.Entities
 					entityData.DateOrdered = value;
 					// Only an Original entity moves to Changed. Any other state, for example a new
 					// or deleted entity, is left as it is.
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -93,7 +93,7 @@ namespace BrataTo.Entities
 					// column's failed-value entry. This lets the next assignment record the
 					// current value as the last valid value again.
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDateOrdered);
 				
@@ -103,7 +103,7 @@ namespace BrataTo.Entities
 					// LastCellUpdateFailedName is static, so it is shared by every
 					// PurchaseHeaderBase instance. A failure on one entity overwrites the name
 					// recorded by any other, and a success on any entity resets it to null.
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDateOrdered;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDateOrdered;
 					base.LastCellUpdateError = exc.Message;
 					// Marks this column as failed, so the next assignment skips saving the current
 					// value as the last valid value.
@@ -154,7 +154,7 @@ namespace BrataTo.Entities
 					if (entityData.DiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountPercent))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDiscountPercent);
 					}
@@ -164,7 +164,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnDiscountPercent);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.DiscountPercent, entityData.DiscountPercent, value);
 					entityData.DiscountPercent = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -173,14 +173,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.DiscountPercent.ToString(), entityData.DiscountPercent);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDiscountPercent);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDiscountPercent;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDiscountPercent;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnDiscountPercent, true); 
 					throw exc;
@@ -224,7 +224,7 @@ namespace BrataTo.Entities
 					if (entityData.DiscountAmount == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountAmount))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDiscountAmount);
 					}
@@ -234,7 +234,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnDiscountAmount);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.DiscountAmount, entityData.DiscountAmount, value);
 					entityData.DiscountAmount = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -243,14 +243,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.DiscountAmount.ToString(), entityData.DiscountAmount);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDiscountAmount);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDiscountAmount;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDiscountAmount;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnDiscountAmount, true); 
 					throw exc;
@@ -293,7 +293,7 @@ namespace BrataTo.Entities
 					if (entityData.DiscountType == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountType))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDiscountType);
 					}
@@ -303,7 +303,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnDiscountType);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.DiscountType, entityData.DiscountType, value);
 					entityData.DiscountType = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -312,14 +312,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.DiscountType.ToString(), entityData.DiscountType);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnDiscountType);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDiscountType;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnDiscountType;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnDiscountType, true); 
 					throw exc;
@@ -359,7 +359,7 @@ namespace BrataTo.Entities
 					if (entityData.PartiallyReceived == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPartiallyReceived))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnPartiallyReceived);
 					}
@@ -369,7 +369,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnPartiallyReceived);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.PartiallyReceived, entityData.PartiallyReceived, value);
 					entityData.PartiallyReceived = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -378,14 +378,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.PartiallyReceived.ToString(), entityData.PartiallyReceived);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnPartiallyReceived);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnPartiallyReceived;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnPartiallyReceived;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnPartiallyReceived, true); 
 					throw exc;
@@ -430,7 +430,7 @@ namespace BrataTo.Entities
 					if (entityData.InvoiceNo == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnInvoiceNo))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnInvoiceNo);
 					}
@@ -440,7 +440,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnInvoiceNo);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.InvoiceNo, entityData.InvoiceNo, value);
 					entityData.InvoiceNo = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -449,14 +449,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.InvoiceNo.ToString(), entityData.InvoiceNo);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnInvoiceNo);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnInvoiceNo;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnInvoiceNo;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnInvoiceNo, true); 
 					throw exc;
@@ -496,7 +496,7 @@ namespace BrataTo.Entities
 					if (entityData.Notes == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnNotes))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnNotes);
 					}
@@ -506,7 +506,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnNotes);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.Notes, entityData.Notes, value);
 					entityData.Notes = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -515,14 +515,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.Notes.ToString(), entityData.Notes);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnNotes);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnNotes;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnNotes;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnNotes, true); 
 					throw exc;
@@ -562,7 +562,7 @@ namespace BrataTo.Entities
 					if (entityData.Pickup == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPickup))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnPickup);
 					}
@@ -572,7 +572,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnPickup);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.Pickup, entityData.Pickup, value);
 					entityData.Pickup = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -581,14 +581,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.Pickup.ToString(), entityData.Pickup);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnPickup);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnPickup;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnPickup;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnPickup, true); 
 					throw exc;
@@ -628,7 +628,7 @@ namespace BrataTo.Entities
 					if (entityData.VendorReceivedOrderDate == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnVendorReceivedOrderDate))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnVendorReceivedOrderDate);
 					}
@@ -638,7 +638,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnVendorReceivedOrderDate);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.VendorReceivedOrderDate, entityData.VendorReceivedOrderDate, value);
 					entityData.VendorReceivedOrderDate = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -647,14 +647,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.VendorReceivedOrderDate.ToString(), entityData.VendorReceivedOrderDate);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnVendorReceivedOrderDate);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnVendorReceivedOrderDate;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnVendorReceivedOrderDate;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnVendorReceivedOrderDate, true); 
 					throw exc;
@@ -695,7 +695,7 @@ namespace BrataTo.Entities
 					if (entityData.LastReportTemplateId == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnLastReportTemplateId))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnLastReportTemplateId);
 					}
@@ -705,7 +705,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnLastReportTemplateId);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.LastReportTemplateId, entityData.LastReportTemplateId, value);
 					entityData.LastReportTemplateId = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -714,14 +714,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.LastReportTemplateId.ToString(), entityData.LastReportTemplateId);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnLastReportTemplateId);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnLastReportTemplateId;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnLastReportTemplateId;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnLastReportTemplateId, true); 
 					throw exc;
@@ -763,7 +763,7 @@ namespace BrataTo.Entities
 					if (entityData.ReturnAuthNo == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnReturnAuthNo))
 					{
 						this.LastCellUpdateFailed = false;
-						PurchaseHeaderBase.LastCellUpdateFailedName = null;
+						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
 						this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnReturnAuthNo);
 					}
@@ -773,7 +773,7 @@ namespace BrataTo.Entities
 					OnPropertyChanging(ColumnReturnAuthNo);
 	       	 		OnColumnChanging(PurchaseHeaderColumn.ReturnAuthNo, entityData.ReturnAuthNo, value);
 					entityData.ReturnAuthNo = value;
-					if (this.EntityState == EntityState.Original)
+					if (this.EntityState == EntityState.Unchanged)
 					{
 						this.EntityState = EntityState.Changed;			
 					}
@@ -782,14 +782,14 @@ namespace BrataTo.Entities
 					CColumnChanged(PurchaseHeaderColumn.ReturnAuthNo.ToString(), entityData.ReturnAuthNo);
     			
 					this.LastCellUpdateFailed = false;
-					PurchaseHeaderBase.LastCellUpdateFailedName = null;
+					this.LastCellUpdateFailedName = null;
 					this.LastCellUpdateError = null;
 					this.ClearLastCellUpdateFailedValue(PurchaseHeaderBase.ColumnReturnAuthNo);
 				
 				}
 				catch (Exception exc) {
 					this.LastCellUpdateFailed = true;
-					PurchaseHeaderBase.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnReturnAuthNo;
+					this.LastCellUpdateFailedName = PurchaseHeaderBase.ColumnReturnAuthNo;
 					base.LastCellUpdateError = exc.Message;
 					this.UpdateLastCellUpdateFailedList(PurchaseHeaderBase.ColumnReturnAuthNo, true); 
 					throw exc;

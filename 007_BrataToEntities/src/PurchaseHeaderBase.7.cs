@@ -7,7 +7,6 @@ using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Text;
 using System.Globalization;
-using BrataTo.Entities.Common;
 
 
 namespace BrataTo.Entities

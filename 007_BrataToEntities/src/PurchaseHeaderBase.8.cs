@@ -8,9 +8,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Data;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Services;
 #endregion
 
 namespace BrataTo.Entities

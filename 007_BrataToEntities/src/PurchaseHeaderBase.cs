@@ -19,7 +19,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
 	public abstract partial class PurchaseHeaderBase 
-		: EntityBase, IPurchaseHeader, IEntityId<PurchaseHeaderKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, IEditableObject, IComponent, System.IDisposable, INotifyPropertyChanged
+		: EntityBase, IPurchaseHeader, IEntityId<PurchaseHeaderKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, System.IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		/// <summary>

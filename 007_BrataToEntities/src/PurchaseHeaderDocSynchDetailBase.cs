@@ -13,7 +13,7 @@ namespace BrataTo.Entities
 	
 	[Serializable][System.CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class PurchaseHeaderDocSynchDetailBase : ICloneable, IComparable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class PurchaseHeaderDocSynchDetailBase : ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Constructors
 		#region SimpleConstructor

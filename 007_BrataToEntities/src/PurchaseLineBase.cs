@@ -11,7 +11,6 @@ using System.Text;
 using System.Xml.Serialization;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Collections;
 using BrataTo.Entities.Validation;
 
 #endregion

@@ -10,11 +10,8 @@ using System.Xml.Serialization;
 using System.Globalization;
 
 using BrataTo.ML;
-using BrataTo.ML.Mapping;
 using BrataTo.Entities;
-using BrataTo.Entities.Exceptions;
 using BrataTo.Entities.Validation;
-using BrataTo.Entities.Validation.CommonRules;
 
 namespace BrataTo.Entities
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing.Design;
 using BrataTo.ML;
-using BrataTo.Ext;
 
 namespace BrataTo.Entities
 {

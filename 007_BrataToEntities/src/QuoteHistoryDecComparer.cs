@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing.Design;
 using BrataTo.ML;
-using BrataTo.Ext;
 
 namespace BrataTo.Entities
 {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing.Design;
 
 using BrataTo.ML;
-using BrataTo.Ext;
 
 namespace BrataTo.Entities
 {

@@ -1,5 +1,4 @@
 using System;
-using BrataTo.ML.Data;
 
 
 namespace BrataTo.Entities

@@ -14,7 +14,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[System.CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwCustomerItemBase : System.IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class QwCustomerItemBase : System.ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{
 		// Variable declarations.
 		private System.Nullable<int> _customerId = null;

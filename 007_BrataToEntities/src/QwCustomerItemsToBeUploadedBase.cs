@@ -14,7 +14,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[System.CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwCustomerItemsToBeUploadedBase : System.IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class QwCustomerItemsToBeUploadedBase : System.ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{
 		// Variable declarations.
 		private System.Nullable<int> _itemId = null;

@@ -11,7 +11,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwItemWebMenuToBeDeletedForWebsiteBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class QwItemWebMenuToBeDeletedForWebsiteBase : ICloneable, INotifyPropertyChanged
 	{
 #region Variables
 

@@ -17,7 +17,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwItemWebMenusToBeUploadedForWebsiteBase : INotifyPropertyChanged, ICloneable, IComparable
+	public abstract partial class QwItemWebMenusToBeUploadedForWebsiteBase : INotifyPropertyChanged, ICloneable
 	{
 		#region Private member Variables
 

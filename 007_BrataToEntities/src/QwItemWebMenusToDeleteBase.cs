@@ -17,7 +17,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwItemWebMenusToDeleteBase : INotifyPropertyChanged, ICloneable, IComparable
+	public abstract partial class QwItemWebMenusToDeleteBase : INotifyPropertyChanged, ICloneable
 	{
 		#region Private member Variables
 

@@ -11,7 +11,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwItemWebMenusToUploadBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class QwItemWebMenusToUploadBase : ICloneable, INotifyPropertyChanged
 	{
 #region Variables
 

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 using BrataTo.ML;
 

@@ -3,10 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel.Design;
 
-using BrataTo.Entities.HelperClasses;
-using BrataTo.Entities.FactoryClasses;
 
-using BrataTo.Entities.EntityClasses;
 
 namespace BrataTo.Entities
 {

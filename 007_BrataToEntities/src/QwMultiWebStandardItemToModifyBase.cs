@@ -8,8 +8,6 @@ using System.Globalization;
 using System.Data.SqlClient;
 
 using BrataTo.Entities;
-using BrataTo.Entities.FactoryClasses;
-using BrataTo.Entities.HelperClasses;
 
 namespace BrataTo.Entities
 {

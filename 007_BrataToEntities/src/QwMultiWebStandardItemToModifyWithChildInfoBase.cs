@@ -8,7 +8,6 @@ namespace BrataTo.Entities
     using System.Runtime.Serialization.Formatters.Binary;
     using System.ComponentModel.Design;
     using System.Globalization;
-    using BrataTo.Core;
     using ProtoBuf;
     
     
@@ -18,7 +17,7 @@ namespace BrataTo.Entities
     [Serializable]
     [global::System.CLSCompliant(true)]
     [ToolboxItem(false)]
-	public abstract partial class QwMultiWebStandardItemToModifyWithChildInfoBase : IComparable, ICloneable, INotifyPropertyChanged
+	public abstract partial class QwMultiWebStandardItemToModifyWithChildInfoBase : ICloneable, INotifyPropertyChanged
     {
         #region Private Fields
 		

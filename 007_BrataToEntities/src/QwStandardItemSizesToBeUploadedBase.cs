@@ -15,7 +15,7 @@ namespace BrataTo.Entities
 	[Serializable()]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwStandardItemSizesToBeUploadedBase : System.IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class QwStandardItemSizesToBeUploadedBase : System.ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{		
 		#region Variable Declarations
 

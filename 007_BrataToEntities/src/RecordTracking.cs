@@ -1,10 +1,9 @@
 using System;
+using FreeImageAPI;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Drawing.Design;
 using BrataTo.ML;
-using BrataTo.Ext;
-using FreeImageAPI;
 
 namespace BrataTo.Entities
 {

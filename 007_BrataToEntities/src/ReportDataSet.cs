@@ -1,5 +1,4 @@
 using System;
-using BrataTo.Utilities;
 using System.Data;
 
 namespace BrataTo.Entities

@@ -2464,8 +2464,8 @@ namespace BrataTo.Entities
 		    // Editing a tracked entity that is not newly added removes it from the entity manager
 		    // when that manager does not track changed entities. This uses the cached key field,
 		    // which is null if EntityTrackingKey was never read.
-		    if (this.IsEntityTracked && this.EntityState != BrataTo.Entities.EntityState.Added && !this.EntityManager.TrackChangedEntities)
-			    this.EntityManager.StopTracking(entityTrackingKey);
+		    if (this.IsEntityTracked && this.EntityState != BrataTo.Entities.EntityState.Added && !EntityManager.TrackChangedEntities)
+			    EntityManager.StopTracking(entityTrackingKey);
 		    
 		    // The pre-change value is stored for this column before handlers run, so a
 		    // ColumnChanging handler can read it.

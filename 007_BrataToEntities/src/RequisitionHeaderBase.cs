@@ -1774,10 +1774,5 @@ namespace BrataTo.Entities
 		public delegate void CancelAddNewEventHandler(object sender, System.EventArgs e);
 		#endregion
 	}
-	#region RequisitionHeaderEventArgs class
-    /// <summary>
-	/// Represents the method that will handle the ColumnChanging and ColumnChanged events of a <see cref="RequisitionHeader"/> object.
-    /// </summary>
-	public delegate void RequisitionHeaderEventHandler(object sender, RequisitionHeaderEventArgs e);
-    #endregion
+
 }

@@ -23,7 +23,7 @@ namespace BrataTo.Entities
 	[System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class RequisitionLineBase : EntityBase, IRequisitionLine, IEntityId<RequisitionLineKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class RequisitionLineBase : EntityBase, IEntityId<RequisitionLineKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Variable Declarations
 

@@ -5,7 +5,6 @@ namespace BrataTo.Entities
 	using System.Xml.Serialization;
 
 	using BrataTo.Entities;
-    using BrataTo.Utility;
 
 		/// <summary>
 	/// There are no comments for RptJobsByItemDecLines in the schema.

@@ -25,7 +25,7 @@ namespace BrataTo.Entities
 [CLSCompliant(true)]
 [ToolboxItem(false)]
 [DataObject]
-public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IScheduleBlock, IEntityId<ScheduleBlockKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId<ScheduleBlockKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 {
     #region Private Members
     private ScheduleBlockBase.ScheduleBlockEntityData entityData;

@@ -20,7 +20,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	public abstract partial class ScheduleDateSettingBase
-				:	EntityBase, IScheduleDateSetting, IEntityId<ScheduleDateSettingKey>
+				:	EntityBase, IEntityId<ScheduleDateSettingKey>
     {   
 		#region Variable Declarations
 
@@ -1591,97 +1591,13 @@ namespace BrataTo.Entities
 
 	#region ScheduleDateSettingColumn Enum
 
-	/// <summary>
-	/// Enumerate the ScheduleDateSetting columns.
-	///  </summary>
-	[Serializable]
-	public enum ScheduleDateSettingColumn : int
-	{
-		/// <summary>
-		///  : Represents the column ID in the database.
-		/// </summary>
-		Id = 0,
-		/// <summary>
-		///  : Represents the column Date in the database.
-		/// </summary>
-		Date = 1,
-		/// <summary>
-		///  : Represents the column UnitId in the database.
-		/// </summary>
-		UnitId = 2,
-		/// <summary>
-		///  : Represents the column Available in the database.
-		/// </summary>
-		Available = 3,
-		/// <summary>
-		///  : Represents the column StartTime in the database.
-		/// </summary>
-		StartTime = 4,
-		/// <summary>
-		///  : Represents the column EndTime in the database.
-		/// </summary>
-		EndTime = 5,
-	}
+
 	#endregion ScheduleDateSettingColumn Enum
 } // End namespace
 	
 #region ScheduleDateSettingEventArgs class
 	
-#region ScheduleDateSettingEventHandler delegate
-	/// <summary>
-	/// Represents the method that will handle events that pass <see cref="ScheduleDateSettingEventArgs" /> data
-	/// </summary>
-	public delegate void ScheduleDateSettingEventHandler(object sender, ScheduleDateSettingEventArgs e);
-#endregion
 
-	/// <summary>
-	/// Provides data for the Column events.
-	/// </summary>
-	public class ScheduleDateSettingEventArgs : EventArgs
-	{
-	
-		private BrataTo.Entities.ScheduleDateSettingColumn _column;
-		private object _value;
-		private object _newValue;
 
-		/// <summary>
-		/// Initializes a new instance of the <see cref="ScheduleDateSettingEventArgs"/> class.
-		/// </summary>
-		/// <param name="column">Represents the column being changed.</param>
-		/// <param name="value">Represents the current value of the column.</param>
-		public ScheduleDateSettingEventArgs(BrataTo.Entities.ScheduleDateSettingColumn column, object value)
-		{
-			this._column = column;
-			this._value = value;
-		}
-		
-				/// <summary>
-		/// Initializes a new instance of the <see cref="ScheduleDateSettingEventArgs"/> class.
-		/// </summary>
-		/// <param name="column">Represents the column being changed.</param>
-		/// <param name="value">Represents the current value of the column.</param>
-		/// <param name="newValue">Represents the new value of the column.</param>
-		public ScheduleDateSettingEventArgs(BrataTo.Entities.ScheduleDateSettingColumn column, object value, object newValue)
-		{
-			this._column = column;
-			this._value = value;
-			this._newValue = newValue;
-		}
-		
-		
-		/// <summary>
-		/// Gets the column being changed.
-		/// </summary>
-		public BrataTo.Entities.ScheduleDateSettingColumn Column { get { return this._column; } }
-		
-		/// <summary>
-		/// Gets or sets the value of the changing column.
-		/// </summary>
-		public object Value { get { return this._value; } set { this._value = value; } }
-		
-		/// <summary>
-		/// Gets or sets the value of the new value.
-		/// </summary>
-		public object NewValue { get { return this._newValue; } set { this._newValue = value; } }
-	}
+
 #endregion // ScheduleDateSettingEventArgs class

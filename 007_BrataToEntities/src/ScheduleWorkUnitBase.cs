@@ -16,7 +16,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)]
 	[DataObject, ToolboxItem(false)]
 	[Serializable()]
-	public abstract class ScheduleWorkUnitBase : EntityBase, IScheduleWorkUnit, IEntityId<ScheduleWorkUnitKey>
+	public abstract class ScheduleWorkUnitBase : EntityBase, IEntityId<ScheduleWorkUnitKey>
 	{ 		
 		#region Private Members
 		

@@ -26,7 +26,7 @@ namespace BrataTo.Entities
 	/// This object represents the properties and methods of a <c>SchedulingSetup</c> object.
 	///</summary>
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class SchedulingSetupBase : EntityBase, ISchedulingSetup, IEntityId<SchedulingSetupKey>, IEntity, IComparable, ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, IComponent, IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class SchedulingSetupBase : EntityBase, IEntityId<SchedulingSetupKey>, IEntity, IComparable, ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, IComponent, IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		private SchedulingSetupEntityData entityData;

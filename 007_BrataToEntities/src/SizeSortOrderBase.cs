@@ -46,7 +46,7 @@ namespace BrataTo.Entities
 	[System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
     [System.ComponentModel.ToolboxItem(false)]
-	public abstract class SizeSortOrderBase : EntityBase, ISizeSortOrder, IEntityId<SizeSortOrderKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class SizeSortOrderBase : EntityBase, IEntityId<SizeSortOrderKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Private Variables
 

@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	[DataObject()]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class SizetBase : EntityBase, ISizet, IEntityId<SizetKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
+	public abstract class SizetBase : EntityBase, IEntityId<SizetKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
 	{
 		#region Data Struct
 

@@ -19,7 +19,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)] 
 	[DataObject()]
 	[ToolboxItem(false)]
-	public abstract class SmtpMailSetupBase : EntityBase , ISmtpMailSetup, IEntityId<SmtpMailSetupKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable
+	public abstract class SmtpMailSetupBase : EntityBase , IEntityId<SmtpMailSetupKey>, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable
 	{
 		#region SmtpMailSetupEntityData Nested class
 

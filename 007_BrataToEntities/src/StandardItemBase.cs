@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	[DataObject()]
 	[ToolboxItem(false)]
 	[Serializable]
-	public abstract class StandardItemBase : EntityBase, IStandardItem, IEntityId<StandardItemKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class StandardItemBase : EntityBase, IEntityId<StandardItemKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		private StandardItemEntityData entityData = null;

@@ -15,7 +15,7 @@ namespace BrataTo.Entities
 	/// An object representation of the 'StandardItemDesign' table.
 	/// </summary>
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract partial class StandardItemDesignBase : EntityBase, IStandardItemDesign, IEntityId<StandardItemDesignKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract partial class StandardItemDesignBase : EntityBase, IEntityId<StandardItemDesignKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 

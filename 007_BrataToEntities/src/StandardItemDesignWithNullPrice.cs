@@ -4,7 +4,6 @@ namespace BrataTo.Entities
     using System.ComponentModel.Design;
     using System.Xml.Serialization;
     using System.Data.SqlClient;
-    using BrataTo.Repositories;
     using BrataTo.Entities;
     
     

@@ -16,7 +16,7 @@ namespace BrataTo.Entities
 	/// Description: .<br>
 	/// </summary>
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class StandardItemPriceBreakBase : EntityBase, IStandardItemPriceBreak, IEntityId<StandardItemPriceBreakKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class StandardItemPriceBreakBase : EntityBase, IEntityId<StandardItemPriceBreakKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Private Members
 

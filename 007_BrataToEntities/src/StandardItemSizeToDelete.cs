@@ -29,7 +29,7 @@ namespace BrataTo.Entities
 	[Serializable()]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QwStandardItemSizeToDeleteBase : System.IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
+	public abstract partial class QwStandardItemSizeToDeleteBase : System.ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{		
 		#region Variable Declarations
 

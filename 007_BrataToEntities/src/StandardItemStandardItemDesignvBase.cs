@@ -6,7 +6,6 @@ namespace BrataTo.Entities
     using System.Xml.Serialization;
     using System.Globalization;
     using System.Data.SqlClient;
-    using BrataTo.Repositories;
     using BrataTo.Entities;
     
     

@@ -25,7 +25,7 @@ namespace BrataTo.Entities
 	[System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
 	[System.ComponentModel.ToolboxItem(false)]
-	public abstract class StandardItemWebMenuBase : EntityBase, IStandardItemWebMenu, IEntityId<StandardItemWebMenuKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class StandardItemWebMenuBase : EntityBase, IEntityId<StandardItemWebMenuKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 
 		#region Variable Declarations

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using BrataTo.Entities;
-using BrataTo.Entities.Exceptions;
 using BrataTo.ML;
 
 namespace BrataTo.Entities

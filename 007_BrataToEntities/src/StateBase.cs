@@ -21,7 +21,7 @@ namespace BrataTo.Entities
 	///  All custom implementations should inherit from <see cref="BrataTo.Entities.State"/> class.
 	/// </remarks>
 	[DataObject, Serializable, CLSCompliant(true),ToolboxItem(false)]
-	public abstract class StateBase : EntityBase, IState, IEntityId<StateKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class StateBase : EntityBase, IEntityId<StateKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{	
 		///<summary>
 		/// Internal class used by this class to set or holds the Entity Property Data.

@@ -24,7 +24,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)]
 	[DataObject]
 	[ToolboxItem(false)]
-	public abstract class StockkeepingUnitBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IStockkeepingUnit, BrataTo.Entities.IEntityId<StockkeepingUnitKey>
+	public abstract class StockkeepingUnitBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IEntityId<StockkeepingUnitKey>
 	{
 		#region	DataProperties
 

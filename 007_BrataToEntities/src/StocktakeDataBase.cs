@@ -32,7 +32,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class StocktakeDataBase : EntityBase, IStocktakeData
+	public abstract class StocktakeDataBase : EntityBase, IEditableObject
 	{
 		#region Variable Declarations
 

@@ -15,7 +15,6 @@ namespace BrataTo.Entities
 	using System.Xml.Serialization;
 	using BrataTo.Entities;
 	using BrataTo.Entities.Validation;
-	using BrataTo.Entities.Validation.CommonRules;
 	using BrataTo;
 	using ProtoBuf;
 	
@@ -29,7 +28,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class StocktakeHeaderBase : EntityBase, IStocktakeHeader, IEntityId<StocktakeHeaderKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class StocktakeHeaderBase : EntityBase, IEntityId<StocktakeHeaderKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region DataTable
 

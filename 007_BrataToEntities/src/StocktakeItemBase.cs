@@ -9,7 +9,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 using System.Text;
 using BrataTo.Entities;
-using DataObject = System.ComponentModel.DataObjectAttribute;
 
 namespace BrataTo.Entities
 {	
@@ -18,7 +17,7 @@ namespace BrataTo.Entities
 	/// This file represents the base class (containing dirty tracking, custom events and logic for bubbling events, equals,
 	///  parent/child contraints), that is inherited in the StocktakeItem class.</summary>
 	[Serializable, DataObject, ToolboxItem(false), CLSCompliant(true)]
-	public abstract class StocktakeItemBase : EntityBase, IStocktakeItem, IEntityId<StocktakeItemKey>, ICloneable, ICloneableEx, IEditableObject, IComponent
+	public abstract class StocktakeItemBase : EntityBase, IEntityId<StocktakeItemKey>, ICloneable, ICloneableEx, IEditableObject, IComponent
 	{		
 		#region Variable Declarations
 		

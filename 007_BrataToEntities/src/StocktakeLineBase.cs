@@ -31,7 +31,6 @@ namespace BrataTo.Entities
 	public abstract class StocktakeLineBase
 		:
 			EntityBase,
-			IStocktakeLine,
 			IEntityId<StocktakeLineKey>,
 			System.ICloneable,
 			ICloneableEx,

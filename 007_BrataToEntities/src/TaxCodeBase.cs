@@ -25,7 +25,7 @@ namespace BrataTo.Entities
 	/// </remarks>
 	[Serializable]
 	[DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class TaxCodeBase : EntityBase, ITaxCode, IEntityId<TaxCodeKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class TaxCodeBase : EntityBase, IEntityId<TaxCodeKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		// Private members
 		private TaxCodeEntityData entityData;

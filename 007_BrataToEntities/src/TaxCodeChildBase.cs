@@ -24,7 +24,7 @@ namespace BrataTo.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class TaxCodeChildBase : EntityBase, ITaxCodeChild, IEntityId<TaxCodeChildKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class TaxCodeChildBase : EntityBase, IEntityId<TaxCodeChildKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 

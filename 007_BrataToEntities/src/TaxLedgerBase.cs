@@ -16,9 +16,7 @@ using System.Xml.Serialization;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 
-using BrataTo.Exceptions;
 using BrataTo.Entities;
-using BrataTo.Util;
 
 #endregion
 
@@ -31,7 +29,7 @@ namespace BrataTo.Entities
     [DataObject]
     [CLSCompliant(true)]
     [ToolboxItem(false)]
-    public abstract class TaxLedgerBase : EntityBase, ITaxLedger, IEntityId<TaxLedgerKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+    public abstract class TaxLedgerBase : EntityBase, IEntityId<TaxLedgerKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
     {
         /// <summary>
         ///   Initializes a new instance of type <see cref='BrataTo.Entities.TaxLedger'/>.

@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	///	</summary>
 	[DataObject, CLSCompliant(true), ToolboxItem(false), Serializable]												
 	public abstract class TermsBase 
-		: EntityBase, ITerms, IEntityId<TermsKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+		: EntityBase, IEntityId<TermsKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Variable Declarations
 

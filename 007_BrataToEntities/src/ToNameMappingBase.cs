@@ -19,7 +19,7 @@ namespace BrataTo.Entities
 	/// </summary>
 	[CLSCompliant(true)]
 	[DataObject, Serializable, ToolboxItem(false)]
-	public abstract class ToNameMappingBase : EntityBase, IToNameMapping, IEntityId<ToNameMappingKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class ToNameMappingBase : EntityBase, IEntityId<ToNameMappingKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region ToNameMappingEntityData class
 

@@ -19,7 +19,7 @@ namespace BrataTo.Entities
 	///		You should not add or edit code to this class.  Modify the TransactionGlEntry class instead.
 	/// </remarks>
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class TransactionGlEntryBase : EntityBase, ITransactionGlEntry, IEntityId<TransactionGlEntryKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class TransactionGlEntryBase : EntityBase, IEntityId<TransactionGlEntryKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		// @private Fields

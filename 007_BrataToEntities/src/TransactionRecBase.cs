@@ -34,7 +34,6 @@ namespace BrataTo.Entities
 	[ToolboxItem(false)]
 	public abstract class TransactionRecBase 
 		: EntityBase
-		, ITransactionRec
 		, IEntityId< TransactionRecKey >
 		, IEntity
 		, ICloneable

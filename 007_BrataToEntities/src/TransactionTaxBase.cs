@@ -5,8 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
-using BrataTo.ML.DataFramework;
-using BrataTo.ML.Interfaces;
 using BrataTo.Entities;
 
 namespace BrataTo.Entities
@@ -16,7 +14,7 @@ namespace BrataTo.Entities
 	/// necessary to implement BrataTo.Entities based functionality. 
 	/// </summary>
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class TransactionTaxBase : EntityBase, ITransactionTax, IEntityId<TransactionTaxKey>
+	public abstract class TransactionTaxBase : EntityBase, IEntityId<TransactionTaxKey>
 	{
 		
 		private TransactionTaxEntityData entityData;

@@ -22,7 +22,7 @@ namespace BrataTo.Entities
     [CLSCompliant(true)]
 	[DataObject]
 	[ToolboxItem(false)]
-    public abstract class TransactionTaxLedgerBase : BrataTo.Entities.EntityBase, BrataTo.Entities.ITransactionTaxLedger, BrataTo.Entities.IEntityId<BrataTo.Entities.TransactionTaxLedgerKey>
+    public abstract class TransactionTaxLedgerBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IEntityId<BrataTo.Entities.TransactionTaxLedgerKey>
 	{
 		#region Variable Declarations
 

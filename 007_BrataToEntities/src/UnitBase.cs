@@ -15,7 +15,7 @@ namespace BrataTo.Entities
 	/// </summary>
 	[Serializable, CLSCompliant(true), DataObject, ToolboxItem(false)]
 	public abstract class UnitBase
-			: EntityBase, IUnit, IEntityId<UnitKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+			: EntityBase, IEntityId<UnitKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		#region Private Entity Data Component

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.CollectionClasses;
 
 namespace BrataTo.Entities
 {

@@ -31,7 +31,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
 	public abstract class UnitCostMarkupSetupBase
-		: EntityBase, IUnitCostMarkupSetup, IEntityId<UnitCostMarkupSetupKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent
+		: EntityBase, IEntityId<UnitCostMarkupSetupKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent
 	{
 		#region Variable Declarations
 		UnitCostMarkupSetupBase.UnitCostMarkupSetupEntityData entityData;

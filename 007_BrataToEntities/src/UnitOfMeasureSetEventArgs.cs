@@ -1,7 +1,6 @@
  using System;
  using System.Runtime.CompilerServices;
  using System.Xml.Serialization;
- using BrataTo.ML.Data;
 namespace BrataTo.Entities 
 {
   /// <summary>

@@ -5,12 +5,7 @@
  using System.Xml.Serialization;
  using System.Xml.Schema;
  using BrataTo.Entities;
- using BrataTo.Entities.Util;
  using BrataTo.ML;
- using BrataTo.ML.Configuration;
- using BrataTo.ML.Data;
- using BrataTo.ML.Data.SqlClient;
- using BrataTo.ML.Data.Hierarchical;
 
 namespace BrataTo.Entities 
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using ProtoBuf;
 
 namespace BrataTo.Entities

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Xml.Serialization;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using ProtoBuf;
 
 namespace BrataTo.Entities

@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using Microsoft.Practices.ObjectBuilder;
 using BrataTo.ML;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
 
 namespace BrataTo.Entities
 {

@@ -7,7 +7,7 @@ namespace BrataTo.Entities
 {
 		public abstract partial class WebSetupBase : BrataTo.Entities.EntityBase, BrataTo.Entities.IWebSetup
 
-, System.IComparable {
+ {
 			
 			/// <summary>
 			/// Returns the actual entity instance that was active when the entity was loaded from database.

@@ -9,7 +9,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Globalization;
 
-using BrataTo.Entities.Tracking;
 #endregion
 
 namespace BrataTo.Entities

@@ -1,7 +1,5 @@
 using System;
-using BrataTo.Core.Collections;
 using System.Data;
-using BrataTo.Core;
 
 
 namespace BrataTo.Entities

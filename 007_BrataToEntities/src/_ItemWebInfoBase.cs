@@ -5,7 +5,6 @@ using System.Collections;
 using System.Data;
 using System.Xml.Serialization;
 using BrataTo.Entities;
-using BrataTo.Entities.Services;
 using BrataTo.Entities.Validation;
 using CMC = BrataTo.Entities.Validation.CommonRules;
 using System.Text;

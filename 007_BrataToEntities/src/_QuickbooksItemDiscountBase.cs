@@ -94,7 +94,7 @@ namespace BrataTo.Entities
     [System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract partial class QuickbooksItemDiscountBase : EntityBase, IQuickbooksItemDiscount, IEntityId<QuickbooksItemDiscountKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract partial class QuickbooksItemDiscountBase : EntityBase, IQuickbooksItemDiscount, IEntityId<QuickbooksItemDiscountKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{	
 		#region Data Properties
 

@@ -5,7 +5,6 @@ namespace BrataTo.Entities
     using System.Xml.Serialization;
     using System.Data;
 
-    using BrataTo.Toolkit;
 
     #region MultiWebstoreSetupColumn
 

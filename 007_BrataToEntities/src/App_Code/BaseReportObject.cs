@@ -1,5 +1,4 @@
 using System;
-using BrataTo.Core;
 using BrataTo.ML;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using BrataTo.ML;
-using BrataToUtilities;
 
 namespace BrataTo.Entities.App_Code
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using BrataTo.ML.App_Code;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using BrataTo.ML.UI.CT.Pages.CustomerTab;
-using Objects;
 
 namespace BrataTo.Entities.App_Code
 {

@@ -970,7 +970,7 @@ namespace BrataTo.Entities.App_Code
         /// Get or set the item notes
         /// </summary>
         [Bindable(false)]
-        [SysData.DataObjectField(false, false, true, (50))]
+        [System.ComponentModel.DataObjectField(false, false, true, (50))]
         public string ItemNotes
         {
             // The DataObjectField attribute only describes the column, as nullable with length 50.
@@ -1252,7 +1252,7 @@ namespace BrataTo.Entities.App_Code
         /// </summary>
         [Description("")]
         [Bindable(true)]
-        [SysData.DataObjectField(false, false, true)]
+        [System.ComponentModel.DataObjectField(false, false, true)]
         public virtual string TypeAsText { get { return RequisitionLine.ReturnTypeEnumAsString(this.TypeAsEnum); } }
     } // end of class
     /// <summary>
@@ -1515,7 +1515,7 @@ namespace BrataTo.Entities.App_Code
         /// </summary>
         [Description("")]
         [Bindable(true)]
-        [SysData.DataObjectField(false, false, true)]
+        [System.ComponentModel.DataObjectField(false, false, true)]
         public virtual string TypeAsText { get { return RequisitionLine.ReturnTypeEnumAsString(this.TypeAsEnum); } }
     } // end of class
 } // end of namespace

@@ -1,5 +1,4 @@
 using System;
-using BrataToUtilities;
 using BrataTo.ML;
 
 namespace BrataTo.Entities.App_Code

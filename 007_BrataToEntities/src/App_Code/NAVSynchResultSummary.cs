@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using BrataTo.Classes;
 using BrataTo.ML;
 
 namespace BrataTo.Entities.App_Code

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Calcs = BrataTo.BaseObjects.Calcs;
 
 namespace BrataTo.Entities.App_Code
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.ComponentModel;
-using Calcs = BrataTo.BaseObjects.Calcs;
 
 namespace BrataTo.Entities.App_Code
 {

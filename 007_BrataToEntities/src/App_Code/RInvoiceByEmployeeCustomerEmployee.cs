@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using BrataTo.ML.HelperClasses;
-using BrataTo.ML.BusinessRules;
 
 namespace BrataTo.Entities.App_Code
 {

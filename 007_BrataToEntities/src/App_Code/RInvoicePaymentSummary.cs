@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrataTo.ML.Helpers;
 namespace BrataTo.Entities.App_Code { 
 /// <summary>
 /// Report header for invoice payments: the filters used to select invoices, the company details and

@@ -1,5 +1,4 @@
 using System;
-using BrataTo.ML.Helpers;
 namespace BrataTo.Entities.App_Code
 { 
 /// <summary>

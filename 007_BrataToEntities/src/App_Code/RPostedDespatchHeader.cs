@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BrataTo.ML.Helpers;
 namespace BrataTo.Entities.App_Code
 { 
 /// <summary>

@@ -1,4 +1,3 @@
-using BrataTo.ML.Helpers;
 namespace BrataTo.Entities.App_Code
 { 
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BrataTo.ML.Helpers;
 namespace BrataTo.Entities.App_Code { 
 /// <summary>
 /// Report header for a purchase order that totals its item lines and design lines; every total is

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Security.Policy;
 using BrataTo.ML;
-using BrataTo.Core;
-using BrataTo.Utility;
 
 namespace BrataTo.Entities.App_Code
 {

@@ -1,4 +1,3 @@
-using Calcs = BrataTo.BaseObjects.Calcs;
 
 namespace BrataTo.Entities.App_Code
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.IO;
-using BrataTo.Utilities;
 using System.Drawing;
 
 namespace BrataTo.Entities.App_Code

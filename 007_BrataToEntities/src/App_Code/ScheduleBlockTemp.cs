@@ -1,5 +1,4 @@
 using System;
-using BrataToUtilities;
 
 namespace BrataTo.Entities.App_Code
 {

@@ -1,5 +1,3 @@
-using BrataTo.Core.Collections;
-using BrataTo.Core;
 
 namespace BrataTo.Entities.App_Code
 {

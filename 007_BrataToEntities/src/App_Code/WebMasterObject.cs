@@ -213,7 +213,7 @@ namespace BrataTo.Entities.App_Code
 
 			if (updateType != WebUpdateTypeEnum.None)
 			{
-				webSynchDetailList.Add(new WebSynchDetail(WebSynchDetail.TableEnum.PriceBreak, priceBreak.Id, priceBreak.ItemId, priceBreak.Ts, ReturnLastActionEnum(updateType)));
+				webSynchDetailList.Add(new WebSynchDetail(WebSynchDetail.TableEnum.WebItemPriceBreak, priceBreak.Id, priceBreak.ItemId, priceBreak.Ts, ReturnLastActionEnum(updateType)));
 			}
 		}
 

@@ -1,4 +1,3 @@
-using BrataTo.Enumerations;
 using System;
 using System.Collections.Generic;
 

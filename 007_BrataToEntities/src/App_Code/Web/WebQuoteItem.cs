@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BrataTo;
-using BrataTo.Logging;
 namespace BrataTo.Entities.App_Code.Web
 {
     /// <summary>
