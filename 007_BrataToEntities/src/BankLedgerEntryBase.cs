@@ -15,29 +15,7 @@ using BrataTo.Entities;
 using BrataTo.Entities.Validation;
 namespace BrataTo.Entities
 {
-	#region BankLedgerEntryEventArgs
-	/// <summary>
-	/// Member names match the property names and the Column constants, and are parsed from strings
-	/// by IsPropertyChanged(string). Renaming a member breaks that lookup.
-	/// </summary>
-	public enum BankLedgerEntryColumn
-	{
-		Id,
-		BankAccountId,
-		PostingDate,
-		TransactionTypeId,
-		TransactionId,
-		Description,
-		Amount,
-		RemainingAmount,
-		IsOpen,
-		Positive,
-		DebitAmount,
-		CreditAmount,
-		BalAccountTypeId,
-		BalAccountId,
-		BankAccRecId,
-	}//End enum
+//End enum
 
 
 	/// <summary>
@@ -46,6 +24,7 @@ namespace BrataTo.Entities
 	public delegate void BankLedgerEntryEventHandler(object sender, BankLedgerEntryEventArgs e);
 
 
+	#region BankLedgerEntryEventArgs
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged event.
 	/// </summary>

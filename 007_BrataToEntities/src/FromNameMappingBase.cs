@@ -11,34 +11,6 @@ using BrataTo.Entities.Validation;
 
 namespace BrataTo.Entities
 {
-	#region FromNameMappingColumn Enum
-	/// <summary>
-	/// Enumerate the FromNameMapping table's columns.
-	/// </summary>
-	/// <summary>
-	/// Used to indicate a column when adding a Sort for an esort or
-	/// when using the TableStructure Object to get Table meta data.
-	/// </summary>
-			[GeneratedCodeAttribute("CodeSmith", "6.0.1.21")]
-	public enum FromNameMappingColumn
-	{
-		/// <summary>
-		/// Id : 
-		/// </summary>
-		Id		,
-		/// <summary>
-		/// TypeId : 
-		/// </summary>
-		TypeId		,
-		/// <summary>
-		/// Name : 
-		/// </summary>
-		Name		,
-		/// <summary>
-		/// ToNameMappingId : 
-		/// </summary>
-		ToNameMappingId		}//End enum
-	#endregion FromNameMappingColumn Enum
 	#region FromNameMappingEventArgs
 	public class FromNameMappingEventArgs : System.EventArgs
 	{

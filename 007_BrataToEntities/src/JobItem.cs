@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using BrataTo.Entities.App_Code;
+using BrataTo.ML;
 
 namespace BrataTo.Entities
 {

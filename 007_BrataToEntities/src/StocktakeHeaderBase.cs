@@ -1596,46 +1596,7 @@ namespace BrataTo.Entities
 	
 	#region StocktakeHeaderColumn Enum
 
-	/// <summary>
-	/// Enumerate the StocktakeHeader columns.
-	/// </summary>
-	[Serializable]
-	[System.CLSCompliant(true)]
-	public enum StocktakeHeaderColumn : int
-	{
-		/// <summary>
-		///  Id
-		/// </summary>
-		Id,
-		/// <summary>
-		///  Description
-		/// </summary>
-		Description,
-		/// <summary>
-		///  Date
-		/// </summary>
-		Date,
-		/// <summary>
-		///  ForTypeId
-		/// </summary>
-		ForTypeId,
-		/// <summary>
-		///  ForRecId
-		/// </summary>
-		ForRecId,
-		/// <summary>
-		///  StatusId
-		/// </summary>
-		StatusId,
-		/// <summary>
-		///  Ts
-		/// </summary>
-		Ts,
-		/// <summary>
-		///  ExcludeReservedStock
-		/// </summary>
-		ExcludeReservedStock,
-	}//End enum
+//End enum
 
 
 

@@ -1476,19 +1476,7 @@ namespace BrataTo.Entities
 	
 	#region UnitCostMarkupSetupColumn Enum
 
-	/// <summary>
-	/// Enumerate the UnitCostMarkupSetup columns.
-	/// </summary>
-	[System.Runtime.InteropServices.ComVisible(true)]
-	[Serializable]
-	public enum UnitCostMarkupSetupColumn
-	{
-		UnitCost,
-		MarkupPercent,
-		Id,
-		Ts,
-		ItemPriceGroupId
-	}//End enum
+//End enum
 
 	#endregion UnitCostMarkupSetupColumn Enum
 

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Threading;
 
-namespace BrataTo.Services.App_Code
+namespace BrataTo
 {
     /// <summary>
     /// The application's log. Program.Main points LogPath and SaveLogPath at their defaults before
