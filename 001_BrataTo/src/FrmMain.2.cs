@@ -158,7 +158,7 @@ namespace BrataTo
                     // The menu button and its quick-launch twin share one body so that both open
                     // the job card in the same way. Here that is formHomeState 2.
                     case constButtonQLJobCard:
-                        FormMngt.ShowChildForm(this, new FrmJobCard(formHomeState:2));
+                        FormMngt.ShowChildForm(this, new FrmJobCard(jobType:2));
                         break;
 
                     case constButtonBrands:
