@@ -12,6 +12,7 @@ namespace BrataTo.Entities
     /// Concrete POCO Class of QwItemWebMenusToBeDeletedForWebsite
 	/// </summary>
 	
+	[Serializable()]
 	[CLSCompliant(true)]
 
 	public partial class QwItemWebMenusToBeDeletedForWebsite : QwItemWebMenusToBeDeletedForWebsiteBase
