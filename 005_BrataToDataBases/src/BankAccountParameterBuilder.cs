@@ -2,7 +2,6 @@ using System;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {

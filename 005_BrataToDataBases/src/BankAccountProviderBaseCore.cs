@@ -292,7 +292,7 @@ namespace BrataTo.Data.Bases
 					// "BankAccount|42". Every row with the same Id therefore resolves to the same
 					// shared instance in EntityManager.
 					sb.Append("BankAccount").Append("|");
-					sb.Append((System.Int64)reader[((int)BankAccountColumn.Id)]);
+					sb.Append((System.Int64)reader[((int)BankAccountColumn.Id - 1)]);
 					entityKey = sb.ToString();
 					c = EntityManager.LocateOrCreate<BankAccount>(
 						entityKey.ToString(),
@@ -320,13 +320,13 @@ namespace BrataTo.Data.Bases
 
 					// Id is read without a DBNull check, so a null Id column throws
 					// InvalidCastException. Every other column maps DBNull to null.
-					c.Id = (System.Int64)reader[((int)BankAccountColumn.Id)];
-					c.Code = (reader.IsDBNull(((int)BankAccountColumn.Code)))?null:(System.String)reader[((int)BankAccountColumn.Code)];
-					c.BankName = (reader.IsDBNull(((int)BankAccountColumn.BankName)))?null:(System.String)reader[((int)BankAccountColumn.BankName)];
-					c.BranchLocation = (reader.IsDBNull(((int)BankAccountColumn.BranchLocation)))?null:(System.String)reader[((int)BankAccountColumn.BranchLocation)];
-					c.AccountNumber = (reader.IsDBNull(((int)BankAccountColumn.AccountNumber)))?null:(System.String)reader[((int)BankAccountColumn.AccountNumber)];
-					c.AccountName = (reader.IsDBNull(((int)BankAccountColumn.AccountName)))?null:(System.String)reader[((int)BankAccountColumn.AccountName)];
-					c.BranchCode = (reader.IsDBNull(((int)BankAccountColumn.BranchCode)))?null:(System.String)reader[((int)BankAccountColumn.BranchCode)];
+					c.Id = (System.Int64)reader[((int)BankAccountColumn.Id - 1)];
+					c.Code = (reader.IsDBNull(((int)BankAccountColumn.Code - 1)))?null:(System.String)reader[((int)BankAccountColumn.Code - 1)];
+					c.BankName = (reader.IsDBNull(((int)BankAccountColumn.BankName - 1)))?null:(System.String)reader[((int)BankAccountColumn.BankName - 1)];
+					c.BranchLocation = (reader.IsDBNull(((int)BankAccountColumn.BranchLocation - 1)))?null:(System.String)reader[((int)BankAccountColumn.BranchLocation - 1)];
+					c.AccountNumber = (reader.IsDBNull(((int)BankAccountColumn.AccountNumber - 1)))?null:(System.String)reader[((int)BankAccountColumn.AccountNumber - 1)];
+					c.AccountName = (reader.IsDBNull(((int)BankAccountColumn.AccountName - 1)))?null:(System.String)reader[((int)BankAccountColumn.AccountName - 1)];
+					c.BranchCode = (reader.IsDBNull(((int)BankAccountColumn.BranchCode - 1)))?null:(System.String)reader[((int)BankAccountColumn.BranchCode - 1)];
 					// EntityTrackingKey is null here when the entity factory is not in use.
 					c.EntityTrackingKey = entityKey;
 					// AcceptChanges marks the freshly loaded values as the unchanged state.
@@ -360,13 +360,13 @@ namespace BrataTo.Data.Bases
 			// the entity as it was.
 			if (!reader.Read()) return;
 			
-			entity.Id = (System.Int64)reader[((int)BankAccountColumn.Id)];
-			entity.Code = (reader.IsDBNull(((int)BankAccountColumn.Code)))?null:(System.String)reader[((int)BankAccountColumn.Code)];
-			entity.BankName = (reader.IsDBNull(((int)BankAccountColumn.BankName)))?null:(System.String)reader[((int)BankAccountColumn.BankName)];
-			entity.BranchLocation = (reader.IsDBNull(((int)BankAccountColumn.BranchLocation)))?null:(System.String)reader[((int)BankAccountColumn.BranchLocation)];
-			entity.AccountNumber = (reader.IsDBNull(((int)BankAccountColumn.AccountNumber)))?null:(System.String)reader[((int)BankAccountColumn.AccountNumber)];
-			entity.AccountName = (reader.IsDBNull(((int)BankAccountColumn.AccountName)))?null:(System.String)reader[((int)BankAccountColumn.AccountName)];
-			entity.BranchCode = (reader.IsDBNull(((int)BankAccountColumn.BranchCode)))?null:(System.String)reader[((int)BankAccountColumn.BranchCode)];
+			entity.Id = (System.Int64)reader[((int)BankAccountColumn.Id - 1)];
+			entity.Code = (reader.IsDBNull(((int)BankAccountColumn.Code - 1)))?null:(System.String)reader[((int)BankAccountColumn.Code - 1)];
+			entity.BankName = (reader.IsDBNull(((int)BankAccountColumn.BankName - 1)))?null:(System.String)reader[((int)BankAccountColumn.BankName - 1)];
+			entity.BranchLocation = (reader.IsDBNull(((int)BankAccountColumn.BranchLocation - 1)))?null:(System.String)reader[((int)BankAccountColumn.BranchLocation - 1)];
+			entity.AccountNumber = (reader.IsDBNull(((int)BankAccountColumn.AccountNumber - 1)))?null:(System.String)reader[((int)BankAccountColumn.AccountNumber - 1)];
+			entity.AccountName = (reader.IsDBNull(((int)BankAccountColumn.AccountName - 1)))?null:(System.String)reader[((int)BankAccountColumn.AccountName - 1)];
+			entity.BranchCode = (reader.IsDBNull(((int)BankAccountColumn.BranchCode - 1)))?null:(System.String)reader[((int)BankAccountColumn.BranchCode - 1)];
 			// AcceptChanges marks the refreshed values as unchanged. Unlike Fill, this method does
 			// not suppress entity events or copy the columns to the original values.
 			entity.AcceptChanges();

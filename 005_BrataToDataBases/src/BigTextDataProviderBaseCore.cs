@@ -12,7 +12,6 @@ using System.CodeDom.Compiler;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.ObjectBuilder;
-using BrataTo;
 using BrataTo.Data;
 using BrataTo.Entities;
 using Entlib = Microsoft.Practices.EnterpriseLibrary.Data; //for T-SQL
@@ -25,7 +24,7 @@ namespace BrataTo.Data.Bases
 	/// This class is the base class for any <see cref="BigTextDataProviderBase"/> implementation.
 	/// It exposes CRUD methods, Find methodes based on indexes and custom procedures.
 	///</summary>
-	public abstract class BigTextDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.BigTextData, BrataTo.Entities.BigTextDalvoZa>
+	public abstract class BigTextDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.BigTextData, BrataTo.Entities.BigTextDataKey>
 	{	
 		#region Delete Methods
 		
@@ -38,7 +37,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.BigTextDalvoZa key)
+		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.BigTextDataKey key)
 		{
 			// The composite key carries only Id here, so deleting by key is the same as deleting
 			// by that single value.
@@ -84,7 +83,7 @@ namespace BrataTo.Data.Bases
 		///<param name="start">Row number at which to start reading.</param>
 		///<param name="pageLength">Number of rows to return.</param>
 		///<returns>Returns an instance of the Entity class.</returns>
-		public override BrataTo.Entities.BigTextData Get(TransactionManager transactionManager, BrataTo.Entities.BigTextDalvoZa key, int start, int pageLength)
+		public override BrataTo.Entities.BigTextData Get(TransactionManager transactionManager, BrataTo.Entities.BigTextDataKey key, int start, int pageLength)
 		{
 			// The key's Id is forwarded along with the paging window; the total count produced by
 			// the lookup is discarded.

@@ -1,7 +1,6 @@
 #region Using Directives
 using System.Data.Common;
 
-using BrataTo;
 using BrataTo.Data;
 using BrataTo.Entities;
 

@@ -12,7 +12,6 @@ using System.CodeDom.Compiler;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.ObjectBuilder;
-using BrataTo;
 using BrataTo.Data;
 using BrataTo.Entities;
 using Entlib = Microsoft.Practices.EnterpriseLibrary.Data; //for T-SQL

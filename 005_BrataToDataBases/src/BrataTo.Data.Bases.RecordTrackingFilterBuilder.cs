@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using CategoryAttribute = Microsoft.Practices.ObjectBuilder.CategoryAttribute;
 #endregion
 
 namespace BrataTo.Data.Bases

@@ -470,8 +470,8 @@ namespace BrataTo.Data.Bases
 					// "JobItemDecHistory|12|34" for ids 12 and 34. Entities read twice with the
 					// same pair therefore resolve to the same tracked instance.
 					key = new System.Text.StringBuilder("JobItemDecHistory")
-					.Append("|").Append((System.Int32)reader[(int)JobItemDecHistoryColumn.JobItemHistoryId])
-					.Append("|").Append((System.Int32)reader[(int)JobItemDecHistoryColumn.JobDecHistoryId]).ToString();
+					.Append("|").Append((System.Int32)reader[(int)JobItemDecHistoryColumn.JobItemHistoryId - 1])
+					.Append("|").Append((System.Int32)reader[(int)JobItemDecHistoryColumn.JobDecHistoryId - 1]).ToString();
 					// Returns the tracked instance for this key if there is one, so the state
 					// check below can meet an entity that is already loaded or edited.
 					c = EntityManager.LocateOrCreate<JobItemDecHistory>(
@@ -499,13 +499,13 @@ namespace BrataTo.Data.Bases
 					// Entity events are suppressed while the columns are copied in, so the load
 					// does not raise change notifications for every field.
 					c.SuppressEntityEvents = true; 
-					c.JobItemHistoryId = (System.Int32)reader[(int)JobItemDecHistoryColumn.JobItemHistoryId];
+					c.JobItemHistoryId = (System.Int32)reader[(int)JobItemDecHistoryColumn.JobItemHistoryId - 1];
 					// The Original key values record the key as read, kept apart from the current
 					// key properties, which may be edited later.
 					c.OriginalJobItemHistoryId = c.JobItemHistoryId;
-					c.JobDecHistoryId = (System.Int32)reader[(int)JobItemDecHistoryColumn.JobDecHistoryId];
+					c.JobDecHistoryId = (System.Int32)reader[(int)JobItemDecHistoryColumn.JobDecHistoryId - 1];
 					c.OriginalJobDecHistoryId = c.JobDecHistoryId;
-					c.JobHistoryId = (System.Int32)reader[(int)JobItemDecHistoryColumn.JobHistoryId];
+					c.JobHistoryId = (System.Int32)reader[(int)JobItemDecHistoryColumn.JobHistoryId - 1];
 					c.EntityTrackingKey = key;
 	
 					// Marks the freshly read values as the accepted state, so they are not counted
@@ -536,13 +536,13 @@ namespace BrataTo.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.JobItemHistoryId = (System.Int32)reader[((int)JobItemDecHistoryColumn.JobItemHistoryId)];
+			entity.JobItemHistoryId = (System.Int32)reader[((int)JobItemDecHistoryColumn.JobItemHistoryId - 1)];
 			// The original key is read by column name, so the result set must carry columns named
 			// JobItemHistoryID and JobDecHistoryID as well as the ordinal positions.
 			entity.OriginalJobItemHistoryId = (System.Int32)reader["JobItemHistoryID"];
-			entity.JobDecHistoryId = (System.Int32)reader[((int)JobItemDecHistoryColumn.JobDecHistoryId)];
+			entity.JobDecHistoryId = (System.Int32)reader[((int)JobItemDecHistoryColumn.JobDecHistoryId - 1)];
 			entity.OriginalJobDecHistoryId = (System.Int32)reader["JobDecHistoryID"];
-			entity.JobHistoryId = (System.Int32)reader[((int)JobItemDecHistoryColumn.JobHistoryId)];
+			entity.JobHistoryId = (System.Int32)reader[((int)JobItemDecHistoryColumn.JobHistoryId - 1)];
 			
 			entity.AcceptChanges();
 		}

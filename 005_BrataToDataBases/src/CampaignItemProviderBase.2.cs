@@ -10,7 +10,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {
@@ -377,7 +376,7 @@ namespace BrataTo.Data.Bases
 				// if the CampaignItem is new or we force the deserialization from db or the entity is not tracked,then hydrate it
 				if (!enableEntityTracking || (c as EntityBase).EntityState == EntityState.Added || (enableEntityTracking && (currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged || currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged)))
 				{
-					(c as IEntityPersistable).SuppressEntityEvents = true;
+					(c as IEntity).SuppressEntityEvents = true;
 					// Columns are read by position, so the query must return ID, CampaignID,
 					// ItemID, Quantity, UnitPrice, DiscountPercent, Description in that order.
 					// Each cast unboxes directly, so a column whose database type differs, such as
@@ -394,8 +393,8 @@ namespace BrataTo.Data.Bases
 					// unchanged, with the database values as its originals. If either step is
 					// skipped, the next Save treats the freshly loaded values as edits.
 					c.AcceptChanges();
-					(c as IEntityPersistable).SuppressEntityEvents = false;
-					(c as IEntity).CopyCurrentColumnsToOriginal();
+					(c as IEntity).SuppressEntityEvents = false;
+					(c as EntityBase).CopyCurrentColumnsToOriginal();
 				}
 
 				// The same tracked instance can be added more than once if the reader returns

@@ -6,7 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {	

@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {
@@ -229,7 +228,7 @@ namespace BrataTo.Data.Bases
 				// if the CampaignResult is new or we force the deserialization from db or the entity is not tracked,then hydrate it
 				if (!enableEntityTracking || (c as EntityBase).EntityState == EntityState.Added || (enableEntityTracking && (currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged || currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged)))
 				{
-					(c as IEntityPersistable).SuppressEntityEvents = true;
+					(c as IEntity).SuppressEntityEvents = true;
 					// Columns are read by position: ID (int) first, then Name. An unboxing cast to
 					// the wrong type throws InvalidCastException.
 					c.Id = (System.Int32)reader[0];
@@ -238,8 +237,8 @@ namespace BrataTo.Data.Bases
 					// Accepting and then copying to the originals makes the loaded values the
 					// baseline that later change tracking compares against.
 					c.AcceptChanges();
-					(c as IEntityPersistable).SuppressEntityEvents = false;
-					(c as IEntity).CopyCurrentColumnsToOriginal();
+					(c as IEntity).SuppressEntityEvents = false;
+					(c as EntityBase).CopyCurrentColumnsToOriginal();
 				}
 
 				rows.Add(c);

@@ -15,67 +15,36 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 #region BrataTo.Entities - Custom Namespaces
 
 	
-	using BrataTo.Entities.NewsView;
 	
-	using BrataTo.Entities.CustomersView;
 	
-	using BrataTo.Entities.ItemsBrowserView;
 	
-	using BrataTo.Entities.ItemHistoryView;
 	
-	using BrataTo.Entities.CustomerNotesView;
 	
-	using BrataTo.Entities.ItemListView;
 	
-	using BrataTo.Entities.CustomerNotesView2;
 	
-	using BrataTo.Entities.CustomerMessagesView;
 	
-	using BrataTo.Entities.ReservationsView;
 	
-	using BrataTo.Entities.InventoryRequiredView;
 	
-	using BrataTo.Entities.ItemCostMatrixView;
 	
-	using BrataTo.Entities.CleanupItemView;
 	
-	using BrataTo.Entities.ScanJobItemView;
 	
-	using BrataTo.Entities.ScanJobReferenceView;
 	
-	using BrataTo.Entities.ItemPricingView;
 	
-	using BrataTo.Entities.ViewPackagingView;
 	
-	using BrataTo.Entities.ItemsWithoutWarehouseMGroupView;
 	
-	using BrataTo.Entities.ItemNoLongerApplicableView;
 	
-	using BrataTo.Entities.UnlinkedStandardItemsView;
 	
-	using BrataTo.Entities.ConsignmentQtyView;
 	
-	using BrataTo.Entities.ConsignmentValueView;
 	
-	using BrataTo.Entities.FirstTimeVerticalPivotStringView;
 	
-	using BrataTo.Entities.TheFirstPivotView;
 	
-	using BrataTo.Entities.OrderHistoryView;
 	
-	using BrataTo.Entities.ItemListWithCostView;
 	
-	using BrataTo.Entities.SecondPivotLinkView;
 	
-	using BrataTo.Entities.NewPurchHistView;
 	
-	using BrataTo.Entities.NewPurchHistCostView;
 	
-	using BrataTo.Entities.PurchHistMarkupView;
 	
-	using BrataTo.Entities.PriceListView;
 	
-	using BrataTo.Entities.ItemListWithCostAndQtyView;
 	
 
 #endregion
@@ -1415,7 +1384,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="childTypes">.NET Type Array of child <see cref="IEntity"/> types to deep save.</param>
 		/// <param name="innerList">A strongly typed <see cref="DeepSession"/> instance which is used to maintain a list of what child <see cref="IEntity"/> types have been deep saved.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.Colour entity, Bases.DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.Colour entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 
 			// A null entity reports failure instead of throwing.

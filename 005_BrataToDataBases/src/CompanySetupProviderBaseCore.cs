@@ -17,7 +17,6 @@ using System.Data.SqlTypes;
 using System.Text;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Entlib = Microsoft.Practices.EnterpriseLibrary.Common;
 
 using BrataTo.Entities;
 using BrataTo.Data;

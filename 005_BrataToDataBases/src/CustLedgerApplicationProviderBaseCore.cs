@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 using BrataTo.Data.Bases;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

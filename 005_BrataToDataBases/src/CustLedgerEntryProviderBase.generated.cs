@@ -1,6 +1,5 @@
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.Validation;
 
 namespace BrataTo.Data.Bases
 {

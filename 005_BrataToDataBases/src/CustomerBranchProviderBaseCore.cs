@@ -857,7 +857,7 @@ namespace BrataTo.Data.Bases
 					// "CustomerBranch|42". Any other load of the same row will reuse this same
 					// cached instance.
 					key = new System.Text.StringBuilder("CustomerBranch")
-					.Append("|").Append((System.Int32)reader[(int)CustomerBranchColumn.Id]).ToString();
+					.Append("|").Append((System.Int32)reader[(int)CustomerBranchColumn.Id - 1]).ToString();
 					c = EntityManager.LocateOrCreate<CustomerBranch>(
 					key.ToString(), // EntityTrackingKey
 					"CustomerBranch",  //Creational Type
@@ -886,28 +886,28 @@ namespace BrataTo.Data.Bases
 					)
 				{
 					c.SuppressEntityEvents = true;
-					c.Id = (System.Int32)reader[(int)CustomerBranchColumn.Id];
-				c.CustomerId = (reader.IsDBNull(((int)CustomerBranchColumn.CustomerId)))?null:(System.Int32?)reader[(int)CustomerBranchColumn.CustomerId];
-				c.ContactName = (reader.IsDBNull(((int)CustomerBranchColumn.ContactName)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactName];
-				c.Address1 = (reader.IsDBNull(((int)CustomerBranchColumn.Address1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address1];
-				c.Address2 = (reader.IsDBNull(((int)CustomerBranchColumn.Address2)))?null:(System.String)reader[(int)CustomerBranchColumn.Address2];
-				c.Address3 = (reader.IsDBNull(((int)CustomerBranchColumn.Address3)))?null:(System.String)reader[(int)CustomerBranchColumn.Address3];
-				c.Name = (reader.IsDBNull(((int)CustomerBranchColumn.Name)))?null:(System.String)reader[(int)CustomerBranchColumn.Name];
+					c.Id = (System.Int32)reader[(int)CustomerBranchColumn.Id - 1];
+				c.CustomerId = (reader.IsDBNull(((int)CustomerBranchColumn.CustomerId - 1)))?null:(System.Int32?)reader[(int)CustomerBranchColumn.CustomerId - 1];
+				c.ContactName = (reader.IsDBNull(((int)CustomerBranchColumn.ContactName - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactName - 1];
+				c.Address1 = (reader.IsDBNull(((int)CustomerBranchColumn.Address1 - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address1 - 1];
+				c.Address2 = (reader.IsDBNull(((int)CustomerBranchColumn.Address2 - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address2 - 1];
+				c.Address3 = (reader.IsDBNull(((int)CustomerBranchColumn.Address3 - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address3 - 1];
+				c.Name = (reader.IsDBNull(((int)CustomerBranchColumn.Name - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Name - 1];
 				// Inactive is cast without a DBNull check, so a null in that column throws an
 				// InvalidCastException. Id is handled the same way.
-				c.Inactive = (System.Boolean)reader[(int)CustomerBranchColumn.Inactive];
-				c.Notes = (reader.IsDBNull(((int)CustomerBranchColumn.Notes)))?null:(System.String)reader[(int)CustomerBranchColumn.Notes];
-				c.ContactTitle = (reader.IsDBNull(((int)CustomerBranchColumn.ContactTitle)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactTitle];
-				c.Phone = (reader.IsDBNull(((int)CustomerBranchColumn.Phone)))?null:(System.String)reader[(int)CustomerBranchColumn.Phone];
-				c.Fax = (reader.IsDBNull(((int)CustomerBranchColumn.Fax)))?null:(System.String)reader[(int)CustomerBranchColumn.Fax];
-				c.Email = (reader.IsDBNull(((int)CustomerBranchColumn.Email)))?null:(System.String)reader[(int)CustomerBranchColumn.Email];
-				c.MobPhone = (reader.IsDBNull(((int)CustomerBranchColumn.MobPhone)))?null:(System.String)reader[(int)CustomerBranchColumn.MobPhone];
+				c.Inactive = (System.Boolean)reader[(int)CustomerBranchColumn.Inactive - 1];
+				c.Notes = (reader.IsDBNull(((int)CustomerBranchColumn.Notes - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Notes - 1];
+				c.ContactTitle = (reader.IsDBNull(((int)CustomerBranchColumn.ContactTitle - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactTitle - 1];
+				c.Phone = (reader.IsDBNull(((int)CustomerBranchColumn.Phone - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Phone - 1];
+				c.Fax = (reader.IsDBNull(((int)CustomerBranchColumn.Fax - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Fax - 1];
+				c.Email = (reader.IsDBNull(((int)CustomerBranchColumn.Email - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Email - 1];
+				c.MobPhone = (reader.IsDBNull(((int)CustomerBranchColumn.MobPhone - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.MobPhone - 1];
 				// Ts holds the row version that Delete passes back.
-				c.Ts = (reader.IsDBNull(((int)CustomerBranchColumn.Ts)))?null:(System.Byte[])reader[(int)CustomerBranchColumn.Ts];
-				c.State = (reader.IsDBNull(((int)CustomerBranchColumn.State)))?null:(System.String)reader[(int)CustomerBranchColumn.State];
-				c.City = (reader.IsDBNull(((int)CustomerBranchColumn.City)))?null:(System.String)reader[(int)CustomerBranchColumn.City];
-				c.PostCode = (reader.IsDBNull(((int)CustomerBranchColumn.PostCode)))?null:(System.String)reader[(int)CustomerBranchColumn.PostCode];
-				c.WebsiteId = (reader.IsDBNull(((int)CustomerBranchColumn.WebsiteId)))?null:(System.String)reader[(int)CustomerBranchColumn.WebsiteId];
+				c.Ts = (reader.IsDBNull(((int)CustomerBranchColumn.Ts - 1)))?null:(System.Byte[])reader[(int)CustomerBranchColumn.Ts - 1];
+				c.State = (reader.IsDBNull(((int)CustomerBranchColumn.State - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.State - 1];
+				c.City = (reader.IsDBNull(((int)CustomerBranchColumn.City - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.City - 1];
+				c.PostCode = (reader.IsDBNull(((int)CustomerBranchColumn.PostCode - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.PostCode - 1];
+				c.WebsiteId = (reader.IsDBNull(((int)CustomerBranchColumn.WebsiteId - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.WebsiteId - 1];
 				// The key stays null when the entity factory is off, so entities built with new
 				// are never given a tracking key.
 				c.EntityTrackingKey = key;
@@ -938,25 +938,25 @@ namespace BrataTo.Data.Bases
 			// called.
 			if (!reader.Read())
 				return;
-			entity.Id = (System.Int32)reader[(int)CustomerBranchColumn.Id];
-			entity.CustomerId = (reader.IsDBNull(((int)CustomerBranchColumn.CustomerId)))?null:(System.Int32?)reader[(int)CustomerBranchColumn.CustomerId];
-			entity.ContactName = (reader.IsDBNull(((int)CustomerBranchColumn.ContactName)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactName];
-			entity.Address1 = (reader.IsDBNull(((int)CustomerBranchColumn.Address1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address1];
-			entity.Address2 = (reader.IsDBNull(((int)CustomerBranchColumn.Address2)))?null:(System.String)reader[(int)CustomerBranchColumn.Address2];
-			entity.Address3 = (reader.IsDBNull(((int)CustomerBranchColumn.Address3)))?null:(System.String)reader[(int)CustomerBranchColumn.Address3];
-			entity.Name = (reader.IsDBNull(((int)CustomerBranchColumn.Name)))?null:(System.String)reader[(int)CustomerBranchColumn.Name];
-			entity.Inactive = (System.Boolean)reader[(int)CustomerBranchColumn.Inactive];
-			entity.Notes = (reader.IsDBNull(((int)CustomerBranchColumn.Notes)))?null:(System.String)reader[(int)CustomerBranchColumn.Notes];
-			entity.ContactTitle = (reader.IsDBNull(((int)CustomerBranchColumn.ContactTitle)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactTitle];
-			entity.Phone = (reader.IsDBNull(((int)CustomerBranchColumn.Phone)))?null:(System.String)reader[(int)CustomerBranchColumn.Phone];
-			entity.Fax = (reader.IsDBNull(((int)CustomerBranchColumn.Fax)))?null:(System.String)reader[(int)CustomerBranchColumn.Fax];
-			entity.Email = (reader.IsDBNull(((int)CustomerBranchColumn.Email)))?null:(System.String)reader[(int)CustomerBranchColumn.Email];
-			entity.MobPhone = (reader.IsDBNull(((int)CustomerBranchColumn.MobPhone)))?null:(System.String)reader[(int)CustomerBranchColumn.MobPhone];
-			entity.Ts = (reader.IsDBNull(((int)CustomerBranchColumn.Ts)))?null:(System.Byte[])reader[(int)CustomerBranchColumn.Ts];
-			entity.State = (reader.IsDBNull(((int)CustomerBranchColumn.State)))?null:(System.String)reader[(int)CustomerBranchColumn.State];
-			entity.City = (reader.IsDBNull(((int)CustomerBranchColumn.City)))?null:(System.String)reader[(int)CustomerBranchColumn.City];
-			entity.PostCode = (reader.IsDBNull(((int)CustomerBranchColumn.PostCode)))?null:(System.String)reader[(int)CustomerBranchColumn.PostCode];
-			entity.WebsiteId = (reader.IsDBNull(((int)CustomerBranchColumn.WebsiteId)))?null:(System.String)reader[(int)CustomerBranchColumn.WebsiteId];
+			entity.Id = (System.Int32)reader[(int)CustomerBranchColumn.Id - 1];
+			entity.CustomerId = (reader.IsDBNull(((int)CustomerBranchColumn.CustomerId - 1)))?null:(System.Int32?)reader[(int)CustomerBranchColumn.CustomerId - 1];
+			entity.ContactName = (reader.IsDBNull(((int)CustomerBranchColumn.ContactName - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactName - 1];
+			entity.Address1 = (reader.IsDBNull(((int)CustomerBranchColumn.Address1 - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address1 - 1];
+			entity.Address2 = (reader.IsDBNull(((int)CustomerBranchColumn.Address2 - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address2 - 1];
+			entity.Address3 = (reader.IsDBNull(((int)CustomerBranchColumn.Address3 - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Address3 - 1];
+			entity.Name = (reader.IsDBNull(((int)CustomerBranchColumn.Name - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Name - 1];
+			entity.Inactive = (System.Boolean)reader[(int)CustomerBranchColumn.Inactive - 1];
+			entity.Notes = (reader.IsDBNull(((int)CustomerBranchColumn.Notes - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Notes - 1];
+			entity.ContactTitle = (reader.IsDBNull(((int)CustomerBranchColumn.ContactTitle - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.ContactTitle - 1];
+			entity.Phone = (reader.IsDBNull(((int)CustomerBranchColumn.Phone - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Phone - 1];
+			entity.Fax = (reader.IsDBNull(((int)CustomerBranchColumn.Fax - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Fax - 1];
+			entity.Email = (reader.IsDBNull(((int)CustomerBranchColumn.Email - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.Email - 1];
+			entity.MobPhone = (reader.IsDBNull(((int)CustomerBranchColumn.MobPhone - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.MobPhone - 1];
+			entity.Ts = (reader.IsDBNull(((int)CustomerBranchColumn.Ts - 1)))?null:(System.Byte[])reader[(int)CustomerBranchColumn.Ts - 1];
+			entity.State = (reader.IsDBNull(((int)CustomerBranchColumn.State - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.State - 1];
+			entity.City = (reader.IsDBNull(((int)CustomerBranchColumn.City - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.City - 1];
+			entity.PostCode = (reader.IsDBNull(((int)CustomerBranchColumn.PostCode - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.PostCode - 1];
+			entity.WebsiteId = (reader.IsDBNull(((int)CustomerBranchColumn.WebsiteId - 1)))?null:(System.String)reader[(int)CustomerBranchColumn.WebsiteId - 1];
 			// Unlike Fill, this sets no tracking key and does not copy current values to the
 			// originals.
 			entity.AcceptChanges();

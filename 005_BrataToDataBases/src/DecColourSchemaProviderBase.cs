@@ -3,7 +3,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using BrataTo.Entities;
-using BrataTo.Entities.Tools;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using BrataTo;
 using BrataTo.Entities;
 using BrataTo.Data;
 using System.Data.Common;

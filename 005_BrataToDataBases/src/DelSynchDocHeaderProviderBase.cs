@@ -1,7 +1,6 @@
 #region Using Directives
 using System.Data.SqlClient;
 
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using BrataTo.Entities;	

@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Validators;
-using BrataTo.Entities.Extensions;
 
 namespace BrataTo.Data.Bases
 {	

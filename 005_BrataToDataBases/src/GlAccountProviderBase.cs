@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using BrataTo.Entities.Validators;
-using BrataTo.Entities.Extensions;
 
 namespace BrataTo.Data.Bases
 {	

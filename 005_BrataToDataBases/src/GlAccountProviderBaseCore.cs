@@ -703,7 +703,7 @@ namespace BrataTo.Data.Bases
 				// PreserveChanges meets an unchanged entity, or when DiscardChanges meets a
 				// changed one; otherwise a tracked entity with pending edits keeps them and is
 				// added to the collection as it stands.
-				if (!enableEntityTracking || c.EntityState == EntityState.Added || ((enableEntityTracking) && ((currentLoadPolicy == BrataTo.Data.LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) || (currentLoadPolicy == BrataTo.Data.LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged))))
+				if (!enableEntityTracking || c.EntityState == EntityState.Added || ((enableEntityTracking) && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged))))
 				{
 					// Events are suppressed while columns are assigned so loading the row does not
 					// raise change notifications for each property.

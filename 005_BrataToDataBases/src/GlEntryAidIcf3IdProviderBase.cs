@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo;
 #endregion
 
 namespace BrataTo.Data.Bases

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {	

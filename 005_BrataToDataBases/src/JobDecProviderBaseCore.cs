@@ -2224,7 +2224,7 @@ namespace BrataTo.Data.Bases
 				pkItems = new object[1];
 				pkItems[0] = (entity.UnitId == null) ? 0 : entity.UnitId.GetValueOrDefault();
 
-				Unit tmpEntity = EntityManager.LocateEntity<Unit>(EntityLocator.ConstructKeyFromPkItems(typeof(Unit), pkItems), DataRepository.Provider.EnableEntityTracking);
+				BrataTo.Entities.Unit tmpEntity = EntityManager.LocateEntity<BrataTo.Entities.Unit>(EntityLocator.ConstructKeyFromPkItems(typeof(BrataTo.Entities.Unit), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// load it if not found in the Entity Tracking Dictionary
 				if (tmpEntity != null)

@@ -6,8 +6,6 @@ namespace BrataTo.Data.Bases
 	using System.Data.SqlClient;
 	
 	//microsoft entlib
-	using Microsoft.Practices.EnterpriseLibrary.Common;
-	using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
 	
 	using Microsoft.Practices.ObjectBuilder;

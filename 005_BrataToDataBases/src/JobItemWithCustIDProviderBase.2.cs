@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 using BrataTo.Data.Bases;
 
 #region BrataTo.Data - Application Code Generator

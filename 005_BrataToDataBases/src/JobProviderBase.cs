@@ -47,7 +47,7 @@ namespace BrataTo.Data.Bases
 			// Only new jobs whose type is not UsualJob take a number from their type's sequence;
 			// existing jobs keep their number, and usual jobs keep whatever Number was set on
 			// them.
-			if(entity.IsNew && entity.Type != (int)Enum.JobType.UsualJob)
+			if(entity.IsNew && entity.Type != (int)Job.JobType.Job)
 				entity.Number = GetNextKey(entity.Type);
 
 			return base.Save(entity);
@@ -62,7 +62,7 @@ namespace BrataTo.Data.Bases
 		{
 			// The number is taken before the transactional save, so the sequence advances even if
 			// the transaction later rolls back.
-			if (entity.IsNew && entity.Type != (int)Enum.JobType.UsualJob)
+			if (entity.IsNew && entity.Type != (int)Job.JobType.Job)
 				entity.Number = GetNextKey(entity.Type);
 			return base.Save(mgr, entity);
 		}

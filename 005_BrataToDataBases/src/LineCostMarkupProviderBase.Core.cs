@@ -9,8 +9,6 @@ namespace BrataTo.Data.Bases
 	using System.Collections.Generic;
 	
 	//microsoft entlib
-	using Microsoft.Practices.EnterpriseLibrary.Common;
-	using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
 	
 	using Microsoft.Practices.ObjectBuilder;
@@ -449,7 +447,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="deepLoadType">Type of deep load method to use.</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> of Collections already fetched</param>
-		public override void DeepLoad(TransactionManager transactionManager, BrataTo.Entities.LineCostMarkup entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, BrataTo.Entities.LineCostMarkup entity, bool deep, BrataTo.Data.DeepLoadType deepLoadType, Type[] childTypes, BrataTo.Data.DeepSession innerList)
 		{
 			if (entity == null) return;
 
@@ -504,7 +502,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="deepSaveType">Type of deep save method to use.</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> of Collections already saved</param>
-		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.LineCostMarkup entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.LineCostMarkup entity, BrataTo.Data.DeepSaveType deepSaveType, Type[] childTypes, BrataTo.Data.DeepSession innerList)
 		{
 			if (entity == null) return false;
 

@@ -7,7 +7,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 #endregion
 

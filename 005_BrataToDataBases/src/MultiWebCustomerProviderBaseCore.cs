@@ -11,8 +11,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
-using BrataTo;
 
 namespace BrataTo.Data.Bases
 {	

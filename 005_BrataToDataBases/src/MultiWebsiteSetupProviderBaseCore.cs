@@ -708,7 +708,7 @@ namespace BrataTo.Data.Bases
 					c.MagIsSingleWebsite = (System.Boolean)reader[((int)MultiWebsiteSetupColumn.MagIsSingleWebsite - 1)];
 					// The enum member's spelling differs from the property name. Both must stay as
 					// they are to match their declarations.
-					c.MagAccountPaymentMethodId = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodID - 1)))?null:(System.String)reader[((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodID - 1)];
+					c.MagAccountPaymentMethodId = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodId - 1)))?null:(System.String)reader[((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodId - 1)];
 					c.PrefixItemSkuWithWebsiteId = (System.Boolean)reader[((int)MultiWebsiteSetupColumn.PrefixItemSkuWithWebsiteId - 1)];
 					c.TaxCodeId = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.TaxCodeId - 1)))?null:(System.Int32?)reader[((int)MultiWebsiteSetupColumn.TaxCodeId - 1)];
 					c.WebPricesIncTax = (System.Boolean)reader[((int)MultiWebsiteSetupColumn.WebPricesIncTax - 1)];
@@ -820,7 +820,7 @@ namespace BrataTo.Data.Bases
 			entity.LinkProductsToCustGroupsViaId = (System.Byte)reader[((int)MultiWebsiteSetupColumn.LinkProductsToCustGroupsViaId - 1)];
 			entity.MagCustGroupsCatalogAttCode = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.MagCustGroupsCatalogAttCode - 1)))?null:(System.String)reader[((int)MultiWebsiteSetupColumn.MagCustGroupsCatalogAttCode - 1)];
 			entity.MagIsSingleWebsite = (System.Boolean)reader[((int)MultiWebsiteSetupColumn.MagIsSingleWebsite - 1)];
-			entity.MagAccountPaymentMethodId = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodID - 1)))?null:(System.String)reader[((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodID - 1)];
+			entity.MagAccountPaymentMethodId = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodId - 1)))?null:(System.String)reader[((int)MultiWebsiteSetupColumn.MagAccountPaymentMethodId - 1)];
 			entity.PrefixItemSkuWithWebsiteId = (System.Boolean)reader[((int)MultiWebsiteSetupColumn.PrefixItemSkuWithWebsiteId - 1)];
 			entity.TaxCodeId = (reader.IsDBNull(((int)MultiWebsiteSetupColumn.TaxCodeId - 1)))?null:(System.Int32?)reader[((int)MultiWebsiteSetupColumn.TaxCodeId - 1)];
 			entity.WebPricesIncTax = (System.Boolean)reader[((int)MultiWebsiteSetupColumn.WebPricesIncTax - 1)];

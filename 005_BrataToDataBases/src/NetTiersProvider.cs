@@ -2,7 +2,6 @@ using System;
 
 
 using BrataTo.Entities;
-using BrataTo.Entities.Query;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 

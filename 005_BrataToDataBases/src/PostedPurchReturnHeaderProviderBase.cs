@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Entities.Specialized;
 
 namespace BrataTo.Data.Bases
 {

@@ -1,5 +1,4 @@
 using BrataTo.Entities;
-using BrataTo.Entities.Extended;
 using BrataTo.Data;
 
 namespace BrataTo.Data.Bases

@@ -9,7 +9,6 @@ using System.Data.SqlTypes;
 using System.Text;
 
 using BrataTo.Entities;
-using at = BrataTo.Entities.Attributes;
 
 using BrataTo.Data;
 using BrataTo.Data.Bases;

@@ -1,6 +1,5 @@
 using System;
 using BrataTo.Entities;
-using BrataTo.Entities.Extended;
 using BrataTo.Data;
 
 namespace BrataTo.Data.Bases

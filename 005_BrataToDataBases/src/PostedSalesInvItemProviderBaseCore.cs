@@ -1131,8 +1131,8 @@ namespace BrataTo.Data.Bases
 				if (!enableEntityTracking ||
 					c.EntityState == EntityState.Added // if it's a new item.. fill it even if it's "HasChanges" because there will be nothing to loose
 					|| (enableEntityTracking && (
-						(currentLoadPolicy == BrataTo.Entities.LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged)
-						|| (currentLoadPolicy == BrataTo.Entities.LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged)
+						(currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged)
+						|| (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged)
 						)
 					   )
 				   )

@@ -1,6 +1,5 @@
 #region Using Directives
 using BrataTo.Entities;
-using BrataTo;
 
 using System;
 using System.Data;

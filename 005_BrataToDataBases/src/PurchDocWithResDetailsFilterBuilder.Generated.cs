@@ -2,7 +2,6 @@
 
 using System;
 using BrataTo.Entities;
-using BrataToLib.Utility;
 
 using Microsoft.Win32;
 #endregion

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using BrataTo.Entities;
-using BrataToLib.Utility;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 #endregion

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using BrataTo.Entities;
-using BrataToLib.Utility;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 #endregion

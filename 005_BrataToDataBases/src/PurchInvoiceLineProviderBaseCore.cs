@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {	

@@ -2,7 +2,6 @@
 
 using BrataTo.Data.Bases;
 
-using BrataTo.Utilities;
 using BrataTo.Entities;
 using BrataTo.Data;
 

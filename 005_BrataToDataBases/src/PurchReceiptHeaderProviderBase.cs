@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {	

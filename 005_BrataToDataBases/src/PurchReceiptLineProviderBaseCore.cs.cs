@@ -833,7 +833,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="deep">Boolean. Set to true if you wish to retrieve child client-side PropertyCollections in all child objects in the object graph (true), or set false if you wish to retrieve child PropertyCollections only 1 level deep (false).</param>
 		/// <param name="deepLoadType">DeepLoadType Enumeration to Exclude or Include object types during the load.</param>
 		/// <param name="childTypes">BrataTo.Entities.PurchReceiptLine Property Collection Type Array To Include or Exclude from Load </param>
-		/// <param name="innerList">A <see cref="BrataTo.Entities.DeepSession"/> instance that is used to keep track of entities already loaded in a DeepLoad operation, Internal Implementation</param>
+		/// <param name="innerList">A <see cref="BrataTo.Data.DeepSession"/> instance that is used to keep track of entities already loaded in a DeepLoad operation, Internal Implementation</param>
 		/// <remarks>It's preferable to first load the root parent <see cref="IEntity"/> without loading it's children, 
 		/// and then use the .With syntax in the <see cref="StringFilter"/> method as a comma delimited string.</remarks>
 		/// <example>DataRepository.PurchReceiptLineProvider.DeepLoad(transactionManager, entity, deep, loadType, childTypes, innerList)</example>
@@ -1050,7 +1050,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="entity"><see cref="BrataTo.Entities.PurchReceiptLine"/> instance.</param>
 		/// <param name="deepSaveType">DeepSaveType Enumeration to Exclude or Include object types during the Save.</param>
 		/// <param name="childTypes">BrataTo.Entities.PurchReceiptLine Property Collection Type Array To Include or Exclude from Save </param>
-		/// <param name="innerList">A <see cref="BrataTo.Entities.DeepSession"/> instance that is used to keep track of entities already loaded in a DeepSave operation, Internal Implementation</param>
+		/// <param name="innerList">A <see cref="BrataTo.Data.DeepSession"/> instance that is used to keep track of entities already loaded in a DeepSave operation, Internal Implementation</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		/// <example>DataRepository.PurchReceiptLineProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList)</example>
 		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.PurchReceiptLine entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)

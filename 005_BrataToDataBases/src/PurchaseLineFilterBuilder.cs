@@ -1,6 +1,5 @@
 using System;
 using BrataTo.Entities;
-using BrataTo.Entities.Tools;
 
 namespace BrataTo.Data.Bases
 {

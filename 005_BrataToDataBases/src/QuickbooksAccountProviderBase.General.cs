@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using BrataTo.Utilities;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;

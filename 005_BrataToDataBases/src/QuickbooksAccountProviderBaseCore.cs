@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.Factories;
 using BrataTo.Data.Bases;
 	
 namespace BrataTo.Data.Bases

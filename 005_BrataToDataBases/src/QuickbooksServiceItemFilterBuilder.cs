@@ -4,9 +4,6 @@ namespace BrataTo.Data.Bases
 	using System;
 	using System.Data.SqlClient;
 
-	using NetTiers.Data;
-	using NetTiers.Utility;
-	using NetTiers.DataAccessLayer;
 	using BrataTo.Entities;
 	#endregion
 

@@ -4,9 +4,6 @@ namespace BrataTo.Data.Bases
 	using System;
 	using System.Data.SqlClient;
 	
-	using NetTiers.Data;
-	using NetTiers.DataAccessLayer;
-	using NetTiers.Utility;
 	using BrataTo.Entities;
 	#endregion
 

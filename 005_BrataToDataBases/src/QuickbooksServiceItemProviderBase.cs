@@ -4,9 +4,6 @@ namespace BrataTo.Data.Bases
 
 	using System.Data.SqlClient;
 	using System.Security.Cryptography;
-	using NetTiers.Data;
-	using NetTiers.Utility;
-	using NetTiers.DataAccessLayer;
 	using BrataTo.Entities;
 
 	#endregion

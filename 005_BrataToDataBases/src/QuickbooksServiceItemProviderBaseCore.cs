@@ -8,9 +8,6 @@ namespace BrataTo.Data.Bases
 	using System.Collections.Generic;
 	using System.Security.Cryptography;
 	using System.Text;
-	using NetTiers.Data;
-	using NetTiers.Utility;
-	using NetTiers.DataAccessLayer;
 	using BrataTo.Entities;
 
 	#endregion
@@ -475,7 +472,7 @@ namespace BrataTo.Data.Bases
 		/// third levels without having to write too much code.
 		/// </remarks>
 		/// <param name="entity"><see cref="QuickbooksServiceItem"/> instance.</param>
-		public override void DeepLoad(TransactionManager transactionManager, BrataTo.Entities.QuickbooksServiceItem entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, BrataTo.Entities.QuickbooksServiceItem entity, bool deep, BrataTo.Data.DeepLoadType deepLoadType, Type[] childTypes, BrataTo.Data.DeepSession innerList)
 		{
 			// A null entity is ignored rather than rejected, so callers can pass an unloaded
 			// reference without checking it first.
@@ -549,7 +546,7 @@ namespace BrataTo.Data.Bases
 		/// </remarks>
 		/// <param name="entity"><see cref="IEntity"/> instance.</param>
 		/// <returns>True if the save completed.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.QuickbooksServiceItem entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.QuickbooksServiceItem entity, BrataTo.Data.DeepSaveType deepSaveType, System.Type[] childTypes, BrataTo.Data.DeepSession innerList)
 		{
 			// A null entity is the only case that returns false. Every other path returns true,
 			// even if nothing was saved.

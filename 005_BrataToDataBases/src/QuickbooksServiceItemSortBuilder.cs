@@ -3,9 +3,6 @@ namespace BrataTo.Data.Bases
 	#region Using Directives
 	using System;
 	using System.Data.SqlClient;
-	using NetTiers.Data;
-	using NetTiers.Utility;
-	using NetTiers.DataAccessLayer;
 	using BrataTo.Entities;
 	#endregion
 

@@ -6,8 +6,6 @@ namespace BrataTo.Data.Bases
 	using System.Data.SqlClient;
 	
     using BrataTo.Data;
-    using BrataTo.Data.Common;
-    using BrataTo.Data.Rules;
     using BrataTo.Entities;
     
 	/// <summary>	

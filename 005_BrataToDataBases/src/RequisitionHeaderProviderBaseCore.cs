@@ -469,7 +469,7 @@ namespace BrataTo.Data.Bases
 		/// Use this method to load entity and their property
 		///  collections,sub-collections to N additional levels.
 		/// </remarks> 
-		public override void DeepLoad(TransactionManager transactionManager, BrataTo.Entities.RequisitionHeader entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, BrataTo.Entities.DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, BrataTo.Entities.RequisitionHeader entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, BrataTo.Data.DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -566,7 +566,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="childTypes">The <see cref="System.Type">Property Types</see> to exclude or include in deep saveing operation.</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		/// <returns>Returns true if deep save was successful.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.RequisitionHeader entity, DeepSaveType deepSaveType, System.Type[] childTypes, BrataTo.Entities.DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, BrataTo.Entities.RequisitionHeader entity, DeepSaveType deepSaveType, System.Type[] childTypes, BrataTo.Data.DeepSession innerList)
 		{
 			if (entity == null)
 			{

@@ -310,7 +310,7 @@ namespace BrataTo.Data.Bases
 							+ "|" + (long)reader[0];
 					// LocateOrCreate may return an instance already held by the entity manager, so
 					// the state check below has to run before any property is overwritten.
-					c = EntityManager.LocateOrCreate<BrataTo.Entities.ScheduleDateSetting>(
+					c = BrataTo.Entities.EntityManager.LocateOrCreate<BrataTo.Entities.ScheduleDateSetting>(
 						HashKey, 
 						"ScheduleDateSetting",
 						entityCreationFactoryType, enableEntityTracking); 
@@ -325,7 +325,7 @@ namespace BrataTo.Data.Bases
                 // written, PreserveChanges writes only over Unchanged instances so local edits
                 // survive, and DiscardChanges writes only over changed instances so they are reset
                 // to the database values.
-                if (!enableEntityTracking || c.EntityState == EntityState.Added || (enableEntityTracking && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged))))
+                if (!enableEntityTracking || c.EntityState == BrataTo.Entities.EntityState.Added || (enableEntityTracking && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == BrataTo.Entities.EntityState.Unchanged) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != BrataTo.Entities.EntityState.Unchanged))))
                 {
 				#region Set Properties
 				// Events are suppressed while columns are copied so that loading from the database

@@ -8,7 +8,6 @@ using System.Data.SqlTypes;
 
 using BrataTo.Entities;
 using BrataTo.Data;		
-using BrataTo.Data.SqlClient;
 
 #endregion
 

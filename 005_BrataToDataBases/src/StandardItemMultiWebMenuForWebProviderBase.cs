@@ -6,13 +6,11 @@ using System.Data.SqlTypes;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 using BrataTo.Entities;
-using BrataTo.Data.SqlClient;
 
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Xml.Serialization;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Data.Utility;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 
 using BrataTo.Entities;
 using BrataTo.Data;		
-using BrataTo.Data.SqlClient;
 
 #endregion
 

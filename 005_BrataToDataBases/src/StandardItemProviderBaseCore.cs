@@ -946,7 +946,7 @@ namespace BrataTo.Data.Bases
 				pkItems[0] = entity.ColourId ?? (int)0;
 				// The entity manager is checked first, so an already tracked colour is reused
 				// without a database call.
-				Colour tmpEntity = EntityManager.LocateEntity<Colour>(EntityLocator.ConstructKeyFromPkItems(typeof(Colour), pkItems), this.EnableEntityTracking);
+				Colour tmpEntity = EntityManager.LocateEntity<Colour>(EntityLocator.ConstructKeyFromPkItems(typeof(Colour), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// Load by Foreign Key relationship
 				if (tmpEntity!= null)
@@ -983,7 +983,7 @@ namespace BrataTo.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.CustomerId ?? (int)0;
 				// An already tracked customer is reused before the database is queried.
-				Customer tmpEntity = EntityManager.LocateEntity<Customer>(EntityLocator.ConstructKeyFromPkItems(typeof(Customer), pkItems), this.EnableEntityTracking);
+				Customer tmpEntity = EntityManager.LocateEntity<Customer>(EntityLocator.ConstructKeyFromPkItems(typeof(Customer), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// Load by Foreign Key relationship
 				if (tmpEntity!= null)
@@ -1017,7 +1017,7 @@ namespace BrataTo.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.ItemId ?? (int)0;
 				// An already tracked item is reused before the database is queried.
-				Item tmpEntity = EntityManager.LocateEntity<Item>(EntityLocator.ConstructKeyFromPkItems(typeof(Item), pkItems), this.EnableEntityTracking);
+				Item tmpEntity = EntityManager.LocateEntity<Item>(EntityLocator.ConstructKeyFromPkItems(typeof(Item), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// Load by Foreign Key relationship
 				if (tmpEntity!= null)
@@ -1051,7 +1051,7 @@ namespace BrataTo.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.SizeId ?? (int)0;
 				// An already tracked size is reused before the database is queried.
-				Sizet tmpEntity = EntityManager.LocateEntity<Sizet>(EntityLocator.ConstructKeyFromPkItems(typeof(Sizet), pkItems), this.EnableEntityTracking);
+				Sizet tmpEntity = EntityManager.LocateEntity<Sizet>(EntityLocator.ConstructKeyFromPkItems(typeof(Sizet), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// Load by Foreign Key relationship
 				if (tmpEntity!= null)

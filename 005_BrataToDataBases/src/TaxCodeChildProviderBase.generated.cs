@@ -2,7 +2,6 @@
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 #endregion
 

@@ -4,7 +4,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {

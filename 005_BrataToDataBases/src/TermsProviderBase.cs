@@ -3,7 +3,6 @@
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using BrataTo.Exceptions;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Data.Bases;

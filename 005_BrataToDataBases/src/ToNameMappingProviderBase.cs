@@ -3,9 +3,7 @@
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 
-using BrataTo;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 #endregion
 
 namespace BrataTo.Data.Bases

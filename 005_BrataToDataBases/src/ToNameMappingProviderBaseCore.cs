@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Tx;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 #endregion

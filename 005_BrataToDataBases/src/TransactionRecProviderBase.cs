@@ -2,7 +2,6 @@
 using System.Data.SqlClient;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Tx;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 #endregion

@@ -417,8 +417,8 @@ namespace BrataTo.Data.Bases
 				if (!enableEntityTracking ||
 					c.EntityState == EntityState.Added ||
 					(enableEntityTracking &&
-						((currentLoadPolicy == BrataTo.Data.LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) ||
-						 (currentLoadPolicy == BrataTo.Data.LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged)
+						((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) ||
+						 (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged)
 						)
 					)
 				   )

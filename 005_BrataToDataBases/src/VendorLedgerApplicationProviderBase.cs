@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 
-using BrataTo;
 using BrataTo.Data.Bases;
 using System.Collections.Generic;
 using BrataTo.Data;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 

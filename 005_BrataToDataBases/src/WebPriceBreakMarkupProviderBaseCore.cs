@@ -12,7 +12,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using BrataToControllers;
 
 
 namespace BrataTo.Data.Bases

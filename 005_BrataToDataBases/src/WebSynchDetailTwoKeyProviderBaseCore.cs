@@ -6,7 +6,6 @@ using System.Text;
 using System.Xml.Serialization;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {	

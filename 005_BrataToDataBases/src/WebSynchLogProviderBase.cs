@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient;
 
 namespace BrataTo.Data.Bases
 {	

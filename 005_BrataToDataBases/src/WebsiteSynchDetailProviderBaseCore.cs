@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Text;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.Factories;
 using System.Configuration;
 using System.Collections.Generic;
 namespace BrataTo.Data.Bases

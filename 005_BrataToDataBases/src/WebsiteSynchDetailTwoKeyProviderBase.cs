@@ -2,7 +2,6 @@ using System.Data.Common;
 
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.Factories;
 
 namespace BrataTo.Data.Bases
 {	

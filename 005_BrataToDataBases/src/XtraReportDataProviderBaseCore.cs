@@ -17,13 +17,13 @@ namespace BrataTo.Data.Bases
 	/// All custom XtraReportDataProvider inherits from this Base class.
 	///</summary>
 	#region XtraReportDataProviderBaseCore
-	public abstract class XtraReportDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.XtraReportData, BrataTo.Entities.XtraReportDalvoZa>
+	public abstract class XtraReportDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.XtraReportData, BrataTo.Entities.XtraReportDataKey>
 	{
 		#region CRUD Methods
 
 		#region "Delete Methods"
 		
-        public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.XtraReportDalvoZa key)
+        public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.XtraReportDataKey key)
         {
             // Only TypeId is taken from the key, since it is the whole primary key.
             return Delete(transactionManager, key.TypeId);
@@ -54,7 +54,7 @@ namespace BrataTo.Data.Bases
 		/// <remarks>Gets the item via its primary key(s).</remarks>
 		/// <returns>Returns an instance of the <see cref="XtraReportData"/> class.</returns>
 		/// <param name='transactionManager'>A <see cref="TransactionManager"/>  object.</param>
-		public override BrataTo.Entities.XtraReportData Get(TransactionManager transactionManager, BrataTo.Entities.XtraReportDalvoZa key, int start, int pageLength )
+		public override BrataTo.Entities.XtraReportData Get(TransactionManager transactionManager, BrataTo.Entities.XtraReportDataKey key, int start, int pageLength )
 		{
 			// Paging arguments are passed through even though the lookup is by primary key.
 			return GetByTypeId(transactionManager, key.TypeId, start, pageLength);
