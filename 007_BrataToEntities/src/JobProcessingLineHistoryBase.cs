@@ -22,6 +22,19 @@ namespace BrataTo.Entities
 			public string UserId;
 			public decimal? QuantityComplete;
 
+			private JobProcessingLine _jobProcessingLineIdSource;
+
+			/// <summary>
+			/// JobProcessingLineIdSource.
+			/// </summary>
+			[XmlIgnore]
+			[Browsable(false)]
+			public virtual JobProcessingLine JobProcessingLineIdSource
+			{
+				get { return _jobProcessingLineIdSource; }
+				set { _jobProcessingLineIdSource = value; }
+			}
+
 			public object Clone()
 			{
 				JobProcessingLineHistoryEntityData _tmp = new JobProcessingLineHistoryEntityData();
@@ -30,6 +43,10 @@ namespace BrataTo.Entities
 				_tmp.ChangeDate = ChangeDate;
 				_tmp.UserId = UserId;
 				_tmp.QuantityComplete = QuantityComplete;
+				if(this.JobProcessingLineIdSource != null)
+				{
+				    _tmp.JobProcessingLineIdSource = MakeCopyOf(this.JobProcessingLineIdSource) as JobProcessingLine;
+				}
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}
@@ -400,6 +417,21 @@ namespace BrataTo.Entities
 		}
 		#endregion
 
+		#region Source Foreign Key Property
+
+		/// <summary>
+		/// JobProcessingLineIdSource.
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		[Bindable(BindableSupport.Yes)]
+		public virtual JobProcessingLine JobProcessingLineIdSource
+		{
+			get { return entityData.JobProcessingLineIdSource; }
+			set { entityData.JobProcessingLineIdSource = value; }
+		}
+		#endregion
+
 		#region Source Table Information
 		[Browsable(false), XmlIgnore]
 		public override string TableName
@@ -509,6 +541,17 @@ namespace BrataTo.Entities
 			_tmp.ChangeDate = this.ChangeDate;
 			_tmp.UserId = this.UserId;
 			_tmp.QuantityComplete = this.QuantityComplete;
+			if(this.JobProcessingLineIdSource != null)
+			{
+				if(existingCopies.Contains(this.JobProcessingLineIdSource))
+				{
+					_tmp.JobProcessingLineIdSource = existingCopies[this.JobProcessingLineIdSource] as JobProcessingLine;
+				}
+				else
+				{
+					_tmp.JobProcessingLineIdSource = MakeCopyOf(this.JobProcessingLineIdSource, existingCopies) as JobProcessingLine;
+				}
+			}
 			_tmp.EntityState = this.EntityState;
 			_tmp.SuppressEntityEvents = false;
 			return _tmp;

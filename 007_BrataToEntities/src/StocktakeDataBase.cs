@@ -32,7 +32,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class StocktakeDataBase : EntityBase, IEditableObject
+	public abstract class StocktakeDataBase : EntityBase, IEntityId<StocktakeDalvoZa>, IEditableObject
 	{
 		#region Variable Declarations
 

@@ -135,6 +135,26 @@ namespace BrataTo.Entities
 			}
 		}
 
+		/// <summary>
+		/// Ends any pending edit of an entity of the list (a row added through the binding is committed,
+		/// an edit begun on the entity is ended) and gives the entity's state, so a save can pass over
+		/// deleted children.
+		/// </summary>
+		public EntityState EndEditing(T item)
+		{
+			int index = IndexOf(item);
+			if (index >= 0)
+			{
+				EndNew(index);
+			}
+			IEditableObject editable = item as IEditableObject;
+			if (editable != null)
+			{
+				editable.EndEdit();
+			}
+			return item.EntityState;
+		}
+
 		/// <summary>All entities now match the data source; the deleted ones are forgotten.</summary>
 		public void AcceptChanges()
 		{

@@ -45,6 +45,19 @@ namespace BrataTo.Entities
 			public string State;
 			public bool IsTaxAgency;
 
+			private TaxCode _taxCodeIdSource;
+
+			/// <summary>
+			/// TaxCodeIdSource.
+			/// </summary>
+			[XmlIgnore]
+			[Browsable(false)]
+			public virtual TaxCode TaxCodeIdSource
+			{
+				get { return _taxCodeIdSource; }
+				set { _taxCodeIdSource = value; }
+			}
+
 			public object Clone()
 			{
 				VendorEntityData _tmp = new VendorEntityData();
@@ -76,6 +89,10 @@ namespace BrataTo.Entities
 				_tmp.PostCode = PostCode;
 				_tmp.State = State;
 				_tmp.IsTaxAgency = IsTaxAgency;
+				if(this.TaxCodeIdSource != null)
+				{
+				    _tmp.TaxCodeIdSource = MakeCopyOf(this.TaxCodeIdSource) as TaxCode;
+				}
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}
@@ -2246,6 +2263,21 @@ namespace BrataTo.Entities
 		}
 		#endregion
 
+		#region Source Foreign Key Property
+
+		/// <summary>
+		/// TaxCodeIdSource.
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		[Bindable(BindableSupport.Yes)]
+		public virtual TaxCode TaxCodeIdSource
+		{
+			get { return entityData.TaxCodeIdSource; }
+			set { entityData.TaxCodeIdSource = value; }
+		}
+		#endregion
+
 		#region Source Table Information
 		[Browsable(false), XmlIgnore]
 		public override string TableName
@@ -2378,6 +2410,17 @@ namespace BrataTo.Entities
 			_tmp.PostCode = this.PostCode;
 			_tmp.State = this.State;
 			_tmp.IsTaxAgency = this.IsTaxAgency;
+			if(this.TaxCodeIdSource != null)
+			{
+				if(existingCopies.Contains(this.TaxCodeIdSource))
+				{
+					_tmp.TaxCodeIdSource = existingCopies[this.TaxCodeIdSource] as TaxCode;
+				}
+				else
+				{
+					_tmp.TaxCodeIdSource = MakeCopyOf(this.TaxCodeIdSource, existingCopies) as TaxCode;
+				}
+			}
 			_tmp.EntityState = this.EntityState;
 			_tmp.SuppressEntityEvents = false;
 			return _tmp;
