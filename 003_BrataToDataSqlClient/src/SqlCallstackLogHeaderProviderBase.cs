@@ -11,7 +11,6 @@ using BrataTo.Entities;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Configuration;
 #endregion
 
 namespace BrataTo.Data.SqlClient

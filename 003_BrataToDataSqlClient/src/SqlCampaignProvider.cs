@@ -36,9 +36,9 @@ namespace BrataTo.Data.SqlClient
             // locals above. All nine are decimal?, so putting two in the wrong place still
             // compiles but fills the wrong fields.
             this.GetAllocationDetails(entity.Id, dateFrom, dateTo,
-                out allocInvItemAmountIncTaxC, out allocInvItemAmountExTaxC, out allocInvDecAmountIncTaxC,
-                out allocInvDecAmountExTaxC, out allocInvItemCostC, out allocInvDecCostC,
-                out allocAppPaymentAmountC, out allocPaymentDIscAmountC, out allocPrepaymentAmountC);
+                ref allocInvItemAmountIncTaxC, ref allocInvItemAmountExTaxC, ref allocInvDecAmountIncTaxC,
+                ref allocInvDecAmountExTaxC, ref allocInvItemCostC, ref allocInvDecCostC,
+                ref allocAppPaymentAmountC, ref allocPaymentDIscAmountC, ref allocPrepaymentAmountC);
 
             // Every field is overwritten with whatever the query returned, including null. Values
             // left over from an earlier range are therefore never kept.
@@ -64,8 +64,8 @@ namespace BrataTo.Data.SqlClient
             // The arguments follow the base method's parameter order, so they must stay in step
             // with its signature.
             this.GetDiscountFinancials(entity.Id, dateFrom, dateTo,
-                out discountInvItemAmountIncTaxC, out discountInvItemAmountExTaxC,
-                out discountInvItemCostC);
+                ref discountInvItemAmountIncTaxC, ref discountInvItemAmountExTaxC,
+                ref discountInvItemCostC);
 
             entity.DiscountInvItemAmountExTaxC = discountInvItemAmountExTaxC;
             entity.DiscountInvItemAmountIncTaxC = discountInvItemAmountIncTaxC;
@@ -83,8 +83,8 @@ namespace BrataTo.Data.SqlClient
             // As with the discount totals, the argument positions must match the base method's
             // signature.
             this.GetPriceFinancials(entity.Id, dateFrom, dateTo,
-                out priceInvItemAmountIncTaxC, out priceInvItemAmountExTaxC,
-                out priceInvItemCostC);
+                ref priceInvItemAmountIncTaxC, ref priceInvItemAmountExTaxC,
+                ref priceInvItemCostC);
 
             entity.PriceInvItemAmountExTaxC = priceInvItemAmountExTaxC;
             entity.PriceInvItemAmountIncTaxC = priceInvItemAmountIncTaxC;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data.Common;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Data.SqlClient.Base;
 using BrataTo.Data.Bases;
 
 #endregion

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql.ConfigurationNode;
 
 using BrataTo.Data;
 using BrataTo.Data.Bases;

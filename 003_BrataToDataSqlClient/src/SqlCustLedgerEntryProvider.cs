@@ -4,7 +4,6 @@ using System;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql.ConfigurationNode;
 using BrataTo.Entities;
 using BrataTo.Data;
 using BrataTo.Data.Bases;

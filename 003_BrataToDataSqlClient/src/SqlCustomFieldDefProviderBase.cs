@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using System.Data.Common;
 
-using SqlParameterConverters = BrataTo.Data.SqlClient.Utility;
 
 using BrataTo.Entities;
 using BrataTo.Data;

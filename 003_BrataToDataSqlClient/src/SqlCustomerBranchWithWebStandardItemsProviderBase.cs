@@ -8,8 +8,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 
 
 using BrataTo.Entities;
-using BrataTo.Entities.Bases;
-using BrataTo.Entities.SqlClient;
 using BrataTo.Data.Bases;
 using BrataTo.Data;
 

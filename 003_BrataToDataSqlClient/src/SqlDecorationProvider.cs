@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using System.Data.Common;
 using System.ComponentModel;
 
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 

@@ -16,7 +16,7 @@ namespace BrataTo.Data.SqlClient
 	///<summary>
 	/// Provides SQL Server implementations of <see cref="BrataTo.Entities.DelSynchDocDec"/> entity.
 	///</summary>
-	public abstract class SqlDelSynchDocDecProviderBase : BrataTo.Data.Bases.DelSynchDocDecProviderBase
+	public abstract partial class SqlDelSynchDocDecProviderBase : BrataTo.Data.Bases.DelSynchDocDecProviderBase
 	{
         private string _connectionString;
         private bool _useStoredProcedure;

@@ -13,7 +13,7 @@ namespace BrataTo.Data.SqlClient
 	/// </summary>
 	[System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
-	public abstract partial class SqlDelSynchDocDecProviderBase : BrataTo.Data.DelSynchDocDecProviderBase
+	public abstract partial class SqlDelSynchDocDecProviderBase : BrataTo.Data.Bases.DelSynchDocDecProviderBase
 	{
 	}
 }

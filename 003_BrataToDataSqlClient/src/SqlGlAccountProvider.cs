@@ -53,31 +53,31 @@ namespace BrataTo.Data.SqlClient
 			// rather than an error.
 			switch (entity.DimensionListType.Value)
 			{
-				case GlAccount.DimensionEnum.Customer:
+				case GlAccount.DimensionEnum.CustLevel:
 					// Customer, customer type, brand and salesperson slices cast the dimension id
 					// to int, while the custom field slices pass it as it stands.
 					base.GetTotalsByCustomerLevel(entity.Id, (int)dimension.Id, fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
-				case GlAccount.DimensionEnum.CustomerType:
+				case GlAccount.DimensionEnum.DesignType:
 					// The customer type slice is totalled through the design type query.
 					base.GetTotalsByDesignType(entity.Id, (int)dimension.Id, fromDate, toDate, ref netChange, ref debits, ref credits); 
 					break;
 				case GlAccount.DimensionEnum.ItemBrand:
 					base.GetTotalsByItemBrand(entity.Id, (int)dimension.Id, fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
-				case GlAccount.DimensionEnum.ItemCustomField1:
+				case GlAccount.DimensionEnum.ItemCustField1:
 					base.GetTotalsByItemCustomField1(entity.Id, dimension.Id , fromDate, toDate, ref netChange, ref debits, ref credits); 
 					break;
-				case GlAccount.DimensionEnum.ItemCustomField2:
+				case GlAccount.DimensionEnum.ItemCustField2:
 					base.GetTotalsByItemCustomField2(entity.Id, dimension.Id , fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
-				case GlAccount.DimensionEnum.ItemCustomField3:
+				case GlAccount.DimensionEnum.ItemCustField3:
 					base.GetTotalsByItemCustomField3(entity.Id, dimension.Id , fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
-				case GlAccount.DimensionEnum.ItemCustomField4:
+				case GlAccount.DimensionEnum.ItemCustField4:
 					base.GetTotalsByItemCustomField4(entity.Id, dimension.Id , fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
-				case GlAccount.DimensionEnum.SalesPersonCode:
+				case GlAccount.DimensionEnum.Salesperson:
 					base.GetTotalsBySalesperson(entity.Id, (int)dimension.Id, fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.ComponentModel;
 using BrataTo.Data;

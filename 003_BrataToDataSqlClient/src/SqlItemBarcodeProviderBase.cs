@@ -109,11 +109,11 @@ namespace BrataTo.Data.SqlClient
 			int retval = 0;
 			if (transactionManager != null)
 			{
-				retval = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				retval = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				retval = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				retval = BrataTo.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// Tracking is stopped before the row count is checked. A delete that fails on
@@ -241,11 +241,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}	
 				
 				
@@ -311,11 +311,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				ItemBarcodeProviderBaseCore.Fill(reader, rows, 0, int.MaxValue);
@@ -363,11 +363,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper,"GetByColourId",rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}			
 				// Fill applies start and pageLength on the client side. Count is the value of the
 				// second result set when present, otherwise -1.
@@ -412,11 +412,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper,"GetBySizeId",rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}			
 				ItemBarcodeProviderBaseCore.Fill(reader, rows, start, pageLength);
 				count = -1;
@@ -459,11 +459,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper,"GetByItemId",rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}			
 				ItemBarcodeProviderBaseCore.Fill(reader, rows, start, pageLength);
 				count = -1;
@@ -513,11 +513,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper,"GetByItemIdColourIdSizeId",rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}			
 				// Paging is applied before the uniqueness check below, so a pageLength of 1 hides
 				// a second match and returns the first row.
@@ -576,11 +576,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper,"GetByBarcode",rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}			
 				ItemBarcodeProviderBaseCore.Fill(reader, rows, start, pageLength);
 				count = -1;
@@ -624,11 +624,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper,"GetById",rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}			
 				// The same null, single-row or throw rule as the index lookup above applies to the
 				// primary key lookup.
@@ -692,11 +692,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				ItemBarcodeProviderBaseCore.Fill(reader, rows, start, pageLength);
 						
@@ -758,11 +758,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", rows));
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				// The procedure returns only the requested page, so all rows are read. Count
 				// defaults to the page size unless a total is returned in a second result set.
@@ -899,11 +899,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
 			if (transactionManager != null)
 			{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			object _Id = database.GetParameterValue(commandWrapper, "@Id");
@@ -959,11 +959,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
 			if (transactionManager != null)
 			{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// Tracking stops before the concurrency check, so the entity leaves the tracker even

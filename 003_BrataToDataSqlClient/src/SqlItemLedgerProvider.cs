@@ -54,7 +54,7 @@ namespace BrataTo.Data.SqlClient
             // never what gets stored.
             double? ReservedQty = 0;
             
-            GetReservedQty(entity.EntryId, out ReservedQty);
+            GetReservedQty(entity.EntryId, ref ReservedQty);
                     
             // Convert.ToDecimal turns a null double? into 0, so an entry with no reserved quantity
             // gets 0 rather than failing.
@@ -80,7 +80,7 @@ namespace BrataTo.Data.SqlClient
             // The argument order is item, brand, size, colour, which differs from the order of the
             // locals above; swapping two adjacent outs would silently swap the names. RowCount is
             // fetched but not used.
-            GetDetails(entity.EntryId, out ItemName, out BrandName, out SizeName, out ColourName, out RowCount,out BrandItemCode);  
+            GetDetails(entity.EntryId, ref ItemName, ref BrandName, ref SizeName, ref ColourName, ref RowCount,ref BrandItemCode);  
 
 			// Each name is overwritten even when the lookup yields null, clearing any earlier
 			// value on the entity.

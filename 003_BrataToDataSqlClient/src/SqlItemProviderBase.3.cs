@@ -14,7 +14,6 @@ using BrataTo.Data;
 using BrataTo.Data.Bases;
 using BrataTo.Entities;
 using BrataTo.Data.SqlClient;
-using BrataTo.Data.SqlClient.Bases;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 

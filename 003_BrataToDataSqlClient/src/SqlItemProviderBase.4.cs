@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using BrataTo.Data;
 using BrataTo.Data.Bases;
-using BrataTo.Data.Internal;
 using BrataTo.Entities;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;

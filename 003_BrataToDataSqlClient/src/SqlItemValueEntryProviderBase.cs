@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using BrataTo.Data;
+using BrataTo.Data.Bases;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 
@@ -588,7 +589,7 @@ namespace BrataTo.Data.SqlClient
 
 			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
 			{
-				commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
 			}
 
 			database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);

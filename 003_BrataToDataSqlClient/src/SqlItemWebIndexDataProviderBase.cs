@@ -432,7 +432,7 @@ namespace BrataTo.Data.SqlClient
 			// 8-character suffix so that each call uses a distinct name and two calls cannot
 			// collide.
 			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null){
-				commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX + Guid.NewGuid().ToString("N").Substring(0, 8)); // avoid naming conflict
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlUtil.PAGE_INDEX + Guid.NewGuid().ToString("N").Substring(0, 8)); // avoid naming conflict
 			}
 
 			database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);

@@ -398,7 +398,7 @@ namespace BrataTo.Data.SqlClient
             // random hex characters appended, so each call uses a different identifier where the
             // text is reused or nested. Stored procedure calls are left unchanged.
             if (commandWrapper.CommandType == System.Data.CommandType.Text && commandWrapper.CommandText != null)
-            { commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8)); }
+            { commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8)); }
 
             // The where and order-by strings go to the procedure as they are, without the
             // semicolon check or parsing that Find applies.

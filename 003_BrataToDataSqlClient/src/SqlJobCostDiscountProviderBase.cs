@@ -109,9 +109,9 @@ namespace BrataTo.Data.SqlClient
 			// Affected rows: 0 means no row matched both the id and the timestamp.
 			int returnResult = 0;
 			if (transactionManager != null)
-				returnResult = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				returnResult = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			else
-				returnResult = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery((Database) database, commandWrapper);
+				returnResult = BrataTo.Data.Utility.ExecuteNonQuery((Database) database, commandWrapper);
 			
 			// Tracking is dropped before the concurrency check, so the cached entity is released
 			// even when the delete throws.
@@ -243,11 +243,11 @@ namespace BrataTo.Data.SqlClient
 		
 				if (transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader((Database) database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader((Database) database, commandWrapper);
 				}
 						
 				// Paging happens client-side in Fill over the full result set. The second result
@@ -314,9 +314,9 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 		
 				if (transactionManager != null)
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				else
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader((Database)database, commandWrapper);
 						
 				JobCostDiscountProviderBaseCore.Fill(reader, rows, 0, int.MaxValue);			
 				// Count defaults to the number of rows read and is replaced by the server total
@@ -366,9 +366,9 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", rows));
 		
 				if (transactionManager != null)
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				else
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader((Database)database, commandWrapper);
 
 				JobCostDiscountProviderBaseCore.Fill(reader, rows, start, pageLength);
 					
@@ -432,9 +432,9 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", rows));
 		
 				if (transactionManager != null)
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				else
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader((Database)database, commandWrapper);
 
 				// The server already returned just the requested page, so Fill reads all of it.
 				JobCostDiscountProviderBaseCore.Fill(reader, rows, 0, int.MaxValue);
@@ -492,9 +492,9 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByJobCost", rows));
 		
 				if (transactionManager != null)
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				else
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader((Database)database, commandWrapper);
 
 				JobCostDiscountProviderBaseCore.Fill(reader, rows, start, pageLength);
 					
@@ -546,9 +546,9 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", rows));
 		
 				if (transactionManager != null)
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				else
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader((Database)database, commandWrapper);
 
 				JobCostDiscountProviderBaseCore.Fill(reader, rows, start, pageLength);
 					
@@ -685,9 +685,9 @@ namespace BrataTo.Data.SqlClient
 
 			int returnResult = 0;
 			if (transactionManager != null)
-				returnResult = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				returnResult = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			else
-				returnResult = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery((Database) database, commandWrapper);
+				returnResult = BrataTo.Data.Utility.ExecuteNonQuery((Database) database, commandWrapper);
 			object results = database.GetParameterValue(commandWrapper, "@Id");
 			((JobCostDiscountBase)entity).Id = (int)results;
 			results = database.GetParameterValue(commandWrapper, "@Ts");
@@ -731,9 +731,9 @@ namespace BrataTo.Data.SqlClient
 
 			int returnResult = 0;
 			if (transactionManager != null)
-				returnResult = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				returnResult = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			else
-				returnResult = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery((Database) database, commandWrapper);
+				returnResult = BrataTo.Data.Utility.ExecuteNonQuery((Database) database, commandWrapper);
 			
 			// As in Delete, tracking is stopped before the conflict check, so it happens whether
 			// or not the update applied.

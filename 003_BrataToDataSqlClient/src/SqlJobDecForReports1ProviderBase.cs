@@ -104,11 +104,11 @@ namespace BrataTo.Data.SqlClient
 				// otherwise the database opens its own connection.
 				if(transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{	
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				// Paging happens here on the client: the procedure takes no paging parameters, so
@@ -158,11 +158,11 @@ namespace BrataTo.Data.SqlClient
 			{
 				if(transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				// The rows are already paged by the procedure, so Fill takes everything from row 0
@@ -224,11 +224,11 @@ namespace BrataTo.Data.SqlClient
 			{
 				if(transactionManager != null)
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				// Paging was built into the command, so all returned rows are taken as they come.

@@ -547,7 +547,7 @@ namespace BrataTo.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.JobItemHistory_Find_Dynamic", typeof(JobItemHistoryColumn), filterParameters, orderBy, start , pageLength);
 			for (int filterParamCounter=0; filterParamCounter < filterParameters.Count; filterParamCounter++)
 			{
-				BrataTo.Data.SqlClient.SqlFilterParameter sqlParam = filterParameters[filterParamCounter];
+				BrataTo.Data.SqlFilterParameter sqlParam = filterParameters[filterParamCounter];
 				// Parameters are added after the command exists, with names and types taken from
 				// each filter entry.
 				database.AddInParameter(commandWrapper, sqlParam.Name, sqlParam.DbType, sqlParam.GetValue()); 

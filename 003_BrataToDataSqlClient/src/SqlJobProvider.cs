@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 using BrataTo.Entities;
-using BrataTo.Entities.DynamicQuery;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using DataSet = System.Data.DataSet;
 

@@ -305,7 +305,7 @@ namespace BrataTo.Data.SqlClient
 	    /// <summary>
 	    /// 	Gets rows from the datasource based on the WHERE clause.
 	    /// </summary>
-		/// <param name="parameters"><see cref="BrataTo.Data.SqlClient.SqlFilterParameterCollection"/> to be used.</param>
+		/// <param name="parameters"><see cref="BrataTo.Data.SqlFilterParameterCollection"/> to be used.</param>
 		/// <param name="orderBy">Order by clause.</param>
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>

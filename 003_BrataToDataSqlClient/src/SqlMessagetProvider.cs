@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using System.Xml.Serialization;

@@ -1369,6 +1369,36 @@ namespace BrataTo.Data.SqlClient
 			get { return WebSynchDetailt21Provider as SqlWebSynchDetailt21Provider; }
 		}				
 
+		/// <summary>
+		/// Gets the current <see cref="SqlXtraReportTemplateNoReportDataProviderBase"/> instance.
+		/// </summary>
+		public override BrataTo.Data.Bases.XtraReportTemplateNoReportDataProviderBase XtraReportTemplateNoReportDataProvider
+		{
+			get
+			{
+				if (innerSqlXtraReportTemplateNoReportDataProvider == null)
+				{
+					lock (syncRoot)
+					{
+						if (innerSqlXtraReportTemplateNoReportDataProvider == null)
+						{
+							this.innerSqlXtraReportTemplateNoReportDataProvider = new SqlXtraReportTemplateNoReportDataProvider(_connectionString,_useStoredProcedure,_providerInvariantName);
+						}
+					}
+				}
+				
+				return innerSqlXtraReportTemplateNoReportDataProvider;
+			}
+		}
+		
+		/// <summary>
+		/// Gets the current <see cref="SqlXtraReportTemplateNoReportDataProvider"/> instance.
+		/// </summary>
+		public SqlXtraReportTemplateNoReportDataProvider SqlXtraReportTemplateNoReportDataProvider
+		{
+			get { return XtraReportTemplateNoReportDataProvider as SqlXtraReportTemplateNoReportDataProvider; }
+		}
+
 		#endregion
 	}
 }

@@ -212,7 +212,7 @@ namespace BrataTo.Data.SqlClient
 			
 			// Tracking is stopped before the result is checked, so the entity is dropped from the
 			// cache even when the delete fails.
-			if (this.DataRepository.Provider.EnableEntityTracking)
+			if (DataRepository.Provider.EnableEntityTracking)
 			{
 				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(PickupLine), _id));
 			}
@@ -1138,7 +1138,7 @@ namespace BrataTo.Data.SqlClient
 			
 			// Tracking is stopped before the concurrency check, so a failed update still removes
 			// the entity from the cache.
-			if (this.DataRepository.Provider.EnableEntityTracking)
+			if (DataRepository.Provider.EnableEntityTracking)
 			{
 				EntityManager.StopTracking(entity.EntityTrackingKey);
 			}

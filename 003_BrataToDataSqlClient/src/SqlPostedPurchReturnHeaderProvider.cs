@@ -38,7 +38,7 @@ namespace BrataTo.Data.SqlClient
 				string _vendorNameC = null;
 				// The lookup is keyed only by entity.Id, so a null entity fails here before any
 				// database work.
-				base.GetDetails(entity.Id, out _vendorNameC);
+				base.GetDetails(entity.Id, ref _vendorNameC);
 				entity.VendorNameC = _vendorNameC;
 			
 			return entity;

@@ -51,7 +51,7 @@ namespace BrataTo.Data.SqlClient
 			// The out arguments follow GetDetails' parameter order, where the tax code comes last;
 			// it differs from the order of the locals and of the assignments below, so match by
 			// name when editing.
-			base.GetDetails(entity.Id, out decNameC, out decTypeNameC, out decPosNameC, out decSchemaNameC, out decFileNameC, out taxCodeCodeC);
+			base.GetDetails(entity.Id, ref decNameC, ref decTypeNameC, ref decPosNameC, ref decSchemaNameC, ref decFileNameC, ref taxCodeCodeC);
 			
 			entity.DecNameC = decNameC;
 			entity.DecTypeNameC = decTypeNameC;

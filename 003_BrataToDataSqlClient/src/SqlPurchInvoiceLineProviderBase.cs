@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Properties;
 
 using BrataTo.Entities;
 using BrataTo.Data;

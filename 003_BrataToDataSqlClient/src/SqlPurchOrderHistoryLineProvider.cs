@@ -52,7 +52,7 @@ namespace BrataTo.Data.SqlClient
 			// All eight values come back through out parameters from a single call keyed on the
 			// line's Id. Every field is then overwritten, so a value that comes back null clears
 			// whatever the entity held before.
-			GetDetails(entity.Id, useColourCode, out strItemNameC, out strBrandNameC, out strSizeNameC, out strColourNameC, out strUOMNameC, out strTaxCodeCodeC, out intBrandIdC, out strBrandItemCodeC);
+			GetDetails(null, 0, int.MaxValue, entity.Id, useColourCode, ref strItemNameC, ref strBrandNameC, ref strSizeNameC, ref strColourNameC, ref strUOMNameC, ref strTaxCodeCodeC, ref intBrandIdC, ref strBrandItemCodeC);
 			entity.ItemNameC = strItemNameC;
 			entity.BrandNameC = strBrandNameC;
 			entity.SizeNameC = strSizeNameC;

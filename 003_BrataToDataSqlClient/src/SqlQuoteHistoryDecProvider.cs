@@ -62,7 +62,7 @@ namespace BrataTo.Data.SqlClient
             // One lookup by entity.Id fills every detail field at once; the out arguments must
             // keep the order GetDetails declares, since several are strings and a swap would still
             // compile.
-            GetDetails(entity.Id, out _decNameC, out _decTypeNameC, out _decPosNameC,out _decSchemaNameC, out _decFileNameC, out _taxCodeCodeC, out _genuineC, out _customerNameC, out _customerBranchNameC);
+            GetDetails(entity.Id, ref _decNameC, ref _decTypeNameC, ref _decPosNameC,ref _decSchemaNameC, ref _decFileNameC, ref _taxCodeCodeC, ref _genuineC, ref _customerNameC, ref _customerBranchNameC);
             // Each field is assigned whatever the lookup returned, so a null from GetDetails
             // overwrites any value the entity already held.
             entity.DecNameC = _decNameC;

@@ -806,7 +806,7 @@ namespace BrataTo.Data.SqlClient
 			// no filters, and the loop below adds no parameters.
 			if (parameters == null)
 			{	
-				sqlFilterParameters = new BrataTo.Data.SqlClient.SqlFilterParameterCollection();
+				sqlFilterParameters = new BrataTo.Data.SqlFilterParameterCollection();
 			}
 			else
 			{

@@ -1,6 +1,5 @@
 using System;
 using BrataTo.Entities;
-using BrataTo.Entities.Parameters;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 

@@ -104,11 +104,11 @@ namespace BrataTo.Data.SqlClient
 			int retval = 0;
 			if (transactionManager != null)
 			{
-				retval = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				retval = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				retval = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				retval = BrataTo.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// Tracking is stopped for this key even if no row was deleted.
@@ -215,11 +215,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmpList));
 					if (transactionManager != null)
 					{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 					}
 					else
 					{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 					}
 				
 					// Paging is applied on the client while reading: Fill skips rows before start
@@ -287,11 +287,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmpList));
 				if (transactionManager != null)
 				{
-				reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+				reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-				reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+				reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// code does not generate paged table support	
@@ -345,11 +345,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmpList));
 				if (transactionManager != null)
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				Fill(reader, tmpList, start, pageLength);
@@ -419,11 +419,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmpList));
 				if (transactionManager != null)
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				Fill(reader, tmpList, 0, int.MaxValue);
@@ -483,11 +483,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByChildId", tmpList));
 				if (transactionManager != null)
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				Fill(reader, tmpList, start, pageLength);
@@ -540,11 +540,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByParentId", tmpList));
 				if (transactionManager != null)
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				Fill(reader, tmpList, start, pageLength);
@@ -599,11 +599,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByParentIdChildId", tmpList));
 				if (transactionManager != null)
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				Fill(reader, tmpList, start, pageLength);
@@ -672,11 +672,11 @@ namespace BrataTo.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", tmpList));
 				if (transactionManager != null)
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-			reader = BrataTo.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+			reader = BrataTo.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				Fill(reader, tmpList, start, pageLength);
@@ -804,11 +804,11 @@ namespace BrataTo.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
 				if (transactionManager != null)
 				{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 				}
 				else
 				{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 				}
 				System.Object retval = database.GetParameterValue(commandWrapper, "@Id");
 						// This unboxing throws if the command returns no Id (DBNull). In that case
@@ -843,11 +843,11 @@ namespace BrataTo.Data.SqlClient
 
 			if (transactionManager != null)
 			{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = BrataTo.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = BrataTo.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
 			// The tracked instance is dropped so that a later load builds a fresh entity instead

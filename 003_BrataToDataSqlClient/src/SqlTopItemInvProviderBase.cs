@@ -10,7 +10,6 @@ using BrataTo.Data.Bases;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql.Configuration;
 
 
 #endregion

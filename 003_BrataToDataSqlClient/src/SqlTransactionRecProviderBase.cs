@@ -787,7 +787,7 @@ namespace BrataTo.Data.SqlClient
 			{
 				// Only entities waiting for insert are copied. Others in the list are skipped
 				// without error.
-				if (entity.EntityState == EntityState.ReadyToInsert)
+				if (entity.EntityState == EntityState.Added)
 				{
 					DataRow row = dataTable.NewRow();
 					row["Id"] = entity.Id;
@@ -812,7 +812,7 @@ namespace BrataTo.Data.SqlClient
 			// that were copied. Their Id and Ts are not read back from the server.
 			foreach (TransactionRec entity in entities)
 			{
-				if (entity.EntityState == EntityState.ReadyToInsert)
+				if (entity.EntityState == EntityState.Added)
 				{
 					entity.AcceptChanges();
 				}

@@ -9,7 +9,6 @@ using BrataTo.Data.Bases;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql.Configuration;
 #endregion
 
 namespace BrataTo.Data.SqlClient

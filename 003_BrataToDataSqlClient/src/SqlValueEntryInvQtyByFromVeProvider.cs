@@ -5,7 +5,6 @@ using BrataTo.Entities;
 using BrataTo.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql.Configuration;
 
 #endregion
 

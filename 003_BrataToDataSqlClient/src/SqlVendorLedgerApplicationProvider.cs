@@ -2,7 +2,6 @@
 
 using System;
 using BrataTo.Entities;
-using BrataTo.Utilities;
 using BrataTo.Data;
 using BrataTo.Data.SqlClient;
 using System.Data.SqlClient;

@@ -435,7 +435,7 @@ namespace BrataTo.Data.SqlClient
 				// stored procedure command is left unchanged.
 				if(commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
 				{  
-					commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlClient.SqlUtil.PAGE_INDEX + Guid.NewGuid().ToString("N").Substring(0,8));
+					commandWrapper.CommandText = commandWrapper.CommandText.Replace(BrataTo.Data.SqlUtil.PAGE_INDEX, BrataTo.Data.SqlUtil.PAGE_INDEX + Guid.NewGuid().ToString("N").Substring(0,8));
 				}
 			
 			// The where and order by strings go to the procedure as parameter values; how they are

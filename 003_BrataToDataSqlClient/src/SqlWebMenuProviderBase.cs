@@ -101,7 +101,7 @@ namespace BrataTo.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@Id", DbType.Int32, _id);
 			database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, _ts);
 		
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));	
+			base.OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));	
 			int results = 0;
 
 			// A supplied transaction manager runs the command on its connection and transaction;
@@ -121,7 +121,7 @@ namespace BrataTo.Data.SqlClient
 				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(WebMenu), new object[]{ _id }));
 			}
 			
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			base.OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
 			
 			// Zero affected rows means the id is gone or the timestamp no longer matches; this is
 			// raised as a concurrency error, so the method never returns false.
@@ -252,7 +252,7 @@ namespace BrataTo.Data.SqlClient
 			TList<WebMenu> rows = new TList<WebMenu>();
 			try
 			{
-			    ((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
+			    base.OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			    if(transactionManager != null)
 			    {
 				    reader = Utility.ExecuteReader(transactionManager,commandWrapper);
@@ -275,7 +275,7 @@ namespace BrataTo.Data.SqlClient
 						count = reader.GetInt32(0);
 					}
 				}
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
 			}
 			finally
 			{
@@ -326,7 +326,7 @@ namespace BrataTo.Data.SqlClient
 			IDataReader reader = null;
 			try
 			{
-			    ((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
+			    base.OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
     			
 			    if (transactionManager != null)
 			    {
@@ -352,7 +352,7 @@ namespace BrataTo.Data.SqlClient
 				    }
 			    }
 			        
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
 			}
 			finally
 			{
@@ -394,7 +394,7 @@ namespace BrataTo.Data.SqlClient
 			
 			try
 			{ 
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", rows));
+				base.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", rows));
 
 			   	if(transactionManager != null)
 				{
@@ -415,7 +415,7 @@ namespace BrataTo.Data.SqlClient
 					}
 				}
 			    			    			
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
 			}
 			finally
 			{
@@ -465,7 +465,7 @@ namespace BrataTo.Data.SqlClient
 			
 			try
 			{
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", rows));
+				base.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", rows));
 					
 				if(transactionManager != null)
 				{
@@ -490,7 +490,7 @@ namespace BrataTo.Data.SqlClient
 					}
 				}
 									
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", rows));
 			}
             catch(Exception)
             {
@@ -528,7 +528,7 @@ namespace BrataTo.Data.SqlClient
 			
 			try
 			{
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByParentId", rows));
+				base.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByParentId", rows));
 
 			    if(transactionManager != null)
 			    {
@@ -549,7 +549,7 @@ namespace BrataTo.Data.SqlClient
 					}
 				}
 			    			    			
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "GetByParentId", rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByParentId", rows));
 			}
 			finally
 			{
@@ -586,7 +586,7 @@ namespace BrataTo.Data.SqlClient
 			
 			try
 			{
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByParentIdName", rows));
+				base.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByParentIdName", rows));
 
 			    if(transactionManager != null)
 			    {
@@ -607,7 +607,7 @@ namespace BrataTo.Data.SqlClient
 					}
 				}
 			    			    			
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "GetByParentIdName", rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByParentIdName", rows));
 			}
 			finally
 			{
@@ -647,7 +647,7 @@ namespace BrataTo.Data.SqlClient
 			
 			try
 			{			
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", rows));
+				base.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", rows));
 
 			    if(transactionManager != null)
 			    {
@@ -668,7 +668,7 @@ namespace BrataTo.Data.SqlClient
 					}
 				}
 			    			    			
-				((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "GetById",rows));
+				base.OnDataRequested(new CommandEventArgs(commandWrapper, "GetById",rows));
 			}
 			finally
 			{
@@ -822,7 +822,7 @@ namespace BrataTo.Data.SqlClient
 
 			int results = 0;
 						
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));	
+			base.OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));	
 
 			if(transactionManager != null)
 			{
@@ -850,7 +850,7 @@ namespace BrataTo.Data.SqlClient
 			// Marks the entity unchanged only after the generated values are stored on it.
 			entity.AcceptChanges();
 			             
-		    ((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+		    base.OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
 			return Convert.ToBoolean(results);
 		}
 		#endregion
@@ -885,7 +885,7 @@ namespace BrataTo.Data.SqlClient
 
 			int results = 0;
 			
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			base.OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
 
 			if(transactionManager != null)
 			{
@@ -916,7 +916,7 @@ namespace BrataTo.Data.SqlClient
 			// row.
 			entity.AcceptChanges();
 			
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			base.OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
 			
 			return Convert.ToBoolean(results);			
 		}
@@ -948,7 +948,7 @@ namespace BrataTo.Data.SqlClient
 			database.AddParameter(commandWrapper, "@InactiveWebItemCount", DbType.Int32, 4, ParameterDirection.InputOutput, true, 10, 0, string.Empty, DataRowVersion.Current, inactiveWebItemCount); 
 			database.AddParameter(commandWrapper, "@NonWebItemCount", DbType.Int32, 4, ParameterDirection.InputOutput, true, 10, 0, string.Empty, DataRowVersion.Current, nonWebItemCount); 
 							
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequesting(new CommandEventArgs(commandWrapper, "GetItemCount", (IEntity)null));
+			base.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetItemCount", (IEntity)null));
 
 			if(transactionManager != null)
 			{
@@ -959,7 +959,7 @@ namespace BrataTo.Data.SqlClient
 				Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
-			((EntityProviderBaseCore<WebMenu, WebMenuKey>)this).OnDataRequested(new CommandEventArgs(commandWrapper, "GetItemCount", (IEntity)null));
+			base.OnDataRequested(new CommandEventArgs(commandWrapper, "GetItemCount", (IEntity)null));
 			
 			// The counts are read only after the command runs, so an exception leaves the caller's
 			// ref arguments unchanged.

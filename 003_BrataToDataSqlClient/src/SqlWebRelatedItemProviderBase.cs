@@ -296,7 +296,7 @@ namespace BrataTo.Data.SqlClient
 		/// </summary>
 		/// <remarks>The current <see cref="TransactionManager"/> object this command will be run under; if null, then the command will not be enlisted under a Transaction.</remarks>
 		/// <param name="transactionManager">The current <see cref="TransactionManager"/> object this command will be run under; if null, then the command will not be enlisted under a Transaction.</param>
-		/// <param name="parameters">A list of <see cref="BrataTo.Data.SqlClient.SqlFilterParameter"/> instances.<br/>
+		/// <param name="parameters">A list of <see cref="BrataTo.Data.SqlFilterParameter"/> instances.<br/>
 		///  This collection is converted into a SQL WHERE clause by concatenating using the <c>AND</c> operand.</param>
 		/// <param name="orderBy">A list of <see cref="BrataTo.Data.SqlClient.SqlSortParameter"/> instances.<br/>
 		/// This collection is converted into a SQL ORDER BY clause by concatenating using commas.</param>

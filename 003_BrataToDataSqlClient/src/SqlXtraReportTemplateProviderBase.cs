@@ -614,7 +614,7 @@ namespace BrataTo.Data.SqlClient
 			{
 				// Only entities marked Inserted are sent. Rows in any other state are skipped
 				// without error, so an empty or fully saved list writes nothing.
-				if (e.EntityState == EntityState.Inserted)
+				if (e.EntityState == EntityState.Added)
 				{
 					DataRow row = table.NewRow();
 
@@ -636,7 +636,7 @@ namespace BrataTo.Data.SqlClient
             // Accepts all changes
             foreach (XtraReportTemplate entity in entities)
             {
-                if (entity.EntityState == EntityState.Inserted)
+                if (entity.EntityState == EntityState.Added)
                 {
                     // Changes are accepted only after WriteToServer returns, so if the copy fails
                     // every entity stays marked Inserted and the call can be retried. Inside a

@@ -25,5 +25,24 @@ namespace BrataTo.Data.Bases
 		/// </summary>
 		protected PickupLineProviderBase () : base() {}
 		#endregion Constructors
+
+		#region Custom Methods
+
+		/// <summary>
+		/// Perform a foreign key lookup and populate any foreign keys on the entity.
+		/// </summary>
+		/// <param name="entity">An existing instance of <see cref="BrataTo.Entities.PickupLine" /></param>
+		/// <param name="useColourCode">Load <see cref="Color" /> attached to any objects being populated.</param>
+		/// <returns>An <see cref="BrataTo.Entities.PickupLine"/> instance.</returns>
+		public abstract BrataTo.Entities.PickupLine PopulateForeignFields(BrataTo.Entities.PickupLine entity, bool useColourCode);
+
+		/// <summary>
+		/// Perform a foreign key lookup and populate any foreign keys on the entity list.
+		/// </summary>
+		/// <param name="entityList">An existing list of <see cref="BrataTo.Entities.PickupLine" /> instances.</param>
+		/// <param name="useColourCode">Load <see cref="Color" /> attached to any objects being populated.</param>
+		/// <returns>A list of <see cref="BrataTo.Entities.PickupLine"/> instances.</returns>
+		public abstract TList<PickupLine> PopulateForeignFields(TList<PickupLine> entityList, bool useColourCode);
+		#endregion
 	}
 } // end namespace

@@ -25,5 +25,21 @@ namespace BrataTo.Data.Bases
 		/// </summary>
 		protected StockkeepingUnitProviderBase () : base() {}
 		#endregion Constructors
+
+		#region WithCalculatedFields Methods
+
+		/// <summary>
+		/// <para>Gets All StockkeepingUnit objects and populates calculated fields</para>
+		/// </summary>
+		/// <returns>Returns a typed collection of BrataTo.Entities.StockkeepingUnit objects.</returns>
+		public abstract TList<StockkeepingUnit> GetAllWithCalculatedFields();
+
+		/// <summary>
+		/// <para>Gets the StockkeepingUnit objects of an item and populates calculated fields</para>
+		/// </summary>
+		/// <param name="itemId">The item id.</param>
+		/// <returns>Returns a typed collection of BrataTo.Entities.StockkeepingUnit objects.</returns>
+		public abstract TList<StockkeepingUnit> GetByItemIdWithCalculatedFields(int itemId);
+		#endregion
 	}
 } // end namespace

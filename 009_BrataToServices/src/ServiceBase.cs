@@ -2,9 +2,6 @@ using System;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 using BrataTo.Entities;
-using BrataTo.Services.App_Code;
-using DeepLoadType = BrataTo.Data.DeepLoadType;
-using DeepSaveType = BrataTo.Data.DeepSaveType;
 
 namespace BrataTo.Services
 {
@@ -24,6 +21,15 @@ namespace BrataTo.Services
                 return scope.HasTransaction ? scope.TransactionManager : null;
             }
         }
+
+        /// <summary>
+        /// One time-stamped line in the save log (Logging.SaveLogPath, the "Open Save Log File" menu's
+        /// file); nothing when no path is set, and a failed write never stops the save.
+        /// </summary>
+        protected static void WriteSaveLog(string message)
+        {
+            Logging.WriteSave(message);
+        }
     }
 
     /// <summary>
@@ -32,7 +38,7 @@ namespace BrataTo.Services
     /// one (ConnectionScope), else each call on its own connection. Each service names its provider
     /// and adds the provider's GetByYyy lookups and its own business members.
     /// </summary>
-    public abstract class ServiceBase<Entity, EntityKey> : ServiceBase
+    public abstract partial class ServiceBase<Entity, EntityKey> : ServiceBase
         where Entity : IEntityId<EntityKey>, new()
         where EntityKey : IEntityKey, new()
     {
@@ -139,7 +145,7 @@ namespace BrataTo.Services
                 return entities;
             int deleted = entities.DeletedItems.Count;
             EntityProvider.Save(CurrentTransaction, entities);
-            Logging.WriteSave(typeof(Entity).Name + " list saved: " + entities.Count + " rows, " + deleted + " deleted");
+            WriteSaveLog(typeof(Entity).Name + " list saved: " + entities.Count + " rows, " + deleted + " deleted");
             return entities;
         }
 
@@ -153,7 +159,7 @@ namespace BrataTo.Services
         public virtual bool Delete(EntityKey key)
         {
             bool result = EntityProvider.Delete(CurrentTransaction, key);
-            Logging.WriteSave(typeof(Entity).Name + " deleted by key");
+            WriteSaveLog(typeof(Entity).Name + " deleted by key");
             return result;
         }
 
@@ -223,7 +229,7 @@ namespace BrataTo.Services
         {
             if (entity == null)
                 return;
-            Logging.WriteSave(entity.TableName + " " + what + ": " + entity.EntityTrackingKey);
+            WriteSaveLog(entity.TableName + " " + what + ": " + entity.EntityTrackingKey);
         }
     }
 

@@ -103,6 +103,7 @@ ALTER TABLE `ItemWebInfo` ADD CONSTRAINT `FK_ItemWebInfo_ItemID` FOREIGN KEY (`I
 ALTER TABLE `JobItemDec` ADD CONSTRAINT `FK_JobItemDec_JobDecID` FOREIGN KEY (`JobDecID`) REFERENCES `JobDec` (`ID`);
 ALTER TABLE `JobItemDec` ADD CONSTRAINT `FK_JobItemDec_JobID` FOREIGN KEY (`JobID`) REFERENCES `Job` (`ID`);
 ALTER TABLE `JobItemDec` ADD CONSTRAINT `FK_JobItemDec_JobItemID` FOREIGN KEY (`JobItemID`) REFERENCES `JobItem` (`ID`);
+ALTER TABLE `JobProcessingLineHistory` ADD CONSTRAINT `FK_JobProcessingLineHistory_JobProcessingLineID` FOREIGN KEY (`JobProcessingLineID`) REFERENCES `JobProcessingLine` (`ID`);
 ALTER TABLE `LineCostMarkup` ADD CONSTRAINT `FK_LineCostMarkup_ItemPriceGroupID` FOREIGN KEY (`ItemPriceGroupID`) REFERENCES `ItemPriceGroup` (`Id`);
 ALTER TABLE `MachineModel` ADD CONSTRAINT `FK_MachineModel_DesignTypeID` FOREIGN KEY (`DesignTypeID`) REFERENCES `DecType` (`ID`);
 ALTER TABLE `MultiStandardItemWebMenu` ADD CONSTRAINT `FK_MultiStandardItemWebMenu_StandardItemID` FOREIGN KEY (`StandardItemID`) REFERENCES `StandardItem` (`ID`);
@@ -370,6 +371,7 @@ ALTER TABLE `UserSetup` ADD CONSTRAINT `FK_UserSetup_CompanyEmployeeID` FOREIGN 
 ALTER TABLE `ValueEntry` ADD CONSTRAINT `FK_ValueEntry_InvoicedFromItemLedgerEntryID` FOREIGN KEY (`InvoicedFromItemLedgerEntryID`) REFERENCES `ItemLedger` (`EntryID`);
 ALTER TABLE `ValueEntry` ADD CONSTRAINT `FK_ValueEntry_ItemLedgerEntryID` FOREIGN KEY (`ItemLedgerEntryID`) REFERENCES `ItemLedger` (`EntryID`);
 ALTER TABLE `ValueEntry` ADD CONSTRAINT `FK_ValueEntry_TransactionRecId` FOREIGN KEY (`TransactionRecId`) REFERENCES `TransactionRec` (`Id`);
+ALTER TABLE `Vendor` ADD CONSTRAINT `FK_Vendor_TaxCodeID` FOREIGN KEY (`TaxCodeID`) REFERENCES `TaxCode` (`ID`);
 ALTER TABLE `VendorBrandDiscount` ADD CONSTRAINT `FK_VendorBrandDiscount_BrandID` FOREIGN KEY (`BrandID`) REFERENCES `Brand` (`ID`);
 ALTER TABLE `VendorBrandDiscount` ADD CONSTRAINT `FK_VendorBrandDiscount_VendorID` FOREIGN KEY (`VendorID`) REFERENCES `Vendor` (`ID`);
 ALTER TABLE `VendorLedgerApplication` ADD CONSTRAINT `FK_VendorLedgerApplication_NegVendorLedgEntryID` FOREIGN KEY (`NegVendorLedgEntryID`) REFERENCES `VendorLedgerEntry` (`ID`);

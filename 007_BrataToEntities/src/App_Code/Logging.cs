@@ -97,7 +97,7 @@ namespace BrataTo
         /// <summary>
         /// One line in the save log (used by the services when a record is saved).
         /// </summary>
-        internal static void WriteSave(string message)
+        public static void WriteSave(string message)
         {
             WriteLine(_saveLogPath, message);
         }

@@ -1,5 +1,11 @@
 -- Standard procedures of Item, with the parameters its SQL provider adds. Generated.
 DELIMITER $$
+DROP PROCEDURE IF EXISTS `Item_Delete`$$
+CREATE PROCEDURE `Item_Delete`(IN `Id` INT, IN `Timestamp` BINARY(8))
+BEGIN
+  DELETE t FROM `Item` t WHERE t.`ID` = `Id` AND t.`timestamp` = `Timestamp`;
+END$$
+
 DROP PROCEDURE IF EXISTS `Item_Find`$$
 CREATE PROCEDURE `Item_Find`(IN `SearchUsingOR` BOOLEAN, IN `Id` INT, IN `Description` LONGTEXT, IN `DefaultVendorId` INT, IN `Code` LONGTEXT, IN `BrandItemCode` LONGTEXT, IN `Weight` DECIMAL(19,4), IN `SingleColour` BOOLEAN, IN `SingleSize` BOOLEAN, IN `BrandId` INT, IN `Category` INT, IN `Inactive` BOOLEAN, IN `UnitPrice` DECIMAL(19,4), IN `MarkupPercent` DECIMAL(19,4), IN `PriceGroupId` INT, IN `SalesDiscountPercent` DECIMAL(19,4), IN `Name` LONGTEXT, IN `PageNo` INT, IN `NewPageNo` INT, IN `CatalogueId` INT, IN `UomSet` INT, IN `SizeRange` LONGTEXT, IN `Style` LONGTEXT, IN `SingleColourName` LONGTEXT, IN `HideOnPriceList` BOOLEAN, IN `NonstockItem` BOOLEAN, IN `PurchTaxCodeId` INT, IN `SalesTaxCodeId` INT, IN `Timestamp` BINARY(8), IN `QbCogsAccountId` BIGINT, IN `QbIncomeAccountId` BIGINT, IN `QbAssetAccountId` BIGINT, IN `QbNonStockItemIncomeAccountId` BIGINT, IN `QbListId` LONGTEXT, IN `QbNonStockItemExpenseAccountId` BIGINT, IN `SingleSizeName` LONGTEXT, IN `QbItemDiscountId` BIGINT, IN `Notes` LONGTEXT, IN `ImportId` INT, IN `CustomField1` BIGINT, IN `CustomField2` BIGINT, IN `CustomField3` BIGINT, IN `CustomField4` BIGINT, IN `PriceCalcMethodId` TINYINT UNSIGNED, IN `WebItem` BOOLEAN, IN `WebIndex1` BIGINT, IN `WebIndex2` BIGINT, IN `PosItemPriceGroupId` INT, IN `WebShowcase` BOOLEAN, IN `WebMetaTitle` LONGTEXT, IN `WebDescription` LONGTEXT, IN `WebFeatures` LONGTEXT, IN `WebMetaTagDescription` LONGTEXT, IN `WebSeoKeywords` LONGTEXT, IN `WebTags` LONGTEXT, IN `WebQuickFeatures` LONGTEXT, IN `UnitPriceIncTax` DECIMAL(19,4), IN `UnitPriceModifiedDatetime` DATETIME, IN `UnitPriceEnteredIncTax` BOOLEAN, IN `Rrp` DECIMAL(19,4))
 BEGIN
@@ -161,6 +167,16 @@ BEGIN
   SELECT cnt AS TotalRowCount;
 END$$
 
+DROP PROCEDURE IF EXISTS `Item_GetByCatalogueId`$$
+CREATE PROCEDURE `Item_GetByCatalogueId`(IN `CatalogueId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`CatalogueID` = `CatalogueId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
 DROP PROCEDURE IF EXISTS `Item_GetByCategory`$$
 CREATE PROCEDURE `Item_GetByCategory`(IN `Category` INT)
 BEGIN
@@ -241,12 +257,52 @@ BEGIN
   SELECT cnt AS TotalRowCount;
 END$$
 
+DROP PROCEDURE IF EXISTS `Item_GetById`$$
+CREATE PROCEDURE `Item_GetById`(IN `Id` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`ID` = `Id`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `Item_GetByImportId`$$
+CREATE PROCEDURE `Item_GetByImportId`(IN `ImportId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`ImportID` = `ImportId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
 DROP PROCEDURE IF EXISTS `Item_GetByInactive`$$
 CREATE PROCEDURE `Item_GetByInactive`(IN `Inactive` BOOLEAN)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
   WHERE t.`Inactive` = `Inactive`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `Item_GetByName`$$
+CREATE PROCEDURE `Item_GetByName`(IN `Name` LONGTEXT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`Name` = `Name`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `Item_GetByNonstockItem`$$
+CREATE PROCEDURE `Item_GetByNonstockItem`(IN `NonstockItem` BOOLEAN)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`NonstockItem` = `NonstockItem`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$
@@ -321,6 +377,16 @@ BEGIN
   SELECT cnt AS TotalRowCount;
 END$$
 
+DROP PROCEDURE IF EXISTS `Item_GetByQbListId`$$
+CREATE PROCEDURE `Item_GetByQbListId`(IN `QbListId` LONGTEXT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`QbListID` = `QbListId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
 DROP PROCEDURE IF EXISTS `Item_GetByQbNonStockItemExpenseAccountId`$$
 CREATE PROCEDURE `Item_GetByQbNonStockItemExpenseAccountId`(IN `QbNonStockItemExpenseAccountId` BIGINT)
 BEGIN
@@ -377,6 +443,16 @@ BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
   WHERE t.`WebIndex2` = `WebIndex2`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `Item_GetByWebstoreIdFromMultiWebItem`$$
+CREATE PROCEDURE `Item_GetByWebstoreIdFromMultiWebItem`(IN `WebstoreId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
+  WHERE t.`ID` IN (SELECT j.`ItemId` FROM `MultiWebItem` j WHERE j.`WebstoreId` = `WebstoreId`);
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

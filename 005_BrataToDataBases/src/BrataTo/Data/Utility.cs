@@ -67,7 +67,7 @@ namespace BrataTo.Data
 		/// nullable type), other values are converted to T, or to T's underlying type when T is
 		/// nullable.
 		/// </summary>
-		public static T GetParameterValue<T>(DbParameter parameter)
+		public static T GetParameterValue<T>(IDataParameter parameter)
 		{
 			if (parameter == null)
 				throw new ArgumentNullException("parameter");

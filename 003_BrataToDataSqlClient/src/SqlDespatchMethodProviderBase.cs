@@ -1,0 +1,622 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="DespatchMethodProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlDespatchMethodProviderBase : DespatchMethodProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlDespatchMethodProviderBase"/> instance.
+		///</summary>
+		protected SqlDespatchMethodProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlDespatchMethodProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlDespatchMethodProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.DespatchMethod_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, System.Int32 _id, System.Byte[] _ts)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, _id);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, _ts);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(DespatchMethod), _id));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+
+			// No row deleted means the row was changed or removed since it was read.
+			if (results == 0)
+			{
+				throw new DBConcurrencyException("The record has been modified by an other user. Please reload the instance before deleting.");
+			}
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.DespatchMethod_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<DespatchMethod> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<DespatchMethod>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Name", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@CompanyName", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Address1", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Address2", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Address3", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Phone", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@MobPhone", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Email", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Website", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@VendorId", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("id ")
+				 || currentParameter.Trim().StartsWith("id="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Id", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("name ")
+				 || currentParameter.Trim().StartsWith("name="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Name", currentParameter.Trim().Remove(0,4).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("companyname ")
+				 || currentParameter.Trim().StartsWith("companyname="))
+				{
+					_database.SetParameterValue(commandWrapper, "@CompanyName", currentParameter.Trim().Remove(0,11).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("address1 ")
+				 || currentParameter.Trim().StartsWith("address1="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Address1", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("address2 ")
+				 || currentParameter.Trim().StartsWith("address2="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Address2", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("address3 ")
+				 || currentParameter.Trim().StartsWith("address3="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Address3", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("phone ")
+				 || currentParameter.Trim().StartsWith("phone="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Phone", currentParameter.Trim().Remove(0,5).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("mobphone ")
+				 || currentParameter.Trim().StartsWith("mobphone="))
+				{
+					_database.SetParameterValue(commandWrapper, "@MobPhone", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("email ")
+				 || currentParameter.Trim().StartsWith("email="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Email", currentParameter.Trim().Remove(0,5).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("website ")
+				 || currentParameter.Trim().StartsWith("website="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Website", currentParameter.Trim().Remove(0,7).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("vendorid ")
+				 || currentParameter.Trim().StartsWith("vendorid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@VendorId", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("ts ")
+				 || currentParameter.Trim().StartsWith("ts="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Ts", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<DespatchMethod> tmp = new TList<DespatchMethod>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				DespatchMethodProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.DespatchMethod_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<DespatchMethod> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_Find_Dynamic", typeof(DespatchMethodColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<DespatchMethod> tmp = new TList<DespatchMethod>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				DespatchMethodProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.DespatchMethod_Get_List' stored procedure.
+		/// </summary>
+		public override TList<DespatchMethod> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<DespatchMethod> tmp = new TList<DespatchMethod>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				DespatchMethodProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.DespatchMethod_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<DespatchMethod> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<DespatchMethod> tmp = new TList<DespatchMethod>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				DespatchMethodProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.DespatchMethod_GetById' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.DespatchMethod GetById(TransactionManager transactionManager, System.Int32 _id, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_GetById", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, _id);
+
+			IDataReader reader = null;
+			TList<DespatchMethod> tmp = new TList<DespatchMethod>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				DespatchMethodProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetById", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<DespatchMethod> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "DespatchMethod";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("ID", typeof(System.Int32)).AllowDBNull = false;
+			schemaTable.Columns.Add("Name", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("CompanyName", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Address1", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Address2", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Address3", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Phone", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("MobPhone", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Email", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Website", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("VendorID", typeof(System.Int32)).AllowDBNull = true;
+			schemaTable.Columns.Add("TS", typeof(System.Byte[])).AllowDBNull = true;
+			sqlBulkCopy.ColumnMappings.Add("ID", "ID");
+			sqlBulkCopy.ColumnMappings.Add("Name", "Name");
+			sqlBulkCopy.ColumnMappings.Add("CompanyName", "CompanyName");
+			sqlBulkCopy.ColumnMappings.Add("Address1", "Address1");
+			sqlBulkCopy.ColumnMappings.Add("Address2", "Address2");
+			sqlBulkCopy.ColumnMappings.Add("Address3", "Address3");
+			sqlBulkCopy.ColumnMappings.Add("Phone", "Phone");
+			sqlBulkCopy.ColumnMappings.Add("MobPhone", "MobPhone");
+			sqlBulkCopy.ColumnMappings.Add("Email", "Email");
+			sqlBulkCopy.ColumnMappings.Add("Website", "Website");
+			sqlBulkCopy.ColumnMappings.Add("VendorID", "VendorID");
+			sqlBulkCopy.ColumnMappings.Add("TS", "TS");
+
+			foreach (DespatchMethod entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["ID"] = entity.Id;
+					row["Name"] = entity.Name;
+					row["CompanyName"] = entity.CompanyName;
+					row["Address1"] = entity.Address1;
+					row["Address2"] = entity.Address2;
+					row["Address3"] = entity.Address3;
+					row["Phone"] = entity.Phone;
+					row["MobPhone"] = entity.MobPhone;
+					row["Email"] = entity.Email;
+					row["Website"] = entity.Website;
+					row["VendorID"] = entity.VendorId == null ? DBNull.Value : (object)entity.VendorId;
+					row["TS"] = entity.Ts;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (DespatchMethod entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.DespatchMethod_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, DespatchMethod entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_Insert", _useStoredProcedure);
+
+			_database.AddOutParameter(commandWrapper, "@Id", DbType.Int32, 4);
+			_database.AddInParameter(commandWrapper, "@Name", DbType.String, entity.Name);
+			_database.AddInParameter(commandWrapper, "@CompanyName", DbType.String, entity.CompanyName);
+			_database.AddInParameter(commandWrapper, "@Address1", DbType.String, entity.Address1);
+			_database.AddInParameter(commandWrapper, "@Address2", DbType.String, entity.Address2);
+			_database.AddInParameter(commandWrapper, "@Address3", DbType.String, entity.Address3);
+			_database.AddInParameter(commandWrapper, "@Phone", DbType.String, entity.Phone);
+			_database.AddInParameter(commandWrapper, "@MobPhone", DbType.String, entity.MobPhone);
+			_database.AddInParameter(commandWrapper, "@Email", DbType.String, entity.Email);
+			_database.AddInParameter(commandWrapper, "@Website", DbType.String, entity.Website);
+			_database.AddInParameter(commandWrapper, "@VendorId", DbType.Int32, entity.VendorId == null ? DBNull.Value : (object)entity.VendorId);
+			_database.AddOutParameter(commandWrapper, "@Ts", DbType.Binary, 8);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			object _Id = _database.GetParameterValue(commandWrapper, "@Id");
+			entity.Id = (System.Int32)_Id;
+			object _Ts = _database.GetParameterValue(commandWrapper, "@Ts");
+			entity.Ts = (_Ts is DBNull) ? null : (byte[])_Ts;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.DespatchMethod_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, DespatchMethod entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.DespatchMethod_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, entity.Id);
+			_database.AddInParameter(commandWrapper, "@Name", DbType.String, entity.Name);
+			_database.AddInParameter(commandWrapper, "@CompanyName", DbType.String, entity.CompanyName);
+			_database.AddInParameter(commandWrapper, "@Address1", DbType.String, entity.Address1);
+			_database.AddInParameter(commandWrapper, "@Address2", DbType.String, entity.Address2);
+			_database.AddInParameter(commandWrapper, "@Address3", DbType.String, entity.Address3);
+			_database.AddInParameter(commandWrapper, "@Phone", DbType.String, entity.Phone);
+			_database.AddInParameter(commandWrapper, "@MobPhone", DbType.String, entity.MobPhone);
+			_database.AddInParameter(commandWrapper, "@Email", DbType.String, entity.Email);
+			_database.AddInParameter(commandWrapper, "@Website", DbType.String, entity.Website);
+			_database.AddInParameter(commandWrapper, "@VendorId", DbType.Int32, entity.VendorId == null ? DBNull.Value : (object)entity.VendorId);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, entity.Ts);
+			_database.AddOutParameter(commandWrapper, "@ReturnedTs", DbType.Binary, 8);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+
+			// Nothing updated: the row was changed or removed since it was read.
+			if (results == 0)
+			{
+				throw new DBConcurrencyException("Concurrency exception");
+			}
+			entity.Ts = (byte[]) _database.GetParameterValue(commandWrapper, "@ReturnedTs");
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

@@ -1,0 +1,510 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="EmailTextProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlEmailTextProviderBase : EmailTextProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlEmailTextProviderBase"/> instance.
+		///</summary>
+		protected SqlEmailTextProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlEmailTextProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlEmailTextProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.EmailText_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, System.Int16 _reportId)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@ReportId", DbType.Int16, _reportId);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(EmailText), _reportId));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.EmailText_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<EmailText> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<EmailText>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@ReportId", DbType.Int16, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Body", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Subject", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Filename", DbType.String, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("reportid ")
+				 || currentParameter.Trim().StartsWith("reportid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@ReportId", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("body ")
+				 || currentParameter.Trim().StartsWith("body="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Body", currentParameter.Trim().Remove(0,4).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("subject ")
+				 || currentParameter.Trim().StartsWith("subject="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Subject", currentParameter.Trim().Remove(0,7).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("filename ")
+				 || currentParameter.Trim().StartsWith("filename="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Filename", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<EmailText> tmp = new TList<EmailText>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				EmailTextProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.EmailText_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<EmailText> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_Find_Dynamic", typeof(EmailTextColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<EmailText> tmp = new TList<EmailText>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				EmailTextProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.EmailText_Get_List' stored procedure.
+		/// </summary>
+		public override TList<EmailText> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<EmailText> tmp = new TList<EmailText>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				EmailTextProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.EmailText_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<EmailText> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<EmailText> tmp = new TList<EmailText>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				EmailTextProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.EmailText_GetByReportId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.EmailText GetByReportId(TransactionManager transactionManager, System.Int16 _reportId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_GetByReportId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@ReportId", DbType.Int16, _reportId);
+
+			IDataReader reader = null;
+			TList<EmailText> tmp = new TList<EmailText>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByReportId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				EmailTextProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByReportId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<EmailText> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "EmailText";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("ReportID", typeof(System.Int16)).AllowDBNull = false;
+			schemaTable.Columns.Add("Body", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Subject", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Filename", typeof(System.String)).AllowDBNull = true;
+			sqlBulkCopy.ColumnMappings.Add("ReportID", "ReportID");
+			sqlBulkCopy.ColumnMappings.Add("Body", "Body");
+			sqlBulkCopy.ColumnMappings.Add("Subject", "Subject");
+			sqlBulkCopy.ColumnMappings.Add("Filename", "Filename");
+
+			foreach (EmailText entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["ReportID"] = entity.ReportId;
+					row["Body"] = entity.Body;
+					row["Subject"] = entity.Subject;
+					row["Filename"] = entity.Filename;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (EmailText entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.EmailText_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, EmailText entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_Insert", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@ReportId", DbType.Int16, entity.ReportId);
+			_database.AddInParameter(commandWrapper, "@Body", DbType.String, entity.Body);
+			_database.AddInParameter(commandWrapper, "@Subject", DbType.String, entity.Subject);
+			_database.AddInParameter(commandWrapper, "@Filename", DbType.String, entity.Filename);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			entity.OriginalReportId = entity.ReportId;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.EmailText_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, EmailText entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.EmailText_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@ReportId", DbType.Int16, entity.ReportId);
+			_database.AddInParameter(commandWrapper, "@OriginalReportId", DbType.Int16, entity.OriginalReportId);
+			_database.AddInParameter(commandWrapper, "@Body", DbType.String, entity.Body);
+			_database.AddInParameter(commandWrapper, "@Subject", DbType.String, entity.Subject);
+			_database.AddInParameter(commandWrapper, "@Filename", DbType.String, entity.Filename);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+			entity.OriginalReportId = entity.ReportId;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

@@ -1,0 +1,36 @@
+#region using directives
+
+using System;
+using System.Data.Common;
+using System.ComponentModel;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	///<summary>
+	/// This class is the data access class for the <see cref="Industry"/> business entity.
+	///</summary>
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlIndustryProvider : SqlIndustryProviderBase
+	{
+		#region Constructors
+	
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="SqlIndustryProvider"/> class.
+		/// </summary>
+		public SqlIndustryProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		
+		#endregion Constructors
+	}
+}

@@ -1,0 +1,563 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="ItemCategoryPositionsProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlItemCategoryPositionsProviderBase : ItemCategoryPositionsProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlItemCategoryPositionsProviderBase"/> instance.
+		///</summary>
+		protected SqlItemCategoryPositionsProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlItemCategoryPositionsProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlItemCategoryPositionsProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.ItemCategoryPositions_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, int _itemCategoryId, int _decPositionId)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@ItemCategoryId", DbType.Int32, _itemCategoryId);
+			_database.AddInParameter(commandWrapper, "@DecPositionId", DbType.Int32, _decPositionId);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(ItemCategoryPositions), _itemCategoryId, _decPositionId));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.ItemCategoryPositions_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<ItemCategoryPositions> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<ItemCategoryPositions>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@ItemCategoryId", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@DecPositionId", DbType.Int32, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("itemcategoryid ")
+				 || currentParameter.Trim().StartsWith("itemcategoryid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@ItemCategoryId", currentParameter.Trim().Remove(0,14).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("decpositionid ")
+				 || currentParameter.Trim().StartsWith("decpositionid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@DecPositionId", currentParameter.Trim().Remove(0,13).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.ItemCategoryPositions_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<ItemCategoryPositions> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_Find_Dynamic", typeof(ItemCategoryPositionsColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.ItemCategoryPositions_Get_List' stored procedure.
+		/// </summary>
+		public override TList<ItemCategoryPositions> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.ItemCategoryPositions_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<ItemCategoryPositions> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.ItemCategoryPositions_GetByDecPositionId' stored procedure.
+		/// </summary>
+		public override TList<ItemCategoryPositions> GetByDecPositionId(TransactionManager transactionManager, System.Int32 _decPositionId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_GetByDecPositionId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@DecPositionId", DbType.Int32, _decPositionId);
+
+			IDataReader reader = null;
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByDecPositionId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByDecPositionId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.ItemCategoryPositions_GetByItemCategoryId' stored procedure.
+		/// </summary>
+		public override TList<ItemCategoryPositions> GetByItemCategoryId(TransactionManager transactionManager, System.Int32 _itemCategoryId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_GetByItemCategoryId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@ItemCategoryId", DbType.Int32, _itemCategoryId);
+
+			IDataReader reader = null;
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByItemCategoryId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByItemCategoryId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.ItemCategoryPositions_GetByItemCategoryIdDecPositionId' stored procedure.
+		/// </summary>
+		public override ItemCategoryPositions GetByItemCategoryIdDecPositionId(TransactionManager transactionManager, System.Int32 _itemCategoryId, System.Int32 _decPositionId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_GetByItemCategoryIdDecPositionId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@ItemCategoryId", DbType.Int32, _itemCategoryId);
+			_database.AddInParameter(commandWrapper, "@DecPositionId", DbType.Int32, _decPositionId);
+
+			IDataReader reader = null;
+			TList<ItemCategoryPositions> tmp = new TList<ItemCategoryPositions>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByItemCategoryIdDecPositionId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				ItemCategoryPositionsProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByItemCategoryIdDecPositionId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<ItemCategoryPositions> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "ItemCategoryPositions";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("ItemCategoryID", typeof(System.Int32)).AllowDBNull = false;
+			schemaTable.Columns.Add("DecPositionID", typeof(System.Int32)).AllowDBNull = false;
+			sqlBulkCopy.ColumnMappings.Add("ItemCategoryID", "ItemCategoryID");
+			sqlBulkCopy.ColumnMappings.Add("DecPositionID", "DecPositionID");
+
+			foreach (ItemCategoryPositions entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["ItemCategoryID"] = entity.ItemCategoryId;
+					row["DecPositionID"] = entity.DecPositionId;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (ItemCategoryPositions entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.ItemCategoryPositions_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, ItemCategoryPositions entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_Insert", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@ItemCategoryId", DbType.Int32, entity.ItemCategoryId);
+			_database.AddInParameter(commandWrapper, "@DecPositionId", DbType.Int32, entity.DecPositionId);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			entity.OriginalItemCategoryId = entity.ItemCategoryId;
+			entity.OriginalDecPositionId = entity.DecPositionId;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.ItemCategoryPositions_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, ItemCategoryPositions entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.ItemCategoryPositions_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@ItemCategoryId", DbType.Int32, entity.ItemCategoryId);
+			_database.AddInParameter(commandWrapper, "@OriginalItemCategoryId", DbType.Int32, entity.OriginalItemCategoryId);
+			_database.AddInParameter(commandWrapper, "@DecPositionId", DbType.Int32, entity.DecPositionId);
+			_database.AddInParameter(commandWrapper, "@OriginalDecPositionId", DbType.Int32, entity.OriginalDecPositionId);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+			entity.OriginalItemCategoryId = entity.ItemCategoryId;
+			entity.OriginalDecPositionId = entity.DecPositionId;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

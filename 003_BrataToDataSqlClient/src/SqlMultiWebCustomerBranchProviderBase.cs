@@ -1,0 +1,575 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="MultiWebCustomerBranchProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlMultiWebCustomerBranchProviderBase : MultiWebCustomerBranchProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlMultiWebCustomerBranchProviderBase"/> instance.
+		///</summary>
+		protected SqlMultiWebCustomerBranchProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlMultiWebCustomerBranchProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlMultiWebCustomerBranchProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.MultiWebCustomerBranch_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, int _customerBranchId, int _websiteId)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@CustomerBranchId", DbType.Int32, _customerBranchId);
+			_database.AddInParameter(commandWrapper, "@WebsiteId", DbType.Int32, _websiteId);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(MultiWebCustomerBranch), _customerBranchId, _websiteId));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.MultiWebCustomerBranch_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<MultiWebCustomerBranch> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<MultiWebCustomerBranch>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@CustomerBranchId", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@WebsiteId", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@CustWebsiteId", DbType.String, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("customerbranchid ")
+				 || currentParameter.Trim().StartsWith("customerbranchid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@CustomerBranchId", currentParameter.Trim().Remove(0,16).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("websiteid ")
+				 || currentParameter.Trim().StartsWith("websiteid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@WebsiteId", currentParameter.Trim().Remove(0,9).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("custwebsiteid ")
+				 || currentParameter.Trim().StartsWith("custwebsiteid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@CustWebsiteId", currentParameter.Trim().Remove(0,13).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.MultiWebCustomerBranch_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<MultiWebCustomerBranch> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_Find_Dynamic", typeof(MultiWebCustomerBranchColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.MultiWebCustomerBranch_Get_List' stored procedure.
+		/// </summary>
+		public override TList<MultiWebCustomerBranch> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.MultiWebCustomerBranch_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<MultiWebCustomerBranch> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.MultiWebCustomerBranch_GetByCustomerBranchId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.MultiWebCustomerBranch> GetByCustomerBranchId(TransactionManager transactionManager, int _customerBranchId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_GetByCustomerBranchId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@CustomerBranchId", DbType.Int32, _customerBranchId);
+
+			IDataReader reader = null;
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByCustomerBranchId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByCustomerBranchId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.MultiWebCustomerBranch_GetByWebsiteId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.MultiWebCustomerBranch> GetByWebsiteId(TransactionManager transactionManager, int _websiteId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_GetByWebsiteId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@WebsiteId", DbType.Int32, _websiteId);
+
+			IDataReader reader = null;
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByWebsiteId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByWebsiteId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.MultiWebCustomerBranch_GetByCustomerBranchIdWebsiteId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.MultiWebCustomerBranch GetByCustomerBranchIdWebsiteId(TransactionManager transactionManager, int _customerBranchId, int _websiteId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_GetByCustomerBranchIdWebsiteId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@CustomerBranchId", DbType.Int32, _customerBranchId);
+			_database.AddInParameter(commandWrapper, "@WebsiteId", DbType.Int32, _websiteId);
+
+			IDataReader reader = null;
+			TList<MultiWebCustomerBranch> tmp = new TList<MultiWebCustomerBranch>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByCustomerBranchIdWebsiteId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				MultiWebCustomerBranchProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByCustomerBranchIdWebsiteId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<MultiWebCustomerBranch> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "MultiWebCustomerBranch";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("CustomerBranchId", typeof(System.Int32)).AllowDBNull = false;
+			schemaTable.Columns.Add("WebsiteId", typeof(System.Int32)).AllowDBNull = false;
+			schemaTable.Columns.Add("CustWebsiteId", typeof(System.String)).AllowDBNull = true;
+			sqlBulkCopy.ColumnMappings.Add("CustomerBranchId", "CustomerBranchId");
+			sqlBulkCopy.ColumnMappings.Add("WebsiteId", "WebsiteId");
+			sqlBulkCopy.ColumnMappings.Add("CustWebsiteId", "CustWebsiteId");
+
+			foreach (MultiWebCustomerBranch entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["CustomerBranchId"] = entity.CustomerBranchId;
+					row["WebsiteId"] = entity.WebsiteId;
+					row["CustWebsiteId"] = entity.CustWebsiteId;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (MultiWebCustomerBranch entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.MultiWebCustomerBranch_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, MultiWebCustomerBranch entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_Insert", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@CustomerBranchId", DbType.Int32, entity.CustomerBranchId);
+			_database.AddInParameter(commandWrapper, "@WebsiteId", DbType.Int32, entity.WebsiteId);
+			_database.AddInParameter(commandWrapper, "@CustWebsiteId", DbType.String, entity.CustWebsiteId);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			entity.OriginalCustomerBranchId = entity.CustomerBranchId;
+			entity.OriginalWebsiteId = entity.WebsiteId;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.MultiWebCustomerBranch_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, MultiWebCustomerBranch entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.MultiWebCustomerBranch_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@CustomerBranchId", DbType.Int32, entity.CustomerBranchId);
+			_database.AddInParameter(commandWrapper, "@OriginalCustomerBranchId", DbType.Int32, entity.OriginalCustomerBranchId);
+			_database.AddInParameter(commandWrapper, "@WebsiteId", DbType.Int32, entity.WebsiteId);
+			_database.AddInParameter(commandWrapper, "@OriginalWebsiteId", DbType.Int32, entity.OriginalWebsiteId);
+			_database.AddInParameter(commandWrapper, "@CustWebsiteId", DbType.String, entity.CustWebsiteId);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+			entity.OriginalCustomerBranchId = entity.CustomerBranchId;
+			entity.OriginalWebsiteId = entity.WebsiteId;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

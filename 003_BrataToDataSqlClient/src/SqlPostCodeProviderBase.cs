@@ -1,0 +1,641 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="PostCodeProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlPostCodeProviderBase : PostCodeProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlPostCodeProviderBase"/> instance.
+		///</summary>
+		protected SqlPostCodeProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlPostCodeProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlPostCodeProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.PostCode_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, long _id)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, _id);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(PostCode), _id));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.PostCode_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<PostCode> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<PostCode>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@City", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Comment", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@DeliveryOffice", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@PresortIndicator", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@ParcelZone", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@BsPnumber", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@BsPname", DbType.StringFixedLength, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Category", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@State", DbType.String, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("id ")
+				 || currentParameter.Trim().StartsWith("id="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Id", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("code ")
+				 || currentParameter.Trim().StartsWith("code="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Code", currentParameter.Trim().Remove(0,4).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("city ")
+				 || currentParameter.Trim().StartsWith("city="))
+				{
+					_database.SetParameterValue(commandWrapper, "@City", currentParameter.Trim().Remove(0,4).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("comment ")
+				 || currentParameter.Trim().StartsWith("comment="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Comment", currentParameter.Trim().Remove(0,7).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("deliveryoffice ")
+				 || currentParameter.Trim().StartsWith("deliveryoffice="))
+				{
+					_database.SetParameterValue(commandWrapper, "@DeliveryOffice", currentParameter.Trim().Remove(0,14).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("presortindicator ")
+				 || currentParameter.Trim().StartsWith("presortindicator="))
+				{
+					_database.SetParameterValue(commandWrapper, "@PresortIndicator", currentParameter.Trim().Remove(0,16).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("parcelzone ")
+				 || currentParameter.Trim().StartsWith("parcelzone="))
+				{
+					_database.SetParameterValue(commandWrapper, "@ParcelZone", currentParameter.Trim().Remove(0,10).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("bspnumber ")
+				 || currentParameter.Trim().StartsWith("bspnumber="))
+				{
+					_database.SetParameterValue(commandWrapper, "@BsPnumber", currentParameter.Trim().Remove(0,9).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("bspname ")
+				 || currentParameter.Trim().StartsWith("bspname="))
+				{
+					_database.SetParameterValue(commandWrapper, "@BsPname", currentParameter.Trim().Remove(0,7).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("category ")
+				 || currentParameter.Trim().StartsWith("category="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Category", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("state ")
+				 || currentParameter.Trim().StartsWith("state="))
+				{
+					_database.SetParameterValue(commandWrapper, "@State", currentParameter.Trim().Remove(0,5).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<PostCode> tmp = new TList<PostCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				PostCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.PostCode_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<PostCode> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_Find_Dynamic", typeof(PostCodeColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<PostCode> tmp = new TList<PostCode>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				PostCodeProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.PostCode_Get_List' stored procedure.
+		/// </summary>
+		public override TList<PostCode> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<PostCode> tmp = new TList<PostCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				PostCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.PostCode_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<PostCode> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<PostCode> tmp = new TList<PostCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				PostCodeProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.PostCode_GetById' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.PostCode GetById(TransactionManager transactionManager, long _id, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_GetById", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, _id);
+
+			IDataReader reader = null;
+			TList<PostCode> tmp = new TList<PostCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				PostCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetById", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.PostCode_GetByCodeCity' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.PostCode GetByCodeCity(TransactionManager transactionManager, string _code, string _city, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_GetByCodeCity", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, _code);
+			_database.AddInParameter(commandWrapper, "@City", DbType.String, _city);
+
+			IDataReader reader = null;
+			TList<PostCode> tmp = new TList<PostCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByCodeCity", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				PostCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByCodeCity", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<PostCode> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "PostCode";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("ID", typeof(System.Int64)).AllowDBNull = false;
+			schemaTable.Columns.Add("Code", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("City", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Comment", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("DeliveryOffice", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("PresortIndicator", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("ParcelZone", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("BSPnumber", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("BSPname", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Category", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("State", typeof(System.String)).AllowDBNull = true;
+			sqlBulkCopy.ColumnMappings.Add("ID", "ID");
+			sqlBulkCopy.ColumnMappings.Add("Code", "Code");
+			sqlBulkCopy.ColumnMappings.Add("City", "City");
+			sqlBulkCopy.ColumnMappings.Add("Comment", "Comment");
+			sqlBulkCopy.ColumnMappings.Add("DeliveryOffice", "DeliveryOffice");
+			sqlBulkCopy.ColumnMappings.Add("PresortIndicator", "PresortIndicator");
+			sqlBulkCopy.ColumnMappings.Add("ParcelZone", "ParcelZone");
+			sqlBulkCopy.ColumnMappings.Add("BSPnumber", "BSPnumber");
+			sqlBulkCopy.ColumnMappings.Add("BSPname", "BSPname");
+			sqlBulkCopy.ColumnMappings.Add("Category", "Category");
+			sqlBulkCopy.ColumnMappings.Add("State", "State");
+
+			foreach (PostCode entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["ID"] = entity.Id;
+					row["Code"] = entity.Code;
+					row["City"] = entity.City;
+					row["Comment"] = entity.Comment;
+					row["DeliveryOffice"] = entity.DeliveryOffice;
+					row["PresortIndicator"] = entity.PresortIndicator;
+					row["ParcelZone"] = entity.ParcelZone;
+					row["BSPnumber"] = entity.BsPnumber;
+					row["BSPname"] = entity.BsPname;
+					row["Category"] = entity.Category;
+					row["State"] = entity.State;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (PostCode entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.PostCode_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, PostCode entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_Insert", _useStoredProcedure);
+
+			_database.AddOutParameter(commandWrapper, "@Id", DbType.Int64, 8);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, entity.Code);
+			_database.AddInParameter(commandWrapper, "@City", DbType.String, entity.City);
+			_database.AddInParameter(commandWrapper, "@Comment", DbType.String, entity.Comment);
+			_database.AddInParameter(commandWrapper, "@DeliveryOffice", DbType.String, entity.DeliveryOffice);
+			_database.AddInParameter(commandWrapper, "@PresortIndicator", DbType.String, entity.PresortIndicator);
+			_database.AddInParameter(commandWrapper, "@ParcelZone", DbType.String, entity.ParcelZone);
+			_database.AddInParameter(commandWrapper, "@BsPnumber", DbType.String, entity.BsPnumber);
+			_database.AddInParameter(commandWrapper, "@BsPname", DbType.StringFixedLength, entity.BsPname);
+			_database.AddInParameter(commandWrapper, "@Category", DbType.String, entity.Category);
+			_database.AddInParameter(commandWrapper, "@State", DbType.String, entity.State);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			object _Id = _database.GetParameterValue(commandWrapper, "@Id");
+			entity.Id = (System.Int64)_Id;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.PostCode_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, PostCode entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.PostCode_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, entity.Id);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, entity.Code);
+			_database.AddInParameter(commandWrapper, "@City", DbType.String, entity.City);
+			_database.AddInParameter(commandWrapper, "@Comment", DbType.String, entity.Comment);
+			_database.AddInParameter(commandWrapper, "@DeliveryOffice", DbType.String, entity.DeliveryOffice);
+			_database.AddInParameter(commandWrapper, "@PresortIndicator", DbType.String, entity.PresortIndicator);
+			_database.AddInParameter(commandWrapper, "@ParcelZone", DbType.String, entity.ParcelZone);
+			_database.AddInParameter(commandWrapper, "@BsPnumber", DbType.String, entity.BsPnumber);
+			_database.AddInParameter(commandWrapper, "@BsPname", DbType.StringFixedLength, entity.BsPname);
+			_database.AddInParameter(commandWrapper, "@Category", DbType.String, entity.Category);
+			_database.AddInParameter(commandWrapper, "@State", DbType.String, entity.State);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

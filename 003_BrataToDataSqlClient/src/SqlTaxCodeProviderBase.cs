@@ -1,0 +1,777 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="TaxCodeProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlTaxCodeProviderBase : TaxCodeProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlTaxCodeProviderBase"/> instance.
+		///</summary>
+		protected SqlTaxCodeProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlTaxCodeProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlTaxCodeProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.TaxCode_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, System.Int32 _id, byte[] _ts)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, _id);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, _ts);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(TaxCode), _id));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+
+			// No row deleted means the row was changed or removed since it was read.
+			if (results == 0)
+			{
+				throw new DBConcurrencyException("The record has been modified by an other user. Please reload the instance before deleting.");
+			}
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.TaxCode_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<TaxCode> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<TaxCode>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Description", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Taxable", DbType.Boolean, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@PurchaseTaxRate", DbType.Decimal, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@SalesTaxRate", DbType.Decimal, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Inactive", DbType.Boolean, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@QbListId", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@TaxAgencyVendorId", DbType.Int32, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@IsGroup", DbType.Boolean, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@TaxReturnLineId", DbType.Byte, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("id ")
+				 || currentParameter.Trim().StartsWith("id="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Id", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("code ")
+				 || currentParameter.Trim().StartsWith("code="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Code", currentParameter.Trim().Remove(0,4).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("description ")
+				 || currentParameter.Trim().StartsWith("description="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Description", currentParameter.Trim().Remove(0,11).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("taxable ")
+				 || currentParameter.Trim().StartsWith("taxable="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Taxable", currentParameter.Trim().Remove(0,7).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("purchasetaxrate ")
+				 || currentParameter.Trim().StartsWith("purchasetaxrate="))
+				{
+					_database.SetParameterValue(commandWrapper, "@PurchaseTaxRate", currentParameter.Trim().Remove(0,15).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("salestaxrate ")
+				 || currentParameter.Trim().StartsWith("salestaxrate="))
+				{
+					_database.SetParameterValue(commandWrapper, "@SalesTaxRate", currentParameter.Trim().Remove(0,12).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("inactive ")
+				 || currentParameter.Trim().StartsWith("inactive="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Inactive", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("qblistid ")
+				 || currentParameter.Trim().StartsWith("qblistid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@QbListId", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("ts ")
+				 || currentParameter.Trim().StartsWith("ts="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Ts", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("taxagencyvendorid ")
+				 || currentParameter.Trim().StartsWith("taxagencyvendorid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@TaxAgencyVendorId", currentParameter.Trim().Remove(0,17).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("isgroup ")
+				 || currentParameter.Trim().StartsWith("isgroup="))
+				{
+					_database.SetParameterValue(commandWrapper, "@IsGroup", currentParameter.Trim().Remove(0,7).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("taxreturnlineid ")
+				 || currentParameter.Trim().StartsWith("taxreturnlineid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@TaxReturnLineId", currentParameter.Trim().Remove(0,15).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.TaxCode_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<TaxCode> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_Find_Dynamic", typeof(TaxCodeColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				TaxCodeProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.TaxCode_Get_List' stored procedure.
+		/// </summary>
+		public override TList<TaxCode> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.TaxCode_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<TaxCode> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.TaxCode_GetByTaxAgencyVendorId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.TaxCode> GetByTaxAgencyVendorId(TransactionManager transactionManager, System.Nullable<System.Int32> _taxAgencyVendorId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_GetByTaxAgencyVendorId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@TaxAgencyVendorId", DbType.Int32, _taxAgencyVendorId);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByTaxAgencyVendorId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByTaxAgencyVendorId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.TaxCode_GetByCode' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TaxCode GetByCode(TransactionManager transactionManager, System.String _code, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_GetByCode", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, _code);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByCode", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByCode", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.TaxCode_GetByInactive' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.TaxCode> GetByInactive(TransactionManager transactionManager, System.Boolean _inactive, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_GetByInactive", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Inactive", DbType.Boolean, _inactive);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByInactive", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByInactive", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.TaxCode_GetByQbListId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.TaxCode> GetByQbListId(TransactionManager transactionManager, System.String _qbListId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_GetByQbListId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@QbListId", DbType.String, _qbListId);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByQbListId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByQbListId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.TaxCode_GetById' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TaxCode GetById(TransactionManager transactionManager, System.Int32 _id, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_GetById", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, _id);
+
+			IDataReader reader = null;
+			TList<TaxCode> tmp = new TList<TaxCode>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				TaxCodeProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetById", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<TaxCode> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "TaxCode";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("ID", typeof(System.Int32)).AllowDBNull = false;
+			schemaTable.Columns.Add("Code", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Description", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("Taxable", typeof(System.Boolean)).AllowDBNull = false;
+			schemaTable.Columns.Add("PurchaseTaxRate", typeof(System.Decimal)).AllowDBNull = false;
+			schemaTable.Columns.Add("SalesTaxRate", typeof(System.Decimal)).AllowDBNull = false;
+			schemaTable.Columns.Add("Inactive", typeof(System.Boolean)).AllowDBNull = false;
+			schemaTable.Columns.Add("QbListID", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("TS", typeof(System.Byte[])).AllowDBNull = true;
+			schemaTable.Columns.Add("TaxAgencyVendorId", typeof(System.Int32)).AllowDBNull = true;
+			schemaTable.Columns.Add("IsGroup", typeof(System.Boolean)).AllowDBNull = false;
+			schemaTable.Columns.Add("TaxReturnLineId", typeof(System.Byte)).AllowDBNull = false;
+			sqlBulkCopy.ColumnMappings.Add("ID", "ID");
+			sqlBulkCopy.ColumnMappings.Add("Code", "Code");
+			sqlBulkCopy.ColumnMappings.Add("Description", "Description");
+			sqlBulkCopy.ColumnMappings.Add("Taxable", "Taxable");
+			sqlBulkCopy.ColumnMappings.Add("PurchaseTaxRate", "PurchaseTaxRate");
+			sqlBulkCopy.ColumnMappings.Add("SalesTaxRate", "SalesTaxRate");
+			sqlBulkCopy.ColumnMappings.Add("Inactive", "Inactive");
+			sqlBulkCopy.ColumnMappings.Add("QbListID", "QbListID");
+			sqlBulkCopy.ColumnMappings.Add("TS", "TS");
+			sqlBulkCopy.ColumnMappings.Add("TaxAgencyVendorId", "TaxAgencyVendorId");
+			sqlBulkCopy.ColumnMappings.Add("IsGroup", "IsGroup");
+			sqlBulkCopy.ColumnMappings.Add("TaxReturnLineId", "TaxReturnLineId");
+
+			foreach (TaxCode entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["ID"] = entity.Id;
+					row["Code"] = entity.Code;
+					row["Description"] = entity.Description;
+					row["Taxable"] = entity.Taxable;
+					row["PurchaseTaxRate"] = entity.PurchaseTaxRate;
+					row["SalesTaxRate"] = entity.SalesTaxRate;
+					row["Inactive"] = entity.Inactive;
+					row["QbListID"] = entity.QbListId;
+					row["TS"] = entity.Ts;
+					row["TaxAgencyVendorId"] = entity.TaxAgencyVendorId == null ? DBNull.Value : (object)entity.TaxAgencyVendorId;
+					row["IsGroup"] = entity.IsGroup;
+					row["TaxReturnLineId"] = entity.TaxReturnLineId;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (TaxCode entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.TaxCode_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, TaxCode entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_Insert", _useStoredProcedure);
+
+			_database.AddOutParameter(commandWrapper, "@Id", DbType.Int32, 4);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, entity.Code);
+			_database.AddInParameter(commandWrapper, "@Description", DbType.String, entity.Description);
+			_database.AddInParameter(commandWrapper, "@Taxable", DbType.Boolean, entity.Taxable);
+			_database.AddInParameter(commandWrapper, "@PurchaseTaxRate", DbType.Decimal, entity.PurchaseTaxRate);
+			_database.AddInParameter(commandWrapper, "@SalesTaxRate", DbType.Decimal, entity.SalesTaxRate);
+			_database.AddInParameter(commandWrapper, "@Inactive", DbType.Boolean, entity.Inactive);
+			_database.AddInParameter(commandWrapper, "@QbListId", DbType.String, entity.QbListId);
+			_database.AddOutParameter(commandWrapper, "@Ts", DbType.Binary, 8);
+			_database.AddInParameter(commandWrapper, "@TaxAgencyVendorId", DbType.Int32, entity.TaxAgencyVendorId == null ? DBNull.Value : (object)entity.TaxAgencyVendorId);
+			_database.AddInParameter(commandWrapper, "@IsGroup", DbType.Boolean, entity.IsGroup);
+			_database.AddInParameter(commandWrapper, "@TaxReturnLineId", DbType.Byte, entity.TaxReturnLineId);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			object _Id = _database.GetParameterValue(commandWrapper, "@Id");
+			entity.Id = (System.Int32)_Id;
+			object _Ts = _database.GetParameterValue(commandWrapper, "@Ts");
+			entity.Ts = (_Ts is DBNull) ? null : (byte[])_Ts;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.TaxCode_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, TaxCode entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.TaxCode_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int32, entity.Id);
+			_database.AddInParameter(commandWrapper, "@Code", DbType.String, entity.Code);
+			_database.AddInParameter(commandWrapper, "@Description", DbType.String, entity.Description);
+			_database.AddInParameter(commandWrapper, "@Taxable", DbType.Boolean, entity.Taxable);
+			_database.AddInParameter(commandWrapper, "@PurchaseTaxRate", DbType.Decimal, entity.PurchaseTaxRate);
+			_database.AddInParameter(commandWrapper, "@SalesTaxRate", DbType.Decimal, entity.SalesTaxRate);
+			_database.AddInParameter(commandWrapper, "@Inactive", DbType.Boolean, entity.Inactive);
+			_database.AddInParameter(commandWrapper, "@QbListId", DbType.String, entity.QbListId);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, entity.Ts);
+			_database.AddOutParameter(commandWrapper, "@ReturnedTs", DbType.Binary, 8);
+			_database.AddInParameter(commandWrapper, "@TaxAgencyVendorId", DbType.Int32, entity.TaxAgencyVendorId == null ? DBNull.Value : (object)entity.TaxAgencyVendorId);
+			_database.AddInParameter(commandWrapper, "@IsGroup", DbType.Boolean, entity.IsGroup);
+			_database.AddInParameter(commandWrapper, "@TaxReturnLineId", DbType.Byte, entity.TaxReturnLineId);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+
+			// Nothing updated: the row was changed or removed since it was read.
+			if (results == 0)
+			{
+				throw new DBConcurrencyException("Concurrency exception");
+			}
+			entity.Ts = (byte[]) _database.GetParameterValue(commandWrapper, "@ReturnedTs");
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

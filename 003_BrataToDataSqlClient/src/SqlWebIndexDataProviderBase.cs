@@ -1,0 +1,695 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using BrataTo.Entities;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+#endregion
+
+namespace BrataTo.Data.SqlClient
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="WebIndexDataProviderBase"/> implementation.
+	/// It exposes custom Stored Procedures methods as well.
+	/// </summary>
+	public abstract class SqlWebIndexDataProviderBase : WebIndexDataProviderBase
+	{
+		#region Private members
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		private string _providerInvariantName;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="SqlWebIndexDataProviderBase"/> instance.
+		///</summary>
+		protected SqlWebIndexDataProviderBase() {}
+
+		///<summary>
+		/// Creates a new <see cref="SqlWebIndexDataProviderBase"/> instance.
+		///</summary>
+		/// <param name="connectionString">The connection string a new SqlDatabase is built from on every call.</param>
+		/// <param name="useStoredProcedure">Passed to the command factory for every fixed command.</param>
+		/// <param name="providerInvariantName">The .NET Framework Data Provider Invariant Name.</param>
+		public SqlWebIndexDataProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+			_providerInvariantName = providerInvariantName;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// Gets or sets the connection string to use.
+		/// </summary>
+		public string ConnectionString
+		{
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets a value indicating whether or not to use stored procedures.
+		/// </summary>
+		public bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the provider invariant name which will be used.
+		/// </summary>
+		public string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
+		}
+		#endregion
+
+		#region Methods
+		#region Delete Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.WebIndexData_Delete' stored procedure.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, long _id, byte[] _ts)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_Delete", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, _id);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, _ts);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+
+			int results = 0;
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(WebIndexData), _id));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+
+			// No row deleted means the row was changed or removed since it was read.
+			if (results == 0)
+			{
+				throw new DBConcurrencyException("The record has been modified by an other user. Please reload the instance before deleting.");
+			}
+			commandWrapper = null;
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#region Find Methods
+
+		/// <summary>
+		///    This method wrap the 'dbo.WebIndexData_Find' stored procedure.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="whereClause">"Column = value" items joined by AND or OR.</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<WebIndexData> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1)
+				return new TList<WebIndexData>();
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_Find", _useStoredProcedure);
+
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0)
+			{
+				searchUsingOR = true;
+			}
+			_database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Level", DbType.Byte, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Name", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@LinkedTo", DbType.Int64, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@WebId", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@WebPageTitle", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@MetaKeywords", DbType.String, DBNull.Value);
+			_database.AddInParameter(commandWrapper, "@MetaDescription", DbType.String, DBNull.Value);
+
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			string[] items = whereClause.ToLower().Split(Convert.ToChar("|"));
+			foreach (string currentParameter in items)
+			{
+				char[] operands = new char[] {'='};
+				char[] quote = new char[] {'\''};
+
+				if (currentParameter.Trim().StartsWith("id ")
+				 || currentParameter.Trim().StartsWith("id="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Id", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("level ")
+				 || currentParameter.Trim().StartsWith("level="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Level", currentParameter.Trim().Remove(0,5).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("name ")
+				 || currentParameter.Trim().StartsWith("name="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Name", currentParameter.Trim().Remove(0,4).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("linkedto ")
+				 || currentParameter.Trim().StartsWith("linkedto="))
+				{
+					_database.SetParameterValue(commandWrapper, "@LinkedTo", currentParameter.Trim().Remove(0,8).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("ts ")
+				 || currentParameter.Trim().StartsWith("ts="))
+				{
+					_database.SetParameterValue(commandWrapper, "@Ts", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("webid ")
+				 || currentParameter.Trim().StartsWith("webid="))
+				{
+					_database.SetParameterValue(commandWrapper, "@WebId", currentParameter.Trim().Remove(0,5).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("webpagetitle ")
+				 || currentParameter.Trim().StartsWith("webpagetitle="))
+				{
+					_database.SetParameterValue(commandWrapper, "@WebPageTitle", currentParameter.Trim().Remove(0,12).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("metakeywords ")
+				 || currentParameter.Trim().StartsWith("metakeywords="))
+				{
+					_database.SetParameterValue(commandWrapper, "@MetaKeywords", currentParameter.Trim().Remove(0,12).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				if (currentParameter.Trim().StartsWith("metadescription ")
+				 || currentParameter.Trim().StartsWith("metadescription="))
+				{
+					_database.SetParameterValue(commandWrapper, "@MetaDescription", currentParameter.Trim().Remove(0,15).Trim().TrimStart(operands).Trim().Trim(quote));
+				}
+				else
+				{
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentParameter);
+				}
+			}
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		///    The dynamic search 'dbo.WebIndexData_Find_Dynamic' built from a parameterized filter.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter, its values as parameters.</param>
+		/// <param name="orderBy">order by clause (optional)</param>
+		/// <param name="start">row number at which to start reading.</param>
+		/// <param name="pageLength">number of rows to return.</param>
+		/// <param name="count">out, total number of rows that query would return if pagination was turned off.</param>
+		public override BrataTo.Entities.TList<WebIndexData> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlFilterParameterCollection = null;
+			if (parameters == null)
+			{
+				sqlFilterParameterCollection = new SqlFilterParameterCollection();
+			}
+			else
+			{
+				sqlFilterParameterCollection = parameters.GetParameters();
+			}
+
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_Find_Dynamic", typeof(WebIndexDataColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
+			for (int i = 0; i < sqlFilterParameterCollection.Count; i++)
+			{
+				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter) sqlFilterParameterCollection[i];
+				_database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
+			}
+
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			IDataReader reader = null;
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				// The page was built into the command, so every row returned is kept.
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+		#endregion
+
+		#region Get Methods
+
+		/// <summary>
+		///  The method wrap the 'dbo.WebIndexData_Get_List' stored procedure.
+		/// </summary>
+		public override TList<WebIndexData> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_Get_List", _useStoredProcedure);
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.WebIndexData_GetPaged' stored procedure.
+		/// </summary>
+		public override TList<WebIndexData> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_GetPaged", _useStoredProcedure);
+			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
+				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
+			_database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			_database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			_database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			_database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, 0, int.MaxValue);
+				count = tmp.Count;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.WebIndexData_GetByLevel' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.WebIndexData> GetByLevel(TransactionManager transactionManager, byte _level, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_GetByLevel", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Level", DbType.Byte, _level);
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByLevel", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByLevel", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.WebIndexData_GetByLevelLinkedTo' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.WebIndexData> GetByLevelLinkedTo(TransactionManager transactionManager, byte _level, System.Nullable<long> _linkedTo, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_GetByLevelLinkedTo", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Level", DbType.Byte, _level);
+			_database.AddInParameter(commandWrapper, "@LinkedTo", DbType.Int64, _linkedTo);
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByLevelLinkedTo", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByLevelLinkedTo", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.WebIndexData_GetByWebId' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.TList<BrataTo.Entities.WebIndexData> GetByWebId(TransactionManager transactionManager, string _webId, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_GetByWebId", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@WebId", DbType.String, _webId);
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByWebId", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByWebId", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		/// <summary>
+		/// The method wrap the 'dbo.WebIndexData_GetById' stored procedure.
+		/// </summary>
+		public override BrataTo.Entities.WebIndexData GetById(TransactionManager transactionManager, long _id, int start, int pageLength, out int count)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_GetById", _useStoredProcedure);
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, _id);
+
+			IDataReader reader = null;
+			TList<WebIndexData> tmp = new TList<WebIndexData>();
+			try
+			{
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", tmp));
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(_database, commandWrapper);
+				}
+				WebIndexDataProviderBaseCore.Fill(reader, tmp, start, pageLength);
+				count = -1;
+				if (reader.NextResult() && reader.Read())
+					count = reader.GetInt32(0);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetById", tmp));
+			}
+			finally
+			{
+				if (null != reader) reader.Close();
+				commandWrapper = null;
+			}
+			if (tmp.Count == 1)
+			{
+				return tmp[0];
+			}
+			else if (tmp.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region BulkInsert
+		/// <summary>
+		/// Bulk Inserts the Added rows to the data source.
+		/// </summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<WebIndexData> entities)
+		{
+			SqlBulkCopy sqlBulkCopy = null;
+			if (transactionManager != null && transactionManager.IsOpen)
+			{
+				SqlConnection sqlConnection = transactionManager.TransactionObject.Connection as SqlConnection;
+				SqlTransaction sqlTransaction = transactionManager.TransactionObject as SqlTransaction;
+				sqlBulkCopy = new SqlBulkCopy(sqlConnection, SqlBulkCopyOptions.CheckConstraints, sqlTransaction);
+			}
+			else
+			{
+				sqlBulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
+			}
+			sqlBulkCopy.BulkCopyTimeout = 360;
+			sqlBulkCopy.DestinationTableName = "WebIndexData";
+
+			DataTable schemaTable = new DataTable();
+			schemaTable.Columns.Add("ID", typeof(System.Int64)).AllowDBNull = false;
+			schemaTable.Columns.Add("Level", typeof(System.Byte)).AllowDBNull = false;
+			schemaTable.Columns.Add("Name", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("LinkedTo", typeof(System.Int64)).AllowDBNull = true;
+			schemaTable.Columns.Add("TS", typeof(System.Byte[])).AllowDBNull = true;
+			schemaTable.Columns.Add("WebID", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("WebPageTitle", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("MetaKeywords", typeof(System.String)).AllowDBNull = true;
+			schemaTable.Columns.Add("MetaDescription", typeof(System.String)).AllowDBNull = true;
+			sqlBulkCopy.ColumnMappings.Add("ID", "ID");
+			sqlBulkCopy.ColumnMappings.Add("Level", "Level");
+			sqlBulkCopy.ColumnMappings.Add("Name", "Name");
+			sqlBulkCopy.ColumnMappings.Add("LinkedTo", "LinkedTo");
+			sqlBulkCopy.ColumnMappings.Add("TS", "TS");
+			sqlBulkCopy.ColumnMappings.Add("WebID", "WebID");
+			sqlBulkCopy.ColumnMappings.Add("WebPageTitle", "WebPageTitle");
+			sqlBulkCopy.ColumnMappings.Add("MetaKeywords", "MetaKeywords");
+			sqlBulkCopy.ColumnMappings.Add("MetaDescription", "MetaDescription");
+
+			foreach (WebIndexData entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					System.Data.DataRow row = schemaTable.NewRow();
+					row["ID"] = entity.Id;
+					row["Level"] = entity.Level;
+					row["Name"] = entity.Name;
+					row["LinkedTo"] = entity.LinkedTo == null ? DBNull.Value : (object)entity.LinkedTo;
+					row["TS"] = entity.Ts;
+					row["WebID"] = entity.WebId;
+					row["WebPageTitle"] = entity.WebPageTitle;
+					row["MetaKeywords"] = entity.MetaKeywords;
+					row["MetaDescription"] = entity.MetaDescription;
+					schemaTable.Rows.Add(row);
+				}
+			}
+
+			sqlBulkCopy.WriteToServer(schemaTable);
+			foreach (WebIndexData entity in entities)
+			{
+				if (entity.EntityState == EntityState.Added)
+				{
+					entity.AcceptChanges();
+				}
+			}
+		}
+		#endregion
+
+		#region Insert Methods
+		/// <summary>
+		///	This method wrap the 'dbo.WebIndexData_Insert' stored procedure.
+		/// </summary>
+		public override bool Insert(TransactionManager transactionManager, WebIndexData entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_Insert", _useStoredProcedure);
+
+			_database.AddOutParameter(commandWrapper, "@Id", DbType.Int64, 8);
+			_database.AddInParameter(commandWrapper, "@Level", DbType.Byte, entity.Level);
+			_database.AddInParameter(commandWrapper, "@Name", DbType.String, entity.Name);
+			_database.AddInParameter(commandWrapper, "@LinkedTo", DbType.Int64, entity.LinkedTo == null ? DBNull.Value : (object)entity.LinkedTo);
+			_database.AddOutParameter(commandWrapper, "@Ts", DbType.Binary, 8);
+			_database.AddInParameter(commandWrapper, "@WebId", DbType.String, entity.WebId);
+			_database.AddInParameter(commandWrapper, "@WebPageTitle", DbType.String, entity.WebPageTitle);
+			_database.AddInParameter(commandWrapper, "@MetaKeywords", DbType.String, entity.MetaKeywords);
+			_database.AddInParameter(commandWrapper, "@MetaDescription", DbType.String, entity.MetaDescription);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+
+			object _Id = _database.GetParameterValue(commandWrapper, "@Id");
+			entity.Id = (System.Int64)_Id;
+			object _Ts = _database.GetParameterValue(commandWrapper, "@Ts");
+			entity.Ts = (_Ts is DBNull) ? null : (byte[])_Ts;
+
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+		/// <summary>
+		///	This method wrap the 'dbo.WebIndexData_Update' stored procedure.
+		/// </summary>
+		public override bool Update(TransactionManager transactionManager, WebIndexData entity)
+		{
+			SqlDatabase _database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "dbo.WebIndexData_Update", _useStoredProcedure);
+
+			_database.AddInParameter(commandWrapper, "@Id", DbType.Int64, entity.Id);
+			_database.AddInParameter(commandWrapper, "@Level", DbType.Byte, entity.Level);
+			_database.AddInParameter(commandWrapper, "@Name", DbType.String, entity.Name);
+			_database.AddInParameter(commandWrapper, "@LinkedTo", DbType.Int64, entity.LinkedTo == null ? DBNull.Value : (object)entity.LinkedTo);
+			_database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, entity.Ts);
+			_database.AddOutParameter(commandWrapper, "@ReturnedTs", DbType.Binary, 8);
+			_database.AddInParameter(commandWrapper, "@WebId", DbType.String, entity.WebId);
+			_database.AddInParameter(commandWrapper, "@WebPageTitle", DbType.String, entity.WebPageTitle);
+			_database.AddInParameter(commandWrapper, "@MetaKeywords", DbType.String, entity.MetaKeywords);
+			_database.AddInParameter(commandWrapper, "@MetaDescription", DbType.String, entity.MetaDescription);
+
+			int results = 0;
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			if (transactionManager != null)
+			{
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+			}
+			else
+			{
+				results = Utility.ExecuteNonQuery(_database, commandWrapper);
+			}
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+
+			// Nothing updated: the row was changed or removed since it was read.
+			if (results == 0)
+			{
+				throw new DBConcurrencyException("Concurrency exception");
+			}
+			entity.Ts = (byte[]) _database.GetParameterValue(commandWrapper, "@ReturnedTs");
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return System.Convert.ToBoolean(results);
+		}
+		#endregion
+		#endregion
+	} // End Class
+} // end namespace

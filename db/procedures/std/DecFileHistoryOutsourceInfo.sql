@@ -1,0 +1,27 @@
+-- Standard procedures of DecFileHistoryOutsourceInfo, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `DecFileHistoryOutsourceInfo_Get`$$
+CREATE PROCEDURE `DecFileHistoryOutsourceInfo_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `ID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `ID`, `JobDecID`, `JobID`, `HeaderID`, `DecID`, `Description`, `Quantity`, `OutsourceUnitCost`, `OutsourceVendorId`, `OutsourceLineCost`, `OutsourceFixedCost`, `DecPosDesc`, `CustomerName`, `ReceivedDate`, `ColourSchemeDesc`, `FileDesc`, `VendorName` FROM `DecFileHistoryOutsourceInfo`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `DecFileHistoryOutsourceInfo`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `DecFileHistoryOutsourceInfo_Get_List`$$
+CREATE PROCEDURE `DecFileHistoryOutsourceInfo_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`JobDecID`, t.`JobID`, t.`HeaderID`, t.`DecID`, t.`Description`, t.`Quantity`, t.`OutsourceUnitCost`, t.`OutsourceVendorId`, t.`OutsourceLineCost`, t.`OutsourceFixedCost`, t.`DecPosDesc`, t.`CustomerName`, t.`ReceivedDate`, t.`ColourSchemeDesc`, t.`FileDesc`, t.`VendorName` FROM `DecFileHistoryOutsourceInfo` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,27 @@
+-- Standard procedures of ItemValueEntry_PostingDateItemColourSize_Total, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `ItemValueEntry_PostingDateItemColourSize_Total_Get`$$
+CREATE PROCEDURE `ItemValueEntry_PostingDateItemColourSize_Total_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `CostAmountTotal`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `CostAmountTotal`, `Cnt`, `ItemId`, `SizeId`, `ColourId`, `PostingDate` FROM `ItemValueEntry_PostingDateItemColourSize_Total`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `ItemValueEntry_PostingDateItemColourSize_Total`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `ItemValueEntry_PostingDateItemColourSize_Total_Get_List`$$
+CREATE PROCEDURE `ItemValueEntry_PostingDateItemColourSize_Total_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`CostAmountTotal`, t.`Cnt`, t.`ItemId`, t.`SizeId`, t.`ColourId`, t.`PostingDate` FROM `ItemValueEntry_PostingDateItemColourSize_Total` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

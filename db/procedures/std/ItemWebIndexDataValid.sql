@@ -1,0 +1,27 @@
+-- Standard procedures of ItemWebIndexDataValid, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `ItemWebIndexDataValid_Get`$$
+CREATE PROCEDURE `ItemWebIndexDataValid_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `ID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `ID`, `ItemID`, `WebIndex1`, `WebIndex2`, `TS` FROM `ItemWebIndexDataValid`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `ItemWebIndexDataValid`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `ItemWebIndexDataValid_Get_List`$$
+CREATE PROCEDURE `ItemWebIndexDataValid_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ID`, t.`ItemID`, t.`WebIndex1`, t.`WebIndex2`, t.`TS` FROM `ItemWebIndexDataValid` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

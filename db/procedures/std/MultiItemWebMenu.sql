@@ -1,0 +1,104 @@
+-- Standard procedures of MultiItemWebMenu, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_Delete`$$
+CREATE PROCEDURE `MultiItemWebMenu_Delete`(IN `Id` BIGINT, IN `Ts` BINARY(8))
+BEGIN
+  DELETE t FROM `MultiItemWebMenu` t WHERE t.`ID` = `Id` AND t.`TS` = `Ts`;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_Find`$$
+CREATE PROCEDURE `MultiItemWebMenu_Find`(IN `SearchUsingOR` BOOLEAN, IN `ItemId` INT, IN `WebMenuId` INT, IN `Id` BIGINT, IN `Ts` BINARY(8))
+BEGIN
+  DECLARE cnt INT;
+  IF IFNULL(SearchUsingOR, 0) <> 1 THEN
+    SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS` FROM `MultiItemWebMenu` t
+    WHERE (t.`ItemID` = `ItemId` OR `ItemId` IS NULL)
+      AND (t.`WebMenuID` = `WebMenuId` OR `WebMenuId` IS NULL)
+      AND (t.`ID` = `Id` OR `Id` IS NULL)
+      AND (t.`TS` = `Ts` OR `Ts` IS NULL);
+  ELSE
+    SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS` FROM `MultiItemWebMenu` t
+    WHERE (t.`ItemID` = `ItemId` AND `ItemId` IS NOT NULL)
+      OR (t.`WebMenuID` = `WebMenuId` AND `WebMenuId` IS NOT NULL)
+      OR (t.`ID` = `Id` AND `Id` IS NOT NULL)
+      OR (t.`TS` = `Ts` AND `Ts` IS NOT NULL);
+  END IF;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_GetById`$$
+CREATE PROCEDURE `MultiItemWebMenu_GetById`(IN `Id` BIGINT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS` FROM `MultiItemWebMenu` t
+  WHERE t.`ID` = `Id`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_GetByItemId`$$
+CREATE PROCEDURE `MultiItemWebMenu_GetByItemId`(IN `ItemId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS` FROM `MultiItemWebMenu` t
+  WHERE t.`ItemID` = `ItemId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_GetByWebMenuId`$$
+CREATE PROCEDURE `MultiItemWebMenu_GetByWebMenuId`(IN `WebMenuId` INT)
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS` FROM `MultiItemWebMenu` t
+  WHERE t.`WebMenuID` = `WebMenuId`;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_GetPaged`$$
+CREATE PROCEDURE `MultiItemWebMenu_GetPaged`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `ID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `ItemID`, `WebMenuID`, `ID`, `TS` FROM `MultiItemWebMenu`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `MultiItemWebMenu`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_Get_List`$$
+CREATE PROCEDURE `MultiItemWebMenu_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS` FROM `MultiItemWebMenu` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_Insert`$$
+CREATE PROCEDURE `MultiItemWebMenu_Insert`(IN `ItemId` INT, IN `WebMenuId` INT, OUT `Id` BIGINT, OUT `Ts` BINARY(8))
+BEGIN
+  SET `Ts` = next_ts();
+  INSERT INTO `MultiItemWebMenu` (`ItemID`, `WebMenuID`, `TS`)
+  VALUES (`ItemId`, `WebMenuId`, `Ts`);
+  SET `Id` = LAST_INSERT_ID();
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenu_Update`$$
+CREATE PROCEDURE `MultiItemWebMenu_Update`(IN `ItemId` INT, IN `WebMenuId` INT, IN `Id` BIGINT, IN `Ts` BINARY(8), OUT `ReturnedTs` BINARY(8))
+BEGIN
+  SET `ReturnedTs` = next_ts();
+  UPDATE `MultiItemWebMenu` t SET
+    t.`ItemID` = `ItemId`,
+    t.`WebMenuID` = `WebMenuId`,
+    t.`TS` = `ReturnedTs`
+  WHERE t.`ID` = `Id` AND t.`TS` = `Ts`;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,27 @@
+-- Standard procedures of MultiItemWebMenuWithWebMenu, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `MultiItemWebMenuWithWebMenu_Get`$$
+CREATE PROCEDURE `MultiItemWebMenuWithWebMenu_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `ItemID`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `ItemID`, `WebMenuID`, `ID`, `TS`, `WebstoreID`, `WebID`, `WebMenuTS`, `WebMenuMetaDescription`, `WebMenuMetaKeywords`, `WebMenuPageTitle`, `WebMenuDescription`, `WebMenuName`, `WebMenuParentID` FROM `MultiItemWebMenuWithWebMenu`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `MultiItemWebMenuWithWebMenu`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `MultiItemWebMenuWithWebMenu_Get_List`$$
+CREATE PROCEDURE `MultiItemWebMenuWithWebMenu_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`ItemID`, t.`WebMenuID`, t.`ID`, t.`TS`, t.`WebstoreID`, t.`WebID`, t.`WebMenuTS`, t.`WebMenuMetaDescription`, t.`WebMenuMetaKeywords`, t.`WebMenuPageTitle`, t.`WebMenuDescription`, t.`WebMenuName`, t.`WebMenuParentID` FROM `MultiItemWebMenuWithWebMenu` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

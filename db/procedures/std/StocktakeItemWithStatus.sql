@@ -1,0 +1,27 @@
+-- Standard procedures of StocktakeItemWithStatus, with the parameters its SQL provider adds. Generated.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS `StocktakeItemWithStatus_Get`$$
+CREATE PROCEDURE `StocktakeItemWithStatus_Get`(IN `WhereClause` LONGTEXT, IN `OrderBy` LONGTEXT, IN `PageIndex` INT, IN `PageSize` INT)
+BEGIN
+  DECLARE cnt INT;
+  SET @w = IF(WhereClause IS NULL OR TRIM(WhereClause) = '', '', CONCAT(' WHERE ', mssql_to_maria(WhereClause)));
+  SET @o = IF(OrderBy IS NULL OR TRIM(OrderBy) = '', ' ORDER BY `StocktakeHeaderId`', CONCAT(' ORDER BY ', mssql_to_maria(OrderBy)));
+  SET @l = IF(PageSize IS NULL OR PageSize <= 0, '', CONCAT(' LIMIT ', CAST(GREATEST(IFNULL(PageIndex, 0), 0) AS UNSIGNED) * CAST(PageSize AS UNSIGNED), ', ', PageSize));
+  SET @s = CONCAT('SELECT `StocktakeHeaderId`, `ItemId`, `StatusId`, `ForTypeId` FROM `StocktakeItemWithStatus`', @w, @o, @l);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET @s = CONCAT('SELECT COUNT(*) INTO @cnt FROM `StocktakeItemWithStatus`', @w);
+  PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st;
+  SET cnt = @cnt;
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DROP PROCEDURE IF EXISTS `StocktakeItemWithStatus_Get_List`$$
+CREATE PROCEDURE `StocktakeItemWithStatus_Get_List`()
+BEGIN
+  DECLARE cnt INT;
+  SELECT t.`StocktakeHeaderId`, t.`ItemId`, t.`StatusId`, t.`ForTypeId` FROM `StocktakeItemWithStatus` t;
+  SET cnt = FOUND_ROWS();
+  SELECT cnt AS TotalRowCount;
+END$$
+
+DELIMITER ;

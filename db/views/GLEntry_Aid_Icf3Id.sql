@@ -1,0 +1,9 @@
+-- View GLEntry_Aid_Icf3Id (entity GlEntryAidIcf3Id): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `GLEntry_Aid_Icf3Id` AS
+SELECT v_.`GlAccountID`,
+  v_.`SumAmount`,
+  v_.`Cnt`,
+  v_.`ItemCustField3Id`,
+  v_.`SumDebits`,
+  v_.`SumCredits`
+FROM (SELECT g.`GlAccountID`, g.`ItemCustField3Id`, SUM(g.`Amount`) AS `SumAmount`, COUNT(*) AS `Cnt`, SUM(g.`DebitAmount`) AS `SumDebits`, SUM(g.`CreditAmount`) AS `SumCredits` FROM `GlEntry` g GROUP BY g.`GlAccountID`, g.`ItemCustField3Id`) v_;

@@ -1,0 +1,10 @@
+-- View GLEntry_Aid_Spid_Pd (entity GlEntryAidSpidPd): written from its name, columns and callers; columns typed as the entity reads them.
+CREATE OR REPLACE VIEW `GLEntry_Aid_Spid_Pd` AS
+SELECT v_.`GlAccountID`,
+  v_.`SumAmount`,
+  v_.`Cnt`,
+  v_.`SalespersonId`,
+  v_.`SumDebits`,
+  v_.`SumCredits`,
+  v_.`PostingDate`
+FROM (SELECT g.`GlAccountID`, g.`SalespersonId`, g.`PostingDate`, SUM(g.`Amount`) AS `SumAmount`, COUNT(*) AS `Cnt`, SUM(g.`DebitAmount`) AS `SumDebits`, SUM(g.`CreditAmount`) AS `SumCredits` FROM `GlEntry` g GROUP BY g.`GlAccountID`, g.`SalespersonId`, g.`PostingDate`) v_;

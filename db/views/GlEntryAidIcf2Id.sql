@@ -1,9 +1,0 @@
--- View GlEntryAidIcf2Id (entity GlEntryAidIcf2Id): written from its name, columns and callers; columns typed as the entity reads them.
-CREATE OR REPLACE VIEW `GlEntryAidIcf2Id` AS
-SELECT v_.`GlAccountID`,
-  v_.`SumAmount`,
-  v_.`Cnt`,
-  v_.`ItemCustField2Id`,
-  v_.`SumDebits`,
-  v_.`SumCredits`
-FROM (SELECT g.`GlAccountID`, g.`ItemCustField2Id`, SUM(g.`Amount`) AS `SumAmount`, COUNT(*) AS `Cnt`, SUM(g.`DebitAmount`) AS `SumDebits`, SUM(g.`CreditAmount`) AS `SumCredits` FROM `GlEntry` g GROUP BY g.`GlAccountID`, g.`ItemCustField2Id`) v_;

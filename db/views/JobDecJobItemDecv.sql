@@ -1,7 +1,0 @@
--- View JobDecJobItemDecv (entity JobDecJobItemDecv): written from its name, columns and callers; columns typed as the entity reads them.
-CREATE OR REPLACE VIEW `JobDecJobItemDecv` AS
-SELECT v_.`DecTypeID`,
-  v_.`JobItemID`,
-  v_.`JobDecID`,
-  v_.`JobType`
-FROM (SELECT d.`DecTypeID`, x.`JobItemID`, x.`JobDecID`, d.`JobType` FROM `JobItemDec` x JOIN `JobDec` d ON d.`ID` = x.`JobDecID`) v_;
