@@ -170,6 +170,7 @@ CREATE INDEX `IX_ItemCostMatrix_ItemID` ON `ItemCostMatrix` (`ItemID`);
 CREATE UNIQUE INDEX `UX_ItemCostMatrix_ItemID_VendorID_ColourID_SizeID_Quantity` ON `ItemCostMatrix` (`ItemID`, `VendorID`, `ColourID`, `SizeID`, `Quantity`);
 CREATE INDEX `IX_ItemCostMatrix_SizeID` ON `ItemCostMatrix` (`SizeID`);
 CREATE INDEX `IX_ItemCostMatrix_VendorID` ON `ItemCostMatrix` (`VendorID`);
+CREATE INDEX `IX_ItemLedgerApplication_ItemLedgerEntryID` ON `ItemLedgerApplication` (`ItemLedgerEntryID`);
 CREATE INDEX `IX_ItemLedger_ColourID` ON `ItemLedger` (`ColourID`);
 CREATE INDEX `IX_ItemLedger_DocType_DocID` ON `ItemLedger` (`DocType`, `DocID`);
 CREATE INDEX `IX_ItemLedger_ItemID` ON `ItemLedger` (`ItemID`);
