@@ -18,7 +18,8 @@ namespace BrataTo.Tests
 	/// </summary>
 	public class DatabaseTests
 	{
-		const string ConnectionString = "Data Source=localhost;Initial Catalog=BrataTo;User ID=brata;Password=brata";
+		// The company database as the app's own app.config names it (the test assembly's config is that file).
+		static readonly string ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["BrataTo.Data.ConnectionString"].ConnectionString;
 
 		// Tags this run's rows, so the tests read only rows they made.
 		static readonly string Tag = "DbT" + Guid.NewGuid().ToString("N").Substring(0, 10);
