@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities;
-using BrataTo.AppWide.Classes;
 using BrataTo.FormUtils;
 using BrataTo.ML;
 

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.XtraPrinting;
 using Infragistics.Win;
-using BrataTo.Properties;
 using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.ML;

@@ -25,7 +25,6 @@ namespace BrataTo
         private bool _addingNew;
         private bool _dontSaveEntityInBindingSourceEvents;
         private bool _enableOnSetEnabledStatusOfEverything = true;
-        private ControlMngt _controlMngt;
 
         public CCardForm()
         {
@@ -106,15 +105,6 @@ namespace BrataTo
         {
             get { return _enableOnSetEnabledStatusOfEverything; }
             set { _enableOnSetEnabledStatusOfEverything = value; }
-        }
-
-        public ControlMngt ControlMngt
-        {
-            get
-            {
-                if (_controlMngt == null) _controlMngt = new ControlMngt();
-                return _controlMngt;
-            }
         }
 
         /// <summary>

@@ -91,10 +91,16 @@ namespace BrataTo
             if (this.DesignMode) return;
             string formText = FormText;
             if (!string.IsNullOrEmpty(formText)) this.Text = formText;
-            if (Program.MainForm != null) ultraToolTipManager.Enabled = Program.MainForm.ToolTipsEnabled;
+            ApplyMainFormSettings();
             lock (_openForms) { if (!_openForms.Contains(this)) _openForms.Add(this); }
             OnSetToolTips();
         }
+
+        /// <summary>
+        /// Takes the main window's settings (tooltips on or off); in CForm.Program.cs, which comes
+        /// into the build with Program.
+        /// </summary>
+        partial void ApplyMainFormSettings();
 
         public void SetHelpKeyword(string keyword)
         {
@@ -120,17 +126,42 @@ namespace BrataTo
         }
 
         /// <summary>
-        /// Header and text of the tooltip of a grid cell (forms with explanatory cells override).
+        /// The form's own tooltip for a control, grid cell or column header (ToolTipMngt asks here
+        /// first and falls back to the shared tooltip texts when the text is empty).
         /// </summary>
+        public void GetToolTipDetailForControl(Control control, out string toolTipHeader, out string toolTipText)
+        {
+            GetToolTipDetailForControlO(control, out toolTipHeader, out toolTipText);
+        }
+
+        public void GetToolTipDetailForControl(UltraGridCell control, out string toolTipHeader, out string toolTipText)
+        {
+            GetToolTipDetailForControlO(control, out toolTipHeader, out toolTipText);
+        }
+
+        public void GetToolTipDetailForControl(Infragistics.Win.UltraWinGrid.ColumnHeader control, out string toolTipHeader, out string toolTipText)
+        {
+            GetToolTipDetailForControlO(control, out toolTipHeader, out toolTipText);
+        }
+
+        /// <summary>
+        /// Forms with explanatory controls, cells or headers override these; none by default.
+        /// </summary>
+        protected virtual void GetToolTipDetailForControlO(Control control, out string toolTipHeader, out string toolTipText)
+        {
+            toolTipHeader = string.Empty;
+            toolTipText = string.Empty;
+        }
+
         protected virtual void GetToolTipDetailForControlO(UltraGridCell control, out string toolTipHeader, out string toolTipText)
         {
-            toolTipHeader = control.Column.Header.Caption;
-            toolTipText = control.Text;
+            toolTipHeader = string.Empty;
+            toolTipText = string.Empty;
         }
 
         protected virtual void GetToolTipDetailForControlO(Infragistics.Win.UltraWinGrid.ColumnHeader control, out string toolTipHeader, out string toolTipText)
         {
-            toolTipHeader = control.Caption;
+            toolTipHeader = string.Empty;
             toolTipText = string.Empty;
         }
 

@@ -11,13 +11,30 @@ namespace BrataTo
     /// Opening windows (as MDI children of the main window, or as dialogs) and the OK / Cancel /
     /// Delete steps the cards and lists share.
     /// </summary>
-    public static class FormMngt
+    public static partial class FormMngt
     {
         #region Show
 
+        /// <summary>
+        /// The main window (Program.MainForm, through CForm.Program.cs).
+        /// </summary>
+        private static Form MainForm
+        {
+            get
+            {
+                Form mainForm = null;
+                GetMainForm(ref mainForm);
+                return mainForm;
+            }
+        }
+
+        static partial void GetMainForm(ref Form mainForm);
+
+        static partial void GetCurrentUser(ref UserSetup user);
+
         public static void ShowChildForm(Form form)
         {
-            ShowChildForm(Program.MainForm, form, false);
+            ShowChildForm(MainForm, form, false);
         }
 
         /// <summary>
@@ -25,7 +42,7 @@ namespace BrataTo
         /// </summary>
         public static void ShowChildForm(Form form, bool isChoosen)
         {
-            ShowChildForm(Program.MainForm, form, isChoosen);
+            ShowChildForm(MainForm, form, isChoosen);
         }
 
         public static void ShowChildForm(Form parent, Form form)
@@ -51,7 +68,7 @@ namespace BrataTo
             }
             Form mdiParent = parent;
             if (mdiParent != null && !mdiParent.IsMdiContainer) mdiParent = mdiParent.MdiParent;
-            if (mdiParent == null) mdiParent = Program.MainForm;
+            if (mdiParent == null) mdiParent = MainForm;
             if (mdiParent != null && mdiParent.IsMdiContainer) form.MdiParent = mdiParent;
             if (showMaximised) form.WindowState = FormWindowState.Maximized;
             Cursor.Current = Cursors.WaitCursor;
@@ -68,7 +85,7 @@ namespace BrataTo
 
         public static DialogResult ShowDialogForm(Form form)
         {
-            return ShowDialogForm(form, Program.MainForm);
+            return ShowDialogForm(form, MainForm);
         }
 
         /// <summary>
@@ -95,7 +112,8 @@ namespace BrataTo
         private static string ReturnAccessRefusal(UserSetup.PermissionEnum permissions)
         {
             if (permissions == 0) return null;
-            UserSetup user = Program.Usersetup;
+            UserSetup user = null;
+            GetCurrentUser(ref user);
             if (user == null) return null;
             return user.UserHasAccess(permissions);
         }

@@ -12,14 +12,6 @@ using BrataTo.Misc;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
 using BrataTo.Entities;
-using BrataTo.Services.Xero;
-using BrataTo.Services.Xero.Models;
-using BrataTo.Data.Exceptions;
-using BrataTo.Entities.Exceptions;
-using BrataTo.ML.Collections;
-using BrataTo.Services.HandHeld;
-using BrataTo.Services.Xero.Entities;
-using BrataTo.Services.Authentication;
 
 
 

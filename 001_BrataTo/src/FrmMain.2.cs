@@ -11,9 +11,6 @@ using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTree;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using BrataTo.AppWide.FilePath;
-using BrataTo.AppWide.ImportMapping;
 using BrataTo.ConnMngt;
 using BrataTo.Inventory;
 using BrataTo.Jobs;
@@ -21,8 +18,6 @@ using BrataTo.Misc;
 using BrataTo.Purch;
 using BrataTo.Sales;
 using BrataTo.Services;
-using BrataTo.Services.Dto;
-using BrataTo.Services.Query;
 using BrataTo.Users;
 using BrataTo.XtraReports;
 using BrataTo.Pickup;
@@ -32,50 +27,21 @@ using BrataTo.Dec;
 using BrataTo.POS;
 using BrataTo.Tax;
 using BrataTo.Test;
-using BrataTo.Jobs.POS;
-using BrataTo.Misc.ConnMngt;
-using BrataTo.Misc.OracleMngt;
-using BrataTo.Pickup.Model;
 using BrataTo.Web;
-using BrataTo.Movement;
 using BrataTo.ReportMngt;
 using BrataTo.AppWide;
-using BrataTo.AppWide.FormMngt;
-using BrataTo.AppWide.ReferenceDataLib;
 using BrataTo.Company;
-using BrataTo.ConnMngt.ConfigMngt;
-using BrataTo.Services.AndroidApp;
-using BrataTo.ItemImport;
 using BrataTo.ItemExport;
 using BrataTo.NAV;
 using BrataTo.Version;
 using BrataTo.Services.App_Code;
 using BrataTo.AppStyle;
-using BrataTo.AppWide.msgBox;
-using BrataTo.MainMenu;
-using BrataTo.MainMenu.Model;
-using BrataTo.MainMenu.Mngt;
-using BrataTo.MainMenu.ModulePermissionMngt;
-using BrataTo.MainMenu.Xaml.MenuSections;
-using BrataTo.MainMenu.Xaml;
-using BrataTo.MainMenu.Xaml.NW.Model;
 using Infragistics.Win.Misc;
-using BrataTo.Email;
 using BrataTo.Entities.App_Code;
 using BrataTo.Entities;
 using BrataTo.Barcode;
 using BrataTo.Accounts;
-using BrataTo.AccountingSync;
 using BrataTo.Marketing;
-using BrataTo.Ecommerce.ImageFileMapping;
-using BrataTo.Entities.App_Code.Constants;
-using BrataTo.Entities.Payroll;
-using BrataTo.Entities.Scheduling;
-using BrataTo.Entities.Jobs;
-using BrataTo.Entities.Inventory;
-using BrataTo.Entities.Purch;
-using BrataTo.Entities.Pickup;
-using BrataTo.Entities.Marketing;
 
 namespace BrataTo
 {
@@ -173,9 +139,9 @@ namespace BrataTo
 
                     case constButtonCustomerList:
                     case constButtonQLCustomers:
-                        // This call passes an explicit third argument of null. The second
+                        // This call passes an explicit third argument (not maximised). The second
                         // customer-management case further down calls the overload without it.
-                        FormMngt.ShowChildForm(this, new FrmCustomerMngt(), null);
+                        FormMngt.ShowChildForm(this, new FrmCustomerMngt(), false);
                         break;
 
                     case "Testform":

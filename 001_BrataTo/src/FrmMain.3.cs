@@ -629,5 +629,55 @@ namespace BrataTo
         }
 
         #endregion
+
+        #region Web
+
+        /// <summary>
+        /// Makes the company's single website (WebSetup) a website of the multi-web setup: a
+        /// MultiWebsiteSetup with the settings the two share (same column names), unless a website with
+        /// its URL is there already. The web screens then work on the websites list (Program.MutliWeb).
+        /// </summary>
+        private void UpgradeToMultiWeb()
+        {
+            WebSetup webSetup = new WebSetupService().GetWebSetup();
+            if (webSetup == null || String.IsNullOrEmpty(webSetup.WebsiteUrl))
+            {
+                MessageBox.Show("There is no website set up to upgrade (Website Setup).");
+                return;
+            }
+
+            MultiWebsiteSetupService multiWebsiteSetupService = new MultiWebsiteSetupService();
+            foreach (MultiWebsiteSetup existingWebsite in multiWebsiteSetupService.GetAll())
+            {
+                if (String.Equals(existingWebsite.WebsiteUrl, webSetup.WebsiteUrl, StringComparison.OrdinalIgnoreCase))
+                {
+                    MessageBox.Show("The website " + webSetup.WebsiteUrl + " is already in the websites list.");
+                    Program.MutliWeb = true;
+                    return;
+                }
+            }
+
+            if (YesNoBox.Show("Add the website " + webSetup.WebsiteUrl + " to the websites list (multi web)?") != DialogResult.Yes)
+                return;
+
+            MultiWebsiteSetup website = multiWebsiteSetupService.InitialiseValues(new MultiWebsiteSetup());
+            string[] webSetupColumns = Enum.GetNames(typeof(WebSetupColumn));
+            foreach (string column in Enum.GetNames(typeof(MultiWebsiteSetupColumn)))
+            {
+                if (column == "Id" || Array.IndexOf(webSetupColumns, column) < 0)
+                    continue;
+                System.Reflection.PropertyInfo target = typeof(MultiWebsiteSetup).GetProperty(column);
+                System.Reflection.PropertyInfo source = typeof(WebSetup).GetProperty(column);
+                if (target != null && source != null && target.CanWrite && target.PropertyType == source.PropertyType)
+                    target.SetValue(website, source.GetValue(webSetup, null), null);
+            }
+            website.Name = webSetup.WebsiteUrl;
+            multiWebsiteSetupService.Save(website);
+
+            Program.MutliWeb = true;
+            MessageBox.Show("The website " + webSetup.WebsiteUrl + " was added to the websites list.");
+        }
+
+        #endregion
     }
 }

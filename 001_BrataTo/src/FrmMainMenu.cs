@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using BrataTo.FormUtils;
 
 namespace BrataTo
 {
@@ -248,7 +249,7 @@ namespace BrataTo
             base.OnLoad(e);
 
             SetToolTips();
-            SetPermissions();
+            SetPermissions(Program.Usersetup);
 
             // Read once at load; changing the setting later does not reach this form through this
             // line.
@@ -510,10 +511,10 @@ namespace BrataTo
             // nothing.
             switch (CompanySetup.ProcessingMethodAsEnum)
             {
-                case CompanySetup.ProcessingMethodEnum.Jobs:
+                case CompanySetup.ProcessingMethodEnum.ByJob:
                     FormMngt.ShowChildForm(this.MdiParent, new FrmDecProcessingByJobList());
                     break;
-                case CompanySetup.ProcessingMethodEnum.Designs:
+                case CompanySetup.ProcessingMethodEnum.ByDecorationLine:
                     FormMngt.ShowChildForm(this.MdiParent, new FrmDecorationProcessingByDec());
                     break;
                 default:

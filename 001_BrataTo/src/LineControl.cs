@@ -149,3 +149,15 @@ namespace BrataTo
     }
   }
 }
+
+namespace BrataTo
+{
+  /// <summary>
+  /// How LineControl draws its line: a plain pen line or a 3D etched edge.
+  /// </summary>
+  public enum LineType
+  {
+    Single,
+    Etched
+  }
+}

@@ -6,9 +6,7 @@ using System.Threading;
 using System.ComponentModel;
 using BrataTo.Services.App_Code;
 using BrataTo.Entities;
-using BrataTo.Entities.App_Code.Calcs;
 using BrataTo.Entities.App_Code;
-using BrataTo.Data.App_Code;
 using BrataTo.Services;
 using Infragistics.Win.AppStyling;
 

@@ -28,7 +28,13 @@ namespace BrataTo.Entities
             /// <summary>Direct sale</summary>
             DirectSale,
             /// <summary>Credit note (job return)</summary>
-            CreditNote
+            CreditNote,
+            /// <summary>Costed job (the job card's discount box is for these only)</summary>
+            CostedJob,
+            /// <summary>IMC order (the quote card does not recalculate its item prices)</summary>
+            IMC,
+            /// <summary>No type chosen yet (a job item list opened without one)</summary>
+            NotDefined = 0
         }
 
         /// <summary>Job processing status</summary>

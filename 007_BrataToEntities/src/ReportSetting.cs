@@ -125,9 +125,9 @@ namespace BrataTo.Entities
 		{
 			AmountsIncTax,
 			CombineItemDecPrices,
-			ShowBankDetails,
+			ShowDirectBankingDetails,
 			ShowTermsMessage,
-			HideInteranlNotes,
+			HideInternalNotes,
 			HideExternalNotes,
 			ShowSignoff,
 			HideTotals,
@@ -139,9 +139,9 @@ namespace BrataTo.Entities
 		{
 			AmountsIncTax,
 			CombineItemDecPrices,
-			ShowBankDetails,
+			ShowDirectBankingDetails,
 			ShowTermsMessage,
-			HideInteranlNotes,
+			HideInternalNotes,
 			HideExternalNotes,
 			ShowSignoff,
 			HideTotals,

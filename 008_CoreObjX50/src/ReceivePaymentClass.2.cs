@@ -25,5 +25,7 @@ namespace CoreObjX50
         public virtual extern decimal Total { [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
         [DispId(1745027335)]
         public virtual extern bool IsAutoApply { [DispId(1745027335), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027335), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027336)]
+        public virtual extern txnAppliedTos AppliedToTxns { [DispId(1745027336), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

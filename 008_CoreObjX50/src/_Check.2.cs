@@ -23,5 +23,7 @@ namespace CoreObjX50
         bool AmountIncludesVAT { [DispId(1745027333), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027333), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(1745027334)]
         bool IsToBePrinted { [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027335)]
+        txnExpenseLines ExpenseLines { [DispId(1745027335), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -38,5 +38,7 @@ namespace CoreObjX50
         decimal Total { [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
         [DispId(1745027335)]
         bool IsAutoApply { [DispId(1745027335), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027335), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027336)]
+        txnAppliedTos AppliedToTxns { [DispId(1745027336), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

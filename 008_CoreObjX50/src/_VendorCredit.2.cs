@@ -21,5 +21,7 @@ namespace CoreObjX50
         string Vendor { [DispId(1745027332), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027332), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(1745027333)]
         bool AmountIncludesVAT { [DispId(1745027333), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027333), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027334)]
+        txnItemLines ItemLines { [DispId(1745027334), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -390,7 +390,7 @@ namespace BrataTo.Accounts
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Accounts.CListForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CListForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             buttonTool23.SharedPropsInternal.Caption = "Open Card";
             popupMenuTool1.SharedPropsInternal.Caption = "MainMenu";

@@ -1,6 +1,5 @@
 using System;
 
-using BrataTo.Common;
 using BrataTo.Entities;
 using BrataTo.ML;
 using BrataTo.Services;

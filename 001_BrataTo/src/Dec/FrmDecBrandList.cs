@@ -1,5 +1,8 @@
 using System;
 using System.Windows.Forms;
+using BrataTo.Entities.App_Code;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 
 namespace BrataTo.Dec
@@ -57,7 +60,7 @@ namespace BrataTo.Dec
         {
             get
             {
-                return this.StandardPermissions.DesignMngt;
+                return StandardPermissions.DesignMngt;
             }
         }
 
@@ -107,12 +110,12 @@ namespace BrataTo.Dec
                             }
                         }
                         break;
-                    case BrataTo.Entities.App_Code.EntityUpdateType.Inserted:
+                    case BrataTo.Entities.App_Code.EntityUpdateType.Created:
                         {
                             entityBindingSource.Add(CopyEntity(modifiedDecBrand));
                         }
                         break;
-                    case BrataTo.Entities.App_Code.EntityUpdateType.Updated:
+                    case BrataTo.Entities.App_Code.EntityUpdateType.Modified:
                         {
                             rslt = EntityListF<Entities.DecBrand>().FindIndex((Entities.DecBrand searchDB) => searchDB.Id == modifiedDecBrand.Id);
                             if (rslt >= 0)

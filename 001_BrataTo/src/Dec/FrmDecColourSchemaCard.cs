@@ -7,23 +7,19 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
+using BrataTo.Entities.App_Code;
+using BrataTo.Services.App_Code;
 
 using BrataTo.ML;
 using BrataTo.Data;
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.FormUtils;
 using BrataTo.Services;
-using BrataTo.Utils;
-using BrataTo.XceedUtils;
 using BrataTo.ReportMngt;
-using BrataTo.ExceptionUtils;
-using BrataTo.AppWide.Forms;
-using BrataTo.AppWide.Utils;
-using Utilities = BrataTo.Utils.Utilities;
 
 namespace BrataTo.Dec {
-  public class FrmDecColourSchemaCard : BrataTo.FormUtils.CCardForm {
+  public class FrmDecColourSchemaCard : CCardForm {
 
     //Private Services
     private BrataTo.Services.DecColourSchemaService
@@ -134,7 +130,7 @@ namespace BrataTo.Dec {
     }
 
     public BrataTo.Entities.DecColourSchema CurrentEntity {
-      get { return EntityBindingSource.DataSource as BrataTo.Entities.DecColourSchema; }
+      get { return entityBindingSource.DataSource as BrataTo.Entities.DecColourSchema; }
       set { entityBindingSource.DataSource = value; }
     }
     private BrataTo.Entities.TList<BrataTo.Entities.DecColourSchemaLine> LineList {
@@ -176,11 +172,11 @@ namespace BrataTo.Dec {
       ControlMngt.BindControl(tbxDecDesc,
                             "Text",
                             "DecNameC",
-                            EntityBindingSource);
+                            entityBindingSource);
       ControlMngt.BindControl(tbxDescription,
                       "Text",
                       DecColourSchemaColumn.Description.ToString(),
-                      EntityBindingSource);
+                      entityBindingSource);
       ControlMngt.BindControl(tbxNotes,
                           DecColourSchemaColumn.Notes.ToString(),
                           entityBindingSource);
@@ -456,7 +452,7 @@ namespace BrataTo.Dec {
           CurrentEntity.DecId = decID;
       }
 
-      FormMngt.OK(this, SelectedEntity, EntityBindingSource, true);
+      FormMngt.OK(this, SelectedEntity, entityBindingSource, true);
     }
 
     /// <summary>
@@ -520,8 +516,8 @@ namespace BrataTo.Dec {
       var modDecColourSchemaLine = e.Entity as BrataTo.Entities.DecColourSchemaLine;
       if (modDecColourSchemaLine != null) {
         switch (e.UpdateType) {
-          case BrataTo.Entities.App_Code.EntityUpdateType.Add:
-          case BrataTo.Entities.App_Code.EntityUpdateType.Update:
+          case BrataTo.Entities.App_Code.EntityUpdateType.Created:
+          case BrataTo.Entities.App_Code.EntityUpdateType.Modified:
             if (modDecColourSchemaLine.SchemaId == this.CurrentEntity.Id) {
               var modidx = this.LineList.FindIndex(searchLine =>
                   searchLine.Id == modDecColourSchemaLine.Id);
@@ -541,7 +537,7 @@ namespace BrataTo.Dec {
             break;
           // Deletes are matched by Id only, with no schema check; a line not in the list gives
           // index -1 and is ignored.
-          case BrataTo.Entities.App_Code.EntityUpdateType.Delete:
+          case BrataTo.Entities.App_Code.EntityUpdateType.Deleted:
             var delidx = this.LineList.FindIndex(searchLine =>
                 searchLine.Id == modDecColourSchemaLine.Id);
             if (delidx != -1)
@@ -554,12 +550,11 @@ namespace BrataTo.Dec {
       var modDecColourSchema = e.Entity as BrataTo.Entities.DecColourSchema;
       if (modDecColourSchema != null) {
         switch (e.UpdateType) {
-          case BrataTo.Entities.App_Code.EntityUpdateType.Add:
-          case BrataTo.Entities.App_Code.EntityUpdateType.Unknown:
+          case BrataTo.Entities.App_Code.EntityUpdateType.Created:
             break;
           // The schema is replaced only when it is this card's record and the timestamp differs;
           // the replacement is re-read from the service, not taken from the event.
-          case BrataTo.Entities.App_Code.EntityUpdateType.Update:
+          case BrataTo.Entities.App_Code.EntityUpdateType.Modified:
             if (this.CurrentEntity.Id == modDecColourSchema.Id &&
               (!Calcs.Equals(this.CurrentEntity.Ts, modDecColourSchema.Ts))) {
               CurrentEntity = CopyEntity(modDecColourSchema);
@@ -567,7 +562,7 @@ namespace BrataTo.Dec {
             break;
           // When this card's schema is deleted elsewhere the form closes with FormClosingBool set,
           // the same way the other forced closes here do.
-          case BrataTo.Entities.App_Code.EntityUpdateType.Delete:
+          case BrataTo.Entities.App_Code.EntityUpdateType.Deleted:
             if (this.CurrentEntity.Id == modDecColourSchema.Id) {
               FormClosingBool = true;
               Close();
@@ -852,7 +847,7 @@ namespace BrataTo.Dec {
       //
       this.ultraToolbarsManager1.DesignerFlags = 1;
       this.ultraToolbarsManager1.DockWithinContainer = this;
-      this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.FormUtils.CCardForm);
+      this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CCardForm);
       this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
       popupMenuTool1.SharedPropsInternal.Caption = "Main Popup Menu";
       popupMenuTool1.Tools.AddRange(new ToolBase[] {

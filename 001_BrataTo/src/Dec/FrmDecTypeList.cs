@@ -5,8 +5,11 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Services;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 using BrataTo.Data;
 using BrataTo.Data.SqlClient;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Dec
 {
@@ -307,8 +310,8 @@ namespace BrataTo.Dec
 
 				switch (e.UpdateType)
 				{
-					case EntityUpdateType.Insert:
-					case EntityUpdateType.Update:
+					case EntityUpdateType.Created:
+					case EntityUpdateType.Modified:
 
 						if (idx >= 0)
 						{
@@ -327,7 +330,7 @@ namespace BrataTo.Dec
 						}
 						break;
 
-					case EntityUpdateType.Delete:
+					case EntityUpdateType.Deleted:
 						// A delete for an Id not in this list is ignored.
 						if (idx >= 0)
 						{

@@ -1,14 +1,15 @@
 using System;
 using System.Windows.Forms;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Services;
 using BrataTo.ML;
 using BrataTo.Export;
 
 using BrataTo.Entities.App_Code;
-using Eneter.Messaging.Nodes.Broker;
 
 
 using BrataTo.AppWide;
@@ -310,8 +311,8 @@ namespace BrataTo.Dec
 
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Insert:
-                    case EntityUpdateType.Update:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
            
                         if (showDialog)
                         {
@@ -335,7 +336,7 @@ namespace BrataTo.Dec
                             }
                         }
                         break;
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         // A delete for a record this list does not hold is ignored.
                         if (entityIndex >= 0)
                         {

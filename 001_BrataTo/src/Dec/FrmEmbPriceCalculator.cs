@@ -7,6 +7,8 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Dec
 {

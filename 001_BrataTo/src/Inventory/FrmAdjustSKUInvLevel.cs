@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 
 using BrataTo;
-using BrataTo.Core;
 using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 
 using BrataTo;
-using BrataTo.Core;
 using BrataTo.Entities;
 
 namespace BrataTo.Inventory

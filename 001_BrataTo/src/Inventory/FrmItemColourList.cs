@@ -9,7 +9,7 @@ namespace BrataTo.Inventory
    using BrataTo.ML;
    using BrataTo.Services;
    using Infragistics.Win.UltraWinGrid;
-   using BrataTo.Entities.UserSetup;
+   using static BrataTo.Entities.UserSetup;
 
    /// <summary>
    /// Lists the colours of an item.

@@ -9,14 +9,12 @@ using System.ComponentModel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using BrataTo.Core;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
 using BrataTo.ML;
 using BrataTo;
-using BrataTo.Data.Interfaces;
 using System.Collections.Generic;
 using BrataTo.Export;
 

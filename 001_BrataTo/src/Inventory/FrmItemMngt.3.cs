@@ -4,8 +4,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities;
 using BrataTo.Data;
-using BrataTo.Framework.Misc;
-using BrataTo.Framework.Win.UltraWinGrid;
 using BrataTo.Services;
 using System;
 using System.Collections.Generic;
@@ -14,9 +12,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 /*Every manager should have this using so method like Sendkeys can be easily used by the manager.*/
-using BrataTo.Framework.Win;
 using BrataTo.Entities.App_Code;
-using SB = BrataTo.Entities.App_Code.SearchButton;//added this using so searchengine enums name conficts can be resmved quickly.
 using FH = FileHelpers;
 using BrataTo.ML;
 using System.Linq;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BrataTo.Data;
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.FormUtils;
 using BrataTo.Services;
 using Infragistics.Win;

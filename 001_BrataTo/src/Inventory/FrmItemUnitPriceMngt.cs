@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BrataTo;
-using BrataTo.Controls.Win.Libraries;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BrataTo.Inventory

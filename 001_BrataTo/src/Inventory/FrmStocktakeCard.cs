@@ -111,13 +111,13 @@ namespace BrataTo.Inventory
 
         protected override void onBindControls(EventArgs e)
         {  
-		this.ControlMngt.BindControl(this.tbxId, "Id", this.entityBindingSource);
-            this.ControlMngt.BindControl(this.cmeForType, "ForTypeId", this.entityBindingSource);
-            this.ControlMngt.BindControl(this.cmbBrandId, "ForRecId", this.entityBindingSource);
-            this.ControlMngt.BindControl(this.tbxDescription, "Description", this.entityBindingSource);
-            this.ControlMngt.BindControl(this.dteDate, "Date", this.entityBindingSource);
-            this.ControlMngt.BindControl(this.tbxStatus, "StatusAsString", this.entityBindingSource);
-            this.ControlMngt.BindControl(this.cbxExcludeReservedStock, "ExcludeReservedStock", this.entityBindingSource);
+		ControlMngt.BindControl(this.tbxId, "Id", this.entityBindingSource);
+            ControlMngt.BindControl(this.cmeForType, "ForTypeId", this.entityBindingSource);
+            ControlMngt.BindControl(this.cmbBrandId, "ForRecId", this.entityBindingSource);
+            ControlMngt.BindControl(this.tbxDescription, "Description", this.entityBindingSource);
+            ControlMngt.BindControl(this.dteDate, "Date", this.entityBindingSource);
+            ControlMngt.BindControl(this.tbxStatus, "StatusAsString", this.entityBindingSource);
+            ControlMngt.BindControl(this.cbxExcludeReservedStock, "ExcludeReservedStock", this.entityBindingSource);
 
             base.onBindControls(e);
         }

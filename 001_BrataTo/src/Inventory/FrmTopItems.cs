@@ -4,18 +4,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BrataTo.Utilities;
-using BrataTo.Entities.Settings;
 using BrataTo.Services.App_Code;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Services;
 using System.Web.Security;
 using BrataTo.FormUtils;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using DevExpress.XtraReports.UI;
 using BrataTo.Reports;
-using Microsoft.Reporting.WinForms;
 
 namespace BrataTo.Inventory
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.AppWide.ItemDataMngt;
-using BrataTo.AppWide.OtherMngt;
 using BrataTo.Services;
 
 namespace BrataTo.ItemExport

@@ -1,26 +1,12 @@
 #region using
 using BrataTo.AppWide;
-using BrataTo.AppWide.HelperClasses;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ViewHelpers.App_Code;
 using BrataTo.FormUtils;
-using BrataTo.GlobalAppVar;
-using BrataTo.GridUtils;
-using BrataTo.GridUtils.Extended_Filtering;
-using BrataTo.Helpers;
-using BrataTo.Helpers.App_Code;
-using BrataTo.Helpers.Validation;
 using BrataTo.Inventory;
-using BrataTo.Jobs.App_Code;
 using BrataTo.ML;
 using BrataTo.ReportMngt;
-using BrataTo.ReportMngt.ReportDelegates.Interfaces;
-using BrataTo.Rpt;
-using BrataTo.Rpt.Repository;
-using BrataTo.ScrapySharpAsync;
-using BrataTo.ScrapySharpAsync.Services;
 using BrataTo.Services;
 using Infragistics.Shared;
 using Infragistics.Win;
@@ -243,7 +229,7 @@ namespace BrataTo.Jobs
                 // it and 14.00 against 14.00 does not.
                 itemCanBeUpdated = (webDetailsCanBeRestored && CurrentJobItem.UnitPriceExTax != CurrentJobItem.WebPrice);
                 // Price recalculation is offered for any branded item line except on returns.
-                eligibleForPriceRecalc = (SelectedEntity.TypeEnum != Job.JobType.JobReturn && CurrentJobItem != null && CurrentJobItem.BrandIdC.HasValue);
+                eligibleForPriceRecalc = (SelectedEntity.TypeEnum != Job.JobType.CreditNote && CurrentJobItem != null && CurrentJobItem.BrandIdC.HasValue);
 
                 ultraToolbarsManager1.Tools[constRestoreWebDetails].SharedProps.Enabled = itemCanBeUpdated;
                 ultraToolbarsManager1.Tools[constRestoreWebDetails].SharedProps.Visible = webDetailsCanBeRestored;
@@ -585,7 +571,7 @@ namespace BrataTo.Jobs
         private void CopyCompleteJobToReturn()
         {
             //Hack to make direct Job to return copy work
-            if (SelectedEntity.Type == (byte)Job.JobType.Job && FormType == (int)FormConstants.CardFormType.Return) SelectedEntity.Type = (byte)Job.JobType.JobReturn;
+            if (SelectedEntity.Type == (byte)Job.JobType.Job && FormType == (int)FormConstants.CardFormType.Return) SelectedEntity.Type = (byte)Job.JobType.CreditNote;
 
             string errMsg = jobFunctions.CopyReturnFromJobHistory(SelectedEntity, JobItemList, JobDecList, this);
             if (!string.IsNullOrEmpty(errMsg)) ErrorBox.Show(errMsg);
@@ -594,7 +580,7 @@ namespace BrataTo.Jobs
         private void CopyOpenJobToReturn()
         {
             //Hack to make direct Job to return copy work
-            if (SelectedEntity.Type == (byte)Job.JobType.Job && FormType == (int)FormConstants.CardFormType.Return) SelectedEntity.Type = (byte)Job.JobType.JobReturn;
+            if (SelectedEntity.Type == (byte)Job.JobType.Job && FormType == (int)FormConstants.CardFormType.Return) SelectedEntity.Type = (byte)Job.JobType.CreditNote;
 
             string errMsg = jobFunctions.CopyReturnFromOpenJob(SelectedEntity, JobItemList, JobDecList, this);
             if (!string.IsNullOrEmpty(errMsg)) ErrorBox.Show(errMsg);
@@ -789,7 +775,7 @@ namespace BrataTo.Jobs
                 int? jobReturnId;
                 bool amountsIncludeTax = SelectedEntity.AmountsIncludeTax;
 
-                if (SelectedEntity.Type == (byte)Job.JobType.JobReturn)
+                if (SelectedEntity.Type == (byte)Job.JobType.CreditNote)
                 {
                     string errMsg = EntityService.PostReturn(SelectedEntity, JobItemList, JobDecList, out jobReturnId);
 

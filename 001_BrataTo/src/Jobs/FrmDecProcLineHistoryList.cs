@@ -1,8 +1,9 @@
 using System;
 using System.Windows.Forms;
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Services;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Jobs
 {

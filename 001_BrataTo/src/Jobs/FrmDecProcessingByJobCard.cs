@@ -14,7 +14,6 @@ using ML = BrataTo.ML.MLField;
 using BrataTo.Entities.App_Code;
 using BrataTo.FormUtils;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Msg = BrataTo.ML.MLMgr;
 using JobCols = BrataTo.Entities.JobColumn;
 using JobProcLineCols = BrataTo.Entities.JobProcessingLineColumn;
 using BrataTo.ReportMngt;
@@ -492,17 +491,17 @@ namespace BrataTo.Jobs
 			// Commits any pending grid edit into the entity before it is saved.
 			jobProcessingLineBindingSource.EndEdit();
 
-			EntitySaveStatus entitySaveStatus = EntityMngt.Save(currentJobProcLine);
+			EntityMngt.SaveResult entitySaveStatus = EntityMngt.Save(currentJobProcLine);
 			
 			switch (entitySaveStatus)
 			{
-				case EntitySaveStatus.Saved:
+				case EntityMngt.SaveResult.Success:
 					return true;
-				case EntitySaveStatus.ValidationFailed:
+				case EntityMngt.SaveResult.ErrorOccured:
 					return false;
 				// On a concurrency conflict the form closes. True is returned so the row change is
 				// not blocked while closing.
-				case EntitySaveStatus.DBConcurrencyError:
+				case EntityMngt.SaveResult.ConcurrencyError:
 					Close();
 					break;
 			}
@@ -658,8 +657,8 @@ namespace BrataTo.Jobs
 
 					switch (e.UpdateType)
 					{
-						case EntityUpdateType.Inserted:
-						case EntityUpdateType.Updated:
+						case EntityUpdateType.Created:
+						case EntityUpdateType.Modified:
 
 							Boolean addEntity = false;
 
@@ -722,8 +721,8 @@ namespace BrataTo.Jobs
 						bool updateEditableChildControlTabs = false;
 						switch (e.UpdateType)
 						{
-							case EntityUpdateType.Inserted:
-							case EntityUpdateType.Updated:
+							case EntityUpdateType.Created:
+							case EntityUpdateType.Modified:
 								// Lines belonging to another job are ignored. Only the selected
 								// job's lines are held in JobProcLineList.
 								if (modJobProcessingLine.JobId != SelectedEntity.Id)

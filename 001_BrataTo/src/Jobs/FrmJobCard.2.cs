@@ -10,18 +10,13 @@ using System.Threading;
 using System.Web;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using AMCS.Data;
-using Crystal;
 using BrataTo.Accounts;
-using BrataTo.CE;
 using BrataTo.Entities;
-using BrataTo.Entities.PartialClasses;
 using BrataTo.FormUtils;
 using BrataTo.ML;
 using BrataTo.Purch;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
-using Pallas.Workflow;
 using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
@@ -29,7 +24,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Message = BrataTo.Entities.Message;
 using KeyEventArgs = System.Windows.Forms.KeyEventArgs;
 using DocumentFormat.OpenXml.Drawing;
 using BrataTo.Data;
@@ -37,8 +31,6 @@ using System.Security.Principal;
 using System.Management;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium;
-using BrataTo.FuncOneOff;
-using BrataTo.Services.ScrappyClasses;
 
 using Infragistics.Win.UltraWinTree;
 
@@ -190,7 +182,7 @@ namespace BrataTo.Jobs
         {
             get
             {
-                if (FormType == (int)Job.JobType.Refund)
+                if (FormType == (int)Job.JobType.CreditNote)
                 {
                     return false;
                 }
@@ -511,10 +503,10 @@ namespace BrataTo.Jobs
                         SetHelpKeyword("About_Quotes.html", this);
                         break;
 
-                    case Job.JobType.POS:
+                    case Job.JobType.DirectSale:
                         SetHelpKeyword("About_PointOfSales.html", this);
                         break;
-                    case Job.JobType.Refund:
+                    case Job.JobType.CreditNote:
                         SetHelpKeyword("About_SalesReturns.html", this);
                         break;
                 }
@@ -621,7 +613,7 @@ namespace BrataTo.Jobs
                         break;
                 }
 
-                reminderLabel.Type = Reminder.TypeEnum.SalesDocument;
+                reminderLabel.Type = FormType == (int)Job.JobType.Quote ? Reminder.TypeEnum.SalesQuote : Reminder.TypeEnum.SalesOrder;
 
                 // The base load runs after OpenFormActions, so the data source and drop-downs are
                 // already set when the base form binds.
@@ -666,7 +658,7 @@ namespace BrataTo.Jobs
 
                     // Only point-of-sale sales put the cursor on the item line straight away, for
                     // quick entry.
-                    if (SelectedEntity.TypeEnum == Job.JobType.POS)
+                    if (SelectedEntity.TypeEnum == Job.JobType.DirectSale)
                     {
                         MoveCurserToStartOfItemLineForQuoteOpen();
                     }

@@ -5,8 +5,6 @@ using BrataTo.Dec;
 using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
-using BrataTo.Services.Config;
-using BrataTo.Services.CoreV2;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities.App_Code;

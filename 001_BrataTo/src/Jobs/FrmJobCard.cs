@@ -12,35 +12,23 @@ using BrataTo.Data;
 using BrataTo.Data.SqlClient;
 using System.Web.Services.Protocols;
 using Infragistics.Win.Misc;
-using Microsoft.Reporting.WebForms;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinCalcManager;
-using BrataTo.Common;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
 using BrataTo.Misc;
 using Microsoft.VisualBasic;
-using BrataTo.Messaging;
 using System.Net.Mail;
-using ScrapySharp.Network;
-using ScrapySharp.Html;
-using BrataTo.Misc.Converters;
-using BrataTo.Phats;
 using Infragistics.Win.UltraWinTree;
 using BrataTo.RecordMngt;
-using BrataTo.Entities.Solr;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 using BrataTo.ML;
-using BrataTo.Shopify.UI.WinForms;
-using BarcodeSample.Model;
 using System.Windows;
-using BrataTo.Entities.ShipCloud;
 using Infragistics.Practices.EnterpriseLibrary.Logging.Extras;
-using ScrapySharpAsync;
 
 namespace BrataTo.Jobs {
-	public partial class FrmJobCard : BrataTo.CustomControls.CCardForm {
+	public partial class FrmJobCard : CCardForm {
 
 		private TList<JobItemDec> _jobItemDecList;
 		private JobItemDecService _jobItemDecService;

@@ -5,7 +5,8 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
+using BrataTo.FormUtils;
 
 using BrataTo.Data;
 using BrataTo.Entities;
@@ -187,7 +188,7 @@ namespace BrataTo.Jobs
 				int passedJobIndex = 0;
 				if (passedJob != null) {
 					switch (e.UpdateType) {
-						case EntityUpdateType.Updated:
+						case EntityUpdateType.Modified:
 						case EntityUpdateType.Activated:
 							// A job counts as ready only when its Type is 2 and the service also
 							// reports it ready to be invoiced.

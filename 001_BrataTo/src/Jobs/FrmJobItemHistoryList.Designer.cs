@@ -6,6 +6,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 using BrataTo.Services;
 using BrataTo.Entities;

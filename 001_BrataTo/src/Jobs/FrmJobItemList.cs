@@ -3,6 +3,8 @@ using System.Web;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 using System.Windows.Forms;
 
@@ -10,12 +12,10 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Data;
 
-using BrataTo.Data.Factories;
 using BrataTo.ML;
 
 using Infragistics.Win.UltraWinGrid;
 
-using BrataTo.AppWide.BusinessLogic;
 
 namespace BrataTo.Jobs
 {
@@ -174,7 +174,7 @@ namespace BrataTo.Jobs
 			ControlMngt.UltraGridNonEditable(ref this.dgvEntityList);
 
 			//hide Res columsn in purchar order using qty res columns in s/o
-			if (FormType != (int)Job.JobType.SalesOrder)
+			if (FormType != (int)Job.JobType.Job)
 			{
 				GridMngt.HideColumn(dgvEntityList, "QtyReservedFromInventory");
 				GridMngt.HideColumn(dgvEntityList, "QtyReservedFromOrder");
@@ -221,9 +221,9 @@ namespace BrataTo.Jobs
 				// added.
 				switch (this._jobType)
 				{
-					case Job.JobType.SalesOrder: formText = string.Format(MLText.FieldLines, MLRec.Job); break;
-					case Job.JobType.PosSale: formText = string.Format(MLText.FieldLines, MLRec.DirectSale); break;
-					case Job.JobType.PosReturn: formText = string.Format(MLText.FieldLines, MLRec.JobReturn); break;
+					case Job.JobType.Job: formText = string.Format(MLText.FieldLines, MLRec.Job); break;
+					case Job.JobType.DirectSale: formText = string.Format(MLText.FieldLines, MLRec.DirectSale); break;
+					case Job.JobType.CreditNote: formText = string.Format(MLText.FieldLines, MLRec.JobReturn); break;
 					case Job.JobType.Quote: formText = string.Format(MLText.FieldLines, MLRec.Quote); break;
 				}
 
@@ -277,16 +277,16 @@ namespace BrataTo.Jobs
 			// list was opened with.
 			switch (CurrentEntity.JobTypeEnum)
 			{
-				case Job.JobType.SalesOrder:
+				case Job.JobType.Job:
 					FormMngt.ShowChildForm(new FrmJobCard(job), isChoosen: true);
 					break;
-				case Job.JobType.PosSale:
+				case Job.JobType.DirectSale:
 					FormMngt.ShowChildForm(new FrmPosCard(job), isChoosen: true);
 					break;
 				case Job.JobType.Quote:
 					FormMngt.ShowChildForm(new FrmQuoteCard(job), isChoosen: true);
 					break;
-				case Job.JobType.PosReturn:
+				case Job.JobType.CreditNote:
 					FormMngt.ShowChildForm(new FrmSalesCreditCard(job), isChoosen: true);
 					break;
 			}

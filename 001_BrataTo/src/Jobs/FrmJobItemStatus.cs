@@ -5,6 +5,7 @@ using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
 using BrataTo.Purch;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Jobs
 {

@@ -11,16 +11,13 @@ namespace BrataTo.Jobs
     using Infragistics.Win.UltraWinProgressBar;
     using System.Collections.Generic;
     using System.Drawing;
-    using BrataTo.Entities.DataAccess;
-    using BrataTo.Printing;
     using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinToolbars;
     using BrataTo.Misc;
     using BrataTo.Entities.App_Code;
     using BrataTo.ML;
     using System.Drawing.Drawing2D;
-    using BrataTo.Entities.Reporting;
-    using BrataTo.Entities.Reporting.Printing;
+    using BrataTo.FormUtils;
 
     public partial class FrmJobList : CListForm
     {
@@ -806,8 +803,8 @@ namespace BrataTo.Jobs
                 entityBindingSource.SaveDuringListChange = false;
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Add:
-                    case EntityUpdateType.Update:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
                         // A job is valid only if its type matches this list's form type. The
                         // customer and web checks below can then clear the flag.
                         bool JobValid = passedJob.Type == FormType;
@@ -849,7 +846,7 @@ namespace BrataTo.Jobs
                             entityBindingSource.Add(CopyEntity(passedJob));
                         }
                         break;
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         indexInEntityList = this.EntityList.FindIndex(
                                                 delegate (Job searchJob) { return searchJob.Id == passedJob.Id; }
                                                 );
@@ -982,7 +979,7 @@ namespace BrataTo.Jobs
                         }
 
                         break;
-                    case Job.JobType.WebQuote:
+                    case Job.JobType.Quote:
 
                         if (this._frmQuoteCard == null || this._frmQuoteCard.IsDisposed)
                         {

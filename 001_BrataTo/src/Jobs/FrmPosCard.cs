@@ -6,14 +6,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using BrataTo.Entities.App_Code;
 
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Entities;
 using BrataTo.Misc;
 using BrataTo.Services;
-using BrataTo.TransactionContext;
 using BrataTo.Data;
-using BrataTo.Utilities;
 using BrataTo.ML;
 namespace BrataTo.Jobs
 {
@@ -739,7 +738,7 @@ namespace BrataTo.Jobs
             {
                 DontSaveEntityInBindingSourceEvents = true;
 
-                int result = EntityMngt.Save(SelectedEntity);
+                int result = (int)EntityMngt.Save(SelectedEntity);
                 // Result 0 means the delete was saved, and 2 means the window is no longer valid.
                 switch (result)
                 {
@@ -798,7 +797,7 @@ namespace BrataTo.Jobs
                         SelectedEntity.Type = FormType;
                     }
 
-                    int result = this.EntityMngt.Save(SelectedEntity, true);
+                    int result = (int)EntityMngt.Save(SelectedEntity);
 
                     // Result 1 means a database problem, 2 an invalid window, and 0 success.
                     switch (result)

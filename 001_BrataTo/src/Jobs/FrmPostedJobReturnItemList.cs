@@ -5,6 +5,8 @@ namespace BrataTo.Jobs
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using BrataTo.FormUtils;
+	using BrataTo.Services.App_Code;
 
 	using Infragistics.Win;
 

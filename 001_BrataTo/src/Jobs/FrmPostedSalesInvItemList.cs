@@ -13,15 +13,10 @@ using Infragistics.Win.UltraWinToolbars;
 using PrintDocument = System.Drawing.Printing.PrintDocument;
 using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using BrataTo.Services;
-using BrataTo.Entities.Private;
-using BarcodeSample.Model;
-using BarcodeSample.UI.WinForms.Interop;
-using Base;
-using BrataTo.Forms;
-using BrataTo.AppWide.Jobs;
-using BrataTo.Customer;
 using Infragistics.Win;
 using BrataTo.Data.SqlClient;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 
 

@@ -2,28 +2,22 @@
 
 #region Using Directives
 
-using BrataTo.Calculations;
 using BrataTo.Dec;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.Report;
-using BrataTo.Entities.XtraReportData;
+using static BrataTo.Entities.XtraReportData;
 using BrataTo.Inventory;
-using BrataTo.Jobs.Return;
 using BrataTo.Misc;
 using BrataTo.ML;
 using BrataTo.ReportMngt;
 using BrataTo.Sales;
 using BrataTo.Services;
-using BrataTo.Settings;
 using DevExpress.XtraReports.UI;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using BrataTo.AppWide.Managers;
 using BrataTo.CustomControls;
 using BrataTo.Data;
 using BrataTo.ML;
@@ -11,14 +10,11 @@ using BrataTo.Services.App_Code;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BrataTo.Ducks;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Misc;
-using BrataTo.Printing;
 using BrataTo.Services;
 using BrataTo.FormUtils;
-using BrataTo.Jobs.Email;
 
 namespace BrataTo.Jobs
 {
@@ -181,7 +177,7 @@ namespace BrataTo.Jobs
             // Otherwise a plain yes/no box is shown.
             if (LicenseMngt.HasFeature(LicenseMngt.Feature.RecordTracking))
             {
-                if (Companysetup.RtcDeleteSalesOrder && SelectedEntity.TypeEnum == Job.JobType.Order)
+                if (Companysetup.RtcDeleteSalesOrder && SelectedEntity.TypeEnum == Job.JobType.Job)
                 {
                     showOrderTracking = true;
                 }
@@ -239,7 +235,7 @@ namespace BrataTo.Jobs
                         // The tracking row is written inside the same transaction as the delete,
                         // before the commit.
                         var mngt = new RecordTrackingService();
-                        if (SelectedEntity.TypeEnum == Job.JobType.Order)
+                        if (SelectedEntity.TypeEnum == Job.JobType.Job)
                         {
                             mngt.Insert(SelectedEntity, RecordTracking.TrackingTypeEnum.Deleted,
                                 RecordTracking.SalesOrderUpdatedCause.SalesOrder);
@@ -292,7 +288,7 @@ namespace BrataTo.Jobs
                 if (recordDeleted)
                 {
                     // notify any calling forms that this record has changed
-                    EntityMngt.UpdateForms(oldEntityState, EntityUpdateType.Delete);
+                    EntityMngt.UpdateForms(oldEntityState, EntityUpdateType.Deleted);
                 }
             }
             catch (Exception ex)

@@ -7,11 +7,9 @@ namespace BrataTo.Jobs
     using BrataTo.ML;
     using BrataTo.Entities;
     using BrataTo.Services;
-    using BrataTo.AppBusinessRules;
     using BrataTo.RecordMngt;
     using System.ComponentModel;
     using BrataTo.FormUtils;
-    using Microsoft.Practices.EnterpriseLibrary.Logging;
     #region Using Directives
 
     using System.Data;

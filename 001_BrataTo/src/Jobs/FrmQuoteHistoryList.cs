@@ -5,16 +5,16 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
+using BrataTo.Services.App_Code;
 
 using BrataTo.Entities;
 using BrataTo.Services;
 
 using BrataTo.Data;
-using BrataTo.AppCode;
 using BrataTo.ML;
 using BrataTo.Export;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.GridExportSchema;
+using static BrataTo.Entities.GridExportSchema;
 
 
 namespace BrataTo.Jobs
@@ -278,8 +278,8 @@ namespace BrataTo.Jobs
 
                 switch (updateType)
                 {
-                    case EntityUpdateType.Add:
-                    case EntityUpdateType.Modify:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
                         if (index >= 0)
                         {
                             // Rows whose Ts already matches the incoming entity are left alone, so
@@ -303,7 +303,7 @@ namespace BrataTo.Jobs
                         }
                         break;
 
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         if (index >= 0)
                         {
                             // A Delete for a quote that is not in the list is ignored.
@@ -717,7 +717,7 @@ namespace BrataTo.Jobs
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Jobs.CListForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CListForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedProps.Caption = "MenuQuote";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

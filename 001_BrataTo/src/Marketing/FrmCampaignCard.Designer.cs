@@ -1572,7 +1572,7 @@ namespace BrataTo.Marketing
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Marketing.CCardForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CCardForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool10.SharedPropsInternal.Caption = "Add Lines";
             popupMenuTool10.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

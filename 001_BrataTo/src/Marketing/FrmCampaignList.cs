@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo;
-using BrataTo.Common;
 using BrataTo.Entities;
 using BrataTo.Services;
 using System.Collections.Generic;

@@ -5,17 +5,17 @@ using System.Linq;
 using System.Windows.Forms;
 using BrataTo.AppWide;
 using BrataTo.Entities;
-using BrataTo.Entities.GridExportSchema;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.GridExportSchema;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Export;
 using BrataTo.Sales;
 using BrataTo.Services;
-using BrataTo.Utilities;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.ML;
+using BrataTo.FormUtils;
 namespace BrataTo.Marketing
 {
 	public class FrmProspectList : CListForm

@@ -10,7 +10,6 @@ using Infragistics.Win.Misc;
 
 using BrataTo.AppWide;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.App_Code.Extensions;
 using BrataTo.Services;
 
 namespace BrataTo.Misc

@@ -53,7 +53,7 @@ namespace BrataTo.Misc
                         switch (notificationBase.Type)
                         {
                             // Types not listed here do nothing on a left click.
-                            case NotificationBase.NotificationTypeEnum.ItemCost:
+                            case NotificationBase.NotificationTypeEnum.ItemCostFile:
                                 FormMngt.ShowChildForm(new FrmItemCostImport(), false);
                                 break;
                             case NotificationBase.NotificationTypeEnum.Reminder:
@@ -63,7 +63,7 @@ namespace BrataTo.Misc
                                     FormMngt.ShowChildForm(new FrmReminderQuery(reminerNotification.Reminder), true);
 
                                 break;
-                            case NotificationBase.NotificationTypeEnum.VersionChange:
+                            case NotificationBase.NotificationTypeEnum.Version:
                                 FormMngt.ShowChildForm(new FrmVerionChangeOverview(), false);
                                 break;
                         }
@@ -96,7 +96,7 @@ namespace BrataTo.Misc
         {
             // Only item-cost notifications are de-duplicated, by Key, while the alert still
             // reports a window for that key. Other types can appear more than once.
-            if(notification.Type == NotificationBase.NotificationTypeEnum.ItemCost
+            if(notification.Type == NotificationBase.NotificationTypeEnum.ItemCostFile
                &&  notification is ItemCostDataNotification
                && desktopAlert.GetWindowInfo(notification.Key)!=null)
             {
@@ -115,13 +115,13 @@ namespace BrataTo.Misc
             // Types not listed here are shown without an image.
             switch (notification.Type)
             {
-                case NotificationBase.NotificationTypeEnum.ItemCost:
+                case NotificationBase.NotificationTypeEnum.ItemCostFile:
                     info.Image = ButtonIcons.Item_Notify;
                     break;
                 case NotificationBase.NotificationTypeEnum.Reminder:
                     info.Image = ButtonIcons.Reminder_Notify;
                     break;
-                case NotificationBase.NotificationTypeEnum.VersionChange:
+                case NotificationBase.NotificationTypeEnum.Version:
                     info.Image = ButtonIcons.Version_Notify;
                     break;
             }

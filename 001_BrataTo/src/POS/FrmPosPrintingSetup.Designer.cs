@@ -142,11 +142,11 @@ namespace BrataTo.POS
             this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.lblPretextReplacements = new Infragistics.Win.Misc.UltraLabel();
             this.dgvPreTextList = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.pretextBindingSource = new BrataTo.FormUtils.CBindingSource(this.components);
+            this.pretextBindingSource = new CBindingSource(this.components);
             this.ultraTabPageControl3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.lblPosttextReplacements = new Infragistics.Win.Misc.UltraLabel();
             this.dgvPosttextList = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.PostextBindingSource = new BrataTo.FormUtils.CBindingSource(this.components);
+            this.PostextBindingSource = new CBindingSource(this.components);
             this.btnOK = new Infragistics.Win.Misc.UltraButton();
             this.btnCancel = new Infragistics.Win.Misc.UltraButton();
             this.utcMain = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
@@ -971,9 +971,9 @@ namespace BrataTo.POS
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private Infragistics.Win.UltraWinGrid.UltraGrid dgvPreTextList;
-        private BrataTo.FormUtils.CBindingSource pretextBindingSource;
+        private CBindingSource pretextBindingSource;
         private Infragistics.Win.UltraWinGrid.UltraGrid dgvPosttextList;
-        private BrataTo.FormUtils.CBindingSource PostextBindingSource;
+        private CBindingSource PostextBindingSource;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor tbxTaxIncInTotalText;
         private Infragistics.Win.Misc.UltraLabel lblTaxIncInTotalText;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor tbxTotalIncTaxText;

@@ -1,4 +1,3 @@
-using BrataTo.Data.DataAccessLayer;
 using BrataTo.Entities;
 using BrataTo.FormUtils;
 using BrataTo.ML;

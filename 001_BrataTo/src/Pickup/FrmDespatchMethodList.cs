@@ -5,6 +5,8 @@ using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Entities.App_Code;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Pickup
 {
@@ -159,8 +161,8 @@ namespace BrataTo.Pickup
 
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.New:
-                        case EntityUpdateType.Edit:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             {
                                 // Found match, update file
                                 if (idx >= 0)
@@ -184,7 +186,7 @@ namespace BrataTo.Pickup
 
                                 break;
                             }
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             {
                                 // A delete for a record not shown here is ignored.
                                 if (idx >= 0)
@@ -504,7 +506,7 @@ namespace BrataTo.Pickup
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Pickup.CListForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CListForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedProps.Caption = "DespatchMethodMenu";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

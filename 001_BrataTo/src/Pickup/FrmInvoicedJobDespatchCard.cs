@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
+using BrataTo.Services.App_Code;
 
-using AppWide;
 using BrataTo.AppWide;
 
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
 using BrataTo.Data;
@@ -405,8 +405,8 @@ namespace BrataTo.Pickup
                 {
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
 
                             // This is always true, so the branch that removes the entity never
                             // runs.
@@ -434,7 +434,7 @@ namespace BrataTo.Pickup
                             }
                             break;
 
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             index =
                                 EntityList.FindIndex(
                                     delegate(PickupHeader searchEntity)
@@ -458,8 +458,8 @@ namespace BrataTo.Pickup
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Modify:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
 
                                 // Lines that belong to another header are ignored, so this grid
                                 // holds only lines for the current card.
@@ -481,7 +481,7 @@ namespace BrataTo.Pickup
 
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (index >= 0)
                                 {
                                     PickupLineList.RemoveAt(index);

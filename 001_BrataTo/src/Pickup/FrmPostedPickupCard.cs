@@ -5,7 +5,7 @@ namespace BrataTo.Pickup
     using Infragistics.Win;
     using Entities;
     using Data;
-    using Controls;
+    using BrataTo.Services.App_Code;
 	
 	public partial class FrmPostedPickupCard : CForm
 	{

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BrataTo.Jobs;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Export;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 
 namespace BrataTo.Purch
 {

@@ -5,12 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using BrataTo.Services;
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
-using BrataTo.Toolkit;
-using BrataTo.Toolkit.Classes;
-using SYROTORLib.Classes.Ultil;
-using SYROTORLib.Classes.Validation;
-using SYROTORLib.Validation;
+using static BrataTo.Entities.UserSetup;
 
 namespace BrataTo.Purch
 {

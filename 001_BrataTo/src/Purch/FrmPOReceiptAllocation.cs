@@ -7,9 +7,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Services;
-using BrataTo.App.Win;
 using BrataTo.Services.App_Code;
 using BrataTo.Data;
 using BrataTo.ML;

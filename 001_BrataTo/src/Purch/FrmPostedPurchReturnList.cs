@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BrataTo.Export;
 using BrataTo.Entities;
 using BrataTo.Services;
-using BrataTo.Entities.GridExportSchema;
+using static BrataTo.Entities.GridExportSchema;
 
 namespace BrataTo.Purch
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using BrataTo.Components;
 using BrataTo.Services;
 using BrataTo.Data;
 using BrataTo.Entities;

@@ -5,13 +5,7 @@ namespace BrataTo.Purch
 	using System.Data.SqlClient;
 	using System.Windows.Forms;
 	
-	using FormUtils.JovialForms;
-	using FormUtils.FindForms;
-	using FormUtils.Permissions;
-	using BrataTo.Extensions;
 	using BrataTo.Services;
-	using BrataTo.FormUtils.App_Code;
-	using BrataTo.Controls;
 	
 	using BrataTo.Data;
 	using BrataTo.Entities;

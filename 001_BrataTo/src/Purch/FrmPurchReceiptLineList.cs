@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BrataTo.ML;
 using BrataTo.Entities;
 using BrataTo.AppWide;
-using BrataTo.Controls;
 using BrataTo.Services;
 using BrataTo.Data;
 

@@ -6,28 +6,17 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using BrataTo.AppWide;
-using BrataTo.AppWide.Interfaces;
 using BrataTo.Barcode;
-using BrataTo.UI;
-using BrataTo.UI.Controls.Grid;
-using BrataTo.UI.Controls.ComboBox;
-using BrataTo.UI.Controls.TextEditor;
-using BrataTo.UI.Controls.TreeView;
 using BrataTo.RecordMngt;
 using BrataTo.Services.App_Code;
-using BrataTo.Services.App_Code.Custom;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.App_Code.Custom;
 using BrataTo.Services;
-using BrataTo.Entities.App_Code.Constants;
-using BrataTo.Entities.Reports;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using BrataTo.Misc;
 using BrataTo.ML;
-using BrataTo.AppWide.App_Code.Customisation;
 
 namespace BrataTo.Purch
 {

@@ -7,35 +7,25 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using BrataTo.AppWide;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Purch;
 using BrataTo.Data;
-using BrataTo.IO;
 using BrataTo.FormUtils;
 using BrataTo.RecordMngt;
-using BrataTo.RecordMngt.CompanyCustomInfoTemplateMngtBase;
-using BrataTo.CtrlUtils;
-using Y=BrataTo.Services.ML;
 using X=BrataTo.Services.App_Code;
-using Z=BrataTo.Utils;
 using BrataTo.Services.App_Code;
-using BrataTo.AppWideEntity;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinSchedule;
 using System.Drawing.Printing;
 using System.ComponentModel;
-using BrataTo.Purch.PDFReport;
-using BrataTo.Entities.ML;
-using BrataTo.Purch.App_Codes;
 using BrataTo.Services;
 using BrataTo.CustomControls;
 
 namespace BrataTo.Purch
 {
-	public partial class FrmPurchaseOrderCard : BrataTo.CtrlUtils.CCardForm
+	public partial class FrmPurchaseOrderCard : CCardForm
 	{
         #region Construction Properties Variables and Methods
 
@@ -70,14 +60,14 @@ namespace BrataTo.Purch
         public FrmPurchaseOrderCard()
 		{
 			InitializeComponent();
-			FormType = BrataTo.CtrlUtils.CardFormType.NormalType;
+			FormType = (int)FormConstants.CardFormType.NormalType;
 		}
 
 		public FrmPurchaseOrderCard(PurchaseHeader purchaseHeader)
 		{
 			InitializeComponent();
 			PassedEntity = purchaseHeader;
-			this.FormType = BrataTo.CtrlUtils.CardFormType.PassedEntityType;
+			this.FormType = (int)FormConstants.CardFormType.PassedEntityType;
 		}
 
 		// Called from a List form
@@ -85,7 +75,7 @@ namespace BrataTo.Purch
 		{
 			InitializeComponent();
 			ListBindingSource = listBindingSource;	
-			FormType = BrataTo.CtrlUtils.CardFormType.ListFormType;
+			FormType = (int)FormConstants.CardFormType.ListFormType;
 		}
 		#endregion
 

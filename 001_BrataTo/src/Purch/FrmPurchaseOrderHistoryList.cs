@@ -6,7 +6,7 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Data;
 using BrataTo.AppWide;
-using BrataTo.Entities.GridExportSchema;
+using static BrataTo.Entities.GridExportSchema;
 
 namespace BrataTo.Purch
 {

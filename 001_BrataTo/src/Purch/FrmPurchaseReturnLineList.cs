@@ -1,11 +1,10 @@
 #region Using Directives
 
 using BrataTo.AppWide;
-using BrataTo.Control;
 using BrataTo.Data;
 using BrataTo.Entities;
-using BrataTo.Entities.GridExportSchema;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.GridExportSchema;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Export;
 using BrataTo.ML;
 using BrataTo.Services;

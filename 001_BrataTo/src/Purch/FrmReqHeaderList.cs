@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using save.WinForms;
 
 
 using BrataTo.Purch;
@@ -12,16 +11,11 @@ using BrataTo.Purch;
 using BrataTo.Services;
 
 using BrataTo.Entities;
-using BrataTo.Entities.Entity_Code;
-using BrataTo.Entities.Columns;
-using BrataTo.Entities.Enumerations;
 
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.TimeCalc;
 using System.Web.Services;
 
 using System.Windows;
-using BrataTo.AppWide.AppRes;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BrataTo.Purch

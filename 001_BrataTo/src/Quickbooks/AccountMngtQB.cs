@@ -8,6 +8,8 @@ using BrataTo.Misc;
 using BrataTo.ML;
 
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>
@@ -113,52 +115,52 @@ namespace BrataTo.Quickbooks
         {
             switch (qbAccount.AccountType)
             {
-                case qbEnumAccountType.qbEnumAccTypeBank:
+                case qbEnumAccountType.qbBank:
                     return 0;
 
-                case qbEnumAccountType.qbEnumAccTypeAccountsReceivable:
+                case qbEnumAccountType.qbAccountsReceivable:
                     return 1;
 
-                case qbEnumAccountType.qbEnumAccTypeCostOfGoodsSold:
+                case qbEnumAccountType.qbCostOfGoodsSold:
                     return 2;
 
-                case qbEnumAccountType.qbEnumAccTypeAccountsPayable:
+                case qbEnumAccountType.qbAccountsPayable:
                     return 3;
 
-                case qbEnumAccountType.qbEnumAccTypeCreditCard:
+                case qbEnumAccountType.qbCreditCard:
                     return 4;
 
-                case qbEnumAccountType.qbEnumAccTypeEquity:
+                case qbEnumAccountType.qbEquity:
                     return 5;
 
-                case qbEnumAccountType.qbEnumAccTypeExpense:
+                case qbEnumAccountType.qbExpense:
                     return 6;
 
-                case qbEnumAccountType.qbEnumAccTypeFixedAsset:
+                case qbEnumAccountType.qbFixedAsset:
                     return 7;
 
-                case qbEnumAccountType.qbEnumAccTypeIncome:
+                case qbEnumAccountType.qbIncome:
                     return 8;
 
-                case qbEnumAccountType.qbEnumAccTypeLongTermLiability:
+                case qbEnumAccountType.qbLongTermLiability:
                     return 9;
 
-                case qbEnumAccountType.qbEnumAccTypeMoneyMarket:
+                case qbEnumAccountType.qbMoneyMarket:
                     return 10;
 
-                case qbEnumAccountType.qbEnumAccTypeOtherAsset:
+                case qbEnumAccountType.qbOtherAsset:
                     return 11;
 
-                case qbEnumAccountType.qbEnumAccTypeOtherCurrentAsset:
+                case qbEnumAccountType.qbOtherCurrentAsset:
                     return 12;
 
-                case qbEnumAccountType.qbEnumAccTypeOtherCurrentLiability:
+                case qbEnumAccountType.qbOtherCurrentLiability:
                     return 13;
 
-                case qbEnumAccountType.qbEnumAccTypeOtherExpense:
+                case qbEnumAccountType.qbOtherExpense:
                     return 14;
 
-                case qbEnumAccountType.qbEnumAccTypeOtherIncome:
+                case qbEnumAccountType.qbOtherIncome:
                     return 15;
 
                 default:

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BarcodeSample.Model;
 using CoreObjX50;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;

@@ -32,7 +32,7 @@ namespace BrataTo.Quickbooks
                     string connectOptions = "";
 
                     // Single-user open mode.
-                    qbEnumFileOpenMode qbFileOpenMode = qbEnumFileOpenMode.qbFileOpenSingleUser;
+                    qbEnumFileOpenMode qbFileOpenMode = qbEnumFileOpenMode.qbOpenModeSingleUser;
 
                     _qbConnection = new QBConnectionClass();
                     _qbConnection.Connect(ref tokenGUID, ref appName, ref qbFileOpenMode, ref qboFilename, ref connectOptions);

@@ -1,3 +1,5 @@
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     #region Uses

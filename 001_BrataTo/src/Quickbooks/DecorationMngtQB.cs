@@ -8,6 +8,8 @@ using CoreObjX50;
 using BrataTo.Entities.App_Code;
 using BrataTo.Data; 
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     class DecorationMngtQB : BaseEntityMngtQB

@@ -18,7 +18,7 @@ namespace BrataTo.Quickbooks
             InitializeComponent();
         }
 
-        private ItemService itemService = new ItemService();
+        private BrataTo.Services.ItemService itemService = new BrataTo.Services.ItemService();
         private SizetService sizeService = new SizetService();
         private ColourService colourService = new ColourService();
         private BrandService brandService = new BrandService();

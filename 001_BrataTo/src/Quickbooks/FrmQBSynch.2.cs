@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.AppWide;
 using BrataTo.Entities;
-using BrataTo.Localisation;
 using BrataTo.ML;
-using BrataTo.Namespace;
 using BrataTo.Services;
 using BrataTo.Data;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -18,12 +16,8 @@ using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinTabControl;
 using BrataTo.Entities.App_Code;
 using static BrataTo.Entities.App_Code.EntityUpdateArgs;
-using BrataTo.Entities.App_Code.Base;
-using BrataTo.Interfaces;
 using static BrataTo.Entities.CompanySetup;
 using BrataTo.QB;
-using BrataTo.Localization;
-using static BrataTo.QB.QBRequestMessage;
 using Infragistics.Win.Misc;
 
 namespace BrataTo.Quickbooks

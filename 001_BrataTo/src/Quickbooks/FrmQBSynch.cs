@@ -1,17 +1,13 @@
 using System;
 using System.Windows.Forms;
 using BrataTo.Entities;
-using BrataTo.Entities.Asx;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.ML;
 using BrataTo.Services;
-using BrataTo.Services.XGuid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using onlinesoftware.virtualspreadsheet.model;
-using onlinesoftware.virtualspreadsheet.UI.WinForms;
 using System.ComponentModel;
 using System.Drawing;
 

@@ -73,7 +73,7 @@ namespace BrataTo.Quickbooks
                 success = false;                                                
                 if (!string.IsNullOrEmpty(ex.Message))
                 {
-                    BrataTo.Misc.ErrorBox.Show(ex.Message);
+                    ErrorBox.Show(ex.Message);
                 }
             }
             finally
@@ -164,8 +164,8 @@ namespace BrataTo.Quickbooks
                 qbItem.SalesDescription = item.Description;
                 qbItem.PurchaseDescription = item.Description;
                 qbItem.AssetAccount = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.Asset, item, brand);
-                qbItem.COGSAccount = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.COGS, item, brand);
-                qbItem.IncomeAccount = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.SaleIncome, item, brand);
+                qbItem.COGSAccount = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.Cogs, item, brand);
+                qbItem.IncomeAccount = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.Income, item, brand);
                 // The quantity is read before Commit, and a null quantity counts as zero.
                 decimal openingQty = Calcs.ReturnZeroIfNull(Itemservice.GetQtyInStock(item));
                 qbItemMngt.Commit(ref qbConnection, ref qbItem);
@@ -296,8 +296,8 @@ namespace BrataTo.Quickbooks
                 // The brand is not passed here, unlike on create, so the account names come from
                 // the item alone.
                 string newass = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.Asset, deItem);
-                string newinc = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.SaleIncome, deItem);
-                string newcogs = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.COGS, deItem);
+                string newinc = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.Income, deItem);
+                string newcogs = Itemservice.GetStockItemAccountName(BrataTo.Entities.Item.ItemQBAccount.Cogs, deItem);
                 if (qbItem.AssetAccount != newass)
                 {
                     qbItem.AssetAccount = newass;

@@ -13,6 +13,8 @@ using BrataTo.Entities.App_Code;
 
 
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>

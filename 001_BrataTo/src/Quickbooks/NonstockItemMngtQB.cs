@@ -59,7 +59,7 @@ namespace BrataTo.Quickbooks
                 success = false;
                 if (!string.IsNullOrEmpty(ex.Message))
                 {
-                    BrataTo.Misc.ErrorBox.Show(ex.Message);
+                    ErrorBox.Show(ex.Message);
                 }
             }
             finally
@@ -158,8 +158,8 @@ namespace BrataTo.Quickbooks
                         qbItemIfAlreadyExists.HasSalesAndPurchase = true;
                         qbItemIfAlreadyExists.SalesAndPurchase.PurchaseDescription = item.Description;
                         qbItemIfAlreadyExists.SalesAndPurchase.SalesDescription = item.Description;
-                        qbItemIfAlreadyExists.SalesAndPurchase.ExpenseAccount = Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.NonStockItemExpenseAccount, item, Companysetup);
-                        qbItemIfAlreadyExists.SalesAndPurchase.IncomeAccount= Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.NonStockItemIncomeAccount, item, Companysetup);
+                        qbItemIfAlreadyExists.SalesAndPurchase.ExpenseAccount = Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.Expense, item, Companysetup);
+                        qbItemIfAlreadyExists.SalesAndPurchase.IncomeAccount= Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.Income, item, Companysetup);
                         qbItemMngt.CommitItemOtherCharge(ref qbConnection, ref qbItemIfAlreadyExists);
                         // This flag is true when an existing item was adopted, which skips
                         // creating a new one. The name reads the other way round.
@@ -173,8 +173,8 @@ namespace BrataTo.Quickbooks
                     qbItem.IsActive = !item.Inactive;
                     qbItem.SalesAndPurchase.PurchaseDescription = item.Description;
                     qbItem.SalesAndPurchase.SalesDescription = item.Description;
-                    qbItem.SalesAndPurchase.ExpenseAccount = Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.NonStockItemExpenseAccount, item, Companysetup);
-                    qbItem.SalesAndPurchase.IncomeAccount = Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.NonStockItemIncomeAccount, item, Companysetup);
+                    qbItem.SalesAndPurchase.ExpenseAccount = Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.Expense, item, Companysetup);
+                    qbItem.SalesAndPurchase.IncomeAccount = Itemservice.GetNonStockItemAccountName(BrataTo.Entities.Item.NonStockItemQBACcount.Income, item, Companysetup);
                     qbItemMngt.CommitItemOtherCharge(ref qbConnection, ref qbItem);
                     if (qbItem != null)
                     {

@@ -14,6 +14,8 @@ using BrataTo.ML;
 
 
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>
@@ -94,7 +96,7 @@ namespace BrataTo.Quickbooks
         /// own message and return false. True means the ListId resolves in the current company
         /// file.
         /// </summary>
-        public bool CheckPaymentMethod(PaymentMethod paymentMethod)
+        public bool CheckPaymentMethod(BrataTo.Entities.PaymentMethod paymentMethod)
         {
             if (paymentMethod == null)
             {

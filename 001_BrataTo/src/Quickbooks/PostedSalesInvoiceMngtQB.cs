@@ -128,7 +128,7 @@ namespace BrataTo.Quickbooks
             try
             {
 
-                CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+                CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
                 TList<Entities.PostedSalesInvHeader> postedSalesInvList = null;
 
@@ -363,7 +363,7 @@ namespace BrataTo.Quickbooks
                 }
 
 
-                CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+                CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
                 // Simple mode only needs the shared sales service item and the tax codes. Full
                 // mode needs every item and decoration to be linked.
@@ -756,7 +756,7 @@ namespace BrataTo.Quickbooks
             try
             {
 
-                CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+                CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
                 CoreObjX50.Invoice qbInvoice = null;
                 CoreObjX50.ReceivePayment qbRecPayment = null;
@@ -948,7 +948,7 @@ namespace BrataTo.Quickbooks
         public bool CreateQBInvoiceLine(ref CoreObjX50.Invoice qbInvoice, Entities.PostedSalesInvHeader postedSalesInvHeader, Entities.PostedSalesInvItem postedItem)
         {
 
-            CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
             // Lines already sent, lines without an item and zero-quantity lines are skipped
             // without error.
@@ -1100,7 +1100,7 @@ namespace BrataTo.Quickbooks
         public bool CreateQBInvoiceLine(ref CoreObjX50.Invoice qbInvoice, Entities.PostedSalesInvHeader postedSalesInvHeader, Entities.PostedSalesInvDec postedDec)
         {
 
-            CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
             // Decorations already sent, or with zero quantity or zero amount, add no line.
             if (!String.IsNullOrEmpty(postedDec.QbListId) || postedDec.Quantity == 0 || postedDec.LineAmount == 0)
@@ -1213,7 +1213,7 @@ namespace BrataTo.Quickbooks
 
         bool CreateSimpleQBInvoiceLine(ref CoreObjX50.Invoice qbInvoice, Entities.PostedSalesInvHeader postedSalesInvHeader, TaxcodeSummary taxCodeSummary)
         {
-            CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
             CoreObjX50.txnItemLine qbItemline = null;
 
@@ -1273,7 +1273,7 @@ namespace BrataTo.Quickbooks
 
             try
             {
-                CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+                CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
                 CoreObjX50.SalesReceipt qbSalesReceipt = null;
 
@@ -1380,7 +1380,7 @@ namespace BrataTo.Quickbooks
 
         public bool CreateQBSalesReceiptLine(ref CoreObjX50.SalesReceipt qbSalesReceipt, Entities.PostedSalesInvItem postedItem)
         {
-            CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
             // This uses the same skip rule as invoice item lines: already sent, no item, or zero
             // quantity.
@@ -1797,7 +1797,7 @@ namespace BrataTo.Quickbooks
             try
             {
 
-                CoreObjX50.QBConnection qbConnection = base.ConnectionQB.Connection;
+                CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
                 // Only unsent payments whose invoices are already in QuickBooks are loaded.
                 TList<Entities.PostedSalesInvPayment> psipList = postedSalesInvPaymentService.GetUnsynchedForSynchedInvoices();

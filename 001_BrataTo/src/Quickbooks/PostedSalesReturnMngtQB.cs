@@ -5,6 +5,7 @@ using BrataTo.Entities;
 using System.Windows.Forms;
 
 using BrataTo.Data;
+using BrataTo.Services;
 using BrataTo.ML;
 using CoreObjX50;
 using BrataTo.Entities.App_Code;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using BrataTo.Services;
 using BrataTo.Entities.App_Code;
-using BrataTo.AppLib;
 using BrataTo.Data;
 using BrataTo.QB;
 using BrataTo.Misc;

@@ -30,7 +30,7 @@ namespace BrataTo.Quickbooks
         private TaxCodeMngt qbTaxCodeMngt = new TaxCodeMngt();
         private AccountMngtQB accountMngtQB = new AccountMngtQB();
         private NonInventoryPartItemMngtQB nonInventoryPartItemMngtQB = new NonInventoryPartItemMngtQB();
-        private ItemService itemService = new ItemService();
+        private BrataTo.Services.ItemService itemService = new BrataTo.Services.ItemService();
         private DecorationService decorationService = new DecorationService();
         private ItemMngtQB itemMngtQB = new ItemMngtQB();
         private NonstockItemMngtQB nonStockItemMngtQB = new NonstockItemMngtQB();
@@ -62,7 +62,7 @@ namespace BrataTo.Quickbooks
             {
                 UpdateProgressWindowProgressText(string.Format(MLText.SendingNewEntitiesToQB, MLRec.PurchaseReceipts));
 
-                CoreObjX50.QBConnection qbConnection = this.ConnectionQB.Connection;
+                CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
                 // Picks only receipts that have no accounting id yet and are not flagged as
                 // posted, so receipts already sent are not sent twice.
@@ -92,7 +92,7 @@ namespace BrataTo.Quickbooks
                     UpdateProgressWindowProgressPercent(++recCount, purchReceiptList.Count);
                 });
 
-                this.ConnectionQB.CloseConnection();
+                ConnectionQB.CloseConnection();
                 this.FrmProgresswindow.Dispose();
 
                 string Changes = MLText.ExistingDEREcordsUpdatedToQB + ": " + this.ExistingDEREcordsUpdatedToQB.ToString() + Environment.NewLine;
@@ -226,7 +226,7 @@ namespace BrataTo.Quickbooks
                         }
                     }
 
-                    QBConnection qbConnection = this.ConnectionQB.Connection;
+                    QBConnection qbConnection = ConnectionQB.Connection;
 
                     // Lines are checked even when the header has errors, so one pass reports every
                     // problem.
@@ -346,7 +346,7 @@ namespace BrataTo.Quickbooks
             try
             {
 
-                QBConnection qbConnection = this.ConnectionQB.Connection;
+                QBConnection qbConnection = ConnectionQB.Connection;
 
                 ItemReceipt qbItemReceipt =
                     null;
@@ -437,7 +437,7 @@ namespace BrataTo.Quickbooks
 
         public Boolean CreateQBItemReceiptLine(ref ItemReceipt qbItemReceipt, PurchReceiptHeader receiptHeader, PurchReceiptLine receiptLine)
         {
-            CoreObjX50.QBConnection qbConnection = this.ConnectionQB.Connection;
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
             if (!receiptLine.ItemId.HasValue || receiptLine.QtyReceived == 0)
             {
@@ -508,7 +508,7 @@ namespace BrataTo.Quickbooks
 
         public Boolean CreateQBBillLine(ref Bill qbBill, PurchReceiptHeader receiptHeader, PurchReceiptLine receiptLine)
         {
-            CoreObjX50.QBConnection qbConnection = this.ConnectionQB.Connection;
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
 
             if (receiptLine.ItemId == null || receiptLine.QtyReceived == 0)
             {

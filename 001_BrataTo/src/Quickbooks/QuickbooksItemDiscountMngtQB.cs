@@ -12,6 +12,8 @@ using BrataTo.QB;
 using BrataTo.ML;
 using System.Web.Services.Description;
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>
@@ -55,7 +57,7 @@ namespace BrataTo.Quickbooks
             QBConnection qbConnection = null;
             try
             {
-                qbConnection = this.ConnectionQB.Connection;
+                qbConnection = ConnectionQB.Connection;
 
                 // Any failure inside is turned into false with no message, so the error box below
                 // shows only connection errors.

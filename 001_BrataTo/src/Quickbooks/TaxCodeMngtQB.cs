@@ -9,6 +9,8 @@ using BrataTo.Services;
 using BrataTo.ML;
 using TaxCode = BrataTo.Entities.TaxCode;
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>
@@ -147,7 +149,7 @@ namespace BrataTo.Quickbooks
                 // resolves means it was synchronised with a different company file.
                 if (!string.IsNullOrEmpty(taxCode.QbListId))
                 {
-                    CoreObjX50.TaxCode qbTaxCode = qbTaxCodeMngt.GetByListID(ref qbConnection, taxCode.QbListId);
+                    CoreObjX50.SalesTaxCode qbTaxCode = qbTaxCodeMngt.GetByListID(ref qbConnection, taxCode.QbListId);
                     if (qbTaxCode == null)
                     {
                         DoErrorAction(string.Format(MLMsg.EntityHasBeenSynchronisedButDoesNotExistInCurrentQuickbooks, MLRec.TaxCode));

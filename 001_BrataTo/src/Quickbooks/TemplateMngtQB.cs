@@ -6,6 +6,8 @@ using BrataTo.ML;
 using BrataTo.QB;
 
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>

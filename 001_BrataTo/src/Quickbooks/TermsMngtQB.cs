@@ -8,6 +8,8 @@ using BrataTo.QB;
 using BrataTo.Services;
 using BrataTo.ML;
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>

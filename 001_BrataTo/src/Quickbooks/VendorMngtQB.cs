@@ -12,6 +12,8 @@ using BrataTo.Services;
 using BrataTo.ML;
 using Vendor = BrataTo.Entities.Vendor;
 
+using BrataTo.Synch;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>

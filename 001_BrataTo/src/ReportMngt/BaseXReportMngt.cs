@@ -23,7 +23,7 @@ namespace BrataTo.ReportMngt
     /// parameters (OnAddParameters) and prints, previews, saves as PDF or e-mails it as the user
     /// chose; OnAfterPrint runs after a print.
     /// </summary>
-    public abstract class BaseXReportMngt
+    public abstract class BaseXReportMngt : IDisposable
     {
         protected CXRepPromptForm _frmPrompt;
         private XtraReportData.ReportTypeEnum _reportType;
@@ -407,5 +407,16 @@ namespace BrataTo.ReportMngt
         }
 
         #endregion Report helpers
+
+        /// <summary>
+        /// Releases the prompt form and the report (callers hold managers in a using block).
+        /// </summary>
+        public virtual void Dispose()
+        {
+            if (_frmPrompt != null && !_frmPrompt.IsDisposed) _frmPrompt.Dispose();
+            _frmPrompt = null;
+            if (_report != null) _report.Dispose();
+            _report = null;
+        }
     }
 }

@@ -1,19 +1,16 @@
 using System;
+using static BrataTo.Entities.CompanySetup;
+using static BrataTo.Entities.ReportSetup;
+using static BrataTo.Entities.XtraReportData;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.CompanySetup;
-using BrataTo.Entities.ReportSetup;
-using BrataTo.Entities.SalesSetup;
-using BrataTo.Entities.XtraReportData;
-using BrataTo.MessageForms;
 using BrataTo.ML;
 using BrataTo.Reports.Sales;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
-using BrataTo.Utilities;
 using BrataTo.XtraReports;
 using DevExpress.XtraReports.UI;
 using HtmlAgilityPack;
@@ -23,7 +20,7 @@ namespace BrataTo.ReportMngt
 {
     class CustomDetLinkedSalesInvMngt : BaseXReportMngt
     {
-        private InvoiceReportsService invHeaderService = new InvoiceReportsService();
+        private PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
         private bool showItemsDesignsLinked = true;
 
         #region Form Vars
@@ -50,8 +47,8 @@ namespace BrataTo.ReportMngt
             RecordID = invHeader.Id;
             // The detailed layout uses a different report type and enum from the summary layout;
             // both keep the same setting keys.
-            ReportType = ReportTypeEnum.FallOnOut;
-            ReportAsEnum = ReportEnum.CustomDetailedInv_InvoiceLinkedSales;
+            ReportType = ReportTypeEnum.DetailedInvoice;
+            ReportAsEnum = ReportEnum.CustomDetailedLinkedInvoice;
             PrintInternal();
         }
 
@@ -233,7 +230,7 @@ namespace BrataTo.ReportMngt
 
     class CustomCompLinkedSalesInvMngt : BaseXReportMngt
     {
-        private InvoiceReportsService invHeaderService = new InvoiceReportsService();
+        private PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
         private bool showItemsDesignsLinked = true;
 
         #region Form Vars
@@ -256,8 +253,8 @@ namespace BrataTo.ReportMngt
             RecordID = invHeader.Id;
             // The summary layout shares setting keys and prompt check boxes with the detailed
             // layout but has its own report type and enum.
-            ReportType = ReportTypeEnum.XtraInvoice;
-            ReportAsEnum = ReportEnum.CustomSumInv_InvoiceLinkedSales;
+            ReportType = ReportTypeEnum.Invoice;
+            ReportAsEnum = ReportEnum.CustomCompactLinkedInvoice;
             PrintInternal();
         }
 
@@ -436,8 +433,8 @@ namespace BrataTo.ReportMngt
         public void Print()
         {
            
-            ReportType = ReportTypeEnum.XtraInvoicePaymentSummary;
-            ReportAsEnum = ReportEnum.InvPaymentSummary;
+            ReportType = ReportTypeEnum.InvoicePaymentSummary;
+            ReportAsEnum = ReportEnum.InvoicePaymentSummary;
             PrintInternal();
         }
 
@@ -536,8 +533,8 @@ namespace BrataTo.ReportMngt
             _payment = payment;
             // The receipt is printed with the credit note report type under the receipt report
             // enum.
-            ReportType = ReportTypeEnum.XtraCreditNote;
-            ReportAsEnum = ReportEnum.Receipt;
+            ReportType = ReportTypeEnum.InvoiceReceipt;
+            ReportAsEnum = ReportEnum.InvoiceReceipt;
             PrintInternal();
         }
 

@@ -1,8 +1,8 @@
 using System;
+using static BrataTo.Entities.ReportSetup;
 using System.Collections.Generic;
 using Microsoft.Reporting.WinForms;
 using BrataTo.Entities;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports.Inventory;
 using BrataTo.Services;
 using BrataTo.Entities.App_Code;

@@ -1,4 +1,6 @@
 using System;
+using static BrataTo.Entities.XtraReportData;
+using static BrataTo.Entities.ReportSetup;
 using BrataTo.Reports.Management;
 using Infragistics.Win.UltraWinToolbars;
 using DevExpress.XtraReports.UI;
@@ -9,8 +11,6 @@ using BrataTo.Entities.App_Code;
 using BrataTo.Services.App_Code;
 using Infragistics.Win.UltraWinDataSource;
 using System.Windows.Forms;
-using BrataTo.Entities.XtraReportData;
-using BrataTo.Entities.ReportSetup;
 using System.IO;
 using System.Xml.Serialization;
 using BrataTo.ReportMngt;
@@ -34,8 +34,8 @@ namespace BrataTo.ReportMngt
 
         public void Print()
         {
-            ReportType = ReportTypeEnum.ManagementReports;
-            ReportAsEnum = ReportEnum.XRItemSalesSummaryByBrand;
+            ReportType = ReportTypeEnum.ItemSalesSummaryByBrand;
+            ReportAsEnum = ReportEnum.ItemSalesSummaryByBrand;
             base.PrintInternal();
         }
 

@@ -1,16 +1,14 @@
 using System;
+using static BrataTo.Entities.XtraReportData;
+using static BrataTo.Entities.ReportSetup;
 using BrataTo.Reports.Management;
 using DevExpress.XtraReports.UI;
 using BrataTo.Services;
 using BrataTo.Entities.App_Code;
-using BrataTo.Services.ML;
 using BrataTo.ML;
 using BrataTo.Entities;
 using BrataTo.Reports.Jobs;
 using System.Windows.Forms;
-using BrataTo.Entities.XtraReportData;
-using BrataTo.Entities.ReportSetup;
-using BrataTo.Reports.Screenshots;
 using System.Xml.Serialization;
 
 namespace BrataTo.ReportMngt
@@ -31,8 +29,8 @@ namespace BrataTo.ReportMngt
 
         public void Print()
         {
-            ReportType = ReportTypeEnum.ManagementReports;
-            ReportAsEnum = ReportEnum.XRItemSalesSummaryByItem;
+            ReportType = ReportTypeEnum.ItemSalesSummaryByItem;
+            ReportAsEnum = ReportEnum.ItemSalesSummaryByItem;
             base.PrintInternal();
         }
 

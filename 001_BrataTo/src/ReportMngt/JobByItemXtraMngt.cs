@@ -1,12 +1,14 @@
 using System;
+using static BrataTo.Entities.XtraReportData;
+using static BrataTo.Entities.ReportSetup;
+using static BrataTo.Entities.CompanySetup;
 using DevExpress.XtraReports.UI;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.XtraReportData;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports.Jobs;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
-using BrataTo.Entities.CompanySetup;
+using JobSettingConst = BrataTo.Entities.ReportSetting.JobByItemXtraEnum;
+using ReportSettingConst = BrataTo.Entities.ReportSetting.JobByItemXtraEnum;
 
 
 namespace BrataTo.ReportMngt
@@ -17,7 +19,7 @@ namespace BrataTo.ReportMngt
     /// </summary>
     class JobByItemXtraMngt : BaseXReportMngt
     {
-        JobReportsService jobService = new JobReportsService();
+        JobService jobService = new JobService();
         private BrataTo.Entities.Job _job;
         bool amountsIncludeTax;
         bool combineItemDecPrices;
@@ -40,8 +42,8 @@ namespace BrataTo.ReportMngt
         {
             _job = job;
             this.RecordID = _job.Id;
-            ReportType = BrataTo.Entities.XtraReportData.ReportTypeEnum.Job;
-            ReportAsEnum = ReportEnum.XRJobByItem;
+            ReportType = BrataTo.Entities.XtraReportData.ReportTypeEnum.JobByItem;
+            ReportAsEnum = ReportEnum.CustomJobByItem;
             base.PrintInternal();
         }
 

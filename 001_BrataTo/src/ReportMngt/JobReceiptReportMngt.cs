@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using Microsoft.Reporting.WinForms;
+using static BrataTo.Entities.ReportSetup;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports;
 using BrataTo.Services;
 
@@ -18,7 +17,7 @@ namespace BrataTo.ReportMngt
         {
             _prepayment = prepayment;
             ReportType = XtraReportData.ReportTypeEnum.JobReceipt;
-            ReportAsEnum = ReportEnum.PrepaymentReceipt;
+            ReportAsEnum = ReportEnum.JobReceipt;
             PrintInternal();
         }
         PrePayment _prepayment;

@@ -1,12 +1,12 @@
 using BrataTo.Entities;
+using static BrataTo.Entities.ReportSetup;
+using static BrataTo.Entities.XtraReportData;
 using BrataTo.ML;
 using BrataTo.Reports.Jobs;
 using BrataTo.Services;
 using DevExpress.XtraReports.UI;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ReportSetup;
 
-using BrataTo.Entities.XtraReportData;
 
 namespace BrataTo.ReportMngt
 {
@@ -33,8 +33,8 @@ namespace BrataTo.ReportMngt
             // order when both are set.
             _orderHeader = orderHeader;
             this.RecordID = _orderHeader.Id;
-            ReportType = ReportTypeEnum.PurchaseReports;
-            ReportAsEnum = ReportEnum.XRPurchOrderRequisitions;
+            ReportType = ReportTypeEnum.PurchOrderReqs;
+            ReportAsEnum = ReportEnum.PurchOrderReqs;
             base.PrintInternal();
         }
 
@@ -42,8 +42,8 @@ namespace BrataTo.ReportMngt
         {
             _orderHistoryHeader = orderHistHeader;
             this.RecordID = _orderHistoryHeader.Id;
-            ReportType = ReportTypeEnum.PurchaseReports;
-            ReportAsEnum = ReportEnum.XRPurchOrderRequisitions;
+            ReportType = ReportTypeEnum.PurchOrderReqs;
+            ReportAsEnum = ReportEnum.PurchOrderReqs;
             base.PrintInternal();
         }
 

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
+using static BrataTo.Entities.ReportSetup;
+using static BrataTo.Entities.XtraReportData;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ReportSetup;
-using BrataTo.Entities.XtraReportData;
 using BrataTo.ML;
 using BrataTo.Reports.Jobs;
 using BrataTo.Reports.Purchase;
@@ -37,8 +37,8 @@ namespace BrataTo.ReportMngt
             // later.
             _prHeader = prHeader;
             this.RecordID = _prHeader.Id;
-            ReportType = ReportTypeEnum.PurchaseReports;
-            ReportAsEnum = ReportEnum.XRPurchRecAllocation;
+            ReportType = ReportTypeEnum.PurchRecAlloc;
+            ReportAsEnum = ReportEnum.PurchRecAlloc;
             base.PrintInternal();
         }
 

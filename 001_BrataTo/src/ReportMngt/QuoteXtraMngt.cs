@@ -1,12 +1,14 @@
 using System;
+using static BrataTo.Entities.XtraReportData;
+using static BrataTo.Entities.ReportSetup;
+using static BrataTo.Entities.CompanySetup;
 using DevExpress.XtraReports.UI;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.XtraReportData;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports.Jobs;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
-using BrataTo.Entities.CompanySetup;
+using QuoteSettingConst = BrataTo.Entities.ReportSetting.QuoteXtraEnum;
+using ReportSettingConst = BrataTo.Entities.ReportSetting.QuoteXtraEnum;
 
 
 namespace BrataTo.ReportMngt
@@ -17,7 +19,7 @@ namespace BrataTo.ReportMngt
     /// </summary>
     public class QuoteXtraMngt : BaseXReportMngt
     {
-        private JobReportsService jobService = new JobReportsService();
+        private JobService jobService = new JobService();
         private BrataTo.Entities.Job _job;
         bool amountsIncludeTax;
         bool combineItemDecPrices;
@@ -39,7 +41,7 @@ namespace BrataTo.ReportMngt
             // The report type is set in the constructor, so it is known before Print is called,
             // unlike the other managers here.
             ReportType = BrataTo.Entities.XtraReportData.ReportTypeEnum.Quote;
-            ReportAsEnum = ReportEnum.XRQuote;
+            ReportAsEnum = ReportEnum.CustomQuote;
         }
 
         public Entities.Job Quote

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using Microsoft.Reporting.WinForms;
+using static BrataTo.Entities.ReportSetup;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
@@ -19,13 +18,13 @@ namespace BrataTo.ReportMngt
         {
             _invHeader = invoiceHeader;
             ReportType = XtraReportData.ReportTypeEnum.Invoice;
-            ReportAsEnum = ReportEnum.SalesInvoice;
+            ReportAsEnum = ReportEnum.CustomCompactLinkedInvoice;
             PrintInternal();
         }
 
 
         PostedSalesInvHeader _invHeader;
-        InvoiceReportsService invoiceService = new InvoiceReportsService();
+        PostedSalesInvHeaderService invoiceService = new PostedSalesInvHeaderService();
         PrePaymentService prepaymentService = new PrePaymentService();
         protected override void OnSetBindingSource(object NotSure)
         {

@@ -1,7 +1,7 @@
 using System.IO;
+using static BrataTo.Entities.ReportSetup;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports;
 using BrataTo.Services;
 using DevExpress.XtraReports.UI;
@@ -106,7 +106,7 @@ namespace BrataTo.ReportMngt
                 // existing one receive the same bytes.
                 MemoryStream memoryStream = new MemoryStream();
                 panel.Report.SaveLayout(memoryStream);
-                EntityUpdateType msgSaveType = EntityUpdateType.Update;
+                EntityUpdateType msgSaveType = EntityUpdateType.Modified;
 
                 XtraReportData entity = entityService.GetByType(reportType);
                 // No stored layout for this type yet, so a new record is initialised and forms are
@@ -117,7 +117,7 @@ namespace BrataTo.ReportMngt
                     entityService.AddCustomRules(entity);
                     entityService.InitialiseValues(entity);
                     entity.Type = reportType;
-                    msgSaveType = EntityUpdateType.Add;
+                    msgSaveType = EntityUpdateType.Created;
                 }
 
                  entity.PopulateReportData(memoryStream);

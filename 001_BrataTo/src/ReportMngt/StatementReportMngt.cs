@@ -1,10 +1,9 @@
 using System;
+using static BrataTo.Entities.ReportSetup;
 using System.Collections.Generic;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.ReportSetup;
 using BrataTo.Reports;
-using BrataTo.Reports.Common;
 using BrataTo.Reports.Sales;
 using BrataTo.Services;
 using BrataTo.ML;
@@ -22,7 +21,7 @@ namespace BrataTo.ReportMngt
         public StatementReportMngt()
         {
             ReportType = XtraReportData.ReportTypeEnum.Statement;
-            ReportAsEnum = ReportEnum.RStatement;
+            ReportAsEnum = ReportEnum.Statement;
         }
 
         /// <summary>
@@ -43,7 +42,7 @@ namespace BrataTo.ReportMngt
             _customer = customer;
             this.RecordID = _customer.Id;
             ReportType = XtraReportData.ReportTypeEnum.Statement;
-            ReportAsEnum = ReportEnum.RStatement;
+            ReportAsEnum = ReportEnum.Statement;
             EmailSubject = null;
             EmailPdfFileName = null;
             EmailBody = null;

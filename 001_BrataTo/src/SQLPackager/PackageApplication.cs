@@ -1,5 +1,4 @@
 using System;
-using BrataTo.Common;
 using System.Diagnostics;
 
 namespace BrataTo.SQLPackager

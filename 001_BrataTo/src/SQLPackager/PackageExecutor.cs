@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Text;
-using BrataTo.Common;
-using BrataTo.Utility;
 using System.Text.RegularExpressions;
 using System.Diagnostics;
 

@@ -1,4 +1,5 @@
 using System;
+using BrataTo.Services.App_Code;
 using System.Windows.Forms;
 using BrataTo.Services;
 using BrataTo.Entities;
@@ -107,7 +108,7 @@ namespace BrataTo.Sales
             // The instance is created only to supply its type and GridExportInfoE to the export
             // prompt.
             BrataTo.Entities.CustLedgerEntry custLedgerEntry = new CustLedgerEntry ();
-            FormMngt.ShowChildForm (new FrmGridExportPrompt (dgvEntityList, GridExportSchema.GridEnum.CustLedgerEntry , custLedgerEntry.GetType () , custLedgerEntry.GridExportInfoE) , true );
+            FormMngt.ShowChildForm (new FrmGridExportPrompt (dgvEntityList, GridExportSchema.GridEnum.CustLedgerEntryList , custLedgerEntry.GetType () , custLedgerEntry.GridExportInfoE) , true );
         }
         #endregion
     }

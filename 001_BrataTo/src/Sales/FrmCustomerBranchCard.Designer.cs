@@ -237,7 +237,7 @@ namespace BrataTo.Sales
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Sales.CCardForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CCardForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedProps.Caption = "mnuBranch";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

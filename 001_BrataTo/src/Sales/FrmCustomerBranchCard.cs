@@ -1,5 +1,6 @@
 #region Using...
 using System;
+using BrataTo.Services.App_Code;
 using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
@@ -175,7 +176,7 @@ namespace BrataTo.Sales
 
 			// A save result of 1 keeps the form open on the current entity and 2 closes the form.
 			// Any other result carries on to start the next branch.
-			switch (EntityMngt.Save(SelectedEntity))
+			switch ((int)EntityMngt.Save(SelectedEntity))
 			{
 				case 1: return;
 				case 2:

@@ -1,9 +1,9 @@
 using System;
+using BrataTo.Services.App_Code;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.Rules;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
@@ -19,7 +19,7 @@ namespace BrataTo.Sales
 
         private CustomerBranchService _entityService = null;
         private FrmColumnChooser frmColumnChooser = null;
-        private UltraToolTipContextHelperForGrid ultraToolTipContextHelperForGrid;
+        private ML.UltraToolTipContextHelperForGrid ultraToolTipContextHelperForGrid;
         private Customer _customer = null;
 
         #endregion
@@ -424,8 +424,8 @@ namespace BrataTo.Sales
                 
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Insert:
-                    case EntityUpdateType.Update:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
                         // The row is already listed and still belongs here. It is replaced only
                         // when its Ts differs, so an update this list already holds does not
                         // trigger a second GetById.
@@ -447,7 +447,7 @@ namespace BrataTo.Sales
                             this.entityBindingSource.Add(CopyEntity(modEntity));
                         }
                         break;
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         // A delete for a branch this list never held is ignored.
                         if (idx >= 0)
                         {

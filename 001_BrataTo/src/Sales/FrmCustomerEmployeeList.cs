@@ -1,4 +1,5 @@
 using System;
+using BrataTo.Services.App_Code;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -206,8 +207,8 @@ namespace BrataTo.Sales {
         
         // switch on the type of update
         switch (e.UpdateType) {
-          case EntityUpdateType.Add:
-          case EntityUpdateType.Edit:
+          case EntityUpdateType.Created:
+          case EntityUpdateType.Modified:
             // Entry Exists ... modified and The rec matches selection criteria then Replace
             if (entityIndex >= 0 && canUpdateUI) {
               // Matching Ts values mean the shown row already holds this version, for example when
@@ -225,7 +226,7 @@ namespace BrataTo.Sales {
               this.entityBindingSource.Add(CopyEntity(modEntity));
             }
             break;
-          case EntityUpdateType.Delete:
+          case EntityUpdateType.Deleted:
             // A delete for a record that is not shown is ignored.
             if (entityIndex >= 0) {
               EntityList.RemoveAt(entityIndex);

@@ -2,30 +2,23 @@
 
 
 using System;
+using BrataTo.Services.App_Code;
 using System.Collections.Generic;
-using System.Framework.Extensions;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Export;
-using BrataTo.Framework;
 using BrataTo.RecordMngt;
+using BrataTo.Export;
 using BrataTo.Services;
 
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.Misc;
-using Citrus.Communications;
 using Infragistics.Win.UltraWinToolbars;
-using System.Framework;
-using BrataTo.Framework.Enums;
 using BrataTo.ML;
 using Infragistics.Win;
-using BrataTo.Mngt;
-using BrataTo.Entities.Support_Classes;
-using BrataTo.Framework.Forms;
 
 #endregion //using
 
@@ -268,7 +261,7 @@ namespace BrataTo.Sales
             // Column formats are applied before the data is bound.
             ControlMngt.UltraGridEditable(ref dgvEntityList);
 
-            GridMngt.HideColumnIfRelease(dgvEntityList, CustomerItemColumn.DealerItemCode.ToString());
+            GridMngt.HideColumnIfRelease(dgvEntityList, "DealerItemCode");
 
             FormatControls.FormatCurrency(dgvEntityList, new string[] { CustomerItemColumn.UnitPrice.ToString() });
             FormatControls.FormatDecimalPlaces(dgvEntityList, 0, new string[] { CustomerItemColumn.Quantity.ToString() });
@@ -360,7 +353,7 @@ namespace BrataTo.Sales
         void dgvEntityList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             // The customer and brand columns show names through dropdowns rather than raw Ids.
-            e.Layout.Bands[0].Columns[CustomerItemColumn.CustomerID.ToString()].ValueList = CustomerVMngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, false, false);
+            e.Layout.Bands[0].Columns[CustomerItemColumn.CustomerId.ToString()].ValueList = CustomerVMngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, false, false);
             e.Layout.Bands[0].Columns["BrandIdC"].ValueList = Brandmngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, true);
         }
 
@@ -426,7 +419,7 @@ namespace BrataTo.Sales
             {
                 // A change saved from this form while it is the active MDI child is already in the
                 // grid, so it is not applied a second time.
-                if (e.UpdatedIn == EntityUpdateArgs.UpdatedInEnum.ThisForm && Program.MainForm.ActiveMdiChild == this) { return; }
+                if (e.UpdatedIn == EntityUpdateArgs.UpdatedInEnum.WinForm && Program.MainForm.ActiveMdiChild == this) { return; }
 
 
                 bool inFilter = false;
@@ -452,14 +445,14 @@ namespace BrataTo.Sales
 
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         // A delete removes the row whether or not it is in scope. An unknown Id is
                         // ignored.
                         if (existingIndex >= 0) { EntityList.RemoveAt(existingIndex); }
                         return;
 
-                    case EntityUpdateType.Insert:
-                    case EntityUpdateType.Update:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
 
                         if (existingIndex >= 0 && inFilter)
                         {
@@ -603,7 +596,7 @@ namespace BrataTo.Sales
             // A blank entity is created only to supply its type and export info to the export
             // prompt.
             CustomerItem customerItem = new CustomerItem();
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.CustomerItem, customerItem.GetType(), customerItem.GridExportInfoE), true);
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.CustomerItemPriceBreakList, customerItem.GetType(), customerItem.GridExportInfoE), true);
         }
 
 

@@ -1,6 +1,8 @@
 using System;
+using BrataTo.Services.App_Code;
 using System.Windows.Forms;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 
 namespace BrataTo.Sales
 {
@@ -145,8 +147,8 @@ namespace BrataTo.Sales
                     int indexInGridList = this.EntityList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case Entities.App_Code.EntityUpdateType.CREATED:
-                        case Entities.App_Code.EntityUpdateType.UPDATED:
+                        case Entities.App_Code.EntityUpdateType.Created:
+                        case Entities.App_Code.EntityUpdateType.Modified:
                             if ((indexInGridList >= 0) && blnGridRowExists)
                             {
                                 if (!Calcs.Equals(EntityList[indexInGridList].Ts, modEntity.Ts))
@@ -163,7 +165,7 @@ namespace BrataTo.Sales
                                 this.entityBindingSource.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case Entities.App_Code.EntityUpdateType.DELETED:
+                        case Entities.App_Code.EntityUpdateType.Deleted:
                             if (indexInGridList >= 0)
                             {
                                 this.EntityList.RemoveAt(indexInGridList);

@@ -1,10 +1,12 @@
 using System;
+using BrataTo.Services.App_Code;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BrataTo.Services;
 using BrataTo.Data;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 
 namespace BrataTo.Sales
 {
@@ -17,7 +19,7 @@ namespace BrataTo.Sales
     {
         CustomerService _entityService;
         FrmColumnChooser frmColumnChooser;
-        global::UltraToolTipContextHelperForGrid ultraToolTipContextHelperForGrid;
+        ML.UltraToolTipContextHelperForGrid ultraToolTipContextHelperForGrid;
         FrmCustomerCard _frmCustomerCard;
         CustomFieldDef _customFieldDef;
         CustomFieldDefService customFieldDefService = new CustomFieldDefService();
@@ -498,13 +500,13 @@ namespace BrataTo.Sales
                     break;
 
                 case "Jobs":
-                    OpenJobList(Job.JobType.Regular);
+                    OpenJobList(Job.JobType.Job);
                     break;
                 case "Quotes":
                     OpenJobList(Job.JobType.Quote);
                     break;
                 case "Job Returns":
-                    OpenJobList(Job.JobType.Return);
+                    OpenJobList(Job.JobType.CreditNote);
                     break;
                 case "Job History":
                     OpenJobHistory();
@@ -580,8 +582,8 @@ namespace BrataTo.Sales
 
                     switch (e.UpdateType)
                     {
-                        case Entities.App_Code.EntityUpdateType.Insert:
-                        case Entities.App_Code.EntityUpdateType.Update:
+                        case Entities.App_Code.EntityUpdateType.Created:
+                        case Entities.App_Code.EntityUpdateType.Modified:
                             if (entityFoundAtIndex >= 0 && entityFound)
                             {
                                 // An equal Ts means the list already holds this version of the
@@ -610,7 +612,7 @@ namespace BrataTo.Sales
                                 entityBindingSource.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case Entities.App_Code.EntityUpdateType.Delete:
+                        case Entities.App_Code.EntityUpdateType.Deleted:
                             // When the deleted customer is the selected row and its card is still
                             // open, the row is kept. Otherwise removing it would pull the record
                             // out from under the open card.
@@ -634,8 +636,8 @@ namespace BrataTo.Sales
                 {
                     switch (e.UpdateType)
                     {
-                        case Entities.App_Code.EntityUpdateType.Insert:
-                        case Entities.App_Code.EntityUpdateType.Update:
+                        case Entities.App_Code.EntityUpdateType.Created:
+                        case Entities.App_Code.EntityUpdateType.Modified:
                             CustomFielddef = modCustomFielddef;
                             break;
                     }

@@ -7,7 +7,6 @@ using BrataTo.RecordMngt;
 using BrataTo.Services;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BrataTo.BarControls;
 using ServiceBase = BrataTo.Services.ServiceBase;
 
 namespace BrataTo.Sales
@@ -36,8 +35,8 @@ namespace BrataTo.Sales
                     rowIdx = EntityList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             bInclude = true;
                             if (ActiveFilter != ActiveFilterEnum.All)
                             {
@@ -79,7 +78,7 @@ namespace BrataTo.Sales
                                 }
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 EntityList.RemoveAt(rowIdx);
@@ -111,8 +110,8 @@ namespace BrataTo.Sales
                             }
                             switch (e.UpdateType)
                             {
-                                case EntityUpdateType.Add:
-                                case EntityUpdateType.Modify:
+                                case EntityUpdateType.Created:
+                                case EntityUpdateType.Modified:
                                     if (rowIdx >= 0)
                                     {
                                         // Replaced with a refetched copy so the financial details
@@ -124,7 +123,7 @@ namespace BrataTo.Sales
                                         JobList.Add(CopyEntity(job));
                                     }
                                     break;
-                                case EntityUpdateType.Delete:
+                                case EntityUpdateType.Deleted:
                                     if (rowIdx >= 0)
                                     {
                                         JobList.RemoveAt(rowIdx);
@@ -142,8 +141,8 @@ namespace BrataTo.Sales
                             }
                             switch (e.UpdateType)
                             {
-                                case EntityUpdateType.Add:
-                                case EntityUpdateType.Modify:
+                                case EntityUpdateType.Created:
+                                case EntityUpdateType.Modified:
                                     if (rowIdx >= 0)
                                     {
                                         QuoteList[rowIdx] = CopyEntity(job);
@@ -153,7 +152,7 @@ namespace BrataTo.Sales
                                         QuoteList.Add(CopyEntity(job));
                                     }
                                     break;
-                                case EntityUpdateType.Delete:
+                                case EntityUpdateType.Deleted:
                                     if (rowIdx >= 0)
                                     {
                                         QuoteList.RemoveAt(rowIdx);
@@ -172,8 +171,8 @@ namespace BrataTo.Sales
                     rowIdx = JobHistoryList.FindIndex(searchJob => searchJob.Id == modJobHistory.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 JobHistoryList[rowIdx] = CopyEntity(modJobHistory);
@@ -183,7 +182,7 @@ namespace BrataTo.Sales
                                 JobHistoryList.Add(CopyEntity(modJobHistory));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 JobHistoryList.RemoveAt(rowIdx);
@@ -200,8 +199,8 @@ namespace BrataTo.Sales
                     rowIdx = QuoteHistoryList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 QuoteHistoryList[rowIdx] = CopyEntity(modEntity);
@@ -211,7 +210,7 @@ namespace BrataTo.Sales
                                 QuoteHistoryList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 QuoteHistoryList.RemoveAt(rowIdx);
@@ -229,8 +228,8 @@ namespace BrataTo.Sales
                     rowIdx = PostedSalesInvoiceList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 PostedSalesInvoiceList[rowIdx] = CopyEntity(modEntity);
@@ -240,7 +239,7 @@ namespace BrataTo.Sales
                                 PostedSalesInvoiceList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 PostedSalesInvoiceList.RemoveAt(rowIdx);
@@ -261,8 +260,8 @@ namespace BrataTo.Sales
                     rowIdx = PostedReturnList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 PostedReturnList[rowIdx] = CopyEntity(modEntity);
@@ -272,7 +271,7 @@ namespace BrataTo.Sales
                                 PostedReturnList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 PostedReturnList.RemoveAt(rowIdx);
@@ -293,8 +292,8 @@ namespace BrataTo.Sales
                     rowIdx = CustomerItemList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 CustomerItemList[rowIdx] = CopyEntity(modEntity);
@@ -304,7 +303,7 @@ namespace BrataTo.Sales
                                 CustomerItemList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 CustomerItemList.RemoveAt(rowIdx);
@@ -322,8 +321,8 @@ namespace BrataTo.Sales
                     rowIdx = StandardItemList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 StandardItemList[rowIdx] = CopyEntity(modEntity);
@@ -333,7 +332,7 @@ namespace BrataTo.Sales
                                 StandardItemList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 StandardItemList.RemoveAt(rowIdx);
@@ -351,8 +350,8 @@ namespace BrataTo.Sales
                     rowIdx = CustomerEmployeeList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 CustomerEmployeeList[rowIdx] = CopyEntity(modEntity);
@@ -362,7 +361,7 @@ namespace BrataTo.Sales
                                 CustomerEmployeeList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 CustomerEmployeeList.RemoveAt(rowIdx);
@@ -380,8 +379,8 @@ namespace BrataTo.Sales
                     rowIdx = CustomerBranchList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 CustomerBranchList[rowIdx] = CopyEntity(modEntity);
@@ -391,7 +390,7 @@ namespace BrataTo.Sales
                                 CustomerBranchList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 CustomerBranchList.RemoveAt(rowIdx);
@@ -409,8 +408,8 @@ namespace BrataTo.Sales
                     rowIdx = CustomerCommentList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 CustomerCommentList[rowIdx] = CopyEntity(modEntity);
@@ -420,7 +419,7 @@ namespace BrataTo.Sales
                                 CustomerCommentList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 CustomerCommentList.RemoveAt(rowIdx);
@@ -438,8 +437,8 @@ namespace BrataTo.Sales
                     rowIdx = DecorationList.FindIndex(searchEntity => searchEntity.Id == modEntity.Id);
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Modify:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (rowIdx >= 0)
                             {
                                 DecorationList[rowIdx] = CopyEntity(modEntity);
@@ -449,7 +448,7 @@ namespace BrataTo.Sales
                                 DecorationList.Add(CopyEntity(modEntity));
                             }
                             break;
-                        case EntityUpdateType.Delete:
+                        case EntityUpdateType.Deleted:
                             if (rowIdx >= 0)
                             {
                                 DecorationList.RemoveAt(rowIdx);

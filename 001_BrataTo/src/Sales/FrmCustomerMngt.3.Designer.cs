@@ -1,4 +1,3 @@
-using BrataTo.Common;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;

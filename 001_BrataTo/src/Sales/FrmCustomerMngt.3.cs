@@ -1,9 +1,5 @@
-using BrataTo.DataAccess;
 using BrataTo.Entities;
-using BrataTo.HpImport;
-using BrataTo.Security;
 using BrataTo.Services;
-using BrataTo.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

@@ -10,11 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using BrataTo.AppWide;
-using BrataTo.AppWide.ErrorHandling;
-using BrataTo.AppWide.Forms;
-using BrataTo.AppWide.UnhandledExceptions.BugReporting;
-using BrataTo.AppWide.WinForms;
-using BrataTo.ML.ViewModel;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Services;

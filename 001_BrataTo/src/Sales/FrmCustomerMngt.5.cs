@@ -1,6 +1,5 @@
 #region Using statements
 
-using BrataTo.Constants;
 using BrataTo.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -9,10 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using BrataTo.Entities;
-using BrataTo.Enums;
-using BrataTo.Classes;
 using Infragistics.Win.UltraWinEditors;
-using VATRule;
 
 #endregion
 

@@ -25,11 +25,7 @@ using Infragistics.Win.UltraWinSchedule.ScheduleListResourceCalendar;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Services;
-using BrataTo.Common;
 using BrataTo.AppWide;
-using BrataTo.Support;
-using BrataTo.Support.VirtualSalesProcessing;
-using BrataTo.Support.File_Handling;
 using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinCalcManager.FormulaAnalysis;
@@ -40,7 +36,7 @@ namespace BrataTo.Sales
 	/// <summary>
 	/// Summary description for FrmCustomerMngt.
 	/// </summary>
-	public partial class FrmCustomerMngt : BrataTo.Common.CListForm
+	public partial class FrmCustomerMngt : CListForm
 	{
         private void InitializeComponentPart9()
         {

@@ -11,7 +11,7 @@ namespace BrataTo.Sales
     using Infragistics.Win.Misc;
 
     using BrataTo.Entities;
-    using BrataTo.Entities.GridExportSchema;
+    using static BrataTo.Entities.GridExportSchema;
     using BrataTo.Entities.App_Code;
     using BrataTo.Data;
     using BrataTo.Jobs;
@@ -697,7 +697,7 @@ namespace BrataTo.Sales
             // This Customer instance is created only to supply its type and export info to the
             // export prompt.
             Customer ent = new Customer();
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridEnum.CustomerList1, ent.GetType(), ent.GridExportInfoE), true);
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridEnum.CustomerManagement, ent.GetType(), ent.GridExportInfoE), true);
         }
 
         private void UpdateSalesAmountForPeriodC()

@@ -15,11 +15,10 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.CalcEngine;
 
 using BrataTo.Entities;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using BrataTo.Services;
 using BrataTo.Data;
 using BrataTo.AppWide;
-using BrataTo.AppWide.DataSetupUtilities;
 
 
 
@@ -87,7 +86,7 @@ namespace BrataTo.Sales
 
         public override PermissionEnum Permissions
         {
-            get { return PermissionEnum.SalesReportViewOnly; }
+            get { return PermissionEnum.SalesInvoicing; }
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using BrataTo.AppWide;
+using BrataTo.Services.App_Code;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Export;
@@ -300,7 +301,7 @@ namespace BrataTo.Sales
             {
                 // Outside changes are skipped while this form is the active MDI child, so a change
                 // the user is making here is not applied a second time.
-                if (e.UpdatedIn == EntityUpdateArgs.UpdatedInEnum.Outside && Program.MainForm.ActiveMdiChild == this)
+                if (e.UpdatedIn == EntityUpdateArgs.UpdatedInEnum.Service && Program.MainForm.ActiveMdiChild == this)
                 {
                     return;
                 }
@@ -325,8 +326,8 @@ namespace BrataTo.Sales
                 // it belongs. A record neither listed nor belonging is ignored.
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Edit:
-                    case EntityUpdateType.Add:
+                    case EntityUpdateType.Modified:
+                    case EntityUpdateType.Created:
                         if (modIndex >= 0 && inThisList)
                         {
                             // The row is refetched by Id with brand fields filled in rather than
@@ -345,7 +346,7 @@ namespace BrataTo.Sales
                             entityBindingSource.Add(CopyEntity(modEntity));
                         }
                         break;
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         if (modIndex >= 0)
                         {
                             EntityList.RemoveAt(modIndex);
@@ -378,7 +379,7 @@ namespace BrataTo.Sales
         private void Export()
         {
             CustomerItem entityExport = new CustomerItem();
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.CustomerItem, entityExport.GetType(), entityExport.GridExportInfoE), true);
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.ItemCustomerList, entityExport.GetType(), entityExport.GridExportInfoE), true);
         }
 
 

@@ -62,7 +62,7 @@ namespace BrataTo.Sales
         {
             get
             {
-                return Entities.UserSetup.PermissionEnum.FullPermission;
+                return Entities.UserSetup.PermissionEnum.Administrator;
             }
         }
         

@@ -1,5 +1,4 @@
 using BrataTo.Entities.App_Code;
-using BrataTo.Entities.App_Code.Client;
 using static BrataTo.Entities.App_Code.SalesStats;
 using Infragistics.Win;
 using System;
@@ -54,7 +53,7 @@ namespace BrataTo.Sales
             }
             // Selects by value, which matches the enum item added in the loop rather than its
             // display string.
-            cmeShowStatisticsFor.Value = ShowStatisticsForEnum.SalesEnquiryByOrderDate;
+            cmeShowStatisticsFor.Value = ShowStatisticsForEnum.Brand;
         }
         #region Dispose
         protected override void Dispose(bool disposing)

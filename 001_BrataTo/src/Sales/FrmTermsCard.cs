@@ -1,6 +1,6 @@
 using BrataTo.Entities;
 using System.Windows.Forms;
-using BrataTo.Entities.UserSetup;
+using static BrataTo.Entities.UserSetup;
 using Infragistics.Win;
 using BrataTo.Services.App_Code;
 using BrataTo.ML;
@@ -36,7 +36,7 @@ namespace BrataTo.Sales
         }
 
         public override PermissionEnum Permissions
-        { get { return PermissionEnum.SalesAdd | PermissionEnum.SalesEdit; } }
+        { get { return PermissionEnum.SalesEntry; } }
 
         protected override void OnLoad(System.EventArgs e)
         {
@@ -76,7 +76,7 @@ namespace BrataTo.Sales
             ControlMngt.BindControl(tbxDueDays, TermsColumn.DueDays.ToString(), entityBindingSource);
             ControlMngt.BindControl(tbxDueDayOfMonth, TermsColumn.DueDayOfMonth.ToString(), entityBindingSource);
             ControlMngt.BindControl(tbxDueNextMonthIfWithinDays, TermsColumn.DueNextMonthIfWithinDays.ToString(), entityBindingSource);
-            ControlMngt.BindControl(cmbBankAccountCode, TermsColumn.BankAccountID.ToString(), entityBindingSource);
+            ControlMngt.BindControl(cmbBankAccountCode, TermsColumn.BankAccountId.ToString(), entityBindingSource);
         }
 
         #endregion

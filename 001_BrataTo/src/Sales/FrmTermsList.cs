@@ -50,7 +50,7 @@ namespace BrataTo.Sales {
         #region Public Members
 
         public override Entities.UserSetup.PermissionEnum Permissions {
-            get { return Entities.UserSetup.PermissionEnum.CrudP; }
+            get { return Entities.UserSetup.PermissionEnum.SalesEntry; }
         }
 
         private Entities.Terms CurrentEntity {

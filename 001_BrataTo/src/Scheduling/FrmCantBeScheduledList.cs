@@ -5,6 +5,7 @@ using BrataTo.Entities;
 using static BrataTo.Entities.ScheduleWorkUnit;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Scheduling
 {

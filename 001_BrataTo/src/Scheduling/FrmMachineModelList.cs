@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using BrataTo.FormUtils;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -11,7 +12,6 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
@@ -93,8 +93,8 @@ namespace BrataTo.Scheduling
             if (modifiedUnit != null)
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Add:
-                    case EntityUpdateType.Save:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
                         int index = EntityListF<MachineModel>().FindIndex(searchDB => searchDB.Id == modifiedUnit.Id);
                         if (index >= 0)
                         {
@@ -111,7 +111,7 @@ namespace BrataTo.Scheduling
                             entityBindingSource.Add(CopyEntity(modifiedUnit));
                         }
                         break;
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         // A delete for an Id that is not in the list does nothing.
                         index = EntityListF<MachineModel>().FindIndex(searchDB => searchDB.Id == modifiedUnit.Id);
                         if (index >= 0)

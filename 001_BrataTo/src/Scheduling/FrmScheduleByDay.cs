@@ -1,11 +1,8 @@
-using BrataTo.App_Code.AppSettings;
-using BrataTo.App_Code.AppSettings.BrataToSettings;
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.FormUtils;
 using BrataTo.Reports;
-using BrataTo.Reports.UI.WinForms;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
 using Infragistics.Shared;
@@ -18,7 +15,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -52,7 +48,7 @@ namespace BrataTo.Scheduling
         SchedulingMngt schedulingMngt = new SchedulingMngt();
         private bool appointmentMoveComplete = true;
         private List<BrataTo.Entities.ScheduleBlock> newScheduleBlockList = new List<ScheduleBlock>();
-        private BrataTo.FormUtils.GridValidationMngt scheduleDataGridValidationMngt = new BrataTo.FormUtils.GridValidationMngt();
+        private GridValidationMngt scheduleDataGridValidationMngt = new GridValidationMngt();
         BackgroundWorker bgwScheduleBlockLoad = new BackgroundWorker();
         BackgroundWorker bgwUnitAvailLoad = new BackgroundWorker();
         BackgroundWorker bgwSchedulerDataLoad = new BackgroundWorker();
@@ -68,13 +64,6 @@ namespace BrataTo.Scheduling
 
         private BrataTo.Services.JobService _jobService;
         private BrataTo.Services.CustomerService _customerService;
-
-        private enum DisplayPeriodEnum
-        {
-            Day,
-            Week,
-            Month
-        }
 
         private Color colorOutstanding = Color.LawnGreen;
         private Color colorAvailable = Color.Red;

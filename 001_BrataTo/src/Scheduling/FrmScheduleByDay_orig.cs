@@ -955,8 +955,8 @@ namespace BrataTo.Scheduling
                     ScheduleBlock scheduleBlock = eua.Entity as ScheduleBlock;
                     switch(eua.UpdateType)
                     {
-                        case EntityUpdateType.Modify:
-                        case EntityUpdateType.Add:
+                        case EntityUpdateType.Modified:
+                        case EntityUpdateType.Created:
                         int foundIndex = this.ScheduleBlockList.FindIndex(searchDB => searchDB.Id == scheduleBlock.Id);
                         if (foundIndex >= 0)
                         {

@@ -5,7 +5,6 @@ using BrataTo.Entities;
 using BrataTo.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 namespace BrataTo.Setup
 {

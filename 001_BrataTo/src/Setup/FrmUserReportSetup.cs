@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using BrataTo.ML;
 using BrataTo.Services;
 using BrataTo.Entities;
-using BrataTo.DataAccess;
 using BrataTo.RecordMngt;
-using BrataTo.ErrorLogging;
-using BrataTo.DocumentLibrary.DWMngt;
 
-using BrataTo.ML.Messaging;
 
 namespace BrataTo.Setup
 {

@@ -5,7 +5,7 @@ namespace BrataTo.Tax
     using System.Windows.Forms;
     using BrataTo.Entities;
     using BrataTo.ML;
-    using BrataTo.Entities.UserSetup;
+    using static BrataTo.Entities.UserSetup;
 
     /// <summary>
     /// Summary description for TaxCodeCard
@@ -96,27 +96,27 @@ namespace BrataTo.Tax
 
             // Each column name is the TaxCodeColumn member name. It has to match a TaxCode
             // property name for the binding source, so renaming a member changes the bound name.
-            this.ControlMngt.BindControl(this.tbxCode,
+            ControlMngt.BindControl(this.tbxCode,
                          TaxCodeColumn.Code.ToString(),
                          this.entityBindingSource);
 
-            this.ControlMngt.BindControl(this.tbxDescription,
+            ControlMngt.BindControl(this.tbxDescription,
                          TaxCodeColumn.Description.ToString(),
                          this.entityBindingSource);
 
-            this.ControlMngt.BindControl(this.tbxPurchaseTaxRate,
+            ControlMngt.BindControl(this.tbxPurchaseTaxRate,
                          TaxCodeColumn.PurchaseTaxRate.ToString(),
                          this.entityBindingSource);
 
-            this.ControlMngt.BindControl(this.tbxSalesTaxRate,
+            ControlMngt.BindControl(this.tbxSalesTaxRate,
                          TaxCodeColumn.SalesTaxRate.ToString(),
                          this.entityBindingSource);
 
-            this.ControlMngt.BindControl(this.cbeInactive,
+            ControlMngt.BindControl(this.cbeInactive,
                          TaxCodeColumn.IsInactive.ToString(),
                          this.entityBindingSource);
 
-            this.ControlMngt.BindControl(this.cbeTaxable,
+            ControlMngt.BindControl(this.cbeTaxable,
                          TaxCodeColumn.IsTaxable.ToString(),
                          this.entityBindingSource);           
         }

@@ -2,7 +2,6 @@ using BrataTo.Entities;
 using BrataTo.ML;
 using BrataTo.RecordMngt;
 using BrataTo.Services;
-using BrataTo.UserControls;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;

@@ -383,7 +383,7 @@ namespace BrataTo.Entities.App_Code
 			return roundFigure1;
 		}
 
-		public static decimal RoundLineAmount(decimal amount, int precision)
+		public static decimal RoundLineAmount(decimal amount, int precision = 2)
 		{
 			decimal result;
 

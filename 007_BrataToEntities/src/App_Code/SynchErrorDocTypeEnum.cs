@@ -12,5 +12,10 @@ namespace BrataTo.Entities.App_Code
 		PurchaseReturn = 3, 
 		Payment = 4, 
 		Prepayment = 5, 
+		PostedSalesInvoice = 6, 
+		PostedSalesInvoicePayment = 7, 
+		PostedJobReturn = 8, 
+		PostedPurchReturn = 9, 
+		PurchaseInvoice = 10, 
 	} // end of enum SynchErrorDocTypeEnum
 }

@@ -17,5 +17,12 @@ namespace BrataTo.Entities.App_Code
 		Decoration = 7, 
 		DecType = 8, 
 		Payment = 9, 
+		InventoryItem = 10, 
+		InventoryPartItem = 11, 
+		OtherChargeItem = 12, 
+		PostedSalesInvoice = 13, 
+		PostedStockItem = 14, 
+		PurchReceiptHeader = 15, 
+		Doc = 16, 
 	} // end of enum SynchRecTypeEnum
 }

@@ -22,6 +22,11 @@ namespace BrataTo.Services
             return DataRepository.SizetProvider.GetById(CurrentTransaction, _id);
         }
 
+        public virtual BrataTo.Entities.TList<BrataTo.Entities.Sizet> GetByItemId(System.Nullable<System.Int32> _itemId)
+        {
+            return DataRepository.SizetProvider.GetByItemId(CurrentTransaction, _itemId);
+        }
+
         public virtual BrataTo.Entities.Sizet GetByItemIdNameIsRange(System.Nullable<System.Int32> _itemId, System.String _name, System.Boolean _isRange)
         {
             return DataRepository.SizetProvider.GetByItemIdNameIsRange(CurrentTransaction, _itemId, _name, _isRange);

@@ -217,4 +217,7 @@ namespace Infragistics.Win.UltraWinGrid
     public delegate void BeforeRowFilterDropDownEventHandler(object sender, BeforeRowFilterDropDownEventArgs e);
 
     public class BeforeRowActivateEventArgs : RowEventArgs { public BeforeRowActivateEventArgs(UltraGridRow row) : base(row) { } }
+
+    public class DropDownEventArgs : EventArgs { }
+    public delegate void DropDownEventHandler(object sender, DropDownEventArgs e);
 }

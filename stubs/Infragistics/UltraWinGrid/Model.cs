@@ -129,6 +129,29 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public enum ColScrollAction { LineLeft, LineRight, PageLeft, PageRight, Left, Right }
 
+    /// <summary>A row-scroll region of a grid: Scroll moves the shown rows of an UltraGrid's view.</summary>
+    public class RowScrollRegion
+    {
+        private readonly UltraGridBase _grid;
+        public RowScrollRegion(UltraGridBase grid) { _grid = grid; }
+        public void Scroll(RowScrollAction action)
+        {
+            var view = (_grid as UltraGrid)?.View;
+            if (view == null || view.RowCount == 0) return;
+            int first = view.FirstDisplayedScrollingRowIndex, page = Math.Max(1, view.DisplayedRowCount(false));
+            switch (action)
+            {
+                case RowScrollAction.LineUp: first--; break;
+                case RowScrollAction.LineDown: first++; break;
+                case RowScrollAction.PageUp: first -= page; break;
+                case RowScrollAction.PageDown: first += page; break;
+                case RowScrollAction.Top: first = 0; break;
+                case RowScrollAction.Bottom: first = view.RowCount - 1; break;
+            }
+            view.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(view.RowCount - 1, first));
+        }
+    }
+
     public class ColScrollRegionsCollection : IEnumerable<ColScrollRegion>
     {
         private readonly List<ColScrollRegion> _items = new List<ColScrollRegion> { new ColScrollRegion() };

@@ -94,7 +94,14 @@ namespace Infragistics.Win.UltraWinGrid
     [ToolboxItem(true)]
     public class UltraDropDown : UltraDropDownBase
     {
-        public UltraDropDown() { base.Visible = false; }
+        private DropDownEventHandler _afterCloseUp;
+        public UltraDropDown()
+        {
+            base.Visible = false;
+            base.AfterCloseUp += (s, e) => _afterCloseUp?.Invoke(this, new DropDownEventArgs());
+        }
+        /// <summary>Raised when the drop-down list closes (as DropDownEventHandler, like the original's).</summary>
+        public new event DropDownEventHandler AfterCloseUp { add { _afterCloseUp += value; } remove { _afterCloseUp -= value; } }
         public new bool Visible { get => false; set { } }
     }
 

@@ -52,7 +52,8 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Updating => _updateCount > 0;
         public UIElement UIElement { get; } = new UIElement();
         public EmbeddableEditorBase ActiveEditor => ActiveCell?.EditorResolved;
-        public object ActiveRowScrollRegion { get; set; } = new object();
+        private RowScrollRegion _activeRowScrollRegion;
+        public RowScrollRegion ActiveRowScrollRegion => _activeRowScrollRegion ?? (_activeRowScrollRegion = new RowScrollRegion(this));
         public ColScrollRegion ActiveColScrollRegion => DisplayLayout.ColScrollRegions[0];
         protected bool Initializing => _initCount > 0;
 

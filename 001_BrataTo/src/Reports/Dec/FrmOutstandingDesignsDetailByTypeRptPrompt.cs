@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BrataTo.Data.Common;
-using BrataTo.Scheme;
 using BrataTo.Entities;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
@@ -44,7 +42,7 @@ namespace BrataTo.Reports.Dec
             DecTypemngt.PopulateComboBox(cmbDecType, deleted: false, refresh: true);
 
             // Only employees with operator access are listed here.
-            CompanyEmployeemngt.PopulateComboBox(cmbOperator, EmployeeAccess: Entities.CompanyEmployee.EmployeeAccess.Operator, deleted: false, refresh: true);
+            CompanyEmployeemngt.PopulateComboBox(cmbOperator, EmployeeAccess: Entities.CompanyEmployee.EmployeeAccess.Production, deleted: false, refresh: true);
 
             base.OnLoad(e);
         }

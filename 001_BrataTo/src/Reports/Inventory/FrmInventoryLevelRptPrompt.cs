@@ -132,11 +132,11 @@ namespace BrataTo.Reports.Inventory
 
             // Defaults are assigned only after every enum value has been added, so each default
             // matches an existing list item.
-            cmeInvLevelShow.Value = InventoryLevelShowEnum.StockOnHand;
+            cmeInvLevelShow.Value = InventoryLevelShowEnum.ItemsWithStock;
 
-            cmeShowInactive.Value = ShowInactiveEnum.ShowActiveItemsFirst;
+            cmeShowInactive.Value = ShowInactiveEnum.ActiveOnly;
 
-            cmeShowNegativeInventory.Value = NegativeInventoryLevelShowEnum.IncludeInTotal;
+            cmeShowNegativeInventory.Value = NegativeInventoryLevelShowEnum.NegativeAndPositive;
 
             Brandmngt.PopulateComboBox(cmbBrand, false, false, true);
         }

@@ -4,7 +4,7 @@ namespace BrataTo.Reports.Inventory {
     /// <summary>
     ///Represents the form to enter parameters to run the Item Financials Summary Report.
     ///</summary>
-    public partial class FrmItemFinancialsSummaryRptPrompt : BrataTo.AppWide.CXRepPromptForm {
+    public partial class FrmItemFinancialsSummaryRptPrompt : CXRepPromptForm {
         private System.ComponentModel.IContainer components;
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace BrataTo.Reports.Inventory {
                 // ItemTypeEnum the ItemType cast can unbox.
                 this.cmeItemType.Items.Add(itemTypeEnum, this.reportObjectPopulate.ReturnStringForItemTypeEnum(itemTypeEnum));
             }
-            this.cmeItemType.Value = ItemTypeEnum.All;
+            this.cmeItemType.Value = ItemTypeEnum.Both;
         }
 
         #endregion

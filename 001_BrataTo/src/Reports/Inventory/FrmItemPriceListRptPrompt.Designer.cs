@@ -2,7 +2,7 @@ namespace BrataTo.Reports.Inventory {
     /// <summary>
     ///Represents the form to enter parameters to run theItem Price List Report.
     ///</summary>
-    public partial class FrmItemPriceListRptPrompt : BrataTo.AppWide.CRepPromptForm {
+    public partial class FrmItemPriceListRptPrompt : CRepPromptForm {
         private System.ComponentModel.IContainer components;
 
         /// <summary>

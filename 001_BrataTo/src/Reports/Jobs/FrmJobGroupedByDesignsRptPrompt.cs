@@ -1,12 +1,5 @@
 using BrataTo;
 using BrataTo.AppWide;
-using BrataTo.Entities.DecUser;
-using BrataTo.Entities.Personnel;
-using BrataTo.Entities.Sales;
-using BrataTo.Reports.Cross;
-using BrataTo.Reports.Lib;
-using BrataTo.UI.WinForms.Personnel;
-using BrataTo.UI.WinForms.Sales;
 using Infragistics.Win.UltraWinEditors;
 using System;
 using System.Drawing;

@@ -13,7 +13,7 @@ namespace BrataTo.Reports.Jobs
     /// Prompt form adding three include-option checkboxes to the shared report prompt; the format
     /// combo and the action buttons come from CXRepPromptForm and are only repositioned here.
     /// </summary>
-    public class FrmJobProcessingLineDetailPrompt : BrataTo.Reports.CXRepPromptForm
+    public class FrmJobProcessingLineDetailPrompt : CXRepPromptForm
     {
         #region Form Construction
         private System.ComponentModel.IContainer components;

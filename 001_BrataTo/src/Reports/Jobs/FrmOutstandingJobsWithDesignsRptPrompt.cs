@@ -46,7 +46,7 @@ namespace BrataTo.Reports.Jobs
         {
             // Fills the operator list before base.OnLoad raises Load, so handlers of that event
             // already see a populated combo.
-            CompanyEmployeemngt.PopulateComboBox(cmbOperator, false, false, true, CompanyEmployee.EmployeeAccess.View);
+            CompanyEmployeemngt.PopulateComboBox(cmbOperator, false, false, true, CompanyEmployee.EmployeeAccess.Production);
             base.OnLoad(e);
 
             // These defaults are applied after base.OnLoad, so they override anything the base

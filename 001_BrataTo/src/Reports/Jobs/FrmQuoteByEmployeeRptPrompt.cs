@@ -48,7 +48,7 @@ namespace BrataTo.Reports.Jobs
         {
             // Only toggles Enabled; unlike UpdateControlsEditableLinkedAndGrouped it leaves an
             // existing tick in place.
-            if (ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Linked)
+            if (ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Items)
             {
                 cbxCombineItemDecPrices.Enabled = true;
             }
@@ -62,7 +62,7 @@ namespace BrataTo.Reports.Jobs
         {
             // Runs on every controls-enabled update; leaving Linked also clears the tick, so
             // combined prices never reach the report while designs are unlinked.
-            if (ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Linked)
+            if (ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Items)
             {
                 cbxCombineItemDecPrices.Enabled = true;
             }
@@ -104,7 +104,7 @@ namespace BrataTo.Reports.Jobs
                 }
                 else
                 {
-                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Linked;//set the default displayed to Linked
+                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Items;//set the default displayed to Linked
                 }
             }
         }
@@ -121,11 +121,11 @@ namespace BrataTo.Reports.Jobs
                 {
                     //return the value of the enum if not null
                     //else return Linked
-                    return cmeShowDesignsLinked.Value == null ? ShowDesignsLinkedToInByEmpEnum.Linked : (ShowDesignsLinkedToInByEmpEnum)cmeShowDesignsLinked.Value;
+                    return cmeShowDesignsLinked.Value == null ? ShowDesignsLinkedToInByEmpEnum.Items : (ShowDesignsLinkedToInByEmpEnum)cmeShowDesignsLinked.Value;
                 }
                 catch (Exception ex)
                 {
-                    return ShowDesignsLinkedToInByEmpEnum.Linked;
+                    return ShowDesignsLinkedToInByEmpEnum.Items;
                 }
             }
             // Stores the value too, so InitControls can reapply it once the combo items exist.
@@ -134,10 +134,10 @@ namespace BrataTo.Reports.Jobs
 
         public Boolean ShowItemsDesignsLinked
         {
-            get { return ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Linked; }
+            get { return ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Items; }
             // Sets only the combo, not the backing field, so a value set here before load is kept
             // only if the combo holds it.
-            set { if (value) cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Linked; else cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.NotLinked; }
+            set { if (value) cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Items; else cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.None; }
         }
     }
 }

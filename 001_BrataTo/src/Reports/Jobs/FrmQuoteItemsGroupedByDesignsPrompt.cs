@@ -14,7 +14,7 @@ namespace BrataTo.Reports.Jobs
     /// <summary>
     /// Prompt for Quote Items Grouped By Designs
     /// </summary>
-    public partial class FrmQuoteItemsGroupedByDesignsPrompt : BrataTo.Reports.CXRepPromptForm
+    public partial class FrmQuoteItemsGroupedByDesignsPrompt : CXRepPromptForm
     {
         public FrmQuoteItemsGroupedByDesignsPrompt()
         {

@@ -93,7 +93,7 @@ namespace BrataTo.Reports.Jobs
                 }
                 else
                 {
-                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.ShowItemsDesignsLinked;
+                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Items;
                 }
             }
         }
@@ -110,7 +110,7 @@ namespace BrataTo.Reports.Jobs
                 {
                     if (cmeShowDesignsLinked.Value == null)
                     {
-                        return ShowDesignsLinkedToInByEmpEnum.ShowItemsDesignsLinked;
+                        return ShowDesignsLinkedToInByEmpEnum.Items;
                     }
                     else
                     {
@@ -119,7 +119,7 @@ namespace BrataTo.Reports.Jobs
                 }
                 catch (Exception)
                 {
-                    return ShowDesignsLinkedToInByEmpEnum.ShowItemsDesignsLinked;
+                    return ShowDesignsLinkedToInByEmpEnum.Items;
                 }
             }
             set
@@ -135,18 +135,18 @@ namespace BrataTo.Reports.Jobs
         {
             get
             {
-                return (this.ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.ShowItemsDesignsLinked);
+                return (this.ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Items);
             }
             // Setting false picks ShowItemsIndependentOfDesigns.
             set
             {
                 if (value == true)
                 {
-                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.ShowItemsDesignsLinked;
+                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Items;
                 }
                 else
                 {
-                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.ShowItemsIndependentOfDesigns;
+                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.None;
                 }
             }
         }

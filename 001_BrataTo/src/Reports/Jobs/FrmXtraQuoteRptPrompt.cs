@@ -1,6 +1,3 @@
-using BrataTo.Entities.BrataToDataset;
-using BrataTo.Services.DecWebServices;
-using BrataTo.Services.DecWebServices.BrataTo;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Windows.Forms;

@@ -9,7 +9,6 @@ namespace BrataTo.Reports.Jobs
     using DevExpress.XtraPrinting;
     using DevExpress.XtraBars.Alerter;
 
-    using BrataTo.Entities.Binding;
 
     public partial class XrptJobItemsGroupedByDesign
     {

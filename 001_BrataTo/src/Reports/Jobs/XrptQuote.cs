@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using BrataTo.Commen;
 using BrataTo.Services;
 using BrataTo.Entities;
-using BrataTo.Reporting;
-using BrataTo.Services.Validation;
-using BrataTo.Helpers;
 
 
 namespace BrataTo.Reports.Jobs

@@ -11,7 +11,6 @@ using BrataTo.Services;
 using BrataTo.Entities.App_Code;
 using BrataTo.ML;
 using BrataTo.Data;
-using BrataTo.Services.Behaviours;
 using System.Xml.Serialization;
 using System.Drawing.Imaging;
 using System.IO;

@@ -16,7 +16,7 @@ namespace BrataTo.Reports.Management
     /// Prompt for the payment summary report: a date range, a grouping period and an option to
     /// group by payment method.
     /// </summary>
-    public class FrmPaymentSummaryPrompt : BrataTo.Reports.CRepPromptForm
+    public class FrmPaymentSummaryPrompt : CRepPromptForm
     {
         #region Private Members
 

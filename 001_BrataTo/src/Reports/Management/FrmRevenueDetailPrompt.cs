@@ -103,7 +103,7 @@ namespace BrataTo.Reports.Management
                 cmeReportBasis.Items.Add(enumValue, reportObjectPopulate.ReturnStringForReportBasisEnum(enumValue));
             }
 
-            cmeReportBasis.Value = ReportBasisEnum.Finalised;
+            cmeReportBasis.Value = ReportBasisEnum.Accrual;
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace BrataTo.Reports.Management
                     cmeGroupBy.Items.Add(enumValue, reportObjectPopulate.ReturnStringForGroupByEnum(enumValue));
             }
 
-            cmeGroupBy.Value = GroupByEnum.TaxCode;
+            cmeGroupBy.Value = GroupByEnum.Month;
         }
 
         private void PopulateComboInvoiceTypeFilter()
@@ -130,7 +130,7 @@ namespace BrataTo.Reports.Management
             }
 
             // All is the default because the user cannot see or change this combo.
-            cmbInvoiceTypeFilter.Value = InvoiceTypeFilterEnum.All;
+            cmbInvoiceTypeFilter.Value = InvoiceTypeFilterEnum.Both;
         }
 
 

@@ -58,7 +58,7 @@ namespace BrataTo.Reports.Sales
                 }
                 catch (Exception)
                 {
-                    return TransactionTypeFilterEnum.All;
+                    return TransactionTypeFilterEnum.Both;
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace BrataTo.Reports.Sales
         private void InitControls()
         {
             // Salesperson
-            CompanyEmployeemngt.PopulateComboBox(cmbSalesperson, true, false, true, CompanyEmployee.EmployeeAccess.Salesperson);
+            CompanyEmployeemngt.PopulateComboBox(cmbSalesperson, true, false, true, CompanyEmployee.EmployeeAccess.Sales);
 
             //1 Group By
             PopulateComboGroupBy();
@@ -168,7 +168,7 @@ namespace BrataTo.Reports.Sales
                 cmeTransactionType.Items.Add(xValue, reportObjectPopulate.ReturnStringForTransactionTypeFilterEnum(xValue));
             }
             // Defaults to All so the report is unfiltered until the user picks a type.
-            cmeTransactionType.Value = TransactionTypeFilterEnum.All;
+            cmeTransactionType.Value = TransactionTypeFilterEnum.Both;
             // Disable the Salesperson selection list as it is only applicable when the report is grouped by Salesperson
             cmbSalesperson.Enabled = false;
 

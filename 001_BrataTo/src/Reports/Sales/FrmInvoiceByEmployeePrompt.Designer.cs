@@ -246,11 +246,11 @@ namespace BrataTo.Reports.Sales
                 try
                 {
                     return cmeShowDesignsLinked.Value == null ?
-                        ShowDesignsLinkedToInByEmpEnum.AssistantDesigns : (ShowDesignsLinkedToInByEmpEnum)cmeShowDesignsLinked.Value;
+                        ShowDesignsLinkedToInByEmpEnum.Employees : (ShowDesignsLinkedToInByEmpEnum)cmeShowDesignsLinked.Value;
                 }
                 catch (Exception)
                 {
-                    return ShowDesignsLinkedToInByEmpEnum.AssistantDesigns;
+                    return ShowDesignsLinkedToInByEmpEnum.Employees;
                 }
             }
             set
@@ -267,13 +267,13 @@ namespace BrataTo.Reports.Sales
         {
             get
             {
-                return ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.AssistantDesigns;
+                return ShowDesignsLinkedTo == ShowDesignsLinkedToInByEmpEnum.Employees;
             }
             set
             {
                 if (value)
                 {
-                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.AssistantDesigns;
+                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Employees;
                 }
                 else
                 {
@@ -335,7 +335,7 @@ namespace BrataTo.Reports.Sales
                 }
                 else
                 {
-                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.AssistantDesigns;
+                    cmeShowDesignsLinked.Value = ShowDesignsLinkedToInByEmpEnum.Employees;
                 }
             }
         }

@@ -79,7 +79,7 @@ namespace BrataTo.Reports.Sales
             // Starts the filter at NotSet so the form opens on a defined value; the
             // CustomerTypeFilter getter casts Value directly and would throw if nothing were
             // selected.
-            cmeCustomerTypeFilter.Value = CustomerTypeFilterEnum.NotSet;
+            cmeCustomerTypeFilter.Value = CustomerTypeFilterEnum.Both;
         }
 
         #endregion

@@ -98,7 +98,7 @@ namespace BrataTo.Reports.Sales {
             }
             // Setting Undefined here means the list starts with that entry picked rather than
             // empty, so CustomerTypeFilter is never read as null after construction.
-            cmeCustomerTypeFilter.Value = CustomerTypeFilterEnum.Undefined;
+            cmeCustomerTypeFilter.Value = CustomerTypeFilterEnum.Both;
         }
         #endregion
         #region designer code

@@ -18,7 +18,7 @@ namespace BrataTo.Reports.Sales {
         public FrmPaymentsGroupedByDatePrompt() {
             InitializeComponent();
             PopulateComboGroupBy();
-            BrataTo.BLL.PaymentMethodmngt.PopulateComboBox(this.cmbPaymentMethod, null, false, true);
+            PaymentMethodmngt.PopulateComboBox(this.cmbPaymentMethod, null, false, true);
         }
 
         private void FrmPaymentDetailByMethodRptPrompt_Load(object sender, EventArgs e) {
@@ -45,7 +45,7 @@ namespace BrataTo.Reports.Sales {
             foreach (var val in Enum.GetValues(typeof(BrataTo.Entities.App_Code.CustomerTypeFilterEnum)))
                 cmeCustomerTypeFilter.Items.Add(val, reportObjectPopulate.ReturnStringForCustomerTypeFilter((BrataTo.Entities.App_Code.CustomerTypeFilterEnum)val));
 
-            cmeCustomerTypeFilter.Value = BrataTo.Entities.App_Code.CustomerTypeFilterEnum.AllCustomers;
+            cmeCustomerTypeFilter.Value = BrataTo.Entities.App_Code.CustomerTypeFilterEnum.Both;
         }
 
         /// <summary>

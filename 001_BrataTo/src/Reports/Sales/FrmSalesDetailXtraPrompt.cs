@@ -46,7 +46,7 @@ namespace BrataTo.Reports.Sales
                 }
                 catch (Exception )
                 {
-                    return BrataTo.Entities.App_Code.TransactionTypeFilterEnum.INVOICES_ONLY;
+                    return BrataTo.Entities.App_Code.TransactionTypeFilterEnum.Sales;
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace BrataTo.Reports.Sales
                 }
                 catch (Exception )
                 {
-                    return BrataTo.Entities.App_Code.InvoiceTypeFilterEnum.ALL;
+                    return BrataTo.Entities.App_Code.InvoiceTypeFilterEnum.Both;
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace BrataTo.Reports.Sales
             foreach (BrataTo.Entities.App_Code.GroupByEnum sGroupByType in Enum.GetValues(typeof(GroupByEnum)))
             {
                 // NONE is kept out of the list, so the user must always group by some period.
-                if (sGroupByType != GroupByEnum.NONE)
+                if (sGroupByType != GroupByEnum.None)
                 {
                     this.cmeGroupBy.Items.Add(sGroupByType, this.reportObjectPopulate.ReturnStringForGroupByEnum(sGroupByType));
                 }
@@ -134,8 +134,8 @@ namespace BrataTo.Reports.Sales
 
             // Defaults are set after the lists are filled, since each value must match an item
             // already in a LimitToList combo.
-            this.cmeTransactionType.Value = BrataTo.Entities.App_Code.TransactionTypeFilterEnum.INVOICES_ONLY;
-            this.cmeSaleType.Value = BrataTo.Entities.App_Code.InvoiceTypeFilterEnum.STANDARD;
+            this.cmeTransactionType.Value = BrataTo.Entities.App_Code.TransactionTypeFilterEnum.Sales;
+            this.cmeSaleType.Value = BrataTo.Entities.App_Code.InvoiceTypeFilterEnum.Job;
             this.cmeGroupBy.Value = BrataTo.Entities.App_Code.GroupByEnum.Month;
         }
     }
