@@ -51,6 +51,15 @@ namespace BrataTo
         }
 
         /// <summary>
+        /// The card's binding source (entityBindingSource).
+        /// </summary>
+        public CBindingSource EntityBindingSource
+        {
+            get { return entityBindingSource; }
+            set { entityBindingSource = value; }
+        }
+
+        /// <summary>
         /// The list's binding source when the card was opened from a list; the card then moves
         /// through that list's records.
         /// </summary>

@@ -3,6 +3,7 @@ using System.Data;
 using System.Reflection;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
+using BrataTo.CustomControls;
 using BrataTo.ML;
 using BrataTo.Services;
 
@@ -105,6 +106,9 @@ namespace BrataTo
             if (entity == null)
                 return;
             CForm.RaiseRecordModified(null, new EntityUpdateArgs(entity, updateType));
+            if (entity is CustomerComment) CustomerCommentUpdateMngt.RaiseChanged(null, (CustomerComment)entity);
+            else if (entity is DocumentComment) DocumentCommentUpdateMngt.RaiseChanged(null, (DocumentComment)entity);
+            else if (entity is Reminder) ReminderUpdateMngt.RaiseChanged(null, (Reminder)entity);
         }
 
         private static EntityUpdateType UpdateTypeOf(EntityState state)

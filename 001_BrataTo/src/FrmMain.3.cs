@@ -118,6 +118,13 @@ namespace BrataTo
                 appSettings.ConnectionColl = new MyConnectionList<Connection>();
             }
 
+            // First run: no connection saved yet. The connection the program's configuration names
+            // becomes the saved default.
+            if (String.IsNullOrEmpty(appSettings.DefaultConnectionName) && appSettings.ConnectionColl.Count == 0)
+            {
+                AddDefaultConnectionFromConfig();
+            }
+
             // Without a default connection, or when the user logged out last time, the window
             // opens unconnected and the user logs in from the File menu.
             if (String.IsNullOrEmpty(appSettings.DefaultConnectionName) || !appSettings.AppWasConnectedLast
@@ -162,6 +169,48 @@ namespace BrataTo
                 Logging.WriteError("FrmMain", "LoadAppSettings", ex);
                 ErrorBox.Show(ex);
                 IsConnectedToDatabase = false;
+            }
+        }
+
+        /// <summary>
+        /// Saves the connection of the program's configuration (app.config: the data layer's default
+        /// provider, which DatabaseConnManager reads) as the default connection, named after its
+        /// database, and writes the settings file. Without a configured connection nothing is saved.
+        /// </summary>
+        private void AddDefaultConnectionFromConfig()
+        {
+            try
+            {
+                string connectionString = DatabaseConnManager.MakeConnectionString();
+                if (String.IsNullOrEmpty(connectionString))
+                    return;
+
+                System.Data.Common.DbConnectionStringBuilder builder = new System.Data.Common.DbConnectionStringBuilder();
+                builder.ConnectionString = connectionString;
+                object value;
+
+                Connection connection = new Connection();
+                connection.Server = DatabaseConnManager.Server;
+                connection.Database = DatabaseConnManager.Database;
+                connection.ConnectionName = connection.Database;
+                connection.WindowsAuthentication = builder.TryGetValue("Integrated Security", out value)
+                    && (String.Equals(Convert.ToString(value), "True", StringComparison.OrdinalIgnoreCase) || String.Equals(Convert.ToString(value), "SSPI", StringComparison.OrdinalIgnoreCase));
+                if (builder.TryGetValue("User ID", out value))
+                    connection.Username = Convert.ToString(value);
+                if (builder.TryGetValue("Password", out value))
+                {
+                    connection.Password = Convert.ToString(value);
+                    connection.SavePassword = true;
+                }
+
+                appSettings.ConnectionCollAdd(connection);
+                appSettings.DefaultConnectionName = connection.ConnectionName;
+                appSettings.SaveAppSettings();
+                Logging.Write("FrmMain", "AddDefaultConnectionFromConfig", "Default connection " + connection.ConnectionName + " on " + connection.Server);
+            }
+            catch (Exception ex)
+            {
+                Logging.WriteError("FrmMain", "AddDefaultConnectionFromConfig", ex);
             }
         }
 

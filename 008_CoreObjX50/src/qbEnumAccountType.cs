@@ -40,5 +40,9 @@ namespace CoreObjX50 {
         qbOtherIncome = 15,
         
         qbNonPosting = 16,
+        
+        // Named by 001's AccountMngtQB (qbEnumAccTypeMoneyMarket); the type library's value is not
+        // in the source, so it takes the next free one.
+        qbMoneyMarket = 17,
     }
 }

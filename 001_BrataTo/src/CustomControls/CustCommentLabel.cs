@@ -103,7 +103,7 @@ namespace BrataTo.CustomControls
             bool? hasUnreadComments = null;
 
             // Runs on the worker thread. The unread flag is read but not used.
-            custService.GetCommentCount((byte)parameter.CustomerType, parameter.CustId, out count, out hasUnreadComments);
+            custService.GetCommentCount((byte)parameter.CustomerType, parameter.CustId, ref count, ref hasUnreadComments);
 
             // A null count from the service is shown as zero.
             parameter.Count = count.ReturnZeroIfNull();

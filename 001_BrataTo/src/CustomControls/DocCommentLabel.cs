@@ -165,7 +165,7 @@ namespace BrataTo.CustomControls
 
             // Unlike the preview fetch, a null DocId is passed through to the service. A null
             // count is shown as zero.
-            docCommentService.GetCountCount(parameter.DocTypeId, parameter.DocId, out count);
+            docCommentService.GetCountCount(parameter.DocTypeId, parameter.DocId, ref count);
 
             parameter.Count = count.ReturnZeroIfNull();
             e.Result = parameter;

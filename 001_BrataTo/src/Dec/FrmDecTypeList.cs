@@ -276,7 +276,7 @@ namespace BrataTo.Dec
             // Value lists are attached during layout initialisation so dropdowns exist before any
             // row is shown or edited.
             e.Layout.Bands[0].Columns[DecTypeColumn.DefQbServiceItem.ToString()].ValueList = QuickbooksServiceItemmngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, (bool?)null, false);
-            e.Layout.Bands[0].Columns[DecTypeColumn.DefQbAccountId.ToString()].ValueList = QuickbooksAccountmngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, QuickbooksAccount.AccountFor.Sales);
+            e.Layout.Bands[0].Columns[DecTypeColumn.DefQbAccountId.ToString()].ValueList = QuickbooksAccountmngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, QuickbooksAccount.AccountFor.Decoration);
         }
 
 		private void dgvEntityList_InitializeRow(object sender, InitializeRowEventArgs e)

@@ -223,10 +223,10 @@ namespace BrataTo.Dec
                 // the whole list. Any other result leaves the row in place.
                 switch (EntityMngt.Save(CurrentEntity))
                 {
-                    case System.Windows.Forms.DialogResult.None:
+                    case EntityMngt.SaveResult.Success:
                         EntityList.Remove(CurrentEntity);
                         break;
-                    case System.Windows.Forms.DialogResult.Cancel:
+                    case EntityMngt.SaveResult.ConcurrencyError:
                         this.Close();
                         break;
                 }

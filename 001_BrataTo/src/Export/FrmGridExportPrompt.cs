@@ -192,7 +192,7 @@ namespace BrataTo.Export
             }
 
             var card = new FrmGridExportSchemaCard(_grid, SelectedExportSchema, _boundObjectType, _gridExportInfo);
-            FormMngt.ShowChildForm(card, forceEditMode: true);
+            FormMngt.ShowChildForm(card, true);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

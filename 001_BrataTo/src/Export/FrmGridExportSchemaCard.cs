@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 
 using BrataTo.Entities;
-using BrataTo.FormMngt;
 using BrataTo.Reports;
 using BrataTo.Services;
 using BrataTo.FormUtils;

@@ -8,6 +8,7 @@ using BrataTo;
 using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Services.App_Code;
+using BrataTo.Entities.App_Code;
 
 namespace BrataTo.Inventory
 {

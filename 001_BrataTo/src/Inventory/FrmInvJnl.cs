@@ -2,6 +2,7 @@ namespace BrataTo.Inventory
 {
     using BrataTo.Entities;
     using BrataTo.Services;
+    using BrataTo.RecordMngt;
     using Infragistics.Win.UltraWinGrid;
     using System;
     using System.Windows.Forms;

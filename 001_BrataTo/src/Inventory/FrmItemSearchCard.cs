@@ -135,10 +135,10 @@ namespace BrataTo.Inventory {
         private void LoadCustomFieldCombos() {
             // This method is called again after every custom field combo is validated, so each
             // list is rebuilt from the current parent selections.
-            customField1DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField1, CustomFielddef, CustomFieldData.FieldTypeEnum.CustomField1, ReturnDepOnID(CustomFieldData.FieldTypeEnum.CustomField1));
-            customField2DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField2, CustomFielddef, CustomFieldData.FieldTypeEnum.CustomField2, ReturnDepOnID(CustomFieldData.FieldTypeEnum.CustomField2));
-            customField3DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField3, CustomFielddef, CustomFieldData.FieldTypeEnum.CustomField3, ReturnDepOnID(CustomFieldData.FieldTypeEnum.CustomField3));
-            customField4DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField4, CustomFielddef, CustomFieldData.FieldTypeEnum.CustomField4, ReturnDepOnID(CustomFieldData.FieldTypeEnum.CustomField4));
+            customField1DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField1, CustomFielddef, CustomFieldData.FieldTypeEnum.ItemField1, ReturnDepOnID(CustomFieldData.FieldTypeEnum.ItemField1));
+            customField2DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField2, CustomFielddef, CustomFieldData.FieldTypeEnum.ItemField2, ReturnDepOnID(CustomFieldData.FieldTypeEnum.ItemField2));
+            customField3DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField3, CustomFielddef, CustomFieldData.FieldTypeEnum.ItemField3, ReturnDepOnID(CustomFieldData.FieldTypeEnum.ItemField3));
+            customField4DataMngt.PopulateComboBoxForItemSearchCard(cmbCustomField4, CustomFielddef, CustomFieldData.FieldTypeEnum.ItemField4, ReturnDepOnID(CustomFieldData.FieldTypeEnum.ItemField4));
         }
 
         private void LoadControlEvents() {
@@ -203,7 +203,7 @@ namespace BrataTo.Inventory {
             // Dependants are cleared only when the selected ID differs from the stored one.
             // Otherwise a leave with no change would wipe child selections.
             if (origCustomField4ID != CustomField4ID)
-                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.CustomField4);
+                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField4);
 
             // This repopulates every combo even when nothing changed, so each child list matches
             // the parent value now shown.
@@ -212,14 +212,14 @@ namespace BrataTo.Inventory {
 
         private void cmbCustomField3_Validated(object sender, EventArgs e) {
             if (origCustomField3ID != CustomField3ID)
-                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.CustomField3);
+                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField3);
 
             LoadCustomFieldCombos();
         }
 
         private void cmbCustomField2_Validated(object sender, EventArgs e) {
             if (origCustomField2ID != CustomField2ID)
-                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.CustomField2);
+                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField2);
 
             LoadCustomFieldCombos();
         }
@@ -230,7 +230,7 @@ namespace BrataTo.Inventory {
 
         private void cmbCustomField1_Validated(object sender, EventArgs e) {
             if (origCustomField1ID != CustomField1ID)
-                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.CustomField1);
+                ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField1);
 
             LoadCustomFieldCombos();
         }
@@ -371,13 +371,13 @@ namespace BrataTo.Inventory {
             // This looks up which field the given field type depends on and returns the current
             // selection in that field's combo. The result filters the dependent combo's list.
             switch (CustomFielddef.ReturnDepOnFieldType(fieldType)) {
-                case CustomFieldData.FieldTypeEnum.CustomField1:
+                case CustomFieldData.FieldTypeEnum.ItemField1:
                     return CustomField1ID;
-                case CustomFieldData.FieldTypeEnum.CustomField2:
+                case CustomFieldData.FieldTypeEnum.ItemField2:
                     return CustomField2ID;
-                case CustomFieldData.FieldTypeEnum.CustomField3:
+                case CustomFieldData.FieldTypeEnum.ItemField3:
                     return CustomField3ID;
-                case CustomFieldData.FieldTypeEnum.CustomField4:
+                case CustomFieldData.FieldTypeEnum.ItemField4:
                     return CustomField4ID;
             }
             // The result is null when the field depends on no other field. The combo is then
@@ -399,16 +399,16 @@ namespace BrataTo.Inventory {
         private void ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum fieldType) {
             foreach (CustomFieldData.FieldTypeEnum fieldTypeToBeCleared in CustomFielddef.ReturnFieldTypesDependantOnThis(fieldType)) {
                 switch (fieldTypeToBeCleared) {
-                    case CustomFieldData.FieldTypeEnum.CustomField1:
+                    case CustomFieldData.FieldTypeEnum.ItemField1:
                         cmbCustomField1.Value = null;
                         break;
-                    case CustomFieldData.FieldTypeEnum.CustomField2:
+                    case CustomFieldData.FieldTypeEnum.ItemField2:
                         cmbCustomField2.Value = null;
                         break;
-                    case CustomFieldData.FieldTypeEnum.CustomField3:
+                    case CustomFieldData.FieldTypeEnum.ItemField3:
                         cmbCustomField3.Value = null;
                         break;
-                    case CustomFieldData.FieldTypeEnum.CustomField4:
+                    case CustomFieldData.FieldTypeEnum.ItemField4:
                         cmbCustomField4.Value = null;
                         break;
                 }

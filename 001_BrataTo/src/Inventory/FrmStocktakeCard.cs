@@ -144,7 +144,7 @@ namespace BrataTo.Inventory
         {
             switch (CurrentEntity.ForType)
             {
-                case BrataTo.Entities.StocktakeHeader.ForTypeEnum.Generic:
+                case BrataTo.Entities.StocktakeHeader.ForTypeEnum.All:
                     this.cmbBrandId.Visible = false;
                     this.lblForRecId.Visible = false;
                     this.btnSelectItems.Visible = false;
@@ -204,7 +204,7 @@ namespace BrataTo.Inventory
         void LoadGridEvents()
         {
             GridValidationmngt.Init(dgvStocktakeLineList);
-            ControlMngt.UltraGridNotEditableMultipleColumnsEditable(dgvStocktakeLineList, "QtyPhysical");
+            ControlMngt.UltraGridNotEditableMultipleColumnsEditable(dgvStocktakeLineList, new string[] { "QtyPhysical" });
             FormatControls.FormatDecimalPlaces(dgvStocktakeLineList, 0, "QtyCalculated", "QtyPhysical", "AdjustmentQty");
         }
 

@@ -19,7 +19,7 @@ namespace BrataTo.Jobs
         #region Public Properties
 
         public override PermissionEnum Permissions
-        { get { return PermissionEnum.Use; } }
+        { get { return PermissionEnum.JobProcessing; } }
 
         #endregion Public Properties
 

@@ -90,7 +90,7 @@ namespace BrataTo.Jobs
 			}
 			else if (this.PassedEntity == null)
 			{
-				this.EntityList = EntityService.GetByTypeStatus((int)JobTypeEnum.Order, (int)JobStatusEnum.NotProcessed);
+				this.EntityList = EntityService.GetByTypeStatus((int)JobTypeEnum.Job, (int)JobStatusEnum.NotProcessing);
 
 				entityBindingNavigator.BindingSource = this.entityBindingSource;
 			}
@@ -155,7 +155,7 @@ namespace BrataTo.Jobs
 
 			// The header operator list shows production employees only, the same filter as the
 			// grid's operator drop-down.
-			CompanyEmployeemngt.PopulateComboBox(cmbOperator, null, true, true, CompanyEmployee.EmployeeAccess.ProductionOnly);
+			CompanyEmployeemngt.PopulateComboBox(cmbOperator, null, true, true, CompanyEmployee.EmployeeAccess.Production);
 
 			// Uneditable check editors are so faint when they're disabled that they might as well be deleted.
 			// These property values make them more visible.
@@ -292,7 +292,7 @@ namespace BrataTo.Jobs
 		//Overrides base class to give this "permission" type
 		public override BrataTo.Entities.UserSetup.PermissionEnum Permissions
 		{
-			get { return BrataTo.Entities.UserSetup.PermissionEnum.ProcessDecs; }
+			get { return BrataTo.Entities.UserSetup.PermissionEnum.JobProcessing; }
 		}
 
 		Job PassedEntity
@@ -434,7 +434,7 @@ namespace BrataTo.Jobs
 		{
 			e.Layout.Bands[0].Columns[JobProcLineCols.OperatorId.ToString()].ValueList =
 				CompanyEmployeemngt.CreateDropDown(this.jobProcLineGridValidationMngt.DropDownSelectedmngt, 
-				null, true, false, CompanyEmployee.EmployeeAccess.ProductionOnly);
+				null, true, false, CompanyEmployee.EmployeeAccess.Production);
 		}
 
 		private void loaddgvDecTypeLineEvents()
@@ -672,8 +672,8 @@ namespace BrataTo.Jobs
 							}
 							else if (this.ListBindingSource == null)
 							{
-								addEntity = modEntity.TypeEnum == JobTypeEnum.Order &&
-									modEntity.StatusAsEnum == JobStatusEnum.NotProcessed;
+								addEntity = modEntity.TypeEnum == JobTypeEnum.Job &&
+									modEntity.StatusAsEnum == JobStatusEnum.NotProcessing;
 							}
 
 							if (entityListIndex >= 0 && addEntity)	// Update entity list entry

@@ -485,9 +485,9 @@ namespace BrataTo.Jobs
                 Termsmngt.PopulateComboBox(cmbTermsID);
 
 
-                salespersonMngt.PopulateComboBox(cmbSalespersonID, null, true, false, CompanyEmployee.EmployeeAccess.ActiveOnly);
+                salespersonMngt.PopulateComboBox(cmbSalespersonID, null, true, false, CompanyEmployee.EmployeeAccess.Sales);
 
-                enteredByMngt.PopulateComboBox(cmbEnteredById, null, true, false, CompanyEmployee.EmployeeAccess.ActiveOnly);
+                enteredByMngt.PopulateComboBox(cmbEnteredById, null, true, false, CompanyEmployee.EmployeeAccess.All);
 
                 DespatchMethodmngt.PopulateComboBox(cmbDespatchMethod);
 

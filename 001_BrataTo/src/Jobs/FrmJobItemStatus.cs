@@ -73,7 +73,7 @@ namespace BrataTo.Jobs
         {
             get
             {
-                return UserSetup.PermissionEnum.Edit;
+                return UserSetup.PermissionEnum.SalesEntry;
             }
         } 
         #endregion

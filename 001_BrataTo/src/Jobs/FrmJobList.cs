@@ -307,7 +307,7 @@ namespace BrataTo.Jobs
 
         public override UserSetup.PermissionEnum Permissions
         {
-            get { return UserSetup.PermissionEnum.Edit; }
+            get { return UserSetup.PermissionEnum.SalesEntry; }
         }
 
         #endregion

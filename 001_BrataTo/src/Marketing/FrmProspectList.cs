@@ -77,7 +77,7 @@ namespace BrataTo.Marketing
 			SetHelpKeyword("ProspectsOverview");
 		}
 
-		public override PermissionEnum Permissions => PermissionEnum.AllowSelect;
+		public override PermissionEnum Permissions => PermissionEnum.SalesEntry;
 
 		private Prospect CurrentEntity => base.CurrentEntity as Prospect;
 
@@ -297,7 +297,7 @@ namespace BrataTo.Marketing
 			// Attaches lookup dropdowns for salesperson, level and industry. The salesperson list
 			// is limited to active employees. All three share DropDownSelectedmngt, which later
 			// tells AfterCellListCloseUp whether the user actually picked a row.
-			e.Layout.Bands[0].Columns["DefaultSalespersonId"].ValueList = CompanyEmployeemngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, false, CompanyEmployee.EmployeeAccess.Active);
+			e.Layout.Bands[0].Columns["DefaultSalespersonId"].ValueList = CompanyEmployeemngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, false, CompanyEmployee.EmployeeAccess.Sales);
 			e.Layout.Bands[0].Columns["LevelId"].ValueList = CustomerLevelmngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, false);
 			e.Layout.Bands[0].Columns["IndustryId"].ValueList = Industrymngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, false);
 			// Links City, PostCode and State so a postcode lookup can fill the related columns.

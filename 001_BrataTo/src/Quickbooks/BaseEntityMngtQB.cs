@@ -8,6 +8,10 @@ using BrataTo.Services;
 using BrataTo.Misc;
 using BrataTo.ML;
 
+using TaxCode = BrataTo.Entities.TaxCode;
+using Vendor = BrataTo.Entities.Vendor;
+using Customer = BrataTo.Entities.Customer;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>

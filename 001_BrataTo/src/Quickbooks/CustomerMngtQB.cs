@@ -1,5 +1,3 @@
-using BrataTo.Synch;
-
 namespace BrataTo.Quickbooks
 {
     #region Uses
@@ -16,6 +14,8 @@ namespace BrataTo.Quickbooks
     using System.Windows.Forms;
     using CoreObjX50;
     using Customer = BrataTo.Entities.Customer;
+    using TaxCode = BrataTo.Entities.TaxCode;
+    using BrataTo.Synch;
 
     #endregion Uses
 

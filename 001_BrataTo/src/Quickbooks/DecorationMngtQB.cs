@@ -106,7 +106,7 @@ namespace BrataTo.Quickbooks
                 if (FrmProgresswindowIsCanceled)
                     return false;
 
-                ItemService qbItemService = null;
+                CoreObjX50.ItemService qbItemService = null;
 
                 try
                 {
@@ -171,7 +171,7 @@ namespace BrataTo.Quickbooks
 
         QuickbooksServiceItem GetDefaultDecoration(ref QBConnection qbConnection)
         {
-            ItemService qbItemService = null;
+            CoreObjX50.ItemService qbItemService = null;
             try
             {
                 // An id that is set but has no matching local row is treated as invalid setup and

@@ -46,7 +46,7 @@ namespace BrataTo.Quickbooks
             get
             {
                 // This form always reports full permission.
-                return BrataTo.Entities.UserSetup.PermissionEnum.Full;
+                return BrataTo.Entities.UserSetup.PermissionEnum.All;
             }
         }
 

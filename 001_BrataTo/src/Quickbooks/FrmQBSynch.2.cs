@@ -29,11 +29,11 @@ namespace BrataTo.Quickbooks
         void FormatTaxCodeTab()
         {
             TaxCodeQuery taxCodeQuery = new TaxCodeQuery(true, true);
-            taxCodeQuery.AppendIsNull(TaxCodeColumn.QuickbooksCode);
+            taxCodeQuery.AppendIsNull(TaxCodeColumn.QbListId);
             // Only the match count written into taxCodesNotSynchronised is used; the page size of
             // 1 keeps the rows fetched to a minimum while the count still covers every matching
             // tax code.
-            taxCodeService.Find(taxCodeQuery, "", 0, 1, ref taxCodesNotSynchronised);
+            taxCodeService.Find(taxCodeQuery, "", 0, 1, out taxCodesNotSynchronised);
             if (taxCodesNotSynchronised > 0)
             {
                 // The tab caption carries the pending count, e.g. 3 unsent tax codes gives "Tax
@@ -46,7 +46,7 @@ namespace BrataTo.Quickbooks
                 ultraTabControl.Tabs["TaxCodes"].Text = ML.MLRec.TaxCodes;
                 // With nothing pending, the tab is still highlighted when no tax codes exist at
                 // all, so an empty list is flagged the same way as unsent records.
-                taxCodeService.GetAll(0, 1, ref taxCodeCount);
+                taxCodeService.GetAll(0, 1, out taxCodeCount);
                 UpdateTabHighlight(ultraTabControl.Tabs["TaxCodes"], taxCodeCount == 0);
                 ultraTabControl.ResumeLayout();
             }
@@ -56,7 +56,7 @@ namespace BrataTo.Quickbooks
         {
             // Accounts are highlighted only when none exist; there is no pending count for this
             // tab.
-            quickbooksAccountService.GetAll(0, 1, ref accountCount);
+            quickbooksAccountService.GetAll(0, 1, out accountCount);
             UpdateTabHighlight(ultraTabControl.Tabs["Accounts"], accountCount == 0);
         }
 
@@ -65,10 +65,10 @@ namespace BrataTo.Quickbooks
             // This query counts terms that already have a QuickBooks id, unlike the other tabs,
             // which count records without one.
             TermsQuery termsQuery = new TermsQuery(true, true);
-            termsQuery.AppendIsNotNull(TermsColumn.QuickbooksId );
+            termsQuery.AppendIsNotNull(TermsColumn.QbListId );
             // The count is written into accountCount, which the accounts and payment method tabs
             // also overwrite, so its value depends on which of these ran last.
-            termsService.Find(termsQuery, "", 0, 1, ref accountCount);
+            termsService.Find(termsQuery, "", 0, 1, out accountCount);
             // Highlighted when no terms carry a QuickBooks id.
             UpdateTabHighlight(ultraTabControl.Tabs["Terms"], accountCount == 0);
         }
@@ -78,15 +78,15 @@ namespace BrataTo.Quickbooks
             PaymentMethodQuery filter = new PaymentMethodQuery(true, true);
             // Counts payment methods that already have a list id; the tab is highlighted when
             // there are none.
-            filter.AppendIsNotNull(PaymentMethodColumn.ListId);
-            paymentMethodService.Find(filter, "", 0, 1, ref accountCount);
+            filter.AppendIsNotNull(PaymentMethodColumn.QbListId);
+            paymentMethodService.Find(filter, "", 0, 1, out accountCount);
             UpdateTabHighlight(ultraTabControl.Tabs["PaymentMethods"], accountCount == 0);
         }
         void FormatCustomersTab()
         {
             CustomerQuery customerQuery = new CustomerQuery(true, true);
-            customerQuery.AppendIsNull(CustomerColumn.QuickbooksID);
-            customerService.Find(customerQuery , "", 0, 1, ref customersNotSynchronised);
+            customerQuery.AppendIsNull(CustomerColumn.QbListId);
+            customerService.Find(customerQuery , "", 0, 1, out customersNotSynchronised);
             // The highlight is cleared first, and each branch below then sets its own state.
             UpdateTabHighlight(ultraTabControl.Tabs["Customers"], false);
             if (customersNotSynchronised > 0)
@@ -98,7 +98,7 @@ namespace BrataTo.Quickbooks
             {
                 ultraTabControl.Tabs["Customers"].Text = ML.MLRec.Customers;
                 // With nothing pending, an empty customer list still highlights the tab.
-                customerService.GetAll(0, 1, ref customerCount);
+                customerService.GetAll(0, 1, out customerCount);
                 UpdateTabHighlight(ultraTabControl.Tabs["Customers"], customerCount == 0);
             }
         }
@@ -106,8 +106,8 @@ namespace BrataTo.Quickbooks
         void FormatVendorsTab()
         {
             VendorQuery qbvendorQuery = new VendorQuery(true, true);
-            qbvendorQuery.AppendIsNull (VendorColumn.QuickbooksId);
-            vendorService.Find(qbvendorQuery, "", 0, 1, ref vendorsNotSynchronised);
+            qbvendorQuery.AppendIsNull (VendorColumn.QbListId);
+            vendorService.Find(qbvendorQuery, "", 0, 1, out vendorsNotSynchronised);
             if (vendorsNotSynchronised > 0)
             {
                 ultraTabControl.Tabs["Vendors"].Text = ML.MLRec.Vendors + " (" + vendorsNotSynchronised.ToString () + ")";
@@ -117,7 +117,7 @@ namespace BrataTo.Quickbooks
             {
                 ultraTabControl.Tabs["Vendors"].Text = ML.MLRec.Vendors;
                 // With nothing pending, an empty vendor list still highlights the tab.
-                vendorService.GetAll(0, 1, ref vendorCount);
+                vendorService.GetAll(0, 1, out vendorCount);
                 UpdateTabHighlight(ultraTabControl.Tabs["Vendors"], vendorCount == 0);
             }
         }
@@ -134,12 +134,12 @@ namespace BrataTo.Quickbooks
             ItemQuery itemQuery = new ItemQuery(true, true);
             // Counts unsent stock items only; nonstock items and products are counted by the
             // nonstock tab or not at all.
-            itemQuery.AppendIsNull(ItemColumn.QuickbooksId);
+            itemQuery.AppendIsNull(ItemColumn.QbListId);
             // Boolean columns are compared with the text of a bool, "False", so both the nonstock
             // and product filters rely on that text form.
             itemQuery.AppendEquals(ItemColumn.NonstockItem, false.ToString());
-            itemQuery.AppendEquals(ItemColumn.Product, false.ToString());
-            itemService.Find(itemQuery, "", 0, 1, ref itemsNotSynchronised);
+            itemQuery.AppendEquals(ItemColumn.Inactive, false.ToString());
+            itemService.Find(itemQuery, "", 0, 1, out itemsNotSynchronised);
             if (itemsNotSynchronised > 0)
             {
                 ultraTabControl.Tabs["Items"].Text = ML.MLRec.Items + " (" + itemsNotSynchronised.ToString() + ")";
@@ -156,10 +156,10 @@ namespace BrataTo.Quickbooks
         {
             // This tab is counted even when items are not tracked, unlike the stock items tab.
             ItemQuery itemQuery = new ItemQuery(true, true);
-            itemQuery.AppendIsNull(ItemColumn.QuickbooksId);
+            itemQuery.AppendIsNull(ItemColumn.QbListId);
             itemQuery.AppendEquals(ItemColumn.NonstockItem, true.ToString());
-            itemQuery.AppendEquals(ItemColumn.Product, false.ToString());
-            itemService.Find(itemQuery, "", 0, 1, ref nonStockItemsNotSynchronised);
+            itemQuery.AppendEquals(ItemColumn.Inactive, false.ToString());
+            itemService.Find(itemQuery, "", 0, 1, out nonStockItemsNotSynchronised);
             if (nonStockItemsNotSynchronised > 0)
             {
                 ultraTabControl.Tabs["NonstockItems"].Text = ML.MLRec.NonStockItems + " (" + nonStockItemsNotSynchronised.ToString() + ")";
@@ -176,41 +176,41 @@ namespace BrataTo.Quickbooks
         {
             int count = 0;
             // Only the total count matters; the tab is highlighted when no service items exist.
-            quickbooksServiceItemService.GetAll(0, 1, ref count);
+            quickbooksServiceItemService.GetAll(0, 1, out count);
             UpdateTabHighlight(ultraTabControl.Tabs["Decorations"], count == 0);
         }
 
         void FormatDiscountItems()
         {
             int count = 0;
-            quickbooksItemDiscountService.GetAll(0, 1, ref count);
+            quickbooksItemDiscountService.GetAll(0, 1, out count);
             UpdateTabHighlight(ultraTabControl.Tabs["DiscountItems"], count == 0);
         }
 
         void FormatQBNonInventoryParts()
         {
             int count = 0;
-            quickbooksNonInventoryPartService.GetAll(0, 1, ref count);
+            quickbooksNonInventoryPartService.GetAll(0, 1, out count);
             UpdateTabHighlight(ultraTabControl.Tabs["QBNonInventoryParts"], count == 0);
         }
 
         void FormatSalesInvoiceTab()
         {
             PostedSalesInvHeaderQuery postedSalesInvHeaderQuery = new PostedSalesInvHeaderQuery (true, true);
-            postedSalesInvHeaderQuery.AppendIsNull(PostedSalesInvHeaderColumn.QuickbooksId);
+            postedSalesInvHeaderQuery.AppendIsNull(PostedSalesInvHeaderColumn.QbListId);
             // Rejected invoices are left out of the count, so they never highlight the tab.
-            postedSalesInvHeaderQuery.AppendEquals(PostedSalesInvHeaderColumn.OrderRejected, false.ToString ());
-            postedSalesInvHeaderService.Find(postedSalesInvHeaderQuery, "", 0, 1, ref salesInvoicesNotSynchronised);
+            postedSalesInvHeaderQuery.AppendEquals(PostedSalesInvHeaderColumn.DontSynchronise, false.ToString ());
+            postedSalesInvHeaderService.Find(postedSalesInvHeaderQuery, "", 0, 1, out salesInvoicesNotSynchronised);
             UpdateTabDetails("SalesInvoices", ML.MLRec.SalesInvoices, salesInvoicesNotSynchronised);
         }
 
         void FormatSalesReturnTab()
         {
             PostedJobReturnHeaderQuery postedJobReturnHeaderQuery = new PostedJobReturnHeaderQuery (true, true);
-            postedJobReturnHeaderQuery.AppendIsNull(PostedJobReturnHeaderColumn.QuickbooksId);            
+            postedJobReturnHeaderQuery.AppendIsNull(PostedJobReturnHeaderColumn.QbListId);            
             // Rejected returns are left out of the pending count.
-            postedJobReturnHeaderQuery.AppendEquals(PostedJobReturnHeaderColumn.ReturnOrderRejected , false.ToString());
-            postedJobReturnHeaderService.Find(postedJobReturnHeaderQuery, "", 0, 1, ref salesReturnsNotSynchronised);
+            postedJobReturnHeaderQuery.AppendEquals(PostedJobReturnHeaderColumn.DontSynchronise , false.ToString());
+            postedJobReturnHeaderService.Find(postedJobReturnHeaderQuery, "", 0, 1, out salesReturnsNotSynchronised);
             UpdateTabDetails("SalesReturns", ML.MLRec.SalesReturns, salesReturnsNotSynchronised);
         }
         
@@ -224,10 +224,10 @@ namespace BrataTo.Quickbooks
                 return;
             }
             PurchReceiptHeaderQuery purchReceiptHeaderQuery = new PurchReceiptHeaderQuery (true, true);
-            purchReceiptHeaderQuery.AppendIsNull(PurchReceiptHeaderColumn.QuickbooksId);
+            purchReceiptHeaderQuery.AppendIsNull(PurchReceiptHeaderColumn.QbListId);
             // Cancelled receipts are left out of the pending count.
-            purchReceiptHeaderQuery.AppendEquals(PurchReceiptHeaderColumn.Cancelled, false.ToString());
-            purchReceiptHeaderService.Find(purchReceiptHeaderQuery, "", 0, 1, ref purchReceiptsNotSynchronised);
+            purchReceiptHeaderQuery.AppendEquals(PurchReceiptHeaderColumn.DontSynchronise, false.ToString());
+            purchReceiptHeaderService.Find(purchReceiptHeaderQuery, "", 0, 1, out purchReceiptsNotSynchronised);
             UpdateTabDetails("PurchaseReceipts", ML.MLRec.PurchaseReceipt, purchReceiptsNotSynchronised);
         }
 
@@ -240,10 +240,10 @@ namespace BrataTo.Quickbooks
                 return;
             }
             PostedPurchReturnHeaderQuery postedPurchReturnHeaderQuery = new PostedPurchReturnHeaderQuery (true, true);
-            postedPurchReturnHeaderQuery.AppendIsNull(PostedPurchReturnHeaderColumn.QuickbooksId);
+            postedPurchReturnHeaderQuery.AppendIsNull(PostedPurchReturnHeaderColumn.QbListId);
             // Cancelled purchase returns are left out of the pending count.
-            postedPurchReturnHeaderQuery.AppendEquals(PostedPurchReturnHeaderColumn.ReturnOrderCancelled, false.ToString());
-            postedPurchReturnHeaderService.Find(postedPurchReturnHeaderQuery, "", 0, 1, ref purchReturnsNotSynchronised);
+            postedPurchReturnHeaderQuery.AppendEquals(PostedPurchReturnHeaderColumn.DontSynchronise, false.ToString());
+            postedPurchReturnHeaderService.Find(postedPurchReturnHeaderQuery, "", 0, 1, out purchReturnsNotSynchronised);
             UpdateTabDetails("PurchaseReturns", ML.MLRec.PurchaseReturns, purchReturnsNotSynchronised);
         }
 
@@ -315,7 +315,7 @@ namespace BrataTo.Quickbooks
             }
             // Tab counts are refreshed only on insertion; other update types leave the counts as
             // they were.
-            if (e.UpdateType == EntityUpdateType.Insertion)
+            if (e.UpdateType == EntityUpdateType.Created)
             {
                 if (e.Entity.GetType() == typeof(PostedSalesInvHeader))
                     FormatSalesInvoiceTab();
@@ -496,7 +496,7 @@ namespace BrataTo.Quickbooks
         {
             // In timesheet, receipt and invoice mode the item-related tabs are hidden. Nothing
             // here shows them again, so they stay hidden for this form instance.
-            if (Companysetup.QBSynchMode == CompanySetup.SynchModeEnum.TimeSheetReceiptInvoice)
+            if (SelectedEntity.QBSynchMode == CompanySetup.SynchModeEnum.Simple)
             {
                 //set tabviews only
                 ultraTabControl.Tabs["Items"].Visible = false;

@@ -195,7 +195,7 @@ namespace BrataTo.Quickbooks
 
 		public override PermissionEnum Permissions
 		{
-			get { return PermissionEnum.Maintenance; }
+			get { return PermissionEnum.AccountingPackageSynch; }
 		}
 
 		private void btnSynCustomers_Click(object sender, EventArgs e)
@@ -416,7 +416,7 @@ namespace BrataTo.Quickbooks
 
 			FormatAllTabs();
 
-			SetHelpKeyword("AboutQuickbooksIntegration.html", this);
+			SetHelpKeyword("AboutQuickbooksIntegration.html");
 
 			SetFieldsEnabled();
 			LoadControlEvents();
@@ -480,33 +480,33 @@ namespace BrataTo.Quickbooks
 		{
 			base.onBindControls(e);
 
-			ControlMngt.BindControl(cmeQbCustChangesOverrule, CompanySetupColumn.AllCustChangesMadeInQB.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmeQbVendorChangesOverrule, CompanySetupColumn.AllVendorChangesMadeInQB.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbDefaultItemCogsAccount, CompanySetupColumn.DefaultItemCogsAccount.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbDefaultItemIncomeAccount, CompanySetupColumn.DefaultItemIncomeAccount.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbDefaultItemAssetAccount, CompanySetupColumn.DefaultItemAssetAccount.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbDefaultNonStockItemIncomeAccount, CompanySetupColumn.DefaultNonStockItemIncomeAccount.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbDefaultNonStockItemExpenseAccount, CompanySetupColumn.DefaultNonStockItemExpenseAccount.ToString(), entityBindingSource);		 
-			ControlMngt.BindControl(cmbQbDefaultDecAccount, CompanySetupColumn.DefaultDecAccount.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbDefaultDecServiceID, CompanySetupColumn.DefaultDecServiceID.ToString(), entityBindingSource);
-			ControlMngt.BindControl(tbxQbInvoiceRefPrefix, CompanySetupColumn.SalesInvoiceRefPrefix.ToString(), entityBindingSource);
-			ControlMngt.BindControl(tbxQbReceiptRefPrefix, CompanySetupColumn.PurchReceiptRefPrefix.ToString(), entityBindingSource);
-			ControlMngt.BindControl(dteQbLastSynchronisedDate, CompanySetupColumn.QBLastSynchronisedDate.ToString(), entityBindingSource);
-			ControlMngt.BindControl(tbxQbCompanyName, CompanySetupColumn.QBCompanyName.ToString(), entityBindingSource);
-			ControlMngt.BindControl(tbxQbSalesReturnRefPrefix, CompanySetupColumn.SalesReturnRefPrefix.ToString(), entityBindingSource);
-			ControlMngt.BindControl(tbxQbPurchReturnRefPrefix, CompanySetupColumn.PurchReturnRefPrefix.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQBPurchaseDiscountNonInvPart, CompanySetupColumn.DefaultQBPurchaseDiscountNonInvPart.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQBDefaultItemDiscountID, CompanySetupColumn.DefaultQBItemDiscount.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cbxSynchItems, CompanySetupColumn.SynchNewItemSales.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmeQbCustChangesOverrule, CompanySetupColumn.QbCustChangesOverrule.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmeQbVendorChangesOverrule, CompanySetupColumn.QbVendorChangesOverrule.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbDefaultItemCogsAccount, CompanySetupColumn.QbDefaultItemCogsAccount.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbDefaultItemIncomeAccount, CompanySetupColumn.QbDefaultItemIncomeAccount.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbDefaultItemAssetAccount, CompanySetupColumn.QbDefaultItemAssetAccount.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbDefaultNonStockItemIncomeAccount, CompanySetupColumn.QbDefaultNonStockItemIncomeAccount.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbDefaultNonStockItemExpenseAccount, CompanySetupColumn.QbDefaultNonStockItemExpenseAccount.ToString(), entityBindingSource);		 
+			ControlMngt.BindControl(cmbQbDefaultDecAccount, CompanySetupColumn.QbDefaultDecAccount.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbDefaultDecServiceID, CompanySetupColumn.QbDefaultDecServiceId.ToString(), entityBindingSource);
+			ControlMngt.BindControl(tbxQbInvoiceRefPrefix, CompanySetupColumn.QbInvoiceRefPrefix.ToString(), entityBindingSource);
+			ControlMngt.BindControl(tbxQbReceiptRefPrefix, CompanySetupColumn.QbReceiptRefPrefix.ToString(), entityBindingSource);
+			ControlMngt.BindControl(dteQbLastSynchronisedDate, CompanySetupColumn.QbLastSynchronisedDate.ToString(), entityBindingSource);
+			ControlMngt.BindControl(tbxQbCompanyName, CompanySetupColumn.QbCompanyName.ToString(), entityBindingSource);
+			ControlMngt.BindControl(tbxQbSalesReturnRefPrefix, CompanySetupColumn.QbSalesReturnRefPrefix.ToString(), entityBindingSource);
+			ControlMngt.BindControl(tbxQbPurchReturnRefPrefix, CompanySetupColumn.QbPurchReturnRefPrefix.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQBPurchaseDiscountNonInvPart, CompanySetupColumn.QbPurchaseDiscountQbNonInventoryPartId.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQBDefaultItemDiscountID, CompanySetupColumn.QbDefaultItemDiscountId.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cbxSynchItems, CompanySetupColumn.QbTrackItems.ToString(), entityBindingSource);
 			// Two check boxes on different tabs share SynchNewItemPurch, so ticking either one
 			// changes both.
-			ControlMngt.BindControl(cbxQbSynchPurchases_1, CompanySetupColumn.SynchNewItemPurch.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cbxQbSynchPurchases_2, CompanySetupColumn.SynchNewItemPurch.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbItemSalesNonInvPartID, CompanySetupColumn.DefaultQBSalesNonInvPart.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cmbQbItemPurchaseNonInvPartID, CompanySetupColumn.DefaultQBPurchaseNonInvPart.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cbxQbSynchPurchases_1, CompanySetupColumn.QbSynchPurchases.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cbxQbSynchPurchases_2, CompanySetupColumn.QbSynchPurchases.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbItemSalesNonInvPartID, CompanySetupColumn.QbItemSalesNonInvPartId.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cmbQbItemPurchaseNonInvPartID, CompanySetupColumn.QbItemPurchaseNonInvPartId.ToString(), entityBindingSource);
 			// Two check boxes share SynchNewPrepayments, so they always show the same value.
-			ControlMngt.BindControl(cbxSynchPrepayments, CompanySetupColumn.SynchNewPrepayments.ToString(), entityBindingSource);
-			ControlMngt.BindControl(cbxSynchPrepayments2, CompanySetupColumn.SynchNewPrepayments.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cbxSynchPrepayments, CompanySetupColumn.QbSynchPrepayments.ToString(), entityBindingSource);
+			ControlMngt.BindControl(cbxSynchPrepayments2, CompanySetupColumn.QbSynchPrepayments.ToString(), entityBindingSource);
 
 
 		}
@@ -543,11 +543,11 @@ namespace BrataTo.Quickbooks
 		/// </summary>
 		private void LoadAccountData()
 		{
-			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultItemCogsAccount, null, true, QuickbooksAccount.AccountFor.Cogs);
-			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultItemIncomeAccount, null, false, QuickbooksAccount.AccountFor.Income);
-			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultItemAssetAccount, null, false, QuickbooksAccount.AccountFor.InventoryAsset);
-			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultNonStockItemIncomeAccount, null, false, QuickbooksAccount.AccountFor.OtherIncome);
-			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultNonStockItemExpenseAccount, null, false, QuickbooksAccount.AccountFor.Expense);
+			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultItemCogsAccount, null, true, QuickbooksAccount.AccountFor.ItemCOGS);
+			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultItemIncomeAccount, null, false, QuickbooksAccount.AccountFor.ItemIncome);
+			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultItemAssetAccount, null, false, QuickbooksAccount.AccountFor.ItemAsset);
+			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultNonStockItemIncomeAccount, null, false, QuickbooksAccount.AccountFor.NonStockItemIncome);
+			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultNonStockItemExpenseAccount, null, false, QuickbooksAccount.AccountFor.NonStockItemExpense);
 			QuickbooksAccountmngt.PopulateComboBox(cmbQbDefaultDecAccount, null, false, QuickbooksAccount.AccountFor.Decoration);
 			QuickBooksNonInventoryPartmngt.PopulateComboBox(cmbQBPurchaseDiscountNonInvPart, null, false);
 			QuickbooksItemDiscountmngt.PopulateComboBox(cmbQBDefaultItemDiscountID, null, false);

@@ -1,5 +1,6 @@
 using BrataTo.Entities;
 using BrataTo.ML;
+using BrataTo.Entities.App_Code;
 using System;
 using System.Collections.Generic;
 
@@ -175,7 +176,7 @@ namespace BrataTo.Quickbooks
                     // creating it again.
                     item.QbListId = qbItem.ListID;
                 }
-                BrataTo.Services.EntityMngt.Save(item);
+                EntityMngt.Save(item);
                 // The item is counted once it is saved, before the opening adjustment; if that
                 // adjustment throws, the item stays counted and an error is also logged.
                 NewDERecordsSentToQB = NewDERecordsSentToQB + 1;

@@ -182,7 +182,7 @@ namespace BrataTo.Quickbooks
                     }
                 }
                 // The item is saved and counted whether it was adopted or created.
-                BrataTo.Services.EntityMngt.Save(item);
+                EntityMngt.Save(item);
                 NewDERecordsSentToQB = NewDERecordsSentToQB + 1;
              
             }

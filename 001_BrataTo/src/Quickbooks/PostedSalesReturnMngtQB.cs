@@ -10,6 +10,8 @@ using BrataTo.ML;
 using CoreObjX50;
 using BrataTo.Entities.App_Code;
 
+using TaxCode = BrataTo.Entities.TaxCode;
+
 namespace BrataTo.Quickbooks
 {
   class PostedSalesReturnMngtQB : BaseEntityMngtQB
@@ -66,7 +68,7 @@ namespace BrataTo.Quickbooks
         // selected, so a return already sent is not sent again on the next run.
         PostedJobReturnHeaderQuery postedJobReturnHeaderQuery = new PostedJobReturnHeaderQuery(true, true);
         postedJobReturnHeaderQuery.AppendIsNull(PostedJobReturnHeaderColumn.QbListId);
-        postedJobReturnHeaderQuery.AppendEquals(PostedJobReturnHeaderColumn.CreditNoteBeingUsed, false.ToString());
+        postedJobReturnHeaderQuery.AppendEquals(PostedJobReturnHeaderColumn.DontSynchronise, false.ToString());
         TList<PostedJobReturnHeader> postedJobReturnList = postedJobReturnHeaderService.Find(postedJobReturnHeaderQuery);
 
         int recCount = 0;

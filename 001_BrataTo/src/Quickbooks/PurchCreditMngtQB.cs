@@ -41,7 +41,7 @@ namespace BrataTo.Quickbooks
                 // Only returns never sent before (no QbListId) and not flagged to update an
                 // existing document are picked up, so rerunning this sends nothing twice.
                 filterQuery.AppendIsNull(PostedPurchReturnHeaderColumn.QbListId);
-                filterQuery.AppendEquals(PostedPurchReturnHeaderColumn.UpdateExistingQbDocument, false.ToString());
+                filterQuery.AppendEquals(PostedPurchReturnHeaderColumn.DontSynchronise, false.ToString());
                 TList<PostedPurchReturnHeader> purchReturnList = postedPurchReturnHeaderService.Find(filterQuery);
 
                 int recCount = 0;

@@ -11,6 +11,9 @@ using BrataTo.ML;
 using System.Windows.Forms;
 using CoreObjX50;
 
+using TaxCode = BrataTo.Entities.TaxCode;
+using Vendor = BrataTo.Entities.Vendor;
+
 namespace BrataTo.Quickbooks
 {
     /// <summary>
@@ -68,7 +71,7 @@ namespace BrataTo.Quickbooks
                 // posted, so receipts already sent are not sent twice.
                 PurchReceiptHeaderQuery query = new PurchReceiptHeaderQuery(true, true);
                 query.AppendIsNull(PurchReceiptHeaderColumn.QbListId);
-                query.AppendEquals(PurchReceiptHeaderColumn.PostedInAccountsFlag, false.ToString());
+                query.AppendEquals(PurchReceiptHeaderColumn.DontSynchronise, false.ToString());
 
                 TList<PurchReceiptHeader> purchReceiptList = purchReceiptHeaderService.Find(query);
 
@@ -410,7 +413,7 @@ namespace BrataTo.Quickbooks
                     // Saving the transaction id marks the receipt as sent. It drops out of the
                     // next batch query and skips the checks.
                     receiptHeader.QbListId = qbItemReceipt.TxnId;
-                    this.EntityMngt.Save(receiptHeader);
+                    EntityMngt.Save(receiptHeader);
                 }
             }
             catch (Exception ex)

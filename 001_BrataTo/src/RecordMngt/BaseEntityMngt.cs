@@ -97,7 +97,13 @@ namespace BrataTo.RecordMngt
         _liveMngts.RemoveAll(w => !w.IsAlive);
         mngts = _liveMngts.Select(w => w.Target as BaseEntityMngt).Where(m => m != null && !m._disposed).ToList();
       }
-      foreach (var mngt in mngts) mngt.onRecordModified(sender, e);
+      foreach (var mngt in mngts)
+      {
+        // A manager that cannot follow the change is logged; the others and the save that raised
+        // the change go on.
+        try { mngt.onRecordModified(sender, e); }
+        catch (Exception ex) { Logging.WriteError(mngt.GetType().Name, "onRecordModified", ex); }
+      }
     }
 
     /// <summary>Passes one record change to this manager only.</summary>
@@ -182,6 +188,8 @@ namespace BrataTo.RecordMngt
     where TService : ServiceBase<TEntity, TKey>, new()
   {
     private static readonly object NoFilter = new object();
+    private static Type _cardFormType;
+    private static bool _cardFormTypeLookedUp;
 
     private TService _entityService;
     // The loaded records per filter, and the lists handed to controls per filter (with or without
@@ -212,6 +220,12 @@ namespace BrataTo.RecordMngt
     protected virtual string ValueMember
     {
       get { return "Id"; }
+    }
+
+    /// <summary>The column a list of this filter stores in the cell or combo (ValueMember unless a manager says otherwise).</summary>
+    protected virtual string ValueMemberFor(object filter)
+    {
+      return ValueMember;
     }
 
     /// <summary>The columns a combo or drop-down shows; the display column unless a manager says more.</summary>
@@ -308,6 +322,12 @@ namespace BrataTo.RecordMngt
       return list;
     }
 
+    /// <summary>The filter of the lists the plain (unfiltered) members give: all records unless a manager narrows them.</summary>
+    protected virtual object DefaultFilter
+    {
+      get { return null; }
+    }
+
     public TList<TEntity> GetEntityList()
     {
       return GetEntityList(null, false, false);
@@ -319,7 +339,7 @@ namespace BrataTo.RecordMngt
     /// </summary>
     public TList<TEntity> GetEntityList(bool? inactive, bool includeAddNewText, bool repopulate)
     {
-      return includeAddNewText ? GetBindingList(null, true, repopulate) : GetList(null, repopulate);
+      return includeAddNewText ? GetBindingList(DefaultFilter, true, repopulate) : GetList(DefaultFilter, repopulate);
     }
 
     #endregion
@@ -330,14 +350,20 @@ namespace BrataTo.RecordMngt
     protected TEntity NewAddNewEntity()
     {
       var entity = new TEntity();
-      SetProperty(entity, ValueMember, AddNewId);
+      SetProperty(entity, "Id", AddNewId);
       SetProperty(entity, DisplayMember, MLText.AddNew);
       return entity;
     }
 
     protected bool IsAddNewEntity(TEntity entity)
     {
-      return entity != null && IsAddNewValue(Property(ValueMember).GetValue(entity));
+      return entity != null && IsAddNewValue(Property("Id").GetValue(entity));
+    }
+
+    /// <summary>Whether a list row is the add new row.</summary>
+    protected bool IsAddNewRow(UltraGridRow row)
+    {
+      return row != null && IsAddNewEntity(row.ListObject as TEntity);
     }
 
     protected static bool IsAddNewValue(object value)
@@ -351,15 +377,28 @@ namespace BrataTo.RecordMngt
 
     #region Creating records
 
-    /// <summary>The card the user edits a new record in: the form named Frm + record + Card taking the record.</summary>
+    /// <summary>The card a record is edited in: the form named Frm + record + Card that takes the record.</summary>
+    protected virtual Type CardFormType
+    {
+      get
+      {
+        // Looked up once per kind of record.
+        if (!_cardFormTypeLookedUp)
+        {
+          _cardFormType = typeof(BaseEntityMngt).Assembly.GetTypes().FirstOrDefault(t =>
+            t.Name == "Frm" + typeof(TEntity).Name + "Card" && typeof(Form).IsAssignableFrom(t) &&
+            t.GetConstructor(new[] { typeof(TEntity) }) != null);
+          _cardFormTypeLookedUp = true;
+        }
+        return _cardFormType;
+      }
+    }
+
+    /// <summary>The card the user edits a new record in (null when the record has no card).</summary>
     protected virtual Form CreateCardForm(TEntity entity)
     {
-      var cardType = typeof(BaseEntityMngt).Assembly.GetType("BrataTo." + typeof(TEntity).Name + "Card")
-        ?? typeof(BaseEntityMngt).Assembly.GetTypes().FirstOrDefault(t =>
-             t.Name == "Frm" + typeof(TEntity).Name + "Card" && typeof(Form).IsAssignableFrom(t) &&
-             t.GetConstructor(new[] { typeof(TEntity) }) != null);
-      if (cardType == null) return null;
-      return (Form)Activator.CreateInstance(cardType, entity);
+      var cardType = CardFormType;
+      return cardType == null ? null : (Form)Activator.CreateInstance(cardType, entity);
     }
 
     /// <summary>Saves a new record: checked by its rules, then saved by its service; problems are shown.</summary>
@@ -386,16 +425,27 @@ namespace BrataTo.RecordMngt
     /// <summary>Puts a saved new record into the lists of its filter and tells the other managers.</summary>
     protected void AddToLists(TEntity entity, object filter)
     {
-      TList<TEntity> list;
-      if (_lists.TryGetValue(Key(filter), out list) && !Contains(list, entity)) list.Add(entity);
-      foreach (var bound in _boundLists.Where(b => Equals(b.Key, Key(filter))))
-        if (!Contains(bound.Value, entity)) bound.Value.Add(entity);
+      foreach (var pair in AllLists())
+        if ((Equals(pair.Key, Key(filter)) || BelongsToFilter(entity, pair.Key == NoFilter ? null : pair.Key)) &&
+            !Contains(pair.Value, entity))
+          pair.Value.Add(entity);
       RaiseRecordModified(this, new EntityUpdateArgs(entity as EntityBase, EntityUpdateType.Created));
+    }
+
+    private List<KeyValuePair<object, TList<TEntity>>> AllLists()
+    {
+      return _lists.Select(l => new KeyValuePair<object, TList<TEntity>>(l.Key, l.Value)).Concat(_boundLists).ToList();
+    }
+
+    /// <summary>The records (of the list of all records, loaded once) that match.</summary>
+    protected TList<TEntity> AllRecords(Predicate<TEntity> match)
+    {
+      return GetList(null, false).FindAll(match);
     }
 
     public TEntity AddNew()
     {
-      return AddNew((object)null);
+      return AddNew(DefaultFilter);
     }
 
     /// <summary>
@@ -432,7 +482,7 @@ namespace BrataTo.RecordMngt
 
     public TEntity AddNew(string name)
     {
-      return AddNew(name, (object)null);
+      return AddNew(name, DefaultFilter);
     }
 
     /// <summary>
@@ -441,7 +491,7 @@ namespace BrataTo.RecordMngt
     /// </summary>
     protected TEntity AddNew(string name, object filter)
     {
-      using (var frmPrompt = new FrmCreateNewRecordPrompt(RecordName, name, CreateCardForm(new TEntity()) == null))
+      using (var frmPrompt = new FrmCreateNewRecordPrompt(RecordName, name, CardFormType == null))
       {
         switch (frmPrompt.ShowDialog())
         {
@@ -457,7 +507,7 @@ namespace BrataTo.RecordMngt
 
     public TEntity AddNew(string name, bool editAfterCreating)
     {
-      return AddNew(name, editAfterCreating, null);
+      return AddNew(name, editAfterCreating, DefaultFilter);
     }
 
     protected TEntity AddNew(string name, bool editAfterCreating, object filter)
@@ -488,7 +538,16 @@ namespace BrataTo.RecordMngt
     public UltraDropDown CreateDropDown(DropDownSelectedMngt ddSelectedMngt, bool? inactive = null,
       bool includeAddNewText = false, bool repopulate = false)
     {
-      return CreateDropDown(ddSelectedMngt, null, inactive, includeAddNewText, repopulate);
+      return CreateDropDown(ddSelectedMngt, DefaultFilter, inactive, includeAddNewText, repopulate);
+    }
+
+    /// <summary>
+    /// A drop-down of the active records, after the add new row when asked; one that is part of a
+    /// grid reports the user's picks to the grid's DropDownSelectedMngt.
+    /// </summary>
+    public UltraDropDown CreateDropDown(DropDownSelectedMngt ddSelectedMngt, bool addNewrow, bool partOfGrid)
+    {
+      return CreateDropDown(partOfGrid ? ddSelectedMngt : null, DefaultFilter, false, addNewrow, false);
     }
 
     /// <summary>A grid drop-down over the records of a filter, inactive ones hidden unless inactive is true.</summary>
@@ -499,7 +558,7 @@ namespace BrataTo.RecordMngt
       dropdown.DisplayLayout.MaxBandDepth = 1;
       dropdown.DataSource = GetBindingList(filter, includeAddNewText, repopulate);
       dropdown.DisplayMember = DisplayMember;
-      dropdown.ValueMember = ValueMember;
+      dropdown.ValueMember = ValueMemberFor(filter);
 
       DropDownMngt.ShowColumns(dropdown, VisibleColumns);
       if (includeAddNewText) DropDownMngt.FormatAddNewRow(dropdown, DisplayMember);
@@ -545,7 +604,7 @@ namespace BrataTo.RecordMngt
     /// </summary>
     public void BeforeCellUpdateDDCheck(object sender, BeforeCellUpdateEventArgs e, GridValidationMngt gridValidationMngt)
     {
-      BeforeCellUpdateDDCheck(sender, e, (object)null, gridValidationMngt);
+      BeforeCellUpdateDDCheck(sender, e, DefaultFilter, gridValidationMngt);
     }
 
     protected void BeforeCellUpdateDDCheck(object sender, BeforeCellUpdateEventArgs e, object filter,
@@ -558,7 +617,7 @@ namespace BrataTo.RecordMngt
 
       var row = dropdown.FindRowByValue(e.NewValue);
       if (row == null && e.NewValue is string) row = dropdown.FindRowByText((string)e.NewValue);
-      if (row != null && !IsAddNewValue(dropdown.GetRowValue(row)))
+      if (row != null && !IsAddNewRow(row))
       {
         gridValidationMngt.CellValueToUse = dropdown.GetRowValue(row);
         return;
@@ -572,7 +631,7 @@ namespace BrataTo.RecordMngt
       var newEntity = AddNew(text, filter);
       if (newEntity != null)
       {
-        var id = Property(ValueMember).GetValue(newEntity);
+        var id = Property(ValueMemberFor(filter)).GetValue(newEntity);
         var newRow = dropdown.FindRowByValue(id);
         if (newRow != null) dropdown.SelectedRow = newRow;
         gridValidationMngt.CellValueToUse = id;
@@ -592,19 +651,19 @@ namespace BrataTo.RecordMngt
     /// </summary>
     public bool AddNewFromDropDown(object sender, CellEventArgs e)
     {
-      return AddNewFromDropDown(sender, e, (object)null);
+      return AddNewFromDropDown(sender, e, DefaultFilter);
     }
 
     protected bool AddNewFromDropDown(object sender, CellEventArgs e, object filter)
     {
       var dropdown = e.Cell.ValueListResolved as UltraDropDownBase;
       if (dropdown == null) return true;
-      var picked = dropdown.SelectedRow != null ? dropdown.GetRowValue(dropdown.SelectedRow) : e.Cell.Value;
-      if (!IsAddNewValue(picked)) return true;
+      var picked = dropdown.SelectedRow ?? dropdown.FindRowByValue(e.Cell.Value);
+      if (!IsAddNewRow(picked)) return true;
 
       var newEntity = AddNew(filter);
       if (newEntity == null) return false;
-      var id = Property(ValueMember).GetValue(newEntity);
+      var id = Property(ValueMemberFor(filter)).GetValue(newEntity);
       var row = dropdown.FindRowByValue(id);
       if (row != null) dropdown.SelectedRow = row;
       e.Cell.Value = id;
@@ -624,7 +683,7 @@ namespace BrataTo.RecordMngt
     public void PopulateComboBox(UltraCombo combo, bool? inactive = null, bool includeAddNewText = false,
       bool repopulate = false)
     {
-      PopulateComboBox(combo, null, inactive, includeAddNewText, repopulate);
+      PopulateComboBox(combo, DefaultFilter, inactive, includeAddNewText, repopulate);
     }
 
     /// <summary>
@@ -639,7 +698,7 @@ namespace BrataTo.RecordMngt
       combo.DisplayLayout.MaxBandDepth = 1;
       combo.DataSource = GetBindingList(filter, includeAddNewText, repopulate);
       combo.DisplayMember = DisplayMember;
-      combo.ValueMember = ValueMember;
+      combo.ValueMember = ValueMemberFor(filter);
       ComboMngt.ShowColumns(combo, VisibleColumns);
       _comboFilters[combo] = filter;
 
@@ -664,11 +723,11 @@ namespace BrataTo.RecordMngt
     {
       var combo = sender as UltraCombo;
       if (combo == null || combo.SelectedRow == null) return;
-      if (!IsAddNewValue(combo.GetRowValue(combo.SelectedRow))) return;
+      if (!IsAddNewRow(combo.SelectedRow)) return;
       object filter;
       _comboFilters.TryGetValue(combo, out filter);
       var newEntity = AddNew(filter);
-      if (newEntity != null) combo.Value = Property(ValueMember).GetValue(newEntity);
+      if (newEntity != null) combo.Value = Property(ValueMemberFor(filter)).GetValue(newEntity);
       else combo.Value = OriginalComboValue;
     }
 
@@ -681,7 +740,7 @@ namespace BrataTo.RecordMngt
       _comboFilters.TryGetValue(combo, out filter);
       var newEntity = AddNew(e.InvalidText, filter);
       // On cancel the combo goes back to its last valid value.
-      combo.Value = newEntity == null ? e.LastValidValue : Property(ValueMember).GetValue(newEntity);
+      combo.Value = newEntity == null ? e.LastValidValue : Property(ValueMemberFor(filter)).GetValue(newEntity);
     }
 
     private void combo_BeforeDropDown(object sender, CancelEventArgs e)
@@ -705,8 +764,7 @@ namespace BrataTo.RecordMngt
       var entity = e.Entity as TEntity;
       if (entity == null) return;
 
-      var lists = _lists.Select(l => new KeyValuePair<object, TList<TEntity>>(l.Key, l.Value)).Concat(_boundLists).ToList();
-      foreach (var pair in lists)
+      foreach (var pair in AllLists())
       {
         var list = pair.Value;
         var index = IndexOf(list, entity);
@@ -772,7 +830,7 @@ namespace BrataTo.RecordMngt
 
     private int IndexOf(TList<TEntity> list, TEntity entity)
     {
-      var prop = Property(ValueMember);
+      var prop = Property("Id");
       var id = prop.GetValue(entity);
       return list.FindIndex(item => Equals(prop.GetValue(item), id));
     }

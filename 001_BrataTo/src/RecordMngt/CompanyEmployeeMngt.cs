@@ -33,7 +33,7 @@ namespace BrataTo.RecordMngt
       if (disposing)
       {
         if (_entityList != null)
-          _entityList.Dispose();
+          _entityList.Clear();
 
         // Handlers are detached only when PopulateComboBox attached them, so a combo bound without
         // the add new row is left untouched.
@@ -118,14 +118,14 @@ namespace BrataTo.RecordMngt
       // returned.
       switch (employeeAccess)
       {
-        case CompanyEmployee.EmployeeAccess.Let:
-          query.AppendEquals(CompanyEmployeeColumn.Let, true.ToString());
+        case CompanyEmployee.EmployeeAccess.Sales:
+          query.AppendEquals(CompanyEmployeeColumn.IsSalesPerson, true.ToString());
           break;
-        case CompanyEmployee.EmployeeAccess.Pala:
-          query.AppendEquals(CompanyEmployeeColumn.Pala, true.ToString());
+        case CompanyEmployee.EmployeeAccess.Production:
+          query.AppendEquals(CompanyEmployeeColumn.IsProduction, true.ToString());
           break;
-        case CompanyEmployee.EmployeeAccess.Spa:
-          query.AppendEquals(CompanyEmployeeColumn.Spa, true.ToString());
+        case CompanyEmployee.EmployeeAccess.Purchases:
+          query.AppendEquals(CompanyEmployeeColumn.IsPurchaser, true.ToString());
           break;
       }
 
@@ -265,16 +265,16 @@ namespace BrataTo.RecordMngt
       // from elsewhere is narrowed too.
       switch (employeeAccess)
       {
-        case CompanyEmployee.EmployeeAccess.Let:
-          dropdown.Rows.ColumnFilters[CompanyEmployeeColumn.Let.ToString()].FilterConditions.Add(
+        case CompanyEmployee.EmployeeAccess.Sales:
+          dropdown.Rows.ColumnFilters[CompanyEmployeeColumn.IsSalesPerson.ToString()].FilterConditions.Add(
             FilterComparisionOperator.Equals, true);
           break;
-        case CompanyEmployee.EmployeeAccess.Pala:
-          dropdown.Rows.ColumnFilters[CompanyEmployeeColumn.Pala.ToString()].FilterConditions.Add(
+        case CompanyEmployee.EmployeeAccess.Production:
+          dropdown.Rows.ColumnFilters[CompanyEmployeeColumn.IsProduction.ToString()].FilterConditions.Add(
             FilterComparisionOperator.Equals, true);
           break;
-        case CompanyEmployee.EmployeeAccess.Spa:
-          dropdown.Rows.ColumnFilters[CompanyEmployeeColumn.Spa.ToString()].FilterConditions.Add(
+        case CompanyEmployee.EmployeeAccess.Purchases:
+          dropdown.Rows.ColumnFilters[CompanyEmployeeColumn.IsPurchaser.ToString()].FilterConditions.Add(
             FilterComparisionOperator.Equals, true);
           break;
       }
@@ -460,11 +460,11 @@ namespace BrataTo.RecordMngt
 
       switch (e.UpdateType)
       {
-        case EntityUpdateType.Add:
+        case EntityUpdateType.Created:
           // Added records go through the binding source so bound controls see the new row.
           EntityBindingSource.Add(entity);
           break;
-        case EntityUpdateType.Update:
+        case EntityUpdateType.Modified:
           // inList is always true here, so an updated record is replaced in place or appended,
           // never removed.
           bool inList = true;
@@ -494,7 +494,7 @@ namespace BrataTo.RecordMngt
             }
           }
           break;
-        case EntityUpdateType.Delete:
+        case EntityUpdateType.Deleted:
 
           if (EntityBindingSource == null) return;
           var indexToDelete = EntityList.FindIndex(sEntity => sEntity.Id == entity.Id);

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
@@ -18,8 +19,22 @@ namespace BrataTo.RecordMngt
     public static void ShowColumns(UltraGridBase list, params string[] columnKeys)
     {
       ApplyVisibleColumns(list.DisplayLayout, columnKeys);
-      list.InitializeLayout += (sender, e) => ApplyVisibleColumns(e.Layout, columnKeys);
+      // One handler per list, applying the columns asked for last.
+      bool attached = _visibleColumns.TryGetValue(list, out _);
+      _visibleColumns.Remove(list);
+      _visibleColumns.Add(list, columnKeys);
+      if (!attached)
+        list.InitializeLayout += (sender, e) =>
+        {
+          string[] keys;
+          if (_visibleColumns.TryGetValue(list, out keys)) ApplyVisibleColumns(e.Layout, keys);
+        };
     }
+
+    private static readonly ConditionalWeakTable<UltraGridBase, string[]> _visibleColumns =
+      new ConditionalWeakTable<UltraGridBase, string[]>();
+    private static readonly ConditionalWeakTable<UltraGridBase, object> _addNewRowFormatted =
+      new ConditionalWeakTable<UltraGridBase, object>();
 
     private static void ApplyVisibleColumns(UltraGridLayout layout, string[] columnKeys)
     {
@@ -37,6 +52,9 @@ namespace BrataTo.RecordMngt
     public static void FormatAddNewRow(UltraGridBase list, string displayColumn)
     {
       FormatAddNewRowNow(list);
+      object formatted;
+      if (_addNewRowFormatted.TryGetValue(list, out formatted)) return;
+      _addNewRowFormatted.Add(list, displayColumn);
       list.InitializeRow += (sender, e) => FormatAddNewRow(e.Row);
     }
 

@@ -18,7 +18,7 @@ namespace BrataTo.Sales
     {
         private CustomerService _entityService;
         private UltraGrid _entityListGrid;
-        private FrmCustomerList _frmCustomerListFrom;
+        private CForm _frmCustomerListFrom;
 
         /// <summary>
         /// Opened from a customer list: edits the list's current customer, or a new one added to
@@ -79,7 +79,7 @@ namespace BrataTo.Sales
         /// <summary>
         /// The customer list the card was opened from.
         /// </summary>
-        public FrmCustomerList FrmCustomerListFrom
+        public CForm FrmCustomerListFrom
         {
             get { return _frmCustomerListFrom; }
             set { _frmCustomerListFrom = value; }

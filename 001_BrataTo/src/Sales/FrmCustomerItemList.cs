@@ -2,6 +2,7 @@
 
 
 using System;
+using BrataTo.FormUtils;
 using BrataTo.Services.App_Code;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,4 +1,5 @@
 using System;
+using BrataTo.FormUtils;
 using BrataTo.Services.App_Code;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,7 @@
 namespace BrataTo.Sales
 {
     using System;
+    using BrataTo.FormUtils;
     using System.Windows.Forms;
     using System.Web;
 

@@ -1,4 +1,5 @@
 using BrataTo.AppWide;
+using BrataTo.FormUtils;
 using BrataTo.Services.App_Code;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;

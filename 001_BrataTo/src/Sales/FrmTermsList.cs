@@ -1,4 +1,5 @@
 using System;
+using BrataTo.FormUtils;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -64,10 +64,7 @@ namespace BrataTo.Tax
             {
                 // The card grants exactly these four flags. No other PermissionEnum value is ever
                 // part of the result.
-                PermissionEnum myPermissions = PermissionEnum.Can_Use_List_View_Toolbar_Button |
-                       PermissionEnum.Can_View |
-                       PermissionEnum.Can_Change |
-                       PermissionEnum.Can_Add;
+                PermissionEnum myPermissions = PermissionEnum.Administrator;
                 return myPermissions;
             }
         }
@@ -113,11 +110,11 @@ namespace BrataTo.Tax
                          this.entityBindingSource);
 
             ControlMngt.BindControl(this.cbeInactive,
-                         TaxCodeColumn.IsInactive.ToString(),
+                         TaxCodeColumn.Inactive.ToString(),
                          this.entityBindingSource);
 
             ControlMngt.BindControl(this.cbeTaxable,
-                         TaxCodeColumn.IsTaxable.ToString(),
+                         TaxCodeColumn.Taxable.ToString(),
                          this.entityBindingSource);           
         }
 

@@ -61,7 +61,7 @@ namespace BrataTo.Tax
 		public override UserSetup.PermissionEnum Permissions
 		{
 			get { 
-                return UserSetup.PermissionEnum.SetupChartOfAccounts; 
+                return UserSetup.PermissionEnum.Administrator; 
             }
 		}
 

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
-using BrataTo.WMS.UI.WinForms;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Infragistics.Win.UltraWinStatusBar;

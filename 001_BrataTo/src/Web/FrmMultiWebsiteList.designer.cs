@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Documents.Excel;
-using BrataTo.WMS.UI.WinForms;
 using BrataTo.ML;
 using BrataTo.Entities;
 using BrataTo.Services;

@@ -130,7 +130,7 @@ namespace BrataTo.Web
       this.lblWebMenuDescription = new Infragistics.Win.Misc.UltraLabel();
       this.tbxWebMenuName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
       this.lblWebMenuName = new Infragistics.Win.Misc.UltraLabel();
-      this.webMenuBindingSource = new BrataTo.Entities.CBindingSource(this.components);
+      this.webMenuBindingSource = new BrataTo.CBindingSource(this.components);
       this.btnHelp = new Infragistics.Win.Misc.UltraButton();
       ((System.ComponentModel.ISupportInitialize)(this.uxErrorProvider)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).BeginInit();
@@ -1056,7 +1056,7 @@ namespace BrataTo.Web
     private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
     private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
     private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-    private BrataTo.Entities.CBindingSource webMenuBindingSource;
+    private BrataTo.CBindingSource webMenuBindingSource;
     private Infragistics.Win.UltraWinEditors.UltraTextEditor tbxMagStoreId;
     private Infragistics.Win.Misc.UltraLabel lblMagStoreId;
     private Infragistics.Win.UltraWinGrid.UltraCombo cmbCity;

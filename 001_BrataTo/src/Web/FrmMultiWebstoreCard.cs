@@ -11,17 +11,11 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
-using BrataTo.Common;
 using BrataTo.Services;
 using BrataTo.Services.App_Code.Web;
-using BrataTo.Services.WebServices;
 using BrataTo.RecordMngt;
-using BrataTo.BarCodeUI;
-using BrataTo.Reports.App_Code;
 using BrataTo.Reports;
-using BrataTo.Interface;
 using BrataTo.Data;
-using BrataTo.Entities.Constants;
 
 namespace BrataTo.Web
 {

@@ -81,6 +81,11 @@ namespace BrataTo.Entities.App_Code
 			}
 		}
 
+		public static string ReturnEmptyStringIfNull(string stringInput)
+		{
+			return stringInput ?? string.Empty;
+		}
+
 		public static int GetColumnLength(object dataObject, string columnName)
 		{
 			int columnLength = 0;
@@ -1145,6 +1150,36 @@ namespace BrataTo.Entities.App_Code
 			{
 				return 0;
 			}
+		}
+
+		/// <summary>
+		/// Reads a cell or control value as a whole number: null or DBNull gives null (and true),
+		/// a value that is not a number gives null and false.
+		/// </summary>
+		public static bool ConvertObjectToLong(object value, out long? result)
+		{
+			result = null;
+			if (value == null || value is DBNull) return true;
+			try
+			{
+				result = Convert.ToInt64(value);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Reads a cell or control value as a decimal: true with the number, false (and 0) when the value
+		/// is empty or not a number.
+		/// </summary>
+		public static bool ConvertObjectToDecimal(object value, out decimal result)
+		{
+			result = 0m;
+			if (value == null || value is DBNull) return false;
+			return decimal.TryParse(Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out result);
 		}
 	}
 }

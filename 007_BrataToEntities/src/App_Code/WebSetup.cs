@@ -666,6 +666,7 @@ namespace BrataTo.Entities.App_Code
         {
             Purchase = 1,
             Sale = 2,
+            StockCost = 3,
         }
 
 

@@ -90,5 +90,37 @@ namespace BrataTo.Services
                 qty += entry.RemainingQty;
             return qty;
         }
+
+        /// <summary>
+        /// After the brand's default QuickBooks account of the given kind changed from oldValue to
+        /// newValue: with UpdateAllAccountsToQBAccount every item of the brand gets newValue as
+        /// that account; with NoChanges nothing is changed. Returns an error text, or null.
+        /// </summary>
+        public virtual string UpdateItemAccounts(Brand brand, Item.ItemQBAccount itemQBAccount, BrandService.QBAccountActionToTake actionToTake, long? oldValue, long? newValue)
+        {
+            if (brand == null || actionToTake == BrandService.QBAccountActionToTake.NoChanges)
+                return null;
+            try
+            {
+                ItemQuery query = new ItemQuery(true, true);
+                query.AppendEquals(ItemColumn.BrandId, brand.Id.ToString());
+                TList<Item> items = Find(query);
+                foreach (Item item in items)
+                {
+                    switch (itemQBAccount)
+                    {
+                        case Item.ItemQBAccount.Asset: item.QbAssetAccountId = newValue; break;
+                        case Item.ItemQBAccount.Cogs: item.QbCogsAccountId = newValue; break;
+                        case Item.ItemQBAccount.Income: item.QbIncomeAccountId = newValue; break;
+                    }
+                }
+                Save(items);
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace BrataTo.Services
             summary.DateFrom = dateFrom;
             summary.DateTo = dateTo;
             summary.PosSales = posInvoices;
-            summary.YourCompanyInfo = ReturnRCompanyInfo();
+            summary.YourCompanyInfo = ReportCompanyInfo.Return();
             if (brandID.HasValue)
             {
                 Brand brand = DataRepository.BrandProvider.GetById(CurrentTransaction, brandID.Value);
@@ -98,27 +98,6 @@ namespace BrataTo.Services
                 brands[brandID] = name;
             }
             return name;
-        }
-
-        /// <summary>
-        /// The company's name, address, contact details and logo as the report headers show them.
-        /// </summary>
-        protected static RCompanyInfo ReturnRCompanyInfo()
-        {
-            RCompanyInfo info = new RCompanyInfo();
-            CompanySetup setup = new CompanySetupService().GetCompanySetup();
-            if (setup == null) return info;
-            info.Name = setup.CompanyName;
-            info.Address1 = setup.CompanyAddress1;
-            info.Address2 = setup.CompanyAddress2;
-            info.Address3 = setup.CompanyAddress3;
-            info.Phone = setup.CompanyPhone;
-            info.Fax = setup.CompanyFax;
-            info.TaxRegoID = setup.TaxRegoId;
-            info.Email = setup.CompanyEmail;
-            info.Website = setup.CompanyWebsite;
-            info.CountryID = setup.CountryId;
-            return info;
         }
     }
 }

@@ -27,18 +27,36 @@ namespace BrataTo.Services
 
         /// <summary>
         /// Whether item and design prices print combined for this report and record: the value saved
-        /// for it, else false. The customer is taken by the callers but the settings are kept per
-        /// report and record only.
+        /// for the record, else the customer's default (Yes / No), else the value saved as the
+        /// report's default (record 0), else false.
         /// </summary>
         public bool ReturnCombineItemDesignPrices(ReportSetup.ReportEnum report, long recordId, short settingId, int? customerId)
         {
-            foreach (ReportSetting setting in GetByReportIdRecordId((int)report, recordId))
+            bool? value = SavedBool((int)report, recordId, settingId);
+            if (value.HasValue) return value.Value;
+            if (customerId.HasValue)
+            {
+                Customer customer = DataRepository.CustomerProvider.GetById(CurrentTransaction, customerId.Value);
+                if (customer != null && customer.CombItemDesPricesDefault == Customer.CombineItemDesignPricesEnum.Yes) return true;
+                if (customer != null && customer.CombItemDesPricesDefault == Customer.CombineItemDesignPricesEnum.No) return false;
+            }
+            if (recordId != 0)
+            {
+                value = SavedBool((int)report, 0, settingId);
+                if (value.HasValue) return value.Value;
+            }
+            return false;
+        }
+
+        private bool? SavedBool(int reportId, long recordId, short settingId)
+        {
+            foreach (ReportSetting setting in GetByReportIdRecordId(reportId, recordId))
             {
                 bool value;
                 if (setting.SettingId == settingId && bool.TryParse(setting.Value, out value))
                     return value;
             }
-            return false;
+            return null;
         }
     }
 }

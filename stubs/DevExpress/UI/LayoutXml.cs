@@ -29,7 +29,7 @@ namespace DevExpress.XtraReports.UI
             "StartPageNumber", "SerializableRtfString", "Html", "DataMember", "FilterString", "Level", "PrintOnEmptyDataSource",
             "PrintAtBottom", "PrintOn", "GroupUnion", "RepeatEveryPage", "PageBreak", "MultiColumn", "KeepTogetherWithDetailReports",
             "PageWidth", "PageHeight", "Landscape", "PaperKind", "ReportUnit", "SnapGridSize", "Version", "DisplayName", "Margins",
-            "RequestParameters"
+            "RequestParameters", "ScriptsSource"
         };
 
         #region save

@@ -76,6 +76,9 @@ namespace DevExpress.XtraReports.UI
         public bool ShowPrintMarginsWarning { get; set; } = true;
         public bool ShowPrintStatusDialog { get; set; } = true;
 
+        /// <summary>Script code a layout carries (kept and saved; the text renderer runs none).</summary>
+        public string ScriptsSource { get; set; } = "";
+
         /// <summary>Lays the report out as text from its current data, parameters and layout.</summary>
         public void CreateDocument()
         {

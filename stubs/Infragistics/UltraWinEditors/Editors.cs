@@ -680,7 +680,9 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
         [Bindable(true)]
-        public object Value { get => SelectedItem; set => SelectedItem = value?.ToString(); }
+        public object Value { get => base.SelectedItem; set => base.SelectedItem = value?.ToString(); }
+        /// <summary>The chosen font name as a value list item (DisplayText = the name).</summary>
+        public new ValueListItem SelectedItem { get => base.SelectedItem == null ? null : new ValueListItem(base.SelectedItem, base.SelectedItem.ToString()); set => base.SelectedItem = value?.DataValue?.ToString(); }
         public new AppearanceBase Appearance { get; set; } = new Appearance();
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ValueChanged?.Invoke(this, e); }
         public event EventHandler ValueChanged;

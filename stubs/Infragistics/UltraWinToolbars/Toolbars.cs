@@ -325,9 +325,15 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ToolClickEventArgs : EventArgs
     {
-        public ToolClickEventArgs(ToolBase tool, object listToolItem) { Tool = tool; ListToolItem = listToolItem; }
+        public ToolClickEventArgs(ToolBase tool, ListToolItem listToolItem) { Tool = tool; ListToolItem = listToolItem; }
         public ToolBase Tool { get; }
-        public object ListToolItem { get; }
+        public ListToolItem ListToolItem { get; }
+    }
+    /// <summary>An item of a list tool (key and text); the clicked one comes with ToolClick.</summary>
+    public class ListToolItem
+    {
+        public string Key { get; set; }
+        public string Text { get; set; }
     }
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
 

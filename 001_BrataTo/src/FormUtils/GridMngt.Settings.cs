@@ -1,0 +1,45 @@
+using Infragistics.Win.UltraWinGrid;
+using BrataTo.Services.App_Code;
+
+namespace BrataTo.FormUtils
+{
+    /// <summary>
+    /// Grid helpers that hide the columns of a part of the program the company does not use: the
+    /// website link, the accounting package synchronisation, QuickBooks, NAV and production
+    /// scheduling (each switched on by the licence, the website one also by the web setup).
+    /// </summary>
+    public static partial class GridMngt
+    {
+        /// <summary>Hides the web columns unless the web link is licensed and switched on.</summary>
+        public static void HideColumnIfNotWebEnabled(UltraGridBase grid, params string[] columnKeys)
+        {
+            bool webEnabled = LicenseMngt.HasFeature(LicenseMngt.Feature.WebLink)
+                && Program.Websetup != null && Program.Websetup.WebIntegrationEnabled;
+            if (!webEnabled) SetColumnsHidden(grid, true, columnKeys);
+        }
+
+        /// <summary>Hides the accounting columns unless accounting synchronisation is licensed.</summary>
+        public static void HideColumnIfNotUsingAccounts(UltraGridBase grid, params string[] columnKeys)
+        {
+            if (!LicenseMngt.HasFeature(LicenseMngt.Feature.ACCOUNTING_SYNCH)) SetColumnsHidden(grid, true, columnKeys);
+        }
+
+        /// <summary>Hides the QuickBooks columns unless QuickBooks integration is licensed.</summary>
+        public static void HideColumnIfNotUsingQB(UltraGridBase grid, params string[] columnKeys)
+        {
+            if (!LicenseMngt.HasFeature(LicenseMngt.Feature.QuickBooks_Integration)) SetColumnsHidden(grid, true, columnKeys);
+        }
+
+        /// <summary>Hides the NAV columns unless NAV integration is licensed.</summary>
+        public static void HideColumnIfNotUsingNAV(UltraGridBase grid, params string[] columnKeys)
+        {
+            if (!LicenseMngt.HasFeature(LicenseMngt.Feature.NAV)) SetColumnsHidden(grid, true, columnKeys);
+        }
+
+        /// <summary>Hides the production scheduling columns unless scheduling is licensed.</summary>
+        public static void HideColumnIfNotUsingScheduling(UltraGridBase grid, params string[] columnKeys)
+        {
+            if (!LicenseMngt.HasFeature(LicenseMngt.Feature.KeepSameDesignerOnHold)) SetColumnsHidden(grid, true, columnKeys);
+        }
+    }
+}

@@ -1,0 +1,269 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Services;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Report jobs (JOBS.md R*): records in the company database, the app's own report manager run as the menu runs
+	// it (prompt -> Preview), and the text the XtraReports stand-in previews shows the values the manager computed.
+	public class ReportTests
+	{
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		// Runs a report manager's Print on an STA thread; fills the prompt (fill), presses Preview, and returns the
+		// text of the preview window.
+		static string RunReport(string managerName, Action<Form> fill)
+		{
+			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt." + managerName, true);
+			return RunReport(() =>
+			{
+				using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
+					type.GetMethod("Print", Type.EmptyTypes).Invoke(manager, null);
+			}, fill);
+		}
+
+		static string RunReport(Action print, Action<Form> fill)
+		{
+			string text = null;
+			Exception error = null;
+			Thread thread = new Thread(() =>
+			{
+				try
+				{
+					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+					bool prompted = false;
+					timer.Tick += delegate
+					{
+						foreach (Form form in Application.OpenForms)
+						{
+							if (!prompted && form is CRepPromptForm && form.Visible)
+							{
+								prompted = true;
+								fill(form);
+								((CRepPromptForm)form).btnPreview.PerformClick();
+								return;
+							}
+							Control[] box = form.Controls.Find("ReportText", false);
+							if (box.Length > 0 && form.Visible)
+							{
+								text = box[0].Text;
+								timer.Stop();
+								form.Close();
+								return;
+							}
+						}
+					};
+					timer.Start();
+					print();
+					timer.Dispose();
+				}
+				catch (Exception ex)
+				{
+					error = ex;
+				}
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the report did not finish");
+			if (error != null) throw new Exception("report failed", error);
+			Assert.NotNull(text);
+			File.AppendAllText("/tmp/rep_preview.txt", "=====\n" + text);
+			return text;
+		}
+
+		// One band line of labels bound to the fields (left to right).
+		static DetailBand BoundLine(string prefix, params string[] fields)
+		{
+			DetailBand detail = new DetailBand();
+			for (int i = 0; i < fields.Length; i++)
+			{
+				XRLabel label = new XRLabel { Name = "lbl" + fields[i] };
+				label.LocationFloat = new DevExpress.Utils.PointFloat(i * 150, 0);
+				label.DataBindings.Add("Text", null, prefix + fields[i]);
+				detail.Controls.Add(label);
+			}
+			return detail;
+		}
+
+		// A layout of the report type saved as the company's custom one (as the report designer saves it).
+		static void SaveLayout(XtraReportData.ReportTypeEnum reportType, XtraReport layout)
+		{
+			XtraReportDataService service = new XtraReportDataService();
+			XtraReportData data = service.GetByType(reportType);
+			if (data == null)
+			{
+				data = service.InitialiseValues(new XtraReportData());
+				data.Type = reportType;
+			}
+			MemoryStream stream = new MemoryStream();
+			layout.SaveLayout(stream);
+			data.PopulateReportData(stream);
+			data.UseCustom = true;
+			service.Save(data);
+		}
+
+		[Fact]
+		public void ItemSalesSummaryByBrandListsTheInvoicedLinesOfTheChosenDates()
+		{
+			BrandService brands = new BrandService();
+			Brand brand = brands.InitialiseValues(new Brand { Code = Unique("R").Substring(0, 5), Name = Unique("RptBrand-") });
+			brands.Save(brand);
+			ItemService items = new ItemService();
+			Item item = items.InitialiseValues(new Item { Code = Unique("RI-"), Name = Unique("Polo-"), BrandItemCode = Unique("BIC-"), BrandId = brand.Id });
+			items.Save(item);
+
+			// Two job invoices on a day no other test uses, one POS sale the same day (left out: the prompt asks
+			// for job invoices), one job invoice the day after (outside the dates).
+			DateTime day = new DateTime(2031, 3, 5);
+			PostedSalesInvHeaderService headers = new PostedSalesInvHeaderService();
+			PostedSalesInvItemService lines = new PostedSalesInvItemService();
+			Action<DateTime, Job.JobType, decimal, decimal> invoice = (date, jobType, qty, amount) =>
+			{
+				PostedSalesInvHeader h = headers.InitialiseValues(new PostedSalesInvHeader());
+				h.InvoiceDate = date;
+				h.JobType = (int)jobType;
+				headers.Save(h);
+				PostedSalesInvItem l = lines.InitialiseValues(new PostedSalesInvItem());
+				l.HeaderId = h.Id;
+				l.ItemId = item.Id;
+				l.Quantity = qty;
+				l.LineAmountExTax = amount;
+				l.LineAmountIncTax = amount * 1.1m;
+				lines.Save(l);
+			};
+			invoice(day, Job.JobType.Job, 3, 45.00m);
+			invoice(day, Job.JobType.Job, 7, 91.70m);
+			invoice(day, Job.JobType.DirectSale, 11, 13.13m);
+			invoice(day.AddDays(1), Job.JobType.Job, 17, 17.17m);
+
+			// The company name, then one line per summary line with its brand, item code, quantity and amount.
+			XtraReport layout = new XtraReport();
+			layout.Parameters.Add(new Parameter { Name = "SummaryView", Type = typeof(bool), Value = false });
+			ReportHeaderBand header = new ReportHeaderBand();
+			XRLabel company = new XRLabel { Name = "CompanyNameReportHeader" };
+			company.DataBindings.Add("Text", null, "YourCompanyInfo.Name");
+			header.Controls.Add(company);
+			DetailReportBand summaryLines = new DetailReportBand { DataMember = "Lines" };
+			summaryLines.Bands.Add(BoundLine("Lines.", "Brand", "BrandItemCode", "Quantity", "LineAmountExTax"));
+			layout.Bands.AddRange(new Band[] { header, new DetailBand(), summaryLines });
+			SaveLayout(XtraReportData.ReportTypeEnum.ItemSalesSummaryByBrand, layout);
+
+			string text = RunReport("ItemSalesSummaryByBrandMngt", form =>
+			{
+				Infragistics.Win.UltraWinEditors.UltraDateTimeEditor from = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)form.Controls.Find("dteDateFrom", true)[0];
+				Infragistics.Win.UltraWinEditors.UltraDateTimeEditor to = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)form.Controls.Find("dteDateTo", true)[0];
+				from.DateTime = day;
+				to.DateTime = day;
+			});
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			Assert.Contains(rows, r => r.Contains(brand.Name) && r.Contains(item.BrandItemCode) && r.Contains("3") && r.Contains("45"));
+			Assert.Contains(rows, r => r.Contains(brand.Name) && r.Contains(item.BrandItemCode) && r.Contains("7") && r.Contains("91.7"));
+			Assert.DoesNotContain(rows, r => r.Contains("13.13") || r.Contains("17.17"));
+		}
+
+		[Fact]
+		public void JobReceiptShowsThisPaymentAndTheJobsOtherPayments()
+		{
+			CustomerService customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("RcptCust-") });
+			customers.Save(customer);
+			JobService jobs = new JobService();
+			Job job = jobs.InitialiseValues(new Job());
+			job.Type = (int)Job.JobType.Job;
+			job.CustomerId = customer.Id;
+			job.Description = Unique("Receipt job ");
+			jobs.Save(job);
+
+			PrePaymentService prepayments = new PrePaymentService();
+			PrePayment first = null, second = null;
+			foreach (decimal amount in new[] { 40.25m, 59.75m })
+			{
+				PrePayment p = prepayments.InitialiseValues(new PrePayment());
+				p.JobId = job.Id;
+				p.CustomerId = customer.Id;
+				p.Amount = amount;
+				p.PaymentDate = new DateTime(2031, 4, 1);
+				prepayments.Save(p);
+				if (first == null) first = p; else second = p;
+			}
+
+			XtraReport layout = new XtraReport();
+			layout.Bands.Add(BoundLine("", "Customer", "ThisPaymentAmount", "OtherPaymentsAmount", "TotalPaymentsAmount"));
+			SaveLayout(XtraReportData.ReportTypeEnum.JobReceipt, layout);
+
+			// The receipt has no prompt: Print goes straight to the preview.
+			string text = RunReport(() =>
+			{
+				using (BrataTo.ReportMngt.JobReceiptReportMngt manager = new BrataTo.ReportMngt.JobReceiptReportMngt())
+					manager.Print(second);
+			}, form => { });
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			Assert.Contains(rows, r => r.Contains(customer.Name) && r.Contains("59.75") && r.Contains("40.25") && r.Contains("100"));
+		}
+
+		[Fact]
+		public void StatementBringsForwardEarlierEntriesListsThePeriodAndAgesWhatIsOpen()
+		{
+			CustomerService customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("StmtCust-") });
+			customers.Save(customer);
+			CustLedgerEntryService ledger = new CustLedgerEntryService();
+			Action<CustLedgerEntry.TransTypeEnum, DateTime, DateTime?, decimal, decimal, string> entry = (type, date, due, amount, remaining, description) =>
+			{
+				CustLedgerEntry e = ledger.InitialiseValues(new CustLedgerEntry());
+				e.CustomerId = customer.Id;
+				e.TransactionTypeId = (byte)type;
+				e.Date = date;
+				e.DueDate = due;
+				e.Amount = amount;
+				e.RemainingAmount = remaining;
+				e.Positive = amount > 0;
+				e.IsOpen = remaining != 0;
+				e.Description = description;
+				ledger.Save(e);
+			};
+			entry(CustLedgerEntry.TransTypeEnum.Invoice, new DateTime(2030, 12, 1), null, 30m, 30m, "Invoice 901");
+			entry(CustLedgerEntry.TransTypeEnum.Invoice, new DateTime(2031, 1, 10), new DateTime(2031, 2, 9), 200m, 150m, "Invoice 902");
+			entry(CustLedgerEntry.TransTypeEnum.Payment, new DateTime(2031, 1, 20), null, -50m, 0m, "Payment 903");
+
+			XtraReport layout = new XtraReport();
+			DetailBand headerLine = BoundLine("", "CustomerCompanyName", "BalanceForward", "DaysPastDue_31_60", "DaysPastDue_Over90", "AmountDue");
+			DetailReportBand lines = new DetailReportBand { DataMember = "Lines" };
+			lines.Bands.Add(BoundLine("Lines.", "Description", "Amount", "Balance"));
+			layout.Bands.AddRange(new Band[] { headerLine, lines });
+			SaveLayout(XtraReportData.ReportTypeEnum.Statement, layout);
+
+			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt.StatementReportMngt", true);
+			string text = RunReport(() =>
+			{
+				using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
+					type.GetMethod("Print", new[] { typeof(Customer) }).Invoke(manager, new object[] { customer });
+			}, form =>
+			{
+				BrataTo.Reports.Sales.FrmStatementPrompt prompt = (BrataTo.Reports.Sales.FrmStatementPrompt)form;
+				prompt.dteStatementDate.DateTime = new DateTime(2031, 3, 31);
+				prompt.dteDateFrom.DateTime = new DateTime(2031, 1, 1);
+				prompt.dteDateTo.DateTime = new DateTime(2031, 1, 31);
+				prompt.cbxShowOpenTransactionsOnly.Checked = false;
+			});
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			// 30 brought forward; 150 open 50 days past due; 30 open 120 days past due; 180 due.
+			Assert.Contains(rows, r => r.Contains(customer.Name) && r.Contains("\t30") && r.Contains("\t150") && r.Contains("\t180"));
+			Assert.Contains(rows, r => r.Contains("Invoice 902") && r.Contains("200") && r.Contains("230"));
+			Assert.Contains(rows, r => r.Contains("Payment 903") && r.Contains("-50") && r.Contains("180"));
+			Assert.DoesNotContain(rows, r => r.Contains("Invoice 901"));
+		}
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using BrataTo.Entities;
+using BrataTo.Sales;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Customer jobs (JOBS.md C1: the customer's branches, employees and comments), driven through the
+	// customer screens of 001_BrataTo/src/Sales, checked in the company database.
+	public class SalesTests
+	{
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		static Customer NewCustomer()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("cust-") });
+			return customers.Save(customer);
+		}
+
+		static T Private<T>(object form, string field)
+		{
+			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		// C1 branches: the branch card opened on a new branch of the customer; the user types the branch and
+		// presses OK (SaveEntity).
+		[Fact]
+		public void BranchCardSavesNewBranches()
+		{
+			Customer customer = NewCustomer();
+			foreach (string name in new[] { "North", "South" })
+			{
+				using (var frm = new FrmCustomerBranchCard(new CustomerBranch { CustomerId = customer.Id }))
+				{
+					frm.Show();
+					frm.SelectedEntity.Name = name;
+					frm.SelectedEntity.Phone = "0299990000";
+					Assert.True(frm.SaveEntity());
+					frm.Close();
+				}
+			}
+			var saved = new CustomerBranchService().GetByCustomerId(customer.Id);
+			Assert.Equal(new[] { "North", "South" }, saved.Select(b => b.Name).OrderBy(n => n).ToArray());
+		}
+
+		// C1 employees: the customer's employee list; the user types employees into the grid's new row, each
+		// saved when the row is left, under the customer.
+		[Fact]
+		public void EmployeeListSavesTypedEmployees()
+		{
+			Customer customer = NewCustomer();
+			using (var frm = new FrmCustomerEmployeeList(customer))
+			{
+				frm.Show();
+				UltraGrid grid = Private<UltraGrid>(frm, "dgvEntityList");
+				var validation = Private<BrataTo.GridValidationMngt>(frm, "gridValidationMngt");
+				foreach (string name in new[] { "Ann", "Bob" })
+				{
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Name"].Value = name;
+					Assert.True(validation.SaveCurrentRow());
+				}
+				frm.Close();
+			}
+			var saved = new CustomerEmployeeService().GetByCustomerId(customer.Id);
+			Assert.Equal(new[] { "Ann", "Bob" }, saved.Select(e => e.Name).OrderBy(n => n).ToArray());
+		}
+
+		// C1 comments: the customer's comments window; two comments typed, an empty new row left out, OK.
+		[Fact]
+		public void CommentsWindowSavesComments()
+		{
+			Customer customer = NewCustomer();
+			using (var frm = new FrmCustomerComments(customer))
+			{
+				frm.Show();
+				foreach (string text in new[] { "Rang about order", "Sent catalogue", "" })
+				{
+					CustomerComment comment = frm.NewComment();
+					comment.Comment = text;
+					frm.EntityList.Add(comment);
+				}
+				Assert.True(frm.SaveComments());
+				frm.Close();
+			}
+			var query = new BrataTo.Data.Bases.CustomerCommentParameterBuilder();
+			query.AppendEquals(CustomerCommentColumn.CustomerId, customer.Id.ToString());
+			var saved = new CustomerCommentService().Find(query);
+			Assert.Equal(2, saved.Count);
+			Assert.All(saved, c => Assert.Equal(CustomerComment.CustomerTypeEnum.Customer, c.CustomerType));
+		}
+	}
+}
