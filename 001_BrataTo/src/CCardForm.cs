@@ -25,6 +25,8 @@ namespace BrataTo
         private bool _addingNew;
         private bool _dontSaveEntityInBindingSourceEvents;
         private bool _enableOnSetEnabledStatusOfEverything = true;
+        private bool _runBindingSourceEvents = true;
+        private CListForm _childListForm;
 
         public CCardForm()
         {
@@ -48,6 +50,26 @@ namespace BrataTo
                 _passedEntity = value;
                 if (value != null) _addingNew = value.IsNew;
             }
+        }
+
+        /// <summary>
+        /// While false, the card's binding source handlers (moving to another record) do nothing:
+        /// a list turns it off while it changes the records under an open card, a card while it
+        /// loads.
+        /// </summary>
+        public bool RunBindingSourceEvents
+        {
+            get { return _runBindingSourceEvents; }
+            set { _runBindingSourceEvents = value; }
+        }
+
+        /// <summary>
+        /// The list opened from this card to browse its records (its CalledFromCard is this card).
+        /// </summary>
+        public CListForm ChildListForm
+        {
+            get { return _childListForm; }
+            set { _childListForm = value; }
         }
 
         /// <summary>
@@ -142,7 +164,7 @@ namespace BrataTo
                         entityBindingSource.Position = index;
                     }
                 }
-                else if (_passedEntity != null && entityBindingSource.DataSource == null)
+                else if (_passedEntity != null && (entityBindingSource.DataSource == null || entityBindingSource.DataSource is Type))
                 {
                     entityBindingSource.DataSource = _passedEntity;
                 }
@@ -173,6 +195,7 @@ namespace BrataTo
 
         private void entityBindingSource_CurrentChanged(object sender, EventArgs e)
         {
+            if (!_runBindingSourceEvents) return;
             OnUpdateCurrentEntity(SelectedEntity);
         }
 
@@ -185,6 +208,17 @@ namespace BrataTo
         }
 
         protected virtual void OnUpdateCurrentEntity(EntityBase newCurrentEntity) { }
+
+        /// <summary>
+        /// Opens a list from this card to browse for its records: a record double-clicked there is
+        /// handed to this card (UpdateCurrentEntity).
+        /// </summary>
+        protected void OpenListForm(CListForm listForm)
+        {
+            _childListForm = listForm;
+            listForm.CalledFromCard = this;
+            FormMngt.ShowChildForm(this, listForm);
+        }
 
         /// <summary>
         /// Cards opened from a list with field filters clear them here when closed.

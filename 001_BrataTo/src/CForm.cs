@@ -118,6 +118,29 @@ namespace BrataTo
         /// </summary>
         protected virtual void OnSetToolTips() { }
 
+        /// <summary>
+        /// An information tooltip on the control, titled with its label's caption (less a trailing
+        /// colon), or with the control's own text when no label is given.
+        /// </summary>
+        public void SetControlToolTip(Control control, string toolTipText, string toolTipTitle)
+        {
+            UltraToolTipInfo info = new UltraToolTipInfo();
+            info.ToolTipText = toolTipText;
+            info.ToolTipTitle = toolTipTitle == null ? null : toolTipTitle.TrimEnd(':');
+            info.ToolTipImage = Infragistics.Win.ToolTipImage.Info;
+            ultraToolTipManager.SetUltraToolTip(control, info);
+        }
+
+        public void SetControlToolTip(Control control, string toolTipText)
+        {
+            SetControlToolTip(control, toolTipText, control.Text);
+        }
+
+        public void SetControlToolTip(Control control, string toolTipText, Control controlLabel)
+        {
+            SetControlToolTip(control, toolTipText, controlLabel.Text);
+        }
+
         public void SetSimpleTooltip(Control control, string toolTipText)
         {
             UltraToolTipInfo info = new UltraToolTipInfo();
@@ -271,6 +294,16 @@ namespace BrataTo
         protected void DisposeGridValidationMngt(GridValidationMngt gridValidationMngt)
         {
             if (gridValidationMngt != null) gridValidationMngt.Dispose();
+        }
+
+        /// <summary>
+        /// Stops (when it can be cancelled) and releases a background worker a form made.
+        /// </summary>
+        protected void DisposeBackgroundWorker(BackgroundWorker backgroundWorker)
+        {
+            if (backgroundWorker == null) return;
+            if (backgroundWorker.IsBusy && backgroundWorker.WorkerSupportsCancellation) backgroundWorker.CancelAsync();
+            backgroundWorker.Dispose();
         }
 
         protected void DisposeFormEventMngt(FormEventMngt formEventMngt)

@@ -36,6 +36,9 @@ namespace BrataTo
             if (old != null) control.DataBindings.Remove(old);
             Binding binding = new Binding(propertyName, bindingSource, dataMember, true,
                 control is CheckBox ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.OnValidation);
+            // The records' fields are CLR properties (nullable where optional), not DataRow columns: an
+            // emptied control writes null back, not DBNull.
+            binding.DataSourceNullValue = null;
             control.DataBindings.Add(binding);
             return binding;
         }

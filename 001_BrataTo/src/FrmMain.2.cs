@@ -29,6 +29,7 @@ using BrataTo.Tax;
 using BrataTo.Test;
 using BrataTo.Web;
 using BrataTo.ReportMngt;
+using BrataTo.Reports.Management;
 using BrataTo.AppWide;
 using BrataTo.Company;
 using BrataTo.ItemExport;

@@ -27,25 +27,25 @@ namespace BrataTo.Entities
 		/// </summary>
 		[EnumTextValue("ID")]
 		[ColumnEnum("ID", typeof(System.Int64), System.Data.DbType.Int64, false, false, false)]
-		Id = 0,
+		Id = 1,
 		[EnumTextValue("ItemID")]
 		[ColumnEnum("ItemID", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
-		ItemId = 1,
+		ItemId = 2,
 		[EnumTextValue("SizeID")]
 		[ColumnEnum("SizeID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
-		SizeId = 2,
+		SizeId = 3,
 		[EnumTextValue("ColourID")]
 		[ColumnEnum("ColourID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
-		ColourId = 3,
+		ColourId = 4,
 		[EnumTextValue("Barcode")]
 		[ColumnEnum("Barcode", typeof(System.String), System.Data.DbType.String, false, false, true, 50)]
-		Barcode = 4,
+		Barcode = 5,
 		/// <summary>
 		/// BrandId is nullable, so a barcode row can have no brand.
 		/// </summary>
 		[EnumTextValue("BrandID")]
 		[ColumnEnum("BrandID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
-		BrandId = 5,
+		BrandId = 6,
 	}//End enum
 
 	#endregion ItemBarcodeWithItemFieldsColumn Enum

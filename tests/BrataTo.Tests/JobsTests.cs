@@ -74,5 +74,34 @@ namespace BrataTo.Tests
 			var saved = new DespatchMethodService().GetAll().Where(m => names.Contains(m.Name)).ToList();
 			Assert.Equal(2, saved.Count);
 		}
+
+		// SC3: "Machine Models" opens FrmMachineModelList; the user types machine models into the grid's new row
+		// (an embroidery machine with its heads and stitch rate, a screen printer) and each row is saved when left.
+		[Fact]
+		public void MachineModelListSavesTypedModels()
+		{
+			string emb = Unique("emb-"), screen = Unique("scr-");
+			using (var frm = new BrataTo.Scheduling.FrmMachineModelList())
+			{
+				frm.Show();
+				UltraGrid grid = frm.DGVEntityList;
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = emb;
+				row.Cells["TypeId"].Value = (byte)MachineModel.MachineModelTypeEnum.Embroidery;
+				row.Cells["EmbHeadCount"].Value = 6;
+				row.Cells["EmbStitchesPerMin"].Value = 800;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = screen;
+				row.Cells["TypeId"].Value = (byte)MachineModel.MachineModelTypeEnum.ScreenPrinting;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			var saved = new MachineModelService().GetAll().Where(m => m.Name == emb || m.Name == screen).ToList();
+			Assert.Equal(2, saved.Count);
+			MachineModel embModel = saved.Single(m => m.Name == emb);
+			Assert.Equal(MachineModel.MachineModelTypeEnum.Embroidery, embModel.Type);
+			Assert.Equal(6, Convert.ToInt32(embModel.EmbHeadCount));
+		}
 	}
 }

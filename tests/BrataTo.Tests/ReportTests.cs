@@ -265,5 +265,101 @@ namespace BrataTo.Tests
 			Assert.Contains(rows, r => r.Contains("Payment 903") && r.Contains("-50") && r.Contains("180"));
 			Assert.DoesNotContain(rows, r => r.Contains("Invoice 901"));
 		}
+
+		[Fact]
+		public void ADesignedLayoutIsRefusedWithoutTheBoundCompanyNameOrWithScripts()
+		{
+			BrataTo.ReportMngt.XtraReportMngt checks = new BrataTo.ReportMngt.XtraReportMngt();
+			XtraReport layout = new XtraReport();
+			ReportHeaderBand header = new ReportHeaderBand();
+			layout.Bands.Add(header);
+			Assert.Equal(string.Format(BrataTo.ML.MLMsg.XReportError_DoesNotExist, "CompanyNameReportHeader"),
+				checks.CheckCompanyInfo(layout, XtraReportData.ReportTypeEnum.Statement));
+
+			XRLabel company = new XRLabel { Name = "CompanyNameReportHeader", Text = "Someone Else Pty Ltd" };
+			header.Controls.Add(company);
+			Assert.Equal(string.Format(BrataTo.ML.MLMsg.XReportError_IsNotBoundToDatasource, "CompanyNameReportHeader"),
+				checks.CheckCompanyInfo(layout, XtraReportData.ReportTypeEnum.Statement));
+
+			Assert.Null(checks.CheckReportForScripts(layout));
+			layout.ScriptsSource = "private void OnBeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) { }";
+			Assert.Equal(BrataTo.ML.MLMsg.XReportError_ScriptsCannotBeUsed, checks.CheckReportForScripts(layout));
+		}
+
+		[Fact]
+		public void JobByItemListsEachItemWithItsLinkedDecorationsAndTheUnlinkedOnesApart()
+		{
+			CustomerService customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("JobCust-") });
+			customers.Save(customer);
+			ItemService items = new ItemService();
+			Item polo = items.InitialiseValues(new Item { Code = Unique("JI-"), Name = Unique("Polo-"), BrandItemCode = Unique("PB-") });
+			items.Save(polo);
+			JobService jobs = new JobService();
+			Job job = jobs.InitialiseValues(new Job());
+			job.Type = (int)Job.JobType.Job;
+			job.CustomerId = customer.Id;
+			job.Description = Unique("Team shirts ");
+			jobs.Save(job);
+
+			JobItemService jobItems = new JobItemService();
+			Func<string, decimal, decimal, JobItem> addItem = (description, qty, amount) =>
+			{
+				JobItem i = jobItems.InitialiseValues(new JobItem());
+				i.JobId = job.Id;
+				i.ItemId = polo.Id;
+				i.Description = description;
+				i.Quantity = qty;
+				i.LineAmountExTax = amount;
+				i.LineAmountIncTax = amount * 1.1m;
+				jobItems.Save(i);
+				return i;
+			};
+			JobItem shirts = addItem("Shirts with logo", 12, 240m);
+			addItem("Plain caps", 5, 55m);
+			JobDecService jobDecs = new JobDecService();
+			Func<string, decimal, JobDec> addDec = (description, amount) =>
+			{
+				JobDec d = jobDecs.InitialiseValues(new JobDec());
+				d.JobId = job.Id;
+				d.Description = description;
+				d.Quantity = 12;
+				d.LineAmountExTax = amount;
+				d.LineAmountIncTax = amount * 1.1m;
+				jobDecs.Save(d);
+				return d;
+			};
+			JobDec logo = addDec("Left chest logo", 60m);
+			addDec("Setup charge", 35m);
+			new JobItemDecService().Save(new JobItemDec { JobId = job.Id, JobItemId = shirts.Id, JobDecId = logo.Id });
+
+			XtraReport layout = new XtraReport();
+			DetailReportBand withDecs = new DetailReportBand { DataMember = "ItemLinesWithDecs", Level = 0 };
+			withDecs.Bands.Add(BoundLine("ItemLinesWithDecs.", "Description", "Quantity", "LineAmountExTax"));
+			DetailReportBand linkedDecs = new DetailReportBand { DataMember = "ItemLinesWithDecs.LinkedDecLines" };
+			linkedDecs.Bands.Add(BoundLine("ItemLinesWithDecs.LinkedDecLines.", "Description", "LineAmountExTax"));
+			withDecs.Bands.Add(linkedDecs);
+			DetailReportBand withoutDecs = new DetailReportBand { DataMember = "ItemLinesWithoutDecs", Level = 1 };
+			withoutDecs.Bands.Add(BoundLine("ItemLinesWithoutDecs.", "Description", "Quantity", "LineAmountExTax"));
+			DetailReportBand unlinked = new DetailReportBand { DataMember = "UnlinkedDecLines", Level = 2 };
+			unlinked.Bands.Add(BoundLine("UnlinkedDecLines.", "Description", "LineAmountExTax"));
+			layout.Bands.AddRange(new Band[] { BoundLine("", "Customer", "Description"), withDecs, withoutDecs, unlinked });
+			SaveLayout(XtraReportData.ReportTypeEnum.JobByItem, layout);
+
+			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt.JobByItemXtraMngt", true);
+			string text = RunReport(() =>
+			{
+				using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
+					type.GetMethod("Print", new[] { typeof(Job) }).Invoke(manager, new object[] { job });
+			}, form => ((BrataTo.Reports.Jobs.FrmXtraJobByItemRptPrompt)form).cbxShowDecsLinked.Checked = true);
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			int shirtRow = Array.FindIndex(rows, r => r.Contains("Shirts with logo") && r.Contains("12") && r.Contains("240"));
+			Assert.True(shirtRow >= 0, text);
+			Assert.Contains("Left chest logo", rows[shirtRow + 1]);
+			Assert.Contains(rows, r => r.Contains("Plain caps") && r.Contains("55"));
+			Assert.Contains(rows, r => r.Contains("Setup charge") && r.Contains("35"));
+			Assert.Contains(rows, r => r.Contains(customer.Name));
+		}
 	}
 }

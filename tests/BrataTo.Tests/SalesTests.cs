@@ -41,8 +41,8 @@ namespace BrataTo.Tests
 				using (var frm = new FrmCustomerBranchCard(new CustomerBranch { CustomerId = customer.Id }))
 				{
 					frm.Show();
-					frm.SelectedEntity.Name = name;
-					frm.SelectedEntity.Phone = "0299990000";
+					Private<System.Windows.Forms.Control>(frm, "tbxName").Text = name;
+					Private<System.Windows.Forms.Control>(frm, "tbxPhone").Text = "0299990000";
 					Assert.True(frm.SaveEntity());
 					frm.Close();
 				}

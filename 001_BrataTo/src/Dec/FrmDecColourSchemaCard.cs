@@ -376,10 +376,10 @@ namespace BrataTo.Dec {
     private void dgvSchemaLine_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) {
       switch (GridMngt.BeforeRowsDeleted<DecColourSchemaLine>(
                         sender, e, MLRec.DecColourSchemaLine)) {
-        case BrataTo.FormUtils.GridMngt.RowsDeleteResult.Error:
+        case GridMngt.RowsDeleteResult.Error:
           LoadGridData();
           break;
-        case BrataTo.FormUtils.GridMngt.RowsDeleteResult.DeleteOK:
+        case GridMngt.RowsDeleteResult.DeleteOK:
           UpdateSequenceNumbers();
           break;
       }

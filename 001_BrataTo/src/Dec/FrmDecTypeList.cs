@@ -363,7 +363,7 @@ namespace BrataTo.Dec
                 return;
             }
 
-			FormMngt.ShowChildForm((CForm)new FrmDecTypeWebColourList(SelectedEntity), new bool?(true));
+			FormMngt.ShowChildForm((CForm)new FrmDecTypeWebColourList(SelectedEntity), true);
 		}
 
 		private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)

@@ -1,7 +1,7 @@
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Services.App_Code;
 
-namespace BrataTo.FormUtils
+namespace BrataTo
 {
     /// <summary>
     /// Grid helpers that hide the columns of a part of the program the company does not use: the

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities;
 using BrataTo.ML;
 
-namespace BrataTo.FormUtils
+namespace BrataTo
 {
     /// <summary>
     /// Grid helpers the windows share: deleting the selected rows' records (asked first, deleted in

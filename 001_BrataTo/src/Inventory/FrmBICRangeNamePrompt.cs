@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using BrataTo;
 using BrataTo.Entities;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Inventory
 {

@@ -9,6 +9,8 @@ namespace BrataTo.Inventory
    using BrataTo.ML;
    using BrataTo.Services;
    using Infragistics.Win.UltraWinGrid;
+   using BrataTo.FormUtils;
+   using BrataTo.Services.App_Code;
    using static BrataTo.Entities.UserSetup;
 
    /// <summary>

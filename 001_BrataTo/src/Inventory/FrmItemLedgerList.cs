@@ -17,6 +17,7 @@ using BrataTo.ML;
 using BrataTo;
 using System.Collections.Generic;
 using BrataTo.Export;
+using BrataTo.FormUtils;
 
 #endregion
 
@@ -260,7 +261,7 @@ namespace BrataTo.Inventory
         {
             // This instance is used only for its type and its export info.
             ItemLedger Cres = new ItemLedger();
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridExportSchema.GridEnum.ItemLedger, Cres.GetType(),Cres.GridExportInfoE));
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridExportSchema.GridEnum.ItemLedgerEntryList, Cres.GetType(),Cres.GridExportInfoE));
         }
         #endregion
 

@@ -16,6 +16,7 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using BrataTo.Services.App_Code;
 
 #endregion // using statements
 
@@ -154,7 +155,7 @@ namespace BrataTo.Inventory {
         }
 
         private void btnExport_Click(object sender, EventArgs e) {
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridExportSchema.GridEnum.ItemSearchCard, typeof(Item), new Item().GridExportInfoE));
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridExportSchema.GridEnum.ItemSearch, typeof(Item), new Item().GridExportInfoE));
         }
 
         private void egbImage_ExpandedStateChanging(object sender, System.ComponentModel.CancelEventArgs e) {

@@ -10,6 +10,7 @@ using BrataTo.FormUtils;
 using BrataTo.Services;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using BrataTo.Services.App_Code;
 
 #endregion
 

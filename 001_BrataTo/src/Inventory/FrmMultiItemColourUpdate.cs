@@ -11,6 +11,7 @@ namespace BrataTo.Inventory
     using BrataTo.Services;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinGrid;
+    using BrataTo.Services.App_Code;
 
     #endregion
 

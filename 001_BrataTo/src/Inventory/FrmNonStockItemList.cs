@@ -13,6 +13,8 @@ using BrataTo.Entities.App_Code;
 using BrataTo.Export;
 using BrataTo.ML;
 using BrataTo.Services;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 
 namespace BrataTo.Inventory
@@ -176,7 +178,7 @@ namespace BrataTo.Inventory
         private void Export()
         {
             var item = new BrataTo.Entities.Item();
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.ItemV2,
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.NonstockItemList,
                 typeof (BrataTo.Entities.Item), item.GridExportInfoE));
         }
 

@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using BrataTo.Entities.App_Code;
 
 
 namespace BrataTo.Inventory

@@ -49,7 +49,7 @@ namespace BrataTo.Inventory
         /// </summary>
         public override BrataTo.Entities.UserSetup.PermissionEnum Permissions
         {
-            get { return BrataTo.Entities.UserSetup.PermissionEnum.Modify; }
+            get { return BrataTo.Services.App_Code.StandardPermissions.ItemMngt; }
         }
         #endregion
 

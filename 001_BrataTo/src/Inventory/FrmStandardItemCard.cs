@@ -1,6 +1,8 @@
 using BrataTo.Services;
 using BrataTo.Entities;
 using BrataTo.ML;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Inventory
 {

@@ -18,6 +18,7 @@ using Eneter.Messaging.Threading.Dispatching;
 using Google.Protobuf;
 using Eneter.Messaging.MessagingSystems.MessagingSystemBase;
 using Eneter.Messaging.Infrastructure.Attachable;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Inventory
 {

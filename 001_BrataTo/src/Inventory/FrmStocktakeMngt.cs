@@ -8,6 +8,7 @@ using BrataTo.Services.App_Code;
 using BrataTo.ML;
 using BrataTo.Barcode;
 using BrataTo.Misc;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Inventory
 {

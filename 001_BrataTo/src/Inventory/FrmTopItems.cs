@@ -152,7 +152,7 @@ namespace BrataTo.Inventory
         {
             get
             {
-                return PermissionEnum.Read;
+                return BrataTo.Services.App_Code.StandardPermissions.SalesHistory;
             }
         }
 

@@ -4,14 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BrataTo.Services;
-using BrataTo.AppWide.Forms.Generic;
-using BrataTo.AppWide.Forms.ControlHelpers;
 using BrataTo.Entities;
 using BrataTo.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.AppWide;
-using BrataTo.AppWide.Forms.Exceptions;
 
 namespace BrataTo.Misc
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BrataTo.AppWide;
+using BrataTo.RecordMngt;
 
 namespace BrataTo.Misc {
     /*************************************/
@@ -97,7 +98,7 @@ namespace BrataTo.Misc {
             {
                 switch (e.UpdateType)
                 {
-                    case Entities.App_Code.EntityUpdateType.Insert:
+                    case Entities.App_Code.EntityUpdateType.Created:
                         // A repeated insert for an Id already in the list is skipped, so one
                         // record never gets two rows.
                         if (!this.EntityList.Exists(
@@ -105,7 +106,7 @@ namespace BrataTo.Misc {
                             { return(searchEntity.Id == modifiedEntity.Id); }))          // exits on find 
                                 entityBindingSource.Add(this.CopyEntity(modifiedEntity));
                         break;
-                    case Entities.App_Code.EntityUpdateType.Update:
+                    case Entities.App_Code.EntityUpdateType.Modified:
                         // The matching row is swapped in place, keeping its position. An update
                         // for an Id not in the list is treated as an insert.
                         int ixUpdate = EntityListF<Entities.Messaget>().FindIndex(
@@ -118,7 +119,7 @@ namespace BrataTo.Misc {
                         else
                             entityBindingSource.Add(this.CopyEntity(modifiedEntity));
                         break;
-                    case Entities.App_Code.EntityUpdateType.Delete:
+                    case Entities.App_Code.EntityUpdateType.Deleted:
                         // Deleting an Id that is not in the list does nothing.
                         int ixDelete = EntityListF<Entities.Messaget>().FindIndex(
                             delegate(Entities.Messaget searchDB)

@@ -7,7 +7,7 @@ namespace BrataTo.Misc {
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinGrid.UltraGrid dgvEntityList;
 
-        private RecordTrackingServiceBase entityService = new RecordTrackingService();
+        private RecordTrackingService entityService = new RecordTrackingService();
 
         public FrmRecordTrackingList() {
             InitializeComponent();

@@ -84,13 +84,13 @@ namespace BrataTo.Misc
                     FormMngt.ShowChildForm(new BrataTo.Sales.FrmCustomerMngt((int)entity.RecordId.Value), true);
                     break;
 
-                case Reminder.TypeEnum.Job:
+                case Reminder.TypeEnum.SalesOrder:
                     // Jobs and quotes are both loaded through JobService and differ only in the
                     // form that shows them.
                     FormMngt.ShowChildForm(new BrataTo.Jobs.FrmJobCard(Jobservice.GetById((int)entity.RecordId.Value)), true);
                     break;
 
-                case Reminder.TypeEnum.Quote:
+                case Reminder.TypeEnum.SalesQuote:
                     FormMngt.ShowChildForm(new BrataTo.Jobs.FrmQuoteCard(Jobservice.GetById((int)entity.RecordId.Value)), true);
                     break;
 

@@ -7,6 +7,8 @@ using Infragistics.Win.UltraWinGrid;
 using BrataTo.Jobs;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.Export;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 using static BrataTo.Entities.UserSetup;
 
 namespace BrataTo.Purch
@@ -151,7 +153,7 @@ namespace BrataTo.Purch
 
             Type objType = obj.GetType();
 
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.PurchaseJobRef, objType, new GridExportInfo()));
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.JobsForPurchaseOrders, objType, new GridExportInfo()));
 
         }
     }

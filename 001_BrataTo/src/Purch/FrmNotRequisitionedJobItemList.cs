@@ -17,7 +17,7 @@ namespace BrataTo.Purch
     {
         private NotRequisitionedJobItem CurrentEntity => entityBindingSource.Current as NotRequisitionedJobItem;
 
-        public override PermissionEnum Permissions => PermissionEnum.PurchRequisition;
+        public override PermissionEnum Permissions => PermissionEnum.PurchaseEntry;
 
         public FrmNotRequisitionedJobItemList(List<NotRequisitionedJobItem> notReqJobItemList)
         {
@@ -102,7 +102,7 @@ namespace BrataTo.Purch
 
             // A throwaway instance is created only to pass the entity type, so the export prompt
             // can map grid columns to that type's properties.
-            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridEnum.NotRequisitionedJobItem, entity.GetType(), new GridExportInfo()), true);
+            FormMngt.ShowChildForm(new FrmGridExportPrompt(this.dgvEntityList, GridEnum.NotRequisitionedJobItemList, entity.GetType(), new GridExportInfo()), true);
         }
 
         #endregion

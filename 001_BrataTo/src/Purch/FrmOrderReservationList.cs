@@ -6,6 +6,7 @@ using BrataTo.Misc;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {
@@ -82,7 +83,7 @@ namespace BrataTo.Purch
 
         public override Entities.UserSetup.PermissionEnum Permissions
         {
-            get { return Entities.UserSetup.PermissionEnum.OrderReservations; }
+            get { return Entities.UserSetup.PermissionEnum.PurchaseEntry; }
         }
 
 
@@ -210,7 +211,7 @@ namespace BrataTo.Purch
             OrderReservation entity = new OrderReservation();
             FormMngt.ShowChildForm(
                 new Export.FrmGridExportPrompt(dgvEntityList,
-                    GridExportSchema.GridEnum.JobItemList,
+                    GridExportSchema.GridEnum.OrderReservationlist,
                     entity.GetType(),
                     entity.GridExportInfoE),
                         true);

@@ -76,7 +76,7 @@ namespace BrataTo.Purch
 
         public override UserSetup.PermissionEnum Permissions
         {
-            get { return UserSetup.PermissionEnum.DataView | UserSetup.PermissionEnum.DataPrint; }
+            get { return UserSetup.PermissionEnum.PurchaseEntry; }
         }
 
         protected override void OnLoadData(EventArgs e)

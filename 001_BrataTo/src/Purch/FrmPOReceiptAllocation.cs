@@ -12,6 +12,8 @@ using BrataTo.Services;
 using BrataTo.Services.App_Code;
 using BrataTo.Data;
 using BrataTo.ML;
+using BrataTo.Entities.App_Code;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {
@@ -144,7 +146,7 @@ namespace BrataTo.Purch
             {                
                 // The screen allows reading and updating only, matching the grid, which allows no
                 // adds or deletes.
-                return PermissionEnum.Read | PermissionEnum.Update;
+                return PermissionEnum.PurchaseReceiving;
             }
         }
         #endregion

@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BrataTo.Export;
 using BrataTo.Entities;
 using BrataTo.Services;
+using BrataTo.Services.App_Code;
 using static BrataTo.Entities.GridExportSchema;
 
 namespace BrataTo.Purch
@@ -167,7 +168,7 @@ namespace BrataTo.Purch
         {
             // A blank entity is created only to supply its type and export info.
             PostedPurchReturnHeader entity = new PostedPurchReturnHeader();
-            FrmGridExportPrompt frm = new FrmGridExportPrompt(this.dgvEntityList, GridEnum.PurchaseHistoryList_pt, entity.GetType(), entity.GridExportInfoE);
+            FrmGridExportPrompt frm = new FrmGridExportPrompt(this.dgvEntityList, GridEnum.PostedPurchaseReturnList, entity.GetType(), entity.GridExportInfoE);
 
             FormMngt.ShowChildForm(frm, true);
         }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.ML;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {

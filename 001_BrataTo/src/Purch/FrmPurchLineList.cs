@@ -12,6 +12,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.AppWide;
 using BrataTo.Data;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Purch
 {
@@ -248,10 +250,10 @@ namespace BrataTo.Purch
             switch ((PurchaseHeader.PurchaseDocType) FormType)
             {
                 case PurchaseHeader.PurchaseDocType.Order:
-                    FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, BrataTo.Entities.GridExportSchema.GridEnum.PurchaseOrderHeaderLines, selectedGridExportSchema.GetType(), selectedGridExportSchema.GridExportInfoE), true);
+                    FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, BrataTo.Entities.GridExportSchema.GridEnum.PurchaseOrderLineList, selectedGridExportSchema.GetType(), selectedGridExportSchema.GridExportInfoE), true);
                     break;
                 case PurchaseHeader.PurchaseDocType.Return:
-                    FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, BrataTo.Entities.GridExportSchema.GridEnum.PurchaseReturnHeaderLines, selectedGridExportSchema.GetType(), selectedGridExportSchema.GridExportInfoE), true);
+                    FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, BrataTo.Entities.GridExportSchema.GridEnum.PurchaseReturnLineList, selectedGridExportSchema.GetType(), selectedGridExportSchema.GridExportInfoE), true);
                     break;
             }
         }

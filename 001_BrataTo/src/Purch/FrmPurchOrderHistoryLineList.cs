@@ -9,6 +9,8 @@ using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Export;
 using BrataTo.ML;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Purch
 {
@@ -262,7 +264,7 @@ namespace BrataTo.Purch
 			PurchOrderHistoryLine line = new PurchOrderHistoryLine();
 			FormMngt.ShowChildForm(
 				new FrmGridExportPrompt(dgvEntityList,
-					BrataTo.Entities.GridExportSchema.GridEnum.PurchOrderHistoryLine,
+					BrataTo.Entities.GridExportSchema.GridEnum.PurchaseOrderHistoryLineList,
 					line.GetType(),
 					line.GridExportInfoE),
 					true);

@@ -12,6 +12,8 @@ namespace BrataTo.Purch
 	using BrataTo.Services;
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinToolbars;
+	using BrataTo.FormUtils;
+	using BrataTo.Services.App_Code;
 	
 	/// <summary>
 	///		Provides the form UI for the posted PurchInvoiceHeader list.
@@ -217,7 +219,7 @@ namespace BrataTo.Purch
 		private void Export()
 		{
 			var receipt = new PurchInvoiceHeader();
-			FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.GridCarInspect, receipt.GetType(), receipt.GridExportInfoE));
+			FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.PostedPurchaseInvoiceList, receipt.GetType(), receipt.GridExportInfoE));
 		}
 
 

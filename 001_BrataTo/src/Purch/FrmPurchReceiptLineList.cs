@@ -15,6 +15,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.Misc;
 using BrataTo.Export;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Purch
 {
@@ -279,7 +281,7 @@ namespace BrataTo.Purch
         private void Export()
         {
             PurchReceiptLine p = new PurchReceiptLine();
-            FrmGridExportPrompt frm = new FrmGridExportPrompt(this.dgvEntityList, GridExportSchema.GridEnum.PurchReceiptLineGridExport, p.GetType(),
+            FrmGridExportPrompt frm = new FrmGridExportPrompt(this.dgvEntityList, GridExportSchema.GridEnum.PurchReceiptLineList, p.GetType(),
                 p.GridExportInfoE);
             FormMngt.ShowChildForm(frm, true);
         }

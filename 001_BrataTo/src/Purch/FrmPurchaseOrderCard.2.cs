@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using BrataTo.Misc;
 using BrataTo.ML;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {

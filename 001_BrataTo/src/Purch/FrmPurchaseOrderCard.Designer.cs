@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using BrataTo.Data;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {

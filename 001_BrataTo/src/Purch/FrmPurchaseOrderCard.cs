@@ -475,7 +475,7 @@ namespace BrataTo.Purch
 		/// </summary>
 		public override UserSetup.PermissionEnum Permissions
 		{
-			get { return UserSetup.PermissionEnum.Modify; }
+			get { return UserSetup.PermissionEnum.PurchaseEntry; }
 		}
 
 

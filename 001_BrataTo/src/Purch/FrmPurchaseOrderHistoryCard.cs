@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.FormUtils;
 using BrataTo.Data;
+using BrataTo.Services.App_Code;
 
 //NetTiers Custom Begin -> Add more using directives here
 

@@ -6,6 +6,8 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Data;
 using BrataTo.AppWide;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 using static BrataTo.Entities.GridExportSchema;
 
 namespace BrataTo.Purch
@@ -167,7 +169,7 @@ namespace BrataTo.Purch
       {
          // This instance is used only for its type and its export info.
          PurchOrderHistoryHeader exportEntity = new PurchOrderHistoryHeader();
-         FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(this.dgvEntityList, GridEnum.PurchOrderHistoryHeader, exportEntity.GetType(), exportEntity.GridExportInfoE), true);
+         FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(this.dgvEntityList, GridEnum.PurchaseOrderHistoryList, exportEntity.GetType(), exportEntity.GridExportInfoE), true);
       }
 
       #endregion
@@ -650,7 +652,7 @@ namespace BrataTo.Purch
          // 
          this.ultraToolbarsManager1.DesignerFlags = 1;
          this.ultraToolbarsManager1.DockWithinContainer = this;
-         this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.AppWide.CListForm);
+         this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CListForm);
          this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
          buttonTool1.SharedProps.Caption = "Open Card";
          buttonTool1.SharedProps.Shortcut = System.Windows.Forms.Shortcut.ShiftF6;

@@ -17,6 +17,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using BrataTo.FormUtils;
+using BrataTo.Services.App_Code;
 
 #endregion Using Directives
 
@@ -244,7 +246,7 @@ namespace BrataTo.Purch
             PostedPurchReturnLine schema = new PostedPurchReturnLine();
             // The new line is used only for its type and its export info. No row data is read from
             // it.
-            FrmGridExportPrompt frmexpprompt = new FrmGridExportPrompt(dgvEntityList, GridEnum.PostedPurchReturnLine, schema.GetType(), schema.GridExportInfoE);
+            FrmGridExportPrompt frmexpprompt = new FrmGridExportPrompt(dgvEntityList, GridEnum.PurchaseReturnLineList, schema.GetType(), schema.GridExportInfoE);
             FormMngt.ShowChildForm(frmexpprompt, true);
         }
 

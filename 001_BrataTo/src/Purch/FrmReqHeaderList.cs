@@ -17,6 +17,7 @@ using System.Web.Services;
 
 using System.Windows;
 using Infragistics.Win.UltraWinGrid;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {
@@ -84,7 +85,7 @@ namespace BrataTo.Purch
         {
             get
             {
-                return BrataTo.Entities.UserSetup.PermissionEnum.Procurement;
+                return BrataTo.Entities.UserSetup.PermissionEnum.PurchaseEntry;
             }
         }
 
@@ -162,7 +163,7 @@ namespace BrataTo.Purch
             // This blank entity only supplies its type and export info to the prompt. It is never
             // saved or bound.
             RequisitionHeader entity = new RequisitionHeader();
-            FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(this.dgvEntityList, BrataTo.Entities.GridExportSchema.GridEnum.RequisitionHeader, entity.GetType(), entity.GridExportInfoE), true);
+            FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(this.dgvEntityList, BrataTo.Entities.GridExportSchema.GridEnum.RequisitionList, entity.GetType(), entity.GridExportInfoE), true);
         }
 
         private void dgvEntityList_DoubleClickRow(object sender, DoubleClickRowEventArgs e)

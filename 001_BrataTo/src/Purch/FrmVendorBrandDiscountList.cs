@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using BrataTo.RecordMngt;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
+using BrataTo.FormUtils;
 
 namespace BrataTo.Purch
 {
@@ -98,7 +99,7 @@ namespace BrataTo.Purch
 
         public override UserSetup.PermissionEnum Permissions
         {
-            get { return UserSetup.PermissionEnum.Purchase; }
+            get { return UserSetup.PermissionEnum.PurchaseEntry; }
         }
 
         #endregion Properties

@@ -401,25 +401,15 @@ namespace BrataTo.RecordMngt
       return cardType == null ? null : (Form)Activator.CreateInstance(cardType, entity);
     }
 
-    /// <summary>Saves a new record: checked by its rules, then saved by its service; problems are shown.</summary>
+    /// <summary>
+    /// Saves a new record the way the program saves records (EntityMngt: checked by its rules,
+    /// saved by its service, problems shown, open windows told).
+    /// </summary>
     protected virtual bool SaveNewEntity(TEntity entity)
     {
-      try
-      {
-        entity.Validate();
-        if (!entity.IsValid)
-        {
-          ErrorBox.Show(MLMsg.RecordIsInvalidWithReason + " " + entity.Error);
-          return false;
-        }
-        EntityService.Save(entity);
-        return !entity.IsNew;
-      }
-      catch (Exception err)
-      {
-        ErrorBox.Show(MLMsg.ErrorWhileAddingNew + "  " + err.Message);
-        return false;
-      }
+      var entityBase = entity as EntityBase;
+      if (entityBase == null) return false;
+      return EntityMngt.Save(entityBase) == EntityMngt.SaveResult.Success && !entity.IsNew;
     }
 
     /// <summary>Puts a saved new record into the lists of its filter and tells the other managers.</summary>

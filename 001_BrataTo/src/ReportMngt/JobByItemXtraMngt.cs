@@ -248,7 +248,7 @@ namespace BrataTo.ReportMngt
             // After the base print work, the job records By Item as its last job report and is
             // saved.
             base.OnAfterPrint();
-            _job.LastJobReport = JobReportEnum.ByItem;
+            _job.LastJobReport = JobReportEnum.JobByItem;
             EntityMngt.Save(_job);
         }
         #endregion

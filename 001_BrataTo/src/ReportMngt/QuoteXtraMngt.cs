@@ -271,7 +271,7 @@ namespace BrataTo.ReportMngt
             // saved.
             base.OnAfterPrint();
             
-            _job.LastQuoteReport = QuoteReportEnum.Quote;
+            _job.LastQuoteReport = QuoteReportEnum.QuoteByItem;
             EntityMngt.Save(_job);
         }
         #endregion

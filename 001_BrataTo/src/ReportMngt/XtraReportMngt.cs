@@ -20,16 +20,17 @@ namespace BrataTo.ReportMngt
         /// </summary>
         public string CheckCompanyInfo(XtraReport report, XtraReportData.ReportTypeEnum reportType)
         {
-            using (XtraReportValidator validator = new XtraReportValidator())
-            {
-                string error = validator.CheckControl(report, XtraReportValidator.ReportBand.ReportHeader,
-                    "CompanyNameReportHeader", CompanyNameField);
-                if (!string.IsNullOrEmpty(error)) return error;
-                if (report.Bands.GetBandByType(typeof(PageHeaderBand)) != null)
-                    error = validator.CheckControl(report, XtraReportValidator.ReportBand.PageHeader,
-                        "CompanyNamePageHeader", CompanyNameField);
-                return error;
-            }
+            // The validator's Dispose/finalizer only close its handle (zero here) through Kernel32,
+            // which Mono lacks; it holds nothing else, so it is not disposed or finalized.
+            XtraReportValidator validator = new XtraReportValidator();
+            GC.SuppressFinalize(validator);
+            string error = validator.CheckControl(report, XtraReportValidator.ReportBand.ReportHeader,
+                "CompanyNameReportHeader", CompanyNameField);
+            if (!string.IsNullOrEmpty(error)) return error;
+            if (report.Bands.GetBandByType(typeof(PageHeaderBand)) != null)
+                error = validator.CheckControl(report, XtraReportValidator.ReportBand.PageHeader,
+                    "CompanyNamePageHeader", CompanyNameField);
+            return error;
         }
 
         /// <summary>

@@ -200,7 +200,7 @@ namespace BrataTo.Scheduling
                 return;
             // Embroidery models show the speed rating as a plain number. All other types show it
             // as a percentage.
-            if (entity.Type == MachineModel.MachineModelTypeEnum.EMB)
+            if (entity.Type == MachineModel.MachineModelTypeEnum.Embroidery)
             {
                 string formatString = "N";
                 // Editors are cached by format string, so every row with the same format shares
@@ -215,7 +215,7 @@ namespace BrataTo.Scheduling
                 e.Row.Cells["SpeedRating"].Editor = formatedEditor;
                 // The data filter is set on the shared cached "0%" editor, so it applies to every
                 // non-embroidery row using that editor.
-                e.Row.Cells["SpeedRating"].Editor.DataFilter = new DecimalDataFilter(0, true, false);
+                formatedEditor.DataFilter = new DecimalDataFilter(0, true, false);
             }
             // Each row gets its own design type list, built from that row's PriceCalcType, so rows
             // with different price types offer different choices.

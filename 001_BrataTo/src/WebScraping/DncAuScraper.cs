@@ -6,7 +6,6 @@ using HtmlAgilityPack;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using ScrapySharp.Extensions;
-using ScrapySharp.Network;
 
 namespace BrataTo.WebScraping
 {

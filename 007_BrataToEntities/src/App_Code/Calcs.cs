@@ -86,6 +86,14 @@ namespace BrataTo.Entities.App_Code
 			return stringInput ?? string.Empty;
 		}
 
+		/// <summary>
+		/// The number as text without trailing zeros (12.5000 -> "12.5", 3.0000 -> "3").
+		/// </summary>
+		public static string ReturnStringForDecimal(decimal decInput)
+		{
+			return decInput.ToString("0.############");
+		}
+
 		public static int GetColumnLength(object dataObject, string columnName)
 		{
 			int columnLength = 0;

@@ -288,9 +288,10 @@ namespace Infragistics.Win.UltraWinEditors
                         if (d > MaxDate) d = MaxDate;
                         base.Value = d;
                     }
+                    // Raised while still setting, so an empty value is not taken for a user's pick.
+                    OnValueChanged(EventArgs.Empty);
                 }
                 finally { _setting = false; }
-                OnValueChanged(EventArgs.Empty);
             }
         }
 

@@ -413,6 +413,7 @@ namespace Infragistics.Win
     {
         public EmbeddableEditorBase() { }
         public EmbeddableEditorBase(DefaultEditorOwner owner) { Owner = owner; }
+        public object DataFilter { get; set; }
         public DefaultEditorOwner Owner { get; }
         public void Dispose() { }
         public object Value { get; set; }

@@ -42,7 +42,7 @@ namespace BrataTo.Reports.Dec
             DecTypemngt.PopulateComboBox(cmbDecType, deleted: false, refresh: true);
 
             // Only employees with operator access are listed here.
-            CompanyEmployeemngt.PopulateComboBox(cmbOperator, EmployeeAccess: Entities.CompanyEmployee.EmployeeAccess.Production, deleted: false, refresh: true);
+            CompanyEmployeemngt.PopulateComboBox(cmbOperator, false, false, true, Entities.CompanyEmployee.EmployeeAccess.Production);
 
             base.OnLoad(e);
         }

@@ -1,0 +1,15 @@
+// Members of DecTypeWebColourService the decoration type web colour list uses (001 Dec/FrmDecTypeWebColourList).
+using BrataTo.Data;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    public partial class DecTypeWebColourService
+    {
+        /// <summary>The web colours of one decoration type.</summary>
+        public virtual TList<DecTypeWebColour> GetByDecTypeId(int _decTypeId)
+        {
+            return DataRepository.DecTypeWebColourProvider.GetByDecTypeId(CurrentTransaction, _decTypeId);
+        }
+    }
+}
