@@ -476,7 +476,8 @@ namespace BrataTo
                     _lastToolTipElement = null;
                 }
 
-                CloseHandle(handle);
+                if (handle != default(nint))
+                    CloseHandle(handle);
                 _cForm = null;
                 _form = null;
                 handle = IntPtr.Zero;

@@ -39,19 +39,18 @@ namespace BrataTo.Tests
 			return item;
 		}
 
+		// Adjusting stock (the job card's "Adjust Inventory Level"): FrmAdjustSKUInvLevel shows the level on hand,
+		// the user types the new level and presses OK; the item search's stock grid then shows it per size and colour.
 		[Fact]
 		public void AdjustingStockShowsInTheSizeColourMatrix()
 		{
 			Item item = NewItem(out Sizet small, out Sizet large, out Colour red);
-			var items = new ItemService();
+			new ItemService().AdjustInventoryLevel(item.Id, 4m, DateTime.Today, large.Id, red.Id);
 
-			// FrmAdjustSKUInvLevel posts the difference between the new and the current level.
-			items.AdjustInventoryLevel(item.Id, 5m, DateTime.Today, small.Id, red.Id);
-			items.AdjustInventoryLevel(item.Id, -2m, DateTime.Today, small.Id, red.Id);
-			items.AdjustInventoryLevel(item.Id, 4m, DateTime.Today, large.Id, red.Id);
-			Assert.Equal(3m, items.GetQtyInStock(item.Id, small.Id, red.Id));
+			AdjustThroughTheScreen(item.Id, red.Id, small.Id, "5");
+			Assert.Equal("5", AdjustThroughTheScreen(item.Id, red.Id, small.Id, "3"));
+			Assert.Equal(3m, new ItemService().GetQtyInStock(item.Id, small.Id, red.Id));
 
-			// The item search screen's stock grid.
 			using (var grid = new UltraGrid())
 			{
 				var mngt = new InventoryLevelMngt(grid);
@@ -61,6 +60,50 @@ namespace BrataTo.Tests
 				Assert.Equal(3m, Convert.ToDecimal(grid.Rows[0].Cells[small.Id.ToString()].Value));
 				Assert.Equal(4m, Convert.ToDecimal(grid.Rows[0].Cells[large.Id.ToString()].Value));
 			}
+		}
+
+		// Opens the adjustment screen, types the new level, presses OK; returns the level the screen showed.
+		static string AdjustThroughTheScreen(int itemId, int colourId, int sizeId, string newLevel)
+		{
+			using (var form = new FrmAdjustSKUInvLevel(itemId, colourId, sizeId))
+			{
+				form.Show();
+				Application.DoEvents();
+				string shown = Control<Control>(form, "tbxCurrInvLevel").Text;
+				Control<Control>(form, "tbxNewInventoryLevel").Text = newLevel;
+				Control<Button>(form, "btnOK").PerformClick();
+				Application.DoEvents();
+				return shown;
+			}
+		}
+
+		static T Control<T>(Form form, string name) where T : class
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		// Stock journal (I5): a line typed into FrmInvJnl is posted to the item ledger by "Process Line".
+		[Fact]
+		public void ProcessingAJournalLinePostsItToStock()
+		{
+			Item item = NewItem(out Sizet small, out Sizet large, out Colour red);
+			using (var form = new FrmInvJnl())
+			{
+				form.Show();
+				Application.DoEvents();
+				var lines = Control<BindingSource>(form, "jnlLineBindingSource");
+				var line = (JnlLine)lines.AddNew();
+				line.ItemID = item.Id;
+				line.SizeID = large.Id;
+				line.ColourID = red.Id;
+				line.Quantity = 7m;
+				lines.EndEdit();
+				lines.Position = lines.IndexOf(line);
+
+				Control<Button>(form, "btnProcessLine").PerformClick();
+				Assert.Equal(0, lines.Count);
+			}
+			Assert.Equal(7m, new ItemService().GetQtyInStock(item.Id, large.Id, red.Id));
 		}
 
 		// Stocktake (I6) with the Android scanner's TCP link: the stocktake card listens, a device on this machine sends a scan
@@ -87,7 +130,6 @@ namespace BrataTo.Tests
 				Application.DoEvents();
 				var toolbars = (UltraToolbarsManager)typeof(FrmStocktakeCard).GetField("ultraToolbarsManager1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(card);
 				toolbars.Tools["Start Listening"].PerformClick();
-				var dbg = typeof(FrmStocktakeCard).GetMethod("ScanBarcodeFromDevice", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(card, new object[] { new DeviceFromMessage { Stocktakebarcode = new StocktakeBarcode { Barcode = barcode, Quantity = 0 } } });
 
 				var scan = new DeviceFromMessage { Type = DeviceFromMessage.Types.DMessageType.StocktakeBarcode, Stocktakebarcode = new StocktakeBarcode { Barcode = barcode, Quantity = 3 } };
 				Task<DeviceToMessage> device = Task.Run(() => SendFromDevice(FrmStocktakeCard.GetLocalIPAddress(), scan));

@@ -103,5 +103,117 @@ namespace BrataTo.Tests
 			Assert.Equal(MachineModel.MachineModelTypeEnum.Embroidery, embModel.Type);
 			Assert.Equal(6, Convert.ToInt32(embModel.EmbHeadCount));
 		}
+
+		// D4: "Decoration Position List" opens FrmDecPosList; positions typed into the grid's new row are saved
+		// when the row is left.
+		[Fact]
+		public void DecPosListSavesTypedPositions()
+		{
+			string[] names = { Unique("pos-"), Unique("pos-") };
+			using (var frm = new BrataTo.Dec.FrmDecPosList())
+			{
+				frm.Show();
+				UltraGrid grid = frm.DGVEntityList;
+				foreach (string name in names)
+				{
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Description"].Value = name;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
+				frm.Close();
+			}
+			Assert.Equal(2, new DecPositionService().GetAll().Count(p => names.Contains(p.Description)));
+		}
+
+		// J5: "Job History" (here from a customer) opens FrmJobHistoryList on the customer's jobs in history;
+		// a double-click opens FrmJobHistoryCard on the job.
+		[Fact]
+		public void JobHistoryListShowsTheCustomersJobs()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("jh-cust-") }));
+			var history = new JobHistoryService();
+			foreach (string description in new[] { "First job", "Second job" })
+				history.Save(history.InitialiseValues(new JobHistory { CustomerId = customer.Id, Description = description, JobNumber = 900 }));
+			using (var frm = new BrataTo.Jobs.FrmJobHistoryList(customer))
+			{
+				frm.Show();
+				Assert.Equal(2, frm.DGVEntityList.Rows.Count);
+				JobHistory first = frm.EntityListF<JobHistory>()[0];
+				Assert.Equal(customer.Name, first.CustomerNameC);
+				using (var card = new BrataTo.Jobs.FrmJobHistoryCard(first))
+				{
+					card.Show();
+					Assert.Equal(first.Description, card.Controls.Find("tbxDescription", true)[0].Text);
+					card.Close();
+				}
+				frm.Close();
+			}
+		}
+
+		// An open job (sales order, not invoiced) for a new customer, as the job card saves it.
+		static Job NewOpenJob(string description, DateTime required)
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("job-cust-") }));
+			var jobs = new JobService();
+			Job job = jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = description, RequiredDate = required });
+			return jobs.Save(job);
+		}
+
+		// J1: "Outstanding Job Overview" from the dashboard's "Overdue" row opens FrmOutstandingJobOverview(Overdue):
+		// the open jobs required before today, not those due later.
+		[Fact]
+		public void OutstandingJobOverviewShowsOverdueJobs()
+		{
+			Job late = NewOpenJob(Unique("late-"), DateTime.Today.AddDays(-3));
+			Job later = NewOpenJob(Unique("later-"), DateTime.Today.AddDays(5));
+			using (var frm = new BrataTo.Jobs.FrmOutstandingJobOverview(BrataTo.Entities.App_Code.JobSummaryType.Overdue))
+			{
+				frm.Show();
+				var shown = frm.EntityListF<Job>();
+				Assert.Contains(shown, j => j.Id == late.Id);
+				Assert.DoesNotContain(shown, j => j.Id == later.Id);
+				frm.Close();
+			}
+		}
+
+		// J4: "Job Processing Lines List" opens FrmDecorationProcessingByDec on the released lines still to do; the
+		// quantity done is typed into a line and saved when the row is left; a finished line leaves the list.
+		[Fact]
+		public void ProcessingByDesignRecordsTheQuantityDone()
+		{
+			Job job = NewOpenJob(Unique("proc-"), DateTime.Today.AddDays(2));
+			var lines = new JobProcessingLineService();
+			JobProcessingLine line = lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, Quantity = 10m, QuantityComplete = 0m, Released = true, DecDescription = "Logo" }));
+			using (var frm = new BrataTo.Jobs.FrmDecorationProcessingByDec())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((JobProcessingLine)r.ListObject).Id == line.Id);
+				Assert.Equal(job.Number, ((JobProcessingLine)row.ListObject).JobNumberC);
+				frm.DGVEntityList.ActiveRow = row;
+				row.Cells["QuantityComplete"].Value = 4m;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			Assert.Equal(4m, lines.GetById(line.Id).QuantityComplete);
+		}
+
+		// J6: "Job Packing" opens FrmJobPackingList on the open jobs; ticking Packed saves the job when the row is left.
+		[Fact]
+		public void JobPackingListMarksJobsPacked()
+		{
+			Job job = NewOpenJob(Unique("pack-"), DateTime.Today.AddDays(1));
+			using (var frm = new BrataTo.Jobs.FrmJobPackingList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == job.Id);
+				frm.DGVEntityList.ActiveRow = row;
+				row.Cells["IsPacked"].Value = true;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			Assert.True(new JobService().GetById(job.Id).IsPacked);
+		}
 	}
 }

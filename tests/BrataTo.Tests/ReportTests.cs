@@ -35,6 +35,7 @@ namespace BrataTo.Tests
 		{
 			string text = null;
 			Exception error = null;
+			System.Text.StringBuilder others = new System.Text.StringBuilder();
 			Thread thread = new Thread(() =>
 			{
 				try
@@ -45,18 +46,28 @@ namespace BrataTo.Tests
 					{
 						foreach (Form form in Application.OpenForms)
 						{
-							if (!prompted && form is CRepPromptForm && form.Visible)
+							if (!form.Visible) continue;
+							if (!prompted && form is CRepPromptForm)
 							{
 								prompted = true;
-								fill(form);
+								try { fill(form); } catch (Exception ex) { error = ex; }
 								((CRepPromptForm)form).btnPreview.PerformClick();
 								return;
 							}
 							Control[] box = form.Controls.Find("ReportText", false);
-							if (box.Length > 0 && form.Visible)
+							if (box.Length > 0)
 							{
 								text = box[0].Text;
 								timer.Stop();
+								form.Close();
+								return;
+							}
+							if (!(form is CRepPromptForm))
+							{
+								// Any other window (a message) is noted and closed so the run goes on.
+								others.Append(form.GetType().Name + " '" + form.Text + "':");
+								foreach (Control c in form.Controls) others.Append(" " + c.Text);
+								others.AppendLine();
 								form.Close();
 								return;
 							}
@@ -73,10 +84,9 @@ namespace BrataTo.Tests
 			});
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the report did not finish");
-			if (error != null) throw new Exception("report failed", error);
-			Assert.NotNull(text);
-			File.AppendAllText("/tmp/rep_preview.txt", "=====\n" + text);
+			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the report did not finish; other windows: " + others);
+			if (error != null) throw new Exception("report failed; other windows: " + others, error);
+			Assert.True(text != null, "no preview; other windows: " + others);
 			return text;
 		}
 
@@ -333,7 +343,10 @@ namespace BrataTo.Tests
 			addDec("Setup charge", 35m);
 			new JobItemDecService().Save(new JobItemDec { JobId = job.Id, JobItemId = shirts.Id, JobDecId = logo.Id });
 
+			// The job sheet layouts carry the parameters the manager sets from the prompt.
 			XtraReport layout = new XtraReport();
+			foreach (string name in new[] { "combItemDecPrices", "hideInternalNote", "HideExternalNote", "showTerms", "showSignOff", "showBankDetails", "hideTotals", "hidePrices" })
+				layout.Parameters.Add(new Parameter { Name = name, Type = typeof(bool), Value = false });
 			DetailReportBand withDecs = new DetailReportBand { DataMember = "ItemLinesWithDecs", Level = 0 };
 			withDecs.Bands.Add(BoundLine("ItemLinesWithDecs.", "Description", "Quantity", "LineAmountExTax"));
 			DetailReportBand linkedDecs = new DetailReportBand { DataMember = "ItemLinesWithDecs.LinkedDecLines" };
@@ -360,6 +373,49 @@ namespace BrataTo.Tests
 			Assert.Contains(rows, r => r.Contains("Plain caps") && r.Contains("55"));
 			Assert.Contains(rows, r => r.Contains("Setup charge") && r.Contains("35"));
 			Assert.Contains(rows, r => r.Contains(customer.Name));
+		}
+
+		[Fact]
+		public void QuoteListsItsItemLinesWithTheirPricesAndTheValidToDate()
+		{
+			CustomerService customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("QuoteCust-") });
+			customers.Save(customer);
+			JobService jobs = new JobService();
+			Job quote = jobs.InitialiseValues(new Job());
+			quote.Type = (int)Job.JobType.Quote;
+			quote.CustomerId = customer.Id;
+			quote.ValidToDate = new DateTime(2031, 6, 30);
+			jobs.Save(quote);
+			JobItemService jobItems = new JobItemService();
+			foreach (var line in new[] { Tuple.Create("Hoodies", 20m, 700m), Tuple.Create("Beanies", 8m, 96m) })
+			{
+				JobItem i = jobItems.InitialiseValues(new JobItem());
+				i.JobId = quote.Id;
+				i.Description = line.Item1;
+				i.Quantity = line.Item2;
+				i.LineAmountExTax = line.Item3;
+				jobItems.Save(i);
+			}
+
+			XtraReport layout = new XtraReport();
+			foreach (string name in new[] { "combItemDecPrices", "hideInternalNote", "hideExternalNote", "addTerms", "showSignoff", "showBankDetails", "hideTotals", "showMainMessage" })
+				layout.Parameters.Add(new Parameter { Name = name, Type = typeof(bool), Value = false });
+			DetailReportBand lines = new DetailReportBand { DataMember = "ItemLinesWithoutDecs" };
+			lines.Bands.Add(BoundLine("ItemLinesWithoutDecs.", "Description", "Quantity", "LineAmountExTax"));
+			layout.Bands.AddRange(new Band[] { BoundLine("", "Customer", "ValidToDate"), lines });
+			SaveLayout(XtraReportData.ReportTypeEnum.Quote, layout);
+
+			string text = RunReport(() =>
+			{
+				using (BrataTo.ReportMngt.QuoteXtraMngt manager = new BrataTo.ReportMngt.QuoteXtraMngt())
+					manager.Print(quote);
+			}, form => { });
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			Assert.Contains(rows, r => r.Contains(customer.Name) && r.Contains("2031"));
+			Assert.Contains(rows, r => r.Contains("Hoodies") && r.Contains("20") && r.Contains("700"));
+			Assert.Contains(rows, r => r.Contains("Beanies") && r.Contains("8") && r.Contains("96"));
 		}
 	}
 }

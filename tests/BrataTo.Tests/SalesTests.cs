@@ -18,6 +18,8 @@ namespace BrataTo.Tests
 			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
+		static SalesTests() { BrataTo.Logging.LogPath = "/tmp/salestests.log"; }
+
 		static Customer NewCustomer()
 		{
 			var customers = new CustomerService();
@@ -28,6 +30,14 @@ namespace BrataTo.Tests
 		static T Private<T>(object form, string field)
 		{
 			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		// Typing into a bound box and leaving it: the binding writes the text to the record.
+		static void Type(System.Windows.Forms.Control box, string text)
+		{
+			box.Text = text;
+			foreach (System.Windows.Forms.Binding binding in box.DataBindings)
+				binding.WriteValue();
 		}
 
 		// C1 branches: the branch card opened on a new branch of the customer; the user types the branch and
@@ -41,8 +51,8 @@ namespace BrataTo.Tests
 				using (var frm = new FrmCustomerBranchCard(new CustomerBranch { CustomerId = customer.Id }))
 				{
 					frm.Show();
-					Private<System.Windows.Forms.Control>(frm, "tbxName").Text = name;
-					Private<System.Windows.Forms.Control>(frm, "tbxPhone").Text = "0299990000";
+					Type(Private<System.Windows.Forms.Control>(frm, "tbxName"), name);
+					Type(Private<System.Windows.Forms.Control>(frm, "tbxPhone"), "0299990000");
 					Assert.True(frm.SaveEntity());
 					frm.Close();
 				}
@@ -66,7 +76,14 @@ namespace BrataTo.Tests
 				{
 					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Name"].Value = name;
-					Assert.True(validation.SaveCurrentRow());
+					var emp = (CustomerEmployee)row.ListObject;
+					string boxText = null;
+					var timer = new System.Windows.Forms.Timer { Interval = 500 };
+					timer.Tick += (s2, e2) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) { boxText = f.Text; foreach (System.Windows.Forms.Control c in f.Controls) boxText += " | " + c.Text; foreach (var fi in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)) boxText += " || " + fi.Name + "=" + fi.GetValue(f); f.Close(); timer.Stop(); return; } };
+					timer.Start();
+					bool rowSaved = validation.SaveCurrentRow();
+					timer.Stop();
+					Assert.True(rowSaved, boxText);
 				}
 				frm.Close();
 			}

@@ -287,7 +287,7 @@ namespace BrataTo.Company {
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Company.CCardForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.CCardForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedPropsInternal.Caption = "MenuMain";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

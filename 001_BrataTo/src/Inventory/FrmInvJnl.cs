@@ -208,7 +208,21 @@ namespace BrataTo.Inventory
 
         private void ProcessLine()
         {
+            // Posts the current journal line to the item ledger: a line for a job as that job's
+            // document, any other line as a stock adjustment; the posted line leaves the journal.
+            dgvJnl.UpdateData();
+            JnlLine line = CurrentJnlLine;
+            if (line == null || !line.ItemID.HasValue || line.Quantity == 0)
+                return;
 
+            DateTime postingDate = line.PostingDate ?? DateTime.Today;
+            if (line.JobID.HasValue)
+                ItemServ.PostItemLedgerEntry(line.ItemID.Value, line.SizeID, line.ColourID, line.Quantity, postingDate, ItemLedger.DocTypeEnum.Job, line.JobID.Value, line.JobItemID);
+            else
+                ItemServ.AdjustInventoryLevel(line.ItemID.Value, line.Quantity, postingDate, line.SizeID, line.ColourID);
+
+            jnlLineBindingSource.Remove(line);
+            RaiseInventoryLevelChange(line.ItemID, line.SizeID, line.ColourID, ItemServ.GetQtyInStock(line.ItemID.Value, line.SizeID, line.ColourID));
         }
 
         #region Designer

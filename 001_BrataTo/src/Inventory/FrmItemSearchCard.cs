@@ -123,7 +123,7 @@ namespace BrataTo.Inventory {
 
         private void InitControls() {
             ControlMngt.UltraGridNonEditable(ref dgvEntityList);
-            GridMngt.HideColumnIfNotWebEnabled(dgvEntityList, ItemColumn.IsLiveOnWeb.ToString(), ItemColumn.IsVisibleOnWeb.ToString(), ItemColumn.RetailPriceWeb.ToString());
+            GridMngt.HideColumnIfNotWebEnabled(dgvEntityList, ItemColumn.WebItem.ToString());
 
             ControlMngt.UltraGridNonEditable(ref dgvSizeColourInvLevelList);
         }

@@ -1252,7 +1252,7 @@ namespace BrataTo.Inventory
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Inventory.CListForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.CListForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedProps.Caption = "ItemMenu";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars

@@ -721,7 +721,7 @@ namespace BrataTo.Jobs
                 entityBindingSource.SuppressOnRecordModifiedEvents = true;
                 string errMsg = EntityService.ConvertQuoteToOrder(SelectedEntity, true, JobItemList, JobDecList);
 
-                BrataTo.Entities.App_Code.EntityMngt.UpdateForms(SelectedEntity);
+                EntityMngt.UpdateForms(SelectedEntity);
 
                 DontSaveEntityInBindingSourceEvents = false;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
-using BrataTo.DefaultValueHelper;
 using BrataTo.Services;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

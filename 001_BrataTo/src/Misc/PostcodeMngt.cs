@@ -3,7 +3,6 @@ using FileHelpers;
 using BrataTo.Services;
 using BrataTo.Entities.App_Code;
 using BrataTo.Entities;
-using BrataTo.Services.LogMngt;
 
 namespace BrataTo.Misc
 {

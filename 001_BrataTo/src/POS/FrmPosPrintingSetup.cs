@@ -224,14 +224,14 @@ namespace BrataTo.POS
 
         private void LoadPreTextList()
         {
-            PreTextList = lineService.GetByType(PosPrintingLine.TypeEnum.PRE_TEXT);
+            PreTextList = lineService.GetByType(PosPrintingLine.TypeEnum.Pretext);
             // Lists are sorted by SortOrder on load so the grids start in print order.
             PreTextList.Sort("SortOrder");
         }
 
         private void LoadPostTextList()
         {
-            PostTextList = lineService.GetByType(PosPrintingLine.TypeEnum.POST_TEXT);
+            PostTextList = lineService.GetByType(PosPrintingLine.TypeEnum.Posttext);
             PostTextList.Sort("SortOrder");
         }
 
@@ -394,13 +394,13 @@ namespace BrataTo.POS
             // New rows get their Type from the grid they were added in. This keeps the row in this
             // list when it is saved and when GetByType reloads it.
             PosPrintingLine p = (PosPrintingLine)e.Row.ListObject;
-            p.Type = PosPrintingLine.TypeEnum.POST_TEXT;
+            p.Type = PosPrintingLine.TypeEnum.Posttext;
         }
 
         private void dgvPreTextList_AfterRowInsert(object sender, RowEventArgs e)
         {
             PosPrintingLine p = (PosPrintingLine)e.Row.ListObject;
-            p.Type = PosPrintingLine.TypeEnum.PRE_TEXT;
+            p.Type = PosPrintingLine.TypeEnum.Pretext;
         }
 
         private void dgvPosttextList_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)

@@ -1659,7 +1659,7 @@ namespace BrataTo.Purch
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.CustomControls.CCardForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.CCardForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             PopupMenuTool1.SharedPropsInternal.Caption = "Purch Return Menu";
             PopupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace BrataTo.Version
 {
-    partial class FrmVersionChanges : global::BrataTo.AppWide.CForm
+    partial class FrmVersionChanges : global::BrataTo.CForm
     {
         /// <summary>
         /// Required designer variable.

@@ -145,9 +145,9 @@ namespace BrataTo.Web
         /// </summary>
         protected override int OnSave(EventArgs e)
         {
-            int resultCode = EntityMngt.Save(SelectedWebstore);
+            int resultCode = (int)EntityMngt.Save(SelectedWebstore);
             if (resultCode != 0) return resultCode;
-            resultCode = EntityMngt.Save(SelectedEntity);
+            resultCode = (int)EntityMngt.Save(SelectedEntity);
             if (resultCode != 0) return resultCode;
             return base.OnSave(e);
         }
@@ -158,7 +158,7 @@ namespace BrataTo.Web
         /// </summary>
         protected override int OnExtraSave(EventArgs e)
         {
-            int resultCode = EntityMngt.Save(SelectedWebstore);
+            int resultCode = (int)EntityMngt.Save(SelectedWebstore);
             if (resultCode != 0) return resultCode;
             return base.OnExtraSave(e);
         }

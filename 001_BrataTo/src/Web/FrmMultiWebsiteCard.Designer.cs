@@ -1688,7 +1688,7 @@ namespace BrataTo.Web
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.AppWide.CCardForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.CCardForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedPropsInternal.Caption = "MnuMain";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

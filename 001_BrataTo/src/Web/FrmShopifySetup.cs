@@ -138,9 +138,9 @@ namespace BrataTo.Web
 
         protected override int OnSave(EventArgs e)
         {
-            int result = EntityMngt.Save(SelectedWebstore);
+            int result = (int)EntityMngt.Save(SelectedWebstore);
             if (result != 0) return result;
-            result = EntityMngt.Save(SelectedEntity);
+            result = (int)EntityMngt.Save(SelectedEntity);
             if (result != 0) return result;
 
             return base.OnSave(e);
@@ -148,7 +148,7 @@ namespace BrataTo.Web
 
         protected override int OnExtraSave(EventArgs e)
         {
-            int result = EntityMngt.Save(SelectedWebstore);
+            int result = (int)EntityMngt.Save(SelectedWebstore);
             if (result != 0) return result;
 
 

@@ -91,7 +91,7 @@ namespace BrataTo.Misc
                 int ind;
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Add:
+                    case EntityUpdateType.Created:
                         if (!EntityList.Exists(searchEntity => searchEntity.Id == modifiedEntity.Id))
                         {
                             // Adds only if the id is not already listed, so an Add notification
@@ -99,7 +99,7 @@ namespace BrataTo.Misc
                             entityBindingSource.Add(CopyEntity(modifiedEntity));
                         }
                         break;
-                    case EntityUpdateType.Update:
+                    case EntityUpdateType.Modified:
                         ind = this.EntityListF<BankAccount>().FindIndex(searchEntity => searchEntity.Id == modifiedEntity.Id);
                         // An Update for an account this list has not loaded yet is treated as an
                         // Add.
@@ -115,14 +115,14 @@ namespace BrataTo.Misc
                             this.EntityListF<BankAccount>()[ind] = CopyEntity(modifiedEntity);
                         }
                         break;
-                    case EntityUpdateType.Delete:
+                    case EntityUpdateType.Deleted:
                         ind = this.EntityListF<BankAccount>().FindIndex(searchDB => searchDB.Id == modifiedEntity.Id);
                         if (ind >= 0)
                         {
                             this.EntityListF<BankAccount>().RemoveAt(ind);
                         }
                         break;
-                    case EntityUpdateType.NoChange:
+                    case EntityUpdateType.BalanceChanged:
                         //Update balance in case the bank account was update from another window
                         BankAccount bankAccount = EntityList.Find(searchBA => searchBA.Id == modifiedEntity.Id);
                         if (bankAccount != null)
