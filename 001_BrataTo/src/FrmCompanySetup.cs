@@ -504,7 +504,7 @@ namespace BrataTo
         {
             get
             {
-                return BrataTo.Entities.UserSetup.PermissionEnum.Update; //always udate
+                return BrataTo.Entities.UserSetup.PermissionEnum.Read; //always udate
             }
         }
 

@@ -2396,6 +2396,12 @@ namespace BrataTo.ML {
             }
         }
 
+        public static string NotCoded {
+            get {
+                return ResourceManager.GetString("NotCoded", resourceCulture);
+            }
+        }
+
         public static string NoneReceived {
             get {
                 return ResourceManager.GetString("NoneReceived", resourceCulture);

@@ -59,6 +59,9 @@ namespace BrataTo.Entities
         /// </summary>
         public enum PermissionEnum
         {
+            // Windows anyone may open and read (the lists that name it); no flag is needed, as
+            // CForm's default permission 0.
+            Read = 0,
             Administrator = 0x00000001,
             SalesEntry = 0x00000002,
             SalesInvoicing = 0x00000004,

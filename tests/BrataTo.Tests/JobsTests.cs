@@ -215,5 +215,80 @@ namespace BrataTo.Tests
 			}
 			Assert.True(new JobService().GetById(job.Id).IsPacked);
 		}
+
+		// D2: a decoration type's row on the dashboard opens FrmOutstandingDecsList(decType): the designs of that
+		// type on open jobs with quantity still to do.
+		[Fact]
+		public void OutstandingDecsListShowsTheTypesOpenDesigns()
+		{
+			var decTypes = new DecTypeService();
+			DecType embroidery = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("emb-") }));
+			Job job = NewOpenJob(Unique("decs-"), DateTime.Today.AddDays(4));
+			var jobDecs = new JobDecService();
+			JobDec open = jobDecs.Save(jobDecs.InitialiseValues(new JobDec { JobId = job.Id, JobType = (int)Job.JobType.Job, DecTypeId = embroidery.Id, Description = "Front logo", Quantity = 12m, QtyOutstanding = 12m }));
+			JobDec done = jobDecs.Save(jobDecs.InitialiseValues(new JobDec { JobId = job.Id, JobType = (int)Job.JobType.Job, DecTypeId = embroidery.Id, Description = "Back logo", Quantity = 12m, QtyComplete = 12m, QtyOutstanding = 0m }));
+			using (var frm = new BrataTo.Jobs.FrmOutstandingDecsList(embroidery))
+			{
+				frm.Show();
+				var shown = frm.EntityListF<JobDec>();
+				Assert.Equal(new[] { open.Id }, shown.Select(d => d.Id).ToArray());
+				frm.Close();
+			}
+		}
+
+		// S3: "Quote History" (here a customer's) opens FrmQuoteHistoryList on the quotes sent to history; "Open
+		// Card" opens FrmQuoteHistoryCard on the selected quote with its item lines.
+		[Fact]
+		public void QuoteHistoryListOpensTheQuoteCard()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("qh-cust-") }));
+			var headers = new QuoteHistoryHeaderService();
+			QuoteHistoryHeader quote = headers.Save(headers.InitialiseValues(new QuoteHistoryHeader { CustomerId = customer.Id, Number = 4711, Description = "Polo shirts" }));
+			var items = new QuoteHistoryItemService();
+			items.Save(items.InitialiseValues(new QuoteHistoryItem { HeaderId = quote.Id, Description = "Polo, navy" }));
+			items.Save(items.InitialiseValues(new QuoteHistoryItem { HeaderId = quote.Id, Description = "Polo, white" }));
+			using (var frm = new BrataTo.Jobs.FrmQuoteHistoryList(customer))
+			{
+				frm.Show();
+				Assert.Single(frm.EntityListF<QuoteHistoryHeader>());
+				frm.OpenCard();
+				var card = (BrataTo.Jobs.FrmQuoteHistoryCard)frm.CardOpenedFromThis;
+				Assert.Equal("Polo shirts", card.Controls.Find("tbxDescription", true)[0].Text);
+				Assert.Equal(2, ((UltraGrid)card.Controls.Find("dgvQuoteHistoryItem", true)[0]).Rows.Count);
+				card.Close();
+				frm.Close();
+			}
+		}
+
+		// D7: a design's colour schema card (FrmDecColourSchemaCard, opened from the quote card on a new schema of
+		// the design): the schema is saved before its first line, the colour lines typed into the grid are saved
+		// with it by OK.
+		[Fact]
+		public void ColourSchemaCardSavesTheSchemaAndItsColours()
+		{
+			var decorations = new DecorationService();
+			Decoration design = decorations.Save(decorations.InitialiseValues(new Decoration { Description = Unique("logo-") }));
+			var schema = new DecColourSchemaService().InitialiseValues(new DecColourSchema { DecId = design.Id });
+			string description = Unique("schema-");
+			using (var card = new BrataTo.Dec.FrmDecColourSchemaCard(schema))
+			{
+				card.Show();
+				Type(card, "tbxDescription", description);
+				UltraGrid grid = (UltraGrid)card.Controls.Find("dgvSchemaLine", true)[0];
+				foreach (var colour in new[] { new[] { "Navy", "1234" }, new[] { "Gold", "5678" } })
+				{
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Colour"].Value = colour[0];
+					row.Cells["Code"].Value = colour[1];
+				}
+				Assert.True(card.SaveEntity());
+				card.Close();
+			}
+			DecColourSchema saved = new DecColourSchemaService().GetAll().Single(x => x.Description == description);
+			Assert.Equal(design.Id, saved.DecId);
+			var lines = new DecColourSchemaLineService().GetBySchemaId(saved.Id);
+			Assert.Equal(new[] { "Gold", "Navy" }, lines.Select(l => l.Colour).OrderBy(c => c).ToArray());
+		}
 	}
 }

@@ -54,7 +54,7 @@ namespace BrataTo.Tests
 								((CRepPromptForm)form).btnPreview.PerformClick();
 								return;
 							}
-							Control[] box = form.Controls.Find("ReportText", false);
+							Control[] box = form.Controls.Find("ReportText", true);
 							if (box.Length > 0)
 							{
 								text = box[0].Text;
@@ -416,6 +416,29 @@ namespace BrataTo.Tests
 			Assert.Contains(rows, r => r.Contains(customer.Name) && r.Contains("2031"));
 			Assert.Contains(rows, r => r.Contains("Hoodies") && r.Contains("20") && r.Contains("700"));
 			Assert.Contains(rows, r => r.Contains("Beanies") && r.Contains("8") && r.Contains("96"));
+		}
+
+		[Fact]
+		public void ItemPriceListPrintsThePricesByBrandWithTheTaxChoice()
+		{
+			// The client-side (RDLC) price list, through the Report Viewer stand-in.
+			var prices = new System.Collections.Generic.List<BrataTo.Entities.App_Code.ItemPrice>
+			{
+				new BrataTo.Entities.App_Code.ItemPrice { BrandID = 2, BrandName = "Zeta", BrandItemCode = "Z-100", ItemName = "Zip jacket", UnitPrice = 80m },
+				new BrataTo.Entities.App_Code.ItemPrice { BrandID = 1, BrandName = "Alpha", BrandItemCode = "A-200", ItemName = "Apron", UnitPrice = 12.5m },
+			};
+			string text = RunReport(() =>
+			{
+				using (BrataTo.ReportMngt.ItemPriceListMngt manager = new BrataTo.ReportMngt.ItemPriceListMngt())
+					manager.Print(prices, "GST");
+			}, form => ((BrataTo.Reports.Inventory.FrmItemPriceListRptPrompt)form).cbxShowAmountsIncTax.Checked = true);
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			Assert.Contains("showPriceIncTax = True", rows);
+			Assert.Contains("taxCode = GST", rows);
+			int alpha = Array.FindIndex(rows, r => r.Contains("A-200") && r.Contains("Apron") && r.Contains("12.5"));
+			int zeta = Array.FindIndex(rows, r => r.Contains("Z-100") && r.Contains("Zip jacket") && r.Contains("80"));
+			Assert.True(alpha >= 0 && zeta > alpha, text);
 		}
 	}
 }

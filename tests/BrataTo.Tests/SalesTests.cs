@@ -18,8 +18,6 @@ namespace BrataTo.Tests
 			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
-		static SalesTests() { BrataTo.Logging.LogPath = "/tmp/salestests.log"; }
-
 		static Customer NewCustomer()
 		{
 			var customers = new CustomerService();
@@ -76,14 +74,7 @@ namespace BrataTo.Tests
 				{
 					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Name"].Value = name;
-					var emp = (CustomerEmployee)row.ListObject;
-					string boxText = null;
-					var timer = new System.Windows.Forms.Timer { Interval = 500 };
-					timer.Tick += (s2, e2) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) { boxText = f.Text; foreach (System.Windows.Forms.Control c in f.Controls) boxText += " | " + c.Text; foreach (var fi in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)) boxText += " || " + fi.Name + "=" + fi.GetValue(f); f.Close(); timer.Stop(); return; } };
-					timer.Start();
-					bool rowSaved = validation.SaveCurrentRow();
-					timer.Stop();
-					Assert.True(rowSaved, boxText);
+					Assert.True(validation.SaveCurrentRow());
 				}
 				frm.Close();
 			}
@@ -113,6 +104,96 @@ namespace BrataTo.Tests
 			var saved = new CustomerCommentService().Find(query);
 			Assert.Equal(2, saved.Count);
 			Assert.All(saved, c => Assert.Equal(CustomerComment.CustomerTypeEnum.Customer, c.CustomerType));
+		}
+
+		// C1 add/edit customers, with C4 terms: the customer card opened from the customer list on a new
+		// customer (Add New), the user types name and phone, picks the payment terms and presses OK; opened
+		// again on the saved customer, the phone is changed and saved.
+		[Fact]
+		public void CustomerCardAddsAndEditsCustomers()
+		{
+			var termsService = new TermsService();
+			Terms terms = termsService.Save(termsService.InitialiseValues(new Terms { Name = Unique("30 days "), DueDays = 30 }));
+			string name = Unique("card-cust-");
+			var list = new TList<Customer>();
+			var listBindingSource = new CBindingSource();
+			listBindingSource.DataSource = list;
+			using (var frm = new FrmCustomerCard(listBindingSource, null, true))
+			{
+				frm.Show();
+				Type(Private<System.Windows.Forms.Control>(frm, "tbxName"), name);
+				Type(Private<System.Windows.Forms.Control>(frm, "tbxPhone"), "0291110000");
+				var cmbTerms = Private<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmbTerms");
+				cmbTerms.Value = terms.Id;
+				cmbTerms.DataBindings[0].WriteValue();
+				Assert.True(frm.SaveEntity());
+				frm.Close();
+			}
+			Customer saved = Assert.Single(list);
+			Assert.True(saved.Id > 0);
+
+			using (var frm = new FrmCustomerCard(new CustomerService().GetById(saved.Id)))
+			{
+				frm.Show();
+				Type(Private<System.Windows.Forms.Control>(frm, "tbxPhone"), "0292220000");
+				Assert.True(frm.SaveEntity());
+				frm.Close();
+			}
+			Customer stored = new CustomerService().GetById(saved.Id);
+			Assert.Equal(name, stored.Name);
+			Assert.Equal("0292220000", stored.Phone);
+			Assert.Equal(terms.Id, stored.TermsId);
+		}
+
+		// C4 terms: "Terms" opens the terms list; two terms typed into the grid's new row, each saved on
+		// leaving the row.
+		[Fact]
+		public void TermsListSavesTypedTerms()
+		{
+			string[] names = { Unique("terms-"), Unique("terms-") };
+			using (var frm = new FrmTermsList())
+			{
+				frm.Show();
+				UltraGrid grid = frm.DGVEntityList;
+				foreach (string name in names)
+				{
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Name"].Value = name;
+					row.Cells["DueDays"].Value = 14;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
+				frm.Close();
+			}
+			var saved = new TermsService().GetAll().Where(t => names.Contains(t.Name)).ToList();
+			Assert.Equal(2, saved.Count);
+			Assert.All(saved, t => Assert.Equal(14, t.DueDays));
+		}
+
+		// C1 ledger (A10 view): the customer's "Transactions" window lists that customer's ledger entries.
+		[Fact]
+		public void LedgerListShowsTheCustomersEntries()
+		{
+			Customer customer = NewCustomer();
+			Customer other = NewCustomer();
+			var entries = new CustLedgerEntryService();
+			foreach (var pair in new[] { Tuple.Create(customer, 100m), Tuple.Create(customer, -40m), Tuple.Create(other, 5m) })
+			{
+				CustLedgerEntry entry = entries.InitialiseValues(new CustLedgerEntry());
+				entry.CustomerId = pair.Item1.Id;
+				entry.Amount = pair.Item2;
+				entry.RemainingAmount = pair.Item2;
+				entry.Positive = pair.Item2 > 0;
+				entry.IsOpen = true;
+				entries.Save(entry);
+			}
+			using (var frm = new FrmCustLedgerEntryList(customer))
+			{
+				frm.Show();
+				UltraGrid grid = frm.DGVEntityList;
+				Assert.Equal(2, grid.Rows.Count);
+				Assert.Equal(60m, grid.Rows.Sum(r => ((CustLedgerEntry)r.ListObject).Amount));
+				frm.Close();
+			}
 		}
 	}
 }

@@ -144,8 +144,8 @@ namespace BrataTo.Company
 
 			switch (e.UpdateType)
 			{
-				case EntityUpdateType.AddedNew:
-				case EntityUpdateType.Updated:
+				case EntityUpdateType.Created:
+				case EntityUpdateType.Modified:
 
 					// Rows are matched by Id. An Id that is not in the list means the record was
 					// added elsewhere and gets appended.

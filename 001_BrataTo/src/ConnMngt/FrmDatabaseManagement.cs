@@ -366,7 +366,7 @@ namespace BrataTo.ConnMngt
     /// </summary>
     public override BrataTo.Entities.UserSetup.PermissionEnum Permissions
     {
-      get { return BrataTo.Entities.UserSetup.PermissionEnum.MainFormFullDBAdminAccess; }
+      get { return BrataTo.Entities.UserSetup.PermissionEnum.Administrator; }
     }
 
     private void PopulateConnections()
@@ -581,7 +581,7 @@ namespace BrataTo.ConnMngt
     {
       if (cmeConnections.SelectedItem != null && cmeConnections.SelectedItem.DataValue != null)
       {
-        var connection = (Entities.Connection)cmeConnections.SelectedItem.DataValue;
+        var connection = (Connection)cmeConnections.SelectedItem.DataValue;
         cmeServer.Text = connection.Server;
         cmeDatabase.Text = connection.Database;
         tbxUsername.Text = connection.Username;

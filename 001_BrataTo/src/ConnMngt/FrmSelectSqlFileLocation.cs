@@ -339,7 +339,7 @@ namespace BrataTo.ConnMngt
                 queryResult.FixedDriveList.ForEach(fd =>
                 {
                     UltraTreeNode driveNode = new UltraTreeNode(fd.Drive + ":");
-                    driveNode.LeftImages.Add(Resources.ButtonIcons.folder_icon);
+                    driveNode.LeftImages.Add(ButtonIcons.folder_icon);
                     driveNode.Tag = "Folder";
 
                     treeDirectorys.Nodes.Add(driveNode);
@@ -362,7 +362,7 @@ namespace BrataTo.ConnMngt
                         // give key "C:\Backup", which is later passed back as @path when that node
                         // expands.
                         UltraTreeNode driveNode = new UltraTreeNode(queryResult.Node.Key + "\\" + dt.Subdirectory, dt.Subdirectory);
-                        driveNode.LeftImages.Add(Resources.ButtonIcons.folder_icon);
+                        driveNode.LeftImages.Add(ButtonIcons.folder_icon);
 
                         queryResult.Node.Nodes.Add(driveNode);
                     }
@@ -377,7 +377,7 @@ namespace BrataTo.ConnMngt
                     {
                         UltraTreeNode fileNode = new UltraTreeNode(queryResult.Node.Key + "\\" + dt.Subdirectory, dt.Subdirectory);
                         fileNode.Expanded = true;
-                        fileNode.LeftImages.Add(Resources.ButtonIcons.file_icon);
+                        fileNode.LeftImages.Add(ButtonIcons.file_icon);
 
                         queryResult.Node.Nodes.Add(fileNode);
                     }
@@ -494,7 +494,7 @@ namespace BrataTo.ConnMngt
                 fixedDrives.ForEach(fd =>
                 {
                     UltraTreeNode driveNode = new UltraTreeNode(fd.Drive + ":");
-                    driveNode.LeftImages.Add(Resources.ButtonIcons.folder_icon);
+                    driveNode.LeftImages.Add(ButtonIcons.folder_icon);
                     driveNode.Tag = "Folder";
 
                     treeDirectorys.Nodes.Add(driveNode);
@@ -511,7 +511,7 @@ namespace BrataTo.ConnMngt
                     if (!dt.Subdirectory.StartsWith("$") && dt.File == 0)
                     {
                         UltraTreeNode driveNode = new UltraTreeNode(node.Key + "\\" + dt.Subdirectory, dt.Subdirectory);
-                        driveNode.LeftImages.Add(Resources.ButtonIcons.folder_icon);
+                        driveNode.LeftImages.Add(ButtonIcons.folder_icon);
                         driveNode.Tag = "Folder";
 
                         node.Nodes.Add(driveNode);
@@ -525,7 +525,7 @@ namespace BrataTo.ConnMngt
                     {
                         UltraTreeNode fileNode = new UltraTreeNode(node.Key + "\\" + dt.Subdirectory, dt.Subdirectory);
                         fileNode.Expanded = true;
-                        fileNode.LeftImages.Add(Resources.ButtonIcons.file_icon);
+                        fileNode.LeftImages.Add(ButtonIcons.file_icon);
                         fileNode.Tag = "File";
 
                         node.Nodes.Add(fileNode);

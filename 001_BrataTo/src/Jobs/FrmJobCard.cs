@@ -668,7 +668,7 @@ namespace BrataTo.Jobs {
 		private UltraCurrencyEditor ultraCurrencyEditor1;
 		private UltraCurrencyEditor uceCustomerBalance;
 		private UltraLabel tbxCustomerBalance;
-		private CustomerSearchTextbox tbxCustomerSearch2;
+		private CustomerSearchTextbox2 tbxCustomerSearch2;
 		private System.Windows.Forms.Panel pnlItemGrid;
 	}
 }

@@ -181,7 +181,7 @@ namespace BrataTo.Jobs
             FormMngt.ShowChildForm(
                 new FrmGridExportPrompt(
                     this.dgvEntityList,
-                    GridExportSchema.GridEnum.QuoteHistoryHeader, 
+                    GridExportSchema.GridEnum.QuoteHistoryList, 
                     entity.GetType(), 
                     entity.GridExportInfoE), 
                 true);

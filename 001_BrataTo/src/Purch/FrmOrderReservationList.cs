@@ -137,8 +137,8 @@ namespace BrataTo.Purch
                     // added. Rows for other lines that were never listed are ignored.
                     switch (e.UpdateType)
                     {
-                        case Entities.App_Code.EntityUpdateType.Add:
-                        case Entities.App_Code.EntityUpdateType.Update:
+                        case Entities.App_Code.EntityUpdateType.Created:
+                        case Entities.App_Code.EntityUpdateType.Modified:
                             if (index >= 0 & parentEntityMatchesPassed)
                             {
                                 EntityList[index] = CopyEntity(modEntity);
@@ -155,7 +155,7 @@ namespace BrataTo.Purch
 
                         // Delete only needs the Id, so a row is removed whether or not its line
                         // still matches.
-                        case Entities.App_Code.EntityUpdateType.Delete:
+                        case Entities.App_Code.EntityUpdateType.Deleted:
                             if (index >= 0)
                             {
                                 EntityList.RemoveAt(index);

@@ -280,8 +280,8 @@ namespace BrataTo.Purch
                 );
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Added:
-                    case EntityUpdateType.Edited:
+                    case EntityUpdateType.Created:
+                    case EntityUpdateType.Modified:
                         if (EntityIndex >= 0)
                         {
                             // The timestamp check skips a reload when this row already holds the

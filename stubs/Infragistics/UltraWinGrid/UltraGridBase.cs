@@ -432,9 +432,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (row == null) return null;
             row.IsAddRow = true;
             FireInitializeRow(row, false);
-            OnAfterRowInsert(new RowEventArgs(row));
             RefreshView();
+            // The new row is the active (and current) row when AfterRowInsert runs, as in the grid.
             ActiveRow = row;
+            OnAfterRowInsert(new RowEventArgs(row));
             return row;
         }
 

@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Purch;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Purchasing jobs, through the purchasing screens on the company database.
+	public class PurchaseTests
+	{
+		static T Field<T>(object form, string name) where T : class
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+		}
+
+		// Posted purchase returns (P9): the list shows the posted returns; "Open Card" opens the one chosen with its
+		// lines; ticking "Don't synchronise" there and pressing OK stores it.
+		[Fact]
+		public void APostedReturnOpensFromTheListAndKeepsDontSynchronise()
+		{
+			var headers = new PostedPurchReturnHeaderService();
+			int returnNumber = new Random().Next(100000, 999999);
+			PostedPurchReturnHeader header = headers.InitialiseValues(new PostedPurchReturnHeader { ReturnNumber = returnNumber, ReturnDate = DateTime.Today, ReturnAuthNo = "RA-" + returnNumber, Notes = "damaged" });
+			headers.Save(header);
+			var lines = new PostedPurchReturnLineService();
+			lines.Save(lines.InitialiseValues(new PostedPurchReturnLine { HeaderId = header.Id, Description = "Polo shirt", Quantity = 2m, UnitCost = 5m, LineCost = 10m }));
+
+			using (var list = new FrmPostedPurchReturnList())
+			{
+				list.Show();
+				Application.DoEvents();
+				PostedPurchReturnHeader listed = list.EntityList.Single(h => h.Id == header.Id);
+				Field<BindingSource>(list, "entityBindingSource").Position = list.EntityList.IndexOf(listed);
+				Field<UltraToolbarsManager>(list, "ultraToolbarsManager1").Tools["Open Card"].PerformClick();
+				Application.DoEvents();
+
+				FrmPostedPurchReturnCard card = Application.OpenForms.OfType<FrmPostedPurchReturnCard>().Single();
+				Assert.Equal(header.Id, card.CurrentEntity.Id);
+				Assert.Equal("RA-" + returnNumber, Field<Control>(card, "tbxReturnAuthNo").Text);
+				Assert.Single((TList<PostedPurchReturnLine>)Field<BindingSource>(card, "lineBindingSource").DataSource);
+
+				Field<CheckBox>(card, "cbxDontSynchronise").Checked = true;
+				Field<Button>(card, "btnOK").PerformClick();
+				Application.DoEvents();
+				card.Dispose();
+			}
+			Assert.True(headers.GetById(header.Id).DontSynchronise);
+		}
+	}
+}
