@@ -244,7 +244,7 @@ namespace BrataTo.Tests
 			var customers = new CustomerService();
 			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("qh-cust-") }));
 			var headers = new QuoteHistoryHeaderService();
-			QuoteHistoryHeader quote = headers.Save(headers.InitialiseValues(new QuoteHistoryHeader { CustomerId = customer.Id, Number = 4711, Description = "Polo shirts" }));
+			QuoteHistoryHeader quote = headers.Save(headers.InitialiseValues(new QuoteHistoryHeader { CustomerId = customer.Id, Number = new Random().Next(100000, int.MaxValue), Description = "Polo shirts" }));
 			var items = new QuoteHistoryItemService();
 			items.Save(items.InitialiseValues(new QuoteHistoryItem { HeaderId = quote.Id, Description = "Polo, navy" }));
 			items.Save(items.InitialiseValues(new QuoteHistoryItem { HeaderId = quote.Id, Description = "Polo, white" }));

@@ -46,7 +46,8 @@ namespace BrataTo.Tests
 					{
 						foreach (Form form in Application.OpenForms)
 						{
-							if (!form.Visible) continue;
+							// Only this run's windows (other tests may leave theirs open on their threads).
+							if (!form.Visible || form.InvokeRequired) continue;
 							if (!prompted && form is CRepPromptForm)
 							{
 								prompted = true;

@@ -195,5 +195,27 @@ namespace BrataTo.Tests
 				frm.Close();
 			}
 		}
+
+		// C2 customer levels: "Customer Level List"; two levels typed into the grid's new row, each saved on
+		// leaving the row.
+		[Fact]
+		public void CustomerLevelListSavesTypedLevels()
+		{
+			string[] names = { Unique("level-"), Unique("level-") };
+			using (var frm = new FrmCustomerLevelList())
+			{
+				frm.Show();
+				UltraGrid grid = Private<UltraGrid>(frm, "dgvEntityList");
+				foreach (string name in names)
+				{
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Name"].Value = name;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
+				frm.Close();
+			}
+			var saved = new CustomerLevelService().GetAll().Where(l => names.Contains(l.Name)).ToList();
+			Assert.Equal(2, saved.Count);
+		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 using BrataTo.ML;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinEditors;

@@ -101,9 +101,9 @@ namespace BrataTo.Inventory
             Brandmngt.PopulateComboBox(cmbBrand);
             CustomerVMngt.PopulateComboBox(cmbCustomer, null, true, true);
 
-            tbxUsername.Text = bigTextDataService.GetValue(BigTextData.TypeEnum.BrataToOnline_Username);
-            tbxPassword.Text = bigTextDataService.GetValue(BigTextData.TypeEnum.BrataToOnline_Password);
-            tbxBrataToOnlineUrl.Text = bigTextDataService.GetValue(BigTextData.TypeEnum.BrataToOnline_URL);
+            tbxUsername.Text = bigTextDataService.GetValue(BigTextData.TypeEnum.OnlineItemCostUsername);
+            tbxPassword.Text = bigTextDataService.GetValue(BigTextData.TypeEnum.OnlineItemCostPassword);
+            tbxBrataToOnlineUrl.Text = bigTextDataService.GetValue(BigTextData.TypeEnum.BrataToOnlineBaseUrl);
 
             PopulateComboEditors();
         }
@@ -205,9 +205,9 @@ namespace BrataTo.Inventory
         {
             if (!String.IsNullOrEmpty(tbxUsername.Text) && !String.IsNullOrEmpty(tbxPassword.Text))
             {
-                bigTextDataService.SaveValue(BigTextData.TypeEnum.BrataToOnline_Username, tbxUsername.Text);
-                bigTextDataService.SaveValue(BigTextData.TypeEnum.BrataToOnline_Password, tbxPassword.Text);
-                bigTextDataService.SaveValue(BigTextData.TypeEnum.BrataToOnline_URL, tbxBrataToOnlineUrl.Text);
+                bigTextDataService.SaveValue(BigTextData.TypeEnum.OnlineItemCostUsername, tbxUsername.Text);
+                bigTextDataService.SaveValue(BigTextData.TypeEnum.OnlineItemCostPassword, tbxPassword.Text);
+                bigTextDataService.SaveValue(BigTextData.TypeEnum.BrataToOnlineBaseUrl, tbxBrataToOnlineUrl.Text);
             }
         }
 

@@ -47,7 +47,7 @@ namespace BrataTo.Setup
         {
             get
             {
-                return UserSetup.PermissionEnum.TypesEdit;
+                return UserSetup.PermissionEnum.Administrator;
             }
         }
 
@@ -116,7 +116,7 @@ namespace BrataTo.Setup
         {
             // Row setup casts ListObject straight to ReportSetup. A row bound to any other type
             // would throw here, since the cast gives null.
-            if ((e.Row.ListObject as ReportSetup).PrintAction == ReportSetup.PrintActionEnum.RegularPrinter)
+            if ((e.Row.ListObject as ReportSetup).PrintAction == ReportSetup.PrintActionEnum.UseSpecifiedPrinter)
             {
                 // A printer name can only be entered when the print action is RegularPrinter. For
                 // every other action the cell is disabled, so the printer choice belongs to one

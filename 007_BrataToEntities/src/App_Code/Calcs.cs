@@ -509,6 +509,18 @@ namespace BrataTo.Entities.App_Code
 			return value.ToString() + "%";
 		}
 
+		/// <summary>
+		/// The hardware id part of a raw input device name (\\?\HID#VID_xxxx&amp;PID_xxxx#...#{guid}):
+		/// the segment after the first '#'. A name without '#' is its own id.
+		/// </summary>
+		public static string ReturnHIDFromDeviceName(string deviceName)
+		{
+			if (string.IsNullOrEmpty(deviceName))
+				return deviceName;
+			string[] parts = deviceName.Split('#');
+			return parts.Length > 1 ? parts[1] : deviceName;
+		}
+
 		public static string ReturnFileExtension(string fileName)
 		{
 			try
