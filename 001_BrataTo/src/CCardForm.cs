@@ -163,6 +163,11 @@ namespace BrataTo
                         if (index < 0) index = entityBindingSource.Add(_passedEntity);
                         entityBindingSource.Position = index;
                     }
+                    else if (_listBindingSource.Current != null)
+                    {
+                        // Opened on the list's current record.
+                        entityBindingSource.Position = entityBindingSource.IndexOf(_listBindingSource.Current);
+                    }
                 }
                 else if (_passedEntity != null && (entityBindingSource.DataSource == null || entityBindingSource.DataSource is Type))
                 {

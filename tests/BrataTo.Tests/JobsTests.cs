@@ -290,5 +290,88 @@ namespace BrataTo.Tests
 			var lines = new DecColourSchemaLineService().GetBySchemaId(saved.Id);
 			Assert.Equal(new[] { "Gold", "Navy" }, lines.Select(l => l.Colour).OrderBy(c => c).ToArray());
 		}
+
+		// S13: "Pickup History List" opens FrmPostedPickupList on the posted despatches; a despatch opens
+		// FrmPostedPickupCard with its lines.
+		[Fact]
+		public void DespatchHistoryListOpensTheDespatchCard()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("desp-cust-") }));
+			var headers = new PostedPickupHeaderService();
+			PostedPickupHeader despatch = headers.Save(headers.InitialiseValues(new PostedPickupHeader { CustomerId = customer.Id, Description = Unique("despatch-"), PickupDate = DateTime.Today }));
+			var lines = new PostedPickupLineService();
+			foreach (string item in new[] { "Cap, red", "Cap, blue" })
+				lines.Save(lines.InitialiseValues(new PostedPickupLine { HeaderId = despatch.Id, Description = item, Quantity = 5m, BaseQty = 5m }));
+			using (var frm = new BrataTo.Pickup.FrmPostedPickupList())
+			{
+				frm.Show();
+				PostedPickupHeader shown = frm.EntityListF<PostedPickupHeader>().Single(h => h.Id == despatch.Id);
+				Assert.Equal(customer.Name, shown.CustomerNameC);
+				using (var card = new BrataTo.Pickup.FrmPostedPickupCard(shown))
+				{
+					card.Show();
+					Assert.Equal(2, ((UltraGrid)card.Controls.Find("dgvPostedPickupLine", true)[0]).Rows.Count);
+					card.Close();
+				}
+				frm.Close();
+			}
+		}
+
+		// S10: "Posted Job Returns" (here a customer's) opens FrmPostedJobReturnList on the posted sales credits; a
+		// return opens FrmPostedJobReturnCard with its item lines.
+		[Fact]
+		public void PostedJobReturnListOpensTheReturnCard()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("ret-cust-") }));
+			var headers = new PostedJobReturnHeaderService();
+			PostedJobReturnHeader credit = headers.Save(headers.InitialiseValues(new PostedJobReturnHeader { CustomerId = customer.Id, Description = "Wrong size", CreditDate = DateTime.Today }));
+			var items = new PostedJobReturnItemService();
+			foreach (string item in new[] { "Tee, M", "Tee, L" })
+				items.Save(items.InitialiseValues(new PostedJobReturnItem { HeaderId = credit.Id, Description = item }));
+			using (var frm = new BrataTo.Jobs.FrmPostedJobReturnList(customer))
+			{
+				frm.Show();
+				PostedJobReturnHeader shown = Assert.Single(frm.EntityListF<PostedJobReturnHeader>());
+				using (var card = new BrataTo.Jobs.FrmPostedJobReturnCard(shown))
+				{
+					card.Show();
+					Assert.Equal("Wrong size", card.Controls.Find("tbxDescription", true)[0].Text);
+					Assert.Equal(2, ((UltraGrid)card.Controls.Find("dgvPostedJobReturnItem", true)[0]).Rows.Count);
+					card.Close();
+				}
+				frm.Close();
+			}
+		}
+
+		// S8: "Posted Sales Invoice List" (here a customer's) opens FrmPostedSalesInvoiceList with what is still to
+		// pay on each invoice; the invoice card (InvoiceFunctions.OpenInvoiceCard) shows the invoice and its lines.
+		[Fact]
+		public void PostedInvoiceListShowsWhatIsStillToPay()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("inv-cust-") }));
+			var headers = new PostedSalesInvHeaderService();
+			PostedSalesInvHeader invoice = headers.Save(headers.InitialiseValues(new PostedSalesInvHeader { CustomerId = customer.Id, Description = "Team shirts", InvoiceDate = DateTime.Today, Number = new Random().Next(100000, int.MaxValue) }));
+			var items = new PostedSalesInvItemService();
+			items.Save(items.InitialiseValues(new PostedSalesInvItem { HeaderId = invoice.Id, Description = "Shirt", Quantity = 2m, LineAmountIncTax = 110m, LineAmountExTax = 100m }));
+			var payments = new PostedSalesInvPaymentService();
+			payments.Save(payments.InitialiseValues(new PostedSalesInvPayment { PostedSalesInvHeaderId = invoice.Id, CustomerId = customer.Id, Date = DateTime.Today, Amount = 40m }));
+			using (var frm = new BrataTo.Jobs.FrmPostedSalesInvoiceList(customer))
+			{
+				frm.Show();
+				PostedSalesInvHeader shown = Assert.Single(frm.EntityListF<PostedSalesInvHeader>());
+				Assert.Equal(shown.TotalAmountIncTax - 40m, shown.RemainingAmountC);
+				using (var card = new BrataTo.Jobs.FrmPostedSalesInvoiceCard(frm.EntityBindingSource))
+				{
+					card.Show();
+					Assert.Equal("Team shirts", card.Controls.Find("tbxDescription", true)[0].Text);
+					Assert.Equal(1, ((UltraGrid)card.Controls.Find("dgvPostedSalesInvItem", true)[0]).Rows.Count);
+					card.Close();
+				}
+				frm.Close();
+			}
+		}
 	}
 }

@@ -217,5 +217,25 @@ namespace BrataTo.Tests
 			var saved = new CustomerLevelService().GetAll().Where(l => names.Contains(l.Name)).ToList();
 			Assert.Equal(2, saved.Count);
 		}
+
+		// Existing-customer check (FrmPotentialCustomers, from the job card): a new customer typed with the
+		// phone of an existing one lists that customer (and not an unrelated one).
+		[Fact]
+		public void PotentialCustomersListsCustomersWithTheSamePhone()
+		{
+			string phone = "07" + new Random().Next(10000000, 99999999);
+			var customers = new CustomerService();
+			Customer existing = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("existing-"), Phone = phone }));
+			NewCustomer();
+			var typed = new Customer { Name = Unique("typed-"), Phone = phone };
+			using (var frm = new FrmPotentialCustomers(typed))
+			{
+				frm.Show();
+				var found = (System.Collections.Generic.List<BrataTo.Entities.App_Code.PotentialCustomer>)frm.entityBindingSource.DataSource;
+				var match = Assert.Single(found);
+				Assert.Equal(existing.Id, match.Id);
+				frm.Close();
+			}
+		}
 	}
 }

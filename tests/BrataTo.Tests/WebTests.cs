@@ -88,6 +88,64 @@ namespace BrataTo.Tests
             }
         }
 
+        // W6: the automatic web synchronisation (FrmAutoWebSynch's upload and download) sends the web items to
+        // the company's Magento website and fetches the orders placed there since the last download.
+        [Fact]
+        public void AutoUploadSendsWebItemsAndAutoDownloadFetchesOnlyNewOrders()
+        {
+            using (var server = new MagentoServerProcess("brata-api", "s3cret"))
+            {
+                var setups = new WebSetupService();
+                WebSetup setup = setups.GetWebSetup();
+                bool enabled = setup.WebIntegrationEnabled, uploadItems = setup.UploadItems;
+                string url = setup.WebsiteUrl, user = setup.WebsiteUsername, key = setup.WebsitePassword, lastOrder = setup.LastWebOrderId;
+                try
+                {
+                    setup.WebIntegrationEnabled = true;
+                    setup.WebsiteUrl = server.BaseUrl;
+                    setup.WebsiteUsername = "brata-api";
+                    setup.WebsitePassword = "s3cret";
+                    setup.UploadItems = true;
+                    setup.LastWebOrderId = null;
+                    setups.Save(setup);
+
+                    var items = new ItemService();
+                    Item item = items.InitialiseValues(new Item { Code = Unique("WEB-"), Description = Unique("Web polo "), BrandItemCode = Unique("WB-"), WebItem = true, UnitPrice = 25m });
+                    items.Save(item);
+
+                    var magento = new MagentoMngt { UploadErrorAction = WebSetup.UploadErrorActionEnum.SkipRecord };
+                    var progress = new System.Collections.Generic.List<string>();
+                    magento.MagentoUploadStatusChanged += (s, e) => { if (e.ItemDescription != null) progress.Add(e.ItemDescription); return false; };
+                    magento.AutoUploadAll();
+
+                    var api = new MagentoService { Url = server.BaseUrl + "/index.php/api/v2_soap/index/" };
+                    string session = api.login("brata-api", "s3cret");
+                    catalogProductEntity product = Assert.Single(api.catalogProductList(session, null, null), p => p.sku == item.Code);
+                    Assert.Equal(item.Description, product.name);
+
+                    string orderNumber = new WebClient().UploadString(server.BaseUrl + "/index.php/checkout/order", "email=web%40example.com&items=" + item.Code + ":2");
+                    magento.AutoDownloadAll();
+                    Assert.Contains(progress, d => d == "Order " + orderNumber + " - web@example.com");
+                    Assert.Equal("1", setups.GetWebSetup().LastWebOrderId);
+
+                    progress.Clear();
+                    magento.AutoDownloadAll();
+                    Assert.DoesNotContain(progress, d => d.StartsWith("Order "));
+                }
+                finally
+                {
+                    setup = setups.GetWebSetup();
+                    setup.WebIntegrationEnabled = enabled;
+                    setup.WebsiteUrl = url;
+                    setup.WebsiteUsername = user;
+                    setup.WebsitePassword = key;
+                    setup.UploadItems = uploadItems;
+                    setup.LastWebOrderId = lastOrder;
+                    setups.Save(setup);
+                }
+            }
+        }
+
         private sealed class MagentoServerProcess : IDisposable
         {
             private readonly Process process;

@@ -14,7 +14,6 @@ using BrataTo.Data;
 using BrataTo.ML;
 using BrataTo.Export;
 using BrataTo.Entities.App_Code;
-using static BrataTo.Entities.GridExportSchema;
 
 
 namespace BrataTo.Jobs

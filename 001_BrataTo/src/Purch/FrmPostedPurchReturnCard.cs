@@ -25,6 +25,8 @@ namespace BrataTo.Purch
         {
             InitializeComponent();
             ListBindingSource = listBindingSource;
+            // The card opens on the list's current row.
+            PassedEntity = listBindingSource.Current as PostedPurchReturnHeader;
             FormType = (int)FormConstants.CardFormType.ListFormType;
         }
 

@@ -215,7 +215,7 @@ namespace BrataTo.Sales
                             // Each web-standard-items row costs a separate GetById call, and rows
                             // whose customer no longer exists are skipped. A page can therefore
                             // hold fewer than 100 customers while more rows still exist.
-                            customersWithWebStandardItemsService.Find(custwsiWhereClause, CustomersWithWebStandardItemsColumn.Customer + " ASC", pageIndex * pageSize, pageSize, out totalRecordCount).ForEach(delegate (CustomersWithWebStandardItems custwsi)
+                            customersWithWebStandardItemsService.Find(custwsiWhereClause, CustomersWithWebStandardItemsColumn.Name + " ASC", pageIndex * pageSize, pageSize, out totalRecordCount).ForEach(delegate (CustomersWithWebStandardItems custwsi)
                             {
                                 Customer cust = this.entityService.GetById(custwsi.Id);
                                 if (cust != null)
@@ -655,7 +655,7 @@ namespace BrataTo.Sales
 
         private void OpenQuoteHistoryCard()
         {
-            FormMngt.ShowChildForm(new FrmQuoteHistoryCard(this.CurrentQuoteHistory), true);
+            FormMngt.ShowChildForm(new FrmQuoteHistoryCard(this.quoteHistoryHeaderBindingSource), true);
         }
 
         private void OpenPostedCreditCard()

@@ -13,6 +13,7 @@ using BrataTo.FormUtils;
 using BrataTo.Setup;
 using Infragistics.Win.UltraWinToolbars;
 using BrataTo.RecordMngt;
+using BrataTo.Services.App_Code;
 
 namespace BrataTo.Setup
 {
@@ -259,7 +260,7 @@ namespace BrataTo.Setup
                 // The level checks read the field definition, not the combo state. A configured
                 // level whose combo is disabled therefore locks the grid, rather than falling back
                 // to a shallower level.
-                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField1, 3) != null)
+                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField1, 3) != null)
                 {
                     if (cmbField1Filter3.Enabled)
                     {
@@ -271,7 +272,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField1, 2) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField1, 2) != null)
                 {
                     if (cmbField1Filter2.Enabled)
                     {
@@ -283,7 +284,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField1, 1) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField1, 1) != null)
                 {
                     if (cmbField1Filter1.Enabled)
                     {
@@ -370,7 +371,7 @@ namespace BrataTo.Setup
         {
             get
             {
-                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField2, 3) != null)
+                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField2, 3) != null)
                 {
                     if (cmbField2Filter3.Enabled)
                     {
@@ -382,7 +383,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField2, 2) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField2, 2) != null)
                 {
                     if (cmbField2Filter2.Enabled)
                     {
@@ -394,7 +395,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField2, 1) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField2, 1) != null)
                 {
                     if (cmbField2Filter1.Enabled)
                     {
@@ -473,7 +474,7 @@ namespace BrataTo.Setup
         {
             get
             {
-                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField3, 3) != null)
+                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField3, 3) != null)
                 {
                     if (cmbField3Filter3.Enabled)
                     {
@@ -485,7 +486,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField3, 2) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField3, 2) != null)
                 {
                     if (cmbField3Filter2.Enabled)
                     {
@@ -497,7 +498,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField3, 1) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField3, 1) != null)
                 {
                     if (cmbField3Filter1.Enabled)
                     {
@@ -575,7 +576,7 @@ namespace BrataTo.Setup
         {
             get
             {
-                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField4, 3) != null)
+                if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField4, 3) != null)
                 {
                     if (cmbField4Filter3.Enabled)
                     {
@@ -587,7 +588,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField4, 2) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField4, 2) != null)
                 {
                     if (cmbField4Filter2.Enabled)
                     {
@@ -599,7 +600,7 @@ namespace BrataTo.Setup
 
                     return false;
                 }
-                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.CustomField4, 1) != null)
+                else if (SelectedEntity.ReturnLinkedToAtLevel(CustomFieldData.FieldTypeEnum.ItemField4, 1) != null)
                 {
                     if (cmbField4Filter1.Enabled)
                     {

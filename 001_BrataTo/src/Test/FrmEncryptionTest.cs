@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 using BrataTo.Services;
         
 namespace BrataTo.Test
@@ -15,9 +16,9 @@ namespace BrataTo.Test
         private void ultraButton1_Click(object sender, EventArgs e)
         {
             CompanySetup companySetup = new CompanySetup();
-            DeCrypt deCrypt = new DeCrypt();
+            EncryptionMngt deCrypt = new EncryptionMngt();
             // Decrypts the typed text; each click replaces the output box's text with the result.
-            tbxOutput.Text = DeCrypt.decrypt(tbxInput.Text);
+            tbxOutput.Text = EncryptionMngt.Decrypt(tbxInput.Text);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
+using BrataTo.RecordMngt;
 
 namespace BrataTo.Test
 {

@@ -42,8 +42,8 @@ namespace BrataTo.Version
             itemDataMngt = ItemCostMngtOnline.GetItemDataMngt();
             base.OnLoad(e);
 
-            username = bigTextDataService.GetValue(BigTextData.TypeEnum.Username);
-            password = bigTextDataService.GetValue(BigTextData.TypeEnum.Password);
+            username = bigTextDataService.GetValue(BigTextData.TypeEnum.OnlineItemCostUsername);
+            password = bigTextDataService.GetValue(BigTextData.TypeEnum.OnlineItemCostPassword);
 
             // Grid editing is switched on first, then row deletion is turned off; rows are removed
             // by ticking Delete and saving instead.

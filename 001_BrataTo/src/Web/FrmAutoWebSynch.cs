@@ -40,7 +40,7 @@ namespace BrataTo.Web
         {
             base.OnLoad(e);
 
-            webSetup = WebSetupservice.GetWebSetup();
+            webSetup = webSetupService.GetWebSetup();
 
             UpdateTexts();
             

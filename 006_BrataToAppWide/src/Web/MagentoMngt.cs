@@ -12,7 +12,7 @@ namespace BrataTo.Services.App_Code.Web
     /// store screens call (the root categories a store can be given); the upload and download of
     /// items, menus, customers and orders are not in the repository yet.
     /// </summary>
-    public class MagentoMngt
+    public partial class MagentoMngt
     {
         /// <summary>
         /// The website whose Magento API is called; its WebsiteUrl is the store's base address.

@@ -1,0 +1,186 @@
+using System;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
+using BrataTo.FormUtils;
+using BrataTo.Services;
+using BrataTo.Services.App_Code;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+
+namespace BrataTo.Jobs
+{
+    /// <summary>
+    /// Posted sales invoices ("Posted Sales Invoice List"; from a customer or a job, theirs), newest first, with the amount still to pay; a double-clicked invoice opens its card.
+    /// </summary>
+    public class FrmPostedSalesInvoiceList : CListForm
+    {
+        private System.ComponentModel.IContainer components = null;
+        private Infragistics.Win.UltraWinGrid.UltraGrid dgvEntityList;
+        private Infragistics.Win.Misc.UltraButton btnHelp;
+        private readonly Customer _customer;
+        private readonly Job _job;
+        private InvoiceFunctions _invoiceFunctions;
+
+        public FrmPostedSalesInvoiceList() : this((Customer)null)
+        {
+        }
+
+        /// <summary>
+        /// The posted invoices of one customer (all when null).
+        /// </summary>
+        public FrmPostedSalesInvoiceList(Customer customer)
+        {
+            _customer = customer;
+            InitializeComponent();
+            DGVEntityList = dgvEntityList;
+            EntityName = BrataTo.ML.MLRec.PostedSalesInvHeader;
+            if (customer != null) this.Text = this.Text + " - " + customer.Name;
+        }
+
+        /// <summary>
+        /// The posted invoices of one job.
+        /// </summary>
+        public FrmPostedSalesInvoiceList(Job job) : this((Customer)null)
+        {
+            _job = job;
+        }
+
+        /// <summary>
+        /// Opens the selected invoice's card, payments and comments.
+        /// </summary>
+        private InvoiceFunctions Invoicefunctions
+        {
+            get { return _invoiceFunctions ?? (_invoiceFunctions = new InvoiceFunctions(this, dgvEntityList, entityBindingSource)); }
+        }
+
+        public override UserSetup.PermissionEnum Permissions
+        {
+            get { return StandardPermissions.SalesHistory; }
+        }
+
+        protected override void OnInitControls(EventArgs e)
+        {
+            base.OnInitControls(e);
+            ControlMngt.UltraGridNonEditable(ref dgvEntityList);
+        }
+
+        protected override void OnLoadData(EventArgs e)
+        {
+            PostedSalesInvHeaderService service = new PostedSalesInvHeaderService();
+            TList<PostedSalesInvHeader> invoices;
+            if (_customer == null && _job == null)
+            {
+                invoices = service.GetAll();
+            }
+            else
+            {
+                PostedSalesInvHeaderParameterBuilder query = new PostedSalesInvHeaderParameterBuilder(true, true);
+                if (_customer != null) query.AppendEquals(PostedSalesInvHeaderColumn.CustomerId, _customer.Id.ToString());
+                if (_job != null) query.AppendEquals(PostedSalesInvHeaderColumn.JobId, _job.Id.ToString());
+                invoices = service.Find(query);
+            }
+            invoices.Sort(PostedSalesInvHeaderColumn.Id.ToString() + " DESC");
+            service.PopulateForeignFields(invoices);
+            service.PopulateCalculatedFields(invoices);
+            foreach (PostedSalesInvHeader invoice in invoices) service.PopulateRemainingAmountC(invoice);
+            entityBindingSource.DataSource = invoices;
+        }
+
+        protected override void OnLoadGridEvents()
+        {
+            base.OnLoadGridEvents();
+            this.dgvEntityList.DoubleClickRow += dgvEntityList_DoubleClickRow;
+        }
+
+        /// <summary>
+        /// A double-clicked row opens its card.
+        /// </summary>
+        private void dgvEntityList_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
+        {
+            PostedSalesInvHeader current = CurrentEntity as PostedSalesInvHeader;
+            if (current == null) return;
+            Invoicefunctions.OpenInvoiceCard();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("PostedSalesInvHeader", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Number");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceDate");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("JobNumber");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CustomerNameC");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Description");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CustomerPo");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TotalAmountIncTax");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RemainingAmountC");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DueDate");
+            this.dgvEntityList = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.btnHelp = new Infragistics.Win.Misc.UltraButton();
+            ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).BeginInit();
+            this.SuspendLayout();
+            this.entityBindingSource.DataSource = typeof(BrataTo.Entities.PostedSalesInvHeader);
+            this.dgvEntityList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvEntityList.DataSource = this.entityBindingSource;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridColumn3.Header.VisiblePosition = 2;
+            ultraGridColumn4.Header.VisiblePosition = 3;
+            ultraGridColumn5.Header.VisiblePosition = 4;
+            ultraGridColumn6.Header.VisiblePosition = 5;
+            ultraGridColumn7.Header.VisiblePosition = 6;
+            ultraGridColumn8.Header.VisiblePosition = 7;
+            ultraGridColumn9.Header.VisiblePosition = 8;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6,
+            ultraGridColumn7,
+            ultraGridColumn8,
+            ultraGridColumn9});
+            this.dgvEntityList.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgvEntityList.DisplayLayout.MaxBandDepth = 1;
+            this.dgvEntityList.DisplayLayout.NewColumnLoadStyle = Infragistics.Win.UltraWinGrid.NewColumnLoadStyle.Hide;
+            this.dgvEntityList.Location = new System.Drawing.Point(12, 12);
+            this.dgvEntityList.Name = "dgvEntityList";
+            this.dgvEntityList.Size = new System.Drawing.Size(660, 409);
+            this.dgvEntityList.TabIndex = 0;
+            this.btnHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnHelp.Location = new System.Drawing.Point(12, 429);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(64, 23);
+            this.btnHelp.TabIndex = 1;
+            this.btnHelp.Text = "Help (F1)";
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(684, 464);
+            this.Controls.Add(this.btnHelp);
+            this.Controls.Add(this.dgvEntityList);
+            this.MinimumSize = new System.Drawing.Size(300, 300);
+            this.Name = "FrmPostedSalesInvoiceList";
+            this.Text = "Posted Sales Invoices";
+            ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
