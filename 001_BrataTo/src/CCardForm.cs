@@ -317,12 +317,12 @@ namespace BrataTo
             }
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected void btnOK_Click(object sender, EventArgs e)
         {
             FormMngt.OK(this, SelectedEntity, entityBindingSource, true);
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
+        protected void btnCancel_Click(object sender, EventArgs e)
         {
             bool formClosing = _formClosingBool;
             FormMngt.Cancel(this, SelectedEntity, ref formClosing, true);

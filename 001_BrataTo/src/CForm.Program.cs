@@ -7,14 +7,6 @@ namespace BrataTo
     // that CForm and FormMngt build before Program does.
     public partial class CForm
     {
-        /// <summary>
-        /// The company's setup (Program.Companysetup).
-        /// </summary>
-        public CompanySetup Companysetup
-        {
-            get { return Program.Companysetup; }
-        }
-
         partial void ApplyMainFormSettings()
         {
             if (Program.MainForm != null) ultraToolTipManager.Enabled = Program.MainForm.ToolTipsEnabled;

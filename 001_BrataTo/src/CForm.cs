@@ -64,6 +64,14 @@ namespace BrataTo
             set { _formType = value; }
         }
 
+        /// <summary>
+        /// The company's setup (the record Program.Companysetup loads).
+        /// </summary>
+        public CompanySetup Companysetup
+        {
+            get { return new BrataTo.Services.CompanySetupService().GetCompanySetup(); }
+        }
+
         public GridValidationMngt GridValidationmngt
         {
             get

@@ -13,5 +13,26 @@ namespace BrataTo.Entities
 		public EmailSetup() : base()
 		{
 		}
+
+		/// <summary>
+		/// True when no SMTP server details (host, port, user name, password) have been entered yet.
+		/// </summary>
+		public bool NoSmtpSettingsSetup()
+		{
+			return string.IsNullOrEmpty(SmtpHost) && SmtpPort == null
+				&& string.IsNullOrEmpty(SmtpUsername) && string.IsNullOrEmpty(SmtpPassword);
+		}
+
+		/// <summary>
+		/// Fills in Gmail's SMTP server (smtp.gmail.com, port 587 with SSL/TLS) and turns SMTP on; the
+		/// user name, password and from address stay as entered.
+		/// </summary>
+		public void SetupGmailSettings()
+		{
+			SmtpHost = "smtp.gmail.com";
+			SmtpPort = 587;
+			SmtpEnableSsl = true;
+			UseSmtp = true;
+		}
 	}
 }

@@ -4,7 +4,8 @@
 // website's URL + "/index.php/api/v2_soap/index/" name). SOAP 1.1, RPC/encoded as Magento's v2 API:
 // login (refused unless the API user and key match), endSession, catalogCategoryTree,
 // catalogCategoryCreate, catalogProductList, catalogProductCreate, catalogProductUpdate, salesOrderList,
-// salesOrderInfo. Any other call, or a call with an unknown session, gets a SOAP fault.
+// salesOrderInfo, storeList (the store view a new Magento store has: Default Store View, id 1, website 1).
+// Any other call, or a call with an unknown session, gets a SOAP fault.
 // Orders come in as a shop's checkout places them: POST /index.php/checkout/order with the form fields
 // email, firstname, lastname and items=SKU:QTY[,SKU:QTY...] (the products must exist); the answer is
 // the new order's increment id.
@@ -178,6 +179,16 @@ namespace MagentoServer
                         };
                         Categories.Add(category);
                         return Response("catalogCategoryCreate", Scalar("attribute_id", "xsd:int", category.Id.ToString()));
+                    }
+                    case "storeList":
+                    {
+                        CheckSession(text("sessionId"));
+                        var sb = new StringBuilder();
+                        sb.Append("<stores SOAP-ENC:arrayType=\"ns1:storeEntity[1]\" xsi:type=\"SOAP-ENC:Array\"><item xsi:type=\"ns1:storeEntity\">");
+                        sb.Append(Scalar("store_id", "xsd:int", "1") + Scalar("code", "xsd:string", "default") + Scalar("website_id", "xsd:int", "1"));
+                        sb.Append(Scalar("group_id", "xsd:int", "1") + Scalar("name", "xsd:string", "Default Store View") + Scalar("sort_order", "xsd:int", "0") + Scalar("is_active", "xsd:int", "1"));
+                        sb.Append("</item></stores>");
+                        return Response("storeList", sb.ToString());
                     }
                     case "catalogProductList":
                     {

@@ -373,5 +373,63 @@ namespace BrataTo.Tests
 				frm.Close();
 			}
 		}
+
+		// D3: "Decoration Type List" opens FrmDecTypeList; a type typed into the grid's new row is saved when the
+		// row is left, and its "Web Colours" (FrmDecTypeWebColourList) take the colours typed there.
+		[Fact]
+		public void DecTypeListSavesTypesAndTheirWebColours()
+		{
+			string description = Unique("dectype-");
+			DecType saved;
+			using (var frm = new BrataTo.Dec.FrmDecTypeList())
+			{
+				frm.Show();
+				UltraGrid grid = (UltraGrid)frm.Controls.Find("dgvEntityList", true)[0];
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Description"].Value = description;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				saved = frm.SelectedEntity;
+				Assert.True(saved.Id > 0);
+				using (var colours = new BrataTo.Dec.FrmDecTypeWebColourList(saved))
+				{
+					colours.Show();
+					foreach (string colour in new[] { "Red thread", "Gold thread" })
+					{
+						UltraGridRow colourRow = colours.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+						colourRow.Cells["Description"].Value = colour;
+						Assert.True(colours.GridValidationmngt.SaveCurrentRow());
+					}
+					colours.Close();
+				}
+				frm.Close();
+			}
+			Assert.Equal(description, new DecTypeService().GetById(saved.Id).Description);
+			Assert.Equal(2, new DecTypeWebColourService().GetByDecTypeId(saved.Id).Count);
+		}
+
+		// MK1: "Campaigns" opens FrmCampaignCard over the campaigns; a new campaign (navigator "Add new") typed in
+		// with a target customer on its lines is saved with its line.
+		[Fact]
+		public void CampaignCardSavesANewCampaignWithItsLines()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("camp-cust-") }));
+			string description = Unique("campaign-");
+			using (var card = new BrataTo.Marketing.FrmCampaignCard())
+			{
+				card.Show();
+				card.EntityBindingSource.AddNew();
+				Type(card, "tbxDescription", description);
+				UltraGrid lines = (UltraGrid)card.Controls.Find("dgvLineList", true)[0];
+				UltraGridRow row = lines.DisplayLayout.Bands[0].AddNew();
+				row.Cells["TargetId"].Value = (long)customer.Id;
+				row.Cells["Notes"].Value = "Winter range";
+				Assert.True(card.SaveEntity());
+				card.Close();
+			}
+			Campaign saved = new CampaignService().GetAll().Single(c => c.Description == description);
+			CampaignLine line = Assert.Single(new CampaignLineService().GetByCampaignId(saved.Id));
+			Assert.Equal("Winter range", line.Notes);
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using BrataTo.Entities;
@@ -10,8 +11,15 @@ using Xunit;
 
 namespace BrataTo.Tests
 {
+	// The report runs drive modal windows on a thread of their own, so they run alone, not beside other screens' tests.
+	[CollectionDefinition("Reports", DisableParallelization = true)]
+	public class ReportsCollection
+	{
+	}
+
 	// Report jobs (JOBS.md R*): records in the company database, the app's own report manager run as the menu runs
 	// it (prompt -> Preview), and the text the XtraReports stand-in previews shows the values the manager computed.
+	[Collection("Reports")]
 	public class ReportTests
 	{
 		static string Unique(string prefix)
@@ -440,6 +448,80 @@ namespace BrataTo.Tests
 			int alpha = Array.FindIndex(rows, r => r.Contains("A-200") && r.Contains("Apron") && r.Contains("12.5"));
 			int zeta = Array.FindIndex(rows, r => r.Contains("Z-100") && r.Contains("Zip jacket") && r.Contains("80"));
 			Assert.True(alpha >= 0 && zeta > alpha, text);
+		}
+
+		[Fact]
+		public void SalesInvoiceListsItsItemsWithTheirLinkedDesignsAndTheOthersApart()
+		{
+			CustomerService customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("InvCust-") });
+			customers.Save(customer);
+			PostedSalesInvHeaderService headers = new PostedSalesInvHeaderService();
+			PostedSalesInvHeader header = headers.InitialiseValues(new PostedSalesInvHeader());
+			header.CustomerId = customer.Id;
+			header.InvoiceDate = new DateTime(2031, 5, 2);
+			header.JobType = (int)Job.JobType.Job;
+			headers.Save(header);
+			PostedSalesInvItemService items = new PostedSalesInvItemService();
+			Func<string, decimal, decimal, PostedSalesInvItem> addItem = (description, qty, amount) =>
+			{
+				PostedSalesInvItem i = items.InitialiseValues(new PostedSalesInvItem());
+				i.HeaderId = header.Id;
+				i.Description = description;
+				i.Quantity = qty;
+				i.LineAmountExTax = amount;
+				i.LineAmountIncTax = amount * 1.1m;
+				items.Save(i);
+				return i;
+			};
+			PostedSalesInvItem jackets = addItem("Club jackets", 6, 480m);
+			addItem("Drink bottles", 10, 65m);
+			PostedSalesInvDecService decs = new PostedSalesInvDecService();
+			Func<string, decimal, PostedSalesInvDec> addDec = (description, amount) =>
+			{
+				PostedSalesInvDec d = decs.InitialiseValues(new PostedSalesInvDec());
+				d.HeaderId = header.Id;
+				d.Description = description;
+				d.Quantity = 6;
+				d.LineAmountExTax = amount;
+				d.LineAmountIncTax = amount * 1.1m;
+				decs.Save(d);
+				return d;
+			};
+			PostedSalesInvDec crest = addDec("Back crest", 90m);
+			addDec("Artwork", 40m);
+			new PostedSalesInvItemDecService().Save(new PostedSalesInvItemDec { PostedSalesInvHeaderId = header.Id, PostedSalesInvItemId = jackets.Id, PostedSalesInvDecId = crest.Id, Quantity = 6 });
+
+			XtraReport layout = new XtraReport();
+			DetailReportBand withDecs = new DetailReportBand { DataMember = "ItemLinesWithLinkedDecs", Level = 0 };
+			withDecs.Bands.Add(BoundLine("ItemLinesWithLinkedDecs.", "Description", "Quantity", "LineAmountExTax"));
+			DetailReportBand linked = new DetailReportBand { DataMember = "ItemLinesWithLinkedDecs.LinkedDecLines" };
+			linked.Bands.Add(BoundLine("ItemLinesWithLinkedDecs.LinkedDecLines.", "Description", "LineAmountExTax"));
+			withDecs.Bands.Add(linked);
+			DetailReportBand withoutDecs = new DetailReportBand { DataMember = "ItemLinesWithoutLinkedDecs", Level = 1 };
+			withoutDecs.Bands.Add(BoundLine("ItemLinesWithoutLinkedDecs.", "Description", "Quantity", "LineAmountExTax"));
+			DetailReportBand unlinked = new DetailReportBand { DataMember = "UnlinkedDecLines", Level = 2 };
+			unlinked.Bands.Add(BoundLine("UnlinkedDecLines.", "Description", "LineAmountExTax"));
+			ReportFooterBand footer = new ReportFooterBand();
+			footer.Controls.AddRange(BoundLine("", "ActualTotalAmountExTax").Controls.Cast<XRControl>().ToArray());
+			layout.Bands.AddRange(new Band[] { BoundLine("", "Customer"), withDecs, withoutDecs, unlinked, footer });
+			SaveLayout(XtraReportData.ReportTypeEnum.Invoice, layout);
+
+			// Printing a posted invoice asks nothing: Print goes straight to the preview.
+			string text = RunReport(() =>
+			{
+				using (BrataTo.ReportMngt.SalesInvoiceReportMngt manager = new BrataTo.ReportMngt.SalesInvoiceReportMngt())
+					manager.Print(headers.GetById(header.Id));
+			}, form => { });
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			Assert.Contains(rows, r => r.Contains(customer.Name));
+			int jacketRow = Array.FindIndex(rows, r => r.Contains("Club jackets") && r.Contains("480"));
+			Assert.True(jacketRow >= 0, text);
+			Assert.Contains("Back crest", rows[jacketRow + 1]);
+			Assert.Contains(rows, r => r.Contains("Drink bottles") && r.Contains("65"));
+			Assert.Contains(rows, r => r.Contains("Artwork") && r.Contains("40"));
+			Assert.Contains(rows, r => r.Trim().StartsWith("675"));
 		}
 	}
 }

@@ -237,5 +237,29 @@ namespace BrataTo.Tests
 				frm.Close();
 			}
 		}
+
+		// R15 invoice analysis (FrmInvoiceAnalysys): the dates typed and "Load" pressed list the posted sales
+		// invoices dated in the range, with their customer's name.
+		[Fact]
+		public void InvoiceAnalysisListsInvoicesOfTheRange()
+		{
+			Customer customer = NewCustomer();
+			var invoices = new PostedSalesInvHeaderService();
+			DateTime day = new DateTime(2031, 3, new Random().Next(1, 28));
+			var inRange = invoices.Save(invoices.InitialiseValues(new PostedSalesInvHeader { CustomerId = customer.Id, InvoiceDate = day }));
+			invoices.Save(invoices.InitialiseValues(new PostedSalesInvHeader { CustomerId = customer.Id, InvoiceDate = day.AddDays(40) }));
+			using (var frm = new FrmInvoiceAnalysys())
+			{
+				frm.Show();
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateFrom").Value = day;
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Private<System.Windows.Forms.Button>(frm, "btnLoad").PerformClick();
+				var listed = ((TList<PostedSalesInvHeader>)frm.entityBindingSource.DataSource).Where(h => h.CustomerId == customer.Id).ToList();
+				var invoice = Assert.Single(listed);
+				Assert.Equal(inRange.Id, invoice.Id);
+				Assert.Equal(customer.Name, invoice.CustomerNameC);
+				frm.Close();
+			}
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using Infragistics.Win.UltraWinGrid;
 using BrataTo.Entities;
+using BrataTo.Services;
 
 namespace BrataTo
 {
@@ -12,6 +13,15 @@ namespace BrataTo
         private const string TaxCodeIdColumn = "TaxCodeId";
         private const string TaxRateColumn = "TaxRatep";
         private const string TaxableColumn = "Taxable";
+
+        /// <summary>
+        /// The company's country (the company setup record, as Program.Companysetup loads it).
+        /// </summary>
+        private static CompanySetup.CountryEnum CompanyCountry()
+        {
+            CompanySetup setup = new CompanySetupService().GetCompanySetup();
+            return setup == null ? default(CompanySetup.CountryEnum) : setup.CountryAsEnum;
+        }
 
         /// <summary>
         /// Sales lines: the tax code in Australia, the Taxable flag in the USA.
@@ -27,7 +37,7 @@ namespace BrataTo
         /// </summary>
         public static void ShowCountrySpecificTaxColumns(UltraGridBase grid, bool hideOnly)
         {
-            bool australia = Program.Companysetup.CountryAsEnum == CompanySetup.CountryEnum.Australia;
+            bool australia = CompanyCountry() == CompanySetup.CountryEnum.Australia;
             SetColumnsHidden(grid, true, australia ? TaxableColumn : TaxCodeIdColumn);
             if (!hideOnly) SetColumnsHidden(grid, false, australia ? TaxCodeIdColumn : TaxableColumn);
         }
@@ -38,7 +48,7 @@ namespace BrataTo
         /// </summary>
         public static void ShowPurchCountrySpecificTaxColumns(UltraGridBase grid)
         {
-            bool australia = Program.Companysetup.CountryAsEnum == CompanySetup.CountryEnum.Australia;
+            bool australia = CompanyCountry() == CompanySetup.CountryEnum.Australia;
             SetColumnsHidden(grid, !australia, TaxCodeIdColumn, TaxRateColumn);
         }
     }

@@ -1,4 +1,6 @@
 using Infragistics.Win.UltraWinGrid;
+using BrataTo.Entities;
+using BrataTo.Services;
 using BrataTo.Services.App_Code;
 
 namespace BrataTo
@@ -10,11 +12,14 @@ namespace BrataTo
     /// </summary>
     public static partial class GridMngt
     {
-        /// <summary>Hides the web columns unless the web link is licensed and switched on.</summary>
+        /// <summary>
+        /// Hides the web columns unless the web link is licensed and switched on in the web setup
+        /// (the setup the program loads at start; without the licence it counts as off).
+        /// </summary>
         public static void HideColumnIfNotWebEnabled(UltraGridBase grid, params string[] columnKeys)
         {
-            bool webEnabled = LicenseMngt.HasFeature(LicenseMngt.Feature.WebLink)
-                && Program.Websetup != null && Program.Websetup.WebIntegrationEnabled;
+            WebSetup webSetup = LicenseMngt.HasFeature(LicenseMngt.Feature.WebLink) ? new WebSetupService().GetWebSetup() : null;
+            bool webEnabled = webSetup != null && webSetup.WebIntegrationEnabled;
             if (!webEnabled) SetColumnsHidden(grid, true, columnKeys);
         }
 

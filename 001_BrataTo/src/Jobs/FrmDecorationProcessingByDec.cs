@@ -34,7 +34,8 @@ namespace BrataTo.Jobs
         protected override void OnInitControls(EventArgs e)
         {
             base.OnInitControls(e);
-            ControlMngt.UltraGridEditable(ref dgvEntityList);
+            // Only what the user records here is editable; the other columns are shown for reference.
+            ControlMngt.UltraGridNotEditableMultipleColumnsEditable(dgvEntityList, new string[] { "QuantityComplete" });
         }
 
         protected override void OnLoadData(EventArgs e)

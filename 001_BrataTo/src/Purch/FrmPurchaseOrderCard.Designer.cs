@@ -23,11 +23,11 @@ namespace BrataTo.Purch
 		ControlMngt.BindControl(tbxShipToFax	 , PurchaseHeaderColumn.ShipToFax.ToString() 	,entityBindingSource);	
 		ControlMngt.BindControl(tbxShipToName	 , PurchaseHeaderColumn.ShipToName.ToString() 	,entityBindingSource);	
 		ControlMngt.BindControl(tbxNumber	 , PurchaseHeaderColumn.Number.ToString() 	,entityBindingSource);	
-		ControlMngt.BindControl(cmbShipToVendor	 , PurchaseHeaderColumn.ShipToVendorId.ToString() 	,entityBindingSource);	
-		ControlMngt.BindControl(cmbTaxCodeID	 , PurchaseHeaderColumn.TaxCodeId.ToString() 	,entityBindingSource);	
-		ControlMngt.BindControl(cmbTestShipToVendor	 , PurchaseHeaderColumn.ShipToVendorId.ToString() 	,entityBindingSource);	
+		ControlMngt.BindControl(cmbShipToVendor	 , PurchaseHeaderColumn.ShipToVendor.ToString() 	,entityBindingSource);	
+		ControlMngt.BindControl(cmbTaxCodeID	 , PurchaseHeaderColumn.VendorTaxCodeId.ToString() 	,entityBindingSource);	
+		ControlMngt.BindControl(cmbTestShipToVendor	 , PurchaseHeaderColumn.ShipToVendor.ToString() 	,entityBindingSource);	
 		ControlMngt.BindControl(dteDateOrdered	 , PurchaseHeaderColumn.DateOrdered.ToString() 	,entityBindingSource);	
-		ControlMngt.BindControl(tbxDiscountAmountIncTax	 , PurchaseHeaderColumn.DiscountAmountIncTax.ToString() 	,entityBindingSource);	
+		ControlMngt.BindControl(tbxDiscountAmountIncTax	 , PurchaseHeaderColumn.DiscountAmount.ToString() 	,entityBindingSource);	
 		ControlMngt.BindControl(tbxDiscountPercent	 , PurchaseHeaderColumn.DiscountPercent.ToString() 	,entityBindingSource);	
 		ControlMngt.BindControl(tbxDiscountType	 , "DiscountTypeAsText", entityBindingSource);
 		ControlMngt.BindControl(tbxInvoiceNo	 , PurchaseHeaderColumn.InvoiceNo.ToString() 	,entityBindingSource);	
@@ -203,7 +203,7 @@ namespace BrataTo.Purch
 
 		var purchaseLineQuery = new PurchaseLineQuery(true, true);
 		purchaseLineQuery.AppendEquals(PurchaseLineColumn.PurchaseHeaderId, this.CurrentEntity.Id.ToString());
-		this.purchaseLineBindingSource.DataSource = this.PurchaseLineservice.Find(purchaseLineQuery, PurchaseLineColumn.TransLineNumber.ToString());
+		this.purchaseLineBindingSource.DataSource = this.PurchaseLineservice.Find(purchaseLineQuery, PurchaseLineColumn.Id.ToString());
 		this.PurchaseLineservice.PopulateBrandFields(this.PurchLineList);	
 		this.PurchaseLineservice.PopulateCalculatedFields(this.PurchLineList);		
 
@@ -226,7 +226,7 @@ namespace BrataTo.Purch
 
 		var purchaseDesignLineQuery = new PurchaseDesignLineQuery(true, true);
 		purchaseDesignLineQuery.AppendEquals(PurchaseDesignLineColumn.PurchaseHeaderId, this.CurrentEntity.Id.ToString());
-		this.purchaseDesignLineBindingSource.DataSource = this.purchaseDesignLineService.Find(purchaseDesignLineQuery, PurchaseDesignLineColumn.TaskNo.ToString());
+		this.purchaseDesignLineBindingSource.DataSource = this.purchaseDesignLineService.Find(purchaseDesignLineQuery, PurchaseDesignLineColumn.Id.ToString());
 
 		if (null != this.dgvPurchDesignLines.Rows && this.dgvPurchDesignLines.Rows.Count > 0)
 		{
@@ -369,19 +369,19 @@ namespace BrataTo.Purch
 		{
 			case "ColourId":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.Colourmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[PurchaseLineColumn.BrandId.ToString()].Value);
+					updateOk = this.Colourmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value);
 				break;
 			case "SizeId":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.Sizemngt.AddNewFromDropDown(sender,	e, (int?)e.Cell.Row.Cells[PurchaseLineColumn.BrandId.ToString()].Value, false);
+					updateOk = this.Sizemngt.AddNewFromDropDown(sender,	e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, false);
 				break;
 			case "BrandItemCodeC":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.Itemmngt.AddNewBrandItemCodeFromDropDown(sender, e, (int?)e.Cell.Row.Cells["BrandIdC"].Value, (bool)e.Cell.Row.Cells[JobItemColumn.RequiresBarcodePrinting.ToString()].Value);
+					updateOk = this.Itemmngt.AddNewBrandItemCodeFromDropDown(sender, e, (int?)e.Cell.Row.Cells["BrandIdC"].Value, (bool)e.Cell.Row.Cells[PurchaseLineColumn.NonStockItem.ToString()].Value);
 				break;
 			case "UnitOfMeasureId":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.UnitOfMeasuremngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[PurchaseLineColumn.BrandId.ToString()].Value);
+					updateOk = this.UnitOfMeasuremngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value);
 				break;
 			case "BrandIdC":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
@@ -404,22 +404,22 @@ namespace BrataTo.Purch
 					PurchaseLineColumn.QtyToReceive.ToString(),
 					"QtyToInvoice",
 					"QtyInvoiced");
-		GridMngt.HideColumnIfRelease(this.dgvPurchaseLine, PurchaseLineColumn.TransLineNumber.ToString());
+		GridMngt.HideColumnIfRelease(this.dgvPurchaseLine, PurchaseLineColumn.Id.ToString());
 	}
 
 	private void dgvPurchaseLine_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
 	{
 		this.Sizemngt.SetDropDown(sender, e, this.GridValidationmngt.DropDownSelectedmngt,
 					PurchaseLineColumn.SizeId.ToString(),
-					PurchaseLineColumn.BrandId.ToString(),
+					PurchaseLine.propBrandIdC,
 					false);
 		this.Colourmngt.SetDropDown(sender, e, this.GridValidationmngt.DropDownSelectedmngt,
 					"ColourId",
-					PurchaseLineColumn.BrandId.ToString());
+					PurchaseLine.propBrandIdC);
 		this.Itemmngt.SetBrandItemCodeDropDown(sender, e, this.GridValidationmngt.DropDownSelectedmngt,
 					"BrandItemCodeC",
 					"BrandIdC",
-					PurchaseLineColumn.RequiresBarcodePrinting.ToString());
+					PurchaseLineColumn.NonStockItem.ToString());
 
 		this.UpdateGridRowEditableByCell(e.Row);
 												
@@ -449,17 +449,17 @@ namespace BrataTo.Purch
 				}
 				break;
 			case "SizeId":
-				this.Sizemngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLineColumn.BrandId.ToString()].Value, false, this.GridValidationmngt);
+				this.Sizemngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, false, this.GridValidationmngt);
 				break;
 			case "ColourId":
-				this.Colourmngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLineColumn.BrandId.ToString()].Value, this.GridValidationmngt);
+				this.Colourmngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, this.GridValidationmngt);
 				break;
 			case "BrandItemCodeC":
 				this.Itemmngt.BeforeCellUpdateDDBrandItemCodeCheck(sender, e, (int?)e.Cell.Row.Cells["BrandIdC"].Value, 
-								(bool)e.Cell.Row.Cells["RequiresBarcodePrinting"].Value, this.GridValidationmngt);
+								(bool)e.Cell.Row.Cells["NonStockItem"].Value, this.GridValidationmngt);
 				break;
 			case "UnitOfMeasureId":
-				this.UnitOfMeasuremngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLineColumn.BrandId.ToString()].Value, this.GridValidationmngt);
+				this.UnitOfMeasuremngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, this.GridValidationmngt);
 				break;
 			case "BrandIdC":
 				this.Brandmngt.BeforeCellUpdateDDCheck(sender, e, this.GridValidationmngt);

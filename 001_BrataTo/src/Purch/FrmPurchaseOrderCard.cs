@@ -236,10 +236,10 @@ namespace BrataTo.Purch
 
             TaxCodemngt.PopulateComboBox(cmbTaxCodeID, null, true, false);
 
-            receiverMngt.PopulateComboBox(cmbReceiver, false, true, false, CompanyEmployee.EmployeeAccess.AnyAccess);
-            purchaserMngt.PopulateComboBox(cmbPurchaser, false, true, false, CompanyEmployee.EmployeeAccess.AnyAccess);
+            receiverMngt.PopulateComboBox(cmbReceiver, false, true, false, CompanyEmployee.EmployeeAccess.All);
+            purchaserMngt.PopulateComboBox(cmbPurchaser, false, true, false, CompanyEmployee.EmployeeAccess.All);
 
-            Messagemngt.PopulateTextComboBox(cmbVendorMessage, false, true, false, Messaget.TypeEnum.PurchaserMessages);
+            Messagemngt.PopulateTextComboBox(cmbVendorMessage, false, true, false, Messaget.TypeEnum.PurchaseOrder);
 
 			// Need to set this here because when new form if made after deleting one the IDInCurrentItemChanged event
 			// Does not work
@@ -275,9 +275,9 @@ namespace BrataTo.Purch
 					PurchaseHeaderQuery Filter = new PurchaseHeaderQuery(true, true);
                     // With no passed entity and no list, only headers whose PurchaseInvoice equals
                     // "0" are loaded, ordered by receipt number ascending.
-                    Filter.AppendEquals(PurchaseHeaderColumn.PurchaseInvoice, "0");
+                    Filter.AppendEquals(PurchaseHeaderColumn.Type, "0");
 
-                    entityBindingSource.DataSource = this.EntityService.Find(Filter, PurchaseHeaderColumn.ReceiptNumber + " ASC");
+                    entityBindingSource.DataSource = this.EntityService.Find(Filter, PurchaseHeaderColumn.Number + " ASC");
 				}
 		}
 
@@ -293,9 +293,9 @@ namespace BrataTo.Purch
 				if (ListBindingSource == null)
 				{
 					PurchaseHeaderQuery Filter = new PurchaseHeaderQuery(true,true);
-                    Filter.AppendEquals(PurchaseHeaderColumn.PurchaseInvoice, "0");
+                    Filter.AppendEquals(PurchaseHeaderColumn.Type, "0");
 
-                    entityBindingSource.DataSource = this.EntityService.Find(Filter, PurchaseHeaderColumn.ReceiptNumber + " ASC");
+                    entityBindingSource.DataSource = this.EntityService.Find(Filter, PurchaseHeaderColumn.Number + " ASC");
 				}
 		}
 		#endregion

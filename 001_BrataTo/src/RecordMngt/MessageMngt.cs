@@ -37,6 +37,15 @@ namespace BrataTo.RecordMngt
     }
 
     /// <summary>
+    /// Fills a combo with the messages of the type; its value is the chosen message's Id.
+    /// </summary>
+    public void PopulateComboBox(UltraCombo combo, bool? inactive, bool includeAddNewText, bool repopulate,
+      Messaget.TypeEnum type)
+    {
+      PopulateComboBox(combo, (object)(byte)type, inactive, includeAddNewText, repopulate);
+    }
+
+    /// <summary>
     /// Fills a combo with the message texts of the type; its value is the chosen (or typed) text.
     /// With includeAddNewText, a typed text that is not yet a standard message is offered to be
     /// saved as one.

@@ -62,17 +62,17 @@ namespace BrataTo.Scheduling
             // is.
             switch (_scheduleType)
             {
-                case ScheduleTypeEnum.Order:
+                case ScheduleTypeEnum.SalesOrder:
                     GridMngt.HideColumn(dgvEntityList, "ItemText");
                     GridMngt.HideColumn(dgvEntityList, "DesignText");
                     break;
 
-                case ScheduleTypeEnum.Design:
+                case ScheduleTypeEnum.SalesOrderDesign:
                     GridMngt.HideColumn(dgvEntityList, "ItemText");
                     GridMngt.ShowColumn(dgvEntityList, "DesignText");
                     break;
 
-                case ScheduleTypeEnum.Item:
+                case ScheduleTypeEnum.OrderProcessingLine:
                     GridMngt.ShowColumn(dgvEntityList, "ItemText");
                     GridMngt.ShowColumn(dgvEntityList, "DesignText");
                     break;

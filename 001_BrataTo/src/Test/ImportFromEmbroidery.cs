@@ -1583,7 +1583,7 @@ namespace BrataTo.Test
         {
 
             ItemSizevService iis = new ItemSizevService();
-            TList<ItemSizev> list = iis.GetAll();
+            VList<ItemSizev> list = iis.GetAll();
             MessageBox.Show(list.Count.ToString() + " rows");
 
 
@@ -1653,7 +1653,7 @@ namespace BrataTo.Test
         {
             // Only documents of type Order are renumbered. Other purchase document types keep
             // their numbers.
-            TList<PurchaseHeader> allPos = purchaseHeaderService.GetByType((int)PurchaseDocType.Order);
+            TList<PurchaseHeader> allPos = purchaseHeaderService.GetByType((int)PurchaseHeader.PurchaseDocType.Order);
             int lastNumber = 0;
             allPos.ForEach(ph =>
             {

@@ -133,7 +133,7 @@ namespace BrataTo.Users
             // offer their lists before any cell is edited.
             e.Layout.Bands[0].Columns[UserSetupColumn.SqlUser.ToString()].ValueList = sqlUserMngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, false, true);
 
-            e.Layout.Bands[0].Columns[UserSetupColumn.CompanyEmployeeId.ToString()].ValueList = CompanyEmployeemngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt);
+            e.Layout.Bands[0].Columns[UserSetupColumn.CompanyEmployeeId.ToString()].ValueList = CompanyEmployeemngt.CreateDropDown(GridValidationmngt.DropDownSelectedmngt, null, true, false, CompanyEmployee.EmployeeAccess.All);
 
             dgvEntityList.DisplayLayout.Bands[0].Columns[UserSetupColumn.EmailPassword.ToString()].EditorComponent = tbxEmailPassword;  //Note this needs to be after any aspects are selected as the Edition Control Resolution will be changed otherwise
         }

@@ -552,7 +552,7 @@ namespace BrataTo.Version
 			{
 				downloadVersionRequest = e.Argument as DownloadVersionRequest;
 
-				ItemData.VersionsRequest versionsRequest = new BrataTo.Entities.App_Code.ItemData.VersionsRequest();
+				BrataTo.Entities.App_Code.ItemData.VersionsRequest versionsRequest = new BrataTo.Entities.App_Code.ItemData.VersionsRequest();
 
 				// Only versions that have a release date are requested.
 				versionsRequest.OnlyIfHasReleaseDate = true;

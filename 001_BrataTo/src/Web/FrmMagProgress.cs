@@ -291,9 +291,9 @@ namespace BrataTo.Web
                             // With no relation type, all three relation kinds run in turn,
                             // cross-sell, up-sell and then related. With a type, only that kind
                             // runs.
-                            if (!bgwParam.RelationType.HasValue || bgwParam.RelationType.Value == WebRelatedItem.RelationTypeEnum.Crosssell)
+                            if (!bgwParam.RelationType.HasValue || bgwParam.RelationType.Value == WebRelatedItem.RelationTypeEnum.CrossSell)
                             {
-                                magentoMngt.UpdateRelatedItems(WebRelatedItem.RelationTypeEnum.Crosssell);
+                                magentoMngt.UpdateRelatedItems(WebRelatedItem.RelationTypeEnum.CrossSell);
                             }
                             if (!bgwParam.RelationType.HasValue || bgwParam.RelationType.Value == WebRelatedItem.RelationTypeEnum.Upsell)
                             {

@@ -122,7 +122,7 @@ namespace BrataTo.Web
       base.OnInitControls(e);
 
       // Set up post code control
-      PostcodeCombomngt = new BrataTo.RecordMngt.PostcodeComboMngt(this.cmbCity, tbxPostcode, tbxState, entityBindingSource);
+      PostcodeCombomngt = new PostcodeComboMngt(this.cmbCity, tbxPostcode, tbxState, entityBindingSource);
       PostcodeCombomngt.PostcodeChanged += new PostcodeComboMngt.PostcodeChangedHandler(PostcodeCombomngt_PostcodeChanged);
       freightItemMngt.PopulateNonstockCombo(cmbFreightItemID, null, false);
 
@@ -777,7 +777,7 @@ namespace BrataTo.Web
         return;
       }
 
-      TList<Item> itemList = multiWebmenuService.GetItemsLinkedToWebMenu((long)CurrentWebMenu.Id, whichItems);
+      TList<Item> itemList = multiWebmenuService.GetItemsLinkedToWebMenu(CurrentWebMenu.Id, whichItems);
 
       // Populate standard fields
       itemService.PopulateSpecificCost(itemList, null, null, null, null, true);

@@ -532,7 +532,7 @@ namespace BrataTo.Web
 			// 
 			this.ultraToolbarsManager1.DesignerFlags = 1;
 			this.ultraToolbarsManager1.DockWithinContainer = this;
-			this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Web.CListForm);
+			this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.CListForm);
 			this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
 			popupMenuTool1.SharedPropsInternal.Caption = "MnuMain";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

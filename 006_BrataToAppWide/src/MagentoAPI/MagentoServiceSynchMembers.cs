@@ -1,5 +1,5 @@
 // Members of the Magento SOAP API v2 data types and the calls the app's web upload and order
-// download use (product list/create/update, order list/info), in the proxy's form (SOAP-encoded,
+// download and the store lookup use (product list/create/update, order list/info, store list), in the proxy's form (SOAP-encoded,
 // urn:Magento: a field per API member). catalogProductCreateEntity and filters are API types no
 // piece of the proxy declared; the others are declared in MagentoServiceTypes.cs.
 #pragma warning disable 1591
@@ -85,7 +85,26 @@ namespace BrataTo.AppWide.MagentoAPI {
         public salesOrderItemEntity[] items;
     }
 
+    public partial class storeEntity {
+        public int store_id;
+        public string code;
+        public int website_id;
+        public int group_id;
+        public string name;
+        public int sort_order;
+        public int is_active;
+    }
+
     public partial class MagentoService {
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [return: System.Xml.Serialization.SoapElementAttribute("stores")]
+        public storeEntity[] storeList(string sessionId) {
+            object[] results = this.Invoke("storeList", new object[] {
+                        sessionId});
+            return ((storeEntity[])(results[0]));
+        }
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Mage_Api_Model_Server_V2_HandlerAction", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]

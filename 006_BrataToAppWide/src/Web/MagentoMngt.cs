@@ -45,6 +45,31 @@ namespace BrataTo.Services.App_Code.Web
         }
 
         /// <summary>
+        /// The website's store views (every website of the Magento installation), for the store's
+        /// "store" lookup.
+        /// </summary>
+        public List<MagStoreView> GetStoreViewsAsList()
+        {
+            var list = new List<MagStoreView>();
+            MagentoService service = NewService();
+            string sessionId = service.login(MultiWebsitesetup.WebsiteUsername, MultiWebsitesetup.WebsitePassword);
+            try
+            {
+                storeEntity[] stores = service.storeList(sessionId);
+                if (stores != null)
+                {
+                    foreach (storeEntity store in stores)
+                        list.Add(new MagStoreView { StoreId = store.store_id, Code = store.code, WebsiteId = store.website_id, GroupId = store.group_id, Name = store.name, SortOrder = store.sort_order, IsActive = store.is_active });
+                }
+            }
+            finally
+            {
+                service.endSession(sessionId);
+            }
+            return list;
+        }
+
+        /// <summary>
         /// The proxy pointed at the website's API (WebsiteUrl + Magento's v2 SOAP path); without a
         /// website URL it keeps the address of the app's settings.
         /// </summary>

@@ -49,6 +49,30 @@ namespace BrataTo.Entities.App_Code
         }
 
         [Bindable(true)]
+        public int V1
+        {
+            get { return _v1; }
+        }
+
+        [Bindable(true)]
+        public int V2
+        {
+            get { return _v2; }
+        }
+
+        [Bindable(true)]
+        public int V3
+        {
+            get { return _v3; }
+        }
+
+        [Bindable(true)]
+        public int V4
+        {
+            get { return _v4; }
+        }
+
+        [Bindable(true)]
         public DateTime? ReleaseDate
         {
             get { return _releaseDate; }

@@ -1,0 +1,124 @@
+using System;
+using System.ComponentModel;
+using Infragistics.Win.UltraWinGrid;
+using BrataTo.Entities;
+using BrataTo.FormUtils;
+using BrataTo.ML;
+using BrataTo.Services;
+
+namespace BrataTo.Web
+{
+    /// <summary>
+    /// The texts the web customer matching leaves out (WebColourAttribute): one editable row per text;
+    /// a row is saved when it is committed and deleted (after the usual question) when removed.
+    /// </summary>
+    public class FrmWebColourAttributeList : CListForm
+    {
+        WebColourAttributeService entityService = new WebColourAttributeService();
+
+        public FrmWebColourAttributeList()
+        {
+            InitializeComponent();
+            DGVEntityList = dgvEntityList;
+            EntityName = MLRec.WebColourAttribute;
+        }
+
+        protected override void OnInitControls(EventArgs e)
+        {
+            base.OnInitControls(e);
+            ControlMngt.UltraGridEditable(ref dgvEntityList);
+        }
+
+        protected override void OnLoadData(EventArgs e)
+        {
+            entityBindingSource.DataSource = entityService.GetAll();
+        }
+
+        protected override void OnLoadGridEvents()
+        {
+            base.OnLoadGridEvents();
+            dgvEntityList.AfterRowUpdate += new RowEventHandler(dgvEntityList_AfterRowUpdate);
+            dgvEntityList.BeforeRowsDeleted += new BeforeRowsDeletedEventHandler(dgvEntityList_BeforeRowsDeleted);
+        }
+
+        private void dgvEntityList_AfterRowUpdate(object sender, RowEventArgs e)
+        {
+            WebColourAttribute entity = e.Row.ListObject as WebColourAttribute;
+            if (entity == null || !(entity.IsNew || entity.IsDirty))
+                return;
+            // A failed save has shown its error; the list is read again so it shows what is stored.
+            if (EntityMngt.Save(entity) != EntityMngt.SaveResult.Success)
+                OnLoadData(EventArgs.Empty);
+        }
+
+        private void dgvEntityList_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
+        {
+            if (GridMngt.BeforeRowsDeleted<WebColourAttribute>(sender, e, MLRec.WebColourAttribute) == GridMngt.RowsDeleteResult.Error)
+                OnLoadData(EventArgs.Empty);
+        }
+
+        #region Windows Form Designer generated code
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("WebColourAttribute", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Id");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Name");
+            this.dgvEntityList = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // entityBindingSource
+            // 
+            this.entityBindingSource.DataSource = typeof(BrataTo.Entities.WebColourAttribute);
+            // 
+            // dgvEntityList
+            // 
+            this.dgvEntityList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvEntityList.DataSource = this.entityBindingSource;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Hidden = true;
+            ultraGridColumn2.Header.Caption = "Name";
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2});
+            this.dgvEntityList.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgvEntityList.DisplayLayout.NewColumnLoadStyle = Infragistics.Win.UltraWinGrid.NewColumnLoadStyle.Hide;
+            this.dgvEntityList.Location = new System.Drawing.Point(13, 13);
+            this.dgvEntityList.Name = "dgvEntityList";
+            this.dgvEntityList.Size = new System.Drawing.Size(451, 212);
+            this.dgvEntityList.TabIndex = 0;
+            // 
+            // FrmWebColourAttributeList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(476, 238);
+            this.Controls.Add(this.dgvEntityList);
+            this.MinimumSize = new System.Drawing.Size(300, 200);
+            this.Name = "FrmWebColourAttributeList";
+            this.Text = "Web Colour Attributes";
+            ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private IContainer components;
+        private UltraGrid dgvEntityList;
+    }
+}

@@ -1,0 +1,19 @@
+// Made in the style of /work/tools/gen_services.py: the component layer over the provider.
+using System;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    /// <summary>
+    /// The component layer over DataRepository.LineCostMarkupProvider.
+    /// </summary>
+    public partial class LineCostMarkupService : ServiceBase<LineCostMarkup, LineCostMarkupKey>
+    {
+        protected override EntityProviderBase<LineCostMarkup, LineCostMarkupKey> EntityProvider
+        {
+            get { return DataRepository.LineCostMarkupProvider; }
+        }
+    }
+}

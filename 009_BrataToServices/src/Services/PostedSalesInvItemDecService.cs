@@ -1,0 +1,20 @@
+// The component layer over DataRepository.PostedSalesInvItemDecProvider (the links of posted invoice items to
+// their designs), in the form gen_services.py gives the other services.
+using System;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    /// <summary>
+    /// The component layer over DataRepository.PostedSalesInvItemDecProvider.
+    /// </summary>
+    public partial class PostedSalesInvItemDecService : ServiceBase<PostedSalesInvItemDec, PostedSalesInvItemDecKey>
+    {
+        protected override EntityProviderBase<PostedSalesInvItemDec, PostedSalesInvItemDecKey> EntityProvider
+        {
+            get { return DataRepository.PostedSalesInvItemDecProvider; }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Made by /work/tools/gen_services.py from the provider's members the callers use; business members
+// of the service are written by hand in XxxService.<Part>.cs (partial class).
+using System;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    /// <summary>
+    /// The component layer over DataRepository.WebColourAttributeMappingProvider.
+    /// </summary>
+    public partial class WebColourAttributeMappingService : ServiceBase<WebColourAttributeMapping, WebColourAttributeMappingKey>
+    {
+        protected override EntityProviderBase<WebColourAttributeMapping, WebColourAttributeMappingKey> EntityProvider
+        {
+            get { return DataRepository.WebColourAttributeMappingProvider; }
+        }
+    }
+}
