@@ -4,12 +4,13 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 
 namespace BrataTo.Tests
 {
 	// Company setup (helper blk3): the setup screen shows the stored company settings, takes an edit and saves it
-	// with OK; without a licence the licensed tabs stay hidden and no feature is listed.
+	// with OK; without a licence the licensed tabs stay hidden and no user count is shown.
 	public class CompanySetupTests
 	{
 		[Fact]
@@ -18,6 +19,7 @@ namespace BrataTo.Tests
 			CompanySetup before = new CompanySetupService().GetCompanySetup();
 			string original = before.CompanyName;
 			byte originalFormat = before.DefaultInvoiceFormatId;
+			byte originalPriceCalc = before.ItemPriceCalcMethodId;
 			string edited = "Blk3 Co " + Guid.NewGuid().ToString("N").Substring(0, 6);
 			try
 			{
@@ -26,16 +28,30 @@ namespace BrataTo.Tests
 					form.Show();
 					Application.DoEvents();
 					Assert.Equal(original ?? "", Field<Control>(form, "tbxCompanyName").Text);
-					Assert.False(Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1").Tabs["Quickbooks"].Visible);
+					var tabs = Field<UltraTabControl>(form, "ultraTabControl1");
+					Assert.False(tabs.Tabs["Quickbooks"].Visible);
 					Assert.Equal("0", Field<Control>(form, "tbxMaxUserCount").Text);
 
-					// The user types the new name and picks the invoice format (the picker takes only listed formats).
+					// The user goes through the shown tabs, then back to the first one.
+					foreach (UltraTab tab in tabs.Tabs)
+					{
+						if (!tab.Visible) continue;
+						tabs.SelectedTab = tab;
+						Application.DoEvents();
+					}
+					tabs.SelectedTab = tabs.Tabs[0];
+					Application.DoEvents();
+
+					// types the new name and picks the invoice format and price calculation (the seed's 0 is neither)
 					var name = Field<Control>(form, "tbxCompanyName");
 					name.Text = edited;
 					name.DataBindings["Text"].WriteValue(); // what leaving the field does (Mono's ContainerControl.Validate is missing)
 					var format = Field<UltraComboEditor>(form, "cmeDefaultInvoiceFormat");
 					format.Value = (byte)CompanySetup.InvoiceFormatEnum.CustomCompact;
 					format.DataBindings["Value"].WriteValue();
+					var priceCalc = Field<UltraComboEditor>(form, "cmeItemPriceCalcMethod");
+					priceCalc.Value = (byte)CompanySetup.ItemPriceCalcMethodEnum.Markup;
+					priceCalc.DataBindings["Value"].WriteValue();
 					Field<Infragistics.Win.Misc.UltraButton>(form, "btnOK").PerformClick();
 					Application.DoEvents();
 				}
@@ -48,6 +64,7 @@ namespace BrataTo.Tests
 				CompanySetup after = new CompanySetupService().GetCompanySetup();
 				after.CompanyName = original;
 				after.DefaultInvoiceFormatId = originalFormat;
+				after.ItemPriceCalcMethodId = originalPriceCalc;
 				new CompanySetupService().Save(after);
 			}
 		}

@@ -19,7 +19,7 @@ namespace BrataTo.Tests
 	public class DatabaseTests
 	{
 		// The company database as the app's own app.config names it (the test assembly's config is that file).
-		static readonly string ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["BrataTo.Data.ConnectionString"].ConnectionString;
+		static readonly string ConnectionString = BrataTo.Data.DataRepository.ConnectionStrings["BrataTo.Data.ConnectionString"].ConnectionString;
 
 		// Tags this run's rows, so the tests read only rows they made.
 		static readonly string Tag = "DbT" + Guid.NewGuid().ToString("N").Substring(0, 10);

@@ -25,7 +25,7 @@ using System.Windows.Forms;
 
 namespace BrataTo.Jobs
 {
-    public partial class FrmSalesCreditCard : CCardForm
+    public partial class FrmJobCard : CCardForm
     {
         #region Public methods
 
@@ -222,7 +222,7 @@ namespace BrataTo.Jobs
 
                 // Web details can be restored only on a job with a web status and a current item
                 // that has a brand.
-                webDetailsCanBeRestored = (SelectedEntity.WebStatusAsEnum != Job.WebStatusEnum.None && CurrentJobItem != null && CurrentJobItem.BrandIdC.HasValue);
+                webDetailsCanBeRestored = (SelectedEntity.WebStatusAsEnum != Job.WebStatusEnum.NotFromWeb && CurrentJobItem != null && CurrentJobItem.BrandIdC.HasValue);
 
                 // The restore tool is visible whenever restoring is possible, but enabled only
                 // when the unit price differs from the web price, e.g. 12.50 against 14.00 enables

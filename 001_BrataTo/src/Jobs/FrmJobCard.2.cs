@@ -452,12 +452,12 @@ namespace BrataTo.Jobs
                 {
                     switch (Companysetup.CustomerSelectMethod)
                     {
-                        case CompanySetup.CustomerSelectMethodEnum.DropDown:
+                        case CompanySetup.CustomerSelectMethodEnum.SimpleDropdown:
                             ThreadedCustomerLoad();
                             tbxCustomerSearch2.Visible = false;
                             break;
 
-                        case CompanySetup.CustomerSelectMethodEnum.Search:
+                        case CompanySetup.CustomerSelectMethodEnum.AdvancedSearch:
 
                             // In search mode the search box takes the combo's tab position,
                             // location and width, so it replaces the combo in both layout and tab
@@ -597,7 +597,7 @@ namespace BrataTo.Jobs
                 {
                     case 1:
                         EntityName = MLRec.Quote;
-                        docCommentLabel.DocType = DocumentComment.DocTypeEnum.Quote;
+                        docCommentLabel.DocType = DocumentComment.DocTypeEnum.JobQuote;
                         break;
                     case 2:
                         EntityName = MLRec.Job;
@@ -605,11 +605,11 @@ namespace BrataTo.Jobs
                         break;
                     case 3:
                         EntityName = MLRec.DirectSale;
-                        docCommentLabel.DocType = DocumentComment.DocTypeEnum.POS;
+                        docCommentLabel.DocType = DocumentComment.DocTypeEnum.DirectSale;
                         break;
                     case 4:
                         EntityName = MLRec.JobReturn;
-                        docCommentLabel.DocType = DocumentComment.DocTypeEnum.Refund;
+                        docCommentLabel.DocType = DocumentComment.DocTypeEnum.JobReturn;
                         break;
                 }
 
@@ -698,7 +698,7 @@ namespace BrataTo.Jobs
                 FormatControls.FormatDecimalPlaces(dgvJobItem, 0, new[] { JobItemColumn.Quantity.ToString(), JobItemColumn.TaxRateR.ToString(), JobItemColumn.Tax2RateR.ToString(), JobItemColumn.TaxRateR.ToString() });
 
                 FormatControls.
-                    FormatDecimalPlaces(dgvJobItem, new[] { JobItemColumn.LineDiscountPercent.ToString(), JobItemColumn.TaxRateP.ToString() });
+                    FormatDecimalPlaces(dgvJobItem, new[] { JobItemColumn.LineDiscountPercent.ToString(), JobItemColumn.TaxRatep.ToString() });
 
 
 
@@ -718,8 +718,8 @@ namespace BrataTo.Jobs
                 FormatControls.FormatCurrency(dgvJobItem,
                     new[]
                     {
-                        JobItemColumn.Cost.ToString(),
-                        JobItemColumn.PriceExc.ToString(),
+                        JobItemColumn.UnitCost.ToString(),
+                        JobItemColumn.UnitPriceExTax.ToString(),
                         JobItemColumn.CommissionAmount.ToString(),
                         JobItemColumn.Margin.ToString(),
                         JobItemColumn.MarginPerUnit.ToString()
@@ -727,7 +727,7 @@ namespace BrataTo.Jobs
 
 
 
-                FormatControls.FormatCurrency(dgvJobDec, new[] { JobDecColumn.PriceExc.ToString(), JobDecColumn.Cost.ToString() });
+                FormatControls.FormatCurrency(dgvJobDec, new[] { JobDecColumn.UnitPriceExTax.ToString(), JobDecColumn.OutsourceUnitCost.ToString() });
 
 
 
@@ -934,7 +934,7 @@ namespace BrataTo.Jobs
 
             // External notes are read-only only when the store's setup says uploaded external
             // notes are hidden; every other setting leaves them editable.
-            tbxExternalNotes.ReadOnly = websetup.UploadExternalNotes == MultiWebstoreSetup.UploadExternalNotesEnum.Hide;
+            tbxExternalNotes.ReadOnly = websetup.UploadExternalNotes == MultiWebstoreSetup.UploadExternalNotesEnum.No;
         }
 
 

@@ -238,7 +238,7 @@ namespace BrataTo.Jobs
         private void ResetPriceToWebPrice()
         {
             // Applies only to a job that has a web status.
-            if (SelectedEntity == null || SelectedEntity.WebStatusAsEnum == Job.WebStatusEnum.NotApplicable) return;
+            if (SelectedEntity == null || SelectedEntity.WebStatusAsEnum == Job.WebStatusEnum.NotFromWeb) return;
             if (CurrentJobItem == null) return;
 
             CurrentJobItem.ResetToWebDetails();

@@ -97,10 +97,10 @@ namespace BrataTo.Jobs {
 
 			// Column captions are reset after the base language change. The decoration grid is
 			// checked for disposal first, because setting its layout after disposal would fail.
-			dgvJobItem.DisplayLayout.Bands[0].Columns[JobItemColumn.Colour.ToString()].Header.Caption = BrataTo.ML.MLRec.Colour;
+			dgvJobItem.DisplayLayout.Bands[0].Columns[JobItemColumn.ColourId.ToString()].Header.Caption = BrataTo.ML.MLRec.Colour;
 
 			if (dgvJobDec.IsDisposed == false) {
-				dgvJobDec.DisplayLayout.Bands[0].Columns[JobDecColumn.ColourSchemaId.ToString()].Header.Caption = BrataTo.ML.MLForm.ColourSchema;
+				dgvJobDec.DisplayLayout.Bands[0].Columns[JobDecColumn.DecColourSchemaId.ToString()].Header.Caption = BrataTo.ML.MLForm.ColourSchema;
 			}
 
 			ultraToolbarsManager1.Tools[constOpenColourSchemaCard].SharedProps.Caption = String.Format(BrataTo.ML.MLForm.OpenP0Card, BrataTo.ML.MLForm.ColourSchema);

@@ -16,7 +16,7 @@ using BrataTo.Data;
 using BrataTo.ML;
 namespace BrataTo.Jobs
 {
-    public partial class FrmPosCard : CCardForm
+    public partial class FrmJobCard : CCardForm
     {
         private void bgwLoadJobItemData_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -554,7 +554,7 @@ namespace BrataTo.Jobs
                 {
                     // Each line's employee list is narrowed to the selected job's customer and
                     // branch.
-                    CustomerEmployeemngt.SetDropDown(ugr, jobItemGridValidationMngt.DropDownSelectedmngt, JobItemColumn.EmployeeId.ToString(), SelectedEntity.CustomerId, SelectedEntity.CustomerBranchId);
+                    CustomerEmployeemngt.SetDropDown(ugr, jobItemGridValidationMngt.DropDownSelectedmngt, JobItemColumn.CustomerEmployeeId.ToString(), SelectedEntity.CustomerId, SelectedEntity.CustomerBranchId);
                 }
             }
             catch (Exception ex)
@@ -573,13 +573,13 @@ namespace BrataTo.Jobs
                 this.BindControl(nedFactor, "Text", JobColumn.Factor.ToString());
                 ControlMngt.BindControl(tbxJobNotes, "Text", JobColumn.Notes.ToString(), entityBindingSource);
                 ControlMngt.BindControl(tbxNumber, "Text", JobColumn.Number.ToString(), entityBindingSource);
-                ControlMngt.BindControl(tbxItemPriceDiscountPercent, JobColumn.ItemPriceDiscPercent.ToString(), entityBindingSource);
-                ControlMngt.BindControl(tbxItemMarginDiscountPercent, JobColumn.ItemMarginDiscPercent.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxItemPriceDiscountPercent, JobColumn.ItemPriceDiscountPercent.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxItemMarginDiscountPercent, JobColumn.ItemMarginDiscountPercent.ToString(), entityBindingSource);
                 ControlMngt.BindControl(tbxExternalNotes, JobColumn.ExternalNotes.ToString(), entityBindingSource);
-                ControlMngt.BindControl(cmbPosPaymentMethod, JobColumn.PosPaymentMethodIdC.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbPosPaymentMethod, JobColumn.PaymentMethod.ToString(), entityBindingSource);
                 ControlMngt.BindControl(cmbMessageID, JobColumn.MessageId.ToString(), entityBindingSource);
                 ControlMngt.BindControl(cmbCustomerId, JobColumn.CustomerId.ToString(), entityBindingSource);
-                ControlMngt.BindControl(dteSaleDate, JobColumn.SaleDate.ToString(), entityBindingSource);
+                ControlMngt.BindControl(dteSaleDate, nameof(Job.SaleDateC), entityBindingSource);
                 ControlMngt.BindControl(tbxInvoiceNo, JobColumn.InvoiceNo.ToString(), entityBindingSource);
                 ControlMngt.BindControl(cmbSalespersonID, JobColumn.SalespersonId.ToString(), entityBindingSource);
                 ControlMngt.BindControl(uceAvailableCredit, "CustCreditRemainingC", entityBindingSource);
@@ -638,203 +638,6 @@ namespace BrataTo.Jobs
 
         }
 
-        private void entityBindingSource_PositionChanged(object sender, System.EventArgs e)
-        {
-            try
-            {
-                // Events raised while binding is suspended are ignored.
-                if (!RunBindingSourceEvents)
-                    return;
-
-                // With no entity and no new record being opened, there is nothing to show, so the
-                // form closes.
-                if (SelectedEntity == null && !openNewRecord)
-                {
-                    Close();
-                    return;
-                }
-
-                // Dropping the data filter lets the hint text show in the currency field. The
-                // Enter handler keys on the null filter to clear the hint and put the filter back.
-                tbxAmountTendered.DataFilter = null;
-                tbxAmountTendered.Text = "<Alt>+t";
-
-                // Child data for the entity just left is saved before the lines and payments for
-                // the new position are loaded over it.
-                OnSaveChildData(e);
-
-                //Thread Job Line load
-                ThreadedCurrentJobLoad();
-                ThreadedJobItemLoad();
-                ThreadedPrepaymentLoad();
-
-                boolCustomerNotesRetreived = false;
-
-                UpdateControlFormatting();
-                LoadDecorationData();
-
-                UpdateLockPricesFieldsEditable();
-                UpdatePOSFormEditable();
-                UpdateControlsEnabled();
-                UpdateItemMenu();
-                UpdateWebMenuVisibleEnabled();
-
-                ClearScanResultFields();
-            }
-            catch (Exception ex)
-            {
-                ErrorBox.Show(ex);
-            }
-        }
-
-        private void LoadBindingNavigatorEvents()
-        {
-            this.bindingNavigatorDeleteItem.Click += new System.EventHandler(this.bindingNavigatorDeleteItem_Click);
-            this.bindingNavigatorAddNewItem.Click += new EventHandler(bindingNavigatorAddNewItem_Click);
-        }
-        private void UnLoadBindingNavigatorEvents()
-        {
-            if (this.bindingNavigatorDeleteItem != null)
-            {
-                this.bindingNavigatorDeleteItem.Click -= bindingNavigatorDeleteItem_Click;
-            }
-            if (this.bindingNavigatorAddNewItem != null)
-            {
-                this.bindingNavigatorAddNewItem.Click -= bindingNavigatorAddNewItem_Click;
-            }
-        }
-
-        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                // While the new record is being initialised, this flag keeps the binding source
-                // events from saving it.
-                DontSaveEntityInBindingSourceEvents = true;
-                SelectedEntity.Type = FormType;
-                EntityService.InitialiseValuesWithType(SelectedEntity);
-            }
-            catch (Exception ex)
-            {
-                ErrorBox.Show(ex);
-            }
-            finally
-            {
-                // Reset in finally, so a failed initialisation does not leave saves switched off.
-                DontSaveEntityInBindingSourceEvents = false;
-            }
-        }
-        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
-        {
-            if (SelectedEntity == null)
-                return;
-
-            if (YesNoBox.Show(string.Format(MLMsg.DeleteCurrentEntityConfirm, Job.ReturnJobTypeAsText(this.SelectedEntity.TypeEnum))) != DialogResult.Yes)
-                return;
-
-            SelectedEntity.MarkToDelete();
-
-            try
-            {
-                DontSaveEntityInBindingSourceEvents = true;
-
-                int result = (int)EntityMngt.Save(SelectedEntity);
-                // Result 0 means the delete was saved, and 2 means the window is no longer valid.
-                switch (result)
-                {
-                    // Remove Line from Grid
-                    case 0:
-                        JobItemList.Clear();
-                        DontSaveEntityInBindingSourceEvents = true;
-                        EntityList.Remove(SelectedEntity);
-                        // The removed job stays in the deleted items after being saved as deleted.
-                        // Clearing them keeps a later save from deleting it a second time.
-                        EntityList.DeletedItems.Clear(); // So we don't delete the Line twice, once is enough
-                        // Removing the item may not raise PositionChanged for the record now
-                        // shown, so the handler is called directly to reload its data.
-                        entityBindingSource_PositionChanged(this, new EventArgs());
-                        DontSaveEntityInBindingSourceEvents = false;
-                        break;
-
-                    // Invalid Window
-                    case 2:
-                        FormClosingBool = true;
-                        this.Close();
-                        break;
-                }
-            }
-            catch(Exception exc)
-            {
-                // The save failed, so the delete mark is taken off and the entity goes back to
-                // being a normal record.
-                SelectedEntity.RemoveDeleteMark();
-                ErrorBox.Show(exc);
-            }
-            finally
-            {
-                DontSaveEntityInBindingSourceEvents = false;
-                UpdateControlFormatting();
-            }
-        }
-
         // Save Routine
-        protected override int OnSave(EventArgs e)
-        {
-            return Save();
-        }
-        private int Save()
-        {
-            bool isNew = false;
-            try
-            {
-                if (this.SelectedEntity != null)
-                {
-                    // IsNew is captured before saving, because the save may clear it.
-                    isNew = this.SelectedEntity.IsNew;
-                    if (this.SelectedEntity.IsNew)
-                    {
-                        // New records take the form's job type before their first save.
-                        SelectedEntity.Type = FormType;
-                    }
-
-                    int result = (int)EntityMngt.Save(SelectedEntity);
-
-                    // Result 1 means a database problem, 2 an invalid window, and 0 success.
-                    switch (result)
-                    {
-                        // Problem with DB
-                        case 1:
-                            return 1;
-
-                        // Invalid Window
-                        case 2:
-                            FormClosingBool = true;
-                            this.Close();
-                            break;
-                    }
-
-                    // Lines and prepayments are saved only after the job itself, and a failure in
-                    // either returns 1.
-                    if (!SaveJobItems())
-                        return 1;
-
-                    if (!SavePrepayments())
-                        return 1;
-
-                    // A new job is recorded once by Id, so saving it again does not add a
-                    // duplicate.
-                    if (isNew && jobsCreatedList.Exists(entity => { return entity.Id == this.SelectedEntity.Id; }) == false)
-                        jobsCreatedList.Add(SelectedEntity);
-
-                    return 0;
-                }
-            }
-            catch (Exception exc)
-            {
-                ErrorBox.Show(exc);
-            }
-
-            return 0;
-        }
     }
 }

@@ -32,7 +32,7 @@ namespace BrataTo.Jobs
     /// <summary>
     /// Form for creating/editing Jobs
     /// </summary>
-    public partial class FrmQuoteCard 
+    public partial class FrmJobCard 
         {
         #region Private Methods
 

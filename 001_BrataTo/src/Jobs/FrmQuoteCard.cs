@@ -21,7 +21,7 @@ namespace BrataTo.Jobs
     /// <summary>
     ///     Job Details
     /// </summary>
-    public partial class FrmQuoteCard : CCardForm
+    public partial class FrmJobCard : CCardForm
     {
         // Blue Makes it look like a hyperlink
         private static Color constUnitPriceDiscountedColour = Color.Blue;
@@ -237,13 +237,13 @@ namespace BrataTo.Jobs
                         var mngt = new RecordTrackingService();
                         if (SelectedEntity.TypeEnum == Job.JobType.Job)
                         {
-                            mngt.Insert(SelectedEntity, RecordTracking.TrackingTypeEnum.Deleted,
-                                RecordTracking.SalesOrderUpdatedCause.SalesOrder);
+                            mngt.Insert(SelectedEntity, RecordTracking.TrackingTypeEnum.Delete,
+                                RecordTracking.SalesOrderUpdatedCause.DeletedByUser);
                         }
                         else if (SelectedEntity.TypeEnum == Job.JobType.Quote)
                         {
-                            mngt.Insert(SelectedEntity, RecordTracking.TrackingTypeEnum.Deleted,
-                                RecordTracking.QuoteUpdatedCause.Quote);
+                            mngt.Insert(SelectedEntity, RecordTracking.TrackingTypeEnum.Delete,
+                                RecordTracking.QuoteUpdatedCause.DeletedByUser);
                         }
                         // clear the grids first since we are deleting multi-records not loaded
                         JobItemList.Clear();
@@ -324,9 +324,9 @@ namespace BrataTo.Jobs
                 {
                     if (SelectedEntity.IsNew)
                     {
-                        // Only new records are forced to the Quote type. Existing records keep
+                        // Only new records take the card's job type (a quote on the quote card). Existing records keep
                         // their type.
-                        SelectedEntity.TypeEnum = Job.JobType.Quote;
+                        SelectedEntity.Type = FormType;
                     }
 
                     // IsNew is read before saving, because a successful save changes it. The
@@ -744,9 +744,9 @@ namespace BrataTo.Jobs
                 jobItemGridValidationMngt.Init(dgvJobItem, GridHeaderPopupMenuMngt.FilterType.None,
                 "ItemId", "ColourId", "SizeId", "BrandId", "BrandItemCode", nameof(JobItemColumn.CustomerEmployeeId));
                 jobItemGridValidationMngt.AddDropdownFilterArg(
-                    Itemmngt.GetDefaultDropdownFilterArg(nameof(JobItemColumn.BrandItemCodeC)));
+                    Itemmngt.GetDefaultDropdownFilterArg(nameof(JobItem.BrandItemCodeC)));
                 jobItemGridValidationMngt.AddDropdownFilterArg(
-                    Brandmngt.GetDefaultDropdownFilterArg(nameof(JobItemColumn.BrandIdC)));
+                    Brandmngt.GetDefaultDropdownFilterArg(nameof(JobItem.BrandIdC)));
                 dgvJobItem.Enter += dgvJobItem_Enter;
                 dgvJobItem.BeforeRowsDeleted += dgvJobItem_BeforeRowsDeleted;
                 dgvJobItem.AfterCellListCloseUp += dgvJobItem_AfterCellListCloseUp;
@@ -830,7 +830,7 @@ namespace BrataTo.Jobs
                 // Populate Brands dropdown for Item Code
                 Itemmngt.SetBrandItemCodeDropDown(sender, e,
                     jobItemGridValidationMngt.DropDownSelectedmngt,
-                    nameof(JobItemColumn.BrandItemCodeC), nameof(JobItemColumn.BrandIdC), nameof(JobItemColumn.NonStockItem));
+                    nameof(JobItem.BrandItemCodeC), nameof(JobItem.BrandIdC), nameof(JobItemColumn.NonStockItem));
 
                 SetSizeDropDown(sender, e);
                 SetUOMDropDown(sender, e);
@@ -903,8 +903,8 @@ namespace BrataTo.Jobs
                 string key = e.Cell.Column.Key.ToString();
                 switch (key)
                 {
-                    case nameof(JobItemColumn.BrandItemCodeC):
-                        Itemmngt.BeforeCellUpdateDDBrandItemCodeCheck(sender, e, (int?)e.Cell.Row.Cells[nameof(JobItemColumn.BrandIdC)].Value, (bool)e.Cell.Row.Cells[nameof(JobItemColumn.NonStockItem)].Value, jobItemGridValidationMngt);
+                    case nameof(JobItem.BrandItemCodeC):
+                        Itemmngt.BeforeCellUpdateDDBrandItemCodeCheck(sender, e, (int?)e.Cell.Row.Cells[nameof(JobItem.BrandIdC)].Value, (bool)e.Cell.Row.Cells[nameof(JobItemColumn.NonStockItem)].Value, jobItemGridValidationMngt);
                         break;
                     case nameof(JobItemColumn.SizeId):
                         // Passing null for the customised flag means the size check does not
@@ -918,7 +918,7 @@ namespace BrataTo.Jobs
                     case nameof(JobItemColumn.BrandId):
                         Brandmngt.BeforeCellUpdateDDCheck(sender, e, jobItemGridValidationMngt);
                         break;
-                    case nameof(JobItemColumn.BrandIdC):
+                    case nameof(JobItem.BrandIdC):
                         Brandmngt.BeforeCellUpdateDDCheck(sender, e, jobItemGridValidationMngt);
                         break;
                     case nameof(JobItemColumn.CustomerEmployeeId):

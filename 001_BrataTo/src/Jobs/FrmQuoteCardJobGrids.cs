@@ -16,7 +16,7 @@ namespace BrataTo.Jobs
 
     #endregion
 
-    public partial class FrmQuoteCard : CCardForm
+    public partial class FrmJobCard : CCardForm
     {
         /// <summary>
         /// Copies a value picked in a drop-down onto the active job item as its cell loses focus.

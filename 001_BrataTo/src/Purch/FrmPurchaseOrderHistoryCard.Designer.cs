@@ -282,7 +282,7 @@ namespace BrataTo.Purch
 			// 
 			this.docCommentLabel1.BackColor = System.Drawing.Color.Transparent;
 			this.docCommentLabel1.DocId = null;
-			this.docCommentLabel1.DocType = BrataTo.Entities.DocumentComment.DocTypeEnum.PurchaseOrderHistory;
+			this.docCommentLabel1.DocType = BrataTo.Entities.DocumentComment.DocTypeEnum.PurchOrderHistory;
 			this.docCommentLabel1.Location = new System.Drawing.Point(437, 89);
 			this.docCommentLabel1.Name = "docCommentLabel1";
 			this.docCommentLabel1.Size = new System.Drawing.Size(87, 19);

@@ -157,7 +157,7 @@ namespace BrataTo.Purch
 
 			#region Two Way Bindings
 			ControlMngt.BindControl(tbxNumber,
-				PurchOrderHistoryHeaderColumn.RevisionId.ToString(),
+				PurchOrderHistoryHeaderColumn.Number.ToString(),
 				entityBindingSource);
 
 			ControlMngt.BindControl(tbxShipToAddress1,
@@ -200,11 +200,11 @@ namespace BrataTo.Purch
 				entityBindingSource);
 
 			ControlMngt.BindControl(dteDateCreate,
-				PurchOrderHistoryHeaderColumn.OrderDate.ToString(),
+				PurchOrderHistoryHeaderColumn.DateCreated.ToString(),
 				entityBindingSource);
 
 			ControlMngt.BindControl(tbxInvoiceNo,
-				PurchOrderHistoryHeaderColumn.InvoiceNumber.ToString(),
+				PurchOrderHistoryHeaderColumn.InvoiceNo.ToString(),
 				entityBindingSource);
 
 

@@ -27,7 +27,6 @@ namespace BrataTo.Web
         private UltraCheckEditor cbxWebPricesIncTax;
         private UltraCheckEditor cbxUploadItems;
         private UltraCheckEditor cbxUploadStandardItems;
-        private UltraComboEditor cmeUploadErrorAction;
         private UltraCheckEditor cbxAutoUpload;
         private UltraDateTimeEditor dteAutoUploadStartTime;
         private UltraDateTimeEditor dteAutoUploadEndTime;
@@ -51,8 +50,6 @@ namespace BrataTo.Web
 
             foreach (WebSetup.AutoDownloadFrequencyEnum frequency in Enum.GetValues(typeof(WebSetup.AutoDownloadFrequencyEnum)))
                 cmeAutoDownloadFrequency.Items.Add((byte)frequency, WebSetup.ReturnAutoDownloadFrequencyEnumAsString(frequency));
-            foreach (WebSetup.UploadErrorActionEnum action in Enum.GetValues(typeof(WebSetup.UploadErrorActionEnum)))
-                cmeUploadErrorAction.Items.Add((byte)action, WebSetup.ReturnUploadErrorActionEnumAsString(action));
 
             SetButtonEvents(btnOK, btnCancel);
         }
@@ -70,7 +67,6 @@ namespace BrataTo.Web
             ControlMngt.BindControl(cbxWebPricesIncTax, "WebPricesIncTax", entityBindingSource);
             ControlMngt.BindControl(cbxUploadItems, "UploadItems", entityBindingSource);
             ControlMngt.BindControl(cbxUploadStandardItems, "UploadStandardItems", entityBindingSource);
-            ControlMngt.BindControl(cmeUploadErrorAction, "UploadErrorActionId", entityBindingSource);
             ControlMngt.BindControl(cbxAutoUpload, "AutoUpload", entityBindingSource);
             ControlMngt.BindControl(dteAutoUploadStartTime, "AutoUploadStartTime", entityBindingSource);
             ControlMngt.BindControl(dteAutoUploadEndTime, "AutoUploadEndTime", entityBindingSource);
@@ -104,7 +100,6 @@ namespace BrataTo.Web
             this.cbxWebPricesIncTax = new UltraCheckEditor();
             this.cbxUploadItems = new UltraCheckEditor();
             this.cbxUploadStandardItems = new UltraCheckEditor();
-            this.cmeUploadErrorAction = new UltraComboEditor();
             this.cbxAutoUpload = new UltraCheckEditor();
             this.dteAutoUploadStartTime = new UltraDateTimeEditor();
             this.dteAutoUploadEndTime = new UltraDateTimeEditor();
@@ -123,8 +118,7 @@ namespace BrataTo.Web
             this.tlpFields.AutoScroll = true;
             this.tlpFields.Name = "tlpFields";
             this.tbxWebsitePassword.PasswordChar = '*';
-            this.cmeUploadErrorAction.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cmeAutoDownloadFrequency.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmeAutoDownloadFrequency.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.dteAutoUploadStartTime.FormatString = "HH:mm";
             this.dteAutoUploadEndTime.FormatString = "HH:mm";
             this.dteAutoUploadStartTime.ShowUpDown = true;
@@ -139,7 +133,6 @@ namespace BrataTo.Web
             this.cbxWebPricesIncTax.Name = "cbxWebPricesIncTax";
             this.cbxUploadItems.Name = "cbxUploadItems";
             this.cbxUploadStandardItems.Name = "cbxUploadStandardItems";
-            this.cmeUploadErrorAction.Name = "cmeUploadErrorAction";
             this.cbxAutoUpload.Name = "cbxAutoUpload";
             this.dteAutoUploadStartTime.Name = "dteAutoUploadStartTime";
             this.dteAutoUploadEndTime.Name = "dteAutoUploadEndTime";
@@ -155,7 +148,6 @@ namespace BrataTo.Web
             AddField("Web Prices Inc. Tax", this.cbxWebPricesIncTax);
             AddField("Upload Items", this.cbxUploadItems);
             AddField("Upload Standard Items", this.cbxUploadStandardItems);
-            AddField("On Upload Error", this.cmeUploadErrorAction);
             AddField("Auto Upload", this.cbxAutoUpload);
             AddField("Auto Upload Start Time", this.dteAutoUploadStartTime);
             AddField("Auto Upload End Time", this.dteAutoUploadEndTime);

@@ -17,6 +17,8 @@ namespace BrataTo.Services
 
         public virtual TList<PurchaseLine> PopulateForeignFields(TList<PurchaseLine> entityList)
         {
+            if (entityList == null)
+                return null;
             return DataRepository.PurchaseLineProvider.PopulateForeignFields(entityList, false);
         }
     }
