@@ -19,6 +19,12 @@ namespace BrataTo.Services
             return DataRepository.JobItemDecProvider.GetByJobDecId(CurrentTransaction, jobDecId);
         }
 
+        /// <summary>Every item-decoration link of one job (the job card's link list).</summary>
+        public virtual TList<JobItemDec> GetByJobId(int jobId)
+        {
+            return DataRepository.JobItemDecProvider.GetByJobId(CurrentTransaction, jobId);
+        }
+
         /// <summary>
         /// Fills the shown fields of each link from its job item (description, quantity, quantity
         /// done) and its decoration (description).

@@ -202,7 +202,9 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.EmbeddableElementDisplayStyle EmbeddableElementsDisplayStyle { get; set; }
         public DefaultableBoolean UseFixedHeaders { get; set; }
         public object Key { get; set; }
-        public UIElement UIElement { get; } = new UIElement();
+        private readonly UIElement _uiElement = new UIElement();
+        /// <summary>The grid's display element (hit-tests rows, cells and headers); a bare element before the grid is set.</summary>
+        public UIElement UIElement => (UIElement)(Grid as UltraControlBase)?.MainUIElement ?? _uiElement;
         public RowsCollection Rows => Grid?.Rows;
 
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType type) => Grid?.AutoResizeView();

@@ -344,6 +344,8 @@ namespace Infragistics.Win
         public object GetContext(Type type, bool searchParentElements) => searchParentElements ? GetContext(type) : (Context != null && type.IsInstanceOfType(Context) ? Context : null);
         public UIElement GetAncestor(Type type) { for (UIElement e = Parent; e != null; e = e.Parent) if (type.IsInstanceOfType(e)) return e; return null; }
         public virtual UIElement ElementFromPoint(Point p) => this;
+        /// <summary>The element under the mouse pointer (the one it last entered); null when not over a control.</summary>
+        public UIElement LastElementEntered => Control == null ? null : ElementFromPoint(Control.PointToClient(Control.MousePosition));
         public void Dispose() { ChildElements.Clear(); }
     }
 
