@@ -463,7 +463,7 @@ namespace BrataTo.Jobs
 
             // These stock and reservation columns are hidden and removed from the column chooser,
             // so users cannot show them again.
-            FormatControls.HideAndExcludeFromColumnChooser(dgvJobItem, new string[] { JobItemColumn.NonStockItem.ToString(), JobItemColumn.QtyOutstanding.ToString(), "QtyReservedFromInventory", "QtyReservedFromOrder" });
+            FormatControls.HideAndExcludeFromColumnChooser(dgvJobItem, new string[] { JobItemColumn.NonStockItem.ToString(), nameof(JobItem.QtyOutstanding), "QtyReservedFromInventory", "QtyReservedFromOrder" });
         }
 
         private void SetJobReturnSpecificProperties()

@@ -193,7 +193,7 @@ namespace BrataTo.Jobs
 
         public override UserSetup.PermissionEnum Permissions
         {
-            get { return UserSetup.PermissionEnum.Jobs; }
+            get { return UserSetup.PermissionEnum.SalesEntry; }
         }
 
         protected override string FormText
@@ -707,10 +707,10 @@ namespace BrataTo.Jobs
                     {
                         JobDecColumn.Quantity.ToString(),
                         JobDecColumn.QtyAllocated.ToString(),
-                        JobDecColumn.CalcQty.ToString(),
+                        nameof(JobDec.CalcQty),
                         JobDecColumn.QtyComplete.ToString(),
-                        JobDecColumn.QtyOnPurchOrder.ToString(),
-                        JobDecColumn.QtyReceived.ToString()
+                        nameof(JobDec.QtyOnPurchOrder),
+                        nameof(JobDec.QtyReceived)
                     });
 
 
@@ -722,7 +722,7 @@ namespace BrataTo.Jobs
                         JobItemColumn.UnitPriceExTax.ToString(),
                         JobItemColumn.CommissionAmount.ToString(),
                         JobItemColumn.Margin.ToString(),
-                        JobItemColumn.MarginPerUnit.ToString()
+                        nameof(JobItem.MarginPerUnit)
                     });
 
 

@@ -348,7 +348,6 @@ namespace BrataTo.Jobs
                         Logging.Write("FrmJobCard", "onRecordModified", "Point 3");
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Refresh:
                             case EntityUpdateType.Modified:
                                 //Retrieve the index of the entity if it already exists
                                 index = EntityList.FindIndex(searchJob => searchJob.Id == passedJob.Id);
@@ -407,7 +406,6 @@ namespace BrataTo.Jobs
                         Logging.Write("FrmJobCard", "onRecordModified", "Point 4");
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Refresh:
                             case EntityUpdateType.Modified:
                                 // Refresh and Modified only add or replace items of the selected
                                 // job. A Deleted update removes any item whose Id matches,
@@ -454,7 +452,6 @@ namespace BrataTo.Jobs
                         Logging.Write("FrmJobCard", "onRecordModified", "Point 5");
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Refresh:
                             case EntityUpdateType.Modified:
                                 // Decorations follow the same rules as items: only those of the
                                 // selected job are added or replaced, and a delete matches on Id

@@ -380,6 +380,254 @@ namespace BrataTo.Jobs
             HighlightLinkedRowsInOtherGrid(dropOnDec ? dgvJobDec : dgvJobItem);
         }
 
+        private readonly BrataTo.Services.PrePaymentService prepaymentService = new BrataTo.Services.PrePaymentService();
+
+        /// <summary>The payments taken against the job (the payment grid's list).</summary>
+        public TList<PrePayment> PrepaymentList
+        {
+            get { return prepaymentBindingSource.DataSource as TList<PrePayment>; }
+            set { prepaymentBindingSource.DataSource = value; }
+        }
+
+        /// <summary>
+        /// Saves changed payments of the job, as SaveJobItemDecs does for the links: an unchanged list
+        /// counts as saved; an invalid one shows its errors; false when a row could not be saved.
+        /// </summary>
+        private bool SavePrepayments()
+        {
+            try
+            {
+                var list = PrepaymentList;
+                if (list == null || !list.IsDirty) return true;
+                if (!list.IsValid)
+                {
+                    ErrorBox.Show(string.Format(MLMsg.RecordIsInvalidWithReason, MLRec.PrePayment, BrataTo.Services.DomainUtil.GetErrorsFromList(list)));
+                    return false;
+                }
+                foreach (PrePayment prepayment in list)
+                    if (SelectedEntity != null && prepayment.IsNew) prepayment.JobId = SelectedEntity.Id;
+                prepaymentService.Save(list);
+                if (list.IsDirty)
+                {
+                    ErrorBox.Show(string.Format(MLMsg.UnableToSaveManyRecords, MLRec.PrePayment));
+                    return false;
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Reads the job's item lines on the background worker; the grid waits, disabled, for the
+        /// result for the current job (a busy worker is cancelled and its completion starts again).
+        /// </summary>
+        private void ThreadedJobItemLoad()
+        {
+            try
+            {
+                if (bgwLoadJobItemData.IsBusy)
+                {
+                    bgwLoadJobItemData.CancelAsync();
+                    return;
+                }
+                if (JobItemList != null)
+                    JobItemList.Clear();
+                dgvJobItem.Enabled = false;
+                bgwLoadJobItemData.RunWorkerAsync(new JobLineParameter(SelectedEntity));
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        private void bgwLoadJobItemData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (SelectedEntity == null)
+                    return;
+                if (e.Cancelled)
+                {
+                    ThreadedJobItemLoad();
+                    return;
+                }
+                var result = e.Result as JobItemLineResult;
+                if (result == null)
+                    return;
+                if (result.JobID != SelectedEntity.Id)
+                {
+                    ThreadedJobItemLoad();
+                    return;
+                }
+                dgvJobItem.Enabled = true;
+                JobItemservice.AddCustomRules(result.JobItemList);
+                JobItemList = result.JobItemList;
+                if (dgvJobItem.Rows.Count > 0)
+                    dgvJobItem.ActiveRow = dgvJobItem.Rows[0];
+                HighlightLinkedRowsInOtherGrid(dgvJobItem);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        /// <summary>
+        /// Reads the job's decoration lines on the background worker, as ThreadedJobItemLoad does for
+        /// the item lines.
+        /// </summary>
+        private void ThreadedJobDecLoad()
+        {
+            try
+            {
+                if (bgwLoadJobDecData.IsBusy)
+                {
+                    bgwLoadJobDecData.CancelAsync();
+                    return;
+                }
+                if (JobDecList != null)
+                    JobDecList.Clear();
+                dgvJobDec.Enabled = false;
+                bgwLoadJobDecData.RunWorkerAsync(new JobLineParameter(SelectedEntity));
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        private void bgwLoadJobDecData_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            try
+            {
+                var bgw = (System.ComponentModel.BackgroundWorker)sender;
+                var parameters = (JobLineParameter)e.Argument;
+                var wm = new BrataTo.Data.JobDecQuery(true, true);
+                wm.AppendEquals(JobDecColumn.JobId, parameters.JobID.ToString());
+                TList<JobDec> jobDecs = JobDecservice.Find(wm);
+                if (bgw.CancellationPending) { e.Cancel = true; return; }
+                JobDecservice.PopulateCalculatedFields(jobDecs);
+                if (bgw.CancellationPending) { e.Cancel = true; return; }
+                e.Result = new System.Collections.Generic.KeyValuePair<int, TList<JobDec>>(parameters.JobID, jobDecs);
+            }
+            catch (Exception)
+            {
+                // A failed read counts as cancelled; the completion starts it again for the current job.
+                e.Cancel = true;
+            }
+        }
+
+        private void bgwLoadJobDecData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (SelectedEntity == null)
+                    return;
+                if (e.Cancelled || !(e.Result is System.Collections.Generic.KeyValuePair<int, TList<JobDec>>))
+                {
+                    ThreadedJobDecLoad();
+                    return;
+                }
+                var result = (System.Collections.Generic.KeyValuePair<int, TList<JobDec>>)e.Result;
+                if (result.Key != SelectedEntity.Id)
+                {
+                    ThreadedJobDecLoad();
+                    return;
+                }
+                dgvJobDec.Enabled = true;
+                JobDecList = result.Value;
+                JobDecservice.PopulateQuantityAfterLinking(JobDecList, JobItemDecList, JobItemList);
+                FormatJobDecLines();
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        /// <summary>Reads the job's item-decoration links (on the worker) and shows which rows are linked.</summary>
+        private void ThreadedJobItemDecLoad()
+        {
+            try
+            {
+                if (bgwLoadJobItemDecData.IsBusy)
+                {
+                    bgwLoadJobItemDecData.CancelAsync();
+                    return;
+                }
+                bgwLoadJobItemDecData.RunWorkerAsync(new JobLineParameter(SelectedEntity));
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        private void bgwLoadJobItemDecData_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            try
+            {
+                var parameters = (JobLineParameter)e.Argument;
+                TList<JobItemDec> links = JobItemDecservice.GetByJobId(parameters.JobID);
+                if (((System.ComponentModel.BackgroundWorker)sender).CancellationPending) { e.Cancel = true; return; }
+                e.Result = new System.Collections.Generic.KeyValuePair<int, TList<JobItemDec>>(parameters.JobID, links);
+            }
+            catch (Exception)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void bgwLoadJobItemDecData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (SelectedEntity == null)
+                    return;
+                if (e.Cancelled || !(e.Result is System.Collections.Generic.KeyValuePair<int, TList<JobItemDec>>))
+                {
+                    ThreadedJobItemDecLoad();
+                    return;
+                }
+                var result = (System.Collections.Generic.KeyValuePair<int, TList<JobItemDec>>)e.Result;
+                if (result.Key != SelectedEntity.Id)
+                {
+                    ThreadedJobItemDecLoad();
+                    return;
+                }
+                JobItemDecList = result.Value;
+                JobDecservice.PopulateQuantityAfterLinking(JobDecList, JobItemDecList, JobItemList);
+                HighlightLinkedRowsInOtherGrid(dgvJobItem);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        /// <summary>
+        /// The amount due shown is the one the hidden editor holds (uneInvisibleAmountDue, the job's
+        /// amount still to pay); the change due is worked out again from it.
+        /// </summary>
+        private void UpdateVisibleAmountDue()
+        {
+            try
+            {
+                decimal amountDue;
+                uceAmountDue.Value = BrataTo.Entities.App_Code.Calcs.ConvertObjectToDecimal(uneInvisibleAmountDue.Value, out amountDue) ? amountDue : 0m;
+                UpdateChangeDue();
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
         /// <summary>
         /// Remembers which half of the item/decoration split the user was last in (Panel1_Enter,
         /// Panel2_Enter), which the key handling uses to pick the grid.
@@ -397,12 +645,20 @@ namespace BrataTo.Jobs
         }
 
         /// <summary>
-        /// Hooks up the background workers' handlers the card defines (item lines, prepayments; the
+        /// Hooks up the background workers' handlers (item lines, decoration lines, links, prepayments; the
         /// quote-focus worker is wired where it runs, in FrmJobCard.4.cs).
         /// </summary>
         private void InitBackgroundWorkers()
         {
+            bgwLoadJobItemData.WorkerSupportsCancellation = true;
             bgwLoadJobItemData.DoWork += bgwLoadJobItemData_DoWork;
+            bgwLoadJobItemData.RunWorkerCompleted += bgwLoadJobItemData_RunWorkerCompleted;
+            bgwLoadJobDecData.WorkerSupportsCancellation = true;
+            bgwLoadJobDecData.DoWork += bgwLoadJobDecData_DoWork;
+            bgwLoadJobDecData.RunWorkerCompleted += bgwLoadJobDecData_RunWorkerCompleted;
+            bgwLoadJobItemDecData.WorkerSupportsCancellation = true;
+            bgwLoadJobItemDecData.DoWork += bgwLoadJobItemDecData_DoWork;
+            bgwLoadJobItemDecData.RunWorkerCompleted += bgwLoadJobItemDecData_RunWorkerCompleted;
             bgwLoadPrepaymentData.DoWork += bgwLoadPrepaymentData_DoWork;
             bgwLoadPrepaymentData.ProgressChanged += bgwLoadPrepaymentData_ProgressChanged;
             bgwLoadPrepaymentData.RunWorkerCompleted += bgwLoadPrepaymentData_RunWorkerCompleted;
@@ -411,6 +667,11 @@ namespace BrataTo.Jobs
         private void UnInitBackgroundWorkers()
         {
             bgwLoadJobItemData.DoWork -= bgwLoadJobItemData_DoWork;
+            bgwLoadJobItemData.RunWorkerCompleted -= bgwLoadJobItemData_RunWorkerCompleted;
+            bgwLoadJobDecData.DoWork -= bgwLoadJobDecData_DoWork;
+            bgwLoadJobDecData.RunWorkerCompleted -= bgwLoadJobDecData_RunWorkerCompleted;
+            bgwLoadJobItemDecData.DoWork -= bgwLoadJobItemDecData_DoWork;
+            bgwLoadJobItemDecData.RunWorkerCompleted -= bgwLoadJobItemDecData_RunWorkerCompleted;
             bgwLoadPrepaymentData.DoWork -= bgwLoadPrepaymentData_DoWork;
             bgwLoadPrepaymentData.ProgressChanged -= bgwLoadPrepaymentData_ProgressChanged;
             bgwLoadPrepaymentData.RunWorkerCompleted -= bgwLoadPrepaymentData_RunWorkerCompleted;

@@ -15,6 +15,7 @@ using BrataTo.XtraReports;
 using DevExpress.XtraReports.UI;
 using HtmlAgilityPack;
 using Infragistics.Win.UltraWinEditors;
+using CompleteInvoiceDetailedItemReportEnum = BrataTo.Entities.ReportSetting.CustomLinkedDetSalesInvoiceSettingEnum;
 
 namespace BrataTo.ReportMngt
 {
@@ -98,7 +99,7 @@ namespace BrataTo.ReportMngt
             // Combining item design prices is looked up for this report, record and customer, not
             // read from the stored setting list like the other options.
             combineItemDecPrices = ReportSettingservice.ReturnCombineItemDesignPrices(ReportAsEnum, RecordID, 2, _invHeader.CustomerId);
-            showDirectBankingDetails = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowDirectBanking);
+            showDirectBankingDetails = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowBankingDetails);
             showTermsMessage = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowTermsMessage);
             showItemsDesignsLinked = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowItemsDesignsLinked);
             base.OnUpdateSettingVariables();
@@ -108,8 +109,8 @@ namespace BrataTo.ReportMngt
         {
             // Each option is saved under its own key in the report's settings; keys read here and
             // in OnUpdateSettingVariables must stay paired.
-            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.CombinePrices, combineItemDecPrices);
-            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowDirectBanking, showDirectBankingDetails);
+            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.CombineItemDecPrices, combineItemDecPrices);
+            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowBankingDetails, showDirectBankingDetails);
             UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.AmountsIncludeTax, amountsIncludeTax);
             UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowTermsMessage, showTermsMessage);
             UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowItemsDesignsLinked, showItemsDesignsLinked);
@@ -213,7 +214,7 @@ namespace BrataTo.ReportMngt
             // Runs after the base print handling, then stores the detailed layout as this
             // invoice's last report and saves the header, so the layout used is remembered per
             // invoice.
-            _invHeader.LastReport = InvoiceFormatEnum.DetailedItemsWithTranspSubform;
+            _invHeader.LastReport = InvoiceFormatEnum.CustomDetailed;
             EntityMngt.Save(_invHeader);
         }
 
@@ -298,7 +299,7 @@ namespace BrataTo.ReportMngt
             amountsIncludeTax = GetBoolSettingFromList(3);
             combineItemDecPrices = ReportSettingservice.ReturnCombineItemDesignPrices(ReportAsEnum, RecordID, 2, 
                 _invHeader.CustomerId);
-            showDirectBankingDetails = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowDirectBanking);
+            showDirectBankingDetails = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowBankingDetails);
             showTermsMessage = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowTermsMessage);
             showItemsDesignsLinked = GetBoolSettingFromList((int)CompleteInvoiceDetailedItemReportEnum.ShowItemsDesignsLinked);
             base.OnUpdateSettingVariables();
@@ -306,8 +307,8 @@ namespace BrataTo.ReportMngt
 
         protected override void OnSaveSettingVariables()
         {
-            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.CombinePrices, combineItemDecPrices);
-            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowDirectBanking, showDirectBankingDetails);
+            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.CombineItemDecPrices, combineItemDecPrices);
+            UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowBankingDetails, showDirectBankingDetails);
             UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.AmountsIncludeTax, amountsIncludeTax);
             UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowTermsMessage, showTermsMessage);
             UpdateReportSetting((short)CompleteInvoiceDetailedItemReportEnum.ShowItemsDesignsLinked, showItemsDesignsLinked);
@@ -407,7 +408,7 @@ namespace BrataTo.ReportMngt
 
             // Stores the linked-sales summary layout as this invoice's last report; the base print
             // handling has already run when this save happens.
-            _invHeader.LastReport = InvoiceFormatEnum.InvoiceLinkedSales;
+            _invHeader.LastReport = InvoiceFormatEnum.CustomCompact;
             EntityMngt.Save(_invHeader);
         }
     }
