@@ -20,7 +20,7 @@ namespace BrataTo.Tests
 	// Report jobs (JOBS.md R*): records in the company database, the app's own report manager run as the menu runs
 	// it (prompt -> Preview), and the text the XtraReports stand-in previews shows the values the manager computed.
 	[Collection("Reports")]
-	public class ReportTests
+	public partial class ReportTests
 	{
 		static string Unique(string prefix)
 		{
@@ -522,6 +522,80 @@ namespace BrataTo.Tests
 			Assert.Contains(rows, r => r.Contains("Drink bottles") && r.Contains("65"));
 			Assert.Contains(rows, r => r.Contains("Artwork") && r.Contains("40"));
 			Assert.Contains(rows, r => r.Trim().StartsWith("675"));
+		}
+
+		[Fact]
+		public void InvoicePaymentSummaryListsTheCustomersInvoicesOfTheDatesWithWhatIsStillDue()
+		{
+			CustomerService customers = new CustomerService();
+			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("PaySumCust-") });
+			customers.Save(customer);
+			PostedSalesInvHeaderService headers = new PostedSalesInvHeaderService();
+			PostedSalesInvItemService items = new PostedSalesInvItemService();
+			PostedSalesInvDecService decs = new PostedSalesInvDecService();
+			PostedSalesInvPaymentService payments = new PostedSalesInvPaymentService();
+			long number = 700000 + new Random().Next(100000);
+			Func<DateTime, decimal, decimal, decimal[], PostedSalesInvHeader> invoice = (date, itemAmount, decAmount, paid) =>
+			{
+				PostedSalesInvHeader h = headers.InitialiseValues(new PostedSalesInvHeader());
+				h.CustomerId = customer.Id;
+				h.InvoiceDate = date;
+				h.Number = number++;
+				h.Description = Unique("Inv ");
+				h.JobType = (int)Job.JobType.Job;
+				headers.Save(h);
+				PostedSalesInvItem i = items.InitialiseValues(new PostedSalesInvItem());
+				i.HeaderId = h.Id;
+				i.Quantity = 1;
+				i.LineAmountExTax = itemAmount;
+				i.LineAmountIncTax = itemAmount;
+				items.Save(i);
+				if (decAmount != 0)
+				{
+					PostedSalesInvDec d = decs.InitialiseValues(new PostedSalesInvDec());
+					d.HeaderId = h.Id;
+					d.Quantity = 1;
+					d.LineAmountExTax = decAmount;
+					d.LineAmountIncTax = decAmount;
+					decs.Save(d);
+				}
+				// paid: payments, the last one a payment discount when there are two.
+				for (int k = 0; k < paid.Length; k++)
+				{
+					PostedSalesInvPayment p = payments.InitialiseValues(new PostedSalesInvPayment());
+					p.PostedSalesInvHeaderId = h.Id;
+					p.CustomerId = customer.Id;
+					p.Date = date;
+					p.Amount = paid[k];
+					p.PaymentDiscount = k == 1;
+					payments.Save(p);
+				}
+				return h;
+			};
+			PostedSalesInvHeader open = invoice(new DateTime(2031, 6, 3), 100m, 50m, new[] { 60m, 10m });
+			PostedSalesInvHeader paidUp = invoice(new DateTime(2031, 6, 10), 200m, 0m, new[] { 200m });
+			PostedSalesInvHeader later = invoice(new DateTime(2031, 7, 15), 90m, 0m, new decimal[0]);
+
+			XtraReport layout = new XtraReport();
+			DetailReportBand lines = new DetailReportBand { DataMember = "Lines" };
+			lines.Bands.Add(BoundLine("Lines.", "InvoiceNumber", "Customer", "TotalItemAmountIncTax", "TotalDecAmountIncTax", "TotalPayments", "TotalPaymentDiscounts", "AmountDue"));
+			layout.Bands.AddRange(new Band[] { BoundLine("", "CustomerFilter", "DateFromAsText"), lines });
+			SaveLayout(XtraReportData.ReportTypeEnum.InvoicePaymentSummary, layout);
+
+			string text = RunReport("InvoicePaymentSummaryMngt", form =>
+			{
+				BrataTo.Reports.Sales.FrmInvoicePaymentSummaryPrompt prompt = (BrataTo.Reports.Sales.FrmInvoicePaymentSummaryPrompt)form;
+				prompt.dteDateFrom.DateTime = new DateTime(2031, 6, 1);
+				prompt.dteDateTo.DateTime = new DateTime(2031, 6, 30);
+				prompt.cmbCustomer.Value = customer.Id;
+				prompt.cbxShowOnlyWithBalances.Checked = true;
+			});
+
+			string[] rows = text.Replace("\r\n", "\n").Split('\n');
+			// 150 invoiced (100 items, 50 designs), 60 paid and 10 discount: 80 still due.
+			Assert.Contains(rows, r => r.Contains(open.Number.ToString()) && r.Contains(customer.Name) && r.Contains("\t100") && r.Contains("\t50") && r.Contains("\t60") && r.Contains("\t10") && r.Contains("\t80"));
+			Assert.DoesNotContain(rows, r => r.Contains(paidUp.Number.ToString()));
+			Assert.DoesNotContain(rows, r => r.Contains(later.Number.ToString()));
 		}
 	}
 }
