@@ -21,5 +21,10 @@ namespace BrataTo.Services
         {
             return DataRepository.PurchReceiptHeaderProvider.GetById(CurrentTransaction, _id);
         }
+
+        public virtual TList<PurchReceiptHeader> PopulateForeignFields(TList<PurchReceiptHeader> entityList)
+        {
+            return DataRepository.PurchReceiptHeaderProvider.PopulateForeignFields(entityList);
+        }
     }
 }
