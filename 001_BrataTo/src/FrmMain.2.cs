@@ -706,7 +706,7 @@ namespace BrataTo
                         break;
 
                     case constButtonAccountingPackageSynchronisation:
-                        FormMngt.ShowChildForm(new FrmAccountingPackageSyncMngt());
+                        FormMngt.ShowChildForm(new Quickbooks.FrmQBSynch());
                         break;
 
                     case constButtonPurchaseOrderHistory:
