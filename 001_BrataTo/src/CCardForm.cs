@@ -23,6 +23,7 @@ namespace BrataTo
         private string _entityDescription;
         private bool _formClosingBool;
         private bool _addingNew;
+        private bool _entityIsNew;
         private bool _dontSaveEntityInBindingSourceEvents;
         private bool _enableOnSetEnabledStatusOfEverything = true;
         private bool _runBindingSourceEvents = true;
@@ -49,7 +50,18 @@ namespace BrataTo
             {
                 _passedEntity = value;
                 if (value != null) _addingNew = value.IsNew;
+                if (value != null) _entityIsNew = value.IsNew;
             }
+        }
+
+        /// <summary>
+        /// True when the card was opened on a new record: it stays true after the record is first
+        /// stored (e.g. so its lines can refer to it), so Cancel can remove that stored record again.
+        /// </summary>
+        public bool EntityIsNew
+        {
+            get { return _entityIsNew; }
+            set { _entityIsNew = value; }
         }
 
         /// <summary>

@@ -848,7 +848,7 @@ namespace BrataTo.Data.Bases
 					// "PurchInvoiceHeader|42". This must match the key format EntityManager uses
 					// for this type, or tracked instances are not found.
 					key = new System.Text.StringBuilder("PurchInvoiceHeader")
-					.Append("|").Append((System.Int64)reader[((int)PurchInvoiceHeaderColumn.Id)]).ToString();
+					.Append("|").Append((System.Int64)reader[((int)PurchInvoiceHeaderColumn.Id - 1)]).ToString();
 					// This may return an instance that is already tracked, so the refresh test
 					// below decides whether its values get overwritten.
 					c = EntityManager.LocateOrCreate<PurchInvoiceHeader>(key.ToString(), "PurchInvoiceHeader", entityCreationFactoryType, enableEntityTracking);
@@ -871,44 +871,44 @@ namespace BrataTo.Data.Bases
 					c.SuppressEntityEvents = true;
 					// Columns are read by position, through the PurchInvoiceHeaderColumn enum. The
 					// enum order must match the reader's column order.
-					c.Id = (System.Int64)reader[((int)PurchInvoiceHeaderColumn.Id)];
-					c.ShipToState = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToState)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToState)];
-					c.VendorId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorId)];
-					c.DateCreated = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DateCreated)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DateCreated)];
-					c.InvoiceDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceDate)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.InvoiceDate)];
+					c.Id = (System.Int64)reader[((int)PurchInvoiceHeaderColumn.Id - 1)];
+					c.ShipToState = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToState - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToState - 1)];
+					c.VendorId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorId - 1)];
+					c.DateCreated = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DateCreated - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DateCreated - 1)];
+					c.InvoiceDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceDate - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.InvoiceDate - 1)];
 					c.ShipToAddress1 = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToAddress1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToAddress1)];
 					c.ShipToAddress2 = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToAddress2)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToAddress2)];
 					c.ShipToAddress3 = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToAddress3)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToAddress3)];
-					c.ShipToPhone = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPhone)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPhone)];
-					c.ShipToFax = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToFax)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToFax)];
-					c.ShipToName = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToName)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToName)];
-					c.ShipToVendor = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToVendor)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.ShipToVendor)];
-					c.VendorTaxCodeId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorTaxCodeId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorTaxCodeId)];
-					c.Ts = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Ts)))?null:(System.Byte[])reader[((int)PurchInvoiceHeaderColumn.Ts)];
+					c.ShipToPhone = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPhone - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPhone - 1)];
+					c.ShipToFax = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToFax - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToFax - 1)];
+					c.ShipToName = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToName - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToName - 1)];
+					c.ShipToVendor = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToVendor - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.ShipToVendor - 1)];
+					c.VendorTaxCodeId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorTaxCodeId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorTaxCodeId - 1)];
+					c.Ts = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Ts - 1)))?null:(System.Byte[])reader[((int)PurchInvoiceHeaderColumn.Ts - 1)];
 					// DiscountPercent, DiscountAmount, DiscountType, PurchaseHeaderId, FullyPaid
 					// and AmountsIncludeTax are read without a DBNull check. A null in any of them
 					// makes the cast throw.
-					c.DiscountPercent = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountPercent)];
-					c.DiscountAmount = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountAmount)];
-					c.DiscountType = (System.Byte)reader[((int)PurchInvoiceHeaderColumn.DiscountType)];
-					c.InvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceNo)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.InvoiceNo)];
-					c.Notes = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Notes)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.Notes)];
-					c.VendorReceivedOrderDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate)];
-					c.ReceiverId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ReceiverId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.ReceiverId)];
-					c.PurchaserId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PurchaserId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.PurchaserId)];
-					c.VendorMessage = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorMessage)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorMessage)];
-					c.ShipToCity = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToCity)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToCity)];
-					c.ShipToPostCode = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPostCode)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPostCode)];
-					c.PurchaseHeaderId = (System.Int32)reader[((int)PurchInvoiceHeaderColumn.PurchaseHeaderId)];
-					c.PoNumber = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PoNumber)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PoNumber)];
-					c.VendorInvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorInvoiceNo)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorInvoiceNo)];
-					c.DueDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DueDate)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DueDate)];
-					c.FullyPaid = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.FullyPaid)];
-					c.TermsId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TermsId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.TermsId)];
-					c.AmountsIncludeTax = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.AmountsIncludeTax)];
-					c.BankAccountId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.BankAccountId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.BankAccountId)];
-					c.PaymentMethodId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PaymentMethodId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PaymentMethodId)];
-					c.TransactionRecId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TransactionRecId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.TransactionRecId)];
+					c.DiscountPercent = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountPercent - 1)];
+					c.DiscountAmount = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountAmount - 1)];
+					c.DiscountType = (System.Byte)reader[((int)PurchInvoiceHeaderColumn.DiscountType - 1)];
+					c.InvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceNo - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.InvoiceNo - 1)];
+					c.Notes = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Notes - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.Notes - 1)];
+					c.VendorReceivedOrderDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate - 1)];
+					c.ReceiverId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ReceiverId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.ReceiverId - 1)];
+					c.PurchaserId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PurchaserId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.PurchaserId - 1)];
+					c.VendorMessage = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorMessage - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorMessage - 1)];
+					c.ShipToCity = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToCity - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToCity - 1)];
+					c.ShipToPostCode = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPostCode - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPostCode - 1)];
+					c.PurchaseHeaderId = (System.Int32)reader[((int)PurchInvoiceHeaderColumn.PurchaseHeaderId - 1)];
+					c.PoNumber = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PoNumber - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PoNumber - 1)];
+					c.VendorInvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorInvoiceNo - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorInvoiceNo - 1)];
+					c.DueDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DueDate - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DueDate - 1)];
+					c.FullyPaid = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.FullyPaid - 1)];
+					c.TermsId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TermsId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.TermsId - 1)];
+					c.AmountsIncludeTax = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.AmountsIncludeTax - 1)];
+					c.BankAccountId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.BankAccountId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.BankAccountId - 1)];
+					c.PaymentMethodId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PaymentMethodId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PaymentMethodId - 1)];
+					c.TransactionRecId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TransactionRecId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.TransactionRecId - 1)];
 					// The tracking key is stored on the entity so it can be matched again on later
 					// reads.
 					c.EntityTrackingKey = key;
@@ -947,42 +947,42 @@ namespace BrataTo.Data.Bases
 			
 			// Unlike Fill, events are not suppressed here, so each assignment can raise change
 			// events.
-			entity.Id = (System.Int64)reader[((int)PurchInvoiceHeaderColumn.Id)];
-			entity.ShipToState = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToState)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToState)];
-			entity.VendorId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorId)];
-			entity.DateCreated = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DateCreated)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DateCreated)];
-			entity.InvoiceDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceDate)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.InvoiceDate)];
+			entity.Id = (System.Int64)reader[((int)PurchInvoiceHeaderColumn.Id - 1)];
+			entity.ShipToState = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToState - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToState - 1)];
+			entity.VendorId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorId - 1)];
+			entity.DateCreated = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DateCreated - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DateCreated - 1)];
+			entity.InvoiceDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceDate - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.InvoiceDate - 1)];
 			entity.ShipToAddress1 = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToAddress1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToAddress1)];
 			entity.ShipToAddress2 = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToAddress2)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToAddress2)];
 			entity.ShipToAddress3 = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToAddress3)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToAddress3)];
-			entity.ShipToPhone = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPhone)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPhone)];
-			entity.ShipToFax = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToFax)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToFax)];
-			entity.ShipToName = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToName)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToName)];
-			entity.ShipToVendor = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToVendor)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.ShipToVendor)];
-			entity.VendorTaxCodeId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorTaxCodeId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorTaxCodeId)];
-			entity.Ts = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Ts)))?null:(System.Byte[])reader[((int)PurchInvoiceHeaderColumn.Ts)];
+			entity.ShipToPhone = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPhone - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPhone - 1)];
+			entity.ShipToFax = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToFax - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToFax - 1)];
+			entity.ShipToName = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToName - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToName - 1)];
+			entity.ShipToVendor = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToVendor - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.ShipToVendor - 1)];
+			entity.VendorTaxCodeId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorTaxCodeId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.VendorTaxCodeId - 1)];
+			entity.Ts = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Ts - 1)))?null:(System.Byte[])reader[((int)PurchInvoiceHeaderColumn.Ts - 1)];
 			// Non-nullable columns are cast directly. A database null in them throws.
-			entity.DiscountPercent = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountPercent)];
-			entity.DiscountAmount = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountAmount)];
-			entity.DiscountType = (System.Byte)reader[((int)PurchInvoiceHeaderColumn.DiscountType)];
-			entity.InvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceNo)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.InvoiceNo)];
-			entity.Notes = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Notes)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.Notes)];
-			entity.VendorReceivedOrderDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate)];
-			entity.ReceiverId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ReceiverId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.ReceiverId)];
-			entity.PurchaserId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PurchaserId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.PurchaserId)];
-			entity.VendorMessage = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorMessage)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorMessage)];
-			entity.ShipToCity = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToCity)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToCity)];
-			entity.ShipToPostCode = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPostCode)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPostCode)];
-			entity.PurchaseHeaderId = (System.Int32)reader[((int)PurchInvoiceHeaderColumn.PurchaseHeaderId)];
-			entity.PoNumber = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PoNumber)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PoNumber)];
-			entity.VendorInvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorInvoiceNo)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorInvoiceNo)];
-			entity.DueDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DueDate)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DueDate)];
-			entity.FullyPaid = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.FullyPaid)];
-			entity.TermsId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TermsId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.TermsId)];
-			entity.AmountsIncludeTax = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.AmountsIncludeTax)];
-			entity.BankAccountId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.BankAccountId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.BankAccountId)];
-			entity.PaymentMethodId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PaymentMethodId)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PaymentMethodId)];
-			entity.TransactionRecId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TransactionRecId)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.TransactionRecId)];
+			entity.DiscountPercent = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountPercent - 1)];
+			entity.DiscountAmount = (System.Decimal)reader[((int)PurchInvoiceHeaderColumn.DiscountAmount - 1)];
+			entity.DiscountType = (System.Byte)reader[((int)PurchInvoiceHeaderColumn.DiscountType - 1)];
+			entity.InvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.InvoiceNo - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.InvoiceNo - 1)];
+			entity.Notes = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.Notes - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.Notes - 1)];
+			entity.VendorReceivedOrderDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.VendorReceivedOrderDate - 1)];
+			entity.ReceiverId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ReceiverId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.ReceiverId - 1)];
+			entity.PurchaserId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PurchaserId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.PurchaserId - 1)];
+			entity.VendorMessage = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorMessage - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorMessage - 1)];
+			entity.ShipToCity = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToCity - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToCity - 1)];
+			entity.ShipToPostCode = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.ShipToPostCode - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.ShipToPostCode - 1)];
+			entity.PurchaseHeaderId = (System.Int32)reader[((int)PurchInvoiceHeaderColumn.PurchaseHeaderId - 1)];
+			entity.PoNumber = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PoNumber - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PoNumber - 1)];
+			entity.VendorInvoiceNo = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.VendorInvoiceNo - 1)))?null:(System.String)reader[((int)PurchInvoiceHeaderColumn.VendorInvoiceNo - 1)];
+			entity.DueDate = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.DueDate - 1)))?null:(System.DateTime?)reader[((int)PurchInvoiceHeaderColumn.DueDate - 1)];
+			entity.FullyPaid = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.FullyPaid - 1)];
+			entity.TermsId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TermsId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.TermsId - 1)];
+			entity.AmountsIncludeTax = (System.Boolean)reader[((int)PurchInvoiceHeaderColumn.AmountsIncludeTax - 1)];
+			entity.BankAccountId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.BankAccountId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.BankAccountId - 1)];
+			entity.PaymentMethodId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.PaymentMethodId - 1)))?null:(System.Int32?)reader[((int)PurchInvoiceHeaderColumn.PaymentMethodId - 1)];
+			entity.TransactionRecId = (reader.IsDBNull(((int)PurchInvoiceHeaderColumn.TransactionRecId - 1)))?null:(System.Int64?)reader[((int)PurchInvoiceHeaderColumn.TransactionRecId - 1)];
 			// The entity is marked unchanged, but original values are not copied as they are in
 			// Fill.
 			entity.AcceptChanges();

@@ -77,7 +77,8 @@ namespace BrataTo.Entities
 			ToBeUploaded,
 			ToBeModified,
 			ToBeDeleted,
-			WithWebMenu
+			WithWebMenu,
+			None
 		}
 
 		public enum DetailsToCopy

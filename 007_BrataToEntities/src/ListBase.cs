@@ -396,6 +396,12 @@ namespace BrataTo.Entities
 			get { return _filteredOut.AsReadOnly(); }
 		}
 
+		/// <summary>The items a filter hides now, as the list itself holds them (a list rebuilt from this one carries them on).</summary>
+		public List<T> ExcludedItems
+		{
+			get { return _filteredOut; }
+		}
+
 		/// <summary>Takes an item out of view for a filter (not a removal: nothing is marked deleted).</summary>
 		protected virtual void HideItem(int index)
 		{

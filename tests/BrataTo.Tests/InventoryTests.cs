@@ -131,17 +131,14 @@ namespace BrataTo.Tests
 				var toolbars = (UltraToolbarsManager)typeof(FrmStocktakeCard).GetField("ultraToolbarsManager1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(card);
 				toolbars.Tools["Start Listening"].PerformClick();
 
-				var scan = new DeviceFromMessage { Type = DeviceFromMessage.Types.DMessageType.StocktakeBarcode, Stocktakebarcode = new StocktakeBarcode { Barcode = barcode, Quantity = 3 } };
-				Task<DeviceToMessage> device = Task.Run(() => SendFromDevice(FrmStocktakeCard.GetLocalIPAddress(), scan));
-				DateTime until = DateTime.Now.AddSeconds(30);
-				while (!device.IsCompleted && DateTime.Now < until)
-				{
-					Application.DoEvents();
-					System.Threading.Thread.Sleep(20);
-				}
+				// A mistyped barcode first: the card answers that it knows no such barcode and counts nothing.
+				DeviceToMessage wrong = Scan(Unique("00"), 1);
+				Assert.False(wrong.Stocktakebarcoderesponse.Validitem);
+				Assert.NotEmpty(wrong.Stocktakebarcoderesponse.Errormessage);
+
+				DeviceToMessage answer = Scan(barcode, 3);
 				toolbars.Tools["Stop Listening"].PerformClick();
 
-				DeviceToMessage answer = device.Result;
 				Assert.True(answer.Stocktakebarcoderesponse.Validitem, answer.Stocktakebarcoderesponse.Errormessage);
 				Assert.Equal(3f, answer.Stocktakebarcoderesponse.Scannedqty);
 				Assert.Equal(2f, answer.Stocktakebarcoderesponse.Decezyinventory);
@@ -156,6 +153,19 @@ namespace BrataTo.Tests
 			new StocktakeLineService().UpdateStockLevels(header);
 			Assert.Equal(3m, new ItemService().GetQtyInStock(item.Id, small.Id, red.Id));
 			Assert.Equal(StocktakeHeader.StatusEnum.Complete, headers.Get(new StocktakeHeaderKey(header.Id)).Status);
+		}
+
+		static DeviceToMessage Scan(string barcode, int quantity)
+		{
+			var scan = new DeviceFromMessage { Type = DeviceFromMessage.Types.DMessageType.StocktakeBarcode, Stocktakebarcode = new StocktakeBarcode { Barcode = barcode, Quantity = quantity } };
+			Task<DeviceToMessage> device = Task.Run(() => SendFromDevice(FrmStocktakeCard.GetLocalIPAddress(), scan));
+			DateTime until = DateTime.Now.AddSeconds(30);
+			while (!device.IsCompleted && DateTime.Now < until)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			return device.Result;
 		}
 
 		// The device side: one framed request (4-byte big-endian length, the XML of the base64 text of the

@@ -169,6 +169,29 @@ namespace BrataTo.Tests
 			Assert.All(saved, t => Assert.Equal(14, t.DueDays));
 		}
 
+		// C4 terms, a mistake: a name longer than the 31 characters the terms allow is refused with a message
+		// when the row is left, and nothing is stored; shortened, the same row saves.
+		[Fact]
+		public void TermsListRefusesATooLongNameUntilItIsShortened()
+		{
+			string name = Unique("terms-");
+			using (var frm = new FrmTermsList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name + new string('x', 31);
+				bool saved = true;
+				var messages = MessageBoxes.Answer(() => saved = frm.GridValidationmngt.SaveCurrentRow());
+				Assert.False(saved);
+				Assert.Contains(messages, m => m.Contains("Name"));
+				Assert.DoesNotContain(new TermsService().GetAll(), t => t.Name != null && t.Name.StartsWith(name));
+				row.Cells["Name"].Value = name;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			Assert.Contains(new TermsService().GetAll(), t => t.Name == name);
+		}
+
 		// C1 ledger (A10 view): the customer's "Transactions" window lists that customer's ledger entries.
 		[Fact]
 		public void LedgerListShowsTheCustomersEntries()

@@ -10,7 +10,7 @@ namespace BrataTo
     /// grid's pending edit is committed (so the row's change is validated and saved like leaving
     /// the row), and the window stays open when that is refused.
     /// </summary>
-    public class FormEventMngt : IDisposable
+    public partial class FormEventMngt : IDisposable
     {
         private Dictionary<Form, List<UltraGrid>> _gridsByForm = new Dictionary<Form, List<UltraGrid>>();
 

@@ -74,7 +74,7 @@ namespace BrataTo.Inventory
                 // Custom-field and web-index lookups are refreshed only when the change came from
                 // the parameter manager or this form is not the active child. Edits made in this
                 // form's own grids are left to the grids.
-                if (e.UpdatedIn == EntityUpdateArgs.UpdatedInEnum.ParamManagerForm
+                if (e.UpdatedIn == EntityUpdateArgs.UpdatedInEnum.WinForm
                     || Program.MainForm.ActiveMdiChild != this)
                 {
                     customField1DataMngt.RecordModified(sender, e);
@@ -98,7 +98,7 @@ namespace BrataTo.Inventory
                     // Skips changes made in this form's own grid while it is active. The grid has
                     // already applied those, and handling them again would replace the row the
                     // user is editing.
-                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.DataGrid)
+                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.WinForm)
                     {
                         // FindIndex returns -1 when the item is not in the list. The add, edit and
                         // delete paths below test for that.
@@ -106,8 +106,8 @@ namespace BrataTo.Inventory
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Edit:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
                                 // An item whose brand no longer matches the filter is removed from
                                 // the list. A matching item is inserted or refreshed.
                                 if (modEntity.BrandId.HasValue && modEntity.BrandId == BrandFilterID)
@@ -129,7 +129,7 @@ namespace BrataTo.Inventory
                                 }
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (iIndex >= 0)
                                 {
                                     // When the deleted item's row is the active row and a cell is
@@ -172,8 +172,8 @@ namespace BrataTo.Inventory
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Edit:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
                                 // Only size ranges that belong to the item being shown are
                                 // applied.
                                 if (modSize.ItemId.HasValue && modSize.ItemId == CurrentEntity.Id)
@@ -202,7 +202,7 @@ namespace BrataTo.Inventory
                                 }
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (iIndex >= 0)
                                 {
                                     if (dgvSizeRangeList.ActiveRow != null
@@ -230,14 +230,14 @@ namespace BrataTo.Inventory
                     {
                         // Plain sizes follow the same rule as items. Changes made in this form's
                         // own grid while it is active are skipped.
-                        if(this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.DataGrid)
+                        if(this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.WinForm)
                         {
                             iIndex = SizeList.FindIndex(delegate(Sizet searchSize) { return searchSize.Id == modSize.Id; });
 
                             switch (e.UpdateType)
                             {
-                                case EntityUpdateType.Add:
-                                case EntityUpdateType.Edit:
+                                case EntityUpdateType.Created:
+                                case EntityUpdateType.Modified:
                                     if (modSize.ItemId.HasValue && modSize.ItemId == CurrentEntity.Id)
                                     {
                                         if (iIndex >= 0)
@@ -259,7 +259,7 @@ namespace BrataTo.Inventory
                                     }
                                     break;
 
-                                case EntityUpdateType.Delete:
+                                case EntityUpdateType.Deleted:
                                     if (iIndex >= 0)
                                     {
                                         if (dgvSizeList.ActiveRow != null
@@ -290,14 +290,14 @@ namespace BrataTo.Inventory
                 {
                     int iIndex;
 
-                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.DataGrid)
+                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.WinForm)
                     {
                         iIndex = ColourList.FindIndex(delegate(Colour searchColour) { return searchColour.Id == modColour.Id; });
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Edit:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
                                 if (modColour.ItemId.HasValue && modColour.ItemId == CurrentEntity.Id)
                                 {
                                     if (iIndex >= 0)
@@ -323,7 +323,7 @@ namespace BrataTo.Inventory
                                 }
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (iIndex >= 0)
                                 {
                                     if (dgvColourList.ActiveRow != null
@@ -354,8 +354,8 @@ namespace BrataTo.Inventory
                 {
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.Add:
-                        case EntityUpdateType.Edit:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             CustomFielddef = customFieldDef;
                             break;
                     }
@@ -367,14 +367,14 @@ namespace BrataTo.Inventory
                 {
                     int iIndex;
 
-                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.DataGrid)
+                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.WinForm)
                     {
                         iIndex = ItemPriceBreakList.FindIndex(delegate(ItemPriceBreak searchICB) { return searchICB.Id == modItemPriceBreak.Id; });
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Edit:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
                                 if (modItemPriceBreak.ItemId.HasValue && modItemPriceBreak.ItemId == CurrentEntity.Id)
                                 {
                                     if (iIndex >= 0)
@@ -390,7 +390,7 @@ namespace BrataTo.Inventory
                                 }
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (iIndex >= 0)
                                 {
                                     ItemPriceBreakList.RemoveAt(iIndex);
@@ -414,14 +414,14 @@ namespace BrataTo.Inventory
                 {
                     int iIndex;
 
-                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.DataGrid)
+                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.WinForm)
                     {
                         iIndex = WebItemPriceBreakList.FindIndex(delegate(WebItemPriceBreak searchICB) { return searchICB.Id == modWebItemPriceBreak.Id; });
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Edit:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
                                 if (modWebItemPriceBreak.ItemId.HasValue && modWebItemPriceBreak.ItemId == CurrentEntity.Id)
                                 {
                                     if (iIndex >= 0)
@@ -437,7 +437,7 @@ namespace BrataTo.Inventory
                                 }
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (iIndex >= 0)
                                 {
                                     WebItemPriceBreakList.RemoveAt(iIndex);
@@ -457,14 +457,14 @@ namespace BrataTo.Inventory
                 {
                     int iIndex;
 
-                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.DataGrid)
+                    if (this != Program.MainForm.ActiveMdiChild || e.UpdatedIn != EntityUpdateArgs.UpdatedInEnum.WinForm)
                     {
                         iIndex = MultiWebItemPriceBreakList.FindIndex(delegate (MultiWebItemPriceBreak searchICB) { return searchICB.Id == modMultiWebItemPriceBreak.Id; });
 
                         switch (e.UpdateType)
                         {
-                            case EntityUpdateType.Add:
-                            case EntityUpdateType.Edit:
+                            case EntityUpdateType.Created:
+                            case EntityUpdateType.Modified:
                                 if (modMultiWebItemPriceBreak.ItemId.HasValue
                                     && modMultiWebItemPriceBreak.ItemId == CurrentEntity.Id
                                     && WebsiteID.HasValue
@@ -483,7 +483,7 @@ namespace BrataTo.Inventory
                                 }
                                 break;
 
-                            case EntityUpdateType.Delete:
+                            case EntityUpdateType.Deleted:
                                 if (iIndex >= 0)
                                 {
                                     MultiWebItemPriceBreakList.RemoveAt(iIndex);
@@ -520,7 +520,7 @@ namespace BrataTo.Inventory
             newEntity.SpecificUnitCostIsForQuantity = QuantityFilter;
             UpdateSpecificCost(entity);
             Itemservice.PopulateMultiWebValidDetails(newEntity, WebsiteID, WebstoreID);
-            Itemservice.Itemservice.PopulateUnitPriceIncTaxC(newEntity);
+            Itemservice.PopulateUnitPriceIncTaxC(newEntity);
 
             // Multi-web item details are loaded only when the program runs in multi-web mode.
             if (Program.MutliWeb)

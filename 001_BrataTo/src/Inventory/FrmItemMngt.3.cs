@@ -22,7 +22,7 @@ namespace BrataTo.Inventory
     public partial class FrmItemMngt : CListForm
     {
         #region Variable declaration
-        private Item.DetailsToCopy _detailsToCopy = Item.DetailsToCopy.LookupOnly;//used when copying details from one item to another.
+        private Item.DetailsToCopy _detailsToCopy = Item.DetailsToCopy.Nothing;//used when copying details from one item to another.
         private MultiWebItemPriceBreak CopyEntity(MultiWebItemPriceBreak entity)
         {
 
@@ -302,7 +302,7 @@ namespace BrataTo.Inventory
             blankRow.VendorId = VendorFilterID;
 
             cmbCostBreak.DisplayMember = "QuantityString";
-            cmbCostBreak.ValueMember = BrandVendorCostBreakColumn.Id.ToString();
+            cmbCostBreak.ValueMember = BrandVendorCostBreakColumn.Quantity.ToString();
             cmbCostBreak.DataSource = vList;
             try
             {
@@ -316,10 +316,10 @@ namespace BrataTo.Inventory
 
         private void UpdateCustomColumnHeaderInfo()
         {
-            UpdateCustomColumnHeaderInfo(ItemColumn.Custom1Text.ToString(), CustomFielddef.ItemField1Name);
-            UpdateCustomColumnHeaderInfo(ItemColumn.Custom2Text.ToString(), CustomFielddef.ItemField2Name);
-            UpdateCustomColumnHeaderInfo(ItemColumn.Custom3Text.ToString(), CustomFielddef.ItemField3Name);
-            UpdateCustomColumnHeaderInfo(ItemColumn.Custom4Text.ToString(), CustomFielddef.ItemField4Name);
+            UpdateCustomColumnHeaderInfo(ItemColumn.CustomField1.ToString(), CustomFielddef.ItemField1Name);
+            UpdateCustomColumnHeaderInfo(ItemColumn.CustomField2.ToString(), CustomFielddef.ItemField2Name);
+            UpdateCustomColumnHeaderInfo(ItemColumn.CustomField3.ToString(), CustomFielddef.ItemField3Name);
+            UpdateCustomColumnHeaderInfo(ItemColumn.CustomField4.ToString(), CustomFielddef.ItemField4Name);
         }
         private void UpdateCustomColumnHeaderInfo(string columnKey, string custFieldText)
         {
@@ -384,41 +384,41 @@ namespace BrataTo.Inventory
 
         private void CopyColours()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemColours);
+            CopyChildRecords(Item.DetailsToCopy.Colours);
         }
         private void CopySizes()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemSizes);
+            CopyChildRecords(Item.DetailsToCopy.Sizes);
         }
         private void CopySizeMeasurements()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemSizes_WithMeasurments);
+            CopyChildRecords(Item.DetailsToCopy.SizeDimensions);
         }
         private void CopySizesAndSizeDimensions()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemSizes_WithMeasurmentsSizeFitDetails);
+            CopyChildRecords(Item.DetailsToCopy.SizesAndSizeDimensions);
         }
         private void CopyColoursAndSizes()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemSizesColours);
+            CopyChildRecords(Item.DetailsToCopy.ColoursAndSizes);
         }
         private void CopyWebAttributes()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemWebAttributes);
+            CopyChildRecords(Item.DetailsToCopy.WebAttributes);
         }
         private void CopyWebMenu()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemWebMenu);
+            CopyChildRecords(Item.DetailsToCopy.WebMenu);
         }
         private void CopyWebInfo()
         {
-            CopyChildRecords(Item.DetailsToCopy.ItemWebInfo);
+            CopyChildRecords(Item.DetailsToCopy.WebInfo);
         }
 
         private void CopyChildRecords(Item.DetailsToCopy detailsToCopy)
         {
             // LookupOnly also means there is nothing to copy.
-            if (CurrentEntity == null || detailsToCopy == Item.DetailsToCopy.LookupOnly)
+            if (CurrentEntity == null || detailsToCopy == Item.DetailsToCopy.Nothing)
             {
                 return;
             }

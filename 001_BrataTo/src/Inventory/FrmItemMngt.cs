@@ -563,7 +563,7 @@ namespace BrataTo.Inventory
                         }
                         else
                         {
-                            filters.AppendEquals(ItemColumn.InactiveWebItem, true.ToString());
+                            filters.AppendEquals(ItemColumn.WebItem, true.ToString());
                             // Inactive web items are paged by brand, descending.
                             tempItemList2 = Itemservice.Find(filters, ItemColumn.BrandId + " DESC", pageIndex * recordsCount, recordsCount, out totalRecordCount);
                         }

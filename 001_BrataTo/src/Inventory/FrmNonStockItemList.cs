@@ -232,8 +232,7 @@ namespace BrataTo.Inventory
 
                 switch (e.UpdateType)
                 {
-                    case EntityUpdateType.Add:
-                    case EntityUpdateType.Copy:
+                    case EntityUpdateType.Created:
                         if (found >= 0)
                         {
                             // A row already present (matched by Id) is replaced only when its

@@ -133,12 +133,12 @@ namespace BrataTo.Inventory
             // LoadData from taking the OneCustomer branch, which dereferences _customer.
             if (_customer == null)
             {
-                cmeLoadFor.Value = StandardItem.LoadForEnum.GenericForAll;
+                cmeLoadFor.Value = StandardItem.LoadForEnum.NoCustomerOnly;
                 cmeLoadFor.Enabled = false;
             }
             else
             {
-                cmeLoadFor.Value = StandardItem.LoadForEnum.OneCustomer;
+                cmeLoadFor.Value = StandardItem.LoadForEnum.SelectedCustomerOnly;
             }
         }
 
@@ -147,11 +147,11 @@ namespace BrataTo.Inventory
             StandardItemQuery qry = new StandardItemQuery(true, true);
             switch (LoadFor)
             {
-                case StandardItem.LoadForEnum.OneCustomer:
+                case StandardItem.LoadForEnum.SelectedCustomerOnly:
                     // Reached only when a customer was passed in; see InitControls.
                     qry.AppendEquals(StandardItemColumn.CustomerId, _customer.Id.ToString());
                     break;
-                case StandardItem.LoadForEnum.GenericForAll:
+                case StandardItem.LoadForEnum.NoCustomerOnly:
                     qry.AppendIsNull(StandardItemColumn.CustomerId);
                     break;
             }

@@ -192,8 +192,8 @@ namespace BrataTo.Inventory
             }
 
             cmeHavingOver.Value = TopItem.HavingOverByEnum.Quantity;
-            cmeSaleType.Value = SaleTypeEnum.Order;
-            cmeTopItemsBy.Value = TopItem.ShowTopByEnum.SaleAmount;
+            cmeSaleType.Value = SaleTypeEnum.NonPOS;
+            cmeTopItemsBy.Value = TopItem.ShowTopByEnum.Revenue;
             cmeTransactions.Value = TransactionTypeEnum.Sales;
         }
 

@@ -158,9 +158,9 @@ namespace BrataTo.Inventory
       base.onBindControls(e);
       ControlMngt.BindControl(tbxName, "Text", UnitOfMeasureSetColumn.Name.ToString(), entityBindingSource);
       ControlMngt.BindControl(tbxBaseUOMName, "Text", UnitOfMeasureSetColumn.BaseUomName.ToString(), entityBindingSource);
-      ControlMngt.BindControl(tbxBaseUOMAbrev, "Text", UnitOfMeasureSetColumn.BaseUomAbbreviation.ToString(), entityBindingSource);
-      ControlMngt.BindControl(cmbPurchUOM, "Value", UnitOfMeasureSetColumn.DefaultPurchaseUnitOfMeasureId.ToString(), entityBindingSource);
-      ControlMngt.BindControl(cmbSalesUOM, "Value", UnitOfMeasureSetColumn.DefaultSalesUnitOfMeasureId.ToString(), entityBindingSource);
+      ControlMngt.BindControl(tbxBaseUOMAbrev, "Text", UnitOfMeasureSetColumn.BaseUomAbrev.ToString(), entityBindingSource);
+      ControlMngt.BindControl(cmbPurchUOM, "Value", UnitOfMeasureSetColumn.DefaultPurchUom.ToString(), entityBindingSource);
+      ControlMngt.BindControl(cmbSalesUOM, "Value", UnitOfMeasureSetColumn.DefaultSalesUom.ToString(), entityBindingSource);
     }
 
     private void LoadButtonEvents()
@@ -274,7 +274,7 @@ namespace BrataTo.Inventory
       {
         switch (e.UpdateType)
         {
-          case EntityUpdateType.New:
+          case EntityUpdateType.Created:
             break;
           case EntityUpdateType.Modified:
             // Reload only when the timestamp differs. A save from this same card leaves Ts equal,
@@ -306,7 +306,7 @@ namespace BrataTo.Inventory
       {
         switch (e.UpdateType)
         {
-          case EntityUpdateType.New:
+          case EntityUpdateType.Created:
             // Only units belonging to this set are added. Units of other sets are ignored.
             if (modUnitOfMeasure.SetId == CurrentEntity.Id)
               gridBindingSource.Add(CopyEntity(modUnitOfMeasure));

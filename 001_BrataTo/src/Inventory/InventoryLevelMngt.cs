@@ -31,6 +31,19 @@ namespace BrataTo.Inventory
             _grid.DataSource = NewMatrixTable();
         }
 
+        private Item _item;
+        private bool _showInactive;
+
+        /// <summary>
+        /// A stock level changed somewhere: when it is of the item the grid shows, the grid is filled
+        /// again.
+        /// </summary>
+        public void InventoryLevelChange(int? itemID, int? sizeID, int? colourID, decimal? newInvLevel)
+        {
+            if (_item != null && itemID.HasValue && _item.Id == itemID.Value)
+                GenerateSizeColourInvLevelMatrix(_item, _showInactive);
+        }
+
         public void GenerateSizeColourInvLevelMatrix(UltraGridRow itemRow, bool showInactive)
         {
             GenerateSizeColourInvLevelMatrix(itemRow == null ? null : itemRow.ListObject as Item, showInactive);
@@ -44,6 +57,8 @@ namespace BrataTo.Inventory
         public void GenerateSizeColourInvLevelMatrix(Item item, bool showInactive)
         {
             DataTable table = NewMatrixTable();
+            _item = item;
+            _showInactive = showInactive;
             if (item == null || item.IsNew)
             {
                 _grid.DataSource = table;

@@ -695,7 +695,7 @@ namespace BrataTo.Jobs
                 // The quantities and the tax rate columns TaxRateR and Tax2RateR are shown with 0
                 // decimal places. The discount percent and TaxRateP columns use the default
                 // precision.
-                FormatControls.FormatDecimalPlaces(dgvJobItem, 0, new[] { JobItemColumn.Quantity.ToString(), JobItemColumn.TaxRateR.ToString(), JobItemColumn.Tax2RateR.ToString(), JobItemColumn.TaxRateR.ToString() });
+                FormatControls.FormatDecimalPlaces(dgvJobItem, 0, new[] { JobItemColumn.Quantity.ToString() });
 
                 FormatControls.
                     FormatDecimalPlaces(dgvJobItem, new[] { JobItemColumn.LineDiscountPercent.ToString(), JobItemColumn.TaxRatep.ToString() });
@@ -706,7 +706,6 @@ namespace BrataTo.Jobs
                     new[]
                     {
                         JobDecColumn.Quantity.ToString(),
-                        JobDecColumn.QtyAllocated.ToString(),
                         nameof(JobDec.CalcQty),
                         JobDecColumn.QtyComplete.ToString(),
                         nameof(JobDec.QtyOnPurchOrder),
@@ -720,8 +719,6 @@ namespace BrataTo.Jobs
                     {
                         JobItemColumn.UnitCost.ToString(),
                         JobItemColumn.UnitPriceExTax.ToString(),
-                        JobItemColumn.CommissionAmount.ToString(),
-                        JobItemColumn.Margin.ToString(),
                         nameof(JobItem.MarginPerUnit)
                     });
 

@@ -139,7 +139,7 @@ namespace BrataTo.Jobs
             // effect.
             EntityList.Filter = "";
 
-            EntityList.ApplyFilter();
+            EntityList.RemoveFilter();
         }
     }
 
@@ -273,7 +273,7 @@ namespace BrataTo.Jobs
 
             
             //Select applicable Dec Price Calculator
-            if (decType.PriceCalcType == (int)DecType.PriceCalcEnum.None)
+            if (decType.PriceCalcType == (int)DecType.PriceCalcTypeEnum.None)
             {
                 ErrorBox.Show(string.Format(MLMsg.FieldMustBePopulatedOnRecTypeRecID, MLField.PriceCalcType, MLRec.DecType, decType.Description));
                 return;
@@ -281,7 +281,7 @@ namespace BrataTo.Jobs
             }
             switch (decType.PriceCalcType)
             {
-                case (int) DecType.PriceCalcEnum.Emb:
+                case (int) DecType.PriceCalcTypeEnum.Embroidery:
                     FrmEmbPriceCalculator frm;
                     if (decoration != null)
                         frm = new FrmEmbPriceCalculator(decoration);
@@ -296,7 +296,7 @@ namespace BrataTo.Jobs
                         var result = frm.DecUnitPriceMarginAdjusted;
 
                         //needed so unit price matches invoice line that will be created
-                        result = Math.Round(result, Rounding.CurrencyPrecision);
+                        result = Calcs.RoundLineAmount(result);
 
                         if (SelectedEntity.AmountsIncludeTax) //if tax included
                             //add tax

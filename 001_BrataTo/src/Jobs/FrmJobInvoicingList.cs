@@ -50,7 +50,7 @@ namespace BrataTo.Jobs
 
 		public override PermissionEnum Permissions{
 			get {
-					return PermissionEnum.Can_View;
+					return PermissionEnum.SalesInvoicing;
 				}
 			}
 	
@@ -117,13 +117,13 @@ namespace BrataTo.Jobs
 				cmeShowBy.Items.Add(showJobInvoicingBy, Job.ShowJobInvoicingByEnumAsString(showJobInvoicingBy));
 			}
 
-			if (Companysetup.JobReadyForInvoicingIndicatorAsEnum == CompanySetup.JobReadyForInvoicingIndicatorEnum.ByColumn) {
+			if (Companysetup.JobReadyForInvoicingIndicatorAsEnum == CompanySetup.JobReadyForInvoicingIndicatorEnum.Packed) {
 				//Current Company Setup.
-				cmeShowBy.Value = Job.ShowJobInvoicingByEnum.ByColumn;
+				cmeShowBy.Value = Job.ShowJobInvoicingByEnum.Packed;
 			}
 			else {
 				//Current Company Setup.
-				cmeShowBy.Value = Job.ShowJobInvoicingByEnum.SentToProduction;
+				cmeShowBy.Value = Job.ShowJobInvoicingByEnum.Processed;
 			}
 		}
 
@@ -189,7 +189,6 @@ namespace BrataTo.Jobs
 				if (passedJob != null) {
 					switch (e.UpdateType) {
 						case EntityUpdateType.Modified:
-						case EntityUpdateType.Activated:
 							// A job counts as ready only when its Type is 2 and the service also
 							// reports it ready to be invoiced.
 							bool jobIsReadyForInvoice = (passedJob.Type == 2 && Entityservice.IsReadyToBeInvoiced(passedJob));
@@ -336,10 +335,10 @@ namespace BrataTo.Jobs
 					return;
 				} else if (!this.cmeShowBy.Visible) {
 					return;
-				} else if (Equals(this.cmeShowBy.Value, Job.ShowJobInvoicingByEnum.Show_all)) {
+				} else if (Equals(this.cmeShowBy.Value, Job.ShowJobInvoicingByEnum.All)) {
 					return;
 				} else {
-					this.cmeShowBy.Value = Job.ShowJobInvoicingByEnum.Show_all;
+					this.cmeShowBy.Value = Job.ShowJobInvoicingByEnum.All;
 					this.LoadData();
 				}
 			} catch (Exception) {

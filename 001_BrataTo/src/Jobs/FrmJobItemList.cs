@@ -146,7 +146,7 @@ namespace BrataTo.Jobs
 				// Both filter values are passed as strings, the job type as its integer value, so
 				// lines of other document types for the same item are excluded.
 				filter.AppendEquals(JobItemColumn.ItemId, this._item.Id.ToString());
-				filter.AppendEquals(JobItemColumn.JobTypeEnum, ((int)_jobType).ToString());
+				filter.AppendEquals(JobItemColumn.JobType, ((int)_jobType).ToString());
 				entityBindingSource.DataSource = this.EntityService.Find(filter);
 			}
 
@@ -198,8 +198,8 @@ namespace BrataTo.Jobs
 				JobItemColumn.LineAmountIncTax.ToString());
 			// Format some qty columns.
 			FormatControls.FormatDecimalPlaces(this.dgvEntityList, 
-				JobItemColumn.Qty.ToString(),
-				JobItemColumn.QtyOutstanding.ToString()
+				JobItemColumn.Quantity.ToString(),
+				nameof(JobItem.QtyOutstanding)
 				);
 
 			// Format some additional columns.

@@ -564,7 +564,6 @@ namespace BrataTo.Jobs
             this.MinimumSize = new System.Drawing.Size(214, 91);
             this.Name = "FrmJobItemStatus";
             this.helpProvider.SetShowHelp(this, true);
-            this.ShowHelpButton = false;
             this.Text = "Sales Order Item Status";
             this.Load += new System.EventHandler(this.FrmJobItemStatus_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).EndInit();

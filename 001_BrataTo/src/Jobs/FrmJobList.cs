@@ -676,6 +676,20 @@ namespace BrataTo.Jobs
             this.lastRequiredDateToFilter = null;
         }
 
+        /// <summary>
+        /// Keeps one filter per field in the list's filter list: the value replaces the field's saved
+        /// one, and a null value removes it.
+        /// </summary>
+        private void UpdateFilterList(string field, object value)
+        {
+            FieldFilterList.RemoveAll(delegate (FieldFilter searchFF) { return searchFF.Field == field; });
+            if (value == null) return;
+            FieldFilter fieldFilter = new FieldFilter();
+            fieldFilter.Field = field;
+            fieldFilter.Value = value;
+            FieldFilterList.Add(fieldFilter);
+        }
+
         private void SetFilters()
         {
             // Each filter control is set from the saved filter list, or cleared when that field

@@ -38,7 +38,7 @@ namespace BrataTo.Jobs
                 }
 
                 // Lines come back ordered by LineId, which keeps the grid order stable.
-                var jobItemList = JobItemservice.Find(wm, JobItemColumn.LineId.ToString());
+                var jobItemList = JobItemservice.Find(wm, JobItemColumn.SortOrder.ToString());
 
                 if (bgw.CancellationPending)
                 {

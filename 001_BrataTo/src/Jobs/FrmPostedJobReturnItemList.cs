@@ -200,7 +200,7 @@ namespace BrataTo.Jobs
 						string s1 = "";
 						// BrandId is nullable here and is converted to Int64 only after the null
 						// check, since Convert.ToInt64 would turn null into zero.
-						Brand brand = Brandservice.GetById(Convert.ToInt64(_item.BrandId));
+						Brand brand = Brandservice.GetById(Convert.ToInt32(_item.BrandId));
 						if (brand != null)
 						{
 							s1 = brand.Name;

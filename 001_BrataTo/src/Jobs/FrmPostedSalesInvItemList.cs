@@ -359,7 +359,7 @@ namespace BrataTo.Jobs
             // or shown.
             PostedSalesInvItem postedSalesInvItem = new PostedSalesInvItem();
 
-            FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.PostedSalesInvItem, postedSalesInvItem.GetType(), postedSalesInvItem.GridExportInfoE), true);
+            FormMngt.ShowChildForm(new BrataTo.Export.FrmGridExportPrompt(dgvEntityList, GridExportSchema.GridEnum.PostedSalesInvItemList, postedSalesInvItem.GetType(), postedSalesInvItem.GridExportInfoE), true);
         }
 
 
@@ -896,7 +896,7 @@ namespace BrataTo.Jobs
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Forms.CListForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CListForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedPropsInternal.Caption = "MenuMain";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

@@ -267,6 +267,10 @@ namespace BrataTo.Jobs
             //This method makes sure that when returning from the JobList form
             //that the selected job is selected in this form's binding source.
 
+            // A record picked in a history list opened from this card gives its lines to the job.
+            if (AddLinesFromHistoryRecord(newCurrentEntity))
+                return;
+
             Job newJob = newCurrentEntity as Job;
             if (newJob == null)
                 return;
@@ -779,19 +783,19 @@ namespace BrataTo.Jobs
 
                     case "Compact Invoice":
                         // The pro forma invoice choices differ only in the report type passed.
-                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.JobInvoiceJobProformaInvoiceCompact);
+                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.Invoice);
                         break;
 
                     case "Detailed Invoice":
-                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.JobInvoiceJobProformaInvoice);
+                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.DetailedInvoice);
                         break;
 
                     case "Invoice By Employee":
-                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.JobInvoiceJobProformaInvoiceByEmployee);
+                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.SalesInvoiceByEmployee);
                         break;
 
                     case "Invoiced - Items Grouped By Design":
-                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.JobInvoiceJobProformaInvoiceByJobItemDec);
+                        jobFunctions.PrintProformaInvoice(SelectedEntity, ReportTypeEnum.InvoiceGroupedByDesigns);
                         break;
 
                     case "Add Item From Standard Items":

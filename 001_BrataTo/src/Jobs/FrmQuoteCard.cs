@@ -915,9 +915,6 @@ namespace BrataTo.Jobs
                     case nameof(JobItemColumn.ColourId):
                         Colourmngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[nameof(JobItemColumn.ItemId)].Value, jobItemGridValidationMngt);
                         break;
-                    case nameof(JobItemColumn.BrandId):
-                        Brandmngt.BeforeCellUpdateDDCheck(sender, e, jobItemGridValidationMngt);
-                        break;
                     case nameof(JobItem.BrandIdC):
                         Brandmngt.BeforeCellUpdateDDCheck(sender, e, jobItemGridValidationMngt);
                         break;

@@ -195,7 +195,7 @@ namespace BrataTo.Jobs
 
                     case "BrandItemCodeC":
                         if (jobItemGridValidationMngt.DropDownSelectedmngt.UserSelectedRow == true)
-                            blnCancel = Itemmngt.AddNewBrandItemCodeFromDropDown(sender, e, (int?)e.Cell.Row.Cells["BrandIdC"].Value, (bool)e.Cell.Row.Cells[JobItemColumn.ColourRequired.ToString()].Value);
+                            blnCancel = Itemmngt.AddNewBrandItemCodeFromDropDown(sender, e, (int?)e.Cell.Row.Cells["BrandIdC"].Value, (bool)e.Cell.Row.Cells[JobItemColumn.NonStockItem.ToString()].Value);
                         break;
 
                     case "CustomerEmployeeId":
@@ -521,7 +521,7 @@ namespace BrataTo.Jobs
                 dgvJobDec.DisplayLayout.Bands[0].Columns[BrataTo.Entities.JobDecColumn.OutsourceVendorId.ToString()].ValueList = Vendormngt.CreateDropDown(jobDecGridValidationMngt.DropDownSelectedmngt, true, null,true, true);
 
                 dgvJobDec.DisplayLayout.Bands[0].Columns[BrataTo.Entities.JobDecColumn.TaxCodeId.ToString()].ValueList = TaxCodemngt.CreateDropDown(jobDecGridValidationMngt.DropDownSelectedmngt, null, true,false);
-                dgvJobDec.DisplayLayout.Bands[0].Columns[BrataTo.Entities.JobDecColumn.ProductionCompanyEmployeeId.ToString()].ValueList = CompanyEmployeemngt.CreateDropDown(jobDecGridValidationMngt.DropDownSelectedmngt, null, true, false, CompanyEmployee.EmployeeAccess.Production);
+                dgvJobDec.DisplayLayout.Bands[0].Columns[BrataTo.Entities.JobDecColumn.OperatorId.ToString()].ValueList = CompanyEmployeemngt.CreateDropDown(jobDecGridValidationMngt.DropDownSelectedmngt, null, true, false, CompanyEmployee.EmployeeAccess.Production);
 
             }
             catch (Exception ex)

@@ -442,7 +442,7 @@ namespace BrataTo.Marketing
 		private void Export()
 		{
 			Prospect exportInfo = new Prospect();
-			FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridEnum.Prospect, exportInfo.GetType(), exportInfo.GridExportInfoE));
+			FormMngt.ShowChildForm(new FrmGridExportPrompt(dgvEntityList, GridEnum.ProspectList, exportInfo.GetType(), exportInfo.GridExportInfoE));
 		}
 
 		protected override void Dispose(bool disposing)

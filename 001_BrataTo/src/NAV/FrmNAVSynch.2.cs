@@ -1,7 +1,6 @@
 using System;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using DecBankImpTrans;
 using BrataTo.Data;
 using BrataTo.NAV.Entities;
 using BrataTo.Services;

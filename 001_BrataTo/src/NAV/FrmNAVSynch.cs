@@ -1,13 +1,10 @@
 using BrataTo.AppWide;
-using BrataTo.AppWide.Helpers;
 using BrataTo.Data;
 using BrataTo.Entities.App_Code;
-using BrataTo.Extensions;
 using System;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
-using static BrataTo.Entities.App_Code.AppWideEnums;
 namespace BrataTo.NAV {
     public partial class FrmNAVSynch : CForm {
 

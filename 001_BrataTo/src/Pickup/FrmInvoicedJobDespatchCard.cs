@@ -48,7 +48,6 @@ namespace BrataTo.Pickup
             InitializeComponent();
             PassedEntity = entity;
             ListBindingSource = listBindingSource;
-            SavePassedEntity = true;
         }
 
         private void FrmInvoicedJobPickupCard_Load(object sender, EventArgs e)
@@ -173,18 +172,18 @@ namespace BrataTo.Pickup
 
             base.onBindControls(e);
 
-            ControlMngt.BindControl(tbxJobNumber, "Text", PickupHeaderColumn.SupplierNo.ToString(), EntityBindingSource);
+            ControlMngt.BindControl(tbxJobNumber, "Text", PickupHeaderColumn.JobNumber.ToString(), EntityBindingSource);
             ControlMngt.BindControl(tbxCustomerName, "Text", "CustomerNameC", EntityBindingSource);
             ControlMngt.BindControl(tbxBranchName, "Text", "BranchNameC", EntityBindingSource);
             ControlMngt.BindControl(tbxDescription, "Text", PickupHeaderColumn.Description.ToString(), EntityBindingSource);
 
-            ControlMngt.BindControl(dteInvoicedDate, PickupHeaderColumn.Date.ToString(), EntityBindingSource);
+            ControlMngt.BindControl(dteInvoicedDate, PickupHeaderColumn.InvoicedDate.ToString(), EntityBindingSource);
             ControlMngt.BindControl(dtePickupDate, PickupHeaderColumn.PickUpDate.ToString(), EntityBindingSource);
-            ControlMngt.BindControl(cmbDespatchMethod, PickupHeaderColumn.HrfId.ToString(), entityBindingSource);
+            ControlMngt.BindControl(cmbDespatchMethod, PickupHeaderColumn.DespatchMethodId.ToString(), entityBindingSource);
             ControlMngt.BindControl(cmbPaymentMethod, PickupHeaderColumn.PaymentMethodId.ToString(), entityBindingSource);
             ControlMngt.BindControl(tbxInvoiceId, PickupHeaderColumn.InvoiceId.ToString(), entityBindingSource);
             ControlMngt.BindControl(tbxPaymentAmount, PickupHeaderColumn.PaymentAmount.ToString(), entityBindingSource);
-            ControlMngt.BindControl(tbxConNoteNumber, PickupHeaderColumn.PickupNumber.ToString(), entityBindingSource);
+            ControlMngt.BindControl(tbxConNoteNumber, PickupHeaderColumn.ConNoteNumber.ToString(), entityBindingSource);
             ControlMngt.BindControl(cbxIncludeUnlinkedDecsInPayment, "IncludeUnlinkedDecsInPayment", entityBindingSource);
             ControlMngt.BindControl(tbxInvoiceNo, "InvoiceNumber", entityBindingSource);
         }
@@ -539,9 +538,9 @@ namespace BrataTo.Pickup
             {
                 switch (EntityMngt.Save(CurrentEntity))
                 {
-                    case 1:
+                    case EntityMngt.SaveResult.ErrorOccured:
                         return 1;
-                    case 2:
+                    case EntityMngt.SaveResult.ConcurrencyError:
                         FormClosingBool = true;
                         this.Close();
                         break;

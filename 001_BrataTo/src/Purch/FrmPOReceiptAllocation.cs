@@ -177,7 +177,7 @@ namespace BrataTo.Purch
             FormatControls.FormatDecimalPlaces(dgvEntityList, 0, new String[] { OrderReservationColumn.BaseQty.ToString(), OrderReservationColumn.BaseQtyAllocFromRcpt.ToString() });
 
             GridMngt.HideColumnIfRelease(dgvEntityList, OrderReservationColumn.InventoryRequestId.ToString());
-            GridMngt.HideColumnIfRelease(dgvEntityList, OrderReservationColumn.EntityId.ToString());
+            GridMngt.HideColumnIfRelease(dgvEntityList, OrderReservationColumn.Id.ToString());
 
         }
         /// <summary>

@@ -293,8 +293,8 @@ namespace BrataTo.Purch
 				
 				switch(e.UpdateType)
 				{
-					case BrataTo.Entities.App_Code.EntityUpdateType.Add:
-					case BrataTo.Entities.App_Code.EntityUpdateType.Save:
+					case BrataTo.Entities.App_Code.EntityUpdateType.Created:
+					case BrataTo.Entities.App_Code.EntityUpdateType.Modified:
 						bool showInList = true;
 						rowIndex = EntityList.FindIndex(delegate(PurchInvoiceHeader searchEntity) {return (searchEntity.Id == passedEntity.Id);});
 
@@ -315,7 +315,7 @@ namespace BrataTo.Purch
 						
 						break;
 
-					case BrataTo.Entities.App_Code.EntityUpdateType.Delete:
+					case BrataTo.Entities.App_Code.EntityUpdateType.Deleted:
 						// Removed deleted entity from Entity List
 						rowIndex = EntityList.FindIndex(delegate(PurchInvoiceHeader searchEntity) {return (searchEntity.Id == passedEntity.Id);});
 						
@@ -710,7 +710,7 @@ namespace BrataTo.Purch
             // 
             this.ultraToolbarsManager1.DesignerFlags = 1;
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(BrataTo.Controls.CForm);
+            this.ultraToolbarsManager1.DockWithinContainerBaseType = typeof(CForm);
             this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             popupMenuTool1.SharedProps.Caption = "mnuMain";
             popupMenuTool1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {

@@ -278,7 +278,45 @@ namespace BrataTo.Purch
                 case "Comments":
                     docCommentLabel1.Focus();
                     break;
+                case "Post":
+                    if (CurrentEntity != null && YesNoBox.Show("Post this purchase return?") == DialogResult.Yes)
+                    {
+                        try
+                        {
+                            PostReturn();
+                        }
+                        catch (Exception ex)
+                        {
+                            ErrorBox.Show(ex.Message);
+                        }
+                    }
+                    break;
             }
+        }
+
+        /// <summary>
+        /// Saves the return and posts it (PurchaseHeaderService.PostPurchaseReturn: a posted return, stock
+        /// taken out, the return deleted); the open windows are told. The card leaves the posted return: a
+        /// card opened on that one return closes. Returns the posted return.
+        /// </summary>
+        public PostedPurchReturnHeader PostReturn()
+        {
+            PurchaseHeader purchaseReturn = CurrentEntity;
+            if (purchaseReturn == null || !SaveEntity())
+                return null;
+            PostedPurchReturnHeader posted = _entityService.PostPurchaseReturn(purchaseReturn);
+            EntityMngt.UpdateForms(posted, EntityUpdateType.Created);
+            EntityMngt.UpdateForms(purchaseReturn, EntityUpdateType.Deleted);
+            if (FormType == (int)FormConstants.CardFormType.PassedEntityType)
+            {
+                Close();
+            }
+            else
+            {
+                entityBindingSource.Remove(purchaseReturn);
+                LoadLines();
+            }
+            return posted;
         }
 
         protected override void Dispose(bool disposing)

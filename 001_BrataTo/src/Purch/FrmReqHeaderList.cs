@@ -154,7 +154,7 @@ namespace BrataTo.Purch
         {
             if (this.SelectedEntity != null)
             {
-                FormMngt.ShowChildForm(this.MdiParent, new BrataTo.Jobs.FrmJobList(BrataTo.Entities.Job.JobType.RequisitionOrder, this.SelectedEntity), true);
+                FormMngt.ShowChildForm(this.MdiParent, new BrataTo.Jobs.FrmJobList(BrataTo.Entities.Job.JobType.Job, this.SelectedEntity), true);
             }
         }
 
@@ -245,8 +245,8 @@ namespace BrataTo.Purch
 
                     switch (e.UpdateType)
                     {
-                        case EntityUpdateType.New:
-                        case EntityUpdateType.Updated:
+                        case EntityUpdateType.Created:
+                        case EntityUpdateType.Modified:
                             if (index >= 0)
                             {
                                 // An equal Ts means the list already holds this version of the

@@ -496,7 +496,7 @@ namespace BrataTo.Sales
 
         private void LoadBrandCombo()
         {
-            Brandmngt.PopulateComboBox(cmbBrand, enabled: false, includeAll: false, includeEmpty: false);
+            Brandmngt.PopulateComboBox(cmbBrand, false, false, false);
         }
 
         private void LoadBrandItemCodeCombo()
@@ -510,7 +510,7 @@ namespace BrataTo.Sales
             }
             else
             {
-                Itemmngt.PopulateComboBox(cmbBrandItemCode, BrandIDFilter, enabled: false, includeAll: false, includeEmpty: false);
+                Itemmngt.PopulateComboBox(cmbBrandItemCode, BrandIDFilter, false, false, false);
                 cmbBrandItemCode.Enabled = true;
             }
         }

@@ -240,7 +240,7 @@ namespace BrataTo.Web
             PostcodeCombomngt = new PostcodeComboMngt(cmbCity, tbxPostcode, tbxState, entityBindingSource);
             PostcodeCombomngt.PostcodeChanged += new PostcodeComboMngt.PostcodeChangedHandler(PostcodeCombomngt_PostcodeChanged);
 
-            freightItemMngt.PopulateNonstockCombo(cmbFreightItemID);
+            freightItemMngt.PopulateNonstockCombo(cmbFreightItemID, null, false);
 
             PopulateAutoDownloadFrequency();
 

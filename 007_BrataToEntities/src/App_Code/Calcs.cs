@@ -1173,6 +1173,20 @@ namespace BrataTo.Entities.App_Code
 		}
 
 		/// <summary>
+		/// Reads text as a whole number: empty text gives null (and true), text that is not a number
+		/// gives null and false (grid column keys that are ids).
+		/// </summary>
+		public static bool ConvertStringToInt(string value, out int? result)
+		{
+			result = null;
+			if (string.IsNullOrEmpty(value)) return true;
+			int parsed;
+			if (!int.TryParse(value, out parsed)) return false;
+			result = parsed;
+			return true;
+		}
+
+		/// <summary>
 		/// Reads a cell or control value as a whole number: null or DBNull gives null (and true),
 		/// a value that is not a number gives null and false.
 		/// </summary>

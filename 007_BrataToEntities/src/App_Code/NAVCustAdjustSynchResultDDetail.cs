@@ -141,5 +141,15 @@ namespace BrataTo.Entities.App_Code
             }
             return null;
         }
+
+        /// <summary>
+        /// Same record and same outcome, as the sibling result types compare; the kind is compared too,
+        /// since the ids of the different kinds come from different tables. (The base class's Equals
+        /// hands over to this overload; without it the call came back to the base one.)
+        /// </summary>
+        public bool Equals(NAVCustAdjustSynchResultDDetail resultDetail)
+        {
+            return resultDetail.Id.Equals(Id) && resultDetail.Type.Equals(Type) && resultDetail.Success.Equals(Success);
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace BrataTo
     /// screens ask about it (logged in, which login, is the server this machine). Connection strings
     /// are SQL Server style; the EnterpriseLibrary stand-in translates them for MariaDB.
     /// </summary>
-    public static class DatabaseConnManager
+    public static partial class DatabaseConnManager
     {
         private static readonly object _lock = new object();
 

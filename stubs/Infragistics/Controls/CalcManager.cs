@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics control library, built on System.Windows.Forms.
 // Infragistics.Win.UltraWinCalcManager: works out the formulas set on controls ("[//grid/Band/Column]",
-// "[//alias]", "[//controlName]", + - * /, SUM) and writes each result into its control's property.
+// "[//alias]", "[//controlName]", + - * /, comparisons, SUM, CEILING, IF) and writes each result into its control's property.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -149,6 +149,26 @@ namespace Infragistics.Win.UltraWinCalcManager
             public object Evaluate(string formula) { _s = formula; _p = 0; var v = Expr(); return v; }
 
             private void Ws() { while (_p < _s.Length && char.IsWhiteSpace(_s[_p])) _p++; }
+            /// <summary>An expression, optionally compared with another (&gt; &lt; &gt;= &lt;= = &lt;&gt;): 1 when true, 0 when false.</summary>
+            private decimal Compare()
+            {
+                decimal v = Expr();
+                Ws();
+                if (_p >= _s.Length || "<>=".IndexOf(_s[_p]) < 0) return v;
+                string op = _s[_p].ToString(); _p++;
+                if (_p < _s.Length && (_s[_p] == '=' || _s[_p] == '>')) { op += _s[_p]; _p++; }
+                decimal w = Expr();
+                switch (op)
+                {
+                    case ">": return v > w ? 1 : 0;
+                    case "<": return v < w ? 1 : 0;
+                    case ">=": return v >= w ? 1 : 0;
+                    case "<=": return v <= w ? 1 : 0;
+                    case "<>": return v != w ? 1 : 0;
+                    default: return v == w ? 1 : 0;
+                }
+            }
+
             private decimal Expr()
             {
                 decimal v = Term();
@@ -200,8 +220,15 @@ namespace Infragistics.Win.UltraWinCalcManager
                         if (_s[_p] == ')') { _p++; break; }
                         if (_s[_p] == ',') { _p++; continue; }
                         Ws();
-                        if (_s[_p] == '[') { var r = Ref(); if (r is List<object> l) args.AddRange(l.Select(Num)); else args.Add(Num(r)); }
-                        else args.Add(Expr());
+                        int argStart = _p;
+                        if (_s[_p] == '[')
+                        {
+                            // A lone reference (a grid column gives all its values); else an expression that starts with one.
+                            var r = Ref(); Ws();
+                            if (_p >= _s.Length || _s[_p] == ',' || _s[_p] == ')') { if (r is List<object> l) args.AddRange(l.Select(Num)); else args.Add(Num(r)); continue; }
+                            _p = argStart;
+                        }
+                        args.Add(Compare());
                     }
                     switch (fn)
                     {
@@ -212,6 +239,9 @@ namespace Infragistics.Win.UltraWinCalcManager
                         case "MAX": return args.Count == 0 ? 0 : args.Max();
                         case "ROUND": return args.Count == 0 ? 0 : Math.Round(args[0], args.Count > 1 ? (int)args[1] : 0);
                         case "ABS": return args.Count == 0 ? 0 : Math.Abs(args[0]);
+                        case "CEILING": return args.Count == 0 ? 0 : Math.Ceiling(args[0]);
+                        case "FLOOR": return args.Count == 0 ? 0 : Math.Floor(args[0]);
+                        case "IF": return args.Count == 0 ? 0 : args[0] != 0 ? (args.Count > 1 ? args[1] : 0) : (args.Count > 2 ? args[2] : 0);
                         default: return args.FirstOrDefault();
                     }
                 }

@@ -219,7 +219,8 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraCurrencyEditor : UltraNumericEditor
     {
         public UltraCurrencyEditor() { NumericType = NumericType.Decimal; DecimalPlaces = 2; ThousandsSeparator = true; }
-        public new object Value { get => base.Value is decimal ? base.Value : (base.Value == null ? null : (object)Convert.ToDecimal(base.Value)); set => base.Value = value; }
+        /// <summary>As Infragistics': a decimal (an empty editor reads 0).</summary>
+        public new decimal Value { get => base.Value == null || base.Value is DBNull ? 0m : Convert.ToDecimal(base.Value); set => base.Value = value; }
     }
 
     /// <summary>A date editor over DateTimePicker; Value is null when empty.</summary>

@@ -103,7 +103,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             else if (action == RefreshRow.FireInitializeRow)
             {
-                foreach (var r in _rows) _grid?.FireInitializeRow(r, true);
+                // A plain list (no IBindingList) tells nobody of its changes: its rows are read again here.
+                var added = List != null && !(List is IBindingList) ? Load() : new List<UltraGridRow>();
+                foreach (var r in _rows) _grid?.FireInitializeRow(r, !added.Contains(r));
             }
             _grid?.RefreshView();
         }

@@ -40,6 +40,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>The ValueMember value of the row whose DisplayMember text matches.</summary>
         public object GetValue(string text) { var r = FindRowByText(text); return r == null ? null : GetRowValue(r); }
+        /// <summary>The value of the row showing the text; index gets the row's position (-1 when none).</summary>
+        public object GetValue(string text, ref int index) => ((IValueList)this).GetValue(text, ref index);
 
         public event RowSelectedEventHandler RowSelected;
         public event EventHandler AfterCloseUp;

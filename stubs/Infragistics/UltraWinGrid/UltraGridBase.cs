@@ -497,7 +497,8 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnExitEditMode() { }
         internal virtual void AutoResizeView() { }
         public override void Refresh() { RefreshView(); base.Refresh(); }
-        public void ResetDisplayLayout() { }
+        /// <summary>Back to the default layout: the bands and columns go, the next binding makes them anew from its data.</summary>
+        public void ResetDisplayLayout() { DisplayLayout.Bands.Clear(); _layoutInitialized = false; }
         public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
 
         // ---- events ---------------------------------------------------------------------------

@@ -1,0 +1,141 @@
+// The window of FrmPurchReceiptCard (no designer file came with the first commit): the header fields
+// and the line grid, laid out plainly.
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+
+namespace BrataTo.Purch
+{
+    partial class FrmPurchReceiptCard
+    {
+        private UltraTextEditor tbxVendor;
+        private UltraLabel lblVendor;
+        private UltraTextEditor tbxPoNumber;
+        private UltraLabel lblPoNumber;
+        private UltraDateTimeEditor dteReceiptDate;
+        private UltraLabel lblReceiptDate;
+        private UltraDateTimeEditor dteInvoiceDate;
+        private UltraLabel lblInvoiceDate;
+        private UltraTextEditor tbxInvoiceNo;
+        private UltraLabel lblInvoiceNo;
+        private UltraTextEditor tbxShippingDocketNo;
+        private UltraLabel lblShippingDocketNo;
+        private UltraTextEditor tbxVendorMessage;
+        private UltraLabel lblVendorMessage;
+        private UltraTextEditor tbxNotes;
+        private UltraLabel lblNotes;
+        private UltraCheckEditor cbxDontSynchronise;
+        private UltraGrid dgvLines;
+        private BindingSource lineBindingSource;
+        private UltraButton btnOK;
+        private UltraButton btnCancel;
+
+        private void InitializeComponent()
+        {
+            this.tbxVendor = new UltraTextEditor();
+            this.lblVendor = new UltraLabel();
+            this.tbxPoNumber = new UltraTextEditor();
+            this.lblPoNumber = new UltraLabel();
+            this.dteReceiptDate = new UltraDateTimeEditor();
+            this.lblReceiptDate = new UltraLabel();
+            this.dteInvoiceDate = new UltraDateTimeEditor();
+            this.lblInvoiceDate = new UltraLabel();
+            this.tbxInvoiceNo = new UltraTextEditor();
+            this.lblInvoiceNo = new UltraLabel();
+            this.tbxShippingDocketNo = new UltraTextEditor();
+            this.lblShippingDocketNo = new UltraLabel();
+            this.tbxVendorMessage = new UltraTextEditor();
+            this.lblVendorMessage = new UltraLabel();
+            this.tbxNotes = new UltraTextEditor();
+            this.lblNotes = new UltraLabel();
+            this.cbxDontSynchronise = new UltraCheckEditor();
+            this.dgvLines = new UltraGrid();
+            this.lineBindingSource = new BindingSource();
+            this.btnOK = new UltraButton();
+            this.btnCancel = new UltraButton();
+            this.entityBindingSource.DataSource = typeof(BrataTo.Entities.PurchReceiptHeader);
+            this.SuspendLayout();
+            this.lblVendor.Text = "Vendor";
+            this.lblVendor.SetBounds(12, 15, 110, 20);
+            this.tbxVendor.Name = "tbxVendor";
+            this.tbxVendor.SetBounds(130, 12, 300, 22);
+            this.tbxVendor.ReadOnly = true;
+            this.Controls.Add(this.lblVendor);
+            this.Controls.Add(this.tbxVendor);
+            this.lblPoNumber.Text = "PO No.";
+            this.lblPoNumber.SetBounds(12, 43, 110, 20);
+            this.tbxPoNumber.Name = "tbxPoNumber";
+            this.tbxPoNumber.SetBounds(130, 40, 300, 22);
+            this.tbxPoNumber.ReadOnly = true;
+            this.Controls.Add(this.lblPoNumber);
+            this.Controls.Add(this.tbxPoNumber);
+            this.lblReceiptDate.Text = "Receipt Date";
+            this.lblReceiptDate.SetBounds(12, 71, 110, 20);
+            this.dteReceiptDate.Name = "dteReceiptDate";
+            this.dteReceiptDate.SetBounds(130, 68, 300, 22);
+            this.dteReceiptDate.ReadOnly = true;
+            this.Controls.Add(this.lblReceiptDate);
+            this.Controls.Add(this.dteReceiptDate);
+            this.lblInvoiceDate.Text = "Invoice Date";
+            this.lblInvoiceDate.SetBounds(12, 99, 110, 20);
+            this.dteInvoiceDate.Name = "dteInvoiceDate";
+            this.dteInvoiceDate.SetBounds(130, 96, 300, 22);
+            this.dteInvoiceDate.ReadOnly = true;
+            this.Controls.Add(this.lblInvoiceDate);
+            this.Controls.Add(this.dteInvoiceDate);
+            this.lblInvoiceNo.Text = "Invoice No.";
+            this.lblInvoiceNo.SetBounds(12, 127, 110, 20);
+            this.tbxInvoiceNo.Name = "tbxInvoiceNo";
+            this.tbxInvoiceNo.SetBounds(130, 124, 300, 22);
+            this.tbxInvoiceNo.ReadOnly = true;
+            this.Controls.Add(this.lblInvoiceNo);
+            this.Controls.Add(this.tbxInvoiceNo);
+            this.lblShippingDocketNo.Text = "Shipping Docket No.";
+            this.lblShippingDocketNo.SetBounds(12, 155, 110, 20);
+            this.tbxShippingDocketNo.Name = "tbxShippingDocketNo";
+            this.tbxShippingDocketNo.SetBounds(130, 152, 300, 22);
+            this.tbxShippingDocketNo.ReadOnly = true;
+            this.Controls.Add(this.lblShippingDocketNo);
+            this.Controls.Add(this.tbxShippingDocketNo);
+            this.lblVendorMessage.Text = "Vendor Message";
+            this.lblVendorMessage.SetBounds(12, 183, 110, 20);
+            this.tbxVendorMessage.Name = "tbxVendorMessage";
+            this.tbxVendorMessage.SetBounds(130, 180, 300, 22);
+            this.tbxVendorMessage.ReadOnly = true;
+            this.Controls.Add(this.lblVendorMessage);
+            this.Controls.Add(this.tbxVendorMessage);
+            this.lblNotes.Text = "Notes";
+            this.lblNotes.SetBounds(12, 211, 110, 20);
+            this.tbxNotes.Name = "tbxNotes";
+            this.tbxNotes.SetBounds(130, 208, 300, 22);
+            this.tbxNotes.ReadOnly = true;
+            this.Controls.Add(this.lblNotes);
+            this.Controls.Add(this.tbxNotes);
+            this.cbxDontSynchronise.Name = "cbxDontSynchronise";
+            this.cbxDontSynchronise.Text = "Don't synchronise";
+            this.cbxDontSynchronise.SetBounds(130, 236, 300, 22);
+            this.Controls.Add(this.cbxDontSynchronise);
+            this.lineBindingSource.DataSource = typeof(BrataTo.Entities.PurchReceiptLine);
+            this.dgvLines.Name = "dgvLines";
+            this.dgvLines.DataSource = this.lineBindingSource;
+            this.dgvLines.SetBounds(12, 268, 760, 220);
+            this.dgvLines.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
+            this.Controls.Add(this.dgvLines);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Text = "OK";
+            this.btnOK.SetBounds(612, 498, 75, 24);
+            this.btnOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.SetBounds(697, 498, 75, 24);
+            this.btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancel);
+            this.ClientSize = new System.Drawing.Size(784, 532);
+            this.Name = "FrmPurchReceiptCard";
+            this.Text = "Posted Purchase Receipt";
+            this.ResumeLayout(false);
+        }
+    }
+}

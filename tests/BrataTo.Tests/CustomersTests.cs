@@ -1,0 +1,375 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Customer, marketing and account jobs (JOBS.md MK2-MK4, C3, C5, A3, A7, A9, A10, D6, S14, X7) driven through the
+	// screens of helper "customers" (001_BrataTo/src Sales/, Marketing/, Purch/, Tax/, Misc/, Dec/), checked in the
+	// company database.
+	public class CustomersTests
+	{
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		static Customer NewCustomer()
+		{
+			var customers = new CustomerService();
+			return customers.Save(customers.InitialiseValues(new Customer { Name = Unique("cust-") }));
+		}
+
+		static T Private<T>(object form, string field)
+		{
+			Type type = form.GetType();
+			FieldInfo info = null;
+			while (info == null && type != null)
+			{
+				info = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+				type = type.BaseType;
+			}
+			return (T)info.GetValue(form);
+		}
+
+		// Types each value into the list's new row, saved when the row is left (as the user does).
+		static void TypeRows(CListForm frm, string column, params string[] values)
+		{
+			UltraGrid grid = frm.DGVEntityList;
+			foreach (string value in values)
+			{
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells[column].Value = value;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+			}
+		}
+
+		static void TypedIntoList<T>(Func<CListForm> open, string column, Func<T, string> read) where T : EntityBase, new()
+		{
+			string[] values = { Unique("a-"), Unique("b-") };
+			using (CListForm frm = open())
+			{
+				frm.Show();
+				TypeRows(frm, column, values);
+				frm.Close();
+			}
+			using (CListForm frm = open())
+			{
+				frm.Show();
+				Assert.Equal(values, frm.EntityListF<T>().Select(read).Where(values.Contains).OrderBy(v => v).ToArray());
+				frm.Close();
+			}
+		}
+
+		// C5 industries, MK3 campaign types, MK2 campaign results, C3 vendors, A7 tax codes: rows typed into the list are saved
+		// and listed when it is opened again.
+		[Fact]
+		public void IndustryListSavesTypedIndustries()
+		{
+			TypedIntoList<Industry>(() => new BrataTo.Sales.FrmIndustryList(), "Name", i => i.Name);
+		}
+
+		[Fact]
+		public void CampaignTypeAndResultListsSaveTypedRows()
+		{
+			TypedIntoList<CampaignType>(() => new BrataTo.Marketing.FrmCampaignTypeList(), "Name", t => t.Name);
+			TypedIntoList<CampaignResult>(() => new BrataTo.Marketing.FrmCampaignResultList(), "Name", r => r.Name);
+		}
+
+		[Fact]
+		public void VendorListSavesTypedVendors()
+		{
+			TypedIntoList<Vendor>(() => new BrataTo.Purch.FrmVendorList(), "Name", v => v.Name);
+		}
+
+		[Fact]
+		public void TaxCodeListSavesTypedCodesAndOpensTheCard()
+		{
+			TypedIntoList<TaxCode>(() => new BrataTo.Tax.FrmTaxCodeList(), "Code", t => t.Code);
+			using (var frm = new BrataTo.Tax.FrmTaxCodeList())
+			{
+				frm.Show();
+				frm.OpenCard();
+				Application.DoEvents();
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeCard>().Single();
+				Assert.Equal(((TaxCode)frm.CurrentEntity).Id, ((TaxCode)card.SelectedEntity).Id);
+				card.Close();
+				card.Dispose();
+				frm.Close();
+			}
+		}
+
+		// MK4 prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the
+		// prospect's details and comment, the prospect is gone.
+		[Fact]
+		public void ProspectListConvertsAProspectToACustomer()
+		{
+			string name = Unique("prospect-");
+			using (var frm = new BrataTo.Marketing.FrmProspectList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name;
+				row.Cells["Phone"].Value = "0299887766";
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				Prospect prospect = new ProspectService().GetAll().Single(p => p.Name == name);
+				new CustomerCommentService().Save(new CustomerComment { CustomerId = (int)prospect.Id, CustomerTypeId = (byte)CustomerComment.CustomerTypeEnum.Prospect, Date = DateTime.Today, Comment = "Met at the show" });
+
+				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(frm.EntityListF<Prospect>().Single(p => p.Id == prospect.Id));
+				frm.GetType().GetMethod("ConvertToCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null);
+				Assert.DoesNotContain(frm.EntityListF<Prospect>(), p => p.Name == name);
+				frm.Close();
+			}
+			Assert.DoesNotContain(new ProspectService().GetAll(), p => p.Name == name);
+			Customer customer = new CustomerService().GetAll().Single(c => c.Name == name);
+			Assert.Equal("0299887766", customer.Phone);
+			var comments = BrataTo.Data.DataRepository.CustomerCommentProvider.GetByCustomerTypeIdCustomerId((byte)CustomerComment.CustomerTypeEnum.Customer, customer.Id);
+			Assert.Contains(comments, c => c.Comment == "Met at the show");
+		}
+
+		// MK4 prospect card: "Open Card" on a new prospect of the list; the name typed and OK saves it.
+		[Fact]
+		public void ProspectCardSavesANewProspect()
+		{
+			string name = Unique("card-prospect-");
+			using (var list = new BrataTo.Marketing.FrmProspectList())
+			{
+				list.Show();
+				using (var card = new BrataTo.Marketing.FrmProspectCard(list.EntityBindingSource, list.DGVEntityList, true))
+				{
+					card.Show();
+					Control tbxName = card.Controls.Find("tbxName", true).Single();
+					tbxName.Text = name;
+					foreach (Binding binding in tbxName.DataBindings) binding.WriteValue();
+					Assert.True(card.SaveEntity());
+					card.Close();
+				}
+				list.Close();
+			}
+			Assert.Single(new ProspectService().GetAll(), p => p.Name == name);
+		}
+
+		// A3 bank accounts: an account typed into the list is saved; opened again, the list shows its balance from its
+		// bank ledger entries.
+		[Fact]
+		public void BankAccountListShowsTheBalanceOfItsLedger()
+		{
+			string code = Unique("BA");
+			using (var frm = new BrataTo.Misc.FrmBankAccountList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Code"].Value = code;
+				row.Cells["AccountName"].Value = "Cheque account";
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			BankAccount account = new BankAccountService().GetAll().Single(a => a.Code == code);
+			var entries = new BankLedgerEntryService();
+			entries.Save(entries.InitialiseValues(new BankLedgerEntry { BankAccountId = account.Id, Amount = 250m, PostingDate = DateTime.Today, Description = "Deposit" }));
+			entries.Save(entries.InitialiseValues(new BankLedgerEntry { BankAccountId = account.Id, Amount = -75m, PostingDate = DateTime.Today, Description = "Cheque" }));
+			using (var frm = new BrataTo.Misc.FrmBankAccountList())
+			{
+				frm.Show();
+				Assert.Equal(175m, frm.EntityListF<BankAccount>().Single(a => a.Id == account.Id).BalanceC);
+				frm.Close();
+			}
+		}
+
+		// D6 embroidery price calculator: 24 garments on a 6-head machine (4 runs), setup 48, 6000 stitches at 600 a minute,
+		// 30 an hour per head, 10 minutes head setup: 2 + 5 + 1.25 = 8.25 a garment, 198 in total, 9.075 with 10% margin.
+		[Fact]
+		public void EmbroideryPriceCalculatorWorksOutThePrice()
+		{
+			using (var frm = new BrataTo.Dec.FrmEmbPriceCalculator(new Decoration { StitchCount = 6000 }))
+			{
+				frm.Show();
+				Action<string, decimal> set = (name, value) => Private<Control>(frm, name).Text = value.ToString(System.Globalization.CultureInfo.CurrentCulture);
+				set("tbxDecQty", 24); set("tbxMachineNoHeads", 6); set("tbxDesignSetupCost", 48); set("tbxEmbNoStiches", 6000);
+				set("tbxMachineStichesPerMinute", 600); set("tbxMachineRatePerHead", 30); set("tbxHeadSetupMins", 10); set("tbxMarginAdjustment", 10);
+				Private<Infragistics.Win.UltraWinCalcManager.UltraCalcManager>(frm, "ultraCalcManager1").ReCalc();
+				Assert.Equal(8.25m, Math.Round(frm.DecUnitPrice, 4));
+				Assert.Equal(198m, Math.Round(frm.DecTotalPrice, 2));
+				Assert.Equal(9.075m, Math.Round(frm.DecUnitPriceMarginAdjusted, 4));
+				frm.Close();
+			}
+		}
+
+		// S14 create statements: a customer with an open balance is listed with it, one with nothing owing is not.
+		[Fact]
+		public void CreateStatementsListsCustomersWithABalance()
+		{
+			Customer owing = NewCustomer(), clear = NewCustomer();
+			new CustLedgerEntryService().PostManualEntry(owing.Id, DateTime.Today, null, "Opening balance", 120m);
+			using (var frm = new BrataTo.Sales.FrmCreateStatements())
+			{
+				frm.Show();
+				Assert.Equal(120m, frm.EntityList.Single(c => c.Id == owing.Id).TotalBalanceC);
+				Assert.DoesNotContain(frm.EntityList, c => c.Id == clear.Id);
+				frm.Close();
+			}
+		}
+
+		// X7 import open customer transactions: a file with an invoice and a payment of a customer (by account number) and
+		// a line of an unknown customer: the two are entered open on the customer's ledger, the third stays with its error.
+		[Fact]
+		public void CustomerHistoryImportEntersTheOpenTransactions()
+		{
+			var customers = new CustomerService();
+			string account = Unique("AC");
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("hist-"), AccountNumber = account }));
+			string file = Path.Combine(Path.GetTempPath(), Unique("history-") + ".csv");
+			string day = DateTime.Today.ToString("d");
+			File.WriteAllText(file, "Customer,Date,Due Date,Description,Amount,Type\n"
+				+ account + "," + day + "," + day + ",Invoice 1001,150.00,Invoice\n"
+				+ account + "," + day + ",,\"Payment, cheque\",40.00,Payment\n"
+				+ "nobody-" + account + "," + day + ",,Invoice 1002,10.00,Invoice\n");
+			using (var frm = new BrataTo.Sales.FrmCustomerHistoryImport())
+			{
+				frm.Show();
+				frm.FileName = file;
+				Assert.True(frm.ReadFile());
+				Assert.Equal(3, frm.Lines.Count);
+				Assert.Equal(2, frm.Import().Count);
+				Assert.Single(frm.Lines);
+				Assert.Contains("nobody-", frm.Lines[0].Error);
+				frm.Close();
+			}
+			var entries = new CustLedgerEntryService().GetByCustomerId(customer.Id);
+			Assert.Equal(new[] { -40m, 150m }, entries.Select(e => e.RemainingAmount).OrderBy(a => a).ToArray());
+			Assert.Contains(entries, e => e.TransactionType == CustLedgerEntry.TransTypeEnum.Payment && e.Description == "Payment, cheque");
+			File.Delete(file);
+		}
+
+		// A9 pay vendor invoices: the unpaid invoice of the vendor is listed with what is outstanding (110 less 40 paid);
+		// "Pay Selected" pays the 70, marks it fully paid and it leaves the list.
+		[Fact]
+		public void PurchaseInvoicePaymentsPayWhatIsOutstanding()
+		{
+			var vendors = new VendorService();
+			Vendor vendor = vendors.Save(vendors.InitialiseValues(new Vendor { Name = Unique("vendor-") }));
+			var headers = new PurchInvoiceHeaderService();
+			PurchInvoiceHeader invoice = headers.Save(headers.InitialiseValues(new PurchInvoiceHeader { VendorId = vendor.Id, InvoiceDate = DateTime.Today, DateCreated = DateTime.Today, InvoiceNo = Unique("PI-") }));
+			var lines = new PurchInvoiceLineService();
+			lines.Save(lines.InitialiseValues(new PurchInvoiceLine { HeaderId = invoice.Id, Description = "Polo", QtyInvoiced = 10m, UnitCost = 10m, LineCost = 100m, UnitCostIncTax = 11m, LineCostIncTax = 110m, UnitCostExTax = 10m, LineCostExTax = 100m }));
+			var earlier = new VendorPayment { VendorId = vendor.Id, Date = DateTime.Today, Amount = 40m, EntryDateTime = DateTime.Now };
+			BrataTo.Data.DataRepository.VendorPaymentProvider.Insert(earlier);
+			BrataTo.Data.DataRepository.VendorPaymentApplicationProvider.Insert(new VendorPaymentApplication { VendorPaymentId = earlier.Id, PurchaseInvoiceId = invoice.Id, Date = DateTime.Today, Amount = 40m });
+
+			using (var frm = new BrataTo.Purch.FrmPurchInvoicePaymentMngt())
+			{
+				frm.Show();
+				frm.VendorId = vendor.Id;
+				Application.DoEvents();
+				PurchInvoiceHeader listed = frm.EntityList.Single();
+				Assert.Equal(70m, listed.AmountOutstanding);
+				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(listed);
+				var payments = frm.PaySelected();
+				Assert.Equal(70m, payments.Single().Amount);
+				Assert.Empty(frm.EntityList);
+				frm.Close();
+			}
+			Assert.True(headers.GetById(invoice.Id).FullyPaid);
+			Assert.Equal(110m, BrataTo.Data.DataRepository.VendorPaymentApplicationProvider.GetByPurchaseInvoiceId(invoice.Id).Sum(a => a.Amount));
+		}
+
+		// A10 customer account: the customer is invoiced 100, pays 60 (applied to the invoice, 40 left open), is credited
+		// 25; a refund of more than the credit is refused, a refund of 25 uses the credit up.
+		[Fact]
+		public void CustomerAccountInvoicePaymentCreditAndRefund()
+		{
+			Customer customer = NewCustomer();
+			var service = new CustLedgerEntryService();
+			Func<BrataTo.Sales.FrmCustAccountEntryBase, string, bool> enter = (frm, amount) =>
+			{
+				frm.Show();
+				frm.AmountText = amount;
+				bool saved = frm.Save();
+				frm.Close();
+				frm.Dispose();
+				return saved;
+			};
+			Assert.True(enter(new BrataTo.Sales.FrmInvoiceCustomer(customer) { Description = "Setup work" }, "100"));
+			Assert.True(enter(new BrataTo.Sales.FrmReceivePayment(customer), "60"));
+			Assert.Equal(new[] { 40m }, service.GetOpenEntries(customer.Id, true).Select(e => e.RemainingAmount).ToArray());
+			Assert.Empty(service.GetOpenEntries(customer.Id, false));
+			Assert.True(enter(new BrataTo.Sales.FrmCreditCustomer(customer), "25"));
+
+			using (var refund = new BrataTo.Sales.FrmGiveRefund(customer))
+			{
+				refund.Show();
+				refund.AmountText = "30";
+				Assert.Contains("credit", refund.CheckInput());
+				refund.AmountText = "25";
+				Assert.Null(refund.CheckInput());
+				Assert.True(refund.Save());
+				refund.Close();
+			}
+			Assert.Empty(service.GetOpenEntries(customer.Id, false));
+			Assert.Equal(40m, new CustomerService().PopulateTotalBalanceC(customer).TotalBalanceC);
+		}
+
+		// A10 detailed payment: the user types 50 against an invoice with 30 open: refused; 30 applied, the rest stays as credit.
+		[Fact]
+		public void DetailedPaymentCannotApplyMoreThanIsOpen()
+		{
+			Customer customer = NewCustomer();
+			var service = new CustLedgerEntryService();
+			service.PostManualEntry(customer.Id, DateTime.Today.AddDays(-10), null, "Old invoice", 30m);
+			using (var frm = new BrataTo.Sales.FrmReceivePaymentDetailed(customer))
+			{
+				frm.Show();
+				frm.AmountText = "80";
+				frm.Lines.Single().AmountToApply = 50m;
+				Assert.Contains("between 0", frm.CheckInput());
+				frm.FillAmountsToApply();
+				Assert.Equal(30m, frm.Lines.Single().AmountToApply);
+				Assert.True(frm.Save());
+				frm.Close();
+			}
+			Assert.Empty(service.GetOpenEntries(customer.Id, true));
+			Assert.Equal(new[] { -50m }, service.GetOpenEntries(customer.Id, false).Select(e => e.RemainingAmount).ToArray());
+		}
+
+		// Top customers: the customer's invoiced item lines of the period less its credited lines; one with more sales comes
+		// first, an invoice outside the period does not count; items and designs both off is refused.
+		[Fact]
+		public void TopCustomersRanksBySalesInThePeriod()
+		{
+			Customer big = NewCustomer(), small = NewCustomer();
+			var headers = new PostedSalesInvHeaderService();
+			var items = new PostedSalesInvItemService();
+			Action<Customer, DateTime, decimal> invoice = (customer, day, amount) =>
+			{
+				PostedSalesInvHeader header = headers.Save(headers.InitialiseValues(new PostedSalesInvHeader { CustomerId = customer.Id, InvoiceDate = day }));
+				items.Save(items.InitialiseValues(new PostedSalesInvItem { HeaderId = header.Id, Description = "Polo", Quantity = 1m, LineAmountExTax = amount, LineAmountIncTax = amount * 1.1m }));
+			};
+			DateTime from = new DateTime(2001, 3, 1);
+			invoice(big, from.AddDays(2), 900m);
+			invoice(small, from.AddDays(3), 300m);
+			invoice(small, from.AddDays(60), 5000m);
+			using (var frm = new BrataTo.Sales.FrmTopCustomers())
+			{
+				frm.Show();
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = from.AddDays(30);
+				Private<Control>(frm, "tbxCount").Text = "";
+				frm.LoadTopCustomers();
+				var rows = ((System.Collections.Generic.List<TopCustomer>)frm.EntityBindingSource.DataSource).Where(t => t.CustomerId == big.Id || t.CustomerId == small.Id).ToList();
+				Assert.Equal(new[] { big.Id, small.Id }, rows.Select(r => r.CustomerId).ToArray());
+				Assert.Equal(300m, rows[1].SalesExTax);
+
+				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxItems").Checked = false;
+				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxDesigns").Checked = false;
+				Assert.Equal(BrataTo.ML.MLMsg.TopCustomers_MustIncludeOneOf, frm.CheckFilters());
+				frm.Close();
+			}
+		}
+	}
+}

@@ -1,0 +1,354 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
+using BrataTo.Inventory;
+using BrataTo.Services;
+using BrataTo.Services.App_Code;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Inventory and pricing jobs (JOBS.md I3, I7, I8, I14, I15, I16, R13, R17, SC4, X6, DB7 "Fix Brand Transfer"),
+	// driven through the screens of 001_BrataTo/src/Inventory, checked in the company database.
+	public class Inventory3Tests
+	{
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		static T Private<T>(object form, string field)
+		{
+			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		static Brand NewBrand()
+		{
+			var brands = new BrandService();
+			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-"), Code = Unique("B") }));
+		}
+
+		// An item of the brand with sizes S and L (optionally in a range "S-L") and colour Red.
+		static Item NewItem(Brand brand, string code, out Sizet small, out Sizet large, out Colour red, bool inRange = false)
+		{
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("inv3-item-"), BrandItemCode = code, BrandId = brand.Id }));
+			var sizes = new SizetService();
+			Sizet range = inRange ? sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S-L", IsRange = true })) : null;
+			small = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S", Range = range == null ? (int?)null : range.Id }));
+			large = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "L", Range = range == null ? (int?)null : range.Id }));
+			var colours = new ColourService();
+			red = colours.Save(colours.InitialiseValues(new Colour { ItemId = item.Id, Name = "Red" }));
+			return item;
+		}
+
+		// I7 brands: a brand typed into the brand list is saved when its row is left.
+		[Fact]
+		public void BrandListSavesATypedBrand()
+		{
+			string name = Unique("brand-");
+			using (var frm = new FrmBrandList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Code"].Value = "C" + name.Substring(6);
+				row.Cells["Name"].Value = name;
+				row.Cells["SalesDiscountPercent"].Value = 7.5m;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			Brand saved = new BrandService().GetAll().Single(b => b.Name == name);
+			Assert.Equal(7.5m, saved.SalesDiscountPercent);
+		}
+
+		// I8 item categories: a category typed into the list is saved when its row is left.
+		[Fact]
+		public void ItemCategoryListSavesATypedCategory()
+		{
+			string name = Unique("cat-");
+			using (var frm = new FrmItemCategoryList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			Assert.Contains(new ItemCategoryService().GetAll(), c => c.Name == name && !c.Inactive);
+		}
+
+		// SC4 units (machines): a unit typed into the list with its hours on Monday is saved.
+		[Fact]
+		public void UnitListSavesATypedUnit()
+		{
+			string name = Unique("unit-");
+			using (var frm = new FrmUnitList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name;
+				row.Cells["UseForScheduling"].Value = true;
+				row.Cells["MonAvail"].Value = (byte)8;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			Unit saved = new UnitService().GetAll().Single(u => u.Name == name);
+			Assert.True(saved.UseForScheduling);
+			Assert.Equal((byte)8, saved.MonAvail);
+		}
+
+		// I14 default price breaks: a break typed into the list is stored as a price break of no item.
+		[Fact]
+		public void DefaultPriceBreaksAreStoredWithoutAnItem()
+		{
+			decimal quantity = new Random().Next(100000, 999999);
+			using (var frm = new FrmItemPriceBreakDefaults())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Quantity"].Value = quantity;
+				row.Cells["UnitPrice"].Value = 2.5m;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.Close();
+			}
+			ItemPriceBreak saved = new ItemPriceBreakService().GetDefaults().Single(b => b.Quantity == quantity);
+			Assert.Null(saved.ItemId);
+			Assert.Equal(2.5m, saved.UnitPrice);
+		}
+
+		// I15 price groups: a group typed into the upper grid is saved; with it current, a bulk discount typed into
+		// the lower grid is saved for that group.
+		[Fact]
+		public void PriceGroupListSavesAGroupAndItsBulkDiscount()
+		{
+			string name = Unique("pg-");
+			using (var frm = new FrmItemPriceGroupList())
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name;
+				row.Cells["DiscountPercent"].Value = 5m;
+				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(frm.EntityBindingSource.Cast<ItemPriceGroup>().Single(g => g.Name == name));
+				frm.EntityBindingSource.ResetCurrentItem();
+				UltraGrid bulk = Private<UltraGrid>(frm, "dgvBulkDiscount");
+				Assert.True(bulk.Enabled);
+				UltraGridRow discount = bulk.DisplayLayout.Bands[0].AddNew();
+				discount.Cells["Quantity"].Value = 12m;
+				discount.Cells["DiscountPercentage"].Value = 10m;
+				Assert.True(Private<GridValidationMngt>(frm, "bulkDiscountGridValidationMngt").SaveCurrentRow());
+				frm.Close();
+			}
+			ItemPriceGroup group = new ItemPriceGroupService().GetAll().Single(g => g.Name == name);
+			ItemPriceGroupBulkDiscount saved = new ItemPriceGroupBulkDiscountService().GetByItemPriceGroupId(group.Id).Single();
+			Assert.Equal(12m, saved.Quantity);
+			Assert.Equal(10m, saved.DiscountPercentage);
+		}
+
+		// I3 non-stock items: "Add New" in the non-stock list opens the card on a new item; the user types it and
+		// presses OK; it is stored as a non-stock item and listed.
+		[Fact]
+		public void NonStockItemCardAddsANonStockItem()
+		{
+			string description = Unique("freight-");
+			using (var list = new FrmNonStockItemList())
+			{
+				list.Show();
+				using (var card = new FrmNonStockItemCard(list.EntityBindingSource, true))
+				{
+					card.Show();
+					SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxDescription"), description);
+					SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxUnitPrice"), "12.50");
+					Private<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+				}
+				Assert.Contains(list.EntityBindingSource.Cast<Item>(), i => i.Description == description);
+				list.Close();
+			}
+			Item saved = new ItemService().GetByNonstockItem(true).Single(i => i.Description == description);
+			Assert.Equal(12.50m, saved.UnitPrice);
+		}
+
+		static void SalesTestsType(System.Windows.Forms.Control box, string text)
+		{
+			box.Text = text;
+			foreach (System.Windows.Forms.Binding binding in box.DataBindings)
+				binding.WriteValue();
+		}
+
+		// R17 inventory movement summary: an item's stock before the period, what came in and went out in it and
+		// the stock at its end, for the item's brand.
+		[Fact]
+		public void MovementSummaryShowsOpeningInOutAndClosing()
+		{
+			Brand brand = NewBrand();
+			Item item = NewItem(brand, Unique("M"), out Sizet small, out Sizet large, out Colour red);
+			var items = new ItemService();
+			DateTime from = new DateTime(2025, 3, 1), to = new DateTime(2025, 3, 31);
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, 10m, from.AddDays(-5), ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, 6m, from.AddDays(3), ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, -4m, to, ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, -1m, to.AddDays(1), ItemLedger.DocTypeEnum.None, 0, null);
+			using (var frm = new FrmInventoryMovementSummary())
+			{
+				frm.Show();
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = to;
+				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				frm.RefreshSummary();
+				InventoryMovementSummaryLine line = frm.EntityList.Single();
+				Assert.Equal("S", line.SizeName);
+				Assert.Equal("Red", line.ColourName);
+				Assert.Equal(10m, line.OpeningQty);
+				Assert.Equal(6m, line.QtyIn);
+				Assert.Equal(4m, line.QtyOut);
+				Assert.Equal(12m, line.ClosingQty);
+				frm.Close();
+			}
+		}
+
+		// X6 barcode import: a file of item code, size, colour, barcode lines gives each size/colour its barcode;
+		// a line naming an unknown item is reported and skipped.
+		[Fact]
+		public void BarcodeImportGivesTheSizeAndColourItsBarcode()
+		{
+			Brand brand = NewBrand();
+			string code = Unique("X");
+			Item item = NewItem(brand, code, out Sizet small, out Sizet large, out Colour red);
+			string barcode = Unique("93");
+			string file = Path.GetTempFileName();
+			File.WriteAllLines(file, new[] { "Code,Size,Colour,Barcode", code + ",L,Red," + barcode, "NOSUCH,L,Red,123" });
+			using (var frm = new FrmBarcodeImport())
+			{
+				frm.Show();
+				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Private<System.Windows.Forms.Control>(frm, "tbxFileName").Text = file;
+				Assert.Equal(1, frm.Import());
+				string result = Private<System.Windows.Forms.Control>(frm, "tbxResult").Text;
+				Assert.Contains("1 of 2", result);
+				Assert.Contains("NOSUCH", result);
+				frm.Close();
+			}
+			File.Delete(file);
+			Assert.Equal(barcode, new ItemBarcodeService().GetByItemIdColourIdSizeId(item.Id, red.Id, large.Id).Barcode);
+		}
+
+		// DB7 "Fix Brand Transfer": the barcodes left on the old brand's item move to the new brand's item of the
+		// same code, onto the size and colour of the same name.
+		[Fact]
+		public void FixBrandTransferMovesBarcodesToTheNewBrandsItem()
+		{
+			Brand oldBrand = NewBrand(), newBrand = NewBrand();
+			string code = Unique("T");
+			Item oldItem = NewItem(oldBrand, code, out Sizet oldSmall, out Sizet oldLarge, out Colour oldRed);
+			Item newItem = NewItem(newBrand, code, out Sizet newSmall, out Sizet newLarge, out Colour newRed);
+			string barcode = Unique("94");
+			new ItemBarcodeService().UpdateOrCreateEntity(oldItem.Id, oldRed.Id, oldSmall.Id, barcode);
+			using (var frm = new FrmFixOldBrandBarcodes())
+			{
+				frm.Show();
+				Private<UltraCombo>(frm, "cmbOldBrand").Value = oldBrand.Id;
+				Private<UltraCombo>(frm, "cmbNewBrand").Value = oldBrand.Id;
+				Assert.Equal(-1, frm.Fix());
+				Private<UltraCombo>(frm, "cmbNewBrand").Value = newBrand.Id;
+				Assert.Equal(1, frm.Fix());
+				frm.Close();
+			}
+			ItemBarcode moved = new ItemBarcodeService().GetByBarcode(barcode).Single();
+			Assert.Equal(newItem.Id, moved.ItemId);
+			Assert.Equal(newSmall.Id, moved.SizeId);
+			Assert.Equal(newRed.Id, moved.ColourId);
+		}
+
+		// I16 size range cost update: the brand's item range "S-L" is listed; a new cost typed on it and "Update"
+		// give both sizes of the range that cost.
+		[Fact]
+		public void SizeRangeCostUpdateGivesEverySizeOfTheRangeTheCost()
+		{
+			Brand brand = NewBrand();
+			Item item = NewItem(brand, Unique("R"), out Sizet small, out Sizet large, out Colour red, inRange: true);
+			using (var frm = new FrmItemSizeRangeCostUpdateList())
+			{
+				frm.Show();
+				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				frm.LoadLines();
+				ItemSizeRangeCostLine line = frm.EntityList.Single();
+				Assert.Equal("S-L", line.RangeName);
+				Assert.Equal(2, line.SizeCount);
+				line.NewUnitCost = 4.25m;
+				Assert.Equal(2, frm.UpdateCosts());
+				frm.Close();
+			}
+			var items = new ItemService();
+			var costParam = new ItemCostCalcParam(ItemCostCalcParam.CostIsForEnum.StockCost);
+			Assert.Equal(4.25m, items.ReturnBestUnitCost(item.Id, false, null, small.Id, red.Id, 1m, costParam));
+			Assert.Equal(4.25m, items.ReturnBestUnitCost(item.Id, false, null, large.Id, red.Id, 1m, costParam));
+		}
+
+		// R13 top items: posted invoice lines of two items of a brand; the top one item by revenue is the one that
+		// sold more, with its quantity, revenue and cost summed over its lines.
+		[Fact]
+		public void TopItemsListsTheBestSellingItem()
+		{
+			Brand brand = NewBrand();
+			Item best = NewItem(brand, Unique("A"), out Sizet s1, out Sizet l1, out Colour r1);
+			Item other = NewItem(brand, Unique("B"), out Sizet s2, out Sizet l2, out Colour r2);
+			DateTime day = new DateTime(2024, 6, 15);
+			var headers = new PostedSalesInvHeaderService();
+			PostedSalesInvHeader header = headers.InitialiseValues(new PostedSalesInvHeader { InvoiceDate = day, JobType = (int)Job.JobType.Job });
+			header.Number = new Random().Next(100000000, 999999999);
+			headers.Save(header);
+			var lines = new PostedSalesInvItemService();
+			foreach (var l in new[] { (best, s1, 3m, 30m, 12m), (best, l1, 2m, 20m, 8m), (other, s2, 1m, 15m, 5m) })
+			{
+				PostedSalesInvItem line = lines.InitialiseValues(new PostedSalesInvItem { HeaderId = header.Id, ItemId = l.Item1.Id, SizeId = l.Item2.Id, ColourId = null, Quantity = l.Item3,
+					LineAmountExTax = l.Item4, LineAmountIncTax = l.Item4, UnitCost = l.Item5 / l.Item3, BaseQuantity = l.Item3 });
+				lines.Save(line);
+			}
+			using (var frm = new FrmTopItems())
+			{
+				frm.Show();
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = day;
+				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxTopItems").Checked = true;
+				Private<System.Windows.Forms.Control>(frm, "tbxItemCount").Text = "1";
+				Private<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmeSaleType").Value = SaleTypeEnum.All;
+				Private<Infragistics.Win.Misc.UltraButton>(frm, "btnGetItems").PerformClick();
+				var list = (List<TopItem>)Private<System.Windows.Forms.BindingSource>(frm, "topItemBindingSource").DataSource;
+				TopItem top = list.Single();
+				Assert.Equal(best.Id, top.ItemId);
+				Assert.Equal(5m, top.Quantity);
+				Assert.Equal(50m, top.TotalSaleAmount);
+				Assert.Equal(20m, top.TotalCost);
+				Assert.Equal(2, top.DetailList.Count);
+				frm.Close();
+			}
+		}
+
+		// Stocktake by scanning (FrmStocktakeMngt, the older stocktake screen): generating the count lists the stock
+		// on hand of each size/colour; posting a counted quantity brings the stock to the count.
+		[Fact]
+		public void StocktakeDataCountIsPostedAsTheStockLevel()
+		{
+			Brand brand = NewBrand();
+			Item item = NewItem(brand, Unique("S"), out Sizet small, out Sizet large, out Colour red);
+			var items = new ItemService();
+			items.AdjustInventoryLevel(item.Id, 7m, DateTime.Today, small.Id, red.Id);
+			var service = new StocktakeDataService();
+			TList<StocktakeData> rows = service.GenerateData();
+			StocktakeData row = rows.Single(r => r.ItemId == item.Id);
+			Assert.Equal(7m, row.QtyCalculated);
+			Assert.Equal("S", row.SizeName);
+			Assert.Equal(item.BrandItemCode, row.BrandItemCode);
+			row.QtyPhysical = 5m;
+			service.UpdateStockLevels(new TList<StocktakeData> { row });
+			Assert.Equal(5m, items.GetQtyInStock(item.Id, small.Id, red.Id));
+			Assert.Equal(5m, service.GetAll().Single(r => r.ItemId == item.Id).QtyCalculated);
+		}
+	}
+}

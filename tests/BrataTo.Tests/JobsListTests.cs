@@ -1,0 +1,181 @@
+using System;
+using System.Linq;
+using BrataTo.Entities;
+using BrataTo.Services;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Invoicing a sales order and despatching what was invoiced (JOBS.md S7 service part, S12), the posted line
+	// lists of an item, and reserving stock for a job line by hand, through the app's own screens and
+	// services, checked in the company database.
+	public class JobsListTests
+	{
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		// A sales order of a new customer with one line of a new stock item: 5 shirts at 22.00 inc tax (20.00 ex),
+		// all set to invoice, as the invoicing card leaves it.
+		static Job NewOrderToInvoice(out JobItem line, out Item item)
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("jl-cust-") }));
+			var items = new ItemService();
+			item = items.Save(items.InitialiseValues(new Item { Description = Unique("jl-shirt-"), BrandItemCode = Unique("JL") }));
+			var jobs = new JobService();
+			Job job = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("jl-order-"), RequiredDate = DateTime.Today.AddDays(3) }));
+			var jobItems = new JobItemService();
+			line = jobItems.Save(jobItems.InitialiseValues(new JobItem
+			{
+				JobId = job.Id, JobType = (int)Job.JobType.Job, ItemId = item.Id, Description = "Shirt", Quantity = 5m, BaseQty = 5m, BaseQtyPerUom = 1,
+				UnitPrice = 22m, UnitPriceIncTax = 22m, UnitPriceExTax = 20m, LineAmount = 110m, LineAmountIncTax = 110m, LineAmountExTax = 100m,
+				QtyToInvoice = 5m, BaseQtyToInvoice = 5m
+			}));
+			return job;
+		}
+
+		// S7 (posting) + S12: posting the order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
+		// the despatch card opened on it posts the pickup: a posted despatch of 5, the job line picked up, and the
+		// despatch gone from the list.
+		[Fact]
+		public void InvoicedDespatchCardPostsThePickupOfTheInvoicedItems()
+		{
+			JobItem line;
+			Item item;
+			Job job = NewOrderToInvoice(out line, out item);
+			bool removed;
+			int? invoiceId;
+			Assert.Null(new JobService().PostInvoice(job, out removed, out invoiceId));
+			Assert.False(removed);
+			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
+			Assert.Equal(job.Id, invoice.JobId);
+			Assert.Equal(5m, new JobItemService().GetById(line.Id).QtyInvoiced);
+
+			using (var list = new BrataTo.Pickup.FrmInvoicedJobDespatchList())
+			{
+				list.Show();
+				PickupHeader despatch = list.EntityListF<PickupHeader>().Single(h => h.InvoiceId == invoiceId);
+				using (var card = new BrataTo.Pickup.FrmInvoicedJobDespatchCard(despatch, list.EntityBindingSource))
+				{
+					card.Show();
+					var lines = (TList<PickupLine>)((System.Windows.Forms.BindingSource)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
+						.GetField("pickupLineBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card)).DataSource;
+					Assert.Equal(5m, Assert.Single(lines).QtyToPickUp);
+					var toolbars = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
+						.GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+					toolbars.Tools["Post"].PerformClick();
+				}
+				Assert.DoesNotContain(list.EntityListF<PickupHeader>(), h => h.InvoiceId == invoiceId);
+				list.Close();
+			}
+			Assert.Equal(5m, new JobItemService().GetById(line.Id).QtyPickedUp);
+			PostedPickupLine posted = new PostedPickupLineService().GetAll().Single(l => l.JobItemId == line.Id);
+			Assert.Equal(5m, posted.Quantity);
+			Assert.Empty(new PickupHeaderService().GetAll().Where(h => h.InvoiceId == invoiceId));
+		}
+
+		// S7 mistake the service checks: an order with nothing set to invoice is not posted.
+		[Fact]
+		public void PostingAnOrderWithNothingToInvoiceIsRefused()
+		{
+			JobItem line;
+			Item item;
+			Job job = NewOrderToInvoice(out line, out item);
+			line.QtyToInvoice = 0m;
+			line.BaseQtyToInvoice = 0m;
+			new JobItemService().Save(line);
+			bool removed;
+			int? invoiceId;
+			Assert.Equal(BrataTo.ML.MLMsg.NothingToInvoice, new JobService().PostInvoice(job, out removed, out invoiceId));
+			Assert.Null(invoiceId);
+			Assert.Equal(0m, new JobItemService().GetById(line.Id).QtyInvoiced);
+		}
+
+		// Item screens' "Posted Invoice Lines": FrmPostedSalesInvItemList(item) shows the item's invoiced lines with
+		// their invoice's customer.
+		[Fact]
+		public void PostedInvoiceLineListShowsTheItemsInvoicedLines()
+		{
+			JobItem line;
+			Item item;
+			Job job = NewOrderToInvoice(out line, out item);
+			bool removed;
+			int? invoiceId;
+			Assert.Null(new JobService().PostInvoice(job, out removed, out invoiceId));
+			using (var frm = new BrataTo.Jobs.FrmPostedSalesInvItemList(item))
+			{
+				frm.Show();
+				PostedSalesInvItem shown = Assert.Single(frm.EntityListF<PostedSalesInvItem>());
+				Assert.Equal(invoiceId.Value, shown.HeaderId);
+				Assert.Equal(5m, shown.Quantity);
+				Assert.Equal(new CustomerService().GetById(job.CustomerId.Value).Name, shown.CustomerNameC);
+				frm.Close();
+			}
+		}
+
+		// Item screens' "Posted Return Lines": FrmPostedJobReturnItemList(item) shows the item's returned lines.
+		[Fact]
+		public void PostedReturnLineListShowsTheItemsReturnedLines()
+		{
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("jl-ret-"), BrandItemCode = Unique("JR") }));
+			var headers = new PostedJobReturnHeaderService();
+			PostedJobReturnHeader header = headers.Save(headers.InitialiseValues(new PostedJobReturnHeader { Description = "Wrong size", JobReturnNo = new Random().Next(100000, int.MaxValue) }));
+			var lines = new PostedJobReturnItemService();
+			lines.Save(lines.InitialiseValues(new PostedJobReturnItem { HeaderId = header.Id, ItemId = item.Id, Description = "Shirt", Quantity = 2m }));
+			using (var frm = new BrataTo.Jobs.FrmPostedJobReturnItemList(item))
+			{
+				frm.Show();
+				PostedJobReturnItem shown = Assert.Single(frm.EntityListF<PostedJobReturnItem>());
+				Assert.Equal(header.Id, shown.HeaderId);
+				Assert.Equal(2m, shown.Quantity);
+				frm.Close();
+			}
+		}
+
+		// Job card's "Reserve From Inventory": FrmReserveFromInvQuery on a line of 5 with 8 in stock; 3 typed and OK
+		// reserves 3 from stock for the line.
+		[Fact]
+		public void ReserveFromInventoryReservesTheTypedQuantity()
+		{
+			JobItem line;
+			Item item;
+			NewOrderToInvoice(out line, out item);
+			new ItemService().AdjustInventoryLevel(item.Id, 8m, DateTime.Today, null, null);
+			using (var frm = new BrataTo.Inventory.FrmReserveFromInvQuery(line))
+			{
+				frm.Show();
+				var qty = (Infragistics.Win.UltraWinEditors.UltraTextEditor)frm.Controls.Find("tbxQtyToReserve", true)[0];
+				qty.Value = "3";
+				frm.btnOK.PerformClick();
+			}
+			Assert.Equal(3m, new ItemService().GetQtyReservedFromInv(item.Id, null, null, line.JobId, line.Id));
+			Assert.Equal(3m, line.QtyReservedFromInventory);
+		}
+			// S9 "Copy Open Job" (the return card, JobFunctions.CopyReturnFromOpenJob after the order is picked): the
+		// return takes the order's invoiced lines, for the quantity invoiced, saved on the return.
+		[Fact]
+		public void ReturnCopiedFromAnOpenOrderTakesItsInvoicedLines()
+		{
+			JobItem line;
+			Item item;
+			Job order = NewOrderToInvoice(out line, out item);
+			line.QtyInvoiced = 3m;
+			line.QtyToInvoice = 0m;
+			new JobItemService().Save(line);
+			var jobs = new JobService();
+			Job creditNote = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.CreditNote, CustomerId = order.CustomerId, Description = Unique("jl-return-") }));
+			var returnItems = new TList<JobItem>();
+			var returnDecs = new TList<JobDec>();
+			Assert.Null(jobs.CopyJobToReturn(creditNote, order, returnItems, returnDecs));
+			JobItem copied = Assert.Single(returnItems);
+			JobItem saved = new JobItemService().GetById(copied.Id);
+			Assert.Equal(creditNote.Id, saved.JobId);
+			Assert.Equal(item.Id, saved.ItemId);
+			Assert.Equal(3m, saved.Quantity);
+			Assert.Equal(66m, saved.LineAmountIncTax);
+		}
+	}
+}

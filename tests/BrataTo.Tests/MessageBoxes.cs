@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace BrataTo.Tests
+{
+	// Test helper: the code under test tells the user about a mistake in a modal message box. This answers
+	// every message box shown while the action runs (OK / the default button) and returns their texts.
+	static class MessageBoxes
+	{
+		public static List<string> Answer(Action action)
+		{
+			var texts = new List<string>();
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += delegate
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+				{
+					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+					box.Close();
+				}
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			return texts;
+		}
+	}
+}
