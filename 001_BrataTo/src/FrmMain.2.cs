@@ -277,7 +277,7 @@ namespace BrataTo
                         break;
 
                     case "Load Data From Access":
-                        FormMngt.ShowChildForm(this, new SandraImportFromEmbroidery());
+                        FormMngt.ShowChildForm(this, new ImportFromEmbroidery());
                         break;
 
                     case constButtonJobReturn:
@@ -864,7 +864,7 @@ namespace BrataTo
                         break;
 
                     case constButtonBankAccountReconciliation:
-                        FormMngt.ShowChildForm(new BankRecCard(), false);
+                        FormMngt.ShowChildForm(new FrmBankRecCard(), false);
                         break;
 
                     case constButtonExtraAdminStuff:

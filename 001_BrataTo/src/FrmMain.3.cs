@@ -124,6 +124,11 @@ namespace BrataTo
             {
                 appSettings.ConnectionColl = new MyConnectionList<Connection>();
             }
+            // First run: the screens keep their settings (e.g. the job card's summary boxes) in this list.
+            if (appSettings.FormSettingsList == null)
+            {
+                appSettings.FormSettingsList = new MyConnectionList<FormSettings>();
+            }
 
             // First run: no connection saved yet. The connection the program's configuration names
             // becomes the saved default.

@@ -64,30 +64,30 @@ namespace BrataTo.Data.Bases
 								// Column enum values are one-based, so one is subtracted for the
 								// reader's zero-based index. The enum order must match the view's
 								// column order.
-								j.JobId = (int)reader[((int)JobDecForSchedulervColumn.JobId - 1)];
-								j.JobNumber = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobNumber - 1)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.JobNumber - 1)];
-								j.DecTypeId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecTypeId - 1)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.DecTypeId - 1)];
-								j.JobDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDesc - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDesc - 1)];
+								j.JobId = (int)reader[((int)JobDecForSchedulervColumn.JobId)];
+								j.JobNumber = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobNumber)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.JobNumber)];
+								j.DecTypeId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecTypeId)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.DecTypeId)];
+								j.JobDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDesc)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDesc)];
 								// Dates are nullable here, so a missing received or required date
 								// maps to null and not to a default date.
-								j.ReceivedDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.ReceivedDate - 1)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.ReceivedDate - 1)];
-								j.RequiredDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.RequiredDate - 1)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.RequiredDate - 1)];
-								j.Quantity = (decimal)reader[((int)JobDecForSchedulervColumn.Quantity - 1)];
-								j.QtyComplete = (decimal)reader[((int)JobDecForSchedulervColumn.QtyComplete - 1)];
-								j.CustomerName = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerName - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.CustomerName - 1)];
-								j.QtyInvoiced = (decimal)reader[((int)JobDecForSchedulervColumn.QtyInvoiced - 1)];
-								j.DecDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecDesc - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.DecDesc - 1)];
-								j.JobDecLineDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDecLineDesc - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDecLineDesc - 1)];
-								j.JobDecId = (int)reader[((int)JobDecForSchedulervColumn.JobDecId - 1)];
-								j.Released = (bool)reader[((int)JobDecForSchedulervColumn.Released - 1)];
-								j.JobHoldDecorations = (bool)reader[((int)JobDecForSchedulervColumn.JobHoldDecorations - 1)];
-								j.JobDecHold = (bool)reader[((int)JobDecForSchedulervColumn.JobDecHold - 1)];
+								j.ReceivedDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.ReceivedDate)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.ReceivedDate)];
+								j.RequiredDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.RequiredDate)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.RequiredDate)];
+								j.Quantity = (decimal)reader[((int)JobDecForSchedulervColumn.Quantity)];
+								j.QtyComplete = (decimal)reader[((int)JobDecForSchedulervColumn.QtyComplete)];
+								j.CustomerName = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerName)]))?null:(string)reader[((int)JobDecForSchedulervColumn.CustomerName)];
+								j.QtyInvoiced = (decimal)reader[((int)JobDecForSchedulervColumn.QtyInvoiced)];
+								j.DecDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecDesc)]))?null:(string)reader[((int)JobDecForSchedulervColumn.DecDesc)];
+								j.JobDecLineDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDecLineDesc)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDecLineDesc)];
+								j.JobDecId = (int)reader[((int)JobDecForSchedulervColumn.JobDecId)];
+								j.Released = (bool)reader[((int)JobDecForSchedulervColumn.Released)];
+								j.JobHoldDecorations = (bool)reader[((int)JobDecForSchedulervColumn.JobHoldDecorations)];
+								j.JobDecHold = (bool)reader[((int)JobDecForSchedulervColumn.JobDecHold)];
 								// The cast to byte only works if the view returns a tinyint. A
 								// wider integer type would throw on unboxing.
-								j.SchedulingPriorityId = (byte)reader[((int)JobDecForSchedulervColumn.SchedulingPriorityId - 1)];
-								j.RequiredDateFixed = (bool)reader[((int)JobDecForSchedulervColumn.RequiredDateFixed - 1)];
-								j.Status = (int)reader[((int)JobDecForSchedulervColumn.Status - 1)];
-								j.CustomerId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerId - 1)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.CustomerId - 1)];
+								j.SchedulingPriorityId = (byte)reader[((int)JobDecForSchedulervColumn.SchedulingPriorityId)];
+								j.RequiredDateFixed = (bool)reader[((int)JobDecForSchedulervColumn.RequiredDateFixed)];
+								j.Status = (int)reader[((int)JobDecForSchedulervColumn.Status)];
+								j.CustomerId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerId)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.CustomerId)];
 				// Sets the loaded values as the unchanged baseline before events are turned back
 				// on.
 				j.AcceptChanges();
@@ -116,26 +116,26 @@ namespace BrataTo.Data.Bases
 
 			// This must keep the same mapping as Fill, so both need updating whenever the view or
 			// the column enum changes.
-			entity.JobId = (int)reader[((int)JobDecForSchedulervColumn.JobId - 1)];
-			entity.JobNumber = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobNumber - 1)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.JobNumber - 1)];
-			entity.DecTypeId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecTypeId - 1)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.DecTypeId - 1)];
-			entity.JobDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDesc - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDesc - 1)];
-			entity.ReceivedDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.ReceivedDate - 1)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.ReceivedDate - 1)];
-			entity.RequiredDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.RequiredDate - 1)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.RequiredDate - 1)];
-			entity.Quantity = (decimal)reader[((int)JobDecForSchedulervColumn.Quantity - 1)];
-			entity.QtyComplete = (decimal)reader[((int)JobDecForSchedulervColumn.QtyComplete - 1)];
-			entity.CustomerName = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerName - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.CustomerName - 1)];
-			entity.QtyInvoiced = (decimal)reader[((int)JobDecForSchedulervColumn.QtyInvoiced - 1)];
-			entity.DecDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecDesc - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.DecDesc - 1)];
-			entity.JobDecLineDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDecLineDesc - 1)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDecLineDesc - 1)];
-			entity.JobDecId = (int)reader[((int)JobDecForSchedulervColumn.JobDecId - 1)];
-			entity.Released = (bool)reader[((int)JobDecForSchedulervColumn.Released - 1)];
-			entity.JobHoldDecorations = (bool)reader[((int)JobDecForSchedulervColumn.JobHoldDecorations - 1)];
-			entity.JobDecHold = (bool)reader[((int)JobDecForSchedulervColumn.JobDecHold - 1)];
-			entity.SchedulingPriorityId = (byte)reader[((int)JobDecForSchedulervColumn.SchedulingPriorityId - 1)];
-			entity.RequiredDateFixed = (bool)reader[((int)JobDecForSchedulervColumn.RequiredDateFixed - 1)];
-			entity.Status = (int)reader[((int)JobDecForSchedulervColumn.Status - 1)];
-			entity.CustomerId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerId - 1)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.CustomerId - 1)];
+			entity.JobId = (int)reader[((int)JobDecForSchedulervColumn.JobId)];
+			entity.JobNumber = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobNumber)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.JobNumber)];
+			entity.DecTypeId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecTypeId)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.DecTypeId)];
+			entity.JobDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDesc)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDesc)];
+			entity.ReceivedDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.ReceivedDate)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.ReceivedDate)];
+			entity.RequiredDate = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.RequiredDate)]))?(DateTime?)null:(DateTime?)reader[((int)JobDecForSchedulervColumn.RequiredDate)];
+			entity.Quantity = (decimal)reader[((int)JobDecForSchedulervColumn.Quantity)];
+			entity.QtyComplete = (decimal)reader[((int)JobDecForSchedulervColumn.QtyComplete)];
+			entity.CustomerName = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerName)]))?null:(string)reader[((int)JobDecForSchedulervColumn.CustomerName)];
+			entity.QtyInvoiced = (decimal)reader[((int)JobDecForSchedulervColumn.QtyInvoiced)];
+			entity.DecDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.DecDesc)]))?null:(string)reader[((int)JobDecForSchedulervColumn.DecDesc)];
+			entity.JobDecLineDesc = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.JobDecLineDesc)]))?null:(string)reader[((int)JobDecForSchedulervColumn.JobDecLineDesc)];
+			entity.JobDecId = (int)reader[((int)JobDecForSchedulervColumn.JobDecId)];
+			entity.Released = (bool)reader[((int)JobDecForSchedulervColumn.Released)];
+			entity.JobHoldDecorations = (bool)reader[((int)JobDecForSchedulervColumn.JobHoldDecorations)];
+			entity.JobDecHold = (bool)reader[((int)JobDecForSchedulervColumn.JobDecHold)];
+			entity.SchedulingPriorityId = (byte)reader[((int)JobDecForSchedulervColumn.SchedulingPriorityId)];
+			entity.RequiredDateFixed = (bool)reader[((int)JobDecForSchedulervColumn.RequiredDateFixed)];
+			entity.Status = (int)reader[((int)JobDecForSchedulervColumn.Status)];
+			entity.CustomerId = (Convert.IsDBNull(reader[((int)JobDecForSchedulervColumn.CustomerId)]))?(int?)null:(int?)reader[((int)JobDecForSchedulervColumn.CustomerId)];
 			// The reader is closed after a single row, so any further rows it held are discarded.
 			reader.Close();
 	

@@ -105,6 +105,7 @@ namespace BrataTo.Data.Bases
 				{
 					c.SuppressEntityEvents = true;
 					c.Id = (byte)reader[((int)NavSetupColumn.Id - 1)];
+					c.OriginalId = c.Id; // the key as loaded, which Update finds the row by
 					c.ServiceUrl = (reader.IsDBNull(((int)NavSetupColumn.ServiceUrl - 1)))?null:(string?)reader[((int)NavSetupColumn.ServiceUrl - 1)];
 					c.Username = (reader.IsDBNull(((int)NavSetupColumn.Username - 1)))?null:(string?)reader[((int)NavSetupColumn.Username - 1)];
 					c.Password = (reader.IsDBNull(((int)NavSetupColumn.Password - 1)))?null:(string?)reader[((int)NavSetupColumn.Password - 1)];
@@ -127,6 +128,7 @@ namespace BrataTo.Data.Bases
 		{
 			if (!reader.Read()) return;
 			entity.Id = (byte)reader[((int)NavSetupColumn.Id - 1)];
+			entity.OriginalId = entity.Id;
 			entity.ServiceUrl = (reader.IsDBNull(((int)NavSetupColumn.ServiceUrl - 1)))?null:(string?)reader[((int)NavSetupColumn.ServiceUrl - 1)];
 			entity.Username = (reader.IsDBNull(((int)NavSetupColumn.Username - 1)))?null:(string?)reader[((int)NavSetupColumn.Username - 1)];
 			entity.Password = (reader.IsDBNull(((int)NavSetupColumn.Password - 1)))?null:(string?)reader[((int)NavSetupColumn.Password - 1)];
@@ -140,6 +142,7 @@ namespace BrataTo.Data.Bases
 		{
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
 			entity.Id = (byte)dataRow["Id"];
+			entity.OriginalId = entity.Id;
 			entity.ServiceUrl = Convert.IsDBNull(dataRow["ServiceUrl"]) ? null : (string?)dataRow["ServiceUrl"];
 			entity.Username = Convert.IsDBNull(dataRow["Username"]) ? null : (string?)dataRow["Username"];
 			entity.Password = Convert.IsDBNull(dataRow["Password"]) ? null : (string?)dataRow["Password"];

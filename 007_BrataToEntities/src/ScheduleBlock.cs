@@ -577,6 +577,8 @@ namespace BrataTo.Entities
         public enum AutoScheduleRestrictionEnum : int
         {
             None = 0,
+            // The schedule dialog's default restriction; the value missing between None and the others.
+            ScheduleOneForAvailable = 1,
             OrderAlwaysOnOneMachine = 2 ,
             ScheduleUnitAlwaysOnOneMachine = 3 ,
             CustomerAlwaysOnOneMachine = 4 ,
@@ -591,6 +593,9 @@ namespace BrataTo.Entities
             {
                 case AutoScheduleRestrictionEnum.None:
                     return MLText.None;
+                case AutoScheduleRestrictionEnum.ScheduleOneForAvailable:
+                    // {0}: the schedule type's text (the dialog formats it in).
+                    return "Schedule each {0} only for the quantity available";
                 case AutoScheduleRestrictionEnum.OrderAlwaysOnOneMachine:
                     return MLText.ScheduleOrderAlwaysOnOneMachine;
                 case AutoScheduleRestrictionEnum.ScheduleUnitAlwaysOnOneMachine:

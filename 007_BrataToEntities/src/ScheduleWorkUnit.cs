@@ -17,7 +17,9 @@ namespace BrataTo.Entities
         {
             SalesOrder,
             SalesOrderDesign,
-            OrderProcessingLine
+            OrderProcessingLine,
+            // Offered by the auto-schedule dialog only under the KeepSameDesignerOnHold licence feature.
+            StaticEndDate
         }
         [Description("")]
         [Bindable(BindableSupport.Yes)]
@@ -85,6 +87,8 @@ namespace BrataTo.Entities
                     return MLRec.JobDec;
                 case ScheduleTypeEnum.OrderProcessingLine:
                     return MLRec.JobProcessingLine;
+                case ScheduleTypeEnum.StaticEndDate:
+                    return "Static End Date";
             }
 
             return null;

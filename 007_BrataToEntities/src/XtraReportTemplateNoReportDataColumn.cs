@@ -16,12 +16,12 @@ namespace BrataTo.Entities
 		/// </summary>
 		[EnumTextValueAttribute("ID")]
 		[ColumnEnum("ID", typeof(System.Int64), System.Data.DbType.Int64, false, false, false)]
-		Id = 0, 
+		Id = 1, 
 		[EnumTextValueAttribute("Name")]
 		[ColumnEnum("Name", typeof(System.String), System.Data.DbType.String, false, false, true, 50)]
-		Name = 1, 
+		Name = 2, 
 		[EnumTextValueAttribute("TypeID")]
 		[ColumnEnum("TypeID", typeof(System.Int16), System.Data.DbType.Int16, false, false, false)]
-		TypeId = 2, 
+		TypeId = 3, 
 	} // end of enum XtraReportTemplateNoReportDataColumn
 } // end of namespace BrataTo.Entities

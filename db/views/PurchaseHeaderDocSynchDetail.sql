@@ -9,4 +9,4 @@ SELECT v_.`DocId` AS `DocId`,
   v_.`ExpectedReceiptDate`,
   v_.`Type` AS `Type`,
   v_.`ValidPurchLineCount` AS `ValidPurchLineCount`
-FROM (SELECT ds.`DocId`, ds.`ERPDocNo`, ds.`SynchDatetime`, h.`ID`, h.`VendorID`, h.`DateCreated`, h.`ExpectedReceiptDate`, h.`Type`, (SELECT COUNT(*) FROM `PurchaseLine` l WHERE l.`PurchaseHeaderID` = h.`ID` AND l.`ItemID` IS NOT NULL) AS `ValidPurchLineCount` FROM `PurchaseHeader` h LEFT JOIN `DocSynchDetail` ds ON ds.`DocId` = h.`ID` AND ds.`DocTypeId` = 0) v_;
+FROM (SELECT ds.`DocId`, ds.`ERPDocNo`, ds.`SynchDatetime`, h.`ID`, h.`VendorID`, h.`DateCreated`, h.`ExpectedReceiptDate`, h.`Type`, to_int((SELECT COUNT(*) FROM `PurchaseLine` l WHERE l.`PurchaseHeaderID` = h.`ID` AND l.`ItemID` IS NOT NULL)) AS `ValidPurchLineCount` FROM `PurchaseHeader` h LEFT JOIN `DocSynchDetail` ds ON ds.`DocId` = h.`ID` AND ds.`DocTypeId` = 0) v_;

@@ -3,7 +3,8 @@
 // Serves http://127.0.0.1:PORT/index.php/api/v2_soap/index/ (the URL the app's Magento setting and a
 // website's URL + "/index.php/api/v2_soap/index/" name). SOAP 1.1, RPC/encoded as Magento's v2 API:
 // login (refused unless the API user and key match), endSession, catalogCategoryTree,
-// catalogCategoryCreate, catalogProductList, catalogProductCreate, catalogProductUpdate, salesOrderList,
+// catalogCategoryCreate, catalogProductList, catalogProductCreate, catalogProductUpdate, catalogProductLinkAssign
+// (related/up_sell/cross_sell), customerCustomerList, customerCustomerCreate (email unique per website), salesOrderList,
 // salesOrderInfo, storeList (the store view a new Magento store has: Default Store View, id 1, website 1).
 // Any other call, or a call with an unknown session, gets a SOAP fault.
 // Orders come in as a shop's checkout places them: POST /index.php/checkout/order with the form fields
@@ -27,12 +28,16 @@ namespace MagentoServer
         class Category { public int Id; public int ParentId; public string Name; public int IsActive = 1; public int Position; public int Level; }
         class Product { public int Id; public string Sku; public string Type; public string Set; public Dictionary<string, string> Fields = new Dictionary<string, string>(); public List<string> Categories = new List<string>(); public List<string> Websites = new List<string>(); }
         class OrderLine { public int ItemId; public Product Product; public decimal Qty; public decimal Price; }
+        class Customer { public int Id; public string Email, FirstName, LastName; public int WebsiteId, StoreId, GroupId = 1; public DateTime CreatedAt; }
+        class Link { public string Type; public int ProductId, LinkedProductId; }
         class Order { public int Id; public string IncrementId; public DateTime CreatedAt; public string Status = "pending"; public string Email, FirstName, LastName; public List<OrderLine> Lines = new List<OrderLine>(); }
 
         static readonly object Gate = new object();
         static readonly List<Category> Categories = new List<Category>();
         static readonly List<Product> Products = new List<Product>();
         static readonly List<Order> Orders = new List<Order>();
+        static readonly List<Customer> Customers = new List<Customer>();
+        static readonly List<Link> Links = new List<Link>();
         static readonly HashSet<string> Sessions = new HashSet<string>();
         static string ApiUser = "apiuser", ApiKey = "apikey";
 
@@ -237,6 +242,61 @@ namespace MagentoServer
                         if (product == null) throw new SoapFault("101", "Product not exists.");
                         SetProductData(product, param("productData"), byId);
                         return Response("catalogProductUpdate", Scalar("result", "xsd:boolean", "true"));
+                    }
+                    case "customerCustomerList":
+                    {
+                        CheckSession(text("sessionId"));
+                        Func<Customer, string, string> value = (c, key) => key == "customer_id" ? c.Id.ToString() : key == "email" ? c.Email : key == "firstname" ? c.FirstName : key == "lastname" ? c.LastName : key == "website_id" ? c.WebsiteId.ToString() : null;
+                        var list = Customers.Where(c => Matches(param("filters"), byId, key => value(c, key))).ToList();
+                        var sb = new StringBuilder();
+                        sb.Append("<storeView SOAP-ENC:arrayType=\"ns1:customerCustomerEntity[" + list.Count + "]\" xsi:type=\"SOAP-ENC:Array\">");
+                        foreach (Customer c in list)
+                        {
+                            sb.Append("<item xsi:type=\"ns1:customerCustomerEntity\">");
+                            sb.Append(Scalar("customer_id", "xsd:int", c.Id.ToString()));
+                            sb.Append(Scalar("created_at", "xsd:string", c.CreatedAt.ToString("yyyy-MM-dd HH:mm:ss")));
+                            sb.Append(Scalar("website_id", "xsd:int", c.WebsiteId.ToString()));
+                            sb.Append(Scalar("store_id", "xsd:int", c.StoreId.ToString()));
+                            sb.Append(Scalar("group_id", "xsd:int", c.GroupId.ToString()));
+                            sb.Append(Scalar("email", "xsd:string", c.Email));
+                            sb.Append(Scalar("firstname", "xsd:string", c.FirstName));
+                            sb.Append(Scalar("lastname", "xsd:string", c.LastName));
+                            sb.Append("</item>");
+                        }
+                        sb.Append("</storeView>");
+                        return Response("customerCustomerList", sb.ToString());
+                    }
+                    case "customerCustomerCreate":
+                    {
+                        CheckSession(text("sessionId"));
+                        XmlElement data = param("customerData");
+                        Func<string, string> field = name => data == null ? null : Member(data, name, byId);
+                        string email = field("email");
+                        if (string.IsNullOrEmpty(email) || string.IsNullOrEmpty(field("firstname")) || string.IsNullOrEmpty(field("lastname")))
+                            throw new SoapFault("100", "Invalid customer data. Details in error message.");
+                        int websiteId = string.IsNullOrEmpty(field("website_id")) ? 1 : int.Parse(field("website_id"));
+                        if (Customers.Any(c => c.WebsiteId == websiteId && string.Equals(c.Email, email, StringComparison.OrdinalIgnoreCase)))
+                            throw new SoapFault("100", "Customer email already exists");
+                        var customer = new Customer { Id = Customers.Count == 0 ? 1 : Customers.Max(c => c.Id) + 1, Email = email, FirstName = field("firstname"), LastName = field("lastname"), WebsiteId = websiteId, StoreId = string.IsNullOrEmpty(field("store_id")) ? 1 : int.Parse(field("store_id")), CreatedAt = DateTime.Now };
+                        if (!string.IsNullOrEmpty(field("group_id")) && field("group_id") != "0") customer.GroupId = int.Parse(field("group_id"));
+                        Customers.Add(customer);
+                        return Response("customerCustomerCreate", Scalar("result", "xsd:int", customer.Id.ToString()));
+                    }
+                    case "catalogProductLinkAssign":
+                    {
+                        CheckSession(text("sessionId"));
+                        string type = text("type");
+                        if (type != "related" && type != "up_sell" && type != "cross_sell" && type != "grouped")
+                            throw new SoapFault("100", "Link type is not defined.");
+                        Func<string, Product> find = id => text("productIdentifierType") == "sku"
+                            ? Products.FirstOrDefault(p => string.Equals(p.Sku, id, StringComparison.OrdinalIgnoreCase))
+                            : Products.FirstOrDefault(p => p.Id.ToString() == id) ?? Products.FirstOrDefault(p => string.Equals(p.Sku, id, StringComparison.OrdinalIgnoreCase));
+                        Product product = find(text("product"));
+                        Product linked = find(text("linkedProduct"));
+                        if (product == null || linked == null) throw new SoapFault("101", "Product not exists.");
+                        if (!Links.Any(l => l.Type == type && l.ProductId == product.Id && l.LinkedProductId == linked.Id))
+                            Links.Add(new Link { Type = type, ProductId = product.Id, LinkedProductId = linked.Id });
+                        return Response("catalogProductLinkAssign", Scalar("result", "xsd:boolean", "true"));
                     }
                     case "salesOrderList":
                     {

@@ -1,13 +1,19 @@
 using System;
 using System.Linq;
+using BrataTo.Services.App_Code;
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using BrataTo.ConnMngt;
+using BrataTo.Inventory;
 using BrataTo.Entities;
 using BrataTo.Misc;
+using BrataTo.POS;
+using BrataTo.Sales;
 using BrataTo.Services;
 using BrataTo.Setup;
 using BrataTo.Users;
+using BrataTo.Web;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
@@ -42,6 +48,7 @@ namespace BrataTo.Tests
 				Field<UltraComboEditor>(form, "cmeServer").Text = "localhost";
 				Field<UltraComboEditor>(form, "cmeDatabase").Text = "BrataTo";
 				Field<UltraTextEditor>(form, "tbxUsername").Text = "brata";
+				Field<UltraCheckEditor>(form, "cbxSavePassword").Checked = false;
 				Field<UltraTextEditor>(form, "tbxPassword").Text = "not the password";
 				Assert.NotNull(Call(form, "TestFields"));
 				Field<UltraTextEditor>(form, "tbxPassword").Text = "brata";
@@ -187,6 +194,7 @@ namespace BrataTo.Tests
 				Field<UltraButton>(form, "btnDefault").PerformClick();
 				Assert.Equal(new EmailText(EmailText.ReportEnum.PurchaseOrder).Subject, Field<UltraTextEditor>(form, "tbxSubject").Text);
 			}
+			new EmailTextService().Delete(saved);
 		}
 			// Extra admin (DB7): the duplicate item dimensions repair leaves one category of a name typed twice.
 		[Fact]
@@ -201,6 +209,284 @@ namespace BrataTo.Tests
 				Assert.True((int)Call(form, "FixDuplicateItemDimensions") >= 1);
 			}
 			Assert.Single(categories.GetAll(), c => string.Equals(c.Name.Trim(), name, StringComparison.OrdinalIgnoreCase));
+		}
+			// POS printers (U13): a receipt printer setup typed into the list is stored; made this computer's setup with a
+		// printer it is kept in the settings file; without a printer named it is refused.
+		[Fact]
+		public void APosPrinterSetupIsStoredAndUsedForThisComputer()
+		{
+			AppSettings.LoadAppSettingsStatic();
+			string name = "Receipt " + Guid.NewGuid().ToString("N").Substring(0, 6);
+			using (var form = new FrmPosPrinterSetup())
+			{
+				form.Show();
+				Application.DoEvents();
+				var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name;
+				row.Cells["Width"].Value = 42;
+				row.Cells["FontSize"].Value = 9;
+				Assert.True(form.GridValidationmngt.SaveCurrentRow());
+
+				Field<UltraComboEditor>(form, "cmePrinter").Text = "";
+				Assert.NotNull(Call(form, "UseForThisComputer"));
+				Field<UltraComboEditor>(form, "cmePrinter").Text = "Counter printer";
+				Assert.Null(Call(form, "UseForThisComputer"));
+			}
+			PosPrinterSetup saved = new PosPrinterSetupService().GetAll().Single(p => p.Name == name);
+			Assert.Equal(42, saved.Width);
+			Assert.Equal("Consolas", saved.FontName);
+			Assert.True(AppSettings.LoadAppSettingsStatic());
+			Assert.Equal(saved.Id, AppSettings.Instance.PosPrinterSetupId);
+			Assert.Equal("Counter printer", AppSettings.Instance.PosPrinterName);
+		}
+			// Image file list (W9): a stored picture is listed with the record it belongs to and shown when its row is current.
+		[Fact]
+		public void TheImageFileListShowsAStoredPicture()
+		{
+			byte[] png;
+			using (var bitmap = new System.Drawing.Bitmap(4, 3))
+			using (var stream = new System.IO.MemoryStream())
+			{
+				bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+				png = stream.ToArray();
+			}
+			long id = new Random().Next(100000, 999999);
+			new ImageFileService().Save(new ImageFile { LinkTableName = "AdminTest", LinkTableId = id, Image = png, FileExtension = ".png", FilePath = "logo.png" });
+
+			using (var form = new FrmImageFileList())
+			{
+				form.Show();
+				Application.DoEvents();
+				var listed = (TList<ImageFile>)form.EntityBindingSource.DataSource;
+				ImageFile row = listed.Single(f => f.LinkTableName == "AdminTest" && f.LinkTableId == id);
+				form.EntityBindingSource.Position = listed.IndexOf(row);
+				Application.DoEvents();
+				var picture = Field<PictureBox>(form, "pbxImage").Image;
+				Assert.NotNull(picture);
+				Assert.Equal(4, picture.Width);
+			}
+		}
+			// Import mapping (X3): a supplier's size name typed for a brand is stored against the size name used here, for
+		// that brand and kind only.
+		[Fact]
+		public void AnImportNameIsMappedForABrand()
+		{
+			var brands = new BrandService();
+			Brand brand = brands.Save(brands.InitialiseValues(new Brand { Name = "map-" + Guid.NewGuid().ToString("N").Substring(0, 8), Code = "M" + new Random().Next(1000, 9999) }));
+			using (var form = new FrmItemCostImportNameMapping())
+			{
+				form.Show();
+				Application.DoEvents();
+				Field<UltraComboEditor>(form, "cmeBrand").Value = brand.Id;
+				Field<UltraComboEditor>(form, "cmeType").Value = ImportMap.TypeEnum.Size;
+				var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["ImportValue"].Value = ">5XL<";
+				row.Cells["BrataToValue"].Value = "XXXXXL";
+				Assert.True(form.GridValidationmngt.SaveCurrentRow());
+			}
+			ImportMap saved = new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Size, brand.Id).Single();
+			Assert.Equal("5XL", saved.ImportTrimmed);
+			Assert.Equal("XXXXXL", saved.BrataToValue);
+			Assert.Empty(new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Colour, brand.Id));
+		}
+			// POS printing test (M5): the receipt layout's own lines are laid out for the chosen printer setup's width.
+		[Fact]
+		public void APosTestReceiptIsLaidOutForThePrinterWidth()
+		{
+			string header = "Hdr" + new Random().Next(1000, 9999);
+			var lines = new PosPrintingLineService();
+			PosPrintingLine line = lines.Save(new PosPrintingLine(PosPrintingLine.TypeEnum.Pretext, header) { SortOrder = 1 });
+			var setups = new PosPrinterSetupService();
+			PosPrinterSetup narrow = setups.Save(new PosPrinterSetup { Name = "Narrow " + header, Width = 20, FontName = "Consolas", FontSize = 8 });
+			try
+			{
+				using (var form = new FrmTestPOSPrint())
+				{
+					form.Show();
+					Application.DoEvents();
+					var combo = Field<UltraComboEditor>(form, "cmePrinterSetup");
+					combo.SelectedItem = combo.Items.Cast<Infragistics.Win.ValueListItem>().Single(i => ((PosPrinterSetup)i.DataValue).Id == narrow.Id);
+					Application.DoEvents();
+					string[] receipt = Field<UltraTextEditor>(form, "tbxReceipt").Text.Replace("\r", "").Split('\n');
+					Assert.Contains(new string(' ', (20 - header.Length) / 2) + header, receipt);
+					Assert.Contains(new string('-', 20), receipt);
+				}
+			}
+			finally
+			{
+				lines.Delete(line);
+				setups.Delete(narrow);
+			}
+		}
+			// Database wizard (DB4): the connection details a new database needs are checked before the install package
+		// runs: a connection name that is new, a server and a database name.
+		[Fact]
+		public void TheDatabaseWizardChecksTheNewConnection()
+		{
+			AppSettings.LoadAppSettingsStatic();
+			using (var form = new FrmDatabaseWizard())
+			{
+				form.Show();
+				Application.DoEvents();
+				Field<UltraCheckEditor>(form, "cbxUseExistingConnection").Checked = false;
+				Func<string> check = () =>
+				{
+					object[] args = { null };
+					form.GetType().GetMethod("ConnectionFromFields", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+					return (string)args[0];
+				};
+				Assert.Equal(BrataTo.ML.MLMsg.PleaseEnterAConnectionName, check());
+				Field<UltraTextEditor>(form, "tbxConnectionName").Text = "New company " + Guid.NewGuid().ToString("N").Substring(0, 6);
+				Assert.Equal(BrataTo.ML.MLMsg.PleaseSelectAServer, check());
+				Field<UltraTextEditor>(form, "tbxServer").Text = "localhost";
+				Assert.Equal(BrataTo.ML.MLMsg.DatabaseWizard_EnterConnectionDetails, check());
+				Field<UltraTextEditor>(form, "tbxDatabase").Text = "NewCompany";
+				Assert.Null(check());
+			}
+		}
+			// Custom reports (U9): a template named for an editable report takes its layout from a layout file and writes
+		// it back out; the stored template carries the layout for the report prompts.
+		[Fact]
+		public void ACustomReportTemplateKeepsItsLayoutFile()
+		{
+			string name = "Layout " + Guid.NewGuid().ToString("N").Substring(0, 6);
+			string layoutFile = System.IO.Path.GetTempFileName();
+			string copyFile = System.IO.Path.GetTempFileName();
+			byte[] layout = System.Text.Encoding.UTF8.GetBytes("<XtraReportsLayoutSerializer Name=\"" + name + "\" />");
+			System.IO.File.WriteAllBytes(layoutFile, layout);
+			try
+			{
+				using (var form = new FrmCustomReportMngt())
+				{
+					form.Show();
+					Application.DoEvents();
+					Field<UltraComboEditor>(form, "cmeReportType").Value = XtraReportData.ReportTypeEnum.Quote;
+					var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Name"].Value = name;
+					Assert.True(form.GridValidationmngt.SaveCurrentRow());
+					Assert.True((bool)Call(form, "LoadLayout", layoutFile));
+					Assert.True((bool)Call(form, "SaveLayout", copyFile));
+				}
+				XtraReportTemplate saved = new XtraReportTemplateService().GetAll().Single(t => t.Name == name);
+				Assert.Equal(XtraReportData.ReportTypeEnum.Quote, saved.Type);
+				Assert.Equal(layout, saved.ReportData);
+				Assert.Equal(layout, System.IO.File.ReadAllBytes(copyFile));
+			}
+			finally
+			{
+				System.IO.File.Delete(layoutFile);
+				System.IO.File.Delete(copyFile);
+			}
+		}
+			// Import mapping setup (X3): a size name used here is stored with another name an import may use for it.
+		[Fact]
+		public void ASizeNameIsStoredWithItsOtherNames()
+		{
+			string name = "S" + new Random().Next(100000, 999999);
+			using (var form = new FrmImportMappingSetup())
+			{
+				form.Show();
+				Application.DoEvents();
+				Field<UltraComboEditor>(form, "cmeType").Value = ToNameMapping.NameMappingTypeEnum.Size;
+				var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Name"].Value = name;
+				Assert.True(form.GridValidationmngt.SaveCurrentRow());
+				Call(form, "LoadFromNames");
+				var other = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "dgvFromNames").DisplayLayout.Bands[0].AddNew();
+				other.Cells["Name"].Value = "Sml" + name;
+				Assert.True(Field<GridValidationMngt>(form, "fromNameGridValidationMngt").SaveCurrentRow());
+			}
+			ToNameMapping saved = new ToNameMappingService().GetByType(ToNameMapping.NameMappingTypeEnum.Size).Single(t => t.Name == name);
+			FromNameMapping from = new FromNameMappingService().GetByToNameMappingId(saved.Id).Single();
+			Assert.Equal("Sml" + name, from.Name);
+			Assert.Equal(saved.TypeId, from.TypeId);
+		}
+			// Sales analysis (R14): the lines of the invoices posted in the dates chosen are listed with their customer and
+		// invoice date, and totalled; lines of other dates are left out.
+		[Fact]
+		public void SalesAnalysisListsTheLinesOfThePeriod()
+		{
+			var day = new DateTime(2029, 1, 1).AddDays(new Random().Next(0, 3000));
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = "Analysis " + Guid.NewGuid().ToString("N").Substring(0, 6) }));
+			var headers = new PostedSalesInvHeaderService();
+			PostedSalesInvHeader header = headers.InitialiseValues(new PostedSalesInvHeader());
+			header.CustomerId = customer.Id;
+			header.InvoiceDate = day;
+			header.JobType = (int)Job.JobType.Job;
+			headers.Save(header);
+			var items = new PostedSalesInvItemService();
+			PostedSalesInvItem line = items.InitialiseValues(new PostedSalesInvItem());
+			line.HeaderId = header.Id;
+			line.Description = "Polo shirts";
+			line.Quantity = 12;
+			line.LineAmountExTax = 240m;
+			line.LineAmountIncTax = 264m;
+			items.Save(line);
+
+			using (var form = new FrmSalesAnalysis())
+			{
+				form.Show();
+				Application.DoEvents();
+				Field<UltraDateTimeEditor>(form, "dteDateFrom").Value = day;
+				Field<UltraDateTimeEditor>(form, "dteDateTo").Value = day;
+				Field<UltraButton>(form, "btnLoad").PerformClick();
+				var listed = (TList<PostedSalesInvItem>)form.EntityBindingSource.DataSource;
+				PostedSalesInvItem row = listed.Single(l => l.HeaderId == header.Id);
+				Assert.Equal(customer.Name, row.CustomerNameC);
+				Assert.Equal(day, row.InvoiceDateC);
+				Assert.DoesNotContain(listed, l => l.InvoiceDateC != day);
+				Assert.Contains(240m.ToString("c"), Field<UltraLabel>(form, "lblTotals").Text);
+			}
+		}
+			// Log in (DB1): a connection typed in the Login window is saved, made the default and connected: the main window
+		// is connected to that database, the dashboard is open and the session shows among the current users.
+		[Fact]
+		public void LoggingInConnectsTheMainWindowAndRecordsTheSession()
+		{
+			AppSettings.LoadAppSettingsStatic();
+			string previousDefault = AppSettings.Instance.DefaultConnectionName;
+			string name = "Login " + Guid.NewGuid().ToString("N").Substring(0, 6);
+			Type program = typeof(FrmMain).Assembly.GetType("BrataTo.Program", true);
+			FieldInfo mainField = program.GetField("_frmMain", BindingFlags.NonPublic | BindingFlags.Static);
+			object previousMain = mainField.GetValue(null);
+			var main = new FrmMain();
+			mainField.SetValue(null, main);
+			try
+			{
+				main.Show();
+				Application.DoEvents();
+				var form = new FrmConnectionSettings();
+				FormMngt.ShowChildForm(main, form);
+				Application.DoEvents();
+				Field<UltraComboEditor>(form, "cmeConnections").Text = name;
+				Field<UltraComboEditor>(form, "cmeServer").Text = "localhost";
+				Field<UltraComboEditor>(form, "cmeDatabase").Text = "BrataTo";
+				Field<UltraTextEditor>(form, "tbxUsername").Text = "brata";
+				Field<UltraTextEditor>(form, "tbxPassword").Text = "brata";
+				Field<UltraCheckEditor>(form, "cbxSavePassword").Checked = false;
+				string error = (string)form.GetType().GetMethod("Connect", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+				Application.DoEvents();
+
+				Assert.Null(error);
+				Assert.True(main.IsConnectedToDatabase);
+				Assert.Equal(name, AppSettings.Instance.DefaultConnectionName);
+				Assert.Contains(main.MdiChildren, child => child is FrmMainMenu);
+				Assert.Equal("BrataTo", DatabaseConnManager.Database);
+				Assert.Null(AppSettings.Instance.GetConnection(name).Password);
+				string login = GUILayerMngt.Instance.SQLUserName;
+				Assert.Contains(new UserInfoService().GetAll(), u => u.UserName == login && u.Pid == Process.GetCurrentProcess().Id);
+				new UserInfoService().EndSession(login);
+			}
+			finally
+			{
+				main.Close();
+				main.Dispose();
+				mainField.SetValue(null, previousMain);
+				AppSettings.Instance.ConnectionCollRemove(name);
+				AppSettings.Instance.DefaultConnectionName = previousDefault;
+				AppSettings.Instance.SaveAppSettings();
+			}
 		}
 	}
 }

@@ -50,9 +50,9 @@ namespace BrataTo.Tests
 			}
 		}
 
-		static void TypedIntoList<T>(Func<CListForm> open, string column, Func<T, string> read) where T : EntityBase, new()
+		static void TypedIntoList<T>(Func<CListForm> open, string column, Func<T, string> read, int length = 30) where T : EntityBase, new()
 		{
-			string[] values = { Unique("a-"), Unique("b-") };
+			string[] values = { Unique("a").Substring(0, Math.Min(length, 9)), Unique("b").Substring(0, Math.Min(length, 9)) };
 			using (CListForm frm = open())
 			{
 				frm.Show();
@@ -91,7 +91,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void TaxCodeListSavesTypedCodesAndOpensTheCard()
 		{
-			TypedIntoList<TaxCode>(() => new BrataTo.Tax.FrmTaxCodeList(), "Code", t => t.Code);
+			TypedIntoList<TaxCode>(() => new BrataTo.Tax.FrmTaxCodeList(), "Code", t => t.Code, 5);
 			using (var frm = new BrataTo.Tax.FrmTaxCodeList())
 			{
 				frm.Show();
@@ -335,6 +335,141 @@ namespace BrataTo.Tests
 			}
 			Assert.Empty(service.GetOpenEntries(customer.Id, true));
 			Assert.Equal(new[] { -50m }, service.GetOpenEntries(customer.Id, false).Select(e => e.RemainingAmount).ToArray());
+		}
+
+		static void WaitFor(Func<bool> done, int seconds)
+		{
+			DateTime until = DateTime.Now.AddSeconds(seconds);
+			while (!done() && DateTime.Now < until)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			Assert.True(done());
+		}
+
+		// Types into a bound editor of a form and leaves it: the binding writes the text to the record.
+		static void Type(object form, string editor, string text)
+		{
+			Control box = Private<Control>(form, editor);
+			box.Text = text;
+			foreach (Binding binding in box.DataBindings) binding.WriteValue();
+		}
+
+		// C1 customer management: opened on one customer (as a reminder opens it), the whole list loads, the grid moves to
+		// the customer and its tabs show its jobs, branches and designs.
+		[Fact]
+		public void CustomerManagementOpensOnTheCustomerWithItsJobsAndBranches()
+		{
+			Customer customer = NewCustomer();
+			var jobs = new JobService();
+			Job job = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("cm-job-") }));
+			var branches = new CustomerBranchService();
+			branches.Save(branches.InitialiseValues(new CustomerBranch { CustomerId = customer.Id, Name = "Depot" }));
+			var designs = new DecorationService();
+			designs.Save(designs.InitialiseValues(new Decoration { CustomerId = customer.Id, Description = Unique("cm-logo-") }));
+			using (var frm = new BrataTo.Sales.FrmCustomerMngt(customer.Id))
+			{
+				frm.Show();
+				WaitFor(() => frm.CurrentEntity != null && frm.CurrentEntity.Id == customer.Id
+					&& Private<BindingSource>(frm, "jobBindingSource").DataSource is TList<Job>, 120);
+				Assert.Contains((TList<Job>)Private<BindingSource>(frm, "jobBindingSource").DataSource, j => j.Id == job.Id);
+				Assert.Equal("Depot", ((TList<CustomerBranch>)Private<BindingSource>(frm, "customerBranchBindingSource").DataSource).Single().Name);
+				Assert.Single((TList<Decoration>)Private<BindingSource>(frm, "decorationBindingSource").DataSource);
+				frm.Close();
+			}
+		}
+
+		// A8 payment methods: methods typed into the list are saved.
+		[Fact]
+		public void PaymentMethodListSavesTypedMethods()
+		{
+			TypedIntoList<PaymentMethod>(() => new BrataTo.Sales.FrmPaymentMethodList(), "Name", m => m.Name);
+		}
+
+		// U3 users: users typed into the user setup list (the app's own user name; the SQL login and access flags are
+		// columns of the same row) are saved.
+		[Fact]
+		public void UserSetupListSavesTypedUsers()
+		{
+			TypedIntoList<UserSetup>(() => new BrataTo.Users.FrmUserSetupList(), "BrataToUserName", u => u.BrataToUserName);
+		}
+
+		// U11 custom fields: the name typed for customer custom field 1 is saved with the company's custom field definition
+		// (put back afterwards).
+		[Fact]
+		public void CustomFieldSetupSavesTheFieldName()
+		{
+			var defs = new CustomFieldDefService();
+			string before = defs.GetCustomFieldDef().CustField1Name;
+			string name = Unique("Region-");
+			try
+			{
+				using (var frm = new BrataTo.Setup.FrmCustomFieldSetup())
+				{
+					frm.Show();
+					Type(frm, "tbxCustField1Name", name);
+					Assert.True(frm.SaveEntity());
+					frm.Close();
+				}
+				Assert.Equal(name, defs.GetCustomFieldDef().CustField1Name);
+			}
+			finally
+			{
+				CustomFieldDef def = defs.GetCustomFieldDef();
+				def.CustField1Name = before;
+				defs.Save(def);
+			}
+		}
+
+		// D1 designs: a design typed into a new design card of the customer's design list and OK'd is saved and listed.
+		[Fact]
+		public void DecorationCardSavesANewDesignOfTheCustomer()
+		{
+			Customer customer = NewCustomer();
+			string description = Unique("logo-");
+			using (var list = new BrataTo.Dec.FrmDecorationList(customer))
+			{
+				list.Show();
+				using (var card = new BrataTo.Dec.FrmDecorationCard(list.EntityBindingSource, list.DGVEntityList, true, customer.Id))
+				{
+					card.Show();
+					Type(card, "tbxDescription", description);
+					Type(card, "tbxStitchCount", "8500");
+					Assert.True(card.SaveEntity());
+					card.Close();
+				}
+				list.Close();
+			}
+			Decoration saved = new DecorationService().GetByCustomerId(customer.Id).Single();
+			Assert.Equal(description, saved.Description);
+			Assert.Equal(8500, saved.StitchCount);
+		}
+
+		// J3 / J2 processing by job: the open job is listed; its card's "Completely Process" marks every processing line done.
+		[Fact]
+		public void ProcessingByJobListsTheJobAndTheCardProcessesItCompletely()
+		{
+			Customer customer = NewCustomer();
+			var jobs = new JobService();
+			Job job = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("proc-") }));
+			var lines = new JobProcessingLineService();
+			lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, Quantity = 10m, QuantityComplete = 0m, Released = true, DecDescription = "Logo" }));
+			lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, Quantity = 4m, QuantityComplete = 1m, Released = true, DecDescription = "Name" }));
+			using (var list = new BrataTo.Jobs.FrmDecProcessingByJobList())
+			{
+				list.Show();
+				Assert.Contains(list.EntityListF<Job>(), j => j.Id == job.Id);
+				list.Close();
+			}
+			using (var card = new BrataTo.Jobs.FrmDecProcessingByJobCard(job))
+			{
+				card.Show();
+				Application.DoEvents();
+				Private<Infragistics.Win.Misc.UltraButton>(card, "btnCompletelyProcess").PerformClick();
+				card.Close();
+			}
+			Assert.All(lines.GetByJobId(job.Id), l => Assert.Equal(l.Quantity, l.QuantityComplete));
 		}
 
 		// Top customers: the customer's invoiced item lines of the period less its credited lines; one with more sales comes

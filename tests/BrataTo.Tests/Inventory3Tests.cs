@@ -30,7 +30,7 @@ namespace BrataTo.Tests
 		static Brand NewBrand()
 		{
 			var brands = new BrandService();
-			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-"), Code = Unique("B") }));
+			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-") }));
 		}
 
 		// An item of the brand with sizes S and L (optionally in a range "S-L") and colour Red.
@@ -56,7 +56,7 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-				row.Cells["Code"].Value = "C" + name.Substring(6);
+				row.Cells["Code"].Value = "Q" + name.Substring(6, 4);
 				row.Cells["Name"].Value = name;
 				row.Cells["SalesDiscountPercent"].Value = 7.5m;
 				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
@@ -134,8 +134,6 @@ namespace BrataTo.Tests
 				row.Cells["Name"].Value = name;
 				row.Cells["DiscountPercent"].Value = 5m;
 				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(frm.EntityBindingSource.Cast<ItemPriceGroup>().Single(g => g.Name == name));
-				frm.EntityBindingSource.ResetCurrentItem();
 				UltraGrid bulk = Private<UltraGrid>(frm, "dgvBulkDiscount");
 				Assert.True(bulk.Enabled);
 				UltraGridRow discount = bulk.DisplayLayout.Bands[0].AddNew();
@@ -349,6 +347,57 @@ namespace BrataTo.Tests
 			service.UpdateStockLevels(new TList<StocktakeData> { row });
 			Assert.Equal(5m, items.GetQtyInStock(item.Id, small.Id, red.Id));
 			Assert.Equal(5m, service.GetAll().Single(r => r.ItemId == item.Id).QtyCalculated);
+		}
+
+		// I2 item search: searching a brand for the items in stock finds the stocked item only, and shows its stock by
+		// size and colour.
+		[Fact]
+		public void ItemSearchFindsTheBrandsItemsInStock()
+		{
+			Brand brand = NewBrand();
+			Item stocked = NewItem(brand, Unique("I"), out Sizet small, out Sizet large, out Colour red);
+			NewItem(brand, Unique("J"), out Sizet s2, out Sizet l2, out Colour r2);
+			new ItemService().AdjustInventoryLevel(stocked.Id, 6m, DateTime.Today, large.Id, red.Id);
+			using (var frm = new FrmItemSearchCard())
+			{
+				frm.Show();
+				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxOnlyItemsInStock").Checked = true;
+				Private<Infragistics.Win.Misc.UltraButton>(frm, "btnSearch").PerformClick();
+				Assert.Equal(stocked.Id, frm.CurrentItem.Id);
+				Assert.Single(Private<System.Windows.Forms.BindingSource>(frm, "itemBindingSource").Cast<Item>());
+				UltraGrid stock = Private<UltraGrid>(frm, "dgvSizeColourInvLevelList");
+				Assert.Equal("Red", stock.Rows[0].Cells["ColourName"].Value);
+				Assert.Equal(6m, Convert.ToDecimal(stock.Rows[0].Cells[large.Id.ToString()].Value));
+				frm.Close();
+			}
+		}
+
+		// Unit of measure sets (the item card's UOM set, FrmUOMSetCard): a new set typed on its card is saved by OK;
+		// another new set given up with Cancel is not stored.
+		[Fact]
+		public void UomSetCardSavesOnOkAndDropsOnCancel()
+		{
+			string name = Unique("uom-"), dropped = Unique("uom-");
+			var sets = new UnitOfMeasureSetService();
+			using (var card = new FrmUOMSetCard(sets.InitialiseValues(new UnitOfMeasureSet())))
+			{
+				card.Show();
+				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxName"), name);
+				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxBaseUOMName"), "Each");
+				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxBaseUOMAbrev"), "ea");
+				Private<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+			}
+			using (var card = new FrmUOMSetCard(sets.InitialiseValues(new UnitOfMeasureSet())))
+			{
+				card.Show();
+				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxName"), dropped);
+				Private<Infragistics.Win.Misc.UltraButton>(card, "btnCancel").PerformClick();
+			}
+			UnitOfMeasureSet saved = sets.GetAll().Single(u => u.Name == name);
+			Assert.Equal("Each", saved.BaseUomName);
+			Assert.Equal("ea", saved.BaseUomAbrev);
+			Assert.DoesNotContain(sets.GetAll(), u => u.Name == dropped);
 		}
 	}
 }

@@ -177,5 +177,48 @@ namespace BrataTo.Tests
 			Assert.Equal(3m, saved.Quantity);
 			Assert.Equal(66m, saved.LineAmountIncTax);
 		}
+			// S5/S6 posting of a direct (POS) sale: everything is invoiced, the payment taken at the till (a prepayment
+		// of the sale) is applied to the invoice, and the sale leaves the open sales.
+		[Fact]
+		public void PostingADirectSaleAppliesItsPaymentAndClosesTheSale()
+		{
+			JobItem line;
+			Item item;
+			Job sale = NewOrderToInvoice(out line, out item);
+			sale.Type = (int)Job.JobType.DirectSale;
+			var jobs = new JobService();
+			jobs.Save(sale);
+			line.JobType = (int)Job.JobType.DirectSale;
+			line.QtyToInvoice = 0m;
+			new JobItemService().Save(line);
+			var prepayments = new PrePaymentService();
+			prepayments.Save(prepayments.InitialiseValues(new PrePayment { JobId = sale.Id, CustomerId = sale.CustomerId, Amount = 110m, PaymentDate = DateTime.Today }));
+			bool removed;
+			int? invoiceId;
+			Assert.Null(jobs.PostInvoice(sale, out removed, out invoiceId));
+			Assert.True(removed);
+			Assert.Null(jobs.GetById(sale.Id));
+			var invoices = new PostedSalesInvHeaderService();
+			PostedSalesInvHeader invoice = invoices.GetById(invoiceId.Value);
+			Assert.Equal(110m, invoice.PrePaymentAppliedAmount);
+			Assert.Equal(0m, invoices.PopulateRemainingAmountC(invoice).RemainingAmountC);
+		}
+			// The job card's pro forma invoice (JobFunctions.PrintProformaInvoice prints this data): the order as an
+		// invoice of what is still to invoice: 3 of the 5 shirts when 2 are invoiced, 66.00 inc tax.
+		[Fact]
+		public void ProformaInvoiceShowsWhatIsStillToInvoice()
+		{
+			JobItem line;
+			Item item;
+			Job order = NewOrderToInvoice(out line, out item);
+			line.QtyInvoiced = 2m;
+			line.QtyToInvoice = 0m;
+			new JobItemService().Save(line);
+			BrataTo.Entities.App_Code.RLinkedSalesInvoice invoice = new JobService().GenerateRProformaInvoice(order, true, false);
+			Assert.True(invoice.ProFormaInvoice);
+			Assert.Equal(order.Number, invoice.JobNumber);
+			Assert.Single(invoice.ItemLinesWithoutLinkedDecs);
+			Assert.Equal(66m, invoice.ActualTotalAmountIncTax);
+		}
 	}
 }

@@ -75,6 +75,8 @@ namespace BrataTo.Tests
 							{
 								// Any other window (a message) is noted and closed so the run goes on.
 								others.Append(form.GetType().Name + " '" + form.Text + "':");
+								System.Reflection.FieldInfo boxText = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+								if (boxText != null) others.Append(" " + boxText.GetValue(form));
 								foreach (Control c in form.Controls) others.Append(" " + c.Text);
 								others.AppendLine();
 								form.Close();

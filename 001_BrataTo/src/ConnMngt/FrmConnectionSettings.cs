@@ -103,7 +103,7 @@ namespace BrataTo.ConnMngt
         /// <summary>
         /// Saves the fields as the connection of the name typed: a new connection is added, a saved one
         /// of that name takes the fields. The settings file is written. Returns the message for the
-        /// user (an error when the fields are incomplete).
+        /// user: MLMsg.DatabaseConnectionAdded once saved, else what stopped it.
         /// </summary>
         private string SaveConnection()
         {
@@ -247,7 +247,11 @@ namespace BrataTo.ConnMngt
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(SaveConnection());
+            string message = SaveConnection();
+            if (message == MLMsg.DatabaseConnectionAdded)
+                MessageBox.Show(message);
+            else
+                ErrorBox.Show(message);
         }
 
         private void btnRemove_Click(object sender, EventArgs e)

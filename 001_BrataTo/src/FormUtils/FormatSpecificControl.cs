@@ -175,7 +175,7 @@ namespace BrataTo.FormUtils
                     component.Dispose();
                 }
 
-                CloseHandle(handle);
+                if (handle != IntPtr.Zero) CloseHandle(handle);
                 handle = IntPtr.Zero;
 
                 disposed = true;

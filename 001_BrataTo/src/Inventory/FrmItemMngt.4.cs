@@ -106,6 +106,10 @@ namespace BrataTo.Inventory
             inventoryReorderPointMngt = new InventoryReorderPointMngt(dgvSizeColourReorderPoint);
             imageMngt = new ImageMngt(pbxImage);
             dgvEntityList.DrawFilter = _itemGridDrawFilterReplaceGridColourWithImage;
+            // The matrix grids are bound from the start (their colour columns are the band the size
+            // columns are added to).
+            SizeColourBarcodeList = new List<SizeColourBarcode>();
+            SizeColourCostList = new List<SizeColourCost>();
         }
 
         /// <summary>
@@ -258,10 +262,21 @@ namespace BrataTo.Inventory
         }
 
         /// <summary>The brand whose items are listed (the brand combo).</summary>
+        /// <summary>
+        /// The brand whose items are listed (the brand combo). Set by code (opening one item), the
+        /// combo changes without loading: the caller loads.
+        /// </summary>
         private int? BrandFilterID
         {
             get { return ComboValueAsInt(cmbBrand.Value); }
-            set { cmbBrand.Value = value; }
+            set
+            {
+                bool loading = loadingFilters;
+                loadingFilters = true;
+                try { cmbBrand.Value = value; }
+                finally { loadingFilters = loading; }
+                UpdateBrandDetails();
+            }
         }
 
         /// <summary>The vendor whose costs the list shows (the vendor combo; none: the default vendor's).</summary>
@@ -492,13 +507,20 @@ namespace BrataTo.Inventory
         private void cmbBrand_ValueChanged(object sender, EventArgs e)
         {
             if (loadingFilters) return;
+            UpdateBrandDetails();
+            PagedLoad();
+        }
+
+        /// <summary>The brand's default vendor shown and its cost breaks listed.</summary>
+        private void UpdateBrandDetails()
+        {
             Brand brand = BrandFilterID.HasValue ? brandService.GetById(BrandFilterID.Value) : null;
             Vendor vendor = brand != null && brand.DefaultVendorId.HasValue ? vendorService.GetById(brand.DefaultVendorId.Value) : null;
             tbxBrandDefaultVendor.Text = vendor == null ? string.Empty : vendor.Name;
+            bool loading = loadingFilters;
             loadingFilters = true;
             try { UpdateCostBreakCombo(); }
-            finally { loadingFilters = false; }
-            PagedLoad();
+            finally { loadingFilters = loading; }
         }
 
         private void cmbFilter_ValueChanged(object sender, EventArgs e)

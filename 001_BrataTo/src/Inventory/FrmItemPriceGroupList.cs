@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 using BrataTo.FormUtils;
 using BrataTo.ML;
 using BrataTo.Services;
@@ -113,6 +114,16 @@ namespace BrataTo.Inventory
         {
             if (IsDisposed) return;
             LoadBulkDiscounts();
+        }
+
+        /// <summary>
+        /// Once the current group is first saved (its row left), its bulk discounts can be entered.
+        /// </summary>
+        protected override void onRecordModified(object sender, EntityUpdateArgs e)
+        {
+            base.onRecordModified(sender, e);
+            if (!IsDisposed && e.Entity != null && ReferenceEquals(e.Entity, SelectedEntity) && !dgvBulkDiscount.Enabled)
+                LoadBulkDiscounts();
         }
 
         /// <summary>

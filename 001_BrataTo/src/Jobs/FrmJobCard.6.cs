@@ -872,7 +872,8 @@ namespace BrataTo.Jobs
         {
             if (control == null || SelectedEntity == null || control.DataBindings.Count == 0) return false;
             string field = control.DataBindings[0].BindingMemberInfo.BindingField;
-            return !string.IsNullOrEmpty(field) && SelectedEntity.IsPropertyChanged(field);
+            // A new record has no loaded values to compare with: every field counts as changed.
+            return !string.IsNullOrEmpty(field) && (SelectedEntity.IsNew || SelectedEntity.IsPropertyChanged(field));
         }
 
         #endregion

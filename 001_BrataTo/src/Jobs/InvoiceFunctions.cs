@@ -114,7 +114,7 @@ namespace BrataTo.Jobs
                     component.Dispose();
                 }
 
-                CloseHandle(handle);
+                if (handle != IntPtr.Zero) CloseHandle(handle);
                 handle = IntPtr.Zero;
                 disposed = true;
             }

@@ -61,10 +61,7 @@ namespace BrataTo.Jobs
             if (_frmQuoteCard == null || _frmQuoteCard.IsDisposed)
             {
                 _frmQuoteCard = new FrmQuoteCard(false, bindingSource, grid);
-                if (owner != null && owner.MdiParent != null)
-                    FormMngt.ShowChildForm(owner.MdiParent, _frmQuoteCard);
-                else
-                    FormMngt.ShowChildForm(_frmQuoteCard);
+                FormMngt.ShowChildForm(owner, _frmQuoteCard);
             }
             else
             {
@@ -154,13 +151,13 @@ namespace BrataTo.Jobs
         /// </summary>
         public string CopyReturnFromJobHistory(Job returnJob, TList<JobItem> jobItemList, TList<JobDec> jobDecList, Form owner)
         {
-            string errMsg = CheckReturn(returnJob);
+            string errMsg = CheckReturn(returnJob, jobItemList, jobDecList);
             if (errMsg != null) return errMsg;
             JobHistoryParameterBuilder query = new JobHistoryParameterBuilder(true, true);
             query.AppendEquals(JobHistoryColumn.CustomerId, returnJob.CustomerId.Value.ToString());
             TList<JobHistory> jobs = new JobHistoryService().Find(query);
             jobs.Sort(JobHistoryColumn.Id.ToString() + " DESC");
-            if (jobs.Count == 0) return MLMsg.NothingToInvoice;
+            if (jobs.Count == 0) return MLMsg.NothingToReturn;
             JobHistory chosen = Choose(owner, jobs, j => string.Format("{0}  {1:d}  {2}", j.JobNumber, j.CompleteDate, j.Description));
             if (chosen == null) return null;
             return _jobService.CopyJobHistoryToReturn(returnJob, chosen, jobItemList, jobDecList);
@@ -173,20 +170,25 @@ namespace BrataTo.Jobs
         /// </summary>
         public string CopyReturnFromOpenJob(Job returnJob, TList<JobItem> jobItemList, TList<JobDec> jobDecList, Form owner)
         {
-            string errMsg = CheckReturn(returnJob);
+            string errMsg = CheckReturn(returnJob, jobItemList, jobDecList);
             if (errMsg != null) return errMsg;
             TList<Job> jobs = _jobService.GetByTypeCustomerId((int)Job.JobType.Job, returnJob.CustomerId);
             jobs.Sort(JobColumn.Number.ToString() + " DESC");
-            if (jobs.Count == 0) return MLMsg.NothingToInvoice;
+            if (jobs.Count == 0) return MLMsg.NothingToReturn;
             Job chosen = Choose(owner, jobs, j => string.Format("{0}  {1:d}  {2}", j.Number, j.ReceivedDate, j.Description));
             if (chosen == null) return null;
             return _jobService.CopyJobToReturn(returnJob, chosen, jobItemList, jobDecList);
         }
 
-        private static string CheckReturn(Job returnJob)
+        /// <summary>
+        /// A return can be filled from a job only while it is a return of a chosen customer with no lines
+        /// yet; it is saved first when new. The reason when not (null when it can).
+        /// </summary>
+        private static string CheckReturn(Job returnJob, TList<JobItem> jobItemList, TList<JobDec> jobDecList)
         {
-            if (returnJob == null) return MLMsg.NothingToInvoice;
+            if (returnJob == null || returnJob.Type != (int)Job.JobType.CreditNote) return MLMsg.CopyFunctionalityOnlyValidForReturns;
             if (!returnJob.CustomerId.HasValue) return MLMsg.MsgCustomerMustBeSelected;
+            if ((jobItemList != null && jobItemList.Count > 0) || (jobDecList != null && jobDecList.Count > 0)) return MLMsg.JobReturnLinesMustBeEmpty;
             if (returnJob.IsNew || returnJob.IsDirty) EntityMngt.Save(returnJob);
             if (returnJob.IsNew) return MLMsg.UnableToSaveRecord;
             return null;

@@ -117,14 +117,23 @@ namespace BrataTo.NAV
         /// </summary>
         public List<NAVSynchResultSummary> SynchAll()
         {
+            List<CustLedgerEntryDocSynchDetail> invoices = GetUnsynchedEntries(InvoiceTypes);
+            List<CustLedgerEntryDocSynchDetail> credits = GetUnsynchedEntries(CreditTypes);
+            List<CustLedgerEntryDocSynchDetail> payments = GetUnsynchedEntries(PaymentTypes);
+            List<CustLedgerEntryDocSynchDetail> adjustments = GetUnsynchedEntries(AdjustmentTypes);
+            // The customers the entries name must be in NAV before their documents.
+            List<int> customerIds = new List<int>();
+            foreach (List<CustLedgerEntryDocSynchDetail> entries in new[] { invoices, credits, payments, adjustments })
+                foreach (CustLedgerEntryDocSynchDetail entry in entries)
+                    if (!customerIds.Contains(entry.CustomerId)) customerIds.Add(entry.CustomerId);
             SendBrands();
             SendItems();
-            SendCustomers();
+            SendCustomers(customerIds);
             SendVendors();
-            SendSalesDocuments(GetUnsynchedEntries(InvoiceTypes));
-            SendSalesDocuments(GetUnsynchedEntries(CreditTypes));
-            SendPayments(GetUnsynchedEntries(PaymentTypes));
-            SendAdjustments(GetUnsynchedEntries(AdjustmentTypes));
+            SendSalesDocuments(invoices);
+            SendSalesDocuments(credits);
+            SendPayments(payments);
+            SendAdjustments(adjustments);
             SendPurchaseDocuments(PurchaseOrderType, int.MaxValue);
             SendPurchaseDocuments(PurchaseReturnType, int.MaxValue);
             return GenerateResults();
@@ -143,7 +152,7 @@ namespace BrataTo.NAV
 
         private static string ErrorText(Exception ex)
         {
-            if (ex is FaultException || ex is CommunicationException || ex is TimeoutException || ex is InvalidOperationException)
+            if (ex is FaultException || ex is CommunicationException || ex is System.Net.WebException || ex is TimeoutException || ex is InvalidOperationException)
                 return ex.Message;
             throw ex;
         }
@@ -199,9 +208,26 @@ namespace BrataTo.NAV
             return string.IsNullOrEmpty(item.Code) ? item.Id.ToString() : item.Code;
         }
 
+        /// <summary>Every customer of the company.</summary>
         public void SendCustomers()
         {
-            TList<Customer> customers = _customerService.GetAll();
+            SendCustomers(_customerService.GetAll());
+        }
+
+        /// <summary>The customers with these ids.</summary>
+        public void SendCustomers(IEnumerable<int> customerIds)
+        {
+            List<Customer> customers = new List<Customer>();
+            foreach (int customerId in customerIds)
+            {
+                Customer customer = _customerService.GetById(customerId);
+                if (customer != null) customers.Add(customer);
+            }
+            SendCustomers(customers);
+        }
+
+        private void SendCustomers(IList<Customer> customers)
+        {
             for (int i = 0; i < customers.Count; i++)
             {
                 Customer customer = customers[i];

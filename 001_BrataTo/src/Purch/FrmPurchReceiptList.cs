@@ -115,6 +115,14 @@ namespace BrataTo.Purch
         private void LoadGridEvents()
         {
             this.dgvEntityList.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.dgvEntityList_CellChange);
+            this.dgvEntityList.DoubleClickRow += new DoubleClickRowEventHandler(this.dgvEntityList_DoubleClickRow);
+        }
+
+        // A double-clicked receipt opens in the posted receipt card.
+        private void dgvEntityList_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
+        {
+            if (this.CurrentEntity != null)
+                FormMngt.ShowChildForm(new FrmPurchReceiptCard(this.CurrentEntity), true);
         }
 
         private void dgvEntityList_CellChange(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)

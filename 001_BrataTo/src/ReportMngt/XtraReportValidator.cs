@@ -378,7 +378,7 @@ namespace BrataTo.ReportMngt
                     component.Dispose();
                 }
 
-                CloseHandle(handle);
+                if (handle != IntPtr.Zero) CloseHandle(handle);
                 handle = IntPtr.Zero;
 
                 _allowedFonts = null;

@@ -140,6 +140,7 @@ namespace BrataTo.Sales
             ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).BeginInit();
             this.SuspendLayout();
+            this.entityBindingSource.DataSource = typeof(BrataTo.Services.CustomerHistoryImportLine);
             this.lblInstructions.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.lblInstructions.Location = new System.Drawing.Point(12, 12);
             this.lblInstructions.Name = "lblInstructions";

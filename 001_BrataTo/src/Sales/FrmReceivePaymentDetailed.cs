@@ -41,6 +41,7 @@ namespace BrataTo.Sales
         {
             Text = "Receive Payment";
             applicationsBindingSource = new BindingSource(components);
+            applicationsBindingSource.DataSource = typeof(PaymentApplicationLine);
             dgvApplications = new UltraGrid();
             dgvApplications.Name = "dgvApplications";
             dgvApplications.Location = new System.Drawing.Point(12, 180);
@@ -51,7 +52,6 @@ namespace BrataTo.Sales
             ClientSize = new System.Drawing.Size(584, 425);
             btnOK.Location = new System.Drawing.Point(416, 390);
             btnCancel.Location = new System.Drawing.Point(497, 390);
-            applicationsBindingSource.DataSource = Lines;
         }
 
         private List<PaymentApplicationLine> _lines;
@@ -71,6 +71,7 @@ namespace BrataTo.Sales
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            applicationsBindingSource.DataSource = Lines;
             tbxAmount.ValueChanged += (sender, args) => FillAmountsToApply();
         }
 
@@ -85,7 +86,7 @@ namespace BrataTo.Sales
                 line.AmountToApply = Math.Max(0, Math.Min(left, line.RemainingAmount));
                 left -= line.AmountToApply;
             }
-            applicationsBindingSource.ResetBindings(false);
+            dgvApplications.Rows.Refresh(RefreshRow.RefreshDisplay);
         }
 
         /// <summary>

@@ -151,6 +151,7 @@ namespace BrataTo.Sales
             ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).BeginInit();
             this.SuspendLayout();
+            this.entityBindingSource.DataSource = typeof(BrataTo.Services.TopCustomer);
             this.dgvEntityList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.dgvEntityList.DataSource = this.entityBindingSource;
             this.dgvEntityList.Location = new System.Drawing.Point(12, 72);

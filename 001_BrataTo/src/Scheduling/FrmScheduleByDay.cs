@@ -644,7 +644,7 @@ namespace BrataTo.Scheduling
             {
                 cmeScheduleBy.Items.Add((byte)item, ScheduleWorkUnit.ReturnScheduleTypeEnumAsString(item));
             }
-            cmeScheduleBy.Value = (byte)ScheduleWorkUnit.ScheduleTypeEnum.Job;
+            cmeScheduleBy.Value = (byte)ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder;
         }
 
         private void PopulateCmeExcludeScheduled()
@@ -655,7 +655,7 @@ namespace BrataTo.Scheduling
                 // Value to that enum.
                 cmeExcludeScheduled.Items.Add(item, ScheduleWorkUnit.ReturnExcludeScheduledEnumAsString(item));
             }
-            cmeExcludeScheduled.Value = ScheduleWorkUnit.ExcludeScheduledEnum.ExcludeNone;
+            cmeExcludeScheduled.Value = ScheduleWorkUnit.ExcludeScheduledEnum.None;
         }
 
         private void PopulateCmeUnitNavigationStyle()
@@ -678,7 +678,7 @@ namespace BrataTo.Scheduling
                 // enum.
                 cmeShowAvailable.Items.Add(item, ScheduleWorkUnit.ReturnIncludeAvailableEnumAsString(item));
             }
-            cmeShowAvailable.Value = ScheduleWorkUnit.IncludeAvailableEnum.IncludeAvailableAndScheduled;
+            cmeShowAvailable.Value = ScheduleWorkUnit.IncludeAvailableEnum.All;
         }
 
         private void LoadFormEvents()

@@ -92,11 +92,13 @@ namespace BrataTo.Services
         /// Posts the invoice of a sales order or a direct sale, in one transaction: a posted sales invoice
         /// (header from the job, next invoice number, due date from the terms) with a line for each job
         /// item and design line with a quantity to invoice (a direct sale invoices everything not yet
-        /// invoiced), their item/design links, the customer ledger entry of the total, and the stock taken
+        /// invoiced), their item/design links, the job's prepayments applied to it (as invoice payments), the customer ledger
+        /// entry of the total (open for what the prepayments leave), and the stock taken
         /// out of inventory for stock items. The job lines' invoiced quantities go up by what was invoiced
-        /// and their quantities to invoice back to 0; a sales order's invoiced stock items get a despatch to do
+        /// and their quantities to invoice back to 0 (their stock reservations are cut back to what is still
+        /// outstanding); a sales order's invoiced stock items get a despatch to do
         /// (PickupHeaderService.CreateForInvoice). A direct sale that is then wholly invoiced is deleted
-        /// with its lines (wasJobRemovedFromDatabase). invoiceId is the posted invoice's id. Returns the
+        /// with its lines and their order reservations; its prepayments stay (wasJobRemovedFromDatabase). invoiceId is the posted invoice's id. Returns the
         /// reason when nothing was posted (null when it was).
         /// </summary>
         public virtual string PostInvoice(Job job, out bool wasJobRemovedFromDatabase, out int? invoiceId)
@@ -213,15 +215,46 @@ namespace BrataTo.Services
                 if (!directSale)
                     new PickupHeaderService().CreateForInvoice(tm, job, header);
 
+                // What the customer paid ahead on the job (its prepayments, e.g. at the till) is applied
+                // to the invoice, oldest first, as far as the invoice total goes.
+                decimal applied = 0;
+                TList<PrePayment> prepayments = DataRepository.PrePaymentProvider.GetByJobId(tm, job.Id);
+                prepayments.Sort((a, b) => a.Id.CompareTo(b.Id));
+                foreach (PrePayment prepayment in prepayments)
+                {
+                    decimal open = prepayment.Amount - prepayment.AmountApplied;
+                    decimal apply = Math.Min(open, totalIncTax - applied);
+                    if (apply <= 0) continue;
+                    PostedSalesInvPayment payment = new PostedSalesInvPayment();
+                    payment.PostedSalesInvHeaderId = header.Id;
+                    payment.Date = prepayment.PaymentDate ?? header.InvoiceDate;
+                    payment.EntryDateTime = DateTime.Now;
+                    payment.Amount = apply;
+                    payment.Prepayment = true;
+                    payment.FromPrepaymentId = prepayment.Id;
+                    payment.PaymentMethodId = prepayment.PaymentMethodId;
+                    payment.BankAccountId = prepayment.BankAccountId;
+                    payment.CustomerId = job.CustomerId;
+                    DataRepository.PostedSalesInvPaymentProvider.Insert(tm, payment);
+                    prepayment.AmountApplied += apply;
+                    DataRepository.PrePaymentProvider.Update(tm, prepayment);
+                    applied += apply;
+                }
+                if (applied != 0)
+                {
+                    header.PrePaymentAppliedAmount = applied;
+                    DataRepository.PostedSalesInvHeaderProvider.Update(tm, header);
+                }
+
                 CustLedgerEntry entry = new CustLedgerEntry();
                 entry.CustomerId = job.CustomerId.Value;
                 entry.TransactionTypeId = (byte)CustLedgerEntry.TransTypeEnum.Invoice;
                 entry.TransactionId = header.Id;
                 entry.Description = string.Format(MLText.Invoice_Blank, header.Number);
                 entry.Amount = totalIncTax;
-                entry.RemainingAmount = totalIncTax;
+                entry.RemainingAmount = totalIncTax - applied;
                 entry.Positive = totalIncTax >= 0;
-                entry.IsOpen = totalIncTax != 0;
+                entry.IsOpen = entry.RemainingAmount != 0;
                 entry.Date = header.InvoiceDate ?? DateTime.Today;
                 entry.DueDate = header.DueDate;
                 DataRepository.CustLedgerEntryProvider.Insert(tm, entry);
@@ -233,6 +266,23 @@ namespace BrataTo.Services
                     item.QtyToInvoice = 0;
                     item.BaseQtyToInvoice = 0;
                     DataRepository.JobItemProvider.Update(tm, item);
+                    // The stock now invoiced has left: the line keeps stock reservations only for what is
+                    // still outstanding on it (the newest reservations go first).
+                    decimal keep = Math.Max(0, item.BaseQtyOutstanding);
+                    TList<InventoryReservation> reservations = DataRepository.InventoryReservationProvider.GetByJobItemId(tm, item.Id);
+                    reservations.Sort((a, b) => a.Id.CompareTo(b.Id));
+                    foreach (InventoryReservation reservation in reservations)
+                    {
+                        if (keep >= reservation.BaseQty) { keep -= reservation.BaseQty; continue; }
+                        if (keep > 0)
+                        {
+                            reservation.BaseQty = keep;
+                            keep = 0;
+                            DataRepository.InventoryReservationProvider.Update(tm, reservation);
+                        }
+                        else
+                            DataRepository.InventoryReservationProvider.Delete(tm, reservation);
+                    }
                 }
                 foreach (JobDec dec in decsToInvoice)
                 {
@@ -244,8 +294,17 @@ namespace BrataTo.Services
                 if (directSale && !HasUninvoicedLines(items, decs))
                 {
                     foreach (JobItemDec link in links) DataRepository.JobItemDecProvider.Delete(tm, link);
+                    foreach (JobItem item in items)
+                        foreach (OrderReservation reservation in DataRepository.OrderReservationProvider.GetByJobItemId(tm, item.Id))
+                            DataRepository.OrderReservationProvider.Delete(tm, reservation);
                     foreach (JobItem item in items) DataRepository.JobItemProvider.Delete(tm, item);
                     foreach (JobDec dec in decs) DataRepository.JobDecProvider.Delete(tm, dec);
+                    // The sale's payments stay as the customer's (applied ones as the invoice's payments).
+                    foreach (PrePayment prepayment in prepayments)
+                    {
+                        prepayment.JobId = null;
+                        DataRepository.PrePaymentProvider.Update(tm, prepayment);
+                    }
                     DataRepository.JobProvider.Delete(tm, job);
                     wasJobRemovedFromDatabase = true;
                 }

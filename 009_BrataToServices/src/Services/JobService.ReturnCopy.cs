@@ -20,7 +20,9 @@ namespace BrataTo.Services
         public virtual string CopyJobToReturn(Job returnJob, Job source, TList<JobItem> returnItems, TList<JobDec> returnDecs)
         {
             if (returnJob == null || returnJob.IsNew || source == null)
-                return MLMsg.NothingToInvoice;
+                return MLMsg.NothingToReturn;
+            if (returnJob.Type != (int)Job.JobType.CreditNote)
+                return MLMsg.CopyFunctionalityOnlyValidForReturns;
             List<JobItem> newItems = new List<JobItem>();
             List<JobDec> newDecs = new List<JobDec>();
             Dictionary<int, JobItem> itemBySource = new Dictionary<int, JobItem>();
@@ -57,7 +59,9 @@ namespace BrataTo.Services
         public virtual string CopyJobHistoryToReturn(Job returnJob, JobHistory source, TList<JobItem> returnItems, TList<JobDec> returnDecs)
         {
             if (returnJob == null || returnJob.IsNew || source == null)
-                return MLMsg.NothingToInvoice;
+                return MLMsg.NothingToReturn;
+            if (returnJob.Type != (int)Job.JobType.CreditNote)
+                return MLMsg.CopyFunctionalityOnlyValidForReturns;
             List<JobItem> newItems = new List<JobItem>();
             List<JobDec> newDecs = new List<JobDec>();
             Dictionary<int, JobItem> itemBySource = new Dictionary<int, JobItem>();
@@ -163,7 +167,7 @@ namespace BrataTo.Services
             Dictionary<int, JobDec> decBySource, List<KeyValuePair<int, int>> links, TList<JobItem> returnItems, TList<JobDec> returnDecs)
         {
             if (newItems.Count == 0 && newDecs.Count == 0)
-                return MLMsg.NothingToInvoice;
+                return MLMsg.NothingToReturn;
             bool own = !ConnectionScope.Current.HasTransaction;
             TransactionManager tm = ConnectionScope.ValidateOrCreateTransaction();
             try

@@ -6,14 +6,21 @@ namespace BrataTo.Services
     public partial class MultiWebsiteSetupService
     {
         /// <summary>
-        /// Adds a website with the default values (a Magento site), saved, for the website list to show;
+        /// Adds a website with the default values (a Magento site) under a name not yet used, saved, for the website list to show;
         /// the user names it and picks its type in the list.
         /// </summary>
         public virtual MultiWebsiteSetup AddNew()
         {
             MultiWebsiteSetup website = InitialiseValues(new MultiWebsiteSetup());
             if (string.IsNullOrEmpty(website.Name))
-                website.Name = "New Website";
+            {
+                // Website names are unique (UX_MultiWebsiteSetup_Name): "New Website", then "New Website 2", ...
+                System.Collections.Generic.HashSet<string> names = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                foreach (MultiWebsiteSetup existing in GetAll()) names.Add(existing.Name ?? "");
+                string name = "New Website";
+                for (int n = 2; names.Contains(name); n++) name = "New Website " + n;
+                website.Name = name;
+            }
             return Save(website);
         }
 

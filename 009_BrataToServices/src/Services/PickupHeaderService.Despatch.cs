@@ -156,10 +156,10 @@ namespace BrataTo.Services
         public virtual string PostPickup(PickupHeader header, TList<PickupLine> lines, ref bool removeFromList)
         {
             _postedSalesInvPaymentList = new List<PostedSalesInvPayment>();
-            if (header == null || lines == null) return MLMsg.NothingToInvoice;
+            if (header == null || lines == null) return MLMsg.NothingToDespatch;
             TList<PickupLine> toPost = lines.FindAll(l => l.QtyToPickUp != 0);
             bool pay = header.PaymentAmount.HasValue && header.PaymentAmount.Value != 0 && header.PaymentMethodId.HasValue && header.InvoiceId.HasValue;
-            if (toPost.Count == 0 && !pay) return MLMsg.NothingToInvoice;
+            if (toPost.Count == 0 && !pay) return MLMsg.NothingToDespatch;
 
             bool own = !ConnectionScope.Current.HasTransaction;
             TransactionManager tm = ConnectionScope.ValidateOrCreateTransaction();

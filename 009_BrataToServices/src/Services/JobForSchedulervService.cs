@@ -1,0 +1,19 @@
+// Made in the form of /work/tools/gen_services.py's services (by helper web, for the scheduler's data).
+using System;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    /// <summary>
+    /// The component layer over DataRepository.JobForSchedulervProvider.
+    /// </summary>
+    public partial class JobForSchedulervService : ServiceViewBase<JobForSchedulerv>
+    {
+        protected override EntityViewProviderBase<JobForSchedulerv> ViewProvider
+        {
+            get { return DataRepository.JobForSchedulervProvider; }
+        }
+    }
+}

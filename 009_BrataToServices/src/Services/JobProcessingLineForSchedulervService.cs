@@ -1,0 +1,19 @@
+// Made in the form of /work/tools/gen_services.py's services (by helper web, for the scheduler's data).
+using System;
+using BrataTo.Data;
+using BrataTo.Data.Bases;
+using BrataTo.Entities;
+
+namespace BrataTo.Services
+{
+    /// <summary>
+    /// The component layer over DataRepository.JobProcessingLineForSchedulervProvider.
+    /// </summary>
+    public partial class JobProcessingLineForSchedulervService : ServiceViewBase<JobProcessingLineForSchedulerv>
+    {
+        protected override EntityViewProviderBase<JobProcessingLineForSchedulerv> ViewProvider
+        {
+            get { return DataRepository.JobProcessingLineForSchedulervProvider; }
+        }
+    }
+}

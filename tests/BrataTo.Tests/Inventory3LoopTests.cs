@@ -1,0 +1,118 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
+using BrataTo.Inventory;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Inventory and pricing jobs that landed with the start loop (JOBS.md I4 standard items, I11 item price query):
+	// their screens read Program or need a screen that does.
+	public class Inventory3LoopTests
+	{
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		static T Private<T>(object form, string field)
+		{
+			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		static void Type(Control box, string text)
+		{
+			box.Text = text;
+			foreach (Binding binding in box.DataBindings)
+				binding.WriteValue();
+		}
+
+		// I4 customer standard items: "Add New" in the standard item list opens the card on a new standard item;
+		// the user types its description and price and presses OK; it is stored and listed.
+		[Fact]
+		public void StandardItemListAddsAStandardItemThroughItsCard()
+		{
+			string description = Unique("std-");
+			using (var list = new FrmStandardItemList())
+			{
+				list.Show();
+				Private<Infragistics.Win.Misc.UltraButton>(list, "btnAddNew").PerformClick();
+				Application.DoEvents();
+				FrmStandardItemCard card = Application.OpenForms.OfType<FrmStandardItemCard>().Single();
+				Type(Private<Control>(card, "tbxDescription"), description);
+				Type(Private<Control>(card, "tbxItemUnitPriceExTax"), "9.95");
+				card.SaveEntity();
+				card.Close();
+				Assert.Contains(list.EntityList, s => s.Description == description && !s.IsNew);
+				list.Close();
+			}
+			StandardItem saved = new StandardItemService().GetAll().Single(s => s.Description == description);
+			Assert.Equal(9.95m, saved.UnitPriceExTax);
+			Assert.Null(saved.CustomerId);
+		}
+
+		// I11 item price query: a line for an item with a price break from 10 at 3.00 (unit price 5.00) asks for 12;
+		// the line shows the break's price, the line amount and the stock on hand.
+		[Fact]
+		public void ItemPriceQueryShowsThePriceBreakForTheQuantity()
+		{
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("pq-item-"), BrandItemCode = Unique("P"), UnitPrice = 5m }));
+			var breaks = new ItemPriceBreakService();
+			breaks.Save(breaks.InitialiseValues(new ItemPriceBreak { ItemId = item.Id, Quantity = 10m, UnitPrice = 3m }));
+			items.AdjustInventoryLevel(item.Id, 20m, DateTime.Today, null, null);
+			using (var frm = new FrmItemPriceQuery())
+			{
+				frm.Show();
+				frm.QueryList.Clear();
+				UltraGrid grid = Private<UltraGrid>(frm, "dgvQuery");
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["BaseQty"].Value = 12m;
+				row.Cells["ItemID"].Value = item.Id;
+				ItemPriceQuery line = frm.QueryList.Single();
+				Assert.Equal(3m, line.UnitPrice);
+				Assert.Equal(Item.UnitPriceFromMethod.PriceBreak, line.UnitPriceFrom);
+				Assert.Equal(36m, line.LineAmount);
+				Assert.Equal(20m, line.BaseInventoryLevel);
+				frm.Close();
+			}
+			// The lines are kept for the session (Program.ItemPriceQueryList): a window opened again shows them.
+			using (var again = new FrmItemPriceQuery())
+			{
+				again.Show();
+				Assert.Equal(item.Id, again.QueryList.Single().ItemID);
+				again.Close();
+			}
+		}
+
+		// The item's ledger (FrmItemLedgerList, opened for one item): the item's entries are loaded in the background
+		// and listed, and only that item's.
+		[Fact]
+		public void ItemLedgerListListsTheItemsEntries()
+		{
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("led-item-"), BrandItemCode = Unique("L") }));
+			items.PostItemLedgerEntry(item.Id, null, null, 8m, DateTime.Today.AddDays(-1), ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, null, null, -3m, DateTime.Today, ItemLedger.DocTypeEnum.None, 0, null);
+			using (var frm = new FrmItemLedgerList(item))
+			{
+				frm.Show();
+				var worker = Private<BackgroundWorker>(frm, "bgwEntityLoad");
+				DateTime until = DateTime.Now.AddSeconds(20);
+				do { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+				while ((worker.IsBusy || frm.EntityBindingSource.Count < 2) && DateTime.Now < until);
+				var entries = frm.EntityBindingSource.Cast<ItemLedger>().ToList();
+				Assert.Equal(2, entries.Count);
+				Assert.All(entries, l => Assert.Equal(item.Id, l.ItemId));
+				Assert.Equal(5m, entries.Sum(l => l.OriginalQty));
+				frm.Close();
+			}
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Inventory;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Item maintenance (JOBS.md I1, helper "items"): the item management screen FrmItemMngt, which lands with
+	// the start loop (the dashboard's Items button and the "Item Management" tool open it). Move to
+	// tests/BrataTo.Tests/ once Program and the FrmItemMngt files are in the real build.
+	public class ItemMngtTests
+	{
+		static T Field<T>(object form, string name) where T : class
+		{
+			return (T)typeof(FrmItemMngt).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+		}
+
+		static Brand NewBrand()
+		{
+			var brands = new BrandService();
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 4);
+			return brands.Save(brands.InitialiseValues(new Brand { Name = "im-brand-" + tag, Code = "B" + tag }));
+		}
+
+		// The brand combo picked: the screen loads the brand's items page by page in the background.
+		static void PickBrand(FrmItemMngt form, int? brandId)
+		{
+			Field<UltraCombo>(form, "cmbBrand").Value = brandId;
+			var loader = Field<BackgroundWorker>(form, "bgwLoadData");
+			for (int i = 0; i < 500 && (i < 5 || loader.IsBusy); i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			Application.DoEvents();
+		}
+
+		// The user picks a brand, adds a row in the item grid, types the code and description and leaves the
+		// row (the grid saves it); the item is in the database and listed when the brand is loaded again.
+		[Fact]
+		public void ItemAddedInTheGridIsSavedAndListed()
+		{
+			Brand brand = NewBrand();
+			string code = "IM" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (var form = new FrmItemMngt())
+			{
+				form.Show();
+				Application.DoEvents();
+				PickBrand(form, brand.Id);
+				Assert.Equal(0, form.EntityBindingSource.Count);
+
+				var item = (Item)form.EntityBindingSource.AddNew();
+				item.BrandId = brand.Id;
+				item.BrandItemCode = code;
+				item.Description = "Item management test item";
+				form.EntityBindingSource.EndEdit();
+				var grid = Field<UltraGrid>(form, "dgvEntityList");
+				foreach (UltraGridRow row in grid.Rows)
+					if (row.ListObject == item) grid.ActiveRow = row;
+				Assert.True(form.GridValidationmngt.SaveCurrentRow());
+
+				Item stored = new ItemService().GetById(item.Id);
+				Assert.NotNull(stored);
+				Assert.Equal(code, stored.BrandItemCode);
+				Assert.Equal(brand.Id, stored.BrandId);
+
+				PickBrand(form, null);
+				PickBrand(form, brand.Id);
+				Assert.Equal(1, form.EntityBindingSource.Count);
+				Assert.Equal(code, ((Item)form.EntityBindingSource[0]).BrandItemCode);
+			}
+		}
+
+		// The screen lists items by brand: it refuses to open a non-stock item or an item without a brand
+		// (OpenSpecificItem gives false and leaves the brand filter as it was), and opens a brand's stock item.
+		[Fact]
+		public void NonStockItemOrItemWithoutBrandIsNotOpened()
+		{
+			Brand brand = NewBrand();
+			var items = new ItemService();
+			Item stockItem = items.Save(items.InitialiseValues(new Item { BrandId = brand.Id, BrandItemCode = "IMS" + Guid.NewGuid().ToString("N").Substring(0, 6), Description = "stock" }));
+			Item nonStock = items.Save(items.InitialiseValues(new Item { BrandId = brand.Id, NonstockItem = true, BrandItemCode = "IMN" + Guid.NewGuid().ToString("N").Substring(0, 6), Description = "non-stock" }));
+			using (var form = new FrmItemMngt())
+			{
+				form.Show();
+				Application.DoEvents();
+				var cmbBrand = Field<UltraCombo>(form, "cmbBrand");
+
+				Assert.False(form.OpenSpecificItem(nonStock.Id));
+				Assert.False(form.OpenSpecificItem(new Item { Description = "no brand" }));
+				Assert.Null(cmbBrand.Value);
+
+				Assert.True(form.OpenSpecificItem(stockItem.Id));
+				Assert.Equal(brand.Id, Convert.ToInt32(cmbBrand.Value));
+			}
+		}
+	}
+}
