@@ -28,13 +28,6 @@ namespace BrataTo
     public partial class FrmMain
     {
         /// <summary>
-        /// The menu's dispatcher is ButtonPressed in FrmMain.2.cs, which creates every screen of the menu; it joins
-        /// the build when all those screens are in (README, files left out). Until then this declaration stands in
-        /// its place: the menu shows and a press of an entry waits. Delete it when FrmMain.2.cs is in the build.
-        /// </summary>
-        partial void ButtonPressed(string buttonKey);
-
-        /// <summary>
         /// Key of the main menu bar toolbar (FrmMain.Designer.cs).
         /// </summary>
         private const string constToolbarMainMenuBar = "MainMenuBar";

@@ -30,7 +30,12 @@ namespace BrataTo.Entities
 			IleRemainingAmountFixed,
 			CostImportReplaceExistingBarcodes,
 			BrataToOnlineBaseUrl,
-			CostImportReplacesExistingImages
+			CostImportReplacesExistingImages,
+			// The logins the online service's admin screens (online users, vendor brands, versions) use.
+			CentralServersA,
+			CentralServersB,
+			ItemCostMngtUsername,
+			ItemCostMngtPassword
 		}	
 	
 		// <summary>

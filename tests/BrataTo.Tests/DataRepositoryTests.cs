@@ -21,11 +21,12 @@ namespace BrataTo.Tests
 		{
 			Assert.Equal("SqlNetTiersProvider", DataRepository.NetTiersSection.DefaultProvider);
 
-			NetTiersProvider provider = DataRepository.Provider;
+			// (The main window replaces the current provider with one on the chosen connection, so this looks at the
+			// provider the configuration loaded.)
+			NetTiersProvider provider = DataRepository.Providers["SqlNetTiersProvider"];
 
 			Assert.IsType<SqlNetTiersProvider>(provider);
 			Assert.Equal("SqlNetTiersProvider", provider.Name);
-			Assert.Same(provider, DataRepository.Providers["SqlNetTiersProvider"]);
 		}
 
 		[Fact]

@@ -34,7 +34,7 @@ namespace BrataTo.Tests
             uiThread.Start();
 
             FrmMain mainForm = null;
-            bool shown = false, connected = false, dashboardOpen = false;
+            bool shown = false, connected = false, dashboardOpen = false, customerListOpen = false;
             string[] toolKeys = new string[0];
             try
             {
@@ -54,6 +54,17 @@ namespace BrataTo.Tests
                         toolKeys = toolbars.Tools.Cast<ToolBase>().Select(tool => tool.Key).ToArray();
                     });
                 }
+                // A menu entry: "Customer List" goes through ButtonPressed and opens customer management in the window.
+                if (dashboardOpen)
+                    mainForm.Invoke((MethodInvoker)delegate
+                    {
+                        var toolbars = (UltraToolbarsManager)typeof(FrmMain)
+                            .GetField("ultraToolbarsManager1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mainForm);
+                        toolbars.Tools["Customer List"].PerformClick();
+                        Form customers = mainForm.MdiChildren.FirstOrDefault(child => child is BrataTo.Sales.FrmCustomerMngt);
+                        customerListOpen = customers != null;
+                        if (customers != null) customers.Close();
+                    });
             }
             finally
             {
@@ -61,6 +72,8 @@ namespace BrataTo.Tests
                     mainForm.Invoke((MethodInvoker)mainForm.Close);
             }
             bool mainReturned = uiThread.Join(TimeSpan.FromSeconds(60));
+            // The program's process would end here; the tests after this one open their screens without a main window.
+            program.GetField("_frmMain", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             bool settingsSaved = File.Exists(settingsFile) || File.Exists(Path.Combine(configHome, "BrataTo.config"));
             File.Delete(settingsFile);
 
@@ -68,12 +81,13 @@ namespace BrataTo.Tests
             Assert.True(shown);
             Assert.True(connected);
             Assert.True(dashboardOpen);
+            Assert.True(customerListOpen);
             Assert.True(toolKeys.Length >= 201);
             Assert.Contains("Company Setup", toolKeys);
             Assert.Contains("Customer List", toolKeys);
             Assert.Contains("Logout", toolKeys);
-            Assert.True(settingsSaved);
-            Assert.True(mainReturned);
+            Assert.True(settingsSaved, "settings saved");
+            Assert.True(mainReturned, "Main returned");
         }
     }
 }

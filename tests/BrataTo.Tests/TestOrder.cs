@@ -1,5 +1,35 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 // The screens share one WinForms message loop and the program's static state (settings, connection, open forms):
 // the test classes run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace System.Runtime.CompilerServices
+{
+	[AttributeUsage(AttributeTargets.Method, Inherited = false)]
+	sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace BrataTo.Tests
+{
+	// Windows a test left open (cards a screen opened itself) are closed when the test run ends, before the runtime
+	// finalises them: Mono's tool-strip text boxes, finalised after the window system is gone, end the run with an error.
+	static class OpenWindows
+	{
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void CloseAtEnd()
+		{
+			AppDomain.CurrentDomain.DomainUnload += delegate
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+				{
+					try { form.Dispose(); }
+					catch (Exception) { }
+				}
+			};
+		}
+	}
+}

@@ -13,6 +13,10 @@ namespace BrataTo.Tests
 		{
 			if (_started) return;
 			_started = true;
+			// A settings folder of the tests' own: the first run's settings, not the user's.
+			string configHome = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "BrataToTests-" + System.Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(configHome);
+			System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
 			AppSettings.LoadAppSettingsStatic();
 			using (var main = new FrmMain())
 				typeof(FrmMain).GetMethod("LoadAppSettings", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);

@@ -18,12 +18,21 @@ namespace BrataTo.Inventory
     public partial class FrmStandardItemList : CListForm
     {
         private StandardItemService _entityService;
+        private readonly Customer _customer;
 
         public FrmStandardItemList()
         {
             InitializeComponent();
             DGVEntityList = dgvEntityList;
             EntityName = MLRec.StandardItem;
+        }
+
+        /// <summary>
+        /// The customer list's "Standard Items": the standard items of that customer only.
+        /// </summary>
+        public FrmStandardItemList(Customer customer) : this()
+        {
+            _customer = customer;
         }
 
         private StandardItemService EntityService
@@ -63,7 +72,7 @@ namespace BrataTo.Inventory
         protected override void OnLoadData(EventArgs e)
         {
             base.OnLoadData(e);
-            TList<StandardItem> list = EntityService.GetAll();
+            TList<StandardItem> list = _customer == null ? EntityService.GetAll() : EntityService.GetByCustomerId(_customer.Id);
             EntityService.PopulateCalculatedFields(list);
             entityBindingSource.DataSource = list;
         }

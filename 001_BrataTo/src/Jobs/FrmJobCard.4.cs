@@ -489,10 +489,15 @@ namespace BrataTo.Jobs {
 				JItem.ItemId = itemBarcode.ItemId;
 				JItem.SizeId = itemBarcode.SizeId;
 				JItem.ColourId = itemBarcode.ColourId;
+				// Priced from its item as a line whose item is picked in the grid.
+				JobItemservice.PopulateSingleDetails(JItem);
+				JobItemservice.UpdateUnitCost(JItem);
+				JobItemservice.UpdateUnitPrice(JItem, true, false);
 			}
 			// This adds to the current quantity rather than replacing it. Scanning the same
 			// barcode twice on a line that starts at 0 gives a quantity of 2.
 			JItem.Quantity = JItem.Quantity + quantity;            
+			JobItemservice.UpdateLineAmounts(JItem);
             SaveJobItems();
             JobItemservice.PopulateForeignFields(JItem);
 
@@ -520,6 +525,7 @@ namespace BrataTo.Jobs {
 			// Unlike a scan, this sets the quantity outright; newTotalQty is the final total and
 			// is not added to the old one. If no line matches, nothing is changed.
 			JItem.Quantity = newTotalQty;
+			JobItemservice.UpdateLineAmounts(JItem);
             SaveJobItems();
             JobItemservice.PopulateForeignFields(JItem);
 		}

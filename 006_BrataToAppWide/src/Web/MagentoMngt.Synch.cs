@@ -228,7 +228,10 @@ namespace BrataTo.Services.App_Code.Web
                 if (order != null)
                 {
                     webSetup.LastWebOrderId = order.order_id;
-                    webSetupService.Save(webSetup);
+                    if (synchWebstore != null)
+                        SaveWebstoreLastOrderId(order.order_id);
+                    else
+                        webSetupService.Save(webSetup);
                 }
                 pos++;
                 Report(new MagentoUploadStatusArgs
@@ -302,6 +305,8 @@ namespace BrataTo.Services.App_Code.Web
         /// </summary>
         private void Report(MagentoUploadStatusArgs args)
         {
+            if (synchWebstore != null && args.UploadError != null)
+                LogWebstore(MultiWebSynchLog.LogTypeEnum.Error, args.UploadError.ActionTaken + " " + args.UploadError.Record + ": " + args.UploadError.ErrorMessage);
             MagentoUploadStatusHandler handler = MagentoUploadStatusChanged;
             if (handler != null && (handler(this, args) || args.Cancel))
                 stopRequested = true;

@@ -11,5 +11,9 @@ namespace BrataTo.Entities.App_Code
 		ImportDefAndValuesDeletingExistingData = 1, 
 		ImportValuesNotDef = 2, 
 		DoNotImportAnyCustomInfo = 3, 
+		// The names the item cost file import screen uses for the same choices.
+		LeaveExistingData = ImportDefAndValuesLeavingExistingData,
+		DeleteExistingData = ImportDefAndValuesDeletingExistingData,
+		DoNotUpdateStructure = ImportValuesNotDef,
 	} // end of enum CustomFieldDefAction
 }

@@ -13,7 +13,10 @@ namespace BrataTo.Entities.App_Code {
             /// The names differ but the structure matches.
             /// </summary>
             NamesDifferent_StructureFine,
-            StructureDifferent
+            StructureDifferent,
+            // The names the item cost file import screen uses for the same results.
+            CustomFieldNamesDifferent = NamesDifferent_StructureFine,
+            CustomFieldStructureDifferentNoAutoImport = StructureDifferent
         }
 
         public CustomFieldDefCheckResult() {

@@ -1,0 +1,224 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Jobs;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// The sales cards (JOBS.md S1 quote, S4 job, S5 direct sale, S9 job return): the one card class FrmJobCard
+	// opened as FrmQuoteCard / FrmJobCard / FrmPosCard / FrmSalesCreditCard, driven as the user does (a new
+	// record on opening, the customer chosen, lines entered, saved) and posted as the card's menu does,
+	// checked in the company database. Posting is called the way the card's PostPOS / PostReturn call it; the
+	// card itself then prints (a modal report prompt), which a test cannot answer.
+	public class JobCardTests
+	{
+		public JobCardTests()
+		{
+			TheProgram.Start();
+		}
+
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		static Customer NewCustomer()
+		{
+			var customers = new CustomerService();
+			return customers.Save(customers.InitialiseValues(new Customer { Name = Unique("jc-cust-") }));
+		}
+
+		// A stock item with qtyInStock units on the shelf.
+		static Item NewStockItem(decimal qtyInStock)
+		{
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("jc-item-"), BrandItemCode = Unique("JC"), UnitPrice = 20m }));
+			if (qtyInStock != 0m) items.AdjustInventoryLevel(item.Id, qtyInStock, DateTime.Today, null, null);
+			return item;
+		}
+
+		// An item line as the item grid leaves it once the user has picked the item and typed the quantity.
+		static JobItem Line(Job job, Item item, decimal qty)
+		{
+			JobItem line = new JobItemService().InitialiseValues(new JobItem());
+			line.JobId = job.Id;
+			line.JobType = job.Type;
+			line.ItemId = item.Id;
+			line.Description = item.Description;
+			line.Quantity = qty;
+			line.BaseQty = qty;
+			line.BaseQtyPerUom = 1;
+			line.UnitCost = 8m;
+			line.UnitPrice = line.UnitPriceExTax = line.UnitPriceIncTax = 20m;
+			line.LineAmount = line.LineAmountExTax = line.LineAmountIncTax = 20m * qty;
+			return line;
+		}
+
+		static object Call(object form, string method, params object[] args)
+		{
+			MethodInfo m = typeof(FrmJobCard).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+				.First(x => x.Name == method && x.GetParameters().Length == args.Length);
+			return m.Invoke(form, args);
+		}
+
+		// Opens the card (a new record of its type is added on load), picks the customer in its drop-down and saves.
+		static Job OpenNew(FrmJobCard frm, Customer customer)
+		{
+			Assert.Empty(MessageBoxes.Answer(() => frm.Show()));
+			Job job = frm.SelectedEntity;
+			Assert.True(job.IsNew);
+			// The customer drop-down is filled on a background worker; it shows once filled and the user
+			// picks the customer in it (its binding writes the pick into the record when the card saves).
+			var cmbCustomer = (UltraCombo)typeof(FrmJobCard).GetField("cmbCustomerId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+			for (int i = 0; i < 200 && cmbCustomer.DataSource == null; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+			cmbCustomer.Value = customer.Id;
+			Assert.True(frm.SaveEntity());
+			return job;
+		}
+
+		// S1: "Quote" opens FrmQuoteCard(false) on a new quote numbered after the last one; the user picks the
+		// customer, enters two item lines and saves: the quote and its lines are in the database.
+		[Fact]
+		public void QuoteCardSavesNewQuoteWithItsLines()
+		{
+			Customer customer = NewCustomer();
+			Item item = NewStockItem(0m);
+			int last = new JobService().GetByType((int)Job.JobType.Quote).Select(j => j.Number ?? 0).DefaultIfEmpty(0).Max();
+			using (var frm = new FrmQuoteCard(false))
+			{
+				Job quote = OpenNew(frm, customer);
+				Assert.Equal(last + 1, quote.Number);
+				frm.JobItemList.Add(Line(quote, item, 2m));
+				frm.JobItemList.Add(Line(quote, item, 5m));
+				Assert.True(frm.SaveEntity());
+				frm.Close();
+
+				Job saved = new JobService().GetById(quote.Id);
+				Assert.Equal((int)Job.JobType.Quote, saved.Type);
+				Assert.Equal(customer.Id, saved.CustomerId);
+				Assert.Equal(new[] { 2m, 5m }, BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(quote.Id).Select(l => l.Quantity).OrderBy(q => q).ToArray());
+			}
+		}
+
+		// S4: "Job Card" opens FrmJobCard(2) on a new sales order; the user enters a line, saves, reserves the
+		// line's stock and releases the job for ordering (the card's menu).
+		[Fact]
+		public void JobCardSavesOrderReservesStockAndReleasesIt()
+		{
+			Customer customer = NewCustomer();
+			Item item = NewStockItem(10m);
+			using (var frm = new FrmJobCard((int)Job.JobType.Job))
+			{
+				Job job = OpenNew(frm, customer);
+				Assert.Equal((int)Job.JobType.Job, job.Type);
+				frm.JobItemList.Add(Line(job, item, 4m));
+				Assert.True(frm.SaveEntity());
+
+				decimal reserved = frm.JobItemservice.AutoReserve(frm.JobItemList, false);
+				Assert.Equal(4m, reserved);
+				Assert.Empty(MessageBoxes.Answer(() => Call(frm, "ReleaseForOrder")));
+				frm.Close();
+
+				Assert.True(new JobService().GetById(job.Id).OkToOrder);
+				JobItem line = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id)[0];
+				new JobItemService().PopulateInventoryFields(line);
+				Assert.Equal(4m, line.QtyReservedFromInventory);
+				Assert.Equal(6m, line.QtyAvailable);
+			}
+		}
+
+		// S5: "Direct  Sales" opens FrmPosCard on a new sale; the user picks the customer and payment method and
+		// scans the item's barcode twice (one line of 2); the sale is posted as the till's Process and Print does:
+		// invoiced, paid in full with the payment method, taken off the open sales, stock out.
+		[Fact]
+		public void PosCardScansAndPostsPaidInvoice()
+		{
+			Customer customer = NewCustomer();
+			Item item = NewStockItem(10m);
+			string barcode = Unique("BC");
+			new ItemBarcodeService().UpdateOrCreateEntity(item.Id, null, null, barcode);
+			var methods = new PaymentMethodService();
+			PaymentMethod cash = methods.Save(methods.InitialiseValues(new PaymentMethod { Name = Unique("cash-") }));
+			using (var frm = new FrmPosCard())
+			{
+				Job sale = OpenNew(frm, customer);
+				Assert.Equal((int)Job.JobType.DirectSale, sale.Type);
+				((UltraCombo)typeof(FrmJobCard).GetField("cmbPosPaymentMethod", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Value = cash.Id;
+				Assert.Empty(MessageBoxes.Answer(() => { Call(frm, "ScanBarcode", barcode); Call(frm, "ScanBarcode", barcode); }));
+				Assert.Equal(2m, frm.JobItemList.Single().Quantity);
+				Assert.True(frm.SaveEntity());
+
+				bool removed;
+				int? invoiceId;
+				Assert.Null(frm.EntityService.PostPOSSale(sale, out removed, out invoiceId));
+				frm.Close();
+
+				Assert.True(removed);
+				Assert.Null(new JobService().GetById(sale.Id));
+				PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
+				Assert.Equal(sale.Number, invoice.JobNumber);
+				var payments = new PostedSalesInvPaymentService().GetAll().Where(p => p.PostedSalesInvHeaderId == invoice.Id).ToList();
+				Assert.Equal(cash.Id, payments.Single().PaymentMethodId);
+				Assert.Equal(new PostedSalesInvItemService().GetAll().Where(l => l.HeaderId == invoice.Id).Sum(l => l.LineAmountIncTax), payments.Single().Amount);
+				Assert.Equal(8m, new ItemService().GetQtyInStock(item.Id, null, null));
+			}
+		}
+
+		// S9: "Job Return" opens FrmSalesCreditCard(4) on a new return; the user enters the returned line and
+		// posts it ("Post"): a posted return, a credit on the customer's account, the stock back on the shelf.
+		[Fact]
+		public void SalesCreditCardPostsReturnCreditAndStock()
+		{
+			Customer customer = NewCustomer();
+			Item item = NewStockItem(5m);
+			using (var frm = new FrmSalesCreditCard((int)Job.JobType.CreditNote))
+			{
+				Job ret = OpenNew(frm, customer);
+				Assert.Equal((int)Job.JobType.CreditNote, ret.Type);
+				frm.JobItemList.Add(Line(ret, item, 1m));
+				Assert.True(frm.SaveEntity());
+
+				int? returnId;
+				Assert.Null(frm.EntityService.PostReturn(ret, frm.JobItemList, frm.JobDecList, out returnId));
+				frm.Close();
+
+				Assert.Equal(ret.Number, new PostedJobReturnHeaderService().GetById(returnId.Value).JobReturnNo);
+				Assert.Null(new JobService().GetById(ret.Id));
+				Assert.Equal(6m, new ItemService().GetQtyInStock(item.Id, null, null));
+				Assert.Equal(-20m, new JobService().PopulateCustBalance(new Job { CustomerId = customer.Id }).CustBalanceC);
+			}
+		}
+
+		// The checks the card's posting makes: an empty sale or return has nothing to post, and the return
+		// posting refuses a record that is not a return.
+		[Fact]
+		public void PostingRefusesEmptyDocumentsAndWrongTypes()
+		{
+			Customer customer = NewCustomer();
+			var jobs = new JobService();
+			Func<Job.JobType, Job> saved = type =>
+			{
+				var job = new Job { Type = (int)type };
+				jobs.InitialiseValuesWithType(job);
+				job.CustomerId = customer.Id;
+				return jobs.Save(job);
+			};
+			bool removed;
+			int? id;
+			Assert.Equal(BrataTo.ML.MLMsg.NothingToInvoice, jobs.PostPOSSale(saved(Job.JobType.DirectSale), out removed, out id));
+			Assert.Equal(BrataTo.ML.MLMsg.NothingToInvoice, jobs.PostReturn(saved(Job.JobType.CreditNote), null, null, out id));
+			Assert.NotNull(jobs.PostReturn(saved(Job.JobType.Job), null, null, out id));
+			Assert.Null(id);
+		}
+	}
+}
