@@ -109,6 +109,8 @@ namespace BrataTo
                 // Fetch GUI version from the client assembly.. 
                 var productVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location).ProductVersion;
                 GUILayerMngt.Instance.GuiVersion = productVersion;
+                // Records a service call changed reach the open windows.
+                GUILayerMngt.Instance.EntityUpdated += CForm.RaiseRecordModified;
 
 
                 // A failure to resize the status bar is logged with a call stack and then ignored,

@@ -7,10 +7,11 @@ using System.Windows.Forms;
 namespace BrataTo.Tests
 {
 	// Test helper: the code under test tells the user about a mistake in a modal message box. This answers
-	// every message box shown while the action runs (OK / the default button) and returns their texts.
+	// every message box shown while the action runs (OK / the default button) and returns their texts; with
+	// closeDialogs it also cancels any other modal window the action shows.
 	static class MessageBoxes
 	{
-		public static List<string> Answer(Action action)
+		public static List<string> Answer(Action action, bool closeDialogs = false)
 		{
 			var texts = new List<string>();
 			var timer = new Timer { Interval = 200 };
@@ -21,6 +22,12 @@ namespace BrataTo.Tests
 					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
 					box.Close();
 				}
+				if (closeDialogs)
+					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToArray())
+					{
+						texts.Add(dialog.GetType().Name);
+						dialog.DialogResult = DialogResult.Cancel;
+					}
 			};
 			timer.Start();
 			try { action(); }

@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinToolbars;
 
 namespace BrataTo.Tests
 {
@@ -20,6 +24,42 @@ namespace BrataTo.Tests
 			AppSettings.LoadAppSettingsStatic();
 			using (var main = new FrmMain())
 				typeof(FrmMain).GetMethod("LoadAppSettings", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+		}
+
+		static FrmMain _main;
+
+		// The main window, shown, as Program.Main leaves it for the screens it opens (Program.MainForm).
+		public static FrmMain MainWindow()
+		{
+			Start();
+			if (_main == null || _main.IsDisposed)
+			{
+				_main = new FrmMain();
+				typeof(FrmMain).Assembly.GetType("BrataTo.Program", true).GetField("_frmMain", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _main);
+				_main.Show();
+				Application.DoEvents();
+			}
+			return _main;
+		}
+
+		// A user's click on the main window's menu entry: ButtonPressed runs for the key. Message boxes shown meanwhile
+		// are answered (their texts go to boxes) and, with closeDialogs, modal dialogs are cancelled. Returns the windows
+		// the click opened.
+		public static List<Form> Press(string key, List<string> boxes = null, bool closeDialogs = false)
+		{
+			FrmMain main = MainWindow();
+			var toolbars = (UltraToolbarsManager)typeof(FrmMain).GetField("ultraToolbarsManager1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+			var before = Application.OpenForms.Cast<Form>().ToList();
+			List<string> texts = MessageBoxes.Answer(() => toolbars.Tools[key].PerformClick(), closeDialogs);
+			if (boxes != null) boxes.AddRange(texts);
+			Application.DoEvents();
+			return Application.OpenForms.Cast<Form>().Where(form => !before.Contains(form)).ToList();
+		}
+
+		// The screen of type T a menu entry opened.
+		public static T Press<T>(string key, List<string> boxes = null) where T : Form
+		{
+			return Press(key, boxes).OfType<T>().First();
 		}
 	}
 }
