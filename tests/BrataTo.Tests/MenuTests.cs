@@ -59,10 +59,14 @@ namespace BrataTo.Tests
 				{
 					failures.Add(key + ": " + (ex.InnerException ?? ex));
 				}
-				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main && !(f is FrmMainMenu)).ToArray())
+				// Closing a screen may ask too (e.g. to add a name typed into a list that lacks it): answered and cancelled.
+				MessageBoxes.Answer(() =>
 				{
-					try { form.Close(); } catch (Exception) { }
-				}
+					foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main && !(f is FrmMainMenu)).ToArray())
+					{
+						try { form.Close(); } catch (Exception) { }
+					}
+				}, true);
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
 			Application.CurrentCulture = culture;
