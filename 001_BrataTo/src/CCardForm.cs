@@ -166,7 +166,9 @@ namespace BrataTo
         {
             if (!this.DesignMode)
             {
-                if (_listBindingSource != null)
+                // A card that has put its record in its binding source itself keeps it.
+                bool ownRecord = entityBindingSource.DataSource != null && !(entityBindingSource.DataSource is Type);
+                if (_listBindingSource != null && !ownRecord)
                 {
                     entityBindingSource.DataSource = _listBindingSource.DataSource;
                     if (_passedEntity != null)
@@ -181,7 +183,7 @@ namespace BrataTo
                         entityBindingSource.Position = entityBindingSource.IndexOf(_listBindingSource.Current);
                     }
                 }
-                else if (_passedEntity != null && (entityBindingSource.DataSource == null || entityBindingSource.DataSource is Type))
+                else if (_passedEntity != null && !ownRecord)
                 {
                     entityBindingSource.DataSource = _passedEntity;
                 }

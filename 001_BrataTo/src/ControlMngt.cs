@@ -39,6 +39,9 @@ namespace BrataTo
             // The records' fields are CLR properties (nullable where optional), not DataRow columns: an
             // emptied control writes null back, not DBNull.
             binding.DataSourceNullValue = null;
+            // Mono's Binding does not convert a number into a nullable field of another number type (a
+            // combo's Int32 id into a long? field), which .NET's does: converted here.
+            binding.Parse += (s, e) => { Type type = System.Nullable.GetUnderlyingType(e.DesiredType); if (type != null && e.Value is IConvertible && !(e.Value is string) && !(e.Value is DBNull) && e.Value.GetType() != type) e.Value = Convert.ChangeType(e.Value, type); };
             control.DataBindings.Add(binding);
             return binding;
         }

@@ -76,7 +76,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void AboutShowsTheVersionAndTheDatabase()
 		{
-			using (var form = new FrmAboutBrataTo())
+			using (var form = TheProgram.Press<FrmAboutBrataTo>("About"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -93,7 +93,7 @@ namespace BrataTo.Tests
 			var sessions = new UserInfoService();
 			string login = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			UserInfo session = sessions.RegisterSession(login);
-			using (var form = new FrmUserInfoList())
+			using (var form = TheProgram.Press<FrmUserInfoList>("Current Users"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -118,7 +118,7 @@ namespace BrataTo.Tests
 			sessions.RegisterSession(login);
 			try
 			{
-				using (var form = new FrmRunQuery())
+				using (var form = TheProgram.Press<FrmRunQuery>("Execute SQL Query"))
 				{
 					// Not shown (its opening warning is modal): the result grid gets its window here.
 					Assert.NotEqual(IntPtr.Zero, Field<Control>(form, "dgvResult").Handle);
@@ -147,7 +147,7 @@ namespace BrataTo.Tests
 		{
 			foreach (var paperSize in new[] { ReportSetup.PaperSizeEnum.Letter, ReportSetup.PaperSizeEnum.A4 })
 			{
-				using (var form = new FrmReportDefaults())
+				using (var form = TheProgram.Press<FrmReportDefaults>("Report Defaults"))
 				{
 					form.Show();
 					Application.DoEvents();
@@ -171,7 +171,7 @@ namespace BrataTo.Tests
 		public void AnEmailTextIsKeptForADocumentKind()
 		{
 			string subject = "Your purchase order " + Guid.NewGuid().ToString("N").Substring(0, 6);
-			using (var form = new FrmEmailReportSettings())
+			using (var form = TheProgram.Press<FrmEmailReportSettings>("Email Settings"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -204,7 +204,7 @@ namespace BrataTo.Tests
 			var categories = new ItemCategoryService();
 			categories.Save(new ItemCategory { Name = name });
 			categories.Save(new ItemCategory { Name = name.ToUpperInvariant() + " " });
-			using (var form = new FrmMiscAdmin())
+			using (var form = TheProgram.Press<FrmMiscAdmin>("Extra Admin Stuff"))
 			{
 				Assert.True((int)Call(form, "FixDuplicateItemDimensions") >= 1);
 			}
@@ -217,7 +217,7 @@ namespace BrataTo.Tests
 		{
 			AppSettings.LoadAppSettingsStatic();
 			string name = "Receipt " + Guid.NewGuid().ToString("N").Substring(0, 6);
-			using (var form = new FrmPosPrinterSetup())
+			using (var form = TheProgram.Press<FrmPosPrinterSetup>("POS Printers"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -252,13 +252,15 @@ namespace BrataTo.Tests
 			}
 			long id = new Random().Next(100000, 999999);
 			new ImageFileService().Save(new ImageFile { LinkTableName = "AdminTest", LinkTableId = id, Image = png, FileExtension = ".png", FilePath = "logo.png" });
+			new ImageFileService().Save(new ImageFile { LinkTableName = "AdminTest", LinkTableId = id + 1, Image = png, FileExtension = ".png", FilePath = "banner.png" });
 
-			using (var form = new FrmImageFileList())
+			using (var form = TheProgram.Press<FrmImageFileList>("Image File List"))
 			{
 				form.Show();
 				Application.DoEvents();
 				var listed = (TList<ImageFile>)form.EntityBindingSource.DataSource;
 				ImageFile row = listed.Single(f => f.LinkTableName == "AdminTest" && f.LinkTableId == id);
+				Assert.Single(listed, f => f.LinkTableName == "AdminTest" && f.LinkTableId == id + 1 && f.FilePath == "banner.png");
 				form.EntityBindingSource.Position = listed.IndexOf(row);
 				Application.DoEvents();
 				var picture = Field<PictureBox>(form, "pbxImage").Image;
@@ -273,7 +275,7 @@ namespace BrataTo.Tests
 		{
 			var brands = new BrandService();
 			Brand brand = brands.Save(brands.InitialiseValues(new Brand { Name = "map-" + Guid.NewGuid().ToString("N").Substring(0, 8), Code = "M" + new Random().Next(1000, 9999) }));
-			using (var form = new FrmItemCostImportNameMapping())
+			using (var form = TheProgram.Press<FrmItemCostImportNameMapping>("Import Mapping"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -283,8 +285,13 @@ namespace BrataTo.Tests
 				row.Cells["ImportValue"].Value = ">5XL<";
 				row.Cells["BrataToValue"].Value = "XXXXXL";
 				Assert.True(form.GridValidationmngt.SaveCurrentRow());
+				row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["ImportValue"].Value = "6XL";
+				row.Cells["BrataToValue"].Value = "XXXXXXL";
+				Assert.True(form.GridValidationmngt.SaveCurrentRow());
 			}
-			ImportMap saved = new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Size, brand.Id).Single();
+			ImportMap saved = new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Size, brand.Id).Single(m => m.BrataToValue == "XXXXXL");
+			Assert.Equal("XXXXXXL", new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Size, brand.Id).Single(m => m.ImportTrimmed == "6XL").BrataToValue);
 			Assert.Equal("5XL", saved.ImportTrimmed);
 			Assert.Equal("XXXXXL", saved.BrataToValue);
 			Assert.Empty(new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Colour, brand.Id));
@@ -300,7 +307,7 @@ namespace BrataTo.Tests
 			PosPrinterSetup narrow = setups.Save(new PosPrinterSetup { Name = "Narrow " + header, Width = 20, FontName = "Consolas", FontSize = 8 });
 			try
 			{
-				using (var form = new FrmTestPOSPrint())
+				using (var form = TheProgram.Press<FrmTestPOSPrint>("Pos Printing Test"))
 				{
 					form.Show();
 					Application.DoEvents();
@@ -324,7 +331,7 @@ namespace BrataTo.Tests
 		public void TheDatabaseWizardChecksTheNewConnection()
 		{
 			AppSettings.LoadAppSettingsStatic();
-			using (var form = new FrmDatabaseWizard())
+			using (var form = TheProgram.Press<FrmDatabaseWizard>("Database Wizard"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -356,7 +363,7 @@ namespace BrataTo.Tests
 			System.IO.File.WriteAllBytes(layoutFile, layout);
 			try
 			{
-				using (var form = new FrmCustomReportMngt())
+				using (var form = TheProgram.Press<FrmCustomReportMngt>("Custom Reports Setup"))
 				{
 					form.Show();
 					Application.DoEvents();

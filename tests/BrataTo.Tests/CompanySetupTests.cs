@@ -23,7 +23,7 @@ namespace BrataTo.Tests
 			string edited = "Blk3 Co " + Guid.NewGuid().ToString("N").Substring(0, 6);
 			try
 			{
-				using (var form = new FrmCompanySetup())
+				using (var form = TheProgram.Press<FrmCompanySetup>("Company Setup"))
 				{
 					form.Show();
 					Application.DoEvents();
@@ -31,6 +31,16 @@ namespace BrataTo.Tests
 					var tabs = Field<UltraTabControl>(form, "ultraTabControl1");
 					Assert.False(tabs.Tabs["Quickbooks"].Visible);
 					Assert.Equal("0", Field<Control>(form, "tbxMaxUserCount").Text);
+					// The licence tab shows no licensed feature; "Update Serial" gives its instructions and the licence stays as it is.
+					Assert.Equal(BrataTo.ML.MLText.None, Field<Control>(form, "tbxFeatures").Text);
+					var updateSerial = Field<Infragistics.Win.Misc.UltraButton>(form, "btnUpdateSerial");
+					Control page = updateSerial;
+					while (!(page is UltraTabPageControl)) page = page.Parent;
+					tabs.SelectedTab = ((UltraTabPageControl)page).Tab;
+					Application.DoEvents();
+					var boxes = MessageBoxes.Answer(() => updateSerial.PerformClick());
+					Assert.Equal(new[] { BrataTo.ML.MLMsg.UpdateSerial_Instructions }, boxes);
+					Assert.Equal(BrataTo.ML.MLText.None, Field<Control>(form, "tbxFeatures").Text);
 
 					// The user goes through the shown tabs, then back to the first one.
 					foreach (UltraTab tab in tabs.Tabs)

@@ -72,27 +72,27 @@ namespace BrataTo.Tests
 		[Fact]
 		public void IndustryListSavesTypedIndustries()
 		{
-			TypedIntoList<Industry>(() => new BrataTo.Sales.FrmIndustryList(), "Name", i => i.Name);
+			TypedIntoList<Industry>(() => TheProgram.Press<BrataTo.Sales.FrmIndustryList>("Industries"), "Name", i => i.Name);
 		}
 
 		[Fact]
 		public void CampaignTypeAndResultListsSaveTypedRows()
 		{
-			TypedIntoList<CampaignType>(() => new BrataTo.Marketing.FrmCampaignTypeList(), "Name", t => t.Name);
-			TypedIntoList<CampaignResult>(() => new BrataTo.Marketing.FrmCampaignResultList(), "Name", r => r.Name);
+			TypedIntoList<CampaignType>(() => TheProgram.Press<BrataTo.Marketing.FrmCampaignTypeList>("Campaign Types"), "Name", t => t.Name);
+			TypedIntoList<CampaignResult>(() => TheProgram.Press<BrataTo.Marketing.FrmCampaignResultList>("Campaign Results"), "Name", r => r.Name);
 		}
 
 		[Fact]
 		public void VendorListSavesTypedVendors()
 		{
-			TypedIntoList<Vendor>(() => new BrataTo.Purch.FrmVendorList(), "Name", v => v.Name);
+			TypedIntoList<Vendor>(() => TheProgram.Press<BrataTo.Purch.FrmVendorList>("mmVendors"), "Name", v => v.Name);
 		}
 
 		[Fact]
 		public void TaxCodeListSavesTypedCodesAndOpensTheCard()
 		{
-			TypedIntoList<TaxCode>(() => new BrataTo.Tax.FrmTaxCodeList(), "Code", t => t.Code, 5);
-			using (var frm = new BrataTo.Tax.FrmTaxCodeList())
+			TypedIntoList<TaxCode>(() => TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"), "Code", t => t.Code, 5);
+			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
 			{
 				frm.Show();
 				frm.OpenCard();
@@ -111,7 +111,7 @@ namespace BrataTo.Tests
 		public void ProspectListConvertsAProspectToACustomer()
 		{
 			string name = Unique("prospect-");
-			using (var frm = new BrataTo.Marketing.FrmProspectList())
+			using (var frm = TheProgram.Press<BrataTo.Marketing.FrmProspectList>("Prospects"))
 			{
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
@@ -138,7 +138,7 @@ namespace BrataTo.Tests
 		public void ProspectCardSavesANewProspect()
 		{
 			string name = Unique("card-prospect-");
-			using (var list = new BrataTo.Marketing.FrmProspectList())
+			using (var list = TheProgram.Press<BrataTo.Marketing.FrmProspectList>("Prospects"))
 			{
 				list.Show();
 				using (var card = new BrataTo.Marketing.FrmProspectCard(list.EntityBindingSource, list.DGVEntityList, true))
@@ -161,7 +161,7 @@ namespace BrataTo.Tests
 		public void BankAccountListShowsTheBalanceOfItsLedger()
 		{
 			string code = Unique("BA");
-			using (var frm = new BrataTo.Misc.FrmBankAccountList())
+			using (var frm = TheProgram.Press<BrataTo.Misc.FrmBankAccountList>("Bank Accounts"))
 			{
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
@@ -174,7 +174,7 @@ namespace BrataTo.Tests
 			var entries = new BankLedgerEntryService();
 			entries.Save(entries.InitialiseValues(new BankLedgerEntry { BankAccountId = account.Id, Amount = 250m, PostingDate = DateTime.Today, Description = "Deposit" }));
 			entries.Save(entries.InitialiseValues(new BankLedgerEntry { BankAccountId = account.Id, Amount = -75m, PostingDate = DateTime.Today, Description = "Cheque" }));
-			using (var frm = new BrataTo.Misc.FrmBankAccountList())
+			using (var frm = TheProgram.Press<BrataTo.Misc.FrmBankAccountList>("Bank Accounts"))
 			{
 				frm.Show();
 				Assert.Equal(175m, frm.EntityListF<BankAccount>().Single(a => a.Id == account.Id).BalanceC);
@@ -262,7 +262,7 @@ namespace BrataTo.Tests
 			BrataTo.Data.DataRepository.VendorPaymentProvider.Insert(earlier);
 			BrataTo.Data.DataRepository.VendorPaymentApplicationProvider.Insert(new VendorPaymentApplication { VendorPaymentId = earlier.Id, PurchaseInvoiceId = invoice.Id, Date = DateTime.Today, Amount = 40m });
 
-			using (var frm = new BrataTo.Purch.FrmPurchInvoicePaymentMngt())
+			using (var frm = TheProgram.Press<BrataTo.Purch.FrmPurchInvoicePaymentMngt>("Purchase Invoice Payment Mngt"))
 			{
 				frm.Show();
 				frm.VendorId = vendor.Id;
@@ -384,7 +384,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void PaymentMethodListSavesTypedMethods()
 		{
-			TypedIntoList<PaymentMethod>(() => new BrataTo.Sales.FrmPaymentMethodList(), "Name", m => m.Name);
+			TypedIntoList<PaymentMethod>(() => TheProgram.Press<BrataTo.Sales.FrmPaymentMethodList>("Payment Methods"), "Name", m => m.Name);
 		}
 
 		// U3 users: users typed into the user setup list (the app's own user name; the SQL login and access flags are
@@ -392,7 +392,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void UserSetupListSavesTypedUsers()
 		{
-			TypedIntoList<UserSetup>(() => new BrataTo.Users.FrmUserSetupList(), "BrataToUserName", u => u.BrataToUserName);
+			TypedIntoList<UserSetup>(() => TheProgram.Press<BrataTo.Users.FrmUserSetupList>("User Setup"), "BrataToUserName", u => u.BrataToUserName);
 		}
 
 		// U11 custom fields: the name typed for customer custom field 1 is saved with the company's custom field definition
@@ -405,7 +405,7 @@ namespace BrataTo.Tests
 			string name = Unique("Region-");
 			try
 			{
-				using (var frm = new BrataTo.Setup.FrmCustomFieldSetup())
+				using (var frm = TheProgram.Press<BrataTo.Setup.FrmCustomFieldSetup>("Custom Fields Setup"))
 				{
 					frm.Show();
 					Type(frm, "tbxCustField1Name", name);

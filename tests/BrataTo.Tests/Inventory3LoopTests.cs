@@ -38,23 +38,29 @@ namespace BrataTo.Tests
 		[Fact]
 		public void StandardItemListAddsAStandardItemThroughItsCard()
 		{
-			string description = Unique("std-");
-			using (var list = new FrmStandardItemList())
+			string description = Unique("std-"), other = Unique("std-");
+			using (var list = TheProgram.Press<FrmStandardItemList>("Standard Items Main Menu"))
 			{
 				list.Show();
-				Private<Infragistics.Win.Misc.UltraButton>(list, "btnAddNew").PerformClick();
-				Application.DoEvents();
-				FrmStandardItemCard card = Application.OpenForms.OfType<FrmStandardItemCard>().Single();
-				Type(Private<Control>(card, "tbxDescription"), description);
-				Type(Private<Control>(card, "tbxItemUnitPriceExTax"), "9.95");
-				card.SaveEntity();
-				card.Close();
+				foreach (var typed in new[] { Tuple.Create(description, "9.95"), Tuple.Create(other, "4") })
+				{
+					Private<Infragistics.Win.Misc.UltraButton>(list, "btnAddNew").PerformClick();
+					Application.DoEvents();
+					FrmStandardItemCard card = Application.OpenForms.OfType<FrmStandardItemCard>().Single();
+					Type(Private<Control>(card, "tbxDescription"), typed.Item1);
+					Type(Private<Control>(card, "tbxItemUnitPriceExTax"), typed.Item2);
+					card.SaveEntity();
+					card.Close();
+					card.Dispose();
+				}
 				Assert.Contains(list.EntityList, s => s.Description == description && !s.IsNew);
+				Assert.Contains(list.EntityList, s => s.Description == other && !s.IsNew);
 				list.Close();
 			}
 			StandardItem saved = new StandardItemService().GetAll().Single(s => s.Description == description);
 			Assert.Equal(9.95m, saved.UnitPriceExTax);
 			Assert.Null(saved.CustomerId);
+			Assert.Equal(4m, new StandardItemService().GetAll().Single(s => s.Description == other).UnitPriceExTax);
 		}
 
 		// I11 item price query: a line for an item with a price break from 10 at 3.00 (unit price 5.00) asks for 12;
@@ -67,7 +73,7 @@ namespace BrataTo.Tests
 			var breaks = new ItemPriceBreakService();
 			breaks.Save(breaks.InitialiseValues(new ItemPriceBreak { ItemId = item.Id, Quantity = 10m, UnitPrice = 3m }));
 			items.AdjustInventoryLevel(item.Id, 20m, DateTime.Today, null, null);
-			using (var frm = new FrmItemPriceQuery())
+			using (var frm = TheProgram.Press<FrmItemPriceQuery>("Item Price Query"))
 			{
 				frm.Show();
 				frm.QueryList.Clear();
@@ -80,13 +86,21 @@ namespace BrataTo.Tests
 				Assert.Equal(Item.UnitPriceFromMethod.PriceBreak, line.UnitPriceFrom);
 				Assert.Equal(36m, line.LineAmount);
 				Assert.Equal(20m, line.BaseInventoryLevel);
+				// A second line for 2, below the break: the item's own price.
+				row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["BaseQty"].Value = 2m;
+				row.Cells["ItemID"].Value = item.Id;
+				Assert.Equal(2, frm.QueryList.Count);
+				Assert.Equal(5m, frm.QueryList[1].UnitPrice);
+				Assert.Equal(10m, frm.QueryList[1].LineAmount);
 				frm.Close();
 			}
 			// The lines are kept for the session (Program.ItemPriceQueryList): a window opened again shows them.
-			using (var again = new FrmItemPriceQuery())
+			using (var again = TheProgram.Press<FrmItemPriceQuery>("Item Price Query QL"))
 			{
 				again.Show();
-				Assert.Equal(item.Id, again.QueryList.Single().ItemID);
+				Assert.Equal(2, again.QueryList.Count);
+				Assert.All(again.QueryList, l => Assert.Equal(item.Id, l.ItemID));
 				again.Close();
 			}
 		}

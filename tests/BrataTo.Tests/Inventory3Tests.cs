@@ -51,35 +51,43 @@ namespace BrataTo.Tests
 		[Fact]
 		public void BrandListSavesATypedBrand()
 		{
-			string name = Unique("brand-");
-			using (var frm = new FrmBrandList())
+			string name = Unique("brand-"), other = Unique("brand-");
+			using (var frm = TheProgram.Press<FrmBrandList>("mmBrands"))
 			{
 				frm.Show();
-				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-				row.Cells["Code"].Value = "Q" + name.Substring(6, 4);
-				row.Cells["Name"].Value = name;
-				row.Cells["SalesDiscountPercent"].Value = 7.5m;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				foreach (var typed in new[] { Tuple.Create(name, 7.5m), Tuple.Create(other, 2m) })
+				{
+					UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Code"].Value = "Q" + typed.Item1.Substring(6, 4);
+					row.Cells["Name"].Value = typed.Item1;
+					row.Cells["SalesDiscountPercent"].Value = typed.Item2;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
 				frm.Close();
 			}
 			Brand saved = new BrandService().GetAll().Single(b => b.Name == name);
 			Assert.Equal(7.5m, saved.SalesDiscountPercent);
+			Assert.Equal(2m, new BrandService().GetAll().Single(b => b.Name == other).SalesDiscountPercent);
 		}
 
 		// I8 item categories: a category typed into the list is saved when its row is left.
 		[Fact]
 		public void ItemCategoryListSavesATypedCategory()
 		{
-			string name = Unique("cat-");
-			using (var frm = new FrmItemCategoryList())
+			string name = Unique("cat-"), other = Unique("cat-");
+			using (var frm = TheProgram.Press<FrmItemCategoryList>("Item Categories"))
 			{
 				frm.Show();
-				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-				row.Cells["Name"].Value = name;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				foreach (string typed in new[] { name, other })
+				{
+					UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Name"].Value = typed;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
 				frm.Close();
 			}
 			Assert.Contains(new ItemCategoryService().GetAll(), c => c.Name == name && !c.Inactive);
+			Assert.Contains(new ItemCategoryService().GetAll(), c => c.Name == other && !c.Inactive);
 		}
 
 		// SC4 units (machines): a unit typed into the list with its hours on Monday is saved.
@@ -87,7 +95,7 @@ namespace BrataTo.Tests
 		public void UnitListSavesATypedUnit()
 		{
 			string name = Unique("unit-");
-			using (var frm = new FrmUnitList())
+			using (var frm = TheProgram.Press<FrmUnitList>("Units"))
 			{
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
@@ -107,18 +115,22 @@ namespace BrataTo.Tests
 		public void DefaultPriceBreaksAreStoredWithoutAnItem()
 		{
 			decimal quantity = new Random().Next(100000, 999999);
-			using (var frm = new FrmItemPriceBreakDefaults())
+			using (var frm = TheProgram.Press<FrmItemPriceBreakDefaults>("Default Item Price Breaks"))
 			{
 				frm.Show();
-				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-				row.Cells["Quantity"].Value = quantity;
-				row.Cells["UnitPrice"].Value = 2.5m;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				foreach (var typed in new[] { Tuple.Create(quantity, 2.5m), Tuple.Create(quantity + 0.5m, 2.25m) })
+				{
+					UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Quantity"].Value = typed.Item1;
+					row.Cells["UnitPrice"].Value = typed.Item2;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
 				frm.Close();
 			}
 			ItemPriceBreak saved = new ItemPriceBreakService().GetDefaults().Single(b => b.Quantity == quantity);
 			Assert.Null(saved.ItemId);
 			Assert.Equal(2.5m, saved.UnitPrice);
+			Assert.Equal(2.25m, new ItemPriceBreakService().GetDefaults().Single(b => b.Quantity == quantity + 0.5m).UnitPrice);
 		}
 
 		// I15 price groups: a group typed into the upper grid is saved; with it current, a bulk discount typed into
@@ -127,7 +139,7 @@ namespace BrataTo.Tests
 		public void PriceGroupListSavesAGroupAndItsBulkDiscount()
 		{
 			string name = Unique("pg-");
-			using (var frm = new FrmItemPriceGroupList())
+			using (var frm = TheProgram.Press<FrmItemPriceGroupList>("mmItem Price Groups"))
 			{
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
@@ -136,16 +148,19 @@ namespace BrataTo.Tests
 				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				UltraGrid bulk = Private<UltraGrid>(frm, "dgvBulkDiscount");
 				Assert.True(bulk.Enabled);
-				UltraGridRow discount = bulk.DisplayLayout.Bands[0].AddNew();
-				discount.Cells["Quantity"].Value = 12m;
-				discount.Cells["DiscountPercentage"].Value = 10m;
-				Assert.True(Private<GridValidationMngt>(frm, "bulkDiscountGridValidationMngt").SaveCurrentRow());
+				foreach (var typed in new[] { Tuple.Create(12m, 10m), Tuple.Create(48m, 15m) })
+				{
+					UltraGridRow discount = bulk.DisplayLayout.Bands[0].AddNew();
+					discount.Cells["Quantity"].Value = typed.Item1;
+					discount.Cells["DiscountPercentage"].Value = typed.Item2;
+					Assert.True(Private<GridValidationMngt>(frm, "bulkDiscountGridValidationMngt").SaveCurrentRow());
+				}
 				frm.Close();
 			}
 			ItemPriceGroup group = new ItemPriceGroupService().GetAll().Single(g => g.Name == name);
-			ItemPriceGroupBulkDiscount saved = new ItemPriceGroupBulkDiscountService().GetByItemPriceGroupId(group.Id).Single();
-			Assert.Equal(12m, saved.Quantity);
-			Assert.Equal(10m, saved.DiscountPercentage);
+			var saved = new ItemPriceGroupBulkDiscountService().GetByItemPriceGroupId(group.Id).OrderBy(d => d.Quantity).ToList();
+			Assert.Equal(new decimal?[] { 12m, 48m }, saved.Select(d => d.Quantity).ToArray());
+			Assert.Equal(new decimal?[] { 10m, 15m }, saved.Select(d => d.DiscountPercentage).ToArray());
 		}
 
 		// I3 non-stock items: "Add New" in the non-stock list opens the card on a new item; the user types it and
@@ -153,22 +168,27 @@ namespace BrataTo.Tests
 		[Fact]
 		public void NonStockItemCardAddsANonStockItem()
 		{
-			string description = Unique("freight-");
-			using (var list = new FrmNonStockItemList())
+			string description = Unique("freight-"), other = Unique("setup-");
+			using (var list = TheProgram.Press<FrmNonStockItemList>("Non-stock Item List"))
 			{
 				list.Show();
-				using (var card = new FrmNonStockItemCard(list.EntityBindingSource, true))
+				foreach (var typed in new[] { Tuple.Create(description, "12.50"), Tuple.Create(other, "30") })
 				{
-					card.Show();
-					SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxDescription"), description);
-					SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxUnitPrice"), "12.50");
-					Private<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+					typeof(FrmNonStockItemList).GetMethod("AddNew", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
+					using (var card = System.Windows.Forms.Application.OpenForms.OfType<FrmNonStockItemCard>().Single())
+					{
+						SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxDescription"), typed.Item1);
+						SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxUnitPrice"), typed.Item2);
+						Private<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+					}
 				}
 				Assert.Contains(list.EntityBindingSource.Cast<Item>(), i => i.Description == description);
+				Assert.Contains(list.EntityBindingSource.Cast<Item>(), i => i.Description == other);
 				list.Close();
 			}
 			Item saved = new ItemService().GetByNonstockItem(true).Single(i => i.Description == description);
 			Assert.Equal(12.50m, saved.UnitPrice);
+			Assert.Equal(30m, new ItemService().GetByNonstockItem(true).Single(i => i.Description == other).UnitPrice);
 		}
 
 		static void SalesTestsType(System.Windows.Forms.Control box, string text)
@@ -269,22 +289,26 @@ namespace BrataTo.Tests
 		{
 			Brand brand = NewBrand();
 			Item item = NewItem(brand, Unique("R"), out Sizet small, out Sizet large, out Colour red, inRange: true);
-			using (var frm = new FrmItemSizeRangeCostUpdateList())
+			Item other = NewItem(brand, Unique("R"), out Sizet otherSmall, out Sizet otherLarge, out Colour otherRed, inRange: true);
+			using (var frm = TheProgram.Press<FrmItemSizeRangeCostUpdateList>("Item Range Update"))
 			{
 				frm.Show();
 				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
 				frm.LoadLines();
-				ItemSizeRangeCostLine line = frm.EntityList.Single();
+				Assert.Equal(2, frm.EntityList.Count);
+				ItemSizeRangeCostLine line = frm.EntityList.Single(l => l.ItemId == item.Id);
 				Assert.Equal("S-L", line.RangeName);
 				Assert.Equal(2, line.SizeCount);
 				line.NewUnitCost = 4.25m;
-				Assert.Equal(2, frm.UpdateCosts());
+				frm.EntityList.Single(l => l.ItemId == other.Id).NewUnitCost = 6m;
+				Assert.Equal(4, frm.UpdateCosts());
 				frm.Close();
 			}
 			var items = new ItemService();
 			var costParam = new ItemCostCalcParam(ItemCostCalcParam.CostIsForEnum.StockCost);
 			Assert.Equal(4.25m, items.ReturnBestUnitCost(item.Id, false, null, small.Id, red.Id, 1m, costParam));
 			Assert.Equal(4.25m, items.ReturnBestUnitCost(item.Id, false, null, large.Id, red.Id, 1m, costParam));
+			Assert.Equal(6m, items.ReturnBestUnitCost(other.Id, false, null, otherLarge.Id, otherRed.Id, 1m, costParam));
 		}
 
 		// R13 top items: posted invoice lines of two items of a brand; the top one item by revenue is the one that
@@ -358,7 +382,7 @@ namespace BrataTo.Tests
 			Item stocked = NewItem(brand, Unique("I"), out Sizet small, out Sizet large, out Colour red);
 			NewItem(brand, Unique("J"), out Sizet s2, out Sizet l2, out Colour r2);
 			new ItemService().AdjustInventoryLevel(stocked.Id, 6m, DateTime.Today, large.Id, red.Id);
-			using (var frm = new FrmItemSearchCard())
+			using (var frm = TheProgram.Press<FrmItemSearchCard>("Item Search"))
 			{
 				frm.Show();
 				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;

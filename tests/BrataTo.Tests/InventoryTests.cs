@@ -87,23 +87,30 @@ namespace BrataTo.Tests
 		public void ProcessingAJournalLinePostsItToStock()
 		{
 			Item item = NewItem(out Sizet small, out Sizet large, out Colour red);
-			using (var form = new FrmInvJnl())
+			using (var form = TheProgram.Press<FrmInvJnl>("Item Journal"))
 			{
 				form.Show();
 				Application.DoEvents();
 				var lines = Control<BindingSource>(form, "jnlLineBindingSource");
-				var line = (JnlLine)lines.AddNew();
-				line.ItemID = item.Id;
-				line.SizeID = large.Id;
-				line.ColourID = red.Id;
-				line.Quantity = 7m;
-				lines.EndEdit();
-				lines.Position = lines.IndexOf(line);
-
-				Control<Button>(form, "btnProcessLine").PerformClick();
+				foreach (var typed in new[] { Tuple.Create(large, 7m), Tuple.Create(small, 2m) })
+				{
+					var line = (JnlLine)lines.AddNew();
+					line.ItemID = item.Id;
+					line.SizeID = typed.Item1.Id;
+					line.ColourID = red.Id;
+					line.Quantity = typed.Item2;
+					lines.EndEdit();
+				}
+				Assert.Equal(2, lines.Count);
+				for (int posted = 0; posted < 2; posted++)
+				{
+					lines.Position = 0;
+					Control<Button>(form, "btnProcessLine").PerformClick();
+				}
 				Assert.Equal(0, lines.Count);
 			}
 			Assert.Equal(7m, new ItemService().GetQtyInStock(item.Id, large.Id, red.Id));
+			Assert.Equal(2m, new ItemService().GetQtyInStock(item.Id, small.Id, red.Id));
 		}
 
 		// Stocktake (I6) with the Android scanner's TCP link: the stocktake card listens, a device on this machine sends a scan
@@ -155,7 +162,7 @@ namespace BrataTo.Tests
 			Assert.Equal(StocktakeHeader.StatusEnum.Complete, headers.Get(new StocktakeHeaderKey(header.Id)).Status);
 		}
 
-		static DeviceToMessage Scan(string barcode, int quantity)
+		internal static DeviceToMessage Scan(string barcode, int quantity)
 		{
 			var scan = new DeviceFromMessage { Type = DeviceFromMessage.Types.DMessageType.StocktakeBarcode, Stocktakebarcode = new StocktakeBarcode { Barcode = barcode, Quantity = quantity } };
 			Task<DeviceToMessage> device = Task.Run(() => SendFromDevice(FrmStocktakeCard.GetLocalIPAddress(), scan));

@@ -28,10 +28,10 @@ namespace BrataTo.Tests
 			Item item = items.Save(items.InitialiseValues(new Item { BrandItemCode = code, Description = "price item", UnitPrice = 12m }));
 			items.SpecificUnitCostChanged(item, null, null, null, null, 8m);
 			var breaks = new ItemPriceBreakService();
-			breaks.Save(breaks.InitialiseValues(new ItemPriceBreak { ItemId = item.Id, Quantity = 1m, UnitPrice = 12m }));
+			ItemPriceBreak one = breaks.Save(breaks.InitialiseValues(new ItemPriceBreak { ItemId = item.Id, Quantity = 1m, UnitPrice = 12m }));
 			ItemPriceBreak ten = breaks.Save(breaks.InitialiseValues(new ItemPriceBreak { ItemId = item.Id, Quantity = 10m, UnitPrice = 10m }));
 
-			using (var form = new FrmItemPriceMngt())
+			using (var form = TheProgram.Press<FrmItemPriceMngt>("Item Price Management"))
 			{
 				form.Show();
 				Application.DoEvents();
@@ -54,8 +54,13 @@ namespace BrataTo.Tests
 					if (row.ListObject == shown) grid.ActiveRow = row;
 				grid.ActiveRow.Cells["UnitPrice"].Value = 9.5m;
 				Assert.True(Field<GridValidationMngt>(form, "priceBreakGridValidationMngt").SaveCurrentRow());
+				foreach (UltraGridRow row in grid.Rows)
+					if (((ItemPriceBreak)row.ListObject).Id == one.Id) grid.ActiveRow = row;
+				grid.ActiveRow.Cells["UnitPrice"].Value = 11.5m;
+				Assert.True(Field<GridValidationMngt>(form, "priceBreakGridValidationMngt").SaveCurrentRow());
 			}
 			Assert.Equal(9.5m, breaks.GetById(ten.Id).UnitPrice);
+			Assert.Equal(11.5m, breaks.GetById(one.Id).UnitPrice);
 		}
 	}
 }

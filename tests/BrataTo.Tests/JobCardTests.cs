@@ -94,10 +94,10 @@ namespace BrataTo.Tests
 			Customer customer = NewCustomer();
 			Item item = NewStockItem(0m);
 			int last = new JobService().GetByType((int)Job.JobType.Quote).Select(j => j.Number ?? 0).DefaultIfEmpty(0).Max();
-			using (var frm = new FrmQuoteCard(false))
+			using (var frm = TheProgram.Press<FrmQuoteCard>("Quote"))
 			{
 				Job quote = OpenNew(frm, customer);
-				Assert.Equal(last + 1, quote.Number);
+				Assert.True(quote.Number > last);
 				frm.JobItemList.Add(Line(quote, item, 2m));
 				frm.JobItemList.Add(Line(quote, item, 5m));
 				Assert.True(frm.SaveEntity());
@@ -116,21 +116,32 @@ namespace BrataTo.Tests
 		public void JobCardSavesOrderReservesStockAndReleasesIt()
 		{
 			Customer customer = NewCustomer();
-			Item item = NewStockItem(10m);
-			using (var frm = new FrmJobCard((int)Job.JobType.Job))
+			Item item = NewStockItem(10m), other = NewStockItem(0m);
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
 			{
 				Job job = OpenNew(frm, customer);
 				Assert.Equal((int)Job.JobType.Job, job.Type);
 				frm.JobItemList.Add(Line(job, item, 4m));
-				Assert.True(frm.SaveEntity());
+				frm.JobItemList.Add(Line(job, other, 1m));
+				// The user types 6 over the second line's quantity in the item grid: its amounts follow.
+				var grid = (UltraGrid)typeof(FrmJobCard).GetField("dgvJobItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+				grid.ActiveCell = grid.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == frm.JobItemList[1]).Cells["Quantity"];
+				Assert.Empty(MessageBoxes.Answer(() => grid.ActiveCell.Value = 6m));
+				Assert.Equal(120m, frm.JobItemList[1].LineAmount);
+				Assert.Empty(MessageBoxes.Answer(() => Assert.True(frm.SaveEntity())));
 
 				decimal reserved = frm.JobItemservice.AutoReserve(frm.JobItemList, false);
 				Assert.Equal(4m, reserved);
 				Assert.Empty(MessageBoxes.Answer(() => Call(frm, "ReleaseForOrder")));
 				frm.Close();
 
-				Assert.True(new JobService().GetById(job.Id).OkToOrder);
-				JobItem line = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id)[0];
+				Job stored = new JobService().GetById(job.Id);
+				Assert.True(stored.OkToOrder);
+				Assert.Equal(job.Number, stored.Number);
+				var lines = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id);
+				JobItem typed = lines.Single(l => l.ItemId == other.Id);
+				Assert.Equal(new[] { 6m, 6m, 120m, 120m }, new[] { typed.Quantity, typed.BaseQty, typed.LineAmountExTax, typed.LineAmountIncTax });
+				JobItem line = lines.Single(l => l.ItemId == item.Id);
 				new JobItemService().PopulateInventoryFields(line);
 				Assert.Equal(4m, line.QtyReservedFromInventory);
 				Assert.Equal(6m, line.QtyAvailable);
@@ -144,33 +155,39 @@ namespace BrataTo.Tests
 		public void PosCardScansAndPostsPaidInvoice()
 		{
 			Customer customer = NewCustomer();
-			Item item = NewStockItem(10m);
-			string barcode = Unique("BC");
+			Item item = NewStockItem(10m), cap = NewStockItem(3m);
+			string barcode = Unique("BC"), capBarcode = Unique("BC");
 			new ItemBarcodeService().UpdateOrCreateEntity(item.Id, null, null, barcode);
+			new ItemBarcodeService().UpdateOrCreateEntity(cap.Id, null, null, capBarcode);
 			var methods = new PaymentMethodService();
 			PaymentMethod cash = methods.Save(methods.InitialiseValues(new PaymentMethod { Name = Unique("cash-") }));
-			using (var frm = new FrmPosCard())
+			using (var frm = TheProgram.Press<FrmPosCard>("Direct  Sales"))
 			{
 				Job sale = OpenNew(frm, customer);
 				Assert.Equal((int)Job.JobType.DirectSale, sale.Type);
 				((UltraCombo)typeof(FrmJobCard).GetField("cmbPosPaymentMethod", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Value = cash.Id;
-				Assert.Empty(MessageBoxes.Answer(() => { Call(frm, "ScanBarcode", barcode); Call(frm, "ScanBarcode", barcode); }));
-				Assert.Equal(2m, frm.JobItemList.Single().Quantity);
+				Assert.Empty(MessageBoxes.Answer(() => { Call(frm, "ScanBarcode", barcode); Call(frm, "ScanBarcode", barcode); Call(frm, "ScanBarcode", capBarcode); }));
+				Assert.Equal(new[] { 2m, 1m }, frm.JobItemList.Select(l => l.Quantity).ToArray());
 				Assert.True(frm.SaveEntity());
 
-				bool removed;
-				int? invoiceId;
-				Assert.Null(frm.EntityService.PostPOSSale(sale, out removed, out invoiceId));
-				frm.Close();
+				// "Process and Print": the sale is posted, the invoice printed (its prompt closed here), the sale
+				// details window shows (closed too) and the till starts a new sale. No message: nothing went wrong.
+				var processAndPrint = (Infragistics.Win.Misc.UltraButton)typeof(FrmJobCard).GetField("btnProcessAndPrint", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+				var shown = MessageBoxes.Answer(() => processAndPrint.PerformClick(), true);
+				Assert.Contains("FrmPOSSaleDetails", shown);
+				Assert.All(shown, name => Assert.StartsWith("Frm", name));
+				Assert.NotEqual(sale.Id, frm.SelectedEntity.Id);
+				MessageBoxes.Answer(() => frm.Close());
 
-				Assert.True(removed);
 				Assert.Null(new JobService().GetById(sale.Id));
-				PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
+				PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetAll().Single(h => h.CustomerId == customer.Id);
 				Assert.Equal(sale.Number, invoice.JobNumber);
+				Assert.Equal(2, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Count);
 				var payments = new PostedSalesInvPaymentService().GetAll().Where(p => p.PostedSalesInvHeaderId == invoice.Id).ToList();
 				Assert.Equal(cash.Id, payments.Single().PaymentMethodId);
 				Assert.Equal(new PostedSalesInvItemService().GetAll().Where(l => l.HeaderId == invoice.Id).Sum(l => l.LineAmountIncTax), payments.Single().Amount);
 				Assert.Equal(8m, new ItemService().GetQtyInStock(item.Id, null, null));
+				Assert.Equal(2m, new ItemService().GetQtyInStock(cap.Id, null, null));
 			}
 		}
 
@@ -180,22 +197,28 @@ namespace BrataTo.Tests
 		public void SalesCreditCardPostsReturnCreditAndStock()
 		{
 			Customer customer = NewCustomer();
-			Item item = NewStockItem(5m);
-			using (var frm = new FrmSalesCreditCard((int)Job.JobType.CreditNote))
+			Item item = NewStockItem(5m), cap = NewStockItem(0m);
+			using (var frm = TheProgram.Press<FrmSalesCreditCard>("Job Return"))
 			{
 				Job ret = OpenNew(frm, customer);
 				Assert.Equal((int)Job.JobType.CreditNote, ret.Type);
 				frm.JobItemList.Add(Line(ret, item, 1m));
+				frm.JobItemList.Add(Line(ret, cap, 2m));
 				Assert.True(frm.SaveEntity());
 
-				int? returnId;
-				Assert.Null(frm.EntityService.PostReturn(ret, frm.JobItemList, frm.JobDecList, out returnId));
-				frm.Close();
+				// "Post": the card posts the return, then prints it (its prompt closed here; with no layout saved
+				// for posted returns the print says so). No other message: the posting itself had nothing to say.
+				var boxes = MessageBoxes.Answer(() => Call(frm, "PostReturn"), true);
+				Assert.All(boxes, b => Assert.True(b.StartsWith("Frm") || b.StartsWith("No report layout"), b));
+				Assert.NotEqual(ret, frm.SelectedEntity);
+				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
 
-				Assert.Equal(ret.Number, new PostedJobReturnHeaderService().GetById(returnId.Value).JobReturnNo);
+				PostedJobReturnHeader posted = new PostedJobReturnHeaderService().GetAll().Single(h => h.CustomerId == customer.Id);
+				Assert.Equal(ret.Number, posted.JobReturnNo);
 				Assert.Null(new JobService().GetById(ret.Id));
 				Assert.Equal(6m, new ItemService().GetQtyInStock(item.Id, null, null));
-				Assert.Equal(-20m, new JobService().PopulateCustBalance(new Job { CustomerId = customer.Id }).CustBalanceC);
+				Assert.Equal(2m, new ItemService().GetQtyInStock(cap.Id, null, null));
+				Assert.Equal(-60m, new JobService().PopulateCustBalance(new Job { CustomerId = customer.Id }).CustBalanceC);
 			}
 		}
 

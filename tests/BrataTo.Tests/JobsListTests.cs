@@ -36,44 +36,53 @@ namespace BrataTo.Tests
 			return job;
 		}
 
-		// S7 (posting) + S12: posting the order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
+		// S7 (posting) + S12, two orders: posting an order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
 		// the despatch card opened on it posts the pickup: a posted despatch of 5, the job line picked up, and the
 		// despatch gone from the list.
 		[Fact]
 		public void InvoicedDespatchCardPostsThePickupOfTheInvoicedItems()
 		{
-			JobItem line;
-			Item item;
-			Job job = NewOrderToInvoice(out line, out item);
-			bool removed;
-			int? invoiceId;
-			Assert.Null(new JobService().PostInvoice(job, out removed, out invoiceId));
-			Assert.False(removed);
-			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
-			Assert.Equal(job.Id, invoice.JobId);
-			Assert.Equal(5m, new JobItemService().GetById(line.Id).QtyInvoiced);
-
-			using (var list = new BrataTo.Pickup.FrmInvoicedJobDespatchList())
+			var orders = new[] { 0, 1 }.Select(n =>
 			{
-				list.Show();
-				PickupHeader despatch = list.EntityListF<PickupHeader>().Single(h => h.InvoiceId == invoiceId);
-				using (var card = new BrataTo.Pickup.FrmInvoicedJobDespatchCard(despatch, list.EntityBindingSource))
+				JobItem line;
+				Item item;
+				Job job = NewOrderToInvoice(out line, out item);
+				bool removed;
+				int? invoiceId;
+				Assert.Null(new JobService().PostInvoice(job, out removed, out invoiceId));
+				Assert.False(removed);
+				PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
+				Assert.Equal(job.Id, invoice.JobId);
+				Assert.Equal(5m, new JobItemService().GetById(line.Id).QtyInvoiced);
+				return Tuple.Create(line, invoiceId);
+			}).ToList();
+
+			using (var list = TheProgram.Press<BrataTo.Pickup.FrmInvoicedJobDespatchList>("Invoiced Job Despatch"))
+			{
+				foreach (var order in orders)
 				{
-					card.Show();
-					var lines = (TList<PickupLine>)((System.Windows.Forms.BindingSource)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
-						.GetField("pickupLineBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card)).DataSource;
-					Assert.Equal(5m, Assert.Single(lines).QtyToPickUp);
-					var toolbars = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
-						.GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
-					toolbars.Tools["Post"].PerformClick();
+					PickupHeader despatch = list.EntityListF<PickupHeader>().Single(h => h.InvoiceId == order.Item2);
+					using (var card = new BrataTo.Pickup.FrmInvoicedJobDespatchCard(despatch, list.EntityBindingSource))
+					{
+						card.Show();
+						var lines = (TList<PickupLine>)((System.Windows.Forms.BindingSource)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
+							.GetField("pickupLineBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card)).DataSource;
+						Assert.Equal(5m, Assert.Single(lines).QtyToPickUp);
+						var toolbars = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
+							.GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+						toolbars.Tools["Post"].PerformClick();
+					}
+					Assert.DoesNotContain(list.EntityListF<PickupHeader>(), h => h.InvoiceId == order.Item2);
 				}
-				Assert.DoesNotContain(list.EntityListF<PickupHeader>(), h => h.InvoiceId == invoiceId);
 				list.Close();
 			}
-			Assert.Equal(5m, new JobItemService().GetById(line.Id).QtyPickedUp);
-			PostedPickupLine posted = new PostedPickupLineService().GetAll().Single(l => l.JobItemId == line.Id);
-			Assert.Equal(5m, posted.Quantity);
-			Assert.Empty(new PickupHeaderService().GetAll().Where(h => h.InvoiceId == invoiceId));
+			foreach (var order in orders)
+			{
+				Assert.Equal(5m, new JobItemService().GetById(order.Item1.Id).QtyPickedUp);
+				PostedPickupLine posted = new PostedPickupLineService().GetAll().Single(l => l.JobItemId == order.Item1.Id);
+				Assert.Equal(5m, posted.Quantity);
+				Assert.Empty(new PickupHeaderService().GetAll().Where(h => h.InvoiceId == order.Item2));
+			}
 		}
 
 		// S7 mistake the service checks: an order with nothing set to invoice is not posted.

@@ -55,28 +55,34 @@ namespace BrataTo.Tests
 		{
 			Customer customer = NewCustomer();
 			JobItem line;
-			Job order = NewJob(Job.JobType.Job, customer, out line);
-			using (var list = new BrataTo.Jobs.FrmJobInvoicingList())
+			JobItem secondLine;
+			Job order = NewJob(Job.JobType.Job, customer, out line), second = NewJob(Job.JobType.Job, customer, out secondLine);
+			using (var list = TheProgram.Press<BrataTo.Jobs.FrmJobInvoicingList>("Job Invoicing List"))
 			{
-				list.Show();
-				Job shown = list.EntityListF<Job>().Single(j => j.Id == order.Id);
-				Assert.True(list.MoveToEntity(shown));
-				list.OpenJobInvoicingCard();
-				var card = (BrataTo.Jobs.FrmJobInvoicingCard)list.CardOpenedFromThis;
-				Assert.Equal(order.Id, card.CurrentEntity.Id);
-				Assert.Equal(5m, Assert.Single(card.JobItemList).Quantity);
-				var toolbars = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(BrataTo.Jobs.FrmJobInvoicingCard)
-					.GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
-				toolbars.Tools["Set To Invoice All"].PerformClick();
-				Assert.Equal(5m, card.JobItemList[0].QtyToInvoice);
-				toolbars.Tools["Post Invoice NTS"].PerformClick();
-				Assert.DoesNotContain(list.EntityListF<Job>(), j => j.Id == order.Id);
+				foreach (Job posting in new[] { order, second })
+				{
+					Job shown = list.EntityListF<Job>().Single(j => j.Id == posting.Id);
+					Assert.True(list.MoveToEntity(shown));
+					list.OpenJobInvoicingCard();
+					var card = (BrataTo.Jobs.FrmJobInvoicingCard)list.CardOpenedFromThis;
+					Assert.Equal(posting.Id, card.CurrentEntity.Id);
+					Assert.Equal(5m, Assert.Single(card.JobItemList).Quantity);
+					var toolbars = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(BrataTo.Jobs.FrmJobInvoicingCard)
+						.GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+					toolbars.Tools["Set To Invoice All"].PerformClick();
+					Assert.Equal(5m, card.JobItemList[0].QtyToInvoice);
+					toolbars.Tools["Post Invoice NTS"].PerformClick();
+					Assert.DoesNotContain(list.EntityListF<Job>(), j => j.Id == posting.Id);
+				}
 				list.Close();
 			}
-			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetAll().Single(h => h.JobId == order.Id);
-			Assert.Equal(110m, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Sum(i => i.LineAmountIncTax));
-			Assert.Equal(5m, new JobItemService().GetById(line.Id).QtyInvoiced);
-			Assert.Contains(new CustLedgerEntryService().GetByCustomerId(customer.Id), e => e.TransactionId == invoice.Id && e.Amount == 110m);
+			foreach (var posted in new[] { Tuple.Create(order, line), Tuple.Create(second, secondLine) })
+			{
+				PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetAll().Single(h => h.JobId == posted.Item1.Id);
+				Assert.Equal(110m, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Sum(i => i.LineAmountIncTax));
+				Assert.Equal(5m, new JobItemService().GetById(posted.Item2.Id).QtyInvoiced);
+				Assert.Contains(new CustLedgerEntryService().GetByCustomerId(customer.Id), e => e.TransactionId == invoice.Id && e.Amount == 110m);
+			}
 		}
 
 		// S7 mistake: a card with nothing set to invoice does not post (the message box is answered).
@@ -86,7 +92,7 @@ namespace BrataTo.Tests
 			Customer customer = NewCustomer();
 			JobItem line;
 			Job order = NewJob(Job.JobType.Job, customer, out line);
-			using (var list = new BrataTo.Jobs.FrmJobInvoicingList())
+			using (var list = TheProgram.Press<BrataTo.Jobs.FrmJobInvoicingList>("Job Invoicing List"))
 			{
 				list.Show();
 				Assert.True(list.MoveToEntity(list.EntityListF<Job>().Single(j => j.Id == order.Id)));
@@ -108,12 +114,14 @@ namespace BrataTo.Tests
 		{
 			Customer customer = NewCustomer();
 			JobItem line;
-			Job sale = NewJob(Job.JobType.DirectSale, customer, out line);
-			using (var jobFunctions = new BrataTo.Jobs.JobFunctions())
-				jobFunctions.PostAllPOSSales();
-			Assert.Null(new JobService().GetById(sale.Id));
-			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetAll().Single(h => h.JobId == sale.Id);
-			Assert.Equal(5m, Assert.Single(new PostedSalesInvItemService().GetByHeaderId(invoice.Id)).Quantity);
+			Job sale = NewJob(Job.JobType.DirectSale, customer, out line), second = NewJob(Job.JobType.DirectSale, customer, out line);
+			Assert.Empty(TheProgram.Press("Convert POS Sales To Invoices"));
+			foreach (Job posted in new[] { sale, second })
+			{
+				Assert.Null(new JobService().GetById(posted.Id));
+				PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetAll().Single(h => h.JobId == posted.Id);
+				Assert.Equal(5m, Assert.Single(new PostedSalesInvItemService().GetByHeaderId(invoice.Id)).Quantity);
+			}
 		}
 
 		// S4 list: a customer's "Jobs" (FrmJobList(Job, customer)) lists that customer's sales orders with what is

@@ -31,9 +31,8 @@ namespace BrataTo.Tests
 		public void DecBrandListSavesTypedBrands()
 		{
 			string[] names = { Unique("decbrand-"), Unique("decbrand-") };
-			using (var frm = new BrataTo.Dec.FrmDecBrandList())
+			using (var frm = TheProgram.Press<BrataTo.Dec.FrmDecBrandList>("Dec Brands"))
 			{
-				frm.Show();
 				UltraGrid grid = frm.DGVEntityList;
 				foreach (string name in names)
 				{
@@ -54,7 +53,7 @@ namespace BrataTo.Tests
 		public void DespatchMethodCardAddsMethodsToTheList()
 		{
 			string[] names = { Unique("desp-"), Unique("desp-") };
-			using (var list = new BrataTo.Pickup.FrmDespatchMethodList())
+			using (var list = TheProgram.Press<BrataTo.Pickup.FrmDespatchMethodList>("Despatch Method List"))
 			{
 				list.Show();
 				foreach (string name in names)
@@ -81,7 +80,7 @@ namespace BrataTo.Tests
 		public void MachineModelListSavesTypedModels()
 		{
 			string emb = Unique("emb-"), screen = Unique("scr-");
-			using (var frm = new BrataTo.Scheduling.FrmMachineModelList())
+			using (var frm = TheProgram.Press<BrataTo.Scheduling.FrmMachineModelList>("Machine Models"))
 			{
 				frm.Show();
 				UltraGrid grid = frm.DGVEntityList;
@@ -110,9 +109,8 @@ namespace BrataTo.Tests
 		public void DecPosListSavesTypedPositions()
 		{
 			string[] names = { Unique("pos-"), Unique("pos-") };
-			using (var frm = new BrataTo.Dec.FrmDecPosList())
+			using (var frm = TheProgram.Press<BrataTo.Dec.FrmDecPosList>("Decoration Position List"))
 			{
-				frm.Show();
 				UltraGrid grid = frm.DGVEntityList;
 				foreach (string name in names)
 				{
@@ -125,7 +123,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new DecPositionService().GetAll().Count(p => names.Contains(p.Description)));
 		}
 
-		// J5: "Job History" (here from a customer) opens FrmJobHistoryList on the customer's jobs in history;
+		// J5: "Job History" opens FrmJobHistoryList on the jobs in history (from a customer, on the customer's jobs);
 		// a double-click opens FrmJobHistoryCard on the job.
 		[Fact]
 		public void JobHistoryListShowsTheCustomersJobs()
@@ -135,6 +133,16 @@ namespace BrataTo.Tests
 			var history = new JobHistoryService();
 			foreach (string description in new[] { "First job", "Second job" })
 				history.Save(history.InitialiseValues(new JobHistory { CustomerId = customer.Id, Description = description, JobNumber = 900 }));
+			var all = TheProgram.Press<BrataTo.Jobs.FrmJobHistoryList>("Job History");
+			UltraGridRow second = all.DGVEntityList.Rows.Cast<UltraGridRow>().First(r => ((JobHistory)r.ListObject).CustomerId == customer.Id);
+			Assert.Equal("Second job", ((JobHistory)second.ListObject).Description);
+			all.DGVEntityList.ActiveRow = second;
+			var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+			typeof(BrataTo.Jobs.FrmJobHistoryList).GetMethod("dgvEntityList_DoubleClickRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(all, new object[] { all.DGVEntityList, null });
+			var opened = System.Windows.Forms.Application.OpenForms.OfType<BrataTo.Jobs.FrmJobHistoryCard>().Single(f => !before.Contains(f));
+			Assert.Equal("Second job", opened.Controls.Find("tbxDescription", true)[0].Text);
+			opened.Close();
+			all.Close();
 			using (var frm = new BrataTo.Jobs.FrmJobHistoryList(customer))
 			{
 				frm.Show();
@@ -161,13 +169,18 @@ namespace BrataTo.Tests
 			return jobs.Save(job);
 		}
 
-		// J1: "Outstanding Job Overview" from the dashboard's "Overdue" row opens FrmOutstandingJobOverview(Overdue):
-		// the open jobs required before today, not those due later.
+		// J1: "Outstanding Job Overview" opens FrmOutstandingJobOverview on every open job; from the dashboard's
+		// "Overdue" row FrmOutstandingJobOverview(Overdue) shows the open jobs required before today, not those due later.
 		[Fact]
 		public void OutstandingJobOverviewShowsOverdueJobs()
 		{
 			Job late = NewOpenJob(Unique("late-"), DateTime.Today.AddDays(-3));
 			Job later = NewOpenJob(Unique("later-"), DateTime.Today.AddDays(5));
+			var overview = TheProgram.Press<BrataTo.Jobs.FrmOutstandingJobOverview>("Outstanding Job Overview");
+			var all = overview.EntityListF<Job>();
+			Assert.Equal(late.Description, all.Single(j => j.Id == late.Id).Description);
+			Assert.Contains(all, j => j.Id == later.Id);
+			overview.Close();
 			using (var frm = new BrataTo.Jobs.FrmOutstandingJobOverview(BrataTo.Entities.App_Code.JobSummaryType.Overdue))
 			{
 				frm.Show();
@@ -186,17 +199,24 @@ namespace BrataTo.Tests
 			Job job = NewOpenJob(Unique("proc-"), DateTime.Today.AddDays(2));
 			var lines = new JobProcessingLineService();
 			JobProcessingLine line = lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, Quantity = 10m, QuantityComplete = 0m, Released = true, DecDescription = "Logo" }));
-			using (var frm = new BrataTo.Jobs.FrmDecorationProcessingByDec())
+			JobProcessingLine back = lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, Quantity = 6m, QuantityComplete = 0m, Released = true, DecDescription = "Back print" }));
+			var frm = TheProgram.Press<BrataTo.Jobs.FrmDecorationProcessingByDec>("Job Processing Lines List");
+			foreach (var done in new[] { Tuple.Create(line, 4m), Tuple.Create(back, 6m) })
 			{
-				frm.Show();
-				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((JobProcessingLine)r.ListObject).Id == line.Id);
+				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((JobProcessingLine)r.ListObject).Id == done.Item1.Id);
 				Assert.Equal(job.Number, ((JobProcessingLine)row.ListObject).JobNumberC);
 				frm.DGVEntityList.ActiveRow = row;
-				row.Cells["QuantityComplete"].Value = 4m;
+				row.Cells["QuantityComplete"].Value = done.Item2;
 				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				frm.Close();
 			}
+			frm.Close();
 			Assert.Equal(4m, lines.GetById(line.Id).QuantityComplete);
+			Assert.Equal(6m, lines.GetById(back.Id).QuantityComplete);
+			// Reopened, the list shows the line still to do and no longer the finished one.
+			frm = TheProgram.Press<BrataTo.Jobs.FrmDecorationProcessingByDec>("Job Processing Lines List");
+			Assert.Contains(frm.EntityListF<JobProcessingLine>(), l => l.Id == line.Id);
+			Assert.DoesNotContain(frm.EntityListF<JobProcessingLine>(), l => l.Id == back.Id);
+			frm.Close();
 		}
 
 		// J6: "Job Packing" opens FrmJobPackingList on the open jobs; ticking Packed saves the job when the row is left.
@@ -204,20 +224,22 @@ namespace BrataTo.Tests
 		public void JobPackingListMarksJobsPacked()
 		{
 			Job job = NewOpenJob(Unique("pack-"), DateTime.Today.AddDays(1));
-			using (var frm = new BrataTo.Jobs.FrmJobPackingList())
+			Job second = NewOpenJob(Unique("pack-"), DateTime.Today.AddDays(2));
+			var frm = TheProgram.Press<BrataTo.Jobs.FrmJobPackingList>("Job Packing");
+			foreach (Job packed in new[] { job, second })
 			{
-				frm.Show();
-				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == job.Id);
+				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == packed.Id);
 				frm.DGVEntityList.ActiveRow = row;
 				row.Cells["IsPacked"].Value = true;
 				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				frm.Close();
 			}
+			frm.Close();
 			Assert.True(new JobService().GetById(job.Id).IsPacked);
+			Assert.True(new JobService().GetById(second.Id).IsPacked);
 		}
 
-		// D2: a decoration type's row on the dashboard opens FrmOutstandingDecsList(decType): the designs of that
-		// type on open jobs with quantity still to do.
+		// D2: "Outstanding Decorations" opens FrmOutstandingDecsList on the designs of open jobs with quantity still
+		// to do; a decoration type's row on the dashboard opens FrmOutstandingDecsList(decType) on that type's.
 		[Fact]
 		public void OutstandingDecsListShowsTheTypesOpenDesigns()
 		{
@@ -227,6 +249,10 @@ namespace BrataTo.Tests
 			var jobDecs = new JobDecService();
 			JobDec open = jobDecs.Save(jobDecs.InitialiseValues(new JobDec { JobId = job.Id, JobType = (int)Job.JobType.Job, DecTypeId = embroidery.Id, Description = "Front logo", Quantity = 12m, QtyOutstanding = 12m }));
 			JobDec done = jobDecs.Save(jobDecs.InitialiseValues(new JobDec { JobId = job.Id, JobType = (int)Job.JobType.Job, DecTypeId = embroidery.Id, Description = "Back logo", Quantity = 12m, QtyComplete = 12m, QtyOutstanding = 0m }));
+			var all = TheProgram.Press<BrataTo.Jobs.FrmOutstandingDecsList>("Outstanding Decorations");
+			Assert.Equal(job.Number, all.EntityListF<JobDec>().Single(d => d.Id == open.Id).JobNumberC);
+			Assert.DoesNotContain(all.EntityListF<JobDec>(), d => d.Id == done.Id);
+			all.Close();
 			using (var frm = new BrataTo.Jobs.FrmOutstandingDecsList(embroidery))
 			{
 				frm.Show();
@@ -245,13 +271,15 @@ namespace BrataTo.Tests
 			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("qh-cust-") }));
 			var headers = new QuoteHistoryHeaderService();
 			QuoteHistoryHeader quote = headers.Save(headers.InitialiseValues(new QuoteHistoryHeader { CustomerId = customer.Id, Number = new Random().Next(100000, int.MaxValue), Description = "Polo shirts" }));
+			QuoteHistoryHeader other = headers.Save(headers.InitialiseValues(new QuoteHistoryHeader { CustomerId = customer.Id, Number = new Random().Next(100000, int.MaxValue), Description = "Caps" }));
 			var items = new QuoteHistoryItemService();
 			items.Save(items.InitialiseValues(new QuoteHistoryItem { HeaderId = quote.Id, Description = "Polo, navy" }));
 			items.Save(items.InitialiseValues(new QuoteHistoryItem { HeaderId = quote.Id, Description = "Polo, white" }));
-			using (var frm = new BrataTo.Jobs.FrmQuoteHistoryList(customer))
+			using (var frm = TheProgram.Press<BrataTo.Jobs.FrmQuoteHistoryList>("Quote History"))
 			{
-				frm.Show();
-				Assert.Single(frm.EntityListF<QuoteHistoryHeader>());
+				var shown = frm.EntityListF<QuoteHistoryHeader>().Where(h => h.CustomerId == customer.Id).ToList();
+				Assert.Equal(new[] { "Caps", "Polo shirts" }, shown.Select(h => h.Description).OrderBy(d => d).ToArray());
+				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(shown.Single(h => h.Id == quote.Id));
 				frm.OpenCard();
 				var card = (BrataTo.Jobs.FrmQuoteHistoryCard)frm.CardOpenedFromThis;
 				Assert.Equal("Polo shirts", card.Controls.Find("tbxDescription", true)[0].Text);
@@ -303,9 +331,10 @@ namespace BrataTo.Tests
 			var lines = new PostedPickupLineService();
 			foreach (string item in new[] { "Cap, red", "Cap, blue" })
 				lines.Save(lines.InitialiseValues(new PostedPickupLine { HeaderId = despatch.Id, Description = item, Quantity = 5m, BaseQty = 5m }));
-			using (var frm = new BrataTo.Pickup.FrmPostedPickupList())
+			PostedPickupHeader second = headers.Save(headers.InitialiseValues(new PostedPickupHeader { CustomerId = customer.Id, Description = Unique("despatch-"), PickupDate = DateTime.Today }));
+			using (var frm = TheProgram.Press<BrataTo.Pickup.FrmPostedPickupList>("Pickup History List"))
 			{
-				frm.Show();
+				Assert.Equal(2, frm.EntityListF<PostedPickupHeader>().Count(h => h.Id == despatch.Id || h.Id == second.Id));
 				PostedPickupHeader shown = frm.EntityListF<PostedPickupHeader>().Single(h => h.Id == despatch.Id);
 				Assert.Equal(customer.Name, shown.CustomerNameC);
 				using (var card = new BrataTo.Pickup.FrmPostedPickupCard(shown))
@@ -330,10 +359,11 @@ namespace BrataTo.Tests
 			var items = new PostedJobReturnItemService();
 			foreach (string item in new[] { "Tee, M", "Tee, L" })
 				items.Save(items.InitialiseValues(new PostedJobReturnItem { HeaderId = credit.Id, Description = item }));
-			using (var frm = new BrataTo.Jobs.FrmPostedJobReturnList(customer))
+			headers.Save(headers.InitialiseValues(new PostedJobReturnHeader { CustomerId = customer.Id, Description = "Faulty", CreditDate = DateTime.Today }));
+			using (var frm = TheProgram.Press<BrataTo.Jobs.FrmPostedJobReturnList>("Posted Job Returns"))
 			{
-				frm.Show();
-				PostedJobReturnHeader shown = Assert.Single(frm.EntityListF<PostedJobReturnHeader>());
+				Assert.Equal(new[] { "Faulty", "Wrong size" }, frm.EntityListF<PostedJobReturnHeader>().Where(h => h.CustomerId == customer.Id).Select(h => h.Description).OrderBy(d => d).ToArray());
+				PostedJobReturnHeader shown = frm.EntityListF<PostedJobReturnHeader>().Single(h => h.Id == credit.Id);
 				using (var card = new BrataTo.Jobs.FrmPostedJobReturnCard(shown))
 				{
 					card.Show();
@@ -358,10 +388,12 @@ namespace BrataTo.Tests
 			items.Save(items.InitialiseValues(new PostedSalesInvItem { HeaderId = invoice.Id, Description = "Shirt", Quantity = 2m, LineAmountIncTax = 110m, LineAmountExTax = 100m }));
 			var payments = new PostedSalesInvPaymentService();
 			payments.Save(payments.InitialiseValues(new PostedSalesInvPayment { PostedSalesInvHeaderId = invoice.Id, CustomerId = customer.Id, Date = DateTime.Today, Amount = 40m }));
-			using (var frm = new BrataTo.Jobs.FrmPostedSalesInvoiceList(customer))
+			headers.Save(headers.InitialiseValues(new PostedSalesInvHeader { CustomerId = customer.Id, Description = "Caps", InvoiceDate = DateTime.Today, Number = new Random().Next(100000, int.MaxValue) }));
+			using (var frm = TheProgram.Press<BrataTo.Jobs.FrmPostedSalesInvoiceList>("Posted Sales Invoice List"))
 			{
-				frm.Show();
-				PostedSalesInvHeader shown = Assert.Single(frm.EntityListF<PostedSalesInvHeader>());
+				Assert.Equal(2, frm.EntityListF<PostedSalesInvHeader>().Count(h => h.CustomerId == customer.Id));
+				PostedSalesInvHeader shown = frm.EntityListF<PostedSalesInvHeader>().Single(h => h.Id == invoice.Id);
+				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(shown);
 				Assert.Equal(shown.TotalAmountIncTax - 40m, shown.RemainingAmountC);
 				using (var card = new BrataTo.Jobs.FrmPostedSalesInvoiceCard(frm.EntityBindingSource))
 				{
@@ -379,15 +411,17 @@ namespace BrataTo.Tests
 		[Fact]
 		public void DecTypeListSavesTypesAndTheirWebColours()
 		{
-			string description = Unique("dectype-");
+			string description = Unique("dectype-"), other = Unique("dectype-");
 			DecType saved;
-			using (var frm = new BrataTo.Dec.FrmDecTypeList())
+			using (var frm = TheProgram.Press<BrataTo.Dec.FrmDecTypeList>("Decoration Type List"))
 			{
-				frm.Show();
 				UltraGrid grid = (UltraGrid)frm.Controls.Find("dgvEntityList", true)[0];
-				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-				row.Cells["Description"].Value = description;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				foreach (string typed in new[] { other, description })
+				{
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Description"].Value = typed;
+					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				}
 				saved = frm.SelectedEntity;
 				Assert.True(saved.Id > 0);
 				using (var colours = new BrataTo.Dec.FrmDecTypeWebColourList(saved))
@@ -404,6 +438,7 @@ namespace BrataTo.Tests
 				frm.Close();
 			}
 			Assert.Equal(description, new DecTypeService().GetById(saved.Id).Description);
+			Assert.Single(new DecTypeService().GetAll(), t => t.Description == other);
 			Assert.Equal(2, new DecTypeWebColourService().GetByDecTypeId(saved.Id).Count);
 		}
 
@@ -415,10 +450,11 @@ namespace BrataTo.Tests
 			var customers = new CustomerService();
 			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("camp-cust-") }));
 			string description = Unique("campaign-");
-			using (var card = new BrataTo.Marketing.FrmCampaignCard())
+			using (var card = TheProgram.Press<BrataTo.Marketing.FrmCampaignCard>("Campaigns"))
 			{
 				card.Show();
-				card.EntityBindingSource.AddNew();
+				((System.Windows.Forms.ToolStripButton)card.Controls.Find("bindingNavigator1", true).Cast<System.Windows.Forms.BindingNavigator>().Single().AddNewItem).PerformClick();
+				Assert.Equal(card.EntityBindingSource.Count - 1, card.EntityBindingSource.Position);
 				Type(card, "tbxDescription", description);
 				UltraGrid lines = (UltraGrid)card.Controls.Find("dgvLineList", true)[0];
 				UltraGridRow row = lines.DisplayLayout.Bands[0].AddNew();

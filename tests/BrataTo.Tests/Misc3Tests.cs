@@ -45,7 +45,7 @@ namespace BrataTo.Tests
 			var accounts = new BankAccountService();
 			BankAccount account = accounts.Save(new BankAccount { Code = Unique("R").Substring(0, 9), AccountName = "Rec account" });
 			BankAccRec rec = new BankAccRecService().CreateNewEntity(account.Id, Unique("ST"), DateTime.Today, 100m, 250m);
-			using (var frm = new BrataTo.Accounts.FrmBankRecCard())
+			using (var frm = TheProgram.Press<BrataTo.Accounts.FrmBankRecCard>("Bank Account Reconciliation"))
 			{
 				frm.Show();
 				var listed = (TList<BankAccRec>)frm.entityBindingSource.DataSource;
@@ -63,7 +63,7 @@ namespace BrataTo.Tests
 			var sizes = new SizetService();
 			sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "XXL", UnitPrice = 25m }));
 			NewItem(NewBrand(), 30m);
-			using (var frm = new BrataTo.Inventory.FrmItemPriceList())
+			using (var frm = TheProgram.Press<BrataTo.Inventory.FrmItemPriceList>("Item Price List"))
 			{
 				frm.Show();
 				frm.BrandId = brand.Id;
@@ -82,22 +82,27 @@ namespace BrataTo.Tests
 			Brand brand = NewBrand();
 			Item item = NewItem(brand, 90m);
 			AddCost(item, null, 80m);
-			using (var frm = new BrataTo.Inventory.ItemMarkupMarginMngt())
+			Item other = NewItem(brand, 30m);
+			AddCost(other, null, 40m);
+			using (var frm = TheProgram.Press<BrataTo.Inventory.ItemMarkupMarginMngt>("Price Management"))
 			{
 				frm.Show();
 				frm.BrandId = brand.Id;
 				frm.FillList();
-				Assert.Single(frm.Lines);
+				Assert.Equal(2, frm.Lines.Count);
 				frm.ByMargin = true;
 				frm.Percent = 20m;
 				Assert.True(frm.Apply());
-				Assert.Equal(100m, frm.Lines[0].UnitPrice);
-				Assert.Equal(20m, frm.Lines[0].MarginPercent);
+				var line = frm.Lines.Single(l => l.ItemId == item.Id);
+				Assert.Equal(100m, line.UnitPrice);
+				Assert.Equal(20m, line.MarginPercent);
+				Assert.Equal(50m, frm.Lines.Single(l => l.ItemId == other.Id).UnitPrice);
 				frm.Close();
 			}
 			Item saved = new ItemService().GetById(item.Id);
 			Assert.Equal(25m, saved.MarkupPercent);
 			Assert.Equal(Item.PriceCalcMethodEnum.Markup, saved.PriceCalcMethodEnumAsEnum);
+			Assert.Equal(25m, new ItemService().GetById(other.Id).MarkupPercent);
 		}
 
 		[Fact]
@@ -105,7 +110,7 @@ namespace BrataTo.Tests
 		{
 			Brand brand = NewBrand();
 			Item item = NewItem(brand, 90m);
-			using (var frm = new BrataTo.Inventory.ItemMarkupMarginMngt())
+			using (var frm = TheProgram.Press<BrataTo.Inventory.ItemMarkupMarginMngt>("Price Management"))
 			{
 				frm.Show();
 				frm.BrandId = brand.Id;
@@ -128,17 +133,19 @@ namespace BrataTo.Tests
 			Brand brand = NewBrand();
 			Item item = NewItem(brand, 10m);
 			Colour red = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = item.Id, Name = "Red" }));
+			Item second = NewItem(brand, 20m);
 			string file = Path.Combine(Path.GetTempPath(), Unique("costs-") + ".csv");
 			File.WriteAllText(file, "Brand,Brand Item Code,Colour,Size,Quantity,Unit Cost\n"
 				+ brand.Name + "," + item.BrandItemCode + ",Red,,,12.50\n"
+				+ brand.Name + "," + second.BrandItemCode + ",,,,7.25\n"
 				+ brand.Name + ",NOPE-" + item.BrandItemCode + ",,,,3\n");
-			using (var frm = new BrataTo.Inventory.ItemImportGeneric())
+			using (var frm = TheProgram.Press<BrataTo.Inventory.ItemImportGeneric>("Item Cost Import - Generic"))
 			{
 				frm.Show();
 				frm.FileName = file;
 				Assert.True(frm.ReadFile());
-				Assert.Equal(2, frm.Lines.Count);
-				Assert.Equal(1, frm.Import());
+				Assert.Equal(3, frm.Lines.Count);
+				Assert.Equal(2, frm.Import());
 				Assert.Single(frm.Lines);
 				Assert.Contains("no item", frm.Lines[0].Error);
 				frm.Close();
@@ -146,6 +153,7 @@ namespace BrataTo.Tests
 			File.Delete(file);
 			var costs = new ItemCostMatrixService().GetByItemId(item.Id);
 			Assert.Contains(costs, c => c.ColourId == red.Id && c.UnitCost == 12.5m);
+			Assert.Contains(new ItemCostMatrixService().GetByItemId(second.Id), c => c.UnitCost == 7.25m);
 		}
 
 		[Fact]

@@ -42,8 +42,10 @@ namespace BrataTo.Tests
                 var items = new ItemService();
                 Item item = items.Save(items.InitialiseValues(new Item { Code = Unique("MW-"), Description = Unique("Store polo "), BrandItemCode = Unique("MB-"), UnitPrice = 30m }));
                 DataRepository.MultiWebItemProvider.Insert(new MultiWebItem { ItemId = item.Id, WebstoreId = store.Id, WebItem = true });
+                Item second = items.Save(items.InitialiseValues(new Item { Code = Unique("MW-"), Description = Unique("Store cap "), BrandItemCode = Unique("MB-"), UnitPrice = 12m }));
+                DataRepository.MultiWebItemProvider.Insert(new MultiWebItem { ItemId = second.Id, WebstoreId = store.Id, WebItem = true });
 
-                using (var form = new FrmMultiWebSynch())
+                using (var form = TheProgram.Press<FrmMultiWebSynch>("WebSynch"))
                 {
                     form.Show();
                     Application.DoEvents();
@@ -54,6 +56,7 @@ namespace BrataTo.Tests
                     var api = new MagentoService { Url = server.BaseUrl + "/index.php/api/v2_soap/index/" };
                     string session = api.login("brata-api", "s3cret");
                     Assert.Equal(item.Description, Assert.Single(api.catalogProductList(session, null, null), p => p.sku == item.Code).name);
+                    Assert.Equal(second.Description, Assert.Single(api.catalogProductList(session, null, null), p => p.sku == second.Code).name);
 
                     new WebClient().UploadString(server.BaseUrl + "/index.php/checkout/order", "email=shop%40example.com&items=" + item.Code + ":1");
                     Assert.Empty(MessageBoxes.Answer(() => Run(form, "btnDownload_Click")));

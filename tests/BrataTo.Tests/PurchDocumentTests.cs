@@ -51,7 +51,7 @@ namespace BrataTo.Tests
 			lines.Save(lines.InitialiseValues(new PurchOrderHistoryLine { HeaderId = header.Id, Description = "Cap", Quantity = 10m, UnitCost = 5m, LineCost = 50m }));
 			lines.Save(lines.InitialiseValues(new PurchOrderHistoryLine { HeaderId = header.Id, Description = "Tee", Quantity = 4m, UnitCost = 2.5m, LineCost = 10m }));
 
-			using (var list = new FrmPurchaseOrderHistoryList())
+			using (var list = TheProgram.Press<FrmPurchaseOrderHistoryList>("Purchase Order History"))
 			{
 				list.Show();
 				Application.DoEvents();
@@ -86,13 +86,15 @@ namespace BrataTo.Tests
 			var payment = new VendorPayment { VendorId = vendor.Id, Date = DateTime.Today, Amount = 40m, EntryDateTime = DateTime.Now };
 			BrataTo.Data.DataRepository.VendorPaymentProvider.Insert(payment);
 			BrataTo.Data.DataRepository.VendorPaymentApplicationProvider.Insert(new VendorPaymentApplication { VendorPaymentId = payment.Id, PurchaseInvoiceId = invoice.Id, Date = DateTime.Today, Amount = 40m });
+			PurchInvoiceHeader second = headers.Save(headers.InitialiseValues(new PurchInvoiceHeader { PurchaseHeaderId = order.Id, VendorId = vendor.Id, InvoiceDate = DateTime.Today, DateCreated = DateTime.Today, InvoiceNo = Unique("PI-") }));
 
-			using (var list = new FrmPurchPostedInvoiceList())
+			using (var list = TheProgram.Press<FrmPurchPostedInvoiceList>("Posted Purchase Invoices"))
 			{
 				list.Show();
 				Application.DoEvents();
 				var bs = Field<BindingSource>(list, "entityBindingSource");
 				var listed = ((TList<PurchInvoiceHeader>)bs.DataSource).Single(h => h.Id == invoice.Id);
+				Assert.Contains((TList<PurchInvoiceHeader>)bs.DataSource, h => h.Id == second.Id);
 				bs.Position = bs.IndexOf(listed);
 				Field<UltraToolbarsManager>(list, "ultraToolbarsManager1").Tools["Open Card"].PerformClick();
 				Application.DoEvents();
@@ -173,7 +175,7 @@ namespace BrataTo.Tests
 			var lines = new PurchaseLineService();
 			PurchaseLine line = lines.Save(lines.InitialiseValues(new PurchaseLine { PurchaseHeaderId = order.Id, ItemId = item.Id, Description = item.Description, Quantity = 10m, BaseQty = 10m, BaseQtyPerUom = 1, UnitCost = 4m, LineCost = 40m }));
 
-			using (var scanner = new FrmPurchReceiptAndroidScanner())
+			using (var scanner = TheProgram.Press<FrmPurchReceiptAndroidScanner>("Purchase Receipt Scanning"))
 			{
 				scanner.Show();
 				Application.DoEvents();

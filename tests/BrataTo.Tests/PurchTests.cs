@@ -79,7 +79,7 @@ namespace BrataTo.Tests
 			vendors.Save(vendor);
 
 			PurchaseHeader header;
-			using (var card = new FrmPurchaseOrderCard())
+			using (var card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders"))
 			{
 				card.Show();
 				Application.DoEvents();
@@ -129,8 +129,10 @@ namespace BrataTo.Tests
 			var jobs = new JobService();
 			Job job = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = "Team polos", OkToOrder = true, ReceivedDate = DateTime.Today }));
 			JobItem jobItem = NewJobItem(job, item, 5m);
+			Item item2 = NewItem(vendor.Id);
+			NewJobItem(job, item2, 3m);
 
-			using (var list = new FrmReqHeaderList())
+			using (var list = TheProgram.Press<FrmReqHeaderList>("Requsitions"))
 			{
 				list.Show();
 				Application.DoEvents();
@@ -143,14 +145,16 @@ namespace BrataTo.Tests
 				Application.DoEvents();
 
 				FrmReqCard card = Application.OpenForms.OfType<FrmReqCard>().Single();
-				Assert.Single(card.LineList);
-				Assert.Null(card.CreatePurchaseOrder());
+				Assert.Equal(2, card.LineList.Count);
+				Assert.Equal(new[] { "Tick \"Order\" on the lines to put on the purchase order." }, MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(card, "btnCreatePurchaseOrder").PerformClick()));
 				card.SelectAll();
 				PurchaseHeader order = card.CreatePurchaseOrder();
 				Application.DoEvents();
 				card.Dispose();
 
-				PurchaseLine orderLine = new PurchaseLineService().GetByPurchaseHeaderId(order.Id).Single();
+				TList<PurchaseLine> orderLines = new PurchaseLineService().GetByPurchaseHeaderId(order.Id);
+				Assert.Equal(3m, orderLines.Single(l => l.ItemId == item2.Id).Quantity);
+				PurchaseLine orderLine = orderLines.Single(l => l.ItemId == item.Id);
 				Assert.Equal(vendor.Id, order.VendorId);
 				Assert.Equal(5m, orderLine.Quantity);
 				Assert.Equal(jobItem.Id, new OrderReservationService().GetByOrderLineId(orderLine.Id).Single().JobItemId);
@@ -204,12 +208,14 @@ namespace BrataTo.Tests
 			PurchaseHeader order = NewOrder(vendor, PurchaseHeader.PurchaseDocType.Order);
 			PurchaseLine partly = NewLine(order, item, 10m, 4m);
 			PurchaseLine done = NewLine(order, item, 3m, 3m);
+			PurchaseLine notYet = NewLine(order, NewItem(vendor.Id), 2m, 0m);
 
-			using (var list = new FrmOutstandingPurchaseOrderLines())
+			using (var list = TheProgram.Press<FrmOutstandingPurchaseOrderLines>("Outstanding Purchase Order Lines"))
 			{
 				list.Show();
 				Application.DoEvents();
 				Assert.Contains(list.EntityList, l => l.Id == partly.Id);
+				Assert.Contains(list.EntityList, l => l.Id == notYet.Id);
 				Assert.DoesNotContain(list.EntityList, l => l.Id == done.Id);
 				Assert.Equal(order.Number, list.EntityList.Single(l => l.Id == partly.Id).DocNumberC);
 			}

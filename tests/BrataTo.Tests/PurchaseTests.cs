@@ -29,8 +29,9 @@ namespace BrataTo.Tests
 			headers.Save(header);
 			var lines = new PostedPurchReturnLineService();
 			lines.Save(lines.InitialiseValues(new PostedPurchReturnLine { HeaderId = header.Id, Description = "Polo shirt", Quantity = 2m, UnitCost = 5m, LineCost = 10m }));
+			lines.Save(lines.InitialiseValues(new PostedPurchReturnLine { HeaderId = header.Id, Description = "Cap", Quantity = 1m, UnitCost = 3m, LineCost = 3m }));
 
-			using (var list = new FrmPostedPurchReturnList())
+			using (var list = TheProgram.Press<FrmPostedPurchReturnList>("Posted Purchase Returns"))
 			{
 				list.Show();
 				Application.DoEvents();
@@ -42,7 +43,7 @@ namespace BrataTo.Tests
 				FrmPostedPurchReturnCard card = Application.OpenForms.OfType<FrmPostedPurchReturnCard>().Single();
 				Assert.Equal(header.Id, card.CurrentEntity.Id);
 				Assert.Equal("RA-" + returnNumber, Field<Control>(card, "tbxReturnAuthNo").Text);
-				Assert.Single((TList<PostedPurchReturnLine>)Field<BindingSource>(card, "lineBindingSource").DataSource);
+				Assert.Equal(2, ((TList<PostedPurchReturnLine>)Field<BindingSource>(card, "lineBindingSource").DataSource).Count);
 
 				Field<CheckBox>(card, "cbxDontSynchronise").Checked = true;
 				Field<Button>(card, "btnOK").PerformClick();

@@ -178,7 +178,7 @@ namespace BrataTo.Tests
 			layout.Bands.AddRange(new Band[] { header, new DetailBand(), summaryLines });
 			SaveLayout(XtraReportData.ReportTypeEnum.ItemSalesSummaryByBrand, layout);
 
-			string text = RunReport("ItemSalesSummaryByBrandMngt", form =>
+			string text = RunFromMenu("Item Sales Summary By Brand", form =>
 			{
 				Infragistics.Win.UltraWinEditors.UltraDateTimeEditor from = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)form.Controls.Find("dteDateFrom", true)[0];
 				Infragistics.Win.UltraWinEditors.UltraDateTimeEditor to = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)form.Controls.Find("dteDateTo", true)[0];
@@ -584,7 +584,7 @@ namespace BrataTo.Tests
 			layout.Bands.AddRange(new Band[] { BoundLine("", "CustomerFilter", "DateFromAsText"), lines });
 			SaveLayout(XtraReportData.ReportTypeEnum.InvoicePaymentSummary, layout);
 
-			string text = RunReport("InvoicePaymentSummaryMngt", form =>
+			string text = RunFromMenu("Invoice Payment Summary", form =>
 			{
 				BrataTo.Reports.Sales.FrmInvoicePaymentSummaryPrompt prompt = (BrataTo.Reports.Sales.FrmInvoicePaymentSummaryPrompt)form;
 				prompt.dteDateFrom.DateTime = new DateTime(2031, 6, 1);

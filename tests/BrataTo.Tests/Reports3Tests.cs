@@ -211,7 +211,7 @@ namespace BrataTo.Tests
 				R3List("SalespersonLines", R3List("SalespersonLines.PeriodLines", BoundLine("SalespersonLines.PeriodLines.",
 					"ItemRevenue", "ItemCost", "DesignRevenueNotOutsourced", "DesignRevenueOutsourced", "OutsourceCost", "TotalMargin")))));
 
-			string text = RunReport("SalesDetailXtraReportMngt", form =>
+			string text = RunFromMenu("Sales Detail New", form =>
 			{
 				R3Set(form, "dteFromDate", day);
 				R3Set(form, "dteToDate", day);
@@ -244,7 +244,7 @@ namespace BrataTo.Tests
 				R3List("SalespersonLines", BoundLine("SalespersonLines.", "Salesperson"),
 					R3List("SalespersonLines.Lines", BoundLine("SalespersonLines.Lines.", "ItemIncome", "DesignIncome", "ItemCosts", "ItemTax", "TotalMargin")))));
 
-			string text = RunReport("AllSalesSummaryMngt", form =>
+			string text = RunFromMenu("Sales Summary New", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
 				R3Set(form, "dteDateTo", day);
@@ -272,7 +272,7 @@ namespace BrataTo.Tests
 				BoundLine("", "AmountIncTax", "TaxAmount"),
 				R3List("DateGroups", R3List("DateGroups.DetailLines", BoundLine("DateGroups.DetailLines.", "DocumentID", "Customer", "AmountIncTax", "TaxAmount", "AmountExTax")))));
 
-			string text = RunReport("RevenueDetailMngt", form =>
+			string text = RunFromMenu("Revenue Detail Report", form =>
 			{
 				R3Set(form, "dteFromDate", day);
 				R3Set(form, "dteToDate", day);
@@ -305,7 +305,7 @@ namespace BrataTo.Tests
 			SaveLayout(XtraReportData.ReportTypeEnum.WrittenOffInvoice, R3Layout(
 				R3List("Lines", BoundLine("Lines.", "InvoiceId", "Customer", "WrittenOffAmountIncTax", "WrittenOffTaxAmount"))));
 
-			string text = RunReport("WrittenOffInvoiceMngt", form =>
+			string text = RunFromMenu("Written Off Invoice Summary", form =>
 			{
 				R3Set(form, "dteFromDate", day);
 				R3Set(form, "dteToDate", day);
@@ -345,7 +345,7 @@ namespace BrataTo.Tests
 				R3List("Groups", BoundLine("Groups.", "Description"),
 					R3List("Groups.Lines", BoundLine("Groups.Lines.", "CustName", "AgingDays", "OpenBalance")))));
 
-			string text = RunReport("RecAgingDetailedMngt", form =>
+			string text = RunFromMenu("A/R Ageing Detailed", form =>
 			{
 				R3Set(form, "dteAsOfDate", asAt);
 				R3Set(form, "tbxNoOfperiods", "2");
@@ -365,7 +365,8 @@ namespace BrataTo.Tests
 		[Fact]
 		public void ReceivablesAgeingRefusesANumberOfPeriodsThatIsNotANumber()
 		{
-			List<string> boxes = R3RunAnsweringBoxes("RecAgingDetailedMngt", form =>
+			SaveAgeingLayout();
+			List<string> boxes = MenuAnsweringBoxes("A/R Ageing Detailed", form =>
 			{
 				R3Set(form, "tbxNoOfperiods", "four");
 				R3Set(form, "tbxPeriodLength", "30");
@@ -388,7 +389,7 @@ namespace BrataTo.Tests
 				R3List("PaymentMethods", BoundLine("PaymentMethods.", "Name", "Amount"),
 					R3List("PaymentMethods.Lines", BoundLine("PaymentMethods.Lines.", "DocumentNumber", "Customer", "Amount")))));
 
-			string text = RunReport("PaymentDetailsByMethodMngt", form =>
+			string text = RunFromMenu("Payment Detail By Method", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
 				R3Set(form, "dteDateTo", day);
@@ -418,7 +419,7 @@ namespace BrataTo.Tests
 				R3List("BankAccounts", BoundLine("BankAccounts.", "BankName", "TotalAmount"),
 					R3List("BankAccounts.PaymentMethods", BoundLine("BankAccounts.PaymentMethods.", "Name", "Amount")))));
 
-			string text = RunReport("PaymentDetailsByBankAccountMngt", form =>
+			string text = RunFromMenu("Payment Detail by Bank Account", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
 				R3Set(form, "dteDateTo", day);
@@ -444,7 +445,7 @@ namespace BrataTo.Tests
 				R3List("Payments", BoundLine("Payments.", "Customer", "PaymentMethod", "Amount"),
 					R3List("Payments.Details", BoundLine("Payments.Details.", "DocNumber", "AppliedAmount")))));
 
-			string text = RunReport("PaymentsGroupedByDateMngt", form =>
+			string text = RunFromMenu("Payments Grouped By Date", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
 				R3Set(form, "dteDateTo", day);
@@ -473,7 +474,7 @@ namespace BrataTo.Tests
 			PostedJobReturnHeader credit = R3Credit(customer, day, Job.JobType.DirectSale, 15m, 1.5m);
 			PostedSalesInvHeader jobSale = R3Invoice(customer, day, Job.JobType.Job, 33.33m, 0m, 1m, 1m, 0m, 0m);
 
-			string text = RunReport("PosSalesListMngt", form =>
+			string text = RunFromMenu("POS Sales List", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
 				R3Set(form, "dteDateTo", day);
@@ -500,7 +501,7 @@ namespace BrataTo.Tests
 					R3List("Days.PaymentMethods", BoundLine("Days.PaymentMethods.", "PaymentMethod"),
 						R3List("Days.PaymentMethods.InvoiceLines", BoundLine("Days.PaymentMethods.InvoiceLines.", "InvoiceNo", "LineCount", "TotalExTax", "TotalIncTax"))))));
 
-			string text = RunReport("DailyPosDetailXtraReportMngt", form => { });
+			string text = RunFromMenu("Daily POS Sales New", form => { });
 
 			string[] rows = R3Rows(text);
 			int methodRow = Array.FindIndex(rows, r => r.Contains(method.Name));
@@ -535,7 +536,7 @@ namespace BrataTo.Tests
 			SaveLayout(XtraReportData.ReportTypeEnum.ItemFinancialSummary, R3Layout(
 				R3List("Lines", BoundLine("Lines.", "Name", "SalesLineCount", "SalesAmountExTax", "SalesAmountIncTax", "PurchAmountIncTax"))));
 
-			string text = RunReport("ItemFinancialSummaryMngt", form =>
+			string text = RunFromMenu("Item Financials Summary", form =>
 			{
 				R3Set(form, "dteFromDate", day);
 				R3Set(form, "dteToDate", day);
@@ -608,7 +609,7 @@ namespace BrataTo.Tests
 				R3List("Jobs", BoundLine("Jobs.", "JobNo", "CustomerCompanyName"),
 					R3List("Jobs.DecLines", BoundLine("Jobs.DecLines.", "Description", "Quantity", "QtyComplete")))));
 
-			string text = RunReport("JobsOutstandingWithDesignsMngt", form =>
+			string text = RunFromMenu("Jobs Outstanding with Designs", form =>
 			{
 				R3Set(form, "dteRequiredDateFrom", due);
 				R3Set(form, "dteRequiredDateTo", due);
@@ -633,7 +634,7 @@ namespace BrataTo.Tests
 					R3List("DesignTypes.DesignLines", BoundLine("DesignTypes.DesignLines.", "Description", "Quantity", "QtyComplete"),
 						R3List("DesignTypes.DesignLines.ItemLines", BoundLine("DesignTypes.DesignLines.ItemLines.", "Description", "Quantity"))))));
 
-			string text = RunReport("OutstandingDesignsDetailByTypeMngt", form =>
+			string text = RunFromMenu("Outstanding Deisgns Detail by Type", form =>
 			{
 				R3Set(form, "dteRequiredDateFrom", due);
 				R3Set(form, "dteRequiredDateTo", due);
@@ -661,7 +662,7 @@ namespace BrataTo.Tests
 					R3List("DecTypes.LinkedDecLines", BoundLine("DecTypes.LinkedDecLines.", "Description", "Quantity", "QtyItemsOutstanding")),
 					R3List("DecTypes.UnlinkedDecLines", BoundLine("DecTypes.UnlinkedDecLines.", "Description", "Quantity")))));
 
-			string text = RunReport("OutstandingDecorationsReportMngt", form => { });
+			string text = RunFromMenu("Outstanding Decorations With Items", form => { });
 
 			List<string> rows = R3Rows(text).ToList();
 			int type = rows.FindIndex(r => r.Contains(decType.Description));
@@ -704,7 +705,7 @@ namespace BrataTo.Tests
 				BoundLine("", "UnitName"),
 				R3List("Lines", BoundLine("Lines.", "StartDateTime", "DesignDescription", "Quantity"))));
 
-			string text = RunReport("UnitScheduleDetailMngt", form => { });
+			string text = RunFromMenu("Unit Schedule Detail", form => { });
 
 			List<string> rows = R3Rows(text).ToList();
 			int unitRow = rows.FindIndex(r => r.Contains(unit.Name));

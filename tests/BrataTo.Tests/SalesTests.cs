@@ -151,7 +151,7 @@ namespace BrataTo.Tests
 		public void TermsListSavesTypedTerms()
 		{
 			string[] names = { Unique("terms-"), Unique("terms-") };
-			using (var frm = new FrmTermsList())
+			using (var frm = TheProgram.Press<FrmTermsList>("Terms"))
 			{
 				frm.Show();
 				UltraGrid grid = frm.DGVEntityList;
@@ -175,7 +175,7 @@ namespace BrataTo.Tests
 		public void TermsListRefusesATooLongNameUntilItIsShortened()
 		{
 			string name = Unique("terms-");
-			using (var frm = new FrmTermsList())
+			using (var frm = TheProgram.Press<FrmTermsList>("Terms"))
 			{
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
@@ -225,7 +225,7 @@ namespace BrataTo.Tests
 		public void CustomerLevelListSavesTypedLevels()
 		{
 			string[] names = { Unique("level-"), Unique("level-") };
-			using (var frm = new FrmCustomerLevelList())
+			using (var frm = TheProgram.Press<FrmCustomerLevelList>("Customer Level List"))
 			{
 				frm.Show();
 				UltraGrid grid = Private<UltraGrid>(frm, "dgvEntityList");

@@ -43,7 +43,7 @@ namespace BrataTo.Tests
 
                 // The synch screen counts what is waiting for NAV (its setup saved first).
                 new NavSetupService().Save(navSetup);
-                using (var form = new FrmNAVSynch())
+                using (var form = TheProgram.Press<FrmNAVSynch>("NAV Synch"))
                 {
                     form.Show();
                     System.Windows.Forms.Application.DoEvents();
@@ -98,7 +98,7 @@ namespace BrataTo.Tests
         public void NavSetupScreenSavesTheConnectionTheSynchUses()
         {
             string location = "LOC" + Guid.NewGuid().ToString("N").Substring(0, 5).ToUpperInvariant();
-            using (var form = new FrmNavSetup())
+            using (var form = TheProgram.Press<FrmNavSetup>("NAV Setup"))
             {
                 form.Show();
                 System.Windows.Forms.Application.DoEvents();
@@ -125,7 +125,7 @@ namespace BrataTo.Tests
             decimal? before = new SchedulingSetupService().GetSchedulingSetup().DefaultProductionMins;
             try
             {
-                using (var form = new BrataTo.Scheduling.FrmSchedulingSetup())
+                using (var form = TheProgram.Press<BrataTo.Scheduling.FrmSchedulingSetup>("Scheduling Setup"))
                 {
                     form.Show();
                     System.Windows.Forms.Application.DoEvents();
@@ -155,7 +155,7 @@ namespace BrataTo.Tests
             var units = new UnitService();
             string name = "Emb " + Guid.NewGuid().ToString("N").Substring(0, 6);
             Unit unit = units.Save(units.InitialiseValues(new Unit { Name = name, UseForScheduling = true }));
-            using (var form = new BrataTo.Scheduling.FrmMachineSetup())
+            using (var form = TheProgram.Press<BrataTo.Scheduling.FrmMachineSetup>("Machine Setup"))
             {
                 form.Show();
                 System.Windows.Forms.Application.DoEvents();
@@ -251,7 +251,7 @@ namespace BrataTo.Tests
             {
                 setup.DefaultProductionMins = 15m;
                 setupService.Save(setup);
-                using (var board = new BrataTo.Scheduling.FrmScheduleByDay())
+                using (var board = TheProgram.Press<BrataTo.Scheduling.FrmScheduleByDay>("Schedule By Day"))
                 {
                     board.Show();
                     System.Windows.Forms.Application.DoEvents();

@@ -44,7 +44,7 @@ namespace BrataTo.Tests
             old.LogDateTime = DateTime.Today.AddDays(-30);
             logs.Save(old);
 
-            using (var form = new FrmMultiWebSynchLog())
+            using (var form = TheProgram.Press<FrmMultiWebSynchLog>("Web Synch Log"))
             {
                 form.Show();
                 Application.DoEvents();

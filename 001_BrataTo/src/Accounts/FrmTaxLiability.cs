@@ -41,6 +41,7 @@ namespace BrataTo.Accounts
             this.dgvTaxLedger = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.lblTotalTax = new Infragistics.Win.Misc.UltraLabel();
             this.taxLedgerBindingSource = new BindingSource(this.components);
+            this.taxLedgerBindingSource.DataSource = typeof(TaxLedgerSummaryv);
             this.SuspendLayout();
             this.lblDateTo.Location = new System.Drawing.Point(12, 15);
             this.lblDateTo.Size = new System.Drawing.Size(60, 20);

@@ -112,7 +112,9 @@ namespace BrataTo.Inventory
 
         protected override void onBindControls(EventArgs e)
         {  
-		ControlMngt.BindControl(this.tbxId, "Id", this.entityBindingSource);
+		// The number is shown only: written back (Mono's Binding writes every bound control on validation) it would
+		// put the number the box showed before the first save, 0, over the stored stocktake's id.
+		ControlMngt.BindControl(this.tbxId, "Id", this.entityBindingSource).DataSourceUpdateMode = DataSourceUpdateMode.Never;
             ControlMngt.BindControl(this.cmeForType, "ForTypeId", this.entityBindingSource);
             ControlMngt.BindControl(this.cmbBrandId, "ForRecId", this.entityBindingSource);
             ControlMngt.BindControl(this.tbxDescription, "Description", this.entityBindingSource);

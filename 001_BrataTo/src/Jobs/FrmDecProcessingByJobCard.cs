@@ -90,7 +90,7 @@ namespace BrataTo.Jobs
 			}
 			else if (this.PassedEntity == null)
 			{
-				this.EntityList = EntityService.GetByTypeStatus((int)JobTypeEnum.Job, (int)JobStatusEnum.NotProcessing);
+				this.EntityList = EntityService.GetByTypeStatus((int)JobTypeEnum.Job, (int)JobStatusEnum.Processing);
 
 				entityBindingNavigator.BindingSource = this.entityBindingSource;
 			}
@@ -673,7 +673,7 @@ namespace BrataTo.Jobs
 							else if (this.ListBindingSource == null)
 							{
 								addEntity = modEntity.TypeEnum == JobTypeEnum.Job &&
-									modEntity.StatusAsEnum == JobStatusEnum.NotProcessing;
+									modEntity.StatusAsEnum == JobStatusEnum.Processing;
 							}
 
 							if (entityListIndex >= 0 && addEntity)	// Update entity list entry

@@ -653,7 +653,8 @@ namespace BrataTo.Jobs
                     SelectedEntity.Type = FormType;
                     SelectedEntity.TotalPaymentAmountC = 0M;
                     EntityService.InitialiseValuesWithType(SelectedEntity);
-
+                    // The service set the new record's number and defaults directly: the bound controls read them again.
+                    entityBindingSource.ResetBindings(false);
 
 
                     // Only point-of-sale sales put the cursor on the item line straight away, for

@@ -297,6 +297,8 @@ namespace BrataTo.Jobs
             Infragistics.Win.UltraWinToolbars.ButtonTool toolJobInvoicingHistoryReport = new Infragistics.Win.UltraWinToolbars.ButtonTool("Job Invoicing History Report");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolGenerateLinkedReportXML = new Infragistics.Win.UltraWinToolbars.ButtonTool("Generate Linked Report XML");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolGenerateQuoteLinkedReportXML = new Infragistics.Win.UltraWinToolbars.ButtonTool("Generate Quote Linked Report XML");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolCustomJobByItem = new Infragistics.Win.UltraWinToolbars.ButtonTool("Custom Job By Item");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintCustomQuote = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Custom Quote");
             this.SuspendLayout();
             this.jobItemBindingSource.DataSource = typeof(BrataTo.Entities.JobItem);
             this.jobDecBindingSource.DataSource = typeof(BrataTo.Entities.JobDec);
@@ -314,6 +316,8 @@ namespace BrataTo.Jobs
             ultraToolbar1.Tools.AddTool("Job Invoicing History Report");
             ultraToolbar1.Tools.AddTool("Generate Linked Report XML");
             ultraToolbar1.Tools.AddTool("Generate Quote Linked Report XML");
+            ultraToolbar1.Tools.AddTool("Custom Job By Item");
+            ultraToolbar1.Tools.AddTool("Print Custom Quote");
             ultraToolbar1.Text = "Job";
             this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] { ultraToolbar1 });
             toolSave.SharedProps.Caption = "Save";
@@ -326,6 +330,8 @@ namespace BrataTo.Jobs
             toolGenerateLinkedReportXML.SharedProps.Visible = false;
             toolGenerateQuoteLinkedReportXML.SharedProps.Caption = "Generate Quote Linked Report XML";
             toolGenerateQuoteLinkedReportXML.SharedProps.Visible = false;
+            toolCustomJobByItem.SharedProps.Caption = "Print Job";
+            toolPrintCustomQuote.SharedProps.Caption = "Print Quote";
             this.ultraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             toolSave,
             toolHoldOrder,
@@ -334,7 +340,9 @@ namespace BrataTo.Jobs
             toolDecorations,
             toolJobInvoicingHistoryReport,
             toolGenerateLinkedReportXML,
-            toolGenerateQuoteLinkedReportXML});
+            toolGenerateQuoteLinkedReportXML,
+            toolCustomJobByItem,
+            toolPrintCustomQuote});
             this._FrmJobCard_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
             this._FrmJobCard_Toolbars_Dock_Area_Left.Name = "_FrmJobCard_Toolbars_Dock_Area_Left";
             this._FrmJobCard_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager1;

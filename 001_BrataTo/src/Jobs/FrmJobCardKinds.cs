@@ -33,7 +33,17 @@ namespace BrataTo.Jobs
             base.OnLoad(e);
             // As FrmJobList does: quotes with a website are web quotes, the rest are not. A new record stays.
             if (_fromWeb.HasValue && EntityList != null)
+            {
+                // The filter is applied from the first record (the currency manager does not pull a position
+                // past the shortened list's end back, it throws); the card then goes back to the record it was on.
+                Job current = SelectedEntity;
+                bool events = RunBindingSourceEvents;
+                RunBindingSourceEvents = false;
+                entityBindingSource.Position = 0;
                 EntityList.ApplyFilter(job => job.IsNew || string.IsNullOrEmpty(job.WebsiteId) != _fromWeb.Value);
+                entityBindingSource.Position = Math.Max(0, entityBindingSource.IndexOf(current));
+                RunBindingSourceEvents = events;
+            }
         }
     }
 

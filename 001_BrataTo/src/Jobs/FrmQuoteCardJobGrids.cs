@@ -114,6 +114,18 @@ namespace BrataTo.Jobs
             try
             {
                 UpdateItemMenu();
+                // A quantity, price or discount typed (or an item picked) in the line: its base quantity and
+                // amounts follow, the typed price being in the line's way of showing prices (PricesIncludeTax).
+                JobItem line = e.Cell.Row.ListObject as JobItem;
+                string key = e.Cell.Column.Key;
+                if (line == null || (key != nameof(JobItemColumn.Quantity) && key != nameof(JobItemColumn.UnitPrice) && key != nameof(JobItemColumn.LineDiscountPercent) && key != nameof(JobItem.BrandItemCodeC))) return;
+                if (key == nameof(JobItemColumn.UnitPrice))
+                {
+                    line.UnitPriceIncTax = line.PricesIncludeTax ? line.UnitPrice : Math.Round(line.UnitPrice * (1m + line.TaxRatep / 100m), 4);
+                    line.UnitPriceExTax = line.PricesIncludeTax ? Math.Round(line.UnitPrice / (1m + line.TaxRatep / 100m), 4) : line.UnitPrice;
+                }
+                line.BaseQty = line.Quantity * line.BaseQtyPerUomOneIfZero;
+                JobItemservice.UpdateLineAmounts(line);
             }
             catch (Exception ex)
             {

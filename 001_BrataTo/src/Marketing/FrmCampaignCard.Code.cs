@@ -51,6 +51,8 @@ namespace BrataTo.Marketing
             bindingNavigator1.BindingSource = entityBindingSource;
             base.OnLoad(e);
             entityBindingSource.PositionChanged += entityBindingSource_PositionChanged;
+            // "Add new" shows the campaign added (Mono's BindingSource leaves the position on the old one).
+            entityBindingSource.ListChanged += (sender, args) => { if (args.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) entityBindingSource.Position = args.NewIndex; };
             SetHelpKeyword("Campaigns");
         }
 

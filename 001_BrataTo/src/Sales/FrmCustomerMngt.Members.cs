@@ -215,6 +215,7 @@ namespace BrataTo.Sales
         public FrmCustomerMngt()
         {
             InitializeComponent();
+            DGVEntityList = dgvEntityList; // CListForm's search would take the first grid it meets (the jobs tab's)
             jobFunctions = new JobFunctions();
             invoiceFunctions = new InvoiceFunctions(this, dgvInvoiceList, postedSalesInvHeaderBindingSource);
         }

@@ -126,6 +126,8 @@ namespace BrataTo.Web
         private void LoadData()
         {
             //Main Entity
+            // The card shows the one website: the list the card framework bound first is left at a position the single record has (Mono keeps the old position).
+            entityBindingSource.Position = 0;
             entityBindingSource.DataSource = _multiWebsiteSetup;
             //Web Store
             webstoreBindingSource.DataSource = webstoreService.GetFirstOrCreateNew(_multiWebsiteSetup.Id);

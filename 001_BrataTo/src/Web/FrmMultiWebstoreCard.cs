@@ -88,13 +88,13 @@ namespace BrataTo.Web
 
     private BrataTo.Entities.MultiWebstoreSetup CurrentEntity
     {
-      get { return entityBindingSource.DataSource as BrataTo.Entities.MultiWebstoreSetup; }
+      get { return entityBindingSource.Current as BrataTo.Entities.MultiWebstoreSetup; }
       set { entityBindingSource.DataSource = value; }
     }
 
     private BrataTo.Entities.MultiWebstoreSetup SelectedEntity
     {
-      get { return entityBindingSource.DataSource as BrataTo.Entities.MultiWebstoreSetup; }
+      get { return entityBindingSource.Current as BrataTo.Entities.MultiWebstoreSetup; }
       set { entityBindingSource.DataSource = value; }
     }
 

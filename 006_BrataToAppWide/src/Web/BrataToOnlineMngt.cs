@@ -29,7 +29,12 @@ namespace BrataTo.Services.App_Code
 
         private ItemDataService NewService()
         {
-            return new ItemDataService();
+            ItemDataService service = new ItemDataService();
+            // The BrataTo Online address kept on the cost export screen (as ItemCostMngtOnline reads it), else the setting's.
+            string baseUrl = (new BigTextDataService().GetValue(BrataTo.Entities.BigTextData.TypeEnum.BrataToOnlineBaseUrl) ?? "").Trim();
+            if (baseUrl.Length > 0)
+                service.Url = baseUrl.EndsWith(".asmx", StringComparison.OrdinalIgnoreCase) ? baseUrl : baseUrl.TrimEnd('/') + "/ItemDataMngt.asmx";
+            return service;
         }
 
         private static T Read<T>(byte[] data) where T : class

@@ -116,6 +116,7 @@ namespace BrataTo.Services
             TList<BankLedgerEntry> lines = new TList<BankLedgerEntry>();
             foreach (BankLedgerEntry entry in DataRepository.BankLedgerEntryProvider.GetByBankAccountId(CurrentTransaction, bankAccountId))
             {
+                entry.PotentialBankRecId = bankAccRecId; // what ticking Reconcile links the entry to
                 if (!entry.BankAccRecId.HasValue || entry.BankAccRecId.Value == bankAccRecId)
                     lines.Add(entry);
             }

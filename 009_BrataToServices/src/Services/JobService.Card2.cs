@@ -294,6 +294,10 @@ namespace BrataTo.Services
                     dec.Released = true;
             DataRepository.JobDecProvider.Save(CurrentTransaction, decs);
             TList<JobProcessingLine> lines = DataRepository.JobProcessingLineProvider.GetByJobId(CurrentTransaction, job.Id);
+            // A released design line gets its processing line (what production records its work on) the first time.
+            foreach (JobDec dec in decs)
+                if (dec.Released && lines.FindIndex(l => l.JobDecId == dec.Id) < 0)
+                    lines.Add(new JobProcessingLine { JobId = job.Id, JobDecId = dec.Id, DecId = dec.DecId, DecTypeId = dec.DecTypeId, DecPosId = dec.DecPosId, DecColourSchemaId = dec.DecColourSchemaId, DecDescription = dec.Description, Quantity = dec.Quantity, QuantityComplete = 0m });
             foreach (JobProcessingLine line in lines)
                 line.Released = true;
             DataRepository.JobProcessingLineProvider.Save(CurrentTransaction, lines);

@@ -90,7 +90,7 @@ CREATE PROCEDURE `ItemPriceGroupBulkDiscount_GetByItemPriceGroupIdQuantity`(IN `
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`ItemPriceGroupID`, t.`Quantity`, t.`DiscountPercentage`, t.`TS` FROM `ItemPriceGroupBulkDiscount` t
-  WHERE t.`ItemPriceGroupID` = `ItemPriceGroupId` AND t.`Quantity` = `Quantity`;
+  WHERE t.`ItemPriceGroupID` = `ItemPriceGroupId` AND t.`Quantity` <=> `Quantity`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -80,7 +80,7 @@ CREATE PROCEDURE `PosPrinterSetup_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`Width`, t.`FontName`, t.`FontSize` FROM `PosPrinterSetup` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -46,7 +46,7 @@ CREATE PROCEDURE `BankAccRec_GetByBankAccountIdStatementDate`(IN `BankAccountId`
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`BankAccountID`, t.`StatementNo`, t.`StatementDate`, t.`StatementBeginingBalance`, t.`StatementEndingBalance` FROM `BankAccRec` t
-  WHERE t.`BankAccountID` = `BankAccountId` AND t.`StatementDate` = `StatementDate`;
+  WHERE t.`BankAccountID` <=> `BankAccountId` AND t.`StatementDate` <=> `StatementDate`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$
@@ -56,7 +56,7 @@ CREATE PROCEDURE `BankAccRec_GetByBankAccountIdStatementNo`(IN `BankAccountId` B
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`BankAccountID`, t.`StatementNo`, t.`StatementDate`, t.`StatementBeginingBalance`, t.`StatementEndingBalance` FROM `BankAccRec` t
-  WHERE t.`BankAccountID` = `BankAccountId` AND t.`StatementNo` = `StatementNo`;
+  WHERE t.`BankAccountID` <=> `BankAccountId` AND t.`StatementNo` <=> `StatementNo`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -38,7 +38,7 @@ CREATE PROCEDURE `BankAccount_GetByCode`(IN `Code` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Code`, t.`BankName`, t.`BranchLocation`, t.`AccountNumber`, t.`AccountName`, t.`BranchCode` FROM `BankAccount` t
-  WHERE t.`Code` = `Code`;
+  WHERE t.`Code` <=> `Code`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

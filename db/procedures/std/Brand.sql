@@ -54,7 +54,7 @@ CREATE PROCEDURE `Brand_GetByCode`(IN `Code` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`Inactive`, t.`DefaultVendorID`, t.`SalesDiscountPercent`, t.`Code`, t.`DefQbCogsAccountID`, t.`DefQbIncomeAccountID`, t.`DefQbAssetAccountID`, t.`TS`, t.`DefQbItemDiscountID`, t.`ImportID`, t.`UseColourCodes`, t.`PurchaseDiscountPercent`, t.`PurchDiscountPassedOnPercent` FROM `Brand` t
-  WHERE t.`Code` = `Code`;
+  WHERE t.`Code` <=> `Code`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$
@@ -144,7 +144,7 @@ CREATE PROCEDURE `Brand_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`Inactive`, t.`DefaultVendorID`, t.`SalesDiscountPercent`, t.`Code`, t.`DefQbCogsAccountID`, t.`DefQbIncomeAccountID`, t.`DefQbAssetAccountID`, t.`TS`, t.`DefQbItemDiscountID`, t.`ImportID`, t.`UseColourCodes`, t.`PurchaseDiscountPercent`, t.`PurchDiscountPassedOnPercent` FROM `Brand` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

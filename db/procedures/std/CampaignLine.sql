@@ -46,7 +46,7 @@ CREATE PROCEDURE `CampaignLine_GetByCampaignIdTargetTypeIdTargetId`(IN `Campaign
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`CampaignID`, t.`TargetTypeID`, t.`TargetID`, t.`ResultID`, t.`Notes` FROM `CampaignLine` t
-  WHERE t.`CampaignID` = `CampaignId` AND t.`TargetTypeID` = `TargetTypeId` AND t.`TargetID` = `TargetId`;
+  WHERE t.`CampaignID` <=> `CampaignId` AND t.`TargetTypeID` = `TargetTypeId` AND t.`TargetID` <=> `TargetId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -46,7 +46,7 @@ CREATE PROCEDURE `Catalogue_GetByBrandIdName`(IN `BrandId` INT, IN `Name` LONGTE
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`BrandId`, t.`DateCostsUpdated`, t.`TS`, t.`ImportID` FROM `Catalogue` t
-  WHERE t.`BrandId` = `BrandId` AND t.`Name` = `Name`;
+  WHERE t.`BrandId` <=> `BrandId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

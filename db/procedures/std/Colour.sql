@@ -96,7 +96,7 @@ CREATE PROCEDURE `Colour_GetByItemIdName`(IN `ItemId` INT, IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`ItemID`, t.`Inactive`, t.`UnitPrice`, t.`TS`, t.`ImportID`, t.`Code`, t.`PrimWebAttributeId`, t.`SecWebAttributeId`, t.`OmitFromWeb` FROM `Colour` t
-  WHERE t.`ItemID` = `ItemId` AND t.`Name` = `Name`;
+  WHERE t.`ItemID` <=> `ItemId` AND t.`Name` = `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -54,7 +54,7 @@ CREATE PROCEDURE `CompanyEmployee_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`Phone`, t.`MobPhone`, t.`HomePhone`, t.`IsSalesPerson`, t.`IsPurchaser`, t.`IsProduction`, t.`TS`, t.`Inactive` FROM `CompanyEmployee` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

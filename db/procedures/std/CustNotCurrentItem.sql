@@ -52,7 +52,7 @@ CREATE PROCEDURE `CustNotCurrentItem_GetByCustomerIdItemIdColourId`(IN `Customer
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`CustomerID`, t.`ItemID`, t.`ColourID` FROM `CustNotCurrentItem` t
-  WHERE t.`CustomerID` = `CustomerId` AND t.`ItemID` = `ItemId` AND t.`ColourID` = `ColourId`;
+  WHERE t.`CustomerID` = `CustomerId` AND t.`ItemID` = `ItemId` AND t.`ColourID` <=> `ColourId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

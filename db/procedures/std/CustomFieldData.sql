@@ -44,7 +44,7 @@ CREATE PROCEDURE `CustomFieldData_GetByFieldTypeIdLinkedToName`(IN `FieldTypeId`
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`FieldTypeID`, t.`Name`, t.`LinkedTo`, t.`TS` FROM `CustomFieldData` t
-  WHERE t.`FieldTypeID` = `FieldTypeId` AND t.`LinkedTo` = `LinkedTo` AND t.`Name` = `Name`;
+  WHERE t.`FieldTypeID` = `FieldTypeId` AND t.`LinkedTo` <=> `LinkedTo` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -194,7 +194,7 @@ CREATE PROCEDURE `Customer_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`ContactName`, t.`Address1`, t.`Address2`, t.`Address3`, t.`Inactive`, t.`ItemPriceDiscountPercent`, t.`LevelID`, t.`Notes`, t.`QbListID`, t.`Email`, t.`Phone`, t.`Fax`, t.`CreditLimit`, t.`TaxCodeID`, t.`MobPhone`, t.`HomePhone`, t.`Website`, t.`ContactTitle`, t.`ItemMarginDiscountPercent`, t.`TermsID`, t.`TS`, t.`CompanyName`, t.`SynchWithWeb`, t.`OriginatedFromWeb`, t.`WebsiteID`, t.`CreditAmount`, t.`AccountNumber`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`TaxRegoID`, t.`CombItemDesPricesDefaultID`, t.`PricesIncludeTax`, t.`StatementEmail`, t.`StatementContactName`, t.`StatementContactTitle`, t.`InactiveReason`, t.`City`, t.`PostCode`, t.`State`, t.`IndustryID`, t.`FromWeb`, t.`DefaultSalespersonID`, t.`EmailMarketingOptOut`, t.`MarketingGroupID`, t.`EmailDocsToBranch`, t.`DefIntlNotes`, t.`DefExNotes`, t.`MagCustGroupId`, t.`UploadPricesToWeb`, t.`BirthDate`, t.`AutoAcceptWebAccountPayment` FROM `Customer` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

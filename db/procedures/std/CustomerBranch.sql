@@ -82,7 +82,7 @@ CREATE PROCEDURE `CustomerBranch_GetByCustomerIdName`(IN `CustomerId` INT, IN `N
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`CustomerID`, t.`ContactName`, t.`Address1`, t.`Address2`, t.`Address3`, t.`Name`, t.`Inactive`, t.`Notes`, t.`ContactTitle`, t.`Phone`, t.`Fax`, t.`Email`, t.`MobPhone`, t.`TS`, t.`State`, t.`City`, t.`PostCode`, t.`WebsiteID` FROM `CustomerBranch` t
-  WHERE t.`CustomerID` = `CustomerId` AND t.`Name` = `Name`;
+  WHERE t.`CustomerID` <=> `CustomerId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -106,7 +106,7 @@ CREATE PROCEDURE `CustomerEmployee_GetByCustomerIdName`(IN `CustomerId` INT, IN 
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`CustomerID`, t.`CustomerBranchID`, t.`Inactive`, t.`HomePhone`, t.`MobilePhone`, t.`WorkPhone`, t.`Email`, t.`TS`, t.`BirthDate` FROM `CustomerEmployee` t
-  WHERE t.`CustomerID` = `CustomerId` AND t.`Name` = `Name`;
+  WHERE t.`CustomerID` = `CustomerId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

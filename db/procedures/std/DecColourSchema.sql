@@ -44,7 +44,7 @@ CREATE PROCEDURE `DecColourSchema_GetByDecIdDescription`(IN `DecId` INT, IN `Des
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`DecID`, t.`Description`, t.`Notes`, t.`TS` FROM `DecColourSchema` t
-  WHERE t.`DecID` = `DecId` AND t.`Description` = `Description`;
+  WHERE t.`DecID` = `DecId` AND t.`Description` <=> `Description`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

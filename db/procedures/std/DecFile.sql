@@ -52,7 +52,7 @@ CREATE PROCEDURE `DecFile_GetByDecIdDescription`(IN `DecId` INT, IN `Description
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`FilePath`, t.`FileName`, t.`FileExtension`, t.`Description`, t.`DecID`, t.`DateAdded`, t.`TS`, t.`Inactive` FROM `DecFile` t
-  WHERE t.`DecID` = `DecId` AND t.`Description` = `Description`;
+  WHERE t.`DecID` = `DecId` AND t.`Description` <=> `Description`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -30,7 +30,7 @@ CREATE PROCEDURE `DecPosition_GetByDescription`(IN `Description` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Description`, t.`TS` FROM `DecPosition` t
-  WHERE t.`Description` = `Description`;
+  WHERE t.`Description` <=> `Description`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

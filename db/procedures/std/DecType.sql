@@ -74,7 +74,7 @@ CREATE PROCEDURE `DecType_GetByDescription`(IN `Description` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Description`, t.`Inactive`, t.`PriceCalcType`, t.`DefQbAccountID`, t.`DefQbServiceItem`, t.`TS`, t.`UseForWebTextDec`, t.`UseForWebImageDec`, t.`DefaultProductionMins`, t.`Setup`, t.`DefaultUnitCostExTax`, t.`DefaultUnitPriceExTax`, t.`DefaultFixedCostExTax`, t.`DefaultFixedPriceExTax` FROM `DecType` t
-  WHERE t.`Description` = `Description`;
+  WHERE t.`Description` <=> `Description`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -42,7 +42,7 @@ CREATE PROCEDURE `DecTypeWebColour_GetByDecTypeIdDescription`(IN `DecTypeId` INT
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`DecTypeID`, t.`Description`, t.`TS` FROM `DecTypeWebColour` t
-  WHERE t.`DecTypeID` = `DecTypeId` AND t.`Description` = `Description`;
+  WHERE t.`DecTypeID` = `DecTypeId` AND t.`Description` <=> `Description`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

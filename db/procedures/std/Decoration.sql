@@ -96,7 +96,7 @@ CREATE PROCEDURE `Decoration_GetByCustomerIdDescription`(IN `CustomerId` INT, IN
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Description`, t.`FilePath`, t.`FileName`, t.`FileExtension`, t.`DateCreated`, t.`StitchCount`, t.`ColourCount`, t.`Width`, t.`Height`, t.`Notes`, t.`Inactive`, t.`Type`, t.`UnitPrice`, t.`SetupPrice`, t.`DateAdded`, t.`CustomerID`, t.`SalesTaxCodeID`, t.`PurchaseTaxCodeID`, t.`QbAccountID`, t.`QbListID`, t.`QbServiceItem`, t.`Keywords`, t.`TS`, t.`WebDecoration`, t.`ApprovedByName`, t.`ApprovedDate`, t.`ApprovalMethodID`, t.`ProductionMins`, t.`UnitCostExTax`, t.`SetupCostExTax` FROM `Decoration` t
-  WHERE t.`CustomerID` = `CustomerId` AND t.`Description` = `Description`;
+  WHERE t.`CustomerID` <=> `CustomerId` AND t.`Description` <=> `Description`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

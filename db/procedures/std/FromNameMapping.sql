@@ -52,7 +52,7 @@ CREATE PROCEDURE `FromNameMapping_GetByToNameMappingIdName`(IN `ToNameMappingId`
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`TypeID`, t.`Name`, t.`ToNameMappingID` FROM `FromNameMapping` t
-  WHERE t.`ToNameMappingID` = `ToNameMappingId` AND t.`Name` = `Name`;
+  WHERE t.`ToNameMappingID` = `ToNameMappingId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$
@@ -72,7 +72,7 @@ CREATE PROCEDURE `FromNameMapping_GetByTypeIdName`(IN `TypeId` TINYINT UNSIGNED,
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`TypeID`, t.`Name`, t.`ToNameMappingID` FROM `FromNameMapping` t
-  WHERE t.`TypeID` = `TypeId` AND t.`Name` = `Name`;
+  WHERE t.`TypeID` = `TypeId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -42,7 +42,7 @@ CREATE PROCEDURE `GridExportSchema_GetByGridIdName`(IN `GridId` SMALLINT, IN `Na
 BEGIN
   DECLARE cnt INT;
   SELECT t.`GridID`, t.`Name`, t.`ID`, t.`IsDefault` FROM `GridExportSchema` t
-  WHERE t.`GridID` = `GridId` AND t.`Name` = `Name`;
+  WHERE t.`GridID` = `GridId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

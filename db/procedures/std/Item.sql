@@ -292,7 +292,7 @@ CREATE PROCEDURE `Item_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Description`, t.`DefaultVendorID`, t.`Code`, t.`BrandItemCode`, t.`Weight`, t.`SingleColour`, t.`SingleSize`, t.`BrandID`, t.`Category`, t.`Inactive`, t.`UnitPrice`, t.`MarkupPercent`, t.`PriceGroupID`, t.`SalesDiscountPercent`, t.`Name`, t.`PageNo`, t.`NewPageNo`, t.`CatalogueID`, t.`UOMSet`, t.`SizeRange`, t.`Style`, t.`SingleColourName`, t.`HideOnPriceList`, t.`NonstockItem`, t.`PurchTaxCodeID`, t.`SalesTaxCodeID`, t.`timestamp`, t.`QbCogsAccountID`, t.`QbIncomeAccountID`, t.`QbAssetAccountID`, t.`QbNonStockItemIncomeAccountID`, t.`QbListID`, t.`QbNonStockItemExpenseAccountID`, t.`SingleSizeName`, t.`QbItemDiscountID`, t.`Notes`, t.`ImportID`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`PriceCalcMethodID`, t.`WebItem`, t.`WebIndex1`, t.`WebIndex2`, t.`PosItemPriceGroupID`, t.`WebShowcase`, t.`WebMetaTitle`, t.`WebDescription`, t.`WebFeatures`, t.`WebMetaTagDescription`, t.`WebSeoKeywords`, t.`WebTags`, t.`WebQuickFeatures`, t.`UnitPriceIncTax`, t.`UnitPriceModifiedDatetime`, t.`UnitPriceEnteredIncTax`, t.`RRP` FROM `Item` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -76,7 +76,7 @@ CREATE PROCEDURE `ItemBarcode_GetByItemIdColourIdSizeId`(IN `ItemId` INT, IN `Co
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`ItemID`, t.`SizeID`, t.`ColourID`, t.`Barcode`, t.`TS` FROM `ItemBarcode` t
-  WHERE t.`ItemID` = `ItemId` AND t.`ColourID` = `ColourId` AND t.`SizeID` = `SizeId`;
+  WHERE t.`ItemID` = `ItemId` AND t.`ColourID` <=> `ColourId` AND t.`SizeID` <=> `SizeId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -74,7 +74,7 @@ CREATE PROCEDURE `ItemCostMatrix_GetByItemIdVendorIdColourIdSizeIdQuantity`(IN `
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`ItemID`, t.`VendorID`, t.`Quantity`, t.`SizeID`, t.`ColourID`, t.`UnitCost`, t.`UnitPrice`, t.`PurchDiscountPercent`, t.`DateUpdated` FROM `ItemCostMatrix` t
-  WHERE t.`ItemID` = `ItemId` AND t.`VendorID` = `VendorId` AND t.`ColourID` = `ColourId` AND t.`SizeID` = `SizeId` AND t.`Quantity` = `Quantity`;
+  WHERE t.`ItemID` <=> `ItemId` AND t.`VendorID` <=> `VendorId` AND t.`ColourID` <=> `ColourId` AND t.`SizeID` <=> `SizeId` AND t.`Quantity` <=> `Quantity`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

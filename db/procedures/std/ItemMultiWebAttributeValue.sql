@@ -70,7 +70,7 @@ CREATE PROCEDURE `ItemMultiWebAttributeValue_GetByItemIdWebAttributeSetupIdWebAt
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`WebAttributeSetupId`, t.`WebAttributeValueId`, t.`ItemID`, t.`BoolValue`, t.`TS`, t.`TextValue`, t.`WebsiteId` FROM `ItemMultiWebAttributeValue` t
-  WHERE t.`ItemID` = `ItemId` AND t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`WebAttributeValueId` = `WebAttributeValueId`;
+  WHERE t.`ItemID` = `ItemId` AND t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`WebAttributeValueId` <=> `WebAttributeValueId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

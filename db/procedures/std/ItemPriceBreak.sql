@@ -60,7 +60,7 @@ CREATE PROCEDURE `ItemPriceBreak_GetByItemIdQuantity`(IN `ItemId` INT, IN `Quant
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ItemID`, t.`Quantity`, t.`UnitPrice`, t.`ID`, t.`TS`, t.`UnitPriceIncTax`, t.`EnteredIncTax`, t.`ModifiedDatetime` FROM `ItemPriceBreak` t
-  WHERE t.`ItemID` = `ItemId` AND t.`Quantity` = `Quantity`;
+  WHERE t.`ItemID` <=> `ItemId` AND t.`Quantity` <=> `Quantity`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -64,7 +64,7 @@ CREATE PROCEDURE `ItemReorderPoint_GetByItemIdColourIdSizeId`(IN `ItemId` INT, I
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ItemID`, t.`SizeID`, t.`ColourID`, t.`ReorderPoint`, t.`ID` FROM `ItemReorderPoint` t
-  WHERE t.`ItemID` = `ItemId` AND t.`ColourID` = `ColourId` AND t.`SizeID` = `SizeId`;
+  WHERE t.`ItemID` = `ItemId` AND t.`ColourID` <=> `ColourId` AND t.`SizeID` <=> `SizeId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

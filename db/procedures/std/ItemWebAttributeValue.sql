@@ -68,7 +68,7 @@ CREATE PROCEDURE `ItemWebAttributeValue_GetByItemIdWebAttributeSetupIdWebAttribu
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`WebAttributeSetupId`, t.`WebAttributeValueId`, t.`ItemID`, t.`BoolValue`, t.`TS`, t.`TextValue` FROM `ItemWebAttributeValue` t
-  WHERE t.`ItemID` = `ItemId` AND t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`WebAttributeValueId` = `WebAttributeValueId`;
+  WHERE t.`ItemID` = `ItemId` AND t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`WebAttributeValueId` <=> `WebAttributeValueId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

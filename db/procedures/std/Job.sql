@@ -348,7 +348,7 @@ CREATE PROCEDURE `Job_GetByTypeNumber`(IN `Type` INT, IN `Number` INT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`CustomerID`, t.`CustomerBranchID`, t.`Description`, t.`ReceivedDate`, t.`RequiredDate`, t.`CompleteDate`, t.`PickupDate`, t.`InvoiceDate`, t.`Factor`, t.`Notes`, t.`Type`, t.`Number`, t.`RequiredDateFixed`, t.`Status`, t.`OkToOrder`, t.`CustomerTaxCodeID`, t.`AmountsIncludeTax`, t.`ItemPriceDiscountPercent`, t.`ItemMarginDiscountPercent`, t.`CustomerPO`, t.`ExternalNotes`, t.`CustContactName`, t.`CustAddress1`, t.`CustAddress2`, t.`CustAddress3`, t.`CustContactTitle`, t.`CustPhone`, t.`CustFax`, t.`SimpleProcessingOnly`, t.`CustMobPhone`, t.`LockPrices`, t.`PaymentMethod`, t.`Terms`, t.`TS`, t.`ValidToDate`, t.`HoldDecorations`, t.`QuoteNo`, t.`DespatchMethodID`, t.`SalespersonID`, t.`OperatorID`, t.`IsPacked`, t.`PackerID`, t.`MessageID`, t.`WebStatus`, t.`ConNoteNumber`, t.`QBPPInvoiceTxnID`, t.`RefundTypeID`, t.`OrigCustomerID`, t.`OrigCustomerBranchID`, t.`OrigCustomerSourceID`, t.`QuoteVersion`, t.`DueDate`, t.`Sample`, t.`BankAccountID`, t.`LastReportID`, t.`LastReportTemplateID`, t.`InvoiceNo`, t.`SchedulingPriorityID`, t.`AutoApplyCredits`, t.`CustCity`, t.`CustPostCode`, t.`CustState`, t.`EnteredByID`, t.`CampaignID`, t.`WebCompanyName`, t.`WebsiteID`, t.`CustEmail`, t.`WebsiteSetupId`, t.`WebstoreSetupId`, t.`DontAutoApplyPayments`, t.`ProspectId` FROM `Job` t
-  WHERE t.`Type` = `Type` AND t.`Number` = `Number`;
+  WHERE t.`Type` = `Type` AND t.`Number` <=> `Number`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -124,7 +124,7 @@ CREATE PROCEDURE `JobProcessingLine_GetByJobDecIdJobItemId`(IN `JobDecId` INT, I
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`JobID`, t.`JobItemID`, t.`JobDecID`, t.`DecID`, t.`ItemID`, t.`DecDescription`, t.`Quantity`, t.`DecTypeID`, t.`DecPosID`, t.`QuantityComplete`, t.`Released`, t.`TS`, t.`DecColourSchemaID`, t.`OperatorID` FROM `JobProcessingLine` t
-  WHERE t.`JobDecID` = `JobDecId` AND t.`JobItemID` = `JobItemId`;
+  WHERE t.`JobDecID` <=> `JobDecId` AND t.`JobItemID` <=> `JobItemId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

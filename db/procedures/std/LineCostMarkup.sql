@@ -54,7 +54,7 @@ CREATE PROCEDURE `LineCostMarkup_GetByLineCostItemPriceGroupId`(IN `LineCost` DE
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`LineCost`, t.`MarkupPercent`, t.`TS`, t.`ItemPriceGroupID` FROM `LineCostMarkup` t
-  WHERE t.`LineCost` = `LineCost` AND t.`ItemPriceGroupID` = `ItemPriceGroupId`;
+  WHERE t.`LineCost` = `LineCost` AND t.`ItemPriceGroupID` <=> `ItemPriceGroupId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

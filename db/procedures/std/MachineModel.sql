@@ -58,7 +58,7 @@ CREATE PROCEDURE `MachineModel_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`TypeID`, t.`DesignTypeID`, t.`SpeedRating`, t.`EmbHeadCount`, t.`EmbStitchesPerMin` FROM `MachineModel` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -58,7 +58,7 @@ CREATE PROCEDURE `MultiWebAttributeSetup_GetByWebsiteIdName`(IN `WebsiteId` INT,
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`WebAttCode`, t.`TypeId`, t.`TS`, t.`Inactive`, t.`WebsiteId` FROM `MultiWebAttributeSetup` t
-  WHERE t.`WebsiteId` = `WebsiteId` AND t.`Name` = `Name`;
+  WHERE t.`WebsiteId` = `WebsiteId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

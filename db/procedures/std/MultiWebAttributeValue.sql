@@ -56,7 +56,7 @@ CREATE PROCEDURE `MultiWebAttributeValue_GetByWebAttributeSetupIdValue`(IN `WebA
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`WebAttributeSetupId`, t.`Value`, t.`TS`, t.`Notes`, t.`WebsiteId` FROM `MultiWebAttributeValue` t
-  WHERE t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`Value` = `Value`;
+  WHERE t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`Value` <=> `Value`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

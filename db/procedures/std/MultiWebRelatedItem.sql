@@ -86,7 +86,7 @@ CREATE PROCEDURE `MultiWebRelatedItem_GetByWebsiteIdItemIdRelationTypeIdRelatedI
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS`, t.`WebsiteId` FROM `MultiWebRelatedItem` t
-  WHERE t.`WebsiteId` = `WebsiteId` AND t.`ItemID` = `ItemId` AND t.`RelationTypeId` = `RelationTypeId` AND t.`RelatedItemId` = `RelatedItemId`;
+  WHERE t.`WebsiteId` = `WebsiteId` AND t.`ItemID` = `ItemId` AND t.`RelationTypeId` = `RelationTypeId` AND t.`RelatedItemId` <=> `RelatedItemId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

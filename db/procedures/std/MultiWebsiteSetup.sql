@@ -184,7 +184,7 @@ CREATE PROCEDURE `MultiWebsiteSetup_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`WebsiteURL`, t.`WebsiteUsername`, t.`WebsitePassword`, t.`TS`, t.`UploadConvertToJPG`, t.`UploadResizeImageOptionID`, t.`UploadMaxWidthPixels`, t.`UploadMaxHeightPixels`, t.`UploadMaxSizeKB`, t.`UploadConvertQualityID`, t.`MagSizeColourAttSet`, t.`MagSizeAttSet`, t.`MagColourAttSet`, t.`MagColourAttSets`, t.`MagSizeAttCode`, t.`MagColourAttCode`, t.`MagDefAttSet`, t.`ImageLabel1`, t.`ImageLabel2`, t.`MagBrandAttCode`, t.`MagSizeDimNameAttCode`, t.`MagSizeDimValueAttCode`, t.`MagItemTaxClassId`, t.`MagUploadColourImagesOptionId`, t.`MagWebsiteId`, t.`MagItemCodeAttCode`, t.`MagBrandItemCodeAttCode`, t.`MagItemStyleAttCode`, t.`SingleStore`, t.`MagShowcaseItemAttCode`, t.`MagInvSizeValue`, t.`ImageLabel3`, t.`ImageLabel4`, t.`ImageLabel5`, t.`ImageLabel6`, t.`ImageLabel7`, t.`ImageLabel8`, t.`ImageLabel9`, t.`ImageLabel10`, t.`ItemPriceFromId`, t.`SizeDimUploadMethodId`, t.`SizeDimColumnCount`, t.`MagPrimaryColourAttCode`, t.`MagSecondaryColourAttCode`, t.`MagRelatedProdAutoCreateId`, t.`MagCrossSellAutoCreateId`, t.`UploadItemsWithoutWebPriceBreaks`, t.`UploadPricesId`, t.`MagCustTaxClassId`, t.`LinkProductsToCustGroupsViaId`, t.`MagCustGroupsCatalogAttCode`, t.`MagIsSingleWebsite`, t.`MagAccountPaymentMethodID`, t.`PrefixItemSKUWithWebsiteId`, t.`TaxCodeId`, t.`WebPricesIncTax`, t.`Inactive`, t.`WebsiteTypeId`, t.`UploadBarcodes`, t.`UseQw`, t.`ShopifyPriceBreakMethodId`, t.`DontManageImages`, t.`DontUpdateItems` FROM `MultiWebsiteSetup` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

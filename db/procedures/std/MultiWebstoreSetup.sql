@@ -134,7 +134,7 @@ CREATE PROCEDURE `MultiWebstoreSetup_GetByWebsiteSetupIdName`(IN `WebsiteSetupId
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`WebsiteSetupID`, t.`TS`, t.`CompanyState`, t.`UseWebCompanyDetails`, t.`CompanyName`, t.`CompanyAddress1`, t.`CompanyAddress2`, t.`CompanyAddress3`, t.`CompanyPhone`, t.`CompanyFax`, t.`CompanyEmail`, t.`TaxRegoID`, t.`CompanyWebsite`, t.`CompanyCity`, t.`CompanyPostCode`, t.`MagRootCategoryId`, t.`MagStoreId`, t.`FreightItemID`, t.`UploadStandardItems`, t.`UploadItems`, t.`LastWebOrderId`, t.`Inactive`, t.`AutoUploadEndTime`, t.`AutoUploadStartTime`, t.`AutoUpload`, t.`AutoDownloadFrequencyId`, t.`AutoDownload`, t.`LastAutoUploadStartDatetime`, t.`LastAutoDownloadStartDatetime`, t.`AutoAcceptAccountPayment`, t.`UploadExternalNotesId`, t.`SaveWebOrderNoToPONumber`, t.`SaveWebOrderNoToDesc` FROM `MultiWebstoreSetup` t
-  WHERE t.`WebsiteSetupID` = `WebsiteSetupId` AND t.`Name` = `Name`;
+  WHERE t.`WebsiteSetupID` = `WebsiteSetupId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

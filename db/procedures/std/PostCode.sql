@@ -46,7 +46,7 @@ CREATE PROCEDURE `PostCode_GetByCodeCity`(IN `Code` LONGTEXT, IN `City` LONGTEXT
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Code`, t.`City`, t.`Comment`, t.`DeliveryOffice`, t.`PresortIndicator`, t.`ParcelZone`, t.`BSPnumber`, t.`BSPname`, t.`Category`, t.`State` FROM `PostCode` t
-  WHERE t.`Code` = `Code` AND t.`City` = `City`;
+  WHERE t.`Code` <=> `Code` AND t.`City` <=> `City`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

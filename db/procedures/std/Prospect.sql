@@ -118,7 +118,7 @@ CREATE PROCEDURE `Prospect_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`DefaultSalespersonID`, t.`Name`, t.`ContactName`, t.`Address1`, t.`Address2`, t.`Address3`, t.`Inactive`, t.`LevelID`, t.`Notes`, t.`Email`, t.`Phone`, t.`Fax`, t.`TaxCodeID`, t.`MobPhone`, t.`HomePhone`, t.`Website`, t.`ContactTitle`, t.`TermsID`, t.`TS`, t.`CompanyName`, t.`AccountNumber`, t.`CustomField1`, t.`CustomField2`, t.`CustomField3`, t.`CustomField4`, t.`TaxRegoID`, t.`PricesIncludeTax`, t.`StatementEmail`, t.`InactiveReason`, t.`City`, t.`PostCode`, t.`State`, t.`IndustryID`, t.`MarketingGroupID`, t.`EmailMarketingOptOut`, t.`BirthDate` FROM `Prospect` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -46,7 +46,7 @@ CREATE PROCEDURE `ReportSetup_GetByBrataToUserIdReportId`(IN `BrataToUserId` INT
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ReportId`, t.`BrataToUserId`, t.`PrinterName`, t.`PrintActionId`, t.`PromptActionId`, t.`Id` FROM `ReportSetup` t
-  WHERE t.`BrataToUserId` = `BrataToUserId` AND t.`ReportId` = `ReportId`;
+  WHERE t.`BrataToUserId` <=> `BrataToUserId` AND t.`ReportId` <=> `ReportId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

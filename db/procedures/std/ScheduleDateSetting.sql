@@ -46,7 +46,7 @@ CREATE PROCEDURE `ScheduleDateSetting_GetByUnitIdDate`(IN `UnitId` INT, IN `Date
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Date`, t.`UnitID`, t.`Available`, t.`StartTime`, t.`EndTime` FROM `ScheduleDateSetting` t
-  WHERE t.`UnitID` = `UnitId` AND t.`Date` = `Date`;
+  WHERE t.`UnitID` <=> `UnitId` AND t.`Date` = `Date`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

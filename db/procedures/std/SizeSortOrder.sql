@@ -42,7 +42,7 @@ CREATE PROCEDURE `SizeSortOrder_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`SortOrder`, t.`Name`, t.`TS` FROM `SizeSortOrder` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

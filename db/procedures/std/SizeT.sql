@@ -126,7 +126,7 @@ CREATE PROCEDURE `SizeT_GetByItemIdNameIsRange`(IN `ItemId` INT, IN `Name` LONGT
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`ItemID`, t.`Inactive`, t.`UnitPrice`, t.`IsRange`, t.`Range`, t.`TS`, t.`ImportID`, t.`Measurement`, t.`OmitFromWeb` FROM `SizeT` t
-  WHERE t.`ItemID` = `ItemId` AND t.`Name` = `Name` AND t.`IsRange` = `IsRange`;
+  WHERE t.`ItemID` <=> `ItemId` AND t.`Name` = `Name` AND t.`IsRange` = `IsRange`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

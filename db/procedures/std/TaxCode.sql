@@ -48,7 +48,7 @@ CREATE PROCEDURE `TaxCode_GetByCode`(IN `Code` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Code`, t.`Description`, t.`Taxable`, t.`PurchaseTaxRate`, t.`SalesTaxRate`, t.`Inactive`, t.`QbListID`, t.`TS`, t.`TaxAgencyVendorId`, t.`IsGroup`, t.`TaxReturnLineId` FROM `TaxCode` t
-  WHERE t.`Code` = `Code`;
+  WHERE t.`Code` <=> `Code`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

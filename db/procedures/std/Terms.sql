@@ -78,7 +78,7 @@ CREATE PROCEDURE `Terms_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`QbListID`, t.`QbFullName`, t.`TS`, t.`InvoiceMessage`, t.`OverrideBankDetails`, t.`BankName`, t.`BankBranchLocation`, t.`BankBranchCode`, t.`BankAccountNumber`, t.`ShowBankDetailsOnInvoice`, t.`TypeID`, t.`DueDays`, t.`DueDayOfMonth`, t.`DueNextMonthIfWithinDays`, t.`BankAccountID` FROM `Terms` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

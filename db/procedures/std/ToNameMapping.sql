@@ -50,7 +50,7 @@ CREATE PROCEDURE `ToNameMapping_GetByTypeIdName`(IN `TypeId` TINYINT UNSIGNED, I
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`TypeID`, t.`Name` FROM `ToNameMapping` t
-  WHERE t.`TypeID` = `TypeId` AND t.`Name` = `Name`;
+  WHERE t.`TypeID` = `TypeId` AND t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -110,7 +110,7 @@ CREATE PROCEDURE `Unit_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`Inactive`, t.`TypeID`, t.`MachineModelID`, t.`UseForScheduling`, t.`DesignTypeID`, t.`MonAvail`, t.`TueAvail`, t.`WedAvail`, t.`ThuAvail`, t.`FriAvail`, t.`SatAvail`, t.`SunAvail`, t.`MonStartTime`, t.`MonEndTime`, t.`TueStartTime`, t.`TueEndTime`, t.`WedStartTime`, t.`WedEndTime`, t.`ThuStartTime`, t.`ThuEndTime`, t.`FriStartTime`, t.`FriEndTime`, t.`SatStartTime`, t.`SatEndTime`, t.`SunStartTime`, t.`SunEndTime` FROM `Unit` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

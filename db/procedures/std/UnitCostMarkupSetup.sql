@@ -54,7 +54,7 @@ CREATE PROCEDURE `UnitCostMarkupSetup_GetByUnitCostItemPriceGroupId`(IN `UnitCos
 BEGIN
   DECLARE cnt INT;
   SELECT t.`UnitCost`, t.`MarkupPercent`, t.`ID`, t.`TS`, t.`ItemPriceGroupID` FROM `UnitCostMarkupSetup` t
-  WHERE t.`UnitCost` = `UnitCost` AND t.`ItemPriceGroupID` = `ItemPriceGroupId`;
+  WHERE t.`UnitCost` = `UnitCost` AND t.`ItemPriceGroupID` <=> `ItemPriceGroupId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

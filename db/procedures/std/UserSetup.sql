@@ -58,7 +58,7 @@ CREATE PROCEDURE `UserSetup_GetByBrataToUserName`(IN `BrataToUserName` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`SQLUser`, t.`BrataToUserName`, t.`CompanyEmployeeID`, t.`SalesEntry`, t.`SalesInvoicing`, t.`PurchaseEntry`, t.`PurchaseReceiving`, t.`JobProcessing`, t.`Administrator`, t.`AccountingPackageSynch`, t.`Finances`, t.`Payments`, t.`AllowEditImportedData`, t.`EmailAddress`, t.`EmailPassword`, t.`UseUsersEmailAddress` FROM `UserSetup` t
-  WHERE t.`BrataToUserName` = `BrataToUserName`;
+  WHERE t.`BrataToUserName` <=> `BrataToUserName`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$
@@ -88,7 +88,7 @@ CREATE PROCEDURE `UserSetup_GetBySqlUser`(IN `SqlUser` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`SQLUser`, t.`BrataToUserName`, t.`CompanyEmployeeID`, t.`SalesEntry`, t.`SalesInvoicing`, t.`PurchaseEntry`, t.`PurchaseReceiving`, t.`JobProcessing`, t.`Administrator`, t.`AccountingPackageSynch`, t.`Finances`, t.`Payments`, t.`AllowEditImportedData`, t.`EmailAddress`, t.`EmailPassword`, t.`UseUsersEmailAddress` FROM `UserSetup` t
-  WHERE t.`SQLUser` = `SqlUser`;
+  WHERE t.`SQLUser` <=> `SqlUser`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

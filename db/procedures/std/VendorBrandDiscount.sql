@@ -68,7 +68,7 @@ CREATE PROCEDURE `VendorBrandDiscount_GetByVendorIdBrandId`(IN `VendorId` INT, I
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`VendorID`, t.`BrandID`, t.`Quantity`, t.`DiscountPercent`, t.`TS`, t.`CostsLastUpdatedDate` FROM `VendorBrandDiscount` t
-  WHERE t.`VendorID` = `VendorId` AND t.`BrandID` = `BrandId`;
+  WHERE t.`VendorID` <=> `VendorId` AND t.`BrandID` <=> `BrandId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

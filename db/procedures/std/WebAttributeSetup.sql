@@ -46,7 +46,7 @@ CREATE PROCEDURE `WebAttributeSetup_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`WebAttCode`, t.`TypeId`, t.`TS`, t.`Inactive` FROM `WebAttributeSetup` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -54,7 +54,7 @@ CREATE PROCEDURE `WebAttributeValue_GetByWebAttributeSetupIdValue`(IN `WebAttrib
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`WebAttributeSetupId`, t.`Value`, t.`TS`, t.`Notes` FROM `WebAttributeValue` t
-  WHERE t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`Value` = `Value`;
+  WHERE t.`WebAttributeSetupId` = `WebAttributeSetupId` AND t.`Value` <=> `Value`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -44,7 +44,7 @@ CREATE PROCEDURE `WebColourAttributeMapping_GetByName`(IN `Name` LONGTEXT)
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`Name`, t.`PrimWebAttributeId`, t.`SecWebAttributeId`, t.`TS` FROM `WebColourAttributeMapping` t
-  WHERE t.`Name` = `Name`;
+  WHERE t.`Name` <=> `Name`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -54,7 +54,7 @@ CREATE PROCEDURE `WebItemPriceBreak_GetByItemIdQuantity`(IN `ItemId` INT, IN `Qu
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ItemID`, t.`Quantity`, t.`UnitPrice`, t.`ID`, t.`TS` FROM `WebItemPriceBreak` t
-  WHERE t.`ItemID` = `ItemId` AND t.`Quantity` = `Quantity`;
+  WHERE t.`ItemID` <=> `ItemId` AND t.`Quantity` <=> `Quantity`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

@@ -64,7 +64,7 @@ CREATE PROCEDURE `WebRelatedItem_GetByItemIdRelationTypeIdRelatedItemId`(IN `Ite
 BEGIN
   DECLARE cnt INT;
   SELECT t.`ID`, t.`ItemID`, t.`RelationTypeId`, t.`RelatedItemId`, t.`TS` FROM `WebRelatedItem` t
-  WHERE t.`ItemID` = `ItemId` AND t.`RelationTypeId` = `RelationTypeId` AND t.`RelatedItemId` = `RelatedItemId`;
+  WHERE t.`ItemID` = `ItemId` AND t.`RelationTypeId` = `RelationTypeId` AND t.`RelatedItemId` <=> `RelatedItemId`;
   SET cnt = FOUND_ROWS();
   SELECT cnt AS TotalRowCount;
 END$$

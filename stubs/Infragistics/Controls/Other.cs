@@ -87,7 +87,7 @@ namespace Infragistics.Win.UltraWinStatusBar
     [ToolboxItem(true)]
     public class UltraStatusBar : StatusStrip, ISupportInitialize
     {
-        public UltraStatusBar() { Panels = new StatusPanelsCollection(this); }
+        public UltraStatusBar() { Panels = new StatusPanelsCollection(this); AutoSize = false; } // its height is set by the program (FrmMain.ToggleStatusBarSize)
         public void BeginInit() { }
         public void EndInit() { }
         public StatusPanelsCollection Panels { get; }

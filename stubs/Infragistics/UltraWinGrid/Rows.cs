@@ -42,10 +42,19 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsRootRowsCollection => ParentRow == null;
         public UltraGridRow[] All => _rows.ToArray();
 
+        sealed class SameObject : IEqualityComparer<object>
+        {
+            public static readonly SameObject Instance = new SameObject();
+            bool IEqualityComparer<object>.Equals(object x, object y) => ReferenceEquals(x, y);
+            public int GetHashCode(object obj) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
+        }
+
         /// <summary>Builds a row for each item of the list (keeping rows of items still there).</summary>
         internal List<UltraGridRow> Load()
         {
-            var old = _rows.Where(r => r.ListObject != null).GroupBy(r => r.ListObject).ToDictionary(g => g.Key, g => g.First());
+            // Rows belong to the list's objects themselves (not to equal ones: entities compare by value, and a new
+            // entity's hash code may throw while its required values are empty).
+            var old = _rows.Where(r => r.ListObject != null).GroupBy(r => r.ListObject, SameObject.Instance).ToDictionary(g => g.Key, g => g.First(), SameObject.Instance);
             var rows = new List<UltraGridRow>();
             var added = new List<UltraGridRow>();
             if (List != null)

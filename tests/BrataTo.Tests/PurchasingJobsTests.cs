@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Inventory;
+using BrataTo.Purch;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Purchasing jobs of issue 17 (P1, P3 receiving, P5, P8 typed in) started from the main window's menu, and the
+	// mistakes the purchasing screens check (helper "purch17").
+	public class PurchasingJobsTests
+	{
+		static T Field<T>(object form, string name) where T : class
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+		}
+
+		static object Call(object form, string name, params object[] args)
+		{
+			return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+		}
+
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		static Vendor NewVendor()
+		{
+			var vendors = new VendorService();
+			return vendors.Save(vendors.InitialiseValues(new Vendor { Name = Unique("vendor-") }));
+		}
+
+		static Item NewItem()
+		{
+			var items = new ItemService();
+			return items.Save(items.InitialiseValues(new Item { Description = Unique("purch-item-"), BrandItemCode = Unique("P") }));
+		}
+
+		static string NewBarcode(Item item)
+		{
+			string barcode = Unique("93");
+			new ItemBarcodeService().Save(new ItemBarcode { ItemId = item.Id, Barcode = barcode });
+			return barcode;
+		}
+
+		static PurchaseLine NewLine(PurchaseHeader order, Item item, decimal qty)
+		{
+			var lines = new PurchaseLineService();
+			PurchaseLine line = lines.InitialiseValues(new PurchaseLine { PurchaseHeaderId = order.Id, ItemId = item.Id, Description = item.Description, Quantity = qty, BaseQty = qty, BaseQtyPerUom = 1, UnitCost = 4m, LineCost = qty * 4m });
+			line.Type = order.Type;
+			return lines.Save(line);
+		}
+
+		static PurchaseLine Line(PurchaseLine line)
+		{
+			return new PurchaseLineService().GetByPurchaseHeaderId(line.PurchaseHeaderId).Single(l => l.Id == line.Id);
+		}
+
+		// A barcode typed into the purchase order card's scan field and ended with Enter, as the scanner does.
+		static void Scan(FrmPurchaseOrderCard card, string barcode)
+		{
+			Field<Control>(card, "tbxBarcode").Text = barcode;
+			Call(card, "tbxBarcode_KeyDown", Field<Control>(card, "tbxBarcode"), new KeyEventArgs(Keys.Enter));
+		}
+
+		// Answers Yes to every question the action asks and OK to its other message boxes; returns their texts.
+		static List<string> AnswerYes(Action action)
+		{
+			var texts = new List<string>();
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += delegate
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+				{
+					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+					Button yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+					if (yes != null) yes.PerformClick(); else box.Close();
+				}
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			return texts;
+		}
+
+		// Inventory requests (P1): "Inventory Request" opens the list; two requests typed into the new row (item,
+		// quantity, notes), each saved on leaving the row, the base quantity following the quantity.
+		[Fact]
+		public void InventoryRequestsTypedIntoTheListAreSaved()
+		{
+			Item first = NewItem(), second = NewItem();
+			FrmInventoryRequestList list = TheProgram.Press<FrmInventoryRequestList>("Inventory Request");
+			foreach (var typed in new[] { Tuple.Create(first, 4m), Tuple.Create(second, 6m) })
+			{
+				UltraGridRow row = list.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["ItemId"].Value = typed.Item1.Id;
+				row.Cells["Quantity"].Value = typed.Item2;
+				row.Cells["Notes"].Value = "for stock";
+				Assert.True(list.GridValidationmngt.SaveCurrentRow());
+			}
+			list.Close();
+			var saved = new InventoryRequestService().GetAll().Where(r => r.ItemId == first.Id || r.ItemId == second.Id).OrderBy(r => r.Quantity).ToList();
+			Assert.Equal(new[] { 4m, 6m }, saved.Select(r => r.Quantity));
+			Assert.Equal(new[] { 4m, 6m }, saved.Select(r => r.BaseQty));
+			Assert.All(saved, r => Assert.Equal("for stock", r.Notes));
+		}
+
+		// Receiving an order (P3) and its posted receipt (P5): the order's two lines are scanned in its card (2 + 1 to
+		// receive, stored on the lines at each scan); the receipt is posted from "Purchase Receipt Scanning" (a second
+		// post, with nothing left to receive, is refused); "Purchase Receipts" lists it and a double-click shows it with
+		// both lines.
+		[Fact]
+		public void ScannedOrderLinesAreReceivedAndTheReceiptIsListed()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Item shirt = NewItem(), cap = NewItem();
+			string shirtCode = NewBarcode(shirt), capCode = NewBarcode(cap);
+			var orders = new PurchaseHeaderService();
+			PurchaseHeader order = orders.Save(orders.InitialiseValues(new PurchaseHeader { VendorId = vendor.Id, Number = new Random().Next(100000, 999999), DateCreated = DateTime.Today }));
+			PurchaseLine shirtLine = NewLine(order, shirt, 5m), capLine = NewLine(order, cap, 3m);
+
+			new PurchaseFunctions().OpenPurchaseOrderInPurchaseOrderCard(order);
+			Application.DoEvents();
+			FrmPurchaseOrderCard card = Application.OpenForms.OfType<FrmPurchaseOrderCard>().Single(f => f.CurrentEntity != null && f.CurrentEntity.Id == order.Id);
+			Scan(card, shirtCode);
+			Scan(card, shirtCode);
+			Scan(card, capCode);
+			Assert.Equal("", Field<Control>(card, "lblScanError").Text);
+			card.Close();
+			var lines = new PurchaseLineService();
+			Assert.Equal(2m, Line(shirtLine).QtyToReceive);
+			Assert.Equal(1m, Line(capLine).QtyToReceive);
+
+			FrmPurchReceiptAndroidScanner receiving = TheProgram.Press<FrmPurchReceiptAndroidScanner>("Purchase Receipt Scanning");
+			Assert.True(receiving.SelectOrder(order.Id));
+			Assert.Empty(MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(receiving, "btnPostReceipt").PerformClick()));
+			// Posted again with nothing left to receive: the screen says so and posts nothing.
+			Assert.Equal(new[] { "The order has nothing to receive." }, MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(receiving, "btnPostReceipt").PerformClick()));
+			receiving.Close();
+			PurchReceiptHeader receipt = new PurchReceiptHeaderService().Find("PurchaseHeaderId = " + order.Id).Single();
+			FrmPurchReceiptList list = TheProgram.Press<FrmPurchReceiptList>("Purchase Receipts");
+			PurchReceiptHeader listed = list.EntityList.Single(h => h.Id == receipt.Id);
+			Assert.Equal(order.Number, listed.PoNumber);
+			Field<BindingSource>(list, "entityBindingSource").Position = list.EntityList.IndexOf(listed);
+			Call(list, "dgvEntityList_DoubleClickRow", null, null);
+			Application.DoEvents();
+			FrmPurchReceiptCard receiptCard = Application.OpenForms.OfType<FrmPurchReceiptCard>().Single();
+			Assert.Equal(vendor.Name, Field<Control>(receiptCard, "tbxVendor").Text);
+			var receiptLines = (TList<PurchReceiptLine>)Field<BindingSource>(receiptCard, "lineBindingSource").DataSource;
+			Assert.Equal(new[] { 1m, 2m }, receiptLines.Select(l => l.QtyReceived).OrderBy(q => q));
+			receiptCard.Close();
+			list.Close();
+			Assert.Equal(2m, Line(shirtLine).QtyReceived);
+		}
+
+		// Purchase returns (P8) typed in: "Purchase Returns" opens the return card; a new return for a vendor with
+		// two lines is saved and posted by the "Post" tool (answered Yes): the posted return holds both lines and the
+		// stock goes down.
+		[Fact]
+		public void APurchaseReturnTypedIntoTheCardIsPosted()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Item shirt = NewItem(), cap = NewItem();
+			var items = new ItemService();
+			items.AdjustInventoryLevel(shirt.Id, 5m, DateTime.Today, null, null);
+			items.AdjustInventoryLevel(cap.Id, 4m, DateTime.Today, null, null);
+
+			FrmPurchaseReturnCard card = TheProgram.Press<FrmPurchaseReturnCard>("Purchase Returns");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader purchaseReturn = card.CurrentEntity;
+			Assert.True(purchaseReturn.IsNew);
+			string authNo = Unique("RA-");
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			Field<Control>(card, "tbxReturnAuthNo").Text = authNo;
+			Assert.True(card.SaveEntity());
+			Assert.Equal(authNo, new PurchaseHeaderService().GetById(purchaseReturn.Id).ReturnAuthNo);
+			var linesSource = Field<BindingSource>(card, "purchaseLineBindingSource");
+			foreach (var typed in new[] { Tuple.Create(shirt, 2m), Tuple.Create(cap, 1m) })
+			{
+				var line = new PurchaseLineService().InitialiseValues((PurchaseLine)linesSource.AddNew());
+				line.PurchaseHeaderId = purchaseReturn.Id;
+				line.Type = purchaseReturn.Type;
+				line.ItemId = typed.Item1.Id;
+				line.Description = typed.Item1.Description;
+				line.Quantity = typed.Item2;
+				line.BaseQty = typed.Item2;
+				line.BaseQtyPerUom = 1;
+				line.UnitCost = 4m;
+				linesSource.EndEdit();
+			}
+			List<string> asked = AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
+			Assert.Equal(new[] { "Post this purchase return?" }, asked);
+			Assert.DoesNotContain(card.CurrentEntity == null ? new PurchaseHeader[0] : new[] { card.CurrentEntity }, h => h.Id == purchaseReturn.Id);
+			card.Close();
+
+			PostedPurchReturnHeader posted = new PostedPurchReturnHeaderService().GetAll().Single(h => h.ReturnAuthNo == authNo);
+			Assert.Equal(2, new PostedPurchReturnLineService().GetByHeaderId(posted.Id).Count);
+			Assert.Equal(3m, items.GetQtyInStock(shirt.Id, null, null));
+			Assert.Equal(3m, items.GetQtyInStock(cap.Id, null, null));
+			Assert.Null(new PurchaseHeaderService().GetById(purchaseReturn.Id));
+		}
+
+		// The mistakes the purchasing screens check: an inventory request note longer than 100 characters is refused
+		// when the row is left (nothing stored) and saves once shortened; in the order card a barcode that is not on
+		// the order, and a scan past what is still to come, are refused on the card's scan label and change no line;
+		// a return without lines is not posted (the card tells why) and stays.
+		[Fact]
+		public void PurchasingMistakesAreRefused()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Item item = NewItem();
+			FrmInventoryRequestList requests = TheProgram.Press<FrmInventoryRequestList>("Inventory Request");
+			UltraGridRow row = requests.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+			row.Cells["ItemId"].Value = item.Id;
+			row.Cells["Quantity"].Value = 2m;
+			row.Cells["Notes"].Value = new string('n', 101);
+			bool saved = true;
+			List<string> messages = MessageBoxes.Answer(() => saved = requests.GridValidationmngt.SaveCurrentRow());
+			Assert.False(saved);
+			Assert.Contains(messages, m => m.Contains("Notes"));
+			Assert.DoesNotContain(new InventoryRequestService().GetAll(), r => r.ItemId == item.Id);
+			row.Cells["Notes"].Value = "short";
+			Assert.True(requests.GridValidationmngt.SaveCurrentRow());
+			requests.Close();
+
+			Vendor vendor = NewVendor();
+			string code = NewBarcode(item);
+			var orders = new PurchaseHeaderService();
+			PurchaseHeader order = orders.Save(orders.InitialiseValues(new PurchaseHeader { VendorId = vendor.Id, Number = new Random().Next(100000, 999999), DateCreated = DateTime.Today }));
+			PurchaseLine line = NewLine(order, item, 1m);
+			using (var card = new FrmPurchaseOrderCard(order))
+			{
+				card.Show();
+				Application.DoEvents();
+				Control label = Field<Control>(card, "lblScanError");
+				MessageBoxes.Answer(() => Scan(card, Unique("00")), true);
+				Assert.Contains("00", label.Text);
+				Scan(card, code);
+				Assert.Equal("", label.Text);
+				Scan(card, code);
+				Assert.Equal(BrataTo.ML.MLMsg.BarcodeItemHasNoMoreToReceiveError, label.Text);
+				card.Close();
+			}
+			Assert.Equal(1m, Line(line).QtyToReceive);
+
+			FrmPurchaseReturnCard returns = TheProgram.Press<FrmPurchaseReturnCard>("Purchase Returns");
+			Field<ToolStripButton>(returns, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader empty = returns.CurrentEntity;
+			Field<UltraCombo>(returns, "cmbVendorID").Value = vendor.Id;
+			List<string> told = AnswerYes(() => Field<UltraToolbarsManager>(returns, "ultraToolbarsManager1").Tools["Post"].PerformClick());
+			Assert.Equal(2, told.Count);
+			Assert.NotNull(new PurchaseHeaderService().GetById(empty.Id));
+			returns.Close();
+		}
+	}
+}

@@ -1,0 +1,633 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Services;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Issue 19 (helper rep19): the report jobs of JOBS.md started as a user starts them, from the main window's menu
+	// entry (TheProgram.Press), with the prompt filled and Preview pressed; and the checks a user can trip over.
+	public partial class ReportTests
+	{
+		// The main window shown on the test's thread (the report's thread then leaves it alone), then the menu entry
+		// pressed on the report thread: its prompt filled (fill), Preview pressed, and the preview's text returned.
+		static string RunFromMenu(string key, Action<Form> fill)
+		{
+			TheProgram.MainWindow();
+			return RunReport(() => TheProgram.Press(key), fill);
+		}
+
+		// The menu entry pressed on a report thread with its prompt filled and then Preview (or Cancel) pressed; the message
+		// boxes shown are answered. Returns their texts and, as the last entry, "previewed" when a preview window opened.
+		static List<string> MenuAnsweringBoxes(string key, Action<Form> fill, bool preview = true)
+		{
+			TheProgram.MainWindow();
+			List<string> texts = new List<string>();
+			Exception error = null;
+			bool previewed = false;
+			System.Threading.Thread thread = new System.Threading.Thread(() =>
+			{
+				try
+				{
+					Timer timer = new Timer { Interval = 200 };
+					bool prompted = false;
+					timer.Tick += delegate
+					{
+						foreach (Form form in Application.OpenForms)
+						{
+							if (!form.Visible || form.InvokeRequired) continue;
+							if (form.Controls.Find("ReportText", true).Length > 0) { previewed = true; form.Close(); return; }
+							if (prompted || !(form is CRepPromptForm)) continue;
+							prompted = true;
+							fill(form);
+							(preview ? ((CRepPromptForm)form).btnPreview : ((CRepPromptForm)form).btnCancel).PerformClick();
+							return;
+						}
+					};
+					timer.Start();
+					TheProgram.Press(key, texts);
+					timer.Dispose();
+				}
+				catch (Exception ex) { error = ex; }
+			});
+			thread.SetApartmentState(System.Threading.ApartmentState.STA);
+			thread.Start();
+			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the report did not finish");
+			if (error != null) throw new Exception("report failed", error);
+			if (previewed) texts.Add("previewed");
+			return texts;
+		}
+
+		// The ageing checks its choices after loading the layout: with no layout saved the run ends at "No report layout".
+		static void SaveAgeingLayout()
+		{
+			SaveLayout(XtraReportData.ReportTypeEnum.RecAgingDetailed, R3Layout(
+				R3List("Groups", BoundLine("Groups.", "Description"),
+					R3List("Groups.Lines", BoundLine("Groups.Lines.", "CustName", "AgingDays", "OpenBalance")))));
+		}
+
+		// R7's prompt mistakes: a period length of 0 is refused in the error box and nothing is previewed; the prompt
+		// cancelled prints nothing and says nothing.
+		[Fact]
+		public void ReceivablesAgeingRefusesAPeriodLengthOfNoDaysAndPrintsNothingWhenCancelled()
+		{
+			SaveAgeingLayout();
+			List<string> boxes = MenuAnsweringBoxes("A/R Ageing Detailed", form =>
+			{
+				R3Set(form, "tbxNoOfperiods", "3");
+				R3Set(form, "tbxPeriodLength", "0");
+			});
+			Assert.Contains(boxes, b => b.Contains("period length must be a whole number of days of at least 1"));
+			Assert.DoesNotContain("previewed", boxes);
+
+			Assert.Empty(MenuAnsweringBoxes("A/R Ageing Detailed", form => R3Set(form, "tbxPeriodLength", "30"), false));
+		}
+
+		// R2 "Item Sales Summary By Item": the POS sales of the chosen brand in the dates, per item line; the job invoice
+		// and the other brand's POS sale of the same day left out.
+		[Fact]
+		public void ItemSalesSummaryByItemFromTheMenuListsThePosSalesOfTheChosenBrand()
+		{
+			DateTime day = R3Day();
+			BrandService brands = new BrandService();
+			Func<Brand> newBrand = () => { Brand b = brands.InitialiseValues(new Brand { Code = Unique("B").Substring(0, 5), Name = Unique("ByItemBrand-") }); brands.Save(b); return b; };
+			Brand brand = newBrand(), other = newBrand();
+			ItemService items = new ItemService();
+			Func<Brand, Item> newItem = b => { Item i = items.InitialiseValues(new Item { Code = Unique("SI-"), Name = Unique("Cap-"), BrandItemCode = Unique("BI-"), BrandId = b.Id }); items.Save(i); return i; };
+			Item cap = newItem(brand), otherCap = newItem(other);
+			Customer customer = R3Customer("ByItem-");
+			R3Invoice(customer, day, Job.JobType.DirectSale, 36m, 3.6m, 2m, 4m, 0m, 0m, cap.Id);
+			R3Invoice(customer, day, Job.JobType.DirectSale, 54.5m, 5.45m, 2m, 6m, 0m, 0m, cap.Id);
+			R3Invoice(customer, day, Job.JobType.Job, 71.71m, 0m, 2m, 1m, 0m, 0m, cap.Id);
+			R3Invoice(customer, day, Job.JobType.DirectSale, 82.82m, 0m, 2m, 1m, 0m, 0m, otherCap.Id);
+
+			XtraReport layout = R3Layout(BoundLine("", "Brand"), R3List("Lines", BoundLine("Lines.", "BrandItemCode", "Quantity", "LineAmountExTax")));
+			layout.Parameters.Add(new Parameter { Name = "showIndiSales", Type = typeof(bool), Value = false });
+			SaveLayout(XtraReportData.ReportTypeEnum.ItemSalesSummaryByItem, layout);
+
+			string text = RunFromMenu("Item Sales Summary By Item", form =>
+			{
+				R3Set(form, "dteDateFrom", day);
+				R3Set(form, "dteDateTo", day);
+				R3Set(form, "cmeInvoiceType", 1);
+				R3Set(form, "cmbBrand", brand.Id);
+			});
+
+			string[] rows = R3Rows(text);
+			Assert.Contains(rows, r => r.Contains(brand.Name));
+			Assert.Contains(rows, r => r.Contains(cap.BrandItemCode) && r.Contains("\t4") && r.Contains("\t36"));
+			Assert.Contains(rows, r => r.Contains(cap.BrandItemCode) && r.Contains("\t6") && r.Contains("\t54.5"));
+			Assert.DoesNotContain(rows, r => r.Contains("71.71") || r.Contains("82.82") || r.Contains(otherCap.BrandItemCode));
+		}
+
+		// The screen a menu entry opens; says what the program said instead when none opened.
+		static T OpenFromMenu<T>(string key) where T : Form
+		{
+			List<string> boxes = new List<string>();
+			List<Form> opened = TheProgram.Press(key, boxes);
+			T form = opened.OfType<T>().FirstOrDefault();
+			Assert.True(form != null, key + " opened " + string.Join(", ", opened.Select(f => f.GetType().Name)) + "; said: " + string.Join(" | ", boxes));
+			return form;
+		}
+
+		static T Field<T>(object form, string name)
+		{
+			for (Type type = form.GetType(); type != null; type = type.BaseType)
+			{
+				System.Reflection.FieldInfo field = type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+				if (field != null) return (T)field.GetValue(form);
+			}
+			throw new MissingFieldException(form.GetType().Name, name);
+		}
+
+		// The screens the report menu opens (R12-R17): each opened by its menu entry, the user's choices typed in and the
+		// screen's own load pressed.
+
+		// R12 "Top Customers": two customers' sales of the period ranked, the larger first; a sale after the period not counted.
+		[Fact]
+		public void TopCustomersFromTheMenuRanksTheCustomersSalesOfThePeriod()
+		{
+			DateTime day = R3Day();
+			Customer big = R3Customer("TopBig-"), small = R3Customer("TopSmall-");
+			R3Invoice(big, day, Job.JobType.Job, 900m, 90m, 1m, 1m, 0m, 0m);
+			R3Invoice(small, day, Job.JobType.Job, 300m, 30m, 1m, 1m, 0m, 0m);
+			R3Invoice(small, day.AddDays(1), Job.JobType.Job, 5000m, 500m, 1m, 1m, 0m, 0m);
+			BrataTo.Sales.FrmTopCustomers frm = OpenFromMenu<BrataTo.Sales.FrmTopCustomers>("Top Customers");
+			try
+			{
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = day;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = day;
+				Field<Control>(frm, "tbxCount").Text = "";
+				frm.LoadTopCustomers();
+				var rows = ((System.Collections.IEnumerable)frm.EntityBindingSource.DataSource).Cast<BrataTo.Services.TopCustomer>().Where(t => t.CustomerId == big.Id || t.CustomerId == small.Id).ToList();
+				Assert.Equal(new[] { big.Id, small.Id }, rows.Select(r => r.CustomerId).ToArray());
+				Assert.Equal(new[] { 900m, 300m }, rows.Select(r => r.SalesExTax).ToArray());
+			}
+			finally { frm.Close(); }
+		}
+
+		// R13 "Top Items Report": the brand's items sold on the day, the one sold most first, with quantity and amount.
+		[Fact]
+		public void TopItemsFromTheMenuListsTheBrandsItemsSoldMostFirst()
+		{
+			DateTime day = R3Day();
+			BrandService brands = new BrandService();
+			Brand brand = brands.InitialiseValues(new Brand { Code = Unique("T").Substring(0, 5), Name = Unique("TopBrand-") });
+			brands.Save(brand);
+			ItemService items = new ItemService();
+			Func<Item> newItem = () => { Item i = items.InitialiseValues(new Item { Code = Unique("TI-"), Name = Unique("Tee-"), BrandItemCode = Unique("TB-"), BrandId = brand.Id }); items.Save(i); return i; };
+			Item most = newItem(), less = newItem();
+			Customer customer = R3Customer("TopItems-");
+			R3Invoice(customer, day, Job.JobType.Job, 50m, 5m, 4m, 5m, 0m, 0m, most.Id);
+			R3Invoice(customer, day, Job.JobType.Job, 15m, 1.5m, 5m, 1m, 0m, 0m, less.Id);
+			BrataTo.Inventory.FrmTopItems frm = OpenFromMenu<BrataTo.Inventory.FrmTopItems>("Top Items Report");
+			try
+			{
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = day;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Field<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmeSaleType").Value = BrataTo.Entities.App_Code.SaleTypeEnum.All;
+				Field<Infragistics.Win.Misc.UltraButton>(frm, "btnGetItems").PerformClick();
+				var list = ((System.Collections.IEnumerable)Field<BindingSource>(frm, "topItemBindingSource").DataSource).Cast<BrataTo.Entities.App_Code.TopItem>().ToList();
+				Assert.Equal(new[] { most.Id, less.Id }, list.Select(t => t.ItemId).ToArray());
+				Assert.Equal(new[] { 5m, 1m }, list.Select(t => t.Quantity).ToArray());
+				Assert.Equal(new[] { 50m, 15m }, list.Select(t => t.TotalSaleAmount).ToArray());
+			}
+			finally { frm.Close(); }
+		}
+
+		// R14 "Sales Analysis": the invoiced lines of the day with their customer, and their total.
+		[Fact]
+		public void SalesAnalysisFromTheMenuListsTheDaysInvoicedLinesWithTheirTotal()
+		{
+			DateTime day = R3Day();
+			Customer customer = R3Customer("Analysis-");
+			PostedSalesInvHeader first = R3Invoice(customer, day, Job.JobType.Job, 240m, 24m, 1m, 12m, 0m, 0m);
+			PostedSalesInvHeader second = R3Invoice(customer, day, Job.JobType.Job, 110m, 11m, 1m, 2m, 0m, 0m);
+			R3Invoice(customer, day.AddDays(1), Job.JobType.Job, 999m, 0m, 1m, 1m, 0m, 0m);
+			BrataTo.Sales.FrmSalesAnalysis frm = OpenFromMenu<BrataTo.Sales.FrmSalesAnalysis>("Sales Analysis");
+			try
+			{
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateFrom").Value = day;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Field<Infragistics.Win.Misc.UltraButton>(frm, "btnLoad").PerformClick();
+				var listed = ((System.Collections.IEnumerable)frm.EntityBindingSource.DataSource).Cast<PostedSalesInvItem>().ToList();
+				Assert.Equal(240m, listed.Single(l => l.HeaderId == first.Id).LineAmountExTax);
+				Assert.Equal(customer.Name, listed.Single(l => l.HeaderId == second.Id).CustomerNameC);
+				Assert.DoesNotContain(listed, l => l.InvoiceDateC != day);
+				Assert.Contains(350m.ToString("c"), Field<Infragistics.Win.Misc.UltraLabel>(frm, "lblTotals").Text);
+			}
+			finally { frm.Close(); }
+		}
+
+		// R15 "Invoice Analysis": the invoices dated in the range with their customer; the one after it left out.
+		[Fact]
+		public void InvoiceAnalysisFromTheMenuListsTheInvoicesOfTheRange()
+		{
+			DateTime day = R3Day();
+			Customer customer = R3Customer("InvAnalysis-");
+			PostedSalesInvHeader first = R3Invoice(customer, day, Job.JobType.Job, 10m, 1m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader second = R3Invoice(customer, day, Job.JobType.DirectSale, 20m, 2m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader later = R3Invoice(customer, day.AddDays(3), Job.JobType.Job, 30m, 3m, 1m, 1m, 0m, 0m);
+			BrataTo.Sales.FrmInvoiceAnalysys frm = OpenFromMenu<BrataTo.Sales.FrmInvoiceAnalysys>("Invoice Analysis");
+			try
+			{
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateFrom").Value = day;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Field<Button>(frm, "btnLoad").PerformClick();
+				var listed = ((System.Collections.IEnumerable)frm.entityBindingSource.DataSource).Cast<PostedSalesInvHeader>().Where(h => h.CustomerId == customer.Id).ToList();
+				Assert.Equal(new[] { first.Id, second.Id }.OrderBy(i => i), listed.Select(h => h.Id).OrderBy(i => i));
+				Assert.All(listed, h => Assert.Equal(customer.Name, h.CustomerNameC));
+			}
+			finally { frm.Close(); }
+		}
+
+		// R17 "Invenotry Movement Summary Report" (sic): per size of the brand's item, the stock before the period, in, out
+		// and at its end.
+		[Fact]
+		public void InventoryMovementSummaryFromTheMenuShowsEachSizesOpeningInOutAndClosing()
+		{
+			DateTime from = R3Day(), to = from.AddDays(30);
+			BrandService brands = new BrandService();
+			Brand brand = brands.InitialiseValues(new Brand { Code = Unique("M").Substring(0, 5), Name = Unique("MoveBrand-") });
+			brands.Save(brand);
+			ItemService items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("Move-"), BrandItemCode = Unique("MV-"), BrandId = brand.Id }));
+			SizetService sizes = new SizetService();
+			Sizet small = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S" }));
+			Sizet large = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "L" }));
+			Colour red = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = item.Id, Name = "Red" }));
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, 10m, from.AddDays(-5), ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, 6m, from.AddDays(3), ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, small.Id, red.Id, -4m, to, ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, large.Id, red.Id, 8m, from, ItemLedger.DocTypeEnum.None, 0, null);
+			items.PostItemLedgerEntry(item.Id, large.Id, red.Id, -3m, to.AddDays(1), ItemLedger.DocTypeEnum.None, 0, null);
+			BrataTo.Inventory.FrmInventoryMovementSummary frm = OpenFromMenu<BrataTo.Inventory.FrmInventoryMovementSummary>("Invenotry Movement Summary Report");
+			try
+			{
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = to;
+				Field<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				frm.RefreshSummary();
+				var s = frm.EntityList.Single(l => l.SizeName == "S");
+				var l2 = frm.EntityList.Single(l => l.SizeName == "L");
+				Assert.Equal(new[] { 10m, 6m, 4m, 12m }, new[] { s.OpeningQty, s.QtyIn, s.QtyOut, s.ClosingQty });
+				Assert.Equal(new[] { 0m, 8m, 0m, 8m }, new[] { l2.OpeningQty, l2.QtyIn, l2.QtyOut, l2.ClosingQty });
+			}
+			finally { frm.Close(); }
+		}
+
+		// R18 "Print" (and the despatch print): the posted despatch card open as the main window's active child, the File
+		// menu's Print hands printing to it and the built-in despatch note shows the customer, order no. and both lines.
+		[Fact]
+		public void PrintFromTheMenuPrintsTheActiveDespatchCardsNote()
+		{
+			XtraReportDataService layouts = new XtraReportDataService();
+			XtraReportData saved = layouts.GetByType(XtraReportData.ReportTypeEnum.PostedDespatch);
+			if (saved != null && saved.UseCustom) { saved.UseCustom = false; layouts.Save(saved); }
+			Customer customer = R3Customer("Despatch-");
+			PostedPickupHeaderService headers = new PostedPickupHeaderService();
+			PostedPickupHeader header = headers.InitialiseValues(new PostedPickupHeader());
+			header.CustomerId = customer.Id;
+			header.CustomerPo = Unique("PO-");
+			headers.Save(header);
+			PostedPickupLineService lines = new PostedPickupLineService();
+			foreach (decimal qty in new[] { 17.5m, 23.25m })
+			{
+				PostedPickupLine line = lines.InitialiseValues(new PostedPickupLine());
+				line.HeaderId = header.Id;
+				line.Description = "Despatched " + qty;
+				line.Quantity = qty;
+				lines.Save(line);
+			}
+
+			FrmMain main = TheProgram.MainWindow();
+			BrataTo.Pickup.FrmPostedPickupCard card = new BrataTo.Pickup.FrmPostedPickupCard(header);
+			FormMngt.ShowChildForm(main, card);
+			Application.DoEvents();
+			try
+			{
+				Assert.Same(card, main.ActiveMdiChild);
+				string[] rows = R3Rows(RunReport(() => TheProgram.Press("Print"), form => { }));
+				Assert.True(rows.Any(r => r.Contains("Customer:\t" + customer.Name)), string.Join("\n", rows));
+				Assert.Contains(rows, r => r.Contains("PO:\t" + header.CustomerPo));
+				Assert.Contains(rows, r => r.Contains("Despatched 17.5\t17.5"));
+				Assert.Contains(rows, r => r.Contains("Despatched 23.25\t23.25"));
+				Assert.Contains(rows, r => r.Contains("Total No:\t40.75"));
+			}
+			finally { card.Close(); }
+		}
+
+		// Purchase order print: "Purchase Order History" lists the archived order, "Open Card" shows it, and the card's
+		// "Print Order" asks (the plain prompt) and previews the built-in purchase order with the vendor and both lines.
+		[Fact]
+		public void PurchaseOrderPrintsFromItsHistoryCardWithTheVendorAndItsLines()
+		{
+			XtraReportDataService layouts = new XtraReportDataService();
+			XtraReportData saved = layouts.GetByType(XtraReportData.ReportTypeEnum.PurchaseOrder);
+			if (saved != null && saved.UseCustom) { saved.UseCustom = false; layouts.Save(saved); }
+			VendorService vendors = new VendorService();
+			Vendor vendor = vendors.Save(vendors.InitialiseValues(new Vendor { Name = Unique("PoVendor-") }));
+			PurchOrderHistoryHeaderService headers = new PurchOrderHistoryHeaderService();
+			PurchOrderHistoryHeader header = headers.Save(headers.InitialiseValues(new PurchOrderHistoryHeader { VendorId = vendor.Id, Number = new Random().Next(100000, 999999), DateCreated = DateTime.Today, DateOrdered = DateTime.Today }));
+			PurchOrderHistoryLineService lines = new PurchOrderHistoryLineService();
+			lines.Save(lines.InitialiseValues(new PurchOrderHistoryLine { HeaderId = header.Id, Description = "Caps navy", Quantity = 12m, UnitCost = 5m, LineCost = 60m }));
+			lines.Save(lines.InitialiseValues(new PurchOrderHistoryLine { HeaderId = header.Id, Description = "Tees white", Quantity = 7m, UnitCost = 2.5m, LineCost = 17.5m }));
+
+			TheProgram.MainWindow();
+			var list = OpenFromMenu<BrataTo.Purch.FrmPurchaseOrderHistoryList>("Purchase Order History");
+			try
+			{
+				BindingSource bs = Field<BindingSource>(list, "entityBindingSource");
+				bs.Position = bs.IndexOf(((System.Collections.IEnumerable)bs.DataSource).Cast<PurchOrderHistoryHeader>().Single(h => h.Id == header.Id));
+				Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(list, "ultraToolbarsManager1").Tools["Open Card"].PerformClick();
+				Application.DoEvents();
+				var card = Application.OpenForms.OfType<BrataTo.Purch.FrmPurchaseOrderHistoryCard>().Single();
+				try
+				{
+					var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
+					string[] rows = R3Rows(RunReport(() => toolbars.Tools["Print Order"].PerformClick(), form => { }));
+					Assert.True(rows.Any(r => r.Contains(vendor.Name)), string.Join("\n", rows));
+					Assert.Contains(rows, r => r.Contains("Caps navy") && r.Contains("12"));
+					Assert.Contains(rows, r => r.Contains("Tees white") && r.Contains("7"));
+				}
+				finally { card.Close(); }
+			}
+			finally { list.Close(); }
+		}
+
+		// A job card opened from its menu entry on a new record: the customer picked in its drop-down, two item lines
+		// entered, saved.
+		static Job NewJobOnCard(BrataTo.Jobs.FrmJobCard card, string customerPrefix, params Tuple<string, decimal, decimal>[] lines)
+		{
+			Customer customer = R3Customer(customerPrefix);
+			Assert.Empty(MessageBoxes.Answer(() => card.Show()));
+			Job job = card.SelectedEntity;
+			var cmbCustomer = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(card, "cmbCustomerId");
+			for (int i = 0; i < 200 && cmbCustomer.DataSource == null; i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+			cmbCustomer.Value = customer.Id;
+			Assert.True(card.SaveEntity());
+			foreach (var l in lines)
+			{
+				JobItem line = new JobItemService().InitialiseValues(new JobItem());
+				line.JobId = job.Id;
+				line.JobType = job.Type;
+				line.Description = l.Item1;
+				line.Quantity = line.BaseQty = l.Item2;
+				line.BaseQtyPerUom = 1;
+				line.UnitPrice = line.UnitPriceExTax = line.UnitPriceIncTax = l.Item3;
+				line.LineAmount = line.LineAmountExTax = line.LineAmountIncTax = l.Item2 * l.Item3;
+				card.JobItemList.Add(line);
+			}
+			Assert.True(card.SaveEntity());
+			return job;
+		}
+
+		static void UseBuiltInLayout(XtraReportData.ReportTypeEnum reportType)
+		{
+			XtraReportDataService layouts = new XtraReportDataService();
+			XtraReportData saved = layouts.GetByType(reportType);
+			if (saved != null && saved.UseCustom) { saved.UseCustom = false; layouts.Save(saved); }
+		}
+
+		// Quote print: "Quote" opens the quote card; a customer and two lines typed in and saved; the card's "Print Quote"
+		// asks (quote prompt) and previews the built-in quote with its number, customer and both lines.
+		[Fact]
+		public void QuoteTypedOnTheQuoteCardPrintsFromItsPrintQuoteButton()
+		{
+			UseBuiltInLayout(XtraReportData.ReportTypeEnum.Quote);
+			TheProgram.MainWindow();
+			var card = OpenFromMenu<BrataTo.Jobs.FrmQuoteCard>("Quote");
+			try
+			{
+				Job quote = NewJobOnCard(card, "QuoteCard-", Tuple.Create("Embroidered polos", 14m, 22m), Tuple.Create("Printed caps", 30m, 9.5m));
+				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
+				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Print Custom Quote"].PerformClick(), form => { }));
+				Customer customer = new CustomerService().GetById(quote.CustomerId.Value);
+				Assert.True(rows.Any(r => r.Contains("Quote No:") && r.Contains(customer.Name)), string.Join("\n", rows));
+				Assert.Contains(rows, r => r.Contains("Embroidered polos") && r.Contains("14") && r.Contains("308"));
+				Assert.Contains(rows, r => r.Contains("Printed caps") && r.Contains("30") && r.Contains("285"));
+			}
+			finally { card.Close(); }
+		}
+
+		// Job print: "Job Card" opens a new sales order; a customer and two lines typed in and saved; the card's "Print Job"
+		// asks (job-by-item prompt) and previews the built-in job sheet with both lines.
+		[Fact]
+		public void JobTypedOnTheJobCardPrintsFromItsPrintJobButton()
+		{
+			UseBuiltInLayout(XtraReportData.ReportTypeEnum.JobByItem);
+			TheProgram.MainWindow();
+			var card = OpenFromMenu<BrataTo.Jobs.FrmJobCard>("Job Card");
+			try
+			{
+				Job job = NewJobOnCard(card, "JobCard-", Tuple.Create("Hi-vis vests", 25m, 18m), Tuple.Create("Work shirts", 12m, 31m));
+				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
+				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Custom Job By Item"].PerformClick(), form => { }));
+				Assert.True(rows.Any(r => r.Contains("Hi-vis vests") && r.Contains("25") && r.Contains("450")), string.Join("\n", rows));
+				Assert.Contains(rows, r => r.Contains("Work shirts") && r.Contains("12") && r.Contains("372"));
+			}
+			finally { card.Close(); }
+		}
+
+		// Runs action on a report thread; every prompt it shows is filled (fill) and previewed, every preview's text
+		// collected and closed, any other window noted and closed. Returns the previews' texts.
+		static List<string> RunReports(Action action, Action<Form> fill)
+		{
+			List<string> texts = new List<string>();
+			System.Text.StringBuilder others = new System.Text.StringBuilder();
+			Exception error = null;
+			System.Threading.Thread thread = new System.Threading.Thread(() =>
+			{
+				try
+				{
+					Timer timer = new Timer { Interval = 200 };
+					List<Form> prompted = new List<Form>();
+					timer.Tick += delegate
+					{
+						foreach (Form form in Application.OpenForms)
+						{
+							if (!form.Visible || form.InvokeRequired || prompted.Contains(form)) continue;
+							if (form is CRepPromptForm)
+							{
+								prompted.Add(form);
+								fill(form);
+								((CRepPromptForm)form).btnPreview.PerformClick();
+								return;
+							}
+							Control[] box = form.Controls.Find("ReportText", true);
+							if (box.Length > 0) texts.Add(box[0].Text);
+							else others.AppendLine(form.GetType().Name + " '" + form.Text + "'");
+							form.Close();
+							return;
+						}
+					};
+					timer.Start();
+					action();
+					timer.Dispose();
+				}
+				catch (Exception ex) { error = ex; }
+			});
+			thread.SetApartmentState(System.Threading.ApartmentState.STA);
+			thread.Start();
+			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the reports did not finish; other windows: " + others);
+			if (error != null) throw new Exception("report failed; other windows: " + others, error);
+			return texts;
+		}
+
+		// Statements: "Create Statements" lists the customers with a balance; two of them selected and "Create Statements"
+		// pressed: a statement prompt and preview for each, with its customer, its open entries and what it owes.
+		[Fact]
+		public void CreateStatementsPrintsAStatementForEachSelectedCustomer()
+		{
+			Customer first = R3Customer("Stmt1-"), second = R3Customer("Stmt2-");
+			CustLedgerEntryService ledger = new CustLedgerEntryService();
+			DateTime day = DateTime.Today.AddDays(-3);
+			ledger.PostManualEntry(first.Id, day, null, "Invoice A-77", 120m);
+			ledger.PostManualEntry(second.Id, day, null, "Invoice B-88", 45.5m);
+			ledger.PostManualEntry(second.Id, day, null, "Invoice B-89", 30m);
+			SaveLayout(XtraReportData.ReportTypeEnum.Statement, R3Layout(BoundLine("", "CustomerCompanyName", "AmountDue"),
+				R3List("Lines", BoundLine("Lines.", "Description", "Amount"))));
+
+			TheProgram.MainWindow();
+			var frm = OpenFromMenu<BrataTo.Sales.FrmCreateStatements>("Create Statements");
+			try
+			{
+				var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "dgvEntityList");
+				foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Rows)
+					if (row.ListObject is Customer && (((Customer)row.ListObject).Id == first.Id || ((Customer)row.ListObject).Id == second.Id))
+						grid.Selected.Rows.Add(row);
+				var button = Field<Infragistics.Win.Misc.UltraButton>(frm, "btnCreateStatements");
+				List<string> previews = RunReports(() => button.PerformClick(), form =>
+				{
+					R3Set(form, "dteStatementDate", DateTime.Today);
+					R3Set(form, "dteDateFrom", day.AddDays(-1));
+					R3Set(form, "dteDateTo", DateTime.Today);
+				});
+				Assert.Equal(2, previews.Count);
+				string a = previews.Single(t => t.Contains(first.CompanyName)), b = previews.Single(t => t.Contains(second.CompanyName));
+				Assert.Contains(R3Rows(a), r => r.Contains("Invoice A-77") && r.Contains("120"));
+				Assert.Contains(R3Rows(a), r => r.Contains(first.CompanyName) && r.Contains("\t120"));
+				Assert.Contains(R3Rows(b), r => r.Contains("Invoice B-88") && r.Contains("45.5"));
+				Assert.Contains(R3Rows(b), r => r.Contains("Invoice B-89") && r.Contains("30"));
+				Assert.Contains(R3Rows(b), r => r.Contains(second.CompanyName) && r.Contains("\t75.5"));
+			}
+			finally { frm.Close(); }
+		}
+
+		// Invoice print: "Job Invoicing List" shows the sales order; its card sets both lines to invoice and "Post Invoice"
+		// posts and prints the invoice (no prompt) with both lines and the total.
+		[Fact]
+		public void PostingAnInvoiceOnTheJobInvoicingCardPrintsIt()
+		{
+			Customer customer = R3Customer("InvPrint-");
+			JobService jobs = new JobService();
+			Job order = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("inv-print-"), RequiredDate = DateTime.Today.AddDays(2) }));
+			JobItemService jobItems = new JobItemService();
+			foreach (var l in new[] { Tuple.Create("Rugby jerseys", 15m, 40m), Tuple.Create("Team socks", 30m, 6m) })
+				jobItems.Save(jobItems.InitialiseValues(new JobItem
+				{
+					JobId = order.Id, JobType = order.Type, Description = l.Item1, Quantity = l.Item2, BaseQty = l.Item2, BaseQtyPerUom = 1,
+					UnitPrice = l.Item3 * 1.1m, UnitPriceIncTax = l.Item3 * 1.1m, UnitPriceExTax = l.Item3, LineAmount = l.Item2 * l.Item3 * 1.1m, LineAmountIncTax = l.Item2 * l.Item3 * 1.1m, LineAmountExTax = l.Item2 * l.Item3
+				}));
+			SaveLayout(XtraReportData.ReportTypeEnum.Invoice, R3Layout(BoundLine("", "Customer", "ActualTotalAmountExTax"),
+				R3List("ItemLinesWithoutLinkedDecs", BoundLine("ItemLinesWithoutLinkedDecs.", "Description", "Quantity", "LineAmountExTax"))));
+
+			TheProgram.MainWindow();
+			var list = OpenFromMenu<BrataTo.Jobs.FrmJobInvoicingList>("Job Invoicing List");
+			try
+			{
+				Assert.True(list.MoveToEntity(list.EntityListF<Job>().Single(j => j.Id == order.Id)));
+				list.OpenJobInvoicingCard();
+				var card = (BrataTo.Jobs.FrmJobInvoicingCard)list.CardOpenedFromThis;
+				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
+				toolbars.Tools["Set To Invoice All"].PerformClick();
+				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Post Invoice"].PerformClick(), form => { }));
+				Assert.True(rows.Any(r => r.Contains(customer.Name) && r.Contains("\t780")), string.Join("\n", rows));
+				Assert.Contains(rows, r => r.Contains("Rugby jerseys") && r.Contains("15") && r.Contains("600"));
+				Assert.Contains(rows, r => r.Contains("Team socks") && r.Contains("30") && r.Contains("180"));
+			}
+			finally { list.Close(); }
+			Assert.Single(new PostedSalesInvHeaderService().GetAll(), h => h.JobId == order.Id);
+		}
+
+		// Receipt print: a sales order of two lines invoiced; "Invoiced Job Despatch" lists its despatch; on the despatch
+		// card (opened on it as JobsListTests opens it: the list has no open-card action) the user takes a payment (method
+		// and amount typed in) and presses "Post and Print Receipt": the despatch is posted and the receipt of the payment
+		// printed (no prompt) with the invoice number, this payment and the invoice total.
+		[Fact]
+		public void PostAndPrintReceiptOnTheDespatchCardPrintsThePaymentsReceipt()
+		{
+			Customer customer = R3Customer("Receipt-");
+			JobService jobs = new JobService();
+			Job order = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("rcpt-"), RequiredDate = DateTime.Today.AddDays(2) }));
+			JobItemService jobItems = new JobItemService();
+			foreach (var l in new[] { Tuple.Create("Fleece jackets", 4m, 55m), Tuple.Create("Beanies", 10m, 8m) })
+				jobItems.Save(jobItems.InitialiseValues(new JobItem
+				{
+					JobId = order.Id, JobType = order.Type, Description = l.Item1, Quantity = l.Item2, BaseQty = l.Item2, BaseQtyPerUom = 1, QtyToInvoice = l.Item2, BaseQtyToInvoice = l.Item2,
+					UnitPrice = l.Item3, UnitPriceIncTax = l.Item3, UnitPriceExTax = l.Item3, LineAmount = l.Item2 * l.Item3, LineAmountIncTax = l.Item2 * l.Item3, LineAmountExTax = l.Item2 * l.Item3
+				}));
+			bool removed;
+			int? invoiceId;
+			Assert.Null(jobs.PostInvoice(order, out removed, out invoiceId));
+			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
+			PaymentMethod method = R3Method("RcptCash-");
+			SaveLayout(XtraReportData.ReportTypeEnum.InvoiceReceipt, R3Layout(BoundLine("", "InvoiceNumber", "Customer", "ThisPaymentMethod", "ThisPaymentAmount", "TotalInvoiceAmountIncTax")));
+
+			TheProgram.MainWindow();
+			var list = OpenFromMenu<BrataTo.Pickup.FrmInvoicedJobDespatchList>("Invoiced Job Despatch");
+			try
+			{
+				PickupHeader despatch = list.EntityListF<PickupHeader>().Single(h => h.InvoiceId == invoiceId);
+				var card = new BrataTo.Pickup.FrmInvoicedJobDespatchCard(despatch, list.EntityBindingSource);
+				card.Show();
+				Application.DoEvents();
+				Field<Infragistics.Win.UltraWinGrid.UltraCombo>(card, "cmbPaymentMethod").Value = method.Id;
+				Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(card, "tbxPaymentAmount").Text = "120.00";
+				card.ValidateChildren();
+				Assert.Equal(method.Id, despatch.PaymentMethodId);
+				Assert.Equal(120m, despatch.PaymentAmount);
+				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
+				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Post and Print Receipt"].PerformClick(), form => { }));
+				Assert.True(rows.Any(r => r.Contains(invoice.Number.ToString()) && r.Contains(method.Name) && r.Contains("\t120") && r.Contains("\t300")), string.Join("\n", rows));
+				if (!card.IsDisposed) card.Close();
+			}
+			finally { list.Close(); }
+			Assert.Contains(new PostedSalesInvPaymentService().GetAll(), p => p.PostedSalesInvHeaderId == invoice.Id && p.Amount == 120m && p.PaymentMethodId == method.Id);
+		}
+
+		// R12's mistakes: a count or an amount that is not a number, or neither items nor designs ticked: "Load" says what
+		// is wrong in a message box and the list stays as it was.
+		[Fact]
+		public void TopCustomersSaysWhatIsWrongWithTheFiltersAndKeepsTheList()
+		{
+			BrataTo.Sales.FrmTopCustomers frm = OpenFromMenu<BrataTo.Sales.FrmTopCustomers>("Top Customers");
+			try
+			{
+				object shown = frm.EntityBindingSource.DataSource;
+				var load = Field<Infragistics.Win.Misc.UltraButton>(frm, "btnLoad");
+				Field<Control>(frm, "tbxCount").Text = "ten";
+				Assert.Equal(new[] { BrataTo.ML.MLMsg.TopCustomers_EnterHowManyCustomers }, MessageBoxes.Answer(() => load.PerformClick()));
+				Field<Control>(frm, "tbxCount").Text = "";
+				Field<Control>(frm, "tbxOverAmount").Text = "lots";
+				Assert.Equal(new[] { BrataTo.ML.MLMsg.TopCustomers_EnterHavingOverAmount }, MessageBoxes.Answer(() => load.PerformClick()));
+				Field<Control>(frm, "tbxOverAmount").Text = "";
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxItems").Checked = false;
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxDesigns").Checked = false;
+				Assert.Equal(new[] { BrataTo.ML.MLMsg.TopCustomers_MustIncludeOneOf }, MessageBoxes.Answer(() => load.PerformClick()));
+				Assert.Same(shown, frm.EntityBindingSource.DataSource);
+			}
+			finally { frm.Close(); }
+		}
+	}
+}
