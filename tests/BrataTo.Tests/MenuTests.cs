@@ -33,6 +33,12 @@ namespace BrataTo.Tests
 			var toolbars = (UltraToolbarsManager)typeof(FrmMain).GetField("ultraToolbarsManager1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
 			string[] keys = toolbars.Tools.Cast<ToolBase>().Where(tool => !(tool is PopupMenuTool)).Select(tool => tool.Key).ToArray();
 			Assert.True(keys.Length > 150);
+			// Windows earlier tests left open (with their unsaved edits) are put away first: the menu starts here.
+			MessageBoxes.Answer(() =>
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main && !(f is FrmMainMenu)).ToArray())
+					form.Dispose();
+			}, true);
 			var failures = new List<string>();
 			var openedNothing = new List<string>();
 			var cultures = new Dictionary<string, string>();

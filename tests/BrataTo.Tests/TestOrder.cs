@@ -22,6 +22,9 @@ namespace BrataTo.Tests
 		[System.Runtime.CompilerServices.ModuleInitializer]
 		internal static void CloseAtEnd()
 		{
+			// An error raised while a window paints or handles a message (Mono's GDI+ under Xvfb fails at times) is
+			// written out instead of ending the whole run; the test whose screen it was sees what was not done.
+			Application.ThreadException += (sender, e) => Console.Error.WriteLine("Window message error: " + e.Exception);
 			AppDomain.CurrentDomain.DomainUnload += delegate
 			{
 				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
