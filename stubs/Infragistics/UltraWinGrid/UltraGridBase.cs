@@ -242,7 +242,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (_loading) return;
+            // A closed window's grid no longer follows a list that outlives it.
+            if (_loading || IsDisposed) return;
             if (e.ListChangedType == ListChangedType.ItemChanged)
             {
                 var row = Rows.GetRowWithListIndex(e.NewIndex);
