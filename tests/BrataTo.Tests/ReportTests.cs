@@ -27,18 +27,8 @@ namespace BrataTo.Tests
 			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
-		// Runs a report manager's Print on an STA thread; fills the prompt (fill), presses Preview, and returns the
-		// text of the preview window.
-		static string RunReport(string managerName, Action<Form> fill)
-		{
-			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt." + managerName, true);
-			return RunReport(() =>
-			{
-				using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
-					type.GetMethod("Print", Type.EmptyTypes).Invoke(manager, null);
-			}, fill);
-		}
-
+		// Runs print (a menu entry, a screen's button) on an STA thread; fills the prompt (fill), presses Preview, and
+		// returns the text of the preview window.
 		static string RunReport(Action print, Action<Form> fill)
 		{
 			string text = null;

@@ -151,49 +151,6 @@ namespace BrataTo.Tests
 			return method;
 		}
 
-		// Runs the manager with the prompt filled and Preview pressed, answering the message boxes shown; returns their texts.
-		static List<string> R3RunAnsweringBoxes(string managerName, Action<Form> fill)
-		{
-			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt." + managerName, true);
-			List<string> texts = null;
-			Exception error = null;
-			Thread thread = new Thread(() =>
-			{
-				try
-				{
-					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-					bool prompted = false;
-					timer.Tick += delegate
-					{
-						foreach (Form form in Application.OpenForms)
-						{
-							if (prompted || !form.Visible || form.InvokeRequired || !(form is CRepPromptForm)) continue;
-							prompted = true;
-							fill(form);
-							((CRepPromptForm)form).btnPreview.PerformClick();
-							return;
-						}
-					};
-					timer.Start();
-					texts = MessageBoxes.Answer(() =>
-					{
-						using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
-							type.GetMethod("Print", Type.EmptyTypes).Invoke(manager, null);
-					});
-					timer.Dispose();
-				}
-				catch (Exception ex)
-				{
-					error = ex;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the report did not finish");
-			if (error != null) throw new Exception("report failed", error);
-			return texts;
-		}
-
 		[Fact]
 		public void SalesDetailSumsItemAndDesignRevenueCostsAndMarginOfTheDates()
 		{
