@@ -68,8 +68,9 @@ namespace BrataTo.Tests
             }
             finally
             {
+                // Closing answers what the program says meanwhile (windows earlier tests left open may object).
                 if (mainForm != null && mainForm.IsHandleCreated)
-                    mainForm.Invoke((MethodInvoker)mainForm.Close);
+                    mainForm.Invoke((MethodInvoker)delegate { MessageBoxes.Answer(mainForm.Close); });
             }
             bool mainReturned = uiThread.Join(TimeSpan.FromSeconds(60));
             // The program's process would end here; the tests after this one open their screens without a main window.
