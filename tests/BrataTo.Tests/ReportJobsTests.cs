@@ -14,51 +14,40 @@ namespace BrataTo.Tests
 	// entry (TheProgram.Press), with the prompt filled and Preview pressed; and the checks a user can trip over.
 	public partial class ReportTests
 	{
-		// The main window shown on the test's thread (the report's thread then leaves it alone), then the menu entry
-		// pressed on the report thread: its prompt filled (fill), Preview pressed, and the preview's text returned.
+		// The main window shown, then the menu entry pressed: its prompt filled (fill), Preview pressed, and the preview's text returned.
 		static string RunFromMenu(string key, Action<Form> fill)
 		{
 			TheProgram.MainWindow();
 			return RunReport(() => TheProgram.Press(key), fill);
 		}
 
-		// The menu entry pressed on a report thread with its prompt filled and then Preview (or Cancel) pressed; the message
-		// boxes shown are answered. Returns their texts and, as the last entry, "previewed" when a preview window opened.
+		// The menu entry pressed with its prompt filled and then Preview (or Cancel) pressed; the message boxes shown are
+		// answered. Returns their texts and, as the last entry, "previewed" when a preview window opened.
 		static List<string> MenuAnsweringBoxes(string key, Action<Form> fill, bool preview = true)
 		{
 			TheProgram.MainWindow();
 			List<string> texts = new List<string>();
-			Exception error = null;
 			bool previewed = false;
-			System.Threading.Thread thread = new System.Threading.Thread(() =>
+			List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+			Timer timer = new Timer { Interval = 200 };
+			bool prompted = false;
+			timer.Tick += delegate
 			{
-				try
+				foreach (Form form in Application.OpenForms)
 				{
-					Timer timer = new Timer { Interval = 200 };
-					bool prompted = false;
-					timer.Tick += delegate
-					{
-						foreach (Form form in Application.OpenForms)
-						{
-							if (!form.Visible || form.InvokeRequired) continue;
-							if (form.Controls.Find("ReportText", true).Length > 0) { previewed = true; form.Close(); return; }
-							if (prompted || !(form is CRepPromptForm)) continue;
-							prompted = true;
-							fill(form);
-							(preview ? ((CRepPromptForm)form).btnPreview : ((CRepPromptForm)form).btnCancel).PerformClick();
-							return;
-						}
-					};
-					timer.Start();
-					TheProgram.Press(key, texts);
-					timer.Dispose();
+					if (!form.Visible || before.Contains(form)) continue;
+					if (form.Controls.Find("ReportText", true).Length > 0) { previewed = true; form.Close(); return; }
+					if (prompted || !(form is CRepPromptForm)) continue;
+					prompted = true;
+					fill(form);
+					(preview ? ((CRepPromptForm)form).btnPreview : ((CRepPromptForm)form).btnCancel).PerformClick();
+					return;
 				}
-				catch (Exception ex) { error = ex; }
-			});
-			thread.SetApartmentState(System.Threading.ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the report did not finish");
-			if (error != null) throw new Exception("report failed", error);
+			};
+			timer.Start();
+			try { TheProgram.Press(key, texts); }
+			catch (Exception ex) { throw new Exception("report failed", ex); }
+			finally { timer.Dispose(); }
 			if (previewed) texts.Add("previewed");
 			return texts;
 		}
@@ -439,48 +428,38 @@ namespace BrataTo.Tests
 			finally { card.Close(); }
 		}
 
-		// Runs action on a report thread; every prompt it shows is filled (fill) and previewed, every preview's text
-		// collected and closed, any other window noted and closed. Returns the previews' texts.
+		// Runs action; every prompt it shows is filled (fill) and previewed, every preview's text collected and closed,
+		// any other window noted and closed. Returns the previews' texts.
 		static List<string> RunReports(Action action, Action<Form> fill)
 		{
 			List<string> texts = new List<string>();
 			System.Text.StringBuilder others = new System.Text.StringBuilder();
-			Exception error = null;
-			System.Threading.Thread thread = new System.Threading.Thread(() =>
+			List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+			Timer timer = new Timer { Interval = 200 };
+			List<Form> prompted = new List<Form>();
+			timer.Tick += delegate
 			{
-				try
+				foreach (Form form in Application.OpenForms)
 				{
-					Timer timer = new Timer { Interval = 200 };
-					List<Form> prompted = new List<Form>();
-					timer.Tick += delegate
+					if (!form.Visible || before.Contains(form) || prompted.Contains(form)) continue;
+					if (form is CRepPromptForm)
 					{
-						foreach (Form form in Application.OpenForms)
-						{
-							if (!form.Visible || form.InvokeRequired || prompted.Contains(form)) continue;
-							if (form is CRepPromptForm)
-							{
-								prompted.Add(form);
-								fill(form);
-								((CRepPromptForm)form).btnPreview.PerformClick();
-								return;
-							}
-							Control[] box = form.Controls.Find("ReportText", true);
-							if (box.Length > 0) texts.Add(box[0].Text);
-							else others.AppendLine(form.GetType().Name + " '" + form.Text + "'");
-							form.Close();
-							return;
-						}
-					};
-					timer.Start();
-					action();
-					timer.Dispose();
+						prompted.Add(form);
+						fill(form);
+						((CRepPromptForm)form).btnPreview.PerformClick();
+						return;
+					}
+					Control[] box = form.Controls.Find("ReportText", true);
+					if (box.Length > 0) texts.Add(box[0].Text);
+					else others.AppendLine(form.GetType().Name + " '" + form.Text + "'");
+					form.Close();
+					return;
 				}
-				catch (Exception ex) { error = ex; }
-			});
-			thread.SetApartmentState(System.Threading.ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the reports did not finish; other windows: " + others);
-			if (error != null) throw new Exception("report failed; other windows: " + others, error);
+			};
+			timer.Start();
+			try { action(); }
+			catch (Exception ex) { throw new Exception("report failed; other windows: " + others, ex); }
+			finally { timer.Dispose(); }
 			return texts;
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
@@ -27,65 +27,54 @@ namespace BrataTo.Tests
 			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
-		// Runs print (a menu entry, a screen's button) on an STA thread; fills the prompt (fill), presses Preview, and
-		// returns the text of the preview window.
+		// Runs print (a menu entry, a screen's button) on the test's own thread, where the program's windows live; fills
+		// the prompt (fill), presses Preview, and returns the text of the preview window.
 		static string RunReport(Action print, Action<Form> fill)
 		{
 			string text = null;
 			Exception error = null;
 			System.Text.StringBuilder others = new System.Text.StringBuilder();
-			Thread thread = new Thread(() =>
+			List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+			bool prompted = false;
+			timer.Tick += delegate
 			{
-				try
+				foreach (Form form in Application.OpenForms)
 				{
-					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-					bool prompted = false;
-					timer.Tick += delegate
+					// Only this run's windows (other tests may leave theirs open).
+					if (!form.Visible || before.Contains(form)) continue;
+					if (!prompted && form is CRepPromptForm)
 					{
-						foreach (Form form in Application.OpenForms)
-						{
-							// Only this run's windows (other tests may leave theirs open on their threads).
-							if (!form.Visible || form.InvokeRequired) continue;
-							if (!prompted && form is CRepPromptForm)
-							{
-								prompted = true;
-								try { fill(form); } catch (Exception ex) { error = ex; }
-								((CRepPromptForm)form).btnPreview.PerformClick();
-								return;
-							}
-							Control[] box = form.Controls.Find("ReportText", true);
-							if (box.Length > 0)
-							{
-								text = box[0].Text;
-								timer.Stop();
-								form.Close();
-								return;
-							}
-							if (!(form is CRepPromptForm))
-							{
-								// Any other window (a message) is noted and closed so the run goes on.
-								others.Append(form.GetType().Name + " '" + form.Text + "':");
-								System.Reflection.FieldInfo boxText = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-								if (boxText != null) others.Append(" " + boxText.GetValue(form));
-								foreach (Control c in form.Controls) others.Append(" " + c.Text);
-								others.AppendLine();
-								form.Close();
-								return;
-							}
-						}
-					};
-					timer.Start();
-					print();
-					timer.Dispose();
+						prompted = true;
+						try { fill(form); } catch (Exception ex) { error = ex; }
+						((CRepPromptForm)form).btnPreview.PerformClick();
+						return;
+					}
+					Control[] box = form.Controls.Find("ReportText", true);
+					if (box.Length > 0)
+					{
+						text = box[0].Text;
+						timer.Stop();
+						form.Close();
+						return;
+					}
+					if (!(form is CRepPromptForm))
+					{
+						// Any other window (a message) is noted and closed so the run goes on.
+						others.Append(form.GetType().Name + " '" + form.Text + "':");
+						System.Reflection.FieldInfo boxText = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+						if (boxText != null) others.Append(" " + boxText.GetValue(form));
+						foreach (Control c in form.Controls) others.Append(" " + c.Text);
+						others.AppendLine();
+						form.Close();
+						return;
+					}
 				}
-				catch (Exception ex)
-				{
-					error = ex;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the report did not finish; other windows: " + others);
+			};
+			timer.Start();
+			try { print(); }
+			catch (Exception ex) { error = ex; }
+			finally { timer.Dispose(); }
 			if (error != null) throw new Exception("report failed; other windows: " + others, error);
 			Assert.True(text != null, "no preview; other windows: " + others);
 			return text;

@@ -32,10 +32,11 @@ namespace BrataTo.Tests
 		public static FrmMain MainWindow()
 		{
 			Start();
-			if (_main == null || _main.IsDisposed)
+			if (_main == null || _main.IsDisposed) _main = new FrmMain();
+			// The program's main window again after the start test ran (and closed) its own.
+			typeof(FrmMain).Assembly.GetType("BrataTo.Program", true).GetField("_frmMain", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _main);
+			if (!_main.Visible)
 			{
-				_main = new FrmMain();
-				typeof(FrmMain).Assembly.GetType("BrataTo.Program", true).GetField("_frmMain", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _main);
 				_main.Show();
 				Application.DoEvents();
 			}
