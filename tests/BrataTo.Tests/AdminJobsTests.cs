@@ -69,8 +69,9 @@ namespace BrataTo.Tests
 				}
 			};
 			timer.Start();
+			MessageBoxes.Answering = true;
 			try { action(); }
-			finally { timer.Stop(); timer.Dispose(); }
+			finally { MessageBoxes.Answering = false; timer.Stop(); timer.Dispose(); }
 			return texts;
 		}
 

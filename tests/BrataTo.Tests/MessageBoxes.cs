@@ -11,9 +11,17 @@ namespace BrataTo.Tests
 	// closeDialogs it also cancels any other modal window the action shows.
 	static class MessageBoxes
 	{
+		// Set while a test's answering timer runs: a nested Answer (a menu press inside it) leaves the boxes to that timer.
+		public static bool Answering;
+
 		public static List<string> Answer(Action action, bool closeDialogs = false)
 		{
 			var texts = new List<string>();
+			if (Answering)
+			{
+				action();
+				return texts;
+			}
 			var timer = new Timer { Interval = 200 };
 			timer.Tick += delegate
 			{

@@ -72,8 +72,9 @@ namespace BrataTo.Tests
 				}
 			};
 			timer.Start();
+			MessageBoxes.Answering = true;
 			try { TheProgram.Press(key); }
-			finally { timer.Stop(); timer.Dispose(); }
+			finally { MessageBoxes.Answering = false; timer.Stop(); timer.Dispose(); }
 			return texts;
 		}
 
