@@ -75,6 +75,7 @@ namespace BrataTo.Tests
             bool mainReturned = uiThread.Join(TimeSpan.FromSeconds(60));
             // The program's process would end here; the tests after this one open their screens without a main window.
             program.GetField("_frmMain", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            BrataTo.Services.App_Code.GUILayerMngt.Instance.EntityUpdated -= CForm.RaiseRecordModified;
             bool settingsSaved = File.Exists(settingsFile) || File.Exists(Path.Combine(configHome, "BrataTo.config"));
             File.Delete(settingsFile);
 

@@ -24,6 +24,8 @@ namespace BrataTo.Tests
 			AppSettings.LoadAppSettingsStatic();
 			using (var main = new FrmMain())
 				typeof(FrmMain).GetMethod("LoadAppSettings", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+			// As Program.Main: records a service call changed reach the open windows.
+			BrataTo.Services.App_Code.GUILayerMngt.Instance.EntityUpdated += CForm.RaiseRecordModified;
 		}
 
 		static FrmMain _main;
