@@ -102,8 +102,6 @@ namespace NavServer
             }
             byte[] bytes = Encoding.UTF8.GetBytes(response);
             context.Response.StatusCode = status;
-            // Each answer closes its connection: a client never sends on one the server is done with.
-            context.Response.KeepAlive = false;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

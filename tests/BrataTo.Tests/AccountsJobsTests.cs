@@ -7,6 +7,7 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -15,49 +16,9 @@ namespace BrataTo.Tests
 	// screen and in the company database. (The list jobs C2-C5, A3, A5, A7-A9 are in CustomersTests/SalesTests/Misc3Tests.)
 	public class AccountsJobsTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Private<T>(object form, string field)
-		{
-			Type type = form.GetType();
-			FieldInfo info = null;
-			while (info == null && type != null)
-			{
-				info = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-				type = type.BaseType;
-			}
-			return (T)info.GetValue(form);
-		}
-
-		static void Call(object form, string method, params object[] args)
-		{
-			Type type = form.GetType();
-			MethodInfo info = null;
-			while (info == null && type != null)
-			{
-				info = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-				type = type.BaseType;
-			}
-			info.Invoke(form, args);
-		}
-
 		static void Click(object form, string handler)
 		{
 			Call(form, handler, form, EventArgs.Empty);
-		}
-
-		static void WaitFor(Func<bool> done, int seconds = 60)
-		{
-			DateTime until = DateTime.Now.AddSeconds(seconds);
-			while (!done() && DateTime.Now < until)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-			Assert.True(done());
 		}
 
 		static T Opened<T>() where T : Form
@@ -74,11 +35,6 @@ namespace BrataTo.Tests
 			Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 		}
 
-		static KeyValuePair<string, object> Cell(string key, object value)
-		{
-			return new KeyValuePair<string, object>(key, value);
-		}
-
 		// C1 customer management: "Customer Management" opens the list; two customers typed into its add row are saved;
 		// "Open Card" on one of them opens the customer card, where the phone is changed and OK'd.
 		[Fact]
@@ -88,7 +44,7 @@ namespace BrataTo.Tests
 			var frm = TheProgram.Press<BrataTo.Sales.FrmCustomerMngt>("Customer Management");
 			try
 			{
-				WaitFor(() => !Private<System.ComponentModel.BackgroundWorker>(frm, "bgwEntityLoad").IsBusy && frm.EntityListF<Customer>() != null, 120);
+				WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(frm, "bgwEntityLoad").IsBusy && frm.EntityListF<Customer>() != null, 120);
 				foreach (string name in names)
 					TypeRow(frm, Cell("Name", name), Cell("Phone", "0298765432"));
 				var saved = new CustomerService().GetAll().Where(c => names.Contains(c.Name)).ToList();
@@ -100,7 +56,7 @@ namespace BrataTo.Tests
 				Call(frm, "OpenCard");
 				var card = Opened<BrataTo.Sales.FrmCustomerCard>();
 				Assert.Equal(second.Id, ((Customer)card.SelectedEntity).Id);
-				Control phone = Private<Control>(card, "tbxPhone");
+				Control phone = Field<Control>(card, "tbxPhone");
 				phone.Text = "0211112222";
 				foreach (Binding binding in phone.DataBindings) binding.WriteValue();
 				Assert.True(card.SaveEntity());
@@ -143,7 +99,7 @@ namespace BrataTo.Tests
 
 			var frm = TheProgram.Press<BrataTo.Misc.FrmUpdatePostcodesExistingCustomers>("Update Postcodes In Existing Customers");
 			Click(frm, "btnLoadSuggestions_Click");
-			var rows = ((List<BrataTo.Entities.App_Code.CustomerPostcodeUpdate>)Private<BindingSource>(frm, "customerPostcodeUpdateBindingSource").DataSource)
+			var rows = ((List<BrataTo.Entities.App_Code.CustomerPostcodeUpdate>)Field<BindingSource>(frm, "customerPostcodeUpdateBindingSource").DataSource)
 				.Where(r => !r.IsBranch && (r.RecordId == byTown.Id || r.RecordId == byCode.Id)).ToList();
 			Assert.Equal(2, rows.Count);
 			Assert.All(rows, r => { Assert.Equal(code, r.Postcode); Assert.Equal(town, r.City); Assert.Equal("VIC", r.State); });
@@ -239,19 +195,19 @@ namespace BrataTo.Tests
 			var list = TheProgram.Press<BrataTo.Accounts.FrmBankRecList>("Bank Account Reconciliation2");
 			Click(list, "btnCreateNew_Click");
 			var request = Opened<BrataTo.Accounts.FrmBankRecCreateNewRequest>();
-			Private<UltraCombo>(request, "cmbBankAccount").Value = account.Id;
-			Private<Control>(request, "tbxStatementNo").Text = statement;
-			Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(request, "dteStatementDate").Value = DateTime.Today;
-			Assert.Equal(0m, Convert.ToDecimal(Private<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(request, "uceBeginingBalance").Value));
-			Private<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(request, "uceEndingBalance").Value = 175m;
-			Private<Infragistics.Win.Misc.UltraButton>(request, "btnOK").PerformClick();
+			Field<UltraCombo>(request, "cmbBankAccount").Value = account.Id;
+			Field<Control>(request, "tbxStatementNo").Text = statement;
+			Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(request, "dteStatementDate").Value = DateTime.Today;
+			Assert.Equal(0m, Convert.ToDecimal(Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(request, "uceBeginingBalance").Value));
+			Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(request, "uceEndingBalance").Value = 175m;
+			Field<Infragistics.Win.Misc.UltraButton>(request, "btnOK").PerformClick();
 			var card = Opened<BrataTo.Accounts.FrmBankRecCard>();
 			try
 			{
 				BankAccRec rec = (BankAccRec)card.SelectedEntity;
 				Assert.Equal(statement, rec.StatementNo);
 				Assert.Equal(account.Id, rec.BankAccountId);
-				UltraGrid lines = Private<UltraGrid>(card, "dgvLineList");
+				UltraGrid lines = Field<UltraGrid>(card, "dgvLineList");
 				WaitFor(() => lines.Enabled && lines.Rows.Count == 2);
 				foreach (UltraGridRow row in lines.Rows.Cast<UltraGridRow>().ToList())
 				{
@@ -286,17 +242,17 @@ namespace BrataTo.Tests
 
 			using (var payTax = TheProgram.Press<BrataTo.Accounts.FrmPayTax>("Pay Tax"))
 			{
-				Private<Infragistics.Win.Misc.UltraButton>(payTax, "btnTaxLiability").PerformClick();
+				Field<Infragistics.Win.Misc.UltraButton>(payTax, "btnTaxLiability").PerformClick();
 				var liability = Opened<BrataTo.Accounts.FrmTaxLiability>();
 				Func<DateTime, decimal> total = date =>
 				{
-					Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(liability, "dteDateTo").Value = date;
-					Private<Infragistics.Win.Misc.UltraButton>(liability, "btnRefresh").PerformClick();
-					return decimal.Parse(Private<Control>(liability, "lblTotalTax").Text.Split(':')[1].Trim());
+					Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(liability, "dteDateTo").Value = date;
+					Field<Infragistics.Win.Misc.UltraButton>(liability, "btnRefresh").PerformClick();
+					return decimal.Parse(Field<Control>(liability, "lblTotalTax").Text.Split(':')[1].Trim());
 				};
 				decimal before = total(day.AddDays(-1)), upTo = total(day);
 				Assert.Equal(25m, upTo - before);
-				var rows = (VList<TaxLedgerSummaryv>)Private<BindingSource>(liability, "taxLedgerBindingSource").DataSource;
+				var rows = (VList<TaxLedgerSummaryv>)Field<BindingSource>(liability, "taxLedgerBindingSource").DataSource;
 				Assert.Contains(rows, r => r.PostingDate == day && r.TaxReturnLineId == 7 && r.TaxAmount >= 25m);
 				liability.Close();
 				payTax.Close();

@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -16,21 +17,6 @@ namespace BrataTo.Tests
 	// each started from its main-window menu key, on records typed in, through the screens to the company database.
 	public class AdminJobsTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
-		static object Call(object form, string name, params object[] args)
-		{
-			return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
-		}
-
 		// What the user types into a bound field, written to the record as leaving the field does.
 		static void Type(object form, string name, object value)
 		{
@@ -46,19 +32,13 @@ namespace BrataTo.Tests
 		// modal dialog of type TDialog is filled in by fill and closed with OK.
 		static List<string> Answer<TDialog>(Action action, DialogResult answer, Action<TDialog> fill) where TDialog : Form
 		{
-			var texts = new List<string>();
-			var timer = new Timer { Interval = 200 };
-			timer.Tick += delegate
+			return MessageBoxes.Answer(action, box =>
 			{
-				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-				{
-					if (box.DialogResult != DialogResult.None) continue;
-					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-					// A box a background worker shows runs on that worker's thread.
-					Form shown = box;
-					if (shown.InvokeRequired) shown.BeginInvoke((Action)(() => shown.DialogResult = answer));
-					else shown.DialogResult = answer;
-				}
+				// A box a background worker shows runs on that worker's thread.
+				if (box.InvokeRequired) box.BeginInvoke((Action)(() => box.DialogResult = answer));
+				else box.DialogResult = answer;
+			}, texts =>
+			{
 				foreach (TDialog dialog in Application.OpenForms.OfType<TDialog>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
 				{
 					// What the dialog loads in the background (and any box it shows) is done first.
@@ -67,12 +47,7 @@ namespace BrataTo.Tests
 					fill(dialog);
 					dialog.DialogResult = DialogResult.OK;
 				}
-			};
-			timer.Start();
-			MessageBoxes.Answering = true;
-			try { action(); }
-			finally { MessageBoxes.Answering = false; timer.Stop(); timer.Dispose(); }
-			return texts;
+			}, true);
 		}
 
 		static List<string> Answer(Action action, DialogResult answer)

@@ -17,22 +17,13 @@ using BrataTo.Web;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
 	// Administration, database and report-setup screens (JOBS.md DB1, DB5, U4, U7, U10, M4 ...), on the company database.
 	public class AdminTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
-		static object Call(object form, string name, params object[] args)
-		{
-			return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
-		}
-
 		// Log in (DB1): a connection typed in the Login window is tried on the server (a wrong password is refused),
 		// saved to the settings file without its password, and removed again.
 		[Fact]

@@ -6,6 +6,7 @@ using BrataTo.Services;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -77,11 +78,6 @@ namespace BrataTo.Tests
 				after.ItemPriceCalcMethodId = originalPriceCalc;
 				new CompanySetupService().Save(after);
 			}
-		}
-
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 		}
 	}
 }

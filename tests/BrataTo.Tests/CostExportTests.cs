@@ -7,17 +7,13 @@ using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
 	// X: publishing and importing item cost files (FrmItemCostExport through ItemCostExportService), helper "costexport".
 	public class CostExportTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		// A brand's costs written to a file (encrypted for this company, as the screen's Export does) and
 		// imported back into the brand's items after their costs were removed give the same costs.
 		[Fact]

@@ -7,6 +7,7 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -15,27 +16,10 @@ namespace BrataTo.Tests
 	// company database.
 	public class CustomersTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Customer NewCustomer()
 		{
 			var customers = new CustomerService();
 			return customers.Save(customers.InitialiseValues(new Customer { Name = Unique("cust-") }));
-		}
-
-		static T Private<T>(object form, string field)
-		{
-			Type type = form.GetType();
-			FieldInfo info = null;
-			while (info == null && type != null)
-			{
-				info = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-				type = type.BaseType;
-			}
-			return (T)info.GetValue(form);
 		}
 
 		// Types each value into the list's new row, saved when the row is left (as the user does).
@@ -190,10 +174,10 @@ namespace BrataTo.Tests
 			using (var frm = new BrataTo.Dec.FrmEmbPriceCalculator(new Decoration { StitchCount = 6000 }))
 			{
 				frm.Show();
-				Action<string, decimal> set = (name, value) => Private<Control>(frm, name).Text = value.ToString(System.Globalization.CultureInfo.CurrentCulture);
+				Action<string, decimal> set = (name, value) => Field<Control>(frm, name).Text = value.ToString(System.Globalization.CultureInfo.CurrentCulture);
 				set("tbxDecQty", 24); set("tbxMachineNoHeads", 6); set("tbxDesignSetupCost", 48); set("tbxEmbNoStiches", 6000);
 				set("tbxMachineStichesPerMinute", 600); set("tbxMachineRatePerHead", 30); set("tbxHeadSetupMins", 10); set("tbxMarginAdjustment", 10);
-				Private<Infragistics.Win.UltraWinCalcManager.UltraCalcManager>(frm, "ultraCalcManager1").ReCalc();
+				Field<Infragistics.Win.UltraWinCalcManager.UltraCalcManager>(frm, "ultraCalcManager1").ReCalc();
 				Assert.Equal(8.25m, Math.Round(frm.DecUnitPrice, 4));
 				Assert.Equal(198m, Math.Round(frm.DecTotalPrice, 2));
 				Assert.Equal(9.075m, Math.Round(frm.DecUnitPriceMarginAdjusted, 4));
@@ -337,21 +321,10 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { -50m }, service.GetOpenEntries(customer.Id, false).Select(e => e.RemainingAmount).ToArray());
 		}
 
-		static void WaitFor(Func<bool> done, int seconds)
-		{
-			DateTime until = DateTime.Now.AddSeconds(seconds);
-			while (!done() && DateTime.Now < until)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-			Assert.True(done());
-		}
-
 		// Types into a bound editor of a form and leaves it: the binding writes the text to the record.
 		static void Type(object form, string editor, string text)
 		{
-			Control box = Private<Control>(form, editor);
+			Control box = Field<Control>(form, editor);
 			box.Text = text;
 			foreach (Binding binding in box.DataBindings) binding.WriteValue();
 		}
@@ -372,10 +345,10 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				WaitFor(() => frm.CurrentEntity != null && frm.CurrentEntity.Id == customer.Id
-					&& Private<BindingSource>(frm, "jobBindingSource").DataSource is TList<Job>, 120);
-				Assert.Contains((TList<Job>)Private<BindingSource>(frm, "jobBindingSource").DataSource, j => j.Id == job.Id);
-				Assert.Equal("Depot", ((TList<CustomerBranch>)Private<BindingSource>(frm, "customerBranchBindingSource").DataSource).Single().Name);
-				Assert.Single((TList<Decoration>)Private<BindingSource>(frm, "decorationBindingSource").DataSource);
+					&& Field<BindingSource>(frm, "jobBindingSource").DataSource is TList<Job>, 120);
+				Assert.Contains((TList<Job>)Field<BindingSource>(frm, "jobBindingSource").DataSource, j => j.Id == job.Id);
+				Assert.Equal("Depot", ((TList<CustomerBranch>)Field<BindingSource>(frm, "customerBranchBindingSource").DataSource).Single().Name);
+				Assert.Single((TList<Decoration>)Field<BindingSource>(frm, "decorationBindingSource").DataSource);
 				frm.Close();
 			}
 		}
@@ -466,7 +439,7 @@ namespace BrataTo.Tests
 			{
 				card.Show();
 				Application.DoEvents();
-				Private<Infragistics.Win.Misc.UltraButton>(card, "btnCompletelyProcess").PerformClick();
+				Field<Infragistics.Win.Misc.UltraButton>(card, "btnCompletelyProcess").PerformClick();
 				card.Close();
 			}
 			Assert.All(lines.GetByJobId(job.Id), l => Assert.Equal(l.Quantity, l.QuantityComplete));
@@ -492,16 +465,16 @@ namespace BrataTo.Tests
 			using (var frm = new BrataTo.Sales.FrmTopCustomers())
 			{
 				frm.Show();
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = from.AddDays(30);
-				Private<Control>(frm, "tbxCount").Text = "";
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = from.AddDays(30);
+				Field<Control>(frm, "tbxCount").Text = "";
 				frm.LoadTopCustomers();
 				var rows = ((System.Collections.Generic.List<TopCustomer>)frm.EntityBindingSource.DataSource).Where(t => t.CustomerId == big.Id || t.CustomerId == small.Id).ToList();
 				Assert.Equal(new[] { big.Id, small.Id }, rows.Select(r => r.CustomerId).ToArray());
 				Assert.Equal(300m, rows[1].SalesExTax);
 
-				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxItems").Checked = false;
-				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxDesigns").Checked = false;
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxItems").Checked = false;
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxDesigns").Checked = false;
 				Assert.Equal(BrataTo.ML.MLMsg.TopCustomers_MustIncludeOneOf, frm.CheckFilters());
 				frm.Close();
 			}

@@ -9,6 +9,7 @@ using BrataTo.Inventory;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -16,23 +17,6 @@ namespace BrataTo.Tests
 	// their screens read Program or need a screen that does.
 	public class Inventory3LoopTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Private<T>(object form, string field)
-		{
-			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		static void Type(Control box, string text)
-		{
-			box.Text = text;
-			foreach (Binding binding in box.DataBindings)
-				binding.WriteValue();
-		}
-
 		// I4 customer standard items: "Add New" in the standard item list opens the card on a new standard item;
 		// the user types its description and price and presses OK; it is stored and listed.
 		[Fact]
@@ -44,11 +28,11 @@ namespace BrataTo.Tests
 				list.Show();
 				foreach (var typed in new[] { Tuple.Create(description, "9.95"), Tuple.Create(other, "4") })
 				{
-					Private<Infragistics.Win.Misc.UltraButton>(list, "btnAddNew").PerformClick();
+					Field<Infragistics.Win.Misc.UltraButton>(list, "btnAddNew").PerformClick();
 					Application.DoEvents();
 					FrmStandardItemCard card = Application.OpenForms.OfType<FrmStandardItemCard>().Single();
-					Type(Private<Control>(card, "tbxDescription"), typed.Item1);
-					Type(Private<Control>(card, "tbxItemUnitPriceExTax"), typed.Item2);
+					Type(Field<Control>(card, "tbxDescription"), typed.Item1);
+					Type(Field<Control>(card, "tbxItemUnitPriceExTax"), typed.Item2);
 					card.SaveEntity();
 					card.Close();
 					card.Dispose();
@@ -77,7 +61,7 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				frm.QueryList.Clear();
-				UltraGrid grid = Private<UltraGrid>(frm, "dgvQuery");
+				UltraGrid grid = Field<UltraGrid>(frm, "dgvQuery");
 				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
 				row.Cells["BaseQty"].Value = 12m;
 				row.Cells["ItemID"].Value = item.Id;
@@ -117,7 +101,7 @@ namespace BrataTo.Tests
 			using (var frm = new FrmItemLedgerList(item))
 			{
 				frm.Show();
-				var worker = Private<BackgroundWorker>(frm, "bgwEntityLoad");
+				var worker = Field<BackgroundWorker>(frm, "bgwEntityLoad");
 				DateTime until = DateTime.Now.AddSeconds(20);
 				do { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
 				while ((worker.IsBusy || frm.EntityBindingSource.Count < 2) && DateTime.Now < until);

@@ -10,6 +10,7 @@ using BrataTo.Services;
 using BrataTo.Services.App_Code;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -17,16 +18,6 @@ namespace BrataTo.Tests
 	// driven through the screens of 001_BrataTo/src/Inventory, checked in the company database.
 	public class Inventory3Tests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Private<T>(object form, string field)
-		{
-			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
 		static Brand NewBrand()
 		{
 			var brands = new BrandService();
@@ -146,14 +137,14 @@ namespace BrataTo.Tests
 				row.Cells["Name"].Value = name;
 				row.Cells["DiscountPercent"].Value = 5m;
 				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				UltraGrid bulk = Private<UltraGrid>(frm, "dgvBulkDiscount");
+				UltraGrid bulk = Field<UltraGrid>(frm, "dgvBulkDiscount");
 				Assert.True(bulk.Enabled);
 				foreach (var typed in new[] { Tuple.Create(12m, 10m), Tuple.Create(48m, 15m) })
 				{
 					UltraGridRow discount = bulk.DisplayLayout.Bands[0].AddNew();
 					discount.Cells["Quantity"].Value = typed.Item1;
 					discount.Cells["DiscountPercentage"].Value = typed.Item2;
-					Assert.True(Private<GridValidationMngt>(frm, "bulkDiscountGridValidationMngt").SaveCurrentRow());
+					Assert.True(Field<GridValidationMngt>(frm, "bulkDiscountGridValidationMngt").SaveCurrentRow());
 				}
 				frm.Close();
 			}
@@ -177,9 +168,9 @@ namespace BrataTo.Tests
 					typeof(FrmNonStockItemList).GetMethod("AddNew", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
 					using (var card = System.Windows.Forms.Application.OpenForms.OfType<FrmNonStockItemCard>().Single())
 					{
-						SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxDescription"), typed.Item1);
-						SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxUnitPrice"), typed.Item2);
-						Private<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+						SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxDescription"), typed.Item1);
+						SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxUnitPrice"), typed.Item2);
+						Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
 					}
 				}
 				Assert.Contains(list.EntityBindingSource.Cast<Item>(), i => i.Description == description);
@@ -214,9 +205,9 @@ namespace BrataTo.Tests
 			using (var frm = new FrmInventoryMovementSummary())
 			{
 				frm.Show();
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = to;
-				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = from;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteTo").Value = to;
+				Field<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
 				frm.RefreshSummary();
 				InventoryMovementSummaryLine line = frm.EntityList.Single();
 				Assert.Equal("S", line.SizeName);
@@ -243,10 +234,10 @@ namespace BrataTo.Tests
 			using (var frm = new FrmBarcodeImport())
 			{
 				frm.Show();
-				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
-				Private<System.Windows.Forms.Control>(frm, "tbxFileName").Text = file;
+				Field<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Field<System.Windows.Forms.Control>(frm, "tbxFileName").Text = file;
 				Assert.Equal(1, frm.Import());
-				string result = Private<System.Windows.Forms.Control>(frm, "tbxResult").Text;
+				string result = Field<System.Windows.Forms.Control>(frm, "tbxResult").Text;
 				Assert.Contains("1 of 2", result);
 				Assert.Contains("NOSUCH", result);
 				frm.Close();
@@ -269,10 +260,10 @@ namespace BrataTo.Tests
 			using (var frm = new FrmFixOldBrandBarcodes())
 			{
 				frm.Show();
-				Private<UltraCombo>(frm, "cmbOldBrand").Value = oldBrand.Id;
-				Private<UltraCombo>(frm, "cmbNewBrand").Value = oldBrand.Id;
+				Field<UltraCombo>(frm, "cmbOldBrand").Value = oldBrand.Id;
+				Field<UltraCombo>(frm, "cmbNewBrand").Value = oldBrand.Id;
 				Assert.Equal(-1, frm.Fix());
-				Private<UltraCombo>(frm, "cmbNewBrand").Value = newBrand.Id;
+				Field<UltraCombo>(frm, "cmbNewBrand").Value = newBrand.Id;
 				Assert.Equal(1, frm.Fix());
 				frm.Close();
 			}
@@ -293,7 +284,7 @@ namespace BrataTo.Tests
 			using (var frm = TheProgram.Press<FrmItemSizeRangeCostUpdateList>("Item Range Update"))
 			{
 				frm.Show();
-				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Field<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
 				frm.LoadLines();
 				Assert.Equal(2, frm.EntityList.Count);
 				ItemSizeRangeCostLine line = frm.EntityList.Single(l => l.ItemId == item.Id);
@@ -334,14 +325,14 @@ namespace BrataTo.Tests
 			using (var frm = new FrmTopItems())
 			{
 				frm.Show();
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = day;
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
-				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
-				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxTopItems").Checked = true;
-				Private<System.Windows.Forms.Control>(frm, "tbxItemCount").Text = "1";
-				Private<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmeSaleType").Value = SaleTypeEnum.All;
-				Private<Infragistics.Win.Misc.UltraButton>(frm, "btnGetItems").PerformClick();
-				var list = (List<TopItem>)Private<System.Windows.Forms.BindingSource>(frm, "topItemBindingSource").DataSource;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteFrom").Value = day;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Field<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxTopItems").Checked = true;
+				Field<System.Windows.Forms.Control>(frm, "tbxItemCount").Text = "1";
+				Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmeSaleType").Value = SaleTypeEnum.All;
+				Field<Infragistics.Win.Misc.UltraButton>(frm, "btnGetItems").PerformClick();
+				var list = (List<TopItem>)Field<System.Windows.Forms.BindingSource>(frm, "topItemBindingSource").DataSource;
 				TopItem top = list.Single();
 				Assert.Equal(best.Id, top.ItemId);
 				Assert.Equal(5m, top.Quantity);
@@ -385,12 +376,12 @@ namespace BrataTo.Tests
 			using (var frm = TheProgram.Press<FrmItemSearchCard>("Item Search"))
 			{
 				frm.Show();
-				Private<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
-				Private<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxOnlyItemsInStock").Checked = true;
-				Private<Infragistics.Win.Misc.UltraButton>(frm, "btnSearch").PerformClick();
+				Field<UltraCombo>(frm, "cmbBrand").Value = brand.Id;
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "cbxOnlyItemsInStock").Checked = true;
+				Field<Infragistics.Win.Misc.UltraButton>(frm, "btnSearch").PerformClick();
 				Assert.Equal(stocked.Id, frm.CurrentItem.Id);
-				Assert.Single(Private<System.Windows.Forms.BindingSource>(frm, "itemBindingSource").Cast<Item>());
-				UltraGrid stock = Private<UltraGrid>(frm, "dgvSizeColourInvLevelList");
+				Assert.Single(Field<System.Windows.Forms.BindingSource>(frm, "itemBindingSource").Cast<Item>());
+				UltraGrid stock = Field<UltraGrid>(frm, "dgvSizeColourInvLevelList");
 				Assert.Equal("Red", stock.Rows[0].Cells["ColourName"].Value);
 				Assert.Equal(6m, Convert.ToDecimal(stock.Rows[0].Cells[large.Id.ToString()].Value));
 				frm.Close();
@@ -407,16 +398,16 @@ namespace BrataTo.Tests
 			using (var card = new FrmUOMSetCard(sets.InitialiseValues(new UnitOfMeasureSet())))
 			{
 				card.Show();
-				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxName"), name);
-				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxBaseUOMName"), "Each");
-				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxBaseUOMAbrev"), "ea");
-				Private<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+				SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxName"), name);
+				SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxBaseUOMName"), "Each");
+				SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxBaseUOMAbrev"), "ea");
+				Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
 			}
 			using (var card = new FrmUOMSetCard(sets.InitialiseValues(new UnitOfMeasureSet())))
 			{
 				card.Show();
-				SalesTestsType(Private<System.Windows.Forms.Control>(card, "tbxName"), dropped);
-				Private<Infragistics.Win.Misc.UltraButton>(card, "btnCancel").PerformClick();
+				SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxName"), dropped);
+				Field<Infragistics.Win.Misc.UltraButton>(card, "btnCancel").PerformClick();
 			}
 			UnitOfMeasureSet saved = sets.GetAll().Single(u => u.Name == name);
 			Assert.Equal("Each", saved.BaseUomName);

@@ -10,6 +10,7 @@ using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -18,26 +19,6 @@ namespace BrataTo.Tests
 	// ItemMngtTests, ItemPriceMngtTests, Misc3Tests) start from the menu entries too.
 	public class InventoryJobsTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Field<T>(object form, string name) where T : class
-		{
-			for (Type type = form.GetType(); type != null; type = type.BaseType)
-			{
-				FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-				if (field != null) return (T)field.GetValue(form);
-			}
-			throw new MissingFieldException(form.GetType().Name, name);
-		}
-
-		static void Call(object form, string method, params object[] args)
-		{
-			form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-		}
-
 		static void Pump(Func<bool> busy)
 		{
 			for (int i = 0; i < 500 && (i < 5 || busy()); i++)
@@ -48,38 +29,10 @@ namespace BrataTo.Tests
 			Application.DoEvents();
 		}
 
-		static void Type(Control box, string text)
-		{
-			box.Text = text;
-			foreach (Binding binding in box.DataBindings)
-				binding.WriteValue();
-		}
-
 		static void Activate(UltraGrid grid, object listObject)
 		{
 			foreach (UltraGridRow row in grid.Rows)
 				if (row.ListObject == listObject) grid.ActiveRow = row;
-		}
-
-		// Answers the Yes/No questions shown while the action runs with Yes (and any other box with its default
-		// button); returns their texts.
-		static List<string> AnswerYes(Action action)
-		{
-			var texts = new List<string>();
-			var timer = new Timer { Interval = 200 };
-			timer.Tick += delegate
-			{
-				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-				{
-					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-					Button yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-					if (yes != null) yes.PerformClick(); else box.Close();
-				}
-			};
-			timer.Start();
-			try { action(); }
-			finally { timer.Stop(); timer.Dispose(); }
-			return texts;
 		}
 
 		static Brand NewBrand()
@@ -224,7 +177,7 @@ namespace BrataTo.Tests
 				StocktakeHeader header = card.CurrentEntity;
 				Assert.Contains(list.EntityBindingSource.Cast<StocktakeHeader>(), h => h.Id == header.Id);
 
-				AnswerYes(() => Tool(card, "Generate Lines"));
+				MessageBoxes.AnswerYes(() => Tool(card, "Generate Lines"));
 				var lines = Field<BindingSource>(card, "stocktakeLineBindingSource").Cast<StocktakeLine>().ToList();
 				Assert.Equal(new[] { 4m, 2m }, lines.OrderBy(l => l.ItemId).Select(l => l.QtyCalculated).ToArray());
 
@@ -240,7 +193,7 @@ namespace BrataTo.Tests
 				firstRow.Cells["QtyPhysical"].Value = 5m;
 				Assert.True(card.SaveEntity());
 
-				AnswerYes(() => Tool(card, "Post Stocktake"));
+				MessageBoxes.AnswerYes(() => Tool(card, "Post Stocktake"));
 				Assert.Equal(StocktakeHeader.StatusEnum.Complete, card.CurrentEntity.Status);
 				Assert.Equal(StocktakeHeader.StatusEnum.Complete, new StocktakeHeaderService().Get(new StocktakeHeaderKey(header.Id)).Status);
 			}
@@ -269,7 +222,7 @@ namespace BrataTo.Tests
 			try
 			{
 				card = NewBrandStocktake(list, brand, Unique("wrong-"));
-				AnswerYes(() => Tool(card, "Generate Lines"));
+				MessageBoxes.AnswerYes(() => Tool(card, "Generate Lines"));
 				Tool(card, "Start Listening");
 				DeviceToMessage answer;
 				try { answer = InventoryTests.Scan(otherBarcode, 2); }
@@ -280,10 +233,10 @@ namespace BrataTo.Tests
 				Assert.All(new StocktakeLineService().GetByStocktakeHeaderId(card.CurrentEntity.Id), l => Assert.Equal(item.Id, l.ItemId));
 
 				// Counted nothing and posted: the stock becomes 0; posting again is refused.
-				AnswerYes(() => Tool(card, "Post Stocktake"));
+				MessageBoxes.AnswerYes(() => Tool(card, "Post Stocktake"));
 				Assert.Equal(0m, new ItemService().GetQtyInStock(item.Id, size.Id, red.Id) ?? 0m);
 				new ItemService().AdjustInventoryLevel(item.Id, 6m, DateTime.Today, size.Id, red.Id);
-				List<string> boxes = AnswerYes(() => Tool(card, "Post Stocktake"));
+				List<string> boxes = MessageBoxes.AnswerYes(() => Tool(card, "Post Stocktake"));
 				Assert.Equal(new[] { BrataTo.ML.MLMsg.StocktakeStatusMustBeOpenToCarryOutThisAction }, boxes.ToArray());
 			}
 			finally

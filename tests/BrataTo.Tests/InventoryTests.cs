@@ -13,6 +13,7 @@ using BrataTo.Inventory;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -20,11 +21,6 @@ namespace BrataTo.Tests
 	// and services the inventory screens call, on the company database.
 	public class InventoryTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		// An item with two sizes and one colour, as the item screens store it.
 		static Item NewItem(out Sizet small, out Sizet large, out Colour red)
 		{

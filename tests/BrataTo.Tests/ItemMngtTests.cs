@@ -7,6 +7,7 @@ using BrataTo.Inventory;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -15,11 +16,6 @@ namespace BrataTo.Tests
 	// tests/BrataTo.Tests/ once Program and the FrmItemMngt files are in the real build.
 	public class ItemMngtTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)typeof(FrmItemMngt).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
 		static Brand NewBrand()
 		{
 			var brands = new BrandService();

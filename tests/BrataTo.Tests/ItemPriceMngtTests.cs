@@ -8,6 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -15,11 +16,6 @@ namespace BrataTo.Tests
 	// cost and markup; a price changed in the grid is saved when the row is left.
 	public class ItemPriceMngtTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)typeof(FrmItemPriceMngt).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
 		[Fact]
 		public void PriceBreakChangedInTheBulkListIsSaved()
 		{

@@ -8,6 +8,7 @@ using BrataTo.Jobs;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -21,11 +22,6 @@ namespace BrataTo.Tests
 		public JobCardTests()
 		{
 			TheProgram.Start();
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
 		static Customer NewCustomer()
@@ -58,13 +54,6 @@ namespace BrataTo.Tests
 			line.UnitPrice = line.UnitPriceExTax = line.UnitPriceIncTax = 20m;
 			line.LineAmount = line.LineAmountExTax = line.LineAmountIncTax = 20m * qty;
 			return line;
-		}
-
-		static object Call(object form, string method, params object[] args)
-		{
-			MethodInfo m = typeof(FrmJobCard).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-				.First(x => x.Name == method && x.GetParameters().Length == args.Length);
-			return m.Invoke(form, args);
 		}
 
 		// Opens the card (a new record of its type is added on load), picks the customer in its drop-down and saves.

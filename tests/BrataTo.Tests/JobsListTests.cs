@@ -3,6 +3,7 @@ using System.Linq;
 using BrataTo.Entities;
 using BrataTo.Services;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -11,11 +12,6 @@ namespace BrataTo.Tests
 	// services, checked in the company database.
 	public class JobsListTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		// A sales order of a new customer with one line of a new stock item: 5 shirts at 22.00 inc tax (20.00 ex),
 		// all set to invoice, as the invoicing card leaves it.
 		static Job NewOrderToInvoice(out JobItem line, out Item item)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -14,11 +15,6 @@ namespace BrataTo.Tests
 	// under xvfb-run mono against a private trial build of 001 with the loop files in (02:20 UTC).
 	public class JobsLoopTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Customer NewCustomer()
 		{
 			var customers = new CustomerService();

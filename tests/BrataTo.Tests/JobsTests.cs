@@ -4,6 +4,7 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -11,11 +12,6 @@ namespace BrataTo.Tests
 	// own screens and management classes, checked in the company database.
 	public class JobsTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		// Types into a card's editor and leaves it, as the user does.
 		static void Type(System.Windows.Forms.Form form, string controlName, string text)
 		{

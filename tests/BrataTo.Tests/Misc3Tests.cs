@@ -7,6 +7,7 @@ using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Services;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -16,11 +17,6 @@ namespace BrataTo.Tests
 	// its OleDbConnection field throws NotImplementedException there, so it has no test here.
 	public class Misc3Tests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Brand NewBrand()
 		{
 			var brands = new BrandService();

@@ -12,6 +12,7 @@ using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -24,22 +25,6 @@ namespace BrataTo.Tests
 		public ProductionJobsTests()
 		{
 			TheProgram.Start();
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Field<T>(object form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		static object Call(object form, string method, params object[] args)
-		{
-			return form.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-				.First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
 		}
 
 		// The windows the action opened.

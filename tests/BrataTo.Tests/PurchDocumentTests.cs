@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinToolbars;
 using System.Threading.Tasks;
 using BrataTo.Inventory;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -17,16 +18,6 @@ namespace BrataTo.Tests
 	// the purchasing screens and services on the company database (helper "purch").
 	public class PurchDocumentTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Vendor NewVendor()
 		{
 			var vendors = new VendorService();

@@ -9,6 +9,7 @@ using BrataTo.Purch;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -16,16 +17,6 @@ namespace BrataTo.Tests
 	// Move to tests/BrataTo.Tests/ once Program, FrmMain and the Purch files below are in the real build.
 	public class PurchTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Vendor NewVendor()
 		{
 			var vendors = new VendorService();

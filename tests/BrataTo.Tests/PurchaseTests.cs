@@ -7,17 +7,13 @@ using BrataTo.Purch;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
 	// Purchasing jobs, through the purchasing screens on the company database.
 	public class PurchaseTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
 		// Posted purchase returns (P9): the list shows the posted returns; "Open Card" opens the one chosen with its
 		// lines; ticking "Don't synchronise" there and pressing OK stores it.
 		[Fact]

@@ -10,6 +10,7 @@ using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -17,21 +18,6 @@ namespace BrataTo.Tests
 	// mistakes the purchasing screens check (helper "purch17").
 	public class PurchasingJobsTests
 	{
-		static T Field<T>(object form, string name) where T : class
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-		}
-
-		static object Call(object form, string name, params object[] args)
-		{
-			return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Vendor NewVendor()
 		{
 			var vendors = new VendorService();
@@ -69,26 +55,6 @@ namespace BrataTo.Tests
 		{
 			Field<Control>(card, "tbxBarcode").Text = barcode;
 			Call(card, "tbxBarcode_KeyDown", Field<Control>(card, "tbxBarcode"), new KeyEventArgs(Keys.Enter));
-		}
-
-		// Answers Yes to every question the action asks and OK to its other message boxes; returns their texts.
-		static List<string> AnswerYes(Action action)
-		{
-			var texts = new List<string>();
-			var timer = new Timer { Interval = 200 };
-			timer.Tick += delegate
-			{
-				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-				{
-					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-					Button yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-					if (yes != null) yes.PerformClick(); else box.Close();
-				}
-			};
-			timer.Start();
-			try { action(); }
-			finally { timer.Stop(); timer.Dispose(); }
-			return texts;
 		}
 
 		// Inventory requests (P1): "Inventory Request" opens the list; two requests typed into the new row (item,
@@ -198,7 +164,7 @@ namespace BrataTo.Tests
 				line.UnitCost = 4m;
 				linesSource.EndEdit();
 			}
-			List<string> asked = AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
+			List<string> asked = MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
 			Assert.Equal(new[] { "Post this purchase return?" }, asked);
 			Assert.DoesNotContain(card.CurrentEntity == null ? new PurchaseHeader[0] : new[] { card.CurrentEntity }, h => h.Id == purchaseReturn.Id);
 			card.Close();
@@ -257,7 +223,7 @@ namespace BrataTo.Tests
 			Field<ToolStripButton>(returns, "bindingNavigatorAddNewItem").PerformClick();
 			PurchaseHeader empty = returns.CurrentEntity;
 			Field<UltraCombo>(returns, "cmbVendorID").Value = vendor.Id;
-			List<string> told = AnswerYes(() => Field<UltraToolbarsManager>(returns, "ultraToolbarsManager1").Tools["Post"].PerformClick());
+			List<string> told = MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(returns, "ultraToolbarsManager1").Tools["Post"].PerformClick());
 			Assert.Equal(2, told.Count);
 			Assert.NotNull(new PurchaseHeaderService().GetById(empty.Id));
 			returns.Close();

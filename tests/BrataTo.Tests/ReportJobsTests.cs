@@ -7,6 +7,7 @@ using BrataTo.Services;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -122,16 +123,6 @@ namespace BrataTo.Tests
 			T form = opened.OfType<T>().FirstOrDefault();
 			Assert.True(form != null, key + " opened " + string.Join(", ", opened.Select(f => f.GetType().Name)) + "; said: " + string.Join(" | ", boxes));
 			return form;
-		}
-
-		static T Field<T>(object form, string name)
-		{
-			for (Type type = form.GetType(); type != null; type = type.BaseType)
-			{
-				System.Reflection.FieldInfo field = type.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
-				if (field != null) return (T)field.GetValue(form);
-			}
-			throw new MissingFieldException(form.GetType().Name, name);
 		}
 
 		// The screens the report menu opens (R12-R17): each opened by its menu entry, the user's choices typed in and the

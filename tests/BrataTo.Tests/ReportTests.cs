@@ -8,6 +8,7 @@ using BrataTo.Services;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -22,11 +23,6 @@ namespace BrataTo.Tests
 	[Collection("Reports")]
 	public partial class ReportTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		// Runs print (a menu entry, a screen's button) on the test's own thread, where the program's windows live; fills
 		// the prompt (fill), presses Preview, and returns the text of the preview window.
 		static string RunReport(Action print, Action<Form> fill)

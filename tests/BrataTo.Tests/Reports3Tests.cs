@@ -10,6 +10,7 @@ using BrataTo.Services;
 using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {

@@ -9,6 +9,7 @@ using BrataTo.Jobs;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -21,11 +22,6 @@ namespace BrataTo.Tests
 		public SalesJobsTests()
 		{
 			TheProgram.Start();
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
 		static Customer NewCustomer()
@@ -48,11 +44,6 @@ namespace BrataTo.Tests
 				quote.WebStatusAsEnum = Job.WebStatusEnum.QuoteRequest;
 			}
 			return jobs.Save(quote);
-		}
-
-		static object Call(object form, string method)
-		{
-			return typeof(FrmJobCard).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
 		}
 
 		// Moves the card to the job, as the user does with its record navigator.

@@ -6,6 +6,7 @@ using BrataTo.Sales;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -13,29 +14,11 @@ namespace BrataTo.Tests
 	// customer screens of 001_BrataTo/src/Sales, checked in the company database.
 	public class SalesTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
 		static Customer NewCustomer()
 		{
 			var customers = new CustomerService();
 			Customer customer = customers.InitialiseValues(new Customer { Name = Unique("cust-") });
 			return customers.Save(customer);
-		}
-
-		static T Private<T>(object form, string field)
-		{
-			return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		// Typing into a bound box and leaving it: the binding writes the text to the record.
-		static void Type(System.Windows.Forms.Control box, string text)
-		{
-			box.Text = text;
-			foreach (System.Windows.Forms.Binding binding in box.DataBindings)
-				binding.WriteValue();
 		}
 
 		// C1 branches: the branch card opened on a new branch of the customer; the user types the branch and
@@ -49,8 +32,8 @@ namespace BrataTo.Tests
 				using (var frm = new FrmCustomerBranchCard(new CustomerBranch { CustomerId = customer.Id }))
 				{
 					frm.Show();
-					Type(Private<System.Windows.Forms.Control>(frm, "tbxName"), name);
-					Type(Private<System.Windows.Forms.Control>(frm, "tbxPhone"), "0299990000");
+					Type(Field<System.Windows.Forms.Control>(frm, "tbxName"), name);
+					Type(Field<System.Windows.Forms.Control>(frm, "tbxPhone"), "0299990000");
 					Assert.True(frm.SaveEntity());
 					frm.Close();
 				}
@@ -68,8 +51,8 @@ namespace BrataTo.Tests
 			using (var frm = new FrmCustomerEmployeeList(customer))
 			{
 				frm.Show();
-				UltraGrid grid = Private<UltraGrid>(frm, "dgvEntityList");
-				var validation = Private<BrataTo.GridValidationMngt>(frm, "gridValidationMngt");
+				UltraGrid grid = Field<UltraGrid>(frm, "dgvEntityList");
+				var validation = Field<BrataTo.GridValidationMngt>(frm, "gridValidationMngt");
 				foreach (string name in new[] { "Ann", "Bob" })
 				{
 					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
@@ -121,9 +104,9 @@ namespace BrataTo.Tests
 			using (var frm = new FrmCustomerCard(listBindingSource, null, true))
 			{
 				frm.Show();
-				Type(Private<System.Windows.Forms.Control>(frm, "tbxName"), name);
-				Type(Private<System.Windows.Forms.Control>(frm, "tbxPhone"), "0291110000");
-				var cmbTerms = Private<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmbTerms");
+				Type(Field<System.Windows.Forms.Control>(frm, "tbxName"), name);
+				Type(Field<System.Windows.Forms.Control>(frm, "tbxPhone"), "0291110000");
+				var cmbTerms = Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cmbTerms");
 				cmbTerms.Value = terms.Id;
 				cmbTerms.DataBindings[0].WriteValue();
 				Assert.True(frm.SaveEntity());
@@ -135,7 +118,7 @@ namespace BrataTo.Tests
 			using (var frm = new FrmCustomerCard(new CustomerService().GetById(saved.Id)))
 			{
 				frm.Show();
-				Type(Private<System.Windows.Forms.Control>(frm, "tbxPhone"), "0292220000");
+				Type(Field<System.Windows.Forms.Control>(frm, "tbxPhone"), "0292220000");
 				Assert.True(frm.SaveEntity());
 				frm.Close();
 			}
@@ -228,7 +211,7 @@ namespace BrataTo.Tests
 			using (var frm = TheProgram.Press<FrmCustomerLevelList>("Customer Level List"))
 			{
 				frm.Show();
-				UltraGrid grid = Private<UltraGrid>(frm, "dgvEntityList");
+				UltraGrid grid = Field<UltraGrid>(frm, "dgvEntityList");
 				foreach (string name in names)
 				{
 					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
@@ -274,9 +257,9 @@ namespace BrataTo.Tests
 			using (var frm = new FrmInvoiceAnalysys())
 			{
 				frm.Show();
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateFrom").Value = day;
-				Private<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
-				Private<System.Windows.Forms.Button>(frm, "btnLoad").PerformClick();
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateFrom").Value = day;
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "dteDateTo").Value = day;
+				Field<System.Windows.Forms.Button>(frm, "btnLoad").PerformClick();
 				var listed = ((TList<PostedSalesInvHeader>)frm.entityBindingSource.DataSource).Where(h => h.CustomerId == customer.Id).ToList();
 				var invoice = Assert.Single(listed);
 				Assert.Equal(inRange.Id, invoice.Id);

@@ -13,6 +13,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -20,71 +21,11 @@ namespace BrataTo.Tests
 	// from their main-window menu keys, on records typed in, checked on screen and in the company database.
 	public class WebJobsTests
 	{
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		static T Field<T>(object form, string name) where T : class
-		{
-			for (Type type = form.GetType(); type != null; type = type.BaseType)
-			{
-				FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-				if (field != null) return (T)field.GetValue(form);
-			}
-			throw new MissingFieldException(form.GetType().Name, name);
-		}
-
-		static object Call(object form, string name, params object[] args)
-		{
-			for (Type type = form.GetType(); type != null; type = type.BaseType)
-			{
-				MethodInfo method = type.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
-				if (method != null)
-				{
-					try { return method.Invoke(form, args); }
-					catch (TargetInvocationException ex) { throw ex.InnerException; }
-				}
-			}
-			throw new MissingMethodException(form.GetType().Name, name);
-		}
-
-		// What typing into a bound box and leaving it does: the text goes to the record.
-		static void Type(Control box, string text)
-		{
-			box.Text = text;
-			foreach (Binding binding in box.DataBindings) binding.WriteValue();
-		}
-
 		// A user's click on the main window's menu entry whose question (Yes/No box) is answered Yes; other boxes are
 		// answered with OK. Returns the texts of the boxes shown.
 		static List<string> PressAnsweringYes(string key)
 		{
-			var texts = new List<string>();
-			var timer = new System.Windows.Forms.Timer { Interval = 200 };
-			timer.Tick += delegate
-			{
-				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-				{
-					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-					Button yes = AllControls(box).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-					if (yes != null) yes.PerformClick(); else box.Close();
-				}
-			};
-			timer.Start();
-			MessageBoxes.Answering = true;
-			try { TheProgram.Press(key); }
-			finally { MessageBoxes.Answering = false; timer.Stop(); timer.Dispose(); }
-			return texts;
-		}
-
-		static IEnumerable<Control> AllControls(Control parent)
-		{
-			foreach (Control child in parent.Controls)
-			{
-				yield return child;
-				foreach (Control grandChild in AllControls(child)) yield return grandChild;
-			}
+			return MessageBoxes.AnswerYes(() => TheProgram.Press(key));
 		}
 
 		// A row typed into an editable list grid and committed (leaving the row).
@@ -94,11 +35,6 @@ namespace BrataTo.Tests
 			foreach (var cell in cells) row.Cells[cell.Key].Value = cell.Value;
 			row.Update();
 			Application.DoEvents();
-		}
-
-		static KeyValuePair<string, object> Cell(string column, object value)
-		{
-			return new KeyValuePair<string, object>(column, value);
 		}
 
 		// W7: web colour attributes typed into their list, then colour names mapped to them (primary / secondary) in
@@ -732,7 +668,8 @@ namespace BrataTo.Tests
 				server.Order("auto@example.com", polo.Code);
 				try
 				{
-					using (var form = TheProgram.Press<FrmAutoMultiWebSynch>("Web Auto Synch"))
+					var form = TheProgram.Press<FrmAutoMultiWebSynch>("Web Auto Synch");
+					try
 					{
 						Assert.Contains(DateTime.Today.ToShortDateString(), Field<Control>(form, "tbxNextUploadStartTime").Text);
 						var logs = new MultiWebSynchLogService();
@@ -746,6 +683,8 @@ namespace BrataTo.Tests
 						Assert.Equal(cap.Description, products.Single(p => p.sku == cap.Code).name);
 						Assert.Equal("1", stores.GetById(store.Id).LastWebOrderId);
 					}
+					// Closed as the user closes it: its timer stops.
+					finally { form.Close(); }
 				}
 				finally
 				{
@@ -885,16 +824,8 @@ namespace BrataTo.Tests
 		// and its Save/Open button clicked), message boxes with Yes (a question) or OK. Returns the message boxes' texts.
 		static List<string> AnswerFileDialog(Action action, string fileName)
 		{
-			var texts = new List<string>();
-			var timer = new System.Windows.Forms.Timer { Interval = 200 };
-			timer.Tick += delegate
+			return MessageBoxes.AnswerYes(action, texts =>
 			{
-				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-				{
-					texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-					Button yes = AllControls(box).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-					if (yes != null) yes.PerformClick(); else box.Close();
-				}
 				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToArray())
 				{
 					ComboBox name = AllControls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
@@ -905,11 +836,7 @@ namespace BrataTo.Tests
 						accept.PerformClick();
 					}
 				}
-			};
-			timer.Start();
-			try { action(); }
-			finally { timer.Stop(); timer.Dispose(); }
-			return texts;
+			});
 		}
 
 		// X10: the customer list's (FrmCustomerMngt) "Export" tool opens the grid export prompt with the list's default export schema

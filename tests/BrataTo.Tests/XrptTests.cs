@@ -2,6 +2,7 @@ using System;
 using BrataTo.Entities;
 using BrataTo.Services;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {

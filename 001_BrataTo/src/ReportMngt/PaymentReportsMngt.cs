@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraReports.UI;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.ML;
@@ -14,63 +13,31 @@ namespace BrataTo.ReportMngt
     /// Customer payments, prepayments and refunds by payment method, of the dates
     /// FrmPaymentDetailByMethodRptPrompt asks for.
     /// </summary>
-    public class PaymentDetailsByMethodMngt : BaseXReportMngt
+    public class PaymentDetailsByMethodMngt : PromptXReportMngt<FrmPaymentDetailByMethodRptPrompt>
     {
         private readonly PostedSalesInvPaymentService paymentService = new PostedSalesInvPaymentService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private CustomerTypeFilterEnum _customerTypeFilter;
         private bool _excludeRefunds;
         private bool _combinePayments;
-        private bool _hideDetails;
 
-        public void Print()
+        public PaymentDetailsByMethodMngt()
+            : base(ReportTypeEnum.PaymentDetailByMethod, ReportEnum.PaymentDetailByMethod, MLText.RptPaymentDetailByMethod)
         {
-            ReportType = ReportTypeEnum.PaymentDetailByMethod;
-            ReportAsEnum = ReportEnum.PaymentDetailByMethod;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = paymentService.PopulateRPaymentsByMethod(_dateFrom, _dateTo, _customerTypeFilter, _excludeRefunds, _combinePayments);
-            base.OnSetBindingSource(NotSure);
+            return paymentService.PopulateRPaymentsByMethod(_dateFrom, _dateTo, _customerTypeFilter, _excludeRefunds, _combinePayments);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmPaymentDetailByMethodRptPrompt prompt)
         {
-            FrmPaymentDetailByMethodRptPrompt prompt = FrmPrompt as FrmPaymentDetailByMethodRptPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = prompt.DateFrom;
-                _dateTo = prompt.DateTo;
-                _customerTypeFilter = prompt.CustomerTypeFilter;
-                _excludeRefunds = prompt.cbxExcludeRefunds.Checked;
-                _combinePayments = prompt.cbxCombinePayments.Checked;
-                _hideDetails = prompt.cbxHideDetails.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override void OnAddParameters(XtraReport report)
-        {
-            if (report.Parameters["HideDetails"] != null) report.Parameters["HideDetails"].Value = _hideDetails;
-            base.OnAddParameters(report);
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmPaymentDetailByMethodRptPrompt();
-                    _frmPrompt.Text = MLText.RptPaymentDetailByMethod;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = prompt.DateFrom;
+            _dateTo = prompt.DateTo;
+            _customerTypeFilter = prompt.CustomerTypeFilter;
+            _excludeRefunds = prompt.cbxExcludeRefunds.Checked;
+            _combinePayments = prompt.cbxCombinePayments.Checked;
+            _hideDetails = prompt.cbxHideDetails.Checked;
         }
     }
 
@@ -78,63 +45,31 @@ namespace BrataTo.ReportMngt
     /// Customer payments, prepayments and refunds by the bank account they went into and by method, of
     /// the dates FrmPaymentDetailByBankAccountRptPrompt asks for.
     /// </summary>
-    public class PaymentDetailsByBankAccountMngt : BaseXReportMngt
+    public class PaymentDetailsByBankAccountMngt : PromptXReportMngt<FrmPaymentDetailByBankAccountRptPrompt>
     {
         private readonly PostedSalesInvPaymentService paymentService = new PostedSalesInvPaymentService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private CustomerTypeFilterEnum _customerTypeFilter;
         private bool _excludeRefunds;
         private bool _combinePayments;
-        private bool _hideDetails;
 
-        public void Print()
+        public PaymentDetailsByBankAccountMngt()
+            : base(ReportTypeEnum.PaymentDetailByBankAccount, ReportEnum.PaymentDetailByBankAccount, MLText.RptPaymentDetailByBankAccount)
         {
-            ReportType = ReportTypeEnum.PaymentDetailByBankAccount;
-            ReportAsEnum = ReportEnum.PaymentDetailByBankAccount;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = paymentService.PopulateRPaymentsByBankAccount(_dateFrom, _dateTo, _customerTypeFilter, _excludeRefunds, _combinePayments);
-            base.OnSetBindingSource(NotSure);
+            return paymentService.PopulateRPaymentsByBankAccount(_dateFrom, _dateTo, _customerTypeFilter, _excludeRefunds, _combinePayments);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmPaymentDetailByBankAccountRptPrompt prompt)
         {
-            FrmPaymentDetailByBankAccountRptPrompt prompt = FrmPrompt as FrmPaymentDetailByBankAccountRptPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = prompt.DateFrom;
-                _dateTo = prompt.DateTo;
-                _customerTypeFilter = prompt.CustomerTypeFilter;
-                _excludeRefunds = prompt.cbxExcludeRefunds.Checked;
-                _combinePayments = prompt.cbxCombinePayments.Checked;
-                _hideDetails = prompt.cbxHideDetails.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override void OnAddParameters(XtraReport report)
-        {
-            if (report.Parameters["HideDetails"] != null) report.Parameters["HideDetails"].Value = _hideDetails;
-            base.OnAddParameters(report);
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmPaymentDetailByBankAccountRptPrompt();
-                    _frmPrompt.Text = MLText.RptPaymentDetailByBankAccount;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = prompt.DateFrom;
+            _dateTo = prompt.DateTo;
+            _customerTypeFilter = prompt.CustomerTypeFilter;
+            _excludeRefunds = prompt.cbxExcludeRefunds.Checked;
+            _combinePayments = prompt.cbxCombinePayments.Checked;
+            _hideDetails = prompt.cbxHideDetails.Checked;
         }
     }
 
@@ -143,53 +78,28 @@ namespace BrataTo.ReportMngt
     /// has no prompt of its own in the first commit; it asks with the payment detail prompt, whose
     /// choices (dates, customer type, exclude refunds) are the ones its report object records.
     /// </summary>
-    public class PaymentsGroupedByDateMngt : BaseXReportMngt
+    public class PaymentsGroupedByDateMngt : PromptXReportMngt<FrmPaymentDetailByMethodRptPrompt>
     {
         private readonly PostedSalesInvPaymentService paymentService = new PostedSalesInvPaymentService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private CustomerTypeFilterEnum _customerTypeFilter;
         private bool _excludeRefunds;
 
-        public void Print()
+        public PaymentsGroupedByDateMngt()
+            : base(ReportTypeEnum.PaymentsGroupedByDate, ReportEnum.PaymentsGroupedByDate, MLText.RptPaymentsGroupedByDate)
         {
-            ReportType = ReportTypeEnum.PaymentsGroupedByDate;
-            ReportAsEnum = ReportEnum.PaymentsGroupedByDate;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = paymentService.PopulateRPaymentsGroupedByDate(_dateFrom, _dateTo, _customerTypeFilter, _excludeRefunds);
-            base.OnSetBindingSource(NotSure);
+            return paymentService.PopulateRPaymentsGroupedByDate(_dateFrom, _dateTo, _customerTypeFilter, _excludeRefunds);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmPaymentDetailByMethodRptPrompt prompt)
         {
-            FrmPaymentDetailByMethodRptPrompt prompt = FrmPrompt as FrmPaymentDetailByMethodRptPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = prompt.DateFrom;
-                _dateTo = prompt.DateTo;
-                _customerTypeFilter = prompt.CustomerTypeFilter;
-                _excludeRefunds = prompt.cbxExcludeRefunds.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmPaymentDetailByMethodRptPrompt();
-                    _frmPrompt.Text = MLText.RptPaymentsGroupedByDate;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = prompt.DateFrom;
+            _dateTo = prompt.DateTo;
+            _customerTypeFilter = prompt.CustomerTypeFilter;
+            _excludeRefunds = prompt.cbxExcludeRefunds.Checked;
         }
     }
 
@@ -197,7 +107,7 @@ namespace BrataTo.ReportMngt
     /// Detailed receivables ageing as at the date, in the number of periods of the length
     /// FrmRecAgingDetailedRptPrompt asks for.
     /// </summary>
-    public class RecAgingDetailedMngt : BaseXReportMngt
+    public class RecAgingDetailedMngt : PromptXReportMngt<FrmRecAgingDetailedRptPrompt>
     {
         private readonly CustLedgerEntryService custLedgerEntryService = new CustLedgerEntryService();
         private DateTime _asAtDate;
@@ -205,45 +115,22 @@ namespace BrataTo.ReportMngt
         private int? _periodLength;
         private bool _excludeZeroValueTransactions;
 
-        public void Print()
+        public RecAgingDetailedMngt()
+            : base(ReportTypeEnum.RecAgingDetailed, ReportEnum.RecAgingDetailed, MLText.RptRecAgeingDetailed)
         {
-            ReportType = ReportTypeEnum.RecAgingDetailed;
-            ReportAsEnum = ReportEnum.RecAgingDetailed;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = custLedgerEntryService.PopulateRRecAgingDetail(_asAtDate, _noOfPeriods, _periodLength, _excludeZeroValueTransactions);
-            base.OnSetBindingSource(NotSure);
+            return custLedgerEntryService.PopulateRRecAgingDetail(_asAtDate, _noOfPeriods, _periodLength, _excludeZeroValueTransactions);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmRecAgingDetailedRptPrompt prompt)
         {
-            FrmRecAgingDetailedRptPrompt prompt = FrmPrompt as FrmRecAgingDetailedRptPrompt;
-            if (prompt != null)
-            {
-                _asAtDate = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteAsOfDate) ?? DateTime.Today;
-                _noOfPeriods = prompt.NoOfPeriods;
-                _periodLength = prompt.PeriodLength;
-                _excludeZeroValueTransactions = prompt.cbxExcludeZeroValueTransactions.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmRecAgingDetailedRptPrompt();
-                    _frmPrompt.Text = MLText.RptRecAgeingDetailed;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _asAtDate = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteAsOfDate) ?? DateTime.Today;
+            _noOfPeriods = prompt.NoOfPeriods;
+            _periodLength = prompt.PeriodLength;
+            _excludeZeroValueTransactions = prompt.cbxExcludeZeroValueTransactions.Checked;
         }
     }
 }

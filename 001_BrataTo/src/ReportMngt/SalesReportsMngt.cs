@@ -17,57 +17,32 @@ namespace BrataTo.ReportMngt
     /// Sales summary (income, costs, tax and margin per period, optionally per salesperson) of the
     /// dates FrmAllSalesSummaryPrompt asks for.
     /// </summary>
-    public class AllSalesSummaryMngt : BaseXReportMngt
+    public class AllSalesSummaryMngt : PromptXReportMngt<FrmAllSalesSummaryPrompt>
     {
         private readonly PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private GroupByEnum _groupBy;
         private TransactionTypeFilterEnum _transactionType;
         private bool _groupBySalesperson;
         private List<long> _salespeopleIdList;
 
-        public void Print()
+        public AllSalesSummaryMngt()
+            : base(ReportTypeEnum.AllSalesSummary, ReportEnum.AllSalesSummary, MLText.RptAllSalesSummary)
         {
-            ReportType = ReportTypeEnum.AllSalesSummary;
-            ReportAsEnum = ReportEnum.AllSalesSummary;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = invHeaderService.PopulateRAllSalesSummary(_dateFrom, _dateTo, _groupBy, _transactionType, _groupBySalesperson, _salespeopleIdList);
-            base.OnSetBindingSource(NotSure);
+            return invHeaderService.PopulateRAllSalesSummary(_dateFrom, _dateTo, _groupBy, _transactionType, _groupBySalesperson, _salespeopleIdList);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmAllSalesSummaryPrompt prompt)
         {
-            FrmAllSalesSummaryPrompt prompt = FrmPrompt as FrmAllSalesSummaryPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = prompt.DateFrom;
-                _dateTo = prompt.DateTo;
-                _groupBy = prompt.GroupBy;
-                _transactionType = prompt.TransactionTypeFilter;
-                _groupBySalesperson = prompt.GroupBySalesperson;
-                _salespeopleIdList = prompt.SalespeopleIdList;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmAllSalesSummaryPrompt();
-                    _frmPrompt.Text = MLText.RptAllSalesSummary;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = prompt.DateFrom;
+            _dateTo = prompt.DateTo;
+            _groupBy = prompt.GroupBy;
+            _transactionType = prompt.TransactionTypeFilter;
+            _groupBySalesperson = prompt.GroupBySalesperson;
+            _salespeopleIdList = prompt.SalespeopleIdList;
         }
     }
 
@@ -75,57 +50,32 @@ namespace BrataTo.ReportMngt
     /// Sales detail (item and design revenue, costs and margin per period, optionally per
     /// salesperson) of the dates FrmSalesDetailXtraPrompt asks for.
     /// </summary>
-    public class SalesDetailXtraReportMngt : BaseXReportMngt
+    public class SalesDetailXtraReportMngt : PromptXReportMngt<FrmSalesDetailXtraPrompt>
     {
         private readonly PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private GroupByEnum _groupBy;
         private TransactionTypeFilterEnum _transactionType;
         private InvoiceTypeFilterEnum _saleType;
         private bool _groupBySalesperson;
 
-        public void Print()
+        public SalesDetailXtraReportMngt()
+            : base(ReportTypeEnum.SalesDetail, ReportEnum.SalesDetailXtra, MLText.RptSalesDetail)
         {
-            ReportType = ReportTypeEnum.SalesDetail;
-            ReportAsEnum = ReportEnum.SalesDetailXtra;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = invHeaderService.PopulateRSalesDetail(_dateFrom, _dateTo, _groupBy, _transactionType, _saleType, _groupBySalesperson);
-            base.OnSetBindingSource(NotSure);
+            return invHeaderService.PopulateRSalesDetail(_dateFrom, _dateTo, _groupBy, _transactionType, _saleType, _groupBySalesperson);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmSalesDetailXtraPrompt prompt)
         {
-            FrmSalesDetailXtraPrompt prompt = FrmPrompt as FrmSalesDetailXtraPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = prompt.DateFrom;
-                _dateTo = prompt.DateTo;
-                _groupBy = prompt.GroupBy;
-                _transactionType = prompt.TransactionType;
-                _saleType = prompt.SaleType;
-                _groupBySalesperson = prompt.cbxSummBySalesperson.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmSalesDetailXtraPrompt();
-                    _frmPrompt.Text = MLText.RptSalesDetail;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = prompt.DateFrom;
+            _dateTo = prompt.DateTo;
+            _groupBy = prompt.GroupBy;
+            _transactionType = prompt.TransactionType;
+            _saleType = prompt.SaleType;
+            _groupBySalesperson = prompt.cbxSummBySalesperson.Checked;
         }
     }
 
@@ -133,65 +83,33 @@ namespace BrataTo.ReportMngt
     /// Revenue detail (invoices and credits, or payments received on the cash basis, per period with
     /// their tax) of the dates FrmRevenueDetailPrompt asks for.
     /// </summary>
-    public class RevenueDetailMngt : BaseXReportMngt
+    public class RevenueDetailMngt : PromptXReportMngt<FrmRevenueDetailPrompt>
     {
         private readonly PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private GroupByEnum _groupBy;
         private ReportBasisEnum _reportBasis;
         private InvoiceTypeFilterEnum _invoiceTypeFilter;
         private bool _showTaxDetail;
-        private bool _hideDetails;
 
-        public void Print()
+        public RevenueDetailMngt()
+            : base(ReportTypeEnum.RevenueDetail, ReportEnum.RevenueDetail, MLText.RptRevenueDetail)
         {
-            ReportType = ReportTypeEnum.RevenueDetail;
-            ReportAsEnum = ReportEnum.RevenueDetail;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = invHeaderService.PopulateRRevenue(_dateFrom, _dateTo, _groupBy, _reportBasis, _invoiceTypeFilter, _showTaxDetail);
-            base.OnSetBindingSource(NotSure);
+            return invHeaderService.PopulateRRevenue(_dateFrom, _dateTo, _groupBy, _reportBasis, _invoiceTypeFilter, _showTaxDetail);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmRevenueDetailPrompt prompt)
         {
-            FrmRevenueDetailPrompt prompt = FrmPrompt as FrmRevenueDetailPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteFromDate);
-                _dateTo = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteToDate);
-                _groupBy = prompt.GroupBy;
-                _reportBasis = prompt.ReportBasis;
-                _invoiceTypeFilter = prompt.InvoiceTypeFilter;
-                _showTaxDetail = prompt.cbxShowTaxDetail.Checked;
-                _hideDetails = prompt.cbxHideDetails.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override void OnAddParameters(XtraReport report)
-        {
-            if (report.Parameters["HideDetails"] != null) report.Parameters["HideDetails"].Value = _hideDetails;
-            base.OnAddParameters(report);
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmRevenueDetailPrompt();
-                    _frmPrompt.Text = MLText.RptRevenueDetail;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteFromDate);
+            _dateTo = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteToDate);
+            _groupBy = prompt.GroupBy;
+            _reportBasis = prompt.ReportBasis;
+            _invoiceTypeFilter = prompt.InvoiceTypeFilter;
+            _showTaxDetail = prompt.cbxShowTaxDetail.Checked;
+            _hideDetails = prompt.cbxHideDetails.Checked;
         }
     }
 
@@ -199,114 +117,64 @@ namespace BrataTo.ReportMngt
     /// The invoices written off between the dates FrmWrittenOffInvoicesPrompt asks for, with the tax
     /// of what was written off.
     /// </summary>
-    public class WrittenOffInvoiceMngt : BaseXReportMngt
+    public class WrittenOffInvoiceMngt : PromptXReportMngt<FrmWrittenOffInvoicesPrompt>
     {
         private readonly PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private bool _showTaxDetail;
 
-        public void Print()
+        public WrittenOffInvoiceMngt()
+            : base(ReportTypeEnum.WrittenOffInvoice, ReportEnum.WrittenOffInvoiceSummary, MLText.RptWrittenOffInvoiceSummary)
         {
-            ReportType = ReportTypeEnum.WrittenOffInvoice;
-            ReportAsEnum = ReportEnum.WrittenOffInvoiceSummary;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = invHeaderService.PopulateRWriteOff(_dateFrom, _dateTo);
-            base.OnSetBindingSource(NotSure);
+            return invHeaderService.PopulateRWriteOff(_dateFrom, _dateTo);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmWrittenOffInvoicesPrompt prompt)
         {
-            FrmWrittenOffInvoicesPrompt prompt = FrmPrompt as FrmWrittenOffInvoicesPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteFromDate);
-                _dateTo = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteToDate);
-                _showTaxDetail = prompt.cbxShowTaxDetail.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
+            _dateFrom = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteFromDate);
+            _dateTo = ControlMngt.GetValueFromUltraDateTimeEditor(prompt.dteToDate);
+            _showTaxDetail = prompt.cbxShowTaxDetail.Checked;
         }
 
         protected override void OnAddParameters(XtraReport report)
         {
-            if (report.Parameters["ShowTaxDetail"] != null) report.Parameters["ShowTaxDetail"].Value = _showTaxDetail;
+            SetParameter(report, "ShowTaxDetail", _showTaxDetail);
             base.OnAddParameters(report);
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmWrittenOffInvoicesPrompt();
-                    _frmPrompt.Text = MLText.RptWrittenOffInvoiceSummary;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
         }
     }
 
     /// <summary>
     /// Per item the sales and purchases of the dates FrmItemFinancialsSummaryRptPrompt asks for.
     /// </summary>
-    public class ItemFinancialSummaryMngt : BaseXReportMngt
+    public class ItemFinancialSummaryMngt : PromptXReportMngt<FrmItemFinancialsSummaryRptPrompt>
     {
         private readonly PostedSalesInvHeaderService invHeaderService = new PostedSalesInvHeaderService();
-        private DateTime? _dateFrom;
-        private DateTime? _dateTo;
         private ItemTypeEnum _itemType;
         private bool _includeCredits;
         private bool _excludeItemsWithZeroAmounts;
         private bool _includeInactiveItems;
 
-        public void Print()
+        public ItemFinancialSummaryMngt()
+            : base(ReportTypeEnum.ItemFinancialSummary, ReportEnum.ItemFinancialSummary, MLText.RptItemFinancialSummary)
         {
-            ReportType = ReportTypeEnum.ItemFinancialSummary;
-            ReportAsEnum = ReportEnum.ItemFinancialSummary;
-            base.PrintInternal();
         }
 
-        protected override void OnSetBindingSource(object NotSure)
+        protected override object ReportData()
         {
-            this.ReportBindingSource.DataSource = invHeaderService.PopulateRItemFinancialSummary(_dateFrom, _dateTo, _itemType, _includeCredits, _excludeItemsWithZeroAmounts, _includeInactiveItems);
-            base.OnSetBindingSource(NotSure);
+            return invHeaderService.PopulateRItemFinancialSummary(_dateFrom, _dateTo, _itemType, _includeCredits, _excludeItemsWithZeroAmounts, _includeInactiveItems);
         }
 
-        protected override void OnGetSettingsFromPromptForm()
+        protected override void ReadPrompt(FrmItemFinancialsSummaryRptPrompt prompt)
         {
-            FrmItemFinancialsSummaryRptPrompt prompt = FrmPrompt as FrmItemFinancialsSummaryRptPrompt;
-            if (prompt != null)
-            {
-                _dateFrom = prompt.FromDate;
-                _dateTo = prompt.ToDate;
-                _itemType = prompt.ItemType;
-                _includeCredits = prompt.cbxIncludeCredits.Checked;
-                _excludeItemsWithZeroAmounts = prompt.cbxExcludeItemsWithZeroAmounts.Checked;
-                _includeInactiveItems = prompt.cbxIncludeInactiveItems.Checked;
-            }
-            base.OnGetSettingsFromPromptForm();
-        }
-
-        protected override CXRepPromptForm FrmPrompt
-        {
-            get
-            {
-                if (this._frmPrompt == null)
-                {
-                    _frmPrompt = new FrmItemFinancialsSummaryRptPrompt();
-                    _frmPrompt.Text = MLText.RptItemFinancialSummary;
-                    _frmPrompt.SetHelpKeyword(HelpTopic);
-                }
-                return base.FrmPrompt;
-            }
-            set { base.FrmPrompt = value; }
+            _dateFrom = prompt.FromDate;
+            _dateTo = prompt.ToDate;
+            _itemType = prompt.ItemType;
+            _includeCredits = prompt.cbxIncludeCredits.Checked;
+            _excludeItemsWithZeroAmounts = prompt.cbxExcludeItemsWithZeroAmounts.Checked;
+            _includeInactiveItems = prompt.cbxIncludeInactiveItems.Checked;
         }
     }
 }

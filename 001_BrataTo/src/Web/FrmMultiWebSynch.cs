@@ -17,35 +17,13 @@ namespace BrataTo.Web
     /// phase, and the records that failed; Stop ends it at the next record. Each store's run goes into the
     /// multi-web synchronisation log.
     /// </summary>
-    public class FrmMultiWebSynch : CForm
+    public class FrmMultiWebSynch : CWebSynchForm
     {
-        private readonly MagentoMngt magentoMngt = new MagentoMngt();
-        private BackgroundWorker bgwSynch;
-        private bool stopRequested;
-        private int total;
-        private string currentStore = "";
-
         private ComboBox cmbWebsite;
-        private Button btnUpload;
-        private Button btnDownload;
-        private Button btnStop;
-        private Label lblAction;
-        private Label lblRecord;
-        private ProgressBar pbRecords;
-        private DataGridView dgvErrors;
-        private BindingSource errorBindingSource;
 
         public FrmMultiWebSynch()
         {
             InitializeComponent();
-
-            bgwSynch = new BackgroundWorker();
-            bgwSynch.WorkerReportsProgress = true;
-            bgwSynch.DoWork += new DoWorkEventHandler(bgwSynch_DoWork);
-            bgwSynch.ProgressChanged += new ProgressChangedEventHandler(bgwSynch_ProgressChanged);
-            bgwSynch.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgwSynch_RunWorkerCompleted);
-            magentoMngt.MagentoUploadStatusChanged += new MagentoMngt.MagentoUploadStatusHandler(magentoMngt_MagentoUploadStatusChanged);
-            magentoMngt.UploadErrorAction = BrataTo.Entities.WebSetup.UploadErrorActionEnum.SkipRecord;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -93,30 +71,21 @@ namespace BrataTo.Web
             return websites;
         }
 
-        private void Start(bool upload)
+        protected override object WorkArgument(bool upload)
         {
-            if (bgwSynch.IsBusy) return;
-            stopRequested = false;
-            errorBindingSource.DataSource = new List<MagentoUploadError>();
-            lblAction.Text = upload ? "Uploading" : "Downloading";
-            lblRecord.Text = "";
-            pbRecords.Value = 0;
-            SetRunning(true);
-            bgwSynch.RunWorkerAsync(new object[] { upload, SelectedWebsites() });
+            return new object[] { upload, SelectedWebsites() };
         }
 
-        private void SetRunning(bool running)
+        protected override void SetRunning(bool running)
         {
             cmbWebsite.Enabled = !running;
-            btnUpload.Enabled = !running;
-            btnDownload.Enabled = !running;
-            btnStop.Enabled = running;
+            base.SetRunning(running);
         }
 
         /// <summary>
         /// Runs the upload or download for each active store of each website in turn, until stopped.
         /// </summary>
-        private void bgwSynch_DoWork(object sender, DoWorkEventArgs e)
+        protected override void bgwSynch_DoWork(object sender, DoWorkEventArgs e)
         {
             object[] args = (object[])e.Argument;
             bool upload = (bool)args[0];
@@ -149,80 +118,6 @@ namespace BrataTo.Web
                     }
                 }
             }
-        }
-
-        /// <summary>
-        /// Runs on the worker thread: hands the status to the window and answers the stop request.
-        /// </summary>
-        private bool magentoMngt_MagentoUploadStatusChanged(object sender, MagentoUploadStatusArgs e)
-        {
-            bgwSynch.ReportProgress(0, new object[] { currentStore, e });
-            return stopRequested;
-        }
-
-        private void bgwSynch_ProgressChanged(object sender, ProgressChangedEventArgs e)
-        {
-            object[] state = (object[])e.UserState;
-            string store = (string)state[0];
-            MagentoUploadStatusArgs status = (MagentoUploadStatusArgs)state[1];
-            switch (status.ProgressUpdateType)
-            {
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.InitialUpdate:
-                    total = status.CreateTotal + status.UpdateTotal + status.DeleteTotal;
-                    pbRecords.Value = 0;
-                    pbRecords.Maximum = Math.Max(total, 1);
-                    break;
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ActionUpdate:
-                    lblAction.Text = store + ": " + status.ActionDescription;
-                    break;
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ProgressBarUpdate:
-                    lblRecord.Text = status.ItemDescription;
-                    if (pbRecords.Value < pbRecords.Maximum) pbRecords.Value++;
-                    break;
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ErrorUpdate:
-                    if (status.UploadError != null)
-                        errorBindingSource.Add(new MagentoUploadError(status.UploadError.RecordType, status.UploadError.ActionTaken,
-                            store + ": " + status.UploadError.Record, status.UploadError.ErrorMessage));
-                    break;
-            }
-        }
-
-        private void bgwSynch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            SetRunning(false);
-            if (e.Error != null)
-            {
-                lblAction.Text = "";
-                ErrorBox.Show(e.Error);
-                return;
-            }
-            lblAction.Text = (stopRequested ? "Stopped at " : "Completed at ") + DateTime.Now.ToShortTimeString();
-        }
-
-        private void btnUpload_Click(object sender, EventArgs e)
-        {
-            Start(true);
-        }
-
-        private void btnDownload_Click(object sender, EventArgs e)
-        {
-            Start(false);
-        }
-
-        private void btnStop_Click(object sender, EventArgs e)
-        {
-            stopRequested = true;
-        }
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            // A running synchronisation is asked to stop; the window stays until it has.
-            if (bgwSynch.IsBusy)
-            {
-                stopRequested = true;
-                e.Cancel = true;
-            }
-            base.OnFormClosing(e);
         }
 
         private void InitializeComponent()

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BrataTo.Services.App_Code.Web;
@@ -13,130 +12,19 @@ namespace BrataTo.Web
     /// its current action and record, a bar over the records of the current phase, and the records
     /// that failed; Stop ends it at the next record.
     /// </summary>
-    public class FrmWebSynch : CForm
+    public class FrmWebSynch : CWebSynchForm
     {
-        private readonly MagentoMngt magentoMngt = new MagentoMngt();
-        private BackgroundWorker bgwSynch;
-        private bool stopRequested;
-        private int total;
-
-        private Button btnUpload;
-        private Button btnDownload;
-        private Button btnStop;
-        private Label lblAction;
-        private Label lblRecord;
-        private ProgressBar pbRecords;
-        private DataGridView dgvErrors;
-        private BindingSource errorBindingSource;
-
         public FrmWebSynch()
         {
             InitializeComponent();
-
-            bgwSynch = new BackgroundWorker();
-            bgwSynch.WorkerReportsProgress = true;
-            bgwSynch.DoWork += new DoWorkEventHandler(bgwSynch_DoWork);
-            bgwSynch.ProgressChanged += new ProgressChangedEventHandler(bgwSynch_ProgressChanged);
-            bgwSynch.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgwSynch_RunWorkerCompleted);
-            magentoMngt.MagentoUploadStatusChanged += new MagentoMngt.MagentoUploadStatusHandler(magentoMngt_MagentoUploadStatusChanged);
-            magentoMngt.UploadErrorAction = BrataTo.Entities.WebSetup.UploadErrorActionEnum.SkipRecord;
         }
 
-        private void Start(bool upload)
-        {
-            if (bgwSynch.IsBusy) return;
-            stopRequested = false;
-            errorBindingSource.DataSource = new List<MagentoUploadError>();
-            lblAction.Text = upload ? "Uploading" : "Downloading";
-            lblRecord.Text = "";
-            pbRecords.Value = 0;
-            SetRunning(true);
-            bgwSynch.RunWorkerAsync(upload);
-        }
-
-        private void SetRunning(bool running)
-        {
-            btnUpload.Enabled = !running;
-            btnDownload.Enabled = !running;
-            btnStop.Enabled = running;
-        }
-
-        private void bgwSynch_DoWork(object sender, DoWorkEventArgs e)
+        protected override void bgwSynch_DoWork(object sender, DoWorkEventArgs e)
         {
             if ((bool)e.Argument)
                 magentoMngt.AutoUploadAll();
             else
                 magentoMngt.AutoDownloadAll();
-        }
-
-        /// <summary>
-        /// Runs on the worker thread: hands the status to the window and answers the stop request.
-        /// </summary>
-        private bool magentoMngt_MagentoUploadStatusChanged(object sender, MagentoUploadStatusArgs e)
-        {
-            bgwSynch.ReportProgress(0, e);
-            return stopRequested;
-        }
-
-        private void bgwSynch_ProgressChanged(object sender, ProgressChangedEventArgs e)
-        {
-            MagentoUploadStatusArgs status = (MagentoUploadStatusArgs)e.UserState;
-            switch (status.ProgressUpdateType)
-            {
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.InitialUpdate:
-                    total = status.CreateTotal + status.UpdateTotal + status.DeleteTotal;
-                    pbRecords.Value = 0;
-                    pbRecords.Maximum = Math.Max(total, 1);
-                    break;
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ActionUpdate:
-                    lblAction.Text = status.ActionDescription;
-                    break;
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ProgressBarUpdate:
-                    lblRecord.Text = status.ItemDescription;
-                    if (pbRecords.Value < pbRecords.Maximum) pbRecords.Value++;
-                    break;
-                case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ErrorUpdate:
-                    if (status.UploadError != null) errorBindingSource.Add(status.UploadError);
-                    break;
-            }
-        }
-
-        private void bgwSynch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            SetRunning(false);
-            if (e.Error != null)
-            {
-                lblAction.Text = "";
-                ErrorBox.Show(e.Error);
-                return;
-            }
-            lblAction.Text = (stopRequested ? "Stopped at " : "Completed at ") + DateTime.Now.ToShortTimeString();
-        }
-
-        private void btnUpload_Click(object sender, EventArgs e)
-        {
-            Start(true);
-        }
-
-        private void btnDownload_Click(object sender, EventArgs e)
-        {
-            Start(false);
-        }
-
-        private void btnStop_Click(object sender, EventArgs e)
-        {
-            stopRequested = true;
-        }
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            // A running synchronisation is asked to stop; the window stays until it has.
-            if (bgwSynch.IsBusy)
-            {
-                stopRequested = true;
-                e.Cancel = true;
-            }
-            base.OnFormClosing(e);
         }
 
         private void InitializeComponent()

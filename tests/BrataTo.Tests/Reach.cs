@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BrataTo.Tests
+{
+	// Test helpers the test classes share (with `using static BrataTo.Tests.Reach`): names for records a test makes,
+	// and the reach into a screen's own fields and methods that the user's typing and clicking goes through.
+	static class Reach
+	{
+		// A name no other test run has: the prefix and 8 characters of a new GUID.
+		public static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		// The form's field of that name (public or not), declared on the form's own type or on one of its base types.
+		public static T Field<T>(object form, string name)
+		{
+			for (Type type = form.GetType(); type != null; type = type.BaseType)
+			{
+				FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+				if (field != null) return (T)field.GetValue(form);
+			}
+			throw new MissingFieldException(form.GetType().Name, name);
+		}
+
+		// Runs the form's method of that name (public or not, declared on the form's own type or, failing that, on the
+		// nearest base type that has one) taking as many parameters as args holds; returns its result. An exception
+		// the method throws is thrown as it is.
+		public static object Call(object form, string name, params object[] args)
+		{
+			for (Type type = form.GetType(); type != null; type = type.BaseType)
+			{
+				MethodInfo method = type.GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+					.FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+				if (method != null)
+				{
+					try { return method.Invoke(form, args); }
+					catch (TargetInvocationException ex)
+					{
+						System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+						throw;
+					}
+				}
+			}
+			throw new MissingMethodException(form.GetType().Name, name);
+		}
+
+		// What typing into a bound box and leaving it does: the text goes to the record.
+		public static void Type(Control box, string text)
+		{
+			box.Text = text;
+			foreach (Binding binding in box.DataBindings) binding.WriteValue();
+		}
+
+		// A grid cell's column and the value typed into it.
+		public static KeyValuePair<string, object> Cell(string column, object value)
+		{
+			return new KeyValuePair<string, object>(column, value);
+		}
+
+		// The control's children, their children and so on.
+		public static IEnumerable<Control> AllControls(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				yield return child;
+				foreach (Control grandChild in AllControls(child)) yield return grandChild;
+			}
+		}
+
+		// Pumps the window's messages until done holds (at most the seconds given); done must hold then.
+		public static void WaitFor(Func<bool> done, int seconds = 60)
+		{
+			DateTime until = DateTime.Now.AddSeconds(seconds);
+			while (!done() && DateTime.Now < until)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			Assert.True(done());
+		}
+	}
+}
