@@ -25,6 +25,10 @@ namespace BrataTo.Tests
 			// An error raised while a window paints or handles a message (Mono's GDI+ under Xvfb fails at times) is
 			// written out instead of ending the whole run; the test whose screen it was sees what was not done.
 			Application.ThreadException += (sender, e) => Console.Error.WriteLine("Window message error: " + e.Exception);
+			// Each dashboard (FrmMainMenu) a test opens keeps its summary workers looping on pool threads for good, and a run
+			// opens several: enough pool threads are kept ready for the screens' own background loads (a job card's lines)
+			// and the NAV web service calls, which Mono's pool would otherwise wait for.
+			System.Threading.ThreadPool.SetMinThreads(64, 64);
 			AppDomain.CurrentDomain.DomainUnload += delegate
 			{
 				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
