@@ -8,7 +8,7 @@
 // salesOrderInfo, storeList (the store view a new Magento store has: Default Store View, id 1, website 1).
 // Any other call, or a call with an unknown session, gets a SOAP fault.
 // Orders come in as a shop's checkout places them: POST /index.php/checkout/order with the form fields
-// email, firstname, lastname and items=SKU:QTY[,SKU:QTY...] (the products must exist); the answer is
+// email, firstname, lastname, shipping (the amount) and items=SKU:QTY[,SKU:QTY...] (the products must exist); the answer is
 // the new order's increment id.
 // The store starts as a new Magento store does: the root catalog (id 1) with its default category (id 2).
 using System;
@@ -30,7 +30,7 @@ namespace MagentoServer
         class OrderLine { public int ItemId; public Product Product; public decimal Qty; public decimal Price; }
         class Customer { public int Id; public string Email, FirstName, LastName; public int WebsiteId, StoreId, GroupId = 1; public DateTime CreatedAt; }
         class Link { public string Type; public int ProductId, LinkedProductId; }
-        class Order { public int Id; public string IncrementId; public DateTime CreatedAt; public string Status = "pending"; public string Email, FirstName, LastName; public List<OrderLine> Lines = new List<OrderLine>(); }
+        class Order { public int Id; public string IncrementId; public DateTime CreatedAt; public string Status = "pending"; public string Email, FirstName, LastName; public decimal Shipping; public List<OrderLine> Lines = new List<OrderLine>(); }
 
         static readonly object Gate = new object();
         static readonly List<Category> Categories = new List<Category>();
@@ -436,6 +436,8 @@ namespace MagentoServer
                 form.TryGetValue("email", out order.Email);
                 form.TryGetValue("firstname", out order.FirstName);
                 form.TryGetValue("lastname", out order.LastName);
+                string shipping;
+                if (form.TryGetValue("shipping", out shipping)) order.Shipping = decimal.Parse(shipping, System.Globalization.CultureInfo.InvariantCulture);
                 foreach (string entry in items.Split(','))
                 {
                     string[] skuQty = entry.Split(':');
@@ -453,7 +455,7 @@ namespace MagentoServer
 
         static string OrderFields(Order o)
         {
-            decimal total = o.Lines.Sum(l => l.Qty * l.Price);
+            decimal total = o.Lines.Sum(l => l.Qty * l.Price) + o.Shipping;
             return Scalar("increment_id", "xsd:string", o.IncrementId)
                 + Scalar("order_id", "xsd:string", o.Id.ToString())
                 + Scalar("created_at", "xsd:string", o.CreatedAt.ToString("yyyy-MM-dd HH:mm:ss"))
@@ -461,7 +463,8 @@ namespace MagentoServer
                 + Scalar("customer_email", "xsd:string", o.Email ?? "")
                 + Scalar("customer_firstname", "xsd:string", o.FirstName ?? "")
                 + Scalar("customer_lastname", "xsd:string", o.LastName ?? "")
-                + Scalar("grand_total", "xsd:string", total.ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture));
+                + Scalar("grand_total", "xsd:string", total.ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture))
+                + Scalar("shipping_amount", "xsd:string", o.Shipping.ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture));
         }
 
         static string StringArray(string name, List<string> values)

@@ -1,10 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BrataTo.AppWide.MagentoAPI;
@@ -13,6 +13,7 @@ using BrataTo.Entities;
 using BrataTo.Services;
 using BrataTo.Web;
 using Xunit;
+using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
@@ -21,15 +22,13 @@ namespace BrataTo.Tests
     /// </summary>
     public class MultiWebTests
     {
-        static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        // W1 (multi-web): for the website picked, the screen uploads its store's web items and then downloads
-        // the order placed on the website, keeps the store's last order id and logs both runs for the store.
+        // W1 (multi-web): for the website picked, the screen uploads its store's web items and then downloads the order
+        // placed on the website into a job of the customer with the order's e-mail address: a line for each item at the
+        // web's quantity and price, the store's freight item for the shipping, the order number as web order number and
+        // PO number; the order is recorded as downloaded with the job, the store keeps its last order id and the log
+        // both runs.
         [Fact]
-        public void MultiWebSynchUploadsTheStoresWebItemsAndDownloadsItsNewOrder()
+        public void MultiWebSynchUploadsTheStoresWebItemsAndDownloadsItsNewOrderIntoAJob()
         {
             using (var server = new MagentoServerProcess("brata-api", "s3cret"))
             {
@@ -37,29 +36,43 @@ namespace BrataTo.Tests
                 MultiWebsiteSetup website = websites.InitialiseValues(new MultiWebsiteSetup { Name = Unique("site-"), WebsiteUrl = server.BaseUrl, WebsiteUsername = "brata-api", WebsitePassword = "s3cret" });
                 website.WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.Magento;
                 website = websites.Save(website);
-                var stores = new MultiWebstoreSetupService();
-                MultiWebstoreSetup store = stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = website.Id, UploadItems = true }));
                 var items = new ItemService();
+                Item freight = items.Save(items.InitialiseValues(new Item { Code = Unique("FR-"), Description = "Freight", BrandItemCode = Unique("F"), NonstockItem = true }));
+                var stores = new MultiWebstoreSetupService();
+                MultiWebstoreSetup store = stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = website.Id, UploadItems = true, FreightItemId = freight.Id, SaveWebOrderNoToPoNumber = true }));
                 Item item = items.Save(items.InitialiseValues(new Item { Code = Unique("MW-"), Description = Unique("Store polo "), BrandItemCode = Unique("MB-"), UnitPrice = 30m }));
                 DataRepository.MultiWebItemProvider.Insert(new MultiWebItem { ItemId = item.Id, WebstoreId = store.Id, WebItem = true });
                 Item second = items.Save(items.InitialiseValues(new Item { Code = Unique("MW-"), Description = Unique("Store cap "), BrandItemCode = Unique("MB-"), UnitPrice = 12m }));
                 DataRepository.MultiWebItemProvider.Insert(new MultiWebItem { ItemId = second.Id, WebstoreId = store.Id, WebItem = true });
+                var customers = new CustomerService();
+                Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("Shop buyer "), Email = Unique("buyer") + "@example.com" }));
 
                 using (var form = TheProgram.Press<FrmMultiWebSynch>("WebSynch"))
                 {
-                    form.Show();
-                    Application.DoEvents();
-                    var websiteCombo = (ComboBox)Field(form, "cmbWebsite");
+                    var websiteCombo = Field<ComboBox>(form, "cmbWebsite");
                     websiteCombo.SelectedItem = websiteCombo.Items.OfType<MultiWebsiteSetup>().Single(w => w.Id == website.Id);
 
-                    Assert.Empty(MessageBoxes.Answer(() => Run(form, "btnUpload_Click")));
+                    Assert.Empty(MessageBoxes.Answer(() => Run(form, "btnUpload")));
                     var api = new MagentoService { Url = server.BaseUrl + "/index.php/api/v2_soap/index/" };
                     string session = api.login("brata-api", "s3cret");
                     Assert.Equal(item.Description, Assert.Single(api.catalogProductList(session, null, null), p => p.sku == item.Code).name);
                     Assert.Equal(second.Description, Assert.Single(api.catalogProductList(session, null, null), p => p.sku == second.Code).name);
 
-                    new WebClient().UploadString(server.BaseUrl + "/index.php/checkout/order", "email=shop%40example.com&items=" + item.Code + ":1");
-                    Assert.Empty(MessageBoxes.Answer(() => Run(form, "btnDownload_Click")));
+                    string number = server.Order("email=" + customer.Email + "&items=" + item.Code + ":2," + second.Code + ":1&shipping=7.5");
+                    Assert.Empty(MessageBoxes.Answer(() => Run(form, "btnDownload")));
+                    Assert.StartsWith("Completed at ", Field<Label>(form, "lblAction").Text);
+                    Assert.DoesNotContain("failed", Field<Label>(form, "lblAction").Text);
+
+                    Job job = Assert.Single(WebstoreJobs(store));
+                    Assert.Equal(customer.Id, job.CustomerId);
+                    Assert.Equal(number, job.WebsiteId);
+                    Assert.Equal(number, job.CustomerPo);
+                    Assert.Equal((int)Job.JobType.Job, job.Type);
+                    var lines = DataRepository.JobItemProvider.GetByJobId(job.Id).Select(l => Tuple.Create(l.ItemId, l.Quantity, l.UnitPrice, l.LineAmount)).ToList();
+                    Assert.Equal(new[] { Tuple.Create((int?)item.Id, 2m, 30m, 60m), Tuple.Create((int?)second.Id, 1m, 12m, 12m), Tuple.Create((int?)freight.Id, 1m, 7.5m, 7.5m) }, lines);
+                    MultiWebOrderDownloaded downloaded = DataRepository.MultiWebOrderDownloadedProvider.GetByWebstoreIdWebOrderId(store.Id, number);
+                    Assert.Equal(job.Id, downloaded.BrataToOrderId);
+                    Assert.Equal(job.Number, downloaded.BrataToOrderNumber);
                 }
 
                 Assert.Equal("1", stores.GetById(store.Id).LastWebOrderId);
@@ -69,16 +82,75 @@ namespace BrataTo.Tests
             }
         }
 
-        static object Field(Form form, string name)
+        // W1 download rules: an order of an item BrataTo does not have is recorded with the reason and makes no job (the
+        // screen lists it as failed); an order whose e-mail address is in the customer match exclusions goes to a new
+        // customer, though a customer has that address; an order downloaded again (the store's last order id cleared)
+        // makes no second job.
+        [Fact]
+        public void WebOrdersOfUnknownItemsMakeNoJobExcludedAddressesMatchNoCustomerAndNoOrderIsDownloadedTwice()
         {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            using (var server = new MagentoServerProcess("brata-api", "s3cret"))
+            {
+                var websites = new MultiWebsiteSetupService();
+                MultiWebsiteSetup website = websites.InitialiseValues(new MultiWebsiteSetup { Name = Unique("site-"), WebsiteUrl = server.BaseUrl, WebsiteUsername = "brata-api", WebsitePassword = "s3cret" });
+                website.WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.Magento;
+                website = websites.Save(website);
+                var stores = new MultiWebstoreSetupService();
+                MultiWebstoreSetup store = stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = website.Id }));
+                var items = new ItemService();
+                Item item = items.Save(items.InitialiseValues(new Item { Code = Unique("MW-"), Description = Unique("Polo "), BrandItemCode = Unique("MB-"), UnitPrice = 30m }));
+                string unknown = Unique("NOPE-");
+                var api = new MagentoService { Url = server.BaseUrl + "/index.php/api/v2_soap/index/" };
+                string session = api.login("brata-api", "s3cret");
+                foreach (string sku in new[] { item.Code, unknown })
+                    api.catalogProductCreate(session, "simple", "4", sku, new catalogProductCreateEntity { name = sku, price = "30" }, null);
+                string shared = Unique("info") + "@example.com";
+                var customers = new CustomerService();
+                Customer sharing = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("Office "), Email = shared }));
+                new WebCustMatchExcludeService().Save(new WebCustMatchExclude { Text = shared });
+
+                string excluded = server.Order("email=" + shared + "&firstname=Ann&lastname=Lee&items=" + item.Code + ":1");
+                string failing = server.Order("email=other%40example.com&items=" + item.Code + ":1," + unknown + ":1");
+                using (var form = TheProgram.Press<FrmMultiWebSynch>("WebSynch"))
+                {
+                    var websiteCombo = Field<ComboBox>(form, "cmbWebsite");
+                    websiteCombo.SelectedItem = websiteCombo.Items.OfType<MultiWebsiteSetup>().Single(w => w.Id == website.Id);
+                    Run(form, "btnDownload");
+                    var failed = Field<DataGridView>(form, "dgvErrors");
+                    Assert.Contains(failed.Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains("Item " + unknown + " not found")));
+                    Assert.EndsWith("1 failed (listed below)", Field<Label>(form, "lblAction").Text);
+
+                    Job job = Assert.Single(WebstoreJobs(store));
+                    Assert.Equal(excluded, job.WebsiteId);
+                    Customer made = customers.GetById(job.CustomerId.Value);
+                    Assert.NotEqual(sharing.Id, made.Id);
+                    Assert.Equal(shared, made.Email);
+                    Assert.Equal("Ann Lee", made.Name);
+                    MultiWebOrderDownloaded refused = DataRepository.MultiWebOrderDownloadedProvider.GetByWebstoreIdWebOrderId(store.Id, failing);
+                    Assert.Null(refused.BrataToOrderId);
+                    Assert.Equal("Item " + unknown + " not found", refused.Message);
+
+                    store = stores.GetById(store.Id);
+                    store.LastWebOrderId = null;
+                    stores.Save(store);
+                    Run(form, "btnDownload");
+                    Assert.DoesNotContain("failed", Field<Label>(form, "lblAction").Text);
+                    Assert.Single(WebstoreJobs(store));
+                    Assert.Equal(2, DataRepository.MultiWebOrderDownloadedProvider.GetByWebstoreId(store.Id).Count);
+                }
+            }
         }
 
-        // Presses the screen's button and pumps the window until its run has finished.
-        static void Run(Form form, string handler)
+        static List<Job> WebstoreJobs(MultiWebstoreSetup store)
         {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-            var upload = (Button)Field(form, "btnUpload");
+            return new JobService().GetByType((int)Job.JobType.Job).Where(j => j.WebstoreSetupId == store.Id).ToList();
+        }
+
+        // Clicks the screen's button and pumps the window until its run has finished.
+        internal static void Run(Form form, string button)
+        {
+            Field<Button>(form, button).PerformClick();
+            var upload = Field<Button>(form, "btnUpload");
             var until = DateTime.Now.AddSeconds(60);
             do
             {
@@ -92,6 +164,12 @@ namespace BrataTo.Tests
         {
             private readonly Process process;
             public string BaseUrl { get; }
+
+            // An order placed on the shop's checkout (the form fields); its order number.
+            public string Order(string form)
+            {
+                return new WebClient().UploadString(BaseUrl + "/index.php/checkout/order", form);
+            }
 
             public MagentoServerProcess(string apiUser, string apiKey)
             {

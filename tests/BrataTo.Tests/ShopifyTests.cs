@@ -9,13 +9,19 @@ using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
+using System.Windows.Forms;
 using BrataTo.AppWide.Shopify;
+using BrataTo.Data;
+using BrataTo.Entities;
+using BrataTo.Services;
+using BrataTo.Web;
 using Xunit;
 
 namespace BrataTo.Tests
 {
     /// <summary>
-    /// BrataTo.AppWide's ShopifyAPI against the Shopify replacement (stubs/ShopifyServer), started by each test.
+    /// BrataTo.AppWide's ShopifyAPI, and the web synchronisation of a Shopify website, against the Shopify
+    /// replacement (stubs/ShopifyServer), started by each test.
     /// </summary>
     public class ShopifyTests
     {
@@ -76,6 +82,70 @@ namespace BrataTo.Tests
                 var e = Assert.Throws<WebException>(() => api.DownloadAllProductsAsProducts());
 
                 Assert.Equal(HttpStatusCode.Unauthorized, ((HttpWebResponse)e.Response).StatusCode);
+            }
+        }
+
+        // W1 (multi-web) for a Shopify website: "WebSynch" uploads the store's web item as a product with a variant for
+        // each colour and size and keeps its id, a second upload updates that product; the order placed on the shop is
+        // downloaded into a job of a new customer (no customer has the buyer's address) with the ordered colour and size
+        // and the freight item for the shipping, recorded as downloaded under its order number.
+        [Fact]
+        public void WebSynchUploadsAShopifyStoresItemAndDownloadsItsOrderIntoAJob()
+        {
+            using (var server = new ShopifyServerProcess("key", "secret"))
+            {
+                var websites = new MultiWebsiteSetupService();
+                MultiWebsiteSetup website = websites.InitialiseValues(new MultiWebsiteSetup { Name = Reach.Unique("shop-"), WebsiteUrl = "https://" + server.Hostname + "/", WebsiteUsername = "key", WebsitePassword = "secret" });
+                website.WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.Shopify;
+                website = websites.Save(website);
+                var items = new ItemService();
+                Item freight = items.Save(items.InitialiseValues(new Item { Code = Reach.Unique("FR-"), Description = "Freight", BrandItemCode = Reach.Unique("F"), NonstockItem = true }));
+                var stores = new MultiWebstoreSetupService();
+                MultiWebstoreSetup store = stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Reach.Unique("store-"), WebsiteSetupId = website.Id, UploadItems = true, FreightItemId = freight.Id }));
+                Item item = items.Save(items.InitialiseValues(new Item { Code = Reach.Unique("SH-"), Description = Reach.Unique("Hoodie "), BrandItemCode = Reach.Unique("S"), UnitPrice = 40m }));
+                var colours = new ColourService();
+                colours.Save(colours.InitialiseValues(new Colour { ItemId = item.Id, Name = "Red" }));
+                Colour blue = colours.Save(colours.InitialiseValues(new Colour { ItemId = item.Id, Name = "Blue" }));
+                var sizes = new SizetService();
+                sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S" }));
+                Sizet medium = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "M" }));
+                DataRepository.MultiWebItemProvider.Insert(new MultiWebItem { ItemId = item.Id, WebstoreId = store.Id, WebItem = true });
+                var api = new ShopifyAPI(server.Hostname, "key", "secret");
+
+                using (var form = TheProgram.Press<FrmMultiWebSynch>("WebSynch"))
+                {
+                    var websiteCombo = Reach.Field<ComboBox>(form, "cmbWebsite");
+                    websiteCombo.SelectedItem = websiteCombo.Items.OfType<MultiWebsiteSetup>().Single(w => w.Id == website.Id);
+                    Assert.Empty(MessageBoxes.Answer(() => MultiWebTests.Run(form, "btnUpload")));
+                    Product product = api.DownloadAllProductsAsProducts().Products.Single();
+                    Assert.Equal(item.Description, product.title);
+                    Assert.Equal(new[] { "Blue/M", "Blue/S", "Red/M", "Red/S" }, product.variants.Select(v => v.option1 + "/" + v.option2).OrderBy(v => v));
+                    Assert.All(product.variants, v => Assert.Equal(item.Code, v.sku));
+                    Assert.Equal(product.id.ToString(), DataRepository.MultiWebItemProvider.GetByItemIdWebstoreId(item.Id, store.Id).WebId);
+
+                    item.Description = Reach.Unique("Zip hoodie ");
+                    items.Save(item);
+                    Assert.Empty(MessageBoxes.Answer(() => MultiWebTests.Run(form, "btnUpload")));
+                    Assert.Equal(item.Description, api.DownloadAllProductsAsProducts().Products.Single().title);
+
+                    string email = Reach.Unique("new") + "@example.com";
+                    ShopifySingleOrder placed = Newtonsoft.Json.JsonConvert.DeserializeObject<ShopifySingleOrder>(api.CallShopifyPost("orders.json",
+                        "{\"order\":{\"email\":\"" + email + "\",\"customer\":{\"first_name\":\"Bo\",\"last_name\":\"Ng\"},\"line_items\":[{\"sku\":\"" + item.Code
+                        + "\",\"variant_title\":\"Blue / M\",\"quantity\":3,\"price\":\"40.00\"}],\"shipping_lines\":[{\"title\":\"Post\",\"price\":\"5.00\"}]}}"));
+                    Assert.Empty(MessageBoxes.Answer(() => MultiWebTests.Run(form, "btnDownload")));
+                    Assert.DoesNotContain("failed", Reach.Field<Label>(form, "lblAction").Text);
+
+                    string number = placed.order.order_number.ToString();
+                    Job job = new JobService().GetByType((int)Job.JobType.Job).Single(j => j.WebstoreSetupId == store.Id);
+                    Assert.Equal(number, job.WebsiteId);
+                    Customer customer = new CustomerService().GetById(job.CustomerId.Value);
+                    Assert.Equal(email, customer.Email);
+                    Assert.Equal("Bo Ng", customer.Name);
+                    var lines = DataRepository.JobItemProvider.GetByJobId(job.Id).Select(l => Tuple.Create(l.ItemId, l.ColourId, l.SizeId, l.Quantity, l.UnitPrice)).ToList();
+                    Assert.Equal(new[] { Tuple.Create((int?)item.Id, (int?)blue.Id, (int?)medium.Id, 3m, 40m), Tuple.Create((int?)freight.Id, (int?)null, (int?)null, 1m, 5m) }, lines);
+                    Assert.Equal(job.Id, DataRepository.MultiWebOrderDownloadedProvider.GetByWebstoreIdWebOrderId(store.Id, number).BrataToOrderId);
+                    Assert.Equal(placed.order.id.ToString(), stores.GetById(store.Id).LastWebOrderId);
+                }
             }
         }
 

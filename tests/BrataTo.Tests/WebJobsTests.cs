@@ -597,8 +597,8 @@ namespace BrataTo.Tests
 		}
 
 		// W1 mistakes (multi web): a Magento website set up with a wrong API key is listed in the screen's failed records
-		// with the website's refusal; a Shopify website (whose upload the code does not make) is not run and the sync log
-		// says so; nothing reaches the shop.
+		// with the website's refusal; a customer portal website (neither Magento nor Shopify) is not run, and the failed
+		// records and the sync log say so; nothing reaches the shop.
 		[Fact]
 		public void MultiWebSynchListsAWrongApiKeyAndANonMagentoWebsiteAsFailed()
 		{
@@ -613,16 +613,16 @@ namespace BrataTo.Tests
 				MultiWebstoreSetup store = stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = wrongKey.Id, UploadItems = true }));
 				Item item = items.Save(items.InitialiseValues(new Item { Code = Unique("MX-"), Description = Unique("Polo "), BrandItemCode = Unique("M") }));
 				DataRepository.MultiWebItemProvider.Insert(new MultiWebItem { ItemId = item.Id, WebstoreId = store.Id, WebItem = true });
-				MultiWebsiteSetup shopify = websites.InitialiseValues(new MultiWebsiteSetup { Name = Unique("shopify-"), WebsiteUrl = server.BaseUrl });
-				shopify.WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.Shopify;
-				shopify = websites.Save(shopify);
-				stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = shopify.Id, UploadItems = true }));
+				MultiWebsiteSetup portal = websites.InitialiseValues(new MultiWebsiteSetup { Name = Unique("portal-"), WebsiteUrl = server.BaseUrl });
+				portal.WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.CustomerPortal;
+				portal = websites.Save(portal);
+				stores.Save(stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = portal.Id, UploadItems = true }));
 
 				using (var form = TheProgram.Press<FrmMultiWebSynch>("WebSynch"))
 				{
 					var combo = Field<ComboBox>(form, "cmbWebsite");
 					var failed = new List<string>();
-					foreach (MultiWebsiteSetup website in new[] { wrongKey, shopify })
+					foreach (MultiWebsiteSetup website in new[] { wrongKey, portal })
 					{
 						combo.SelectedItem = combo.Items.OfType<MultiWebsiteSetup>().Single(w => w.Id == website.Id);
 						RunSynch(form, "btnUpload_Click");
@@ -631,9 +631,11 @@ namespace BrataTo.Tests
 							failed.Add(string.Join(" | ", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value))));
 					}
 					Assert.Contains(failed, f => f.Contains(wrongKey.Name) && f.Contains("Access denied"));
+					Assert.Contains(failed, f => f.Contains(portal.Name) && f.Contains("not a Magento or Shopify website"));
+					Assert.EndsWith("1 failed (listed below)", Field<Label>(form, "lblAction").Text);
 				}
-				// The Shopify website's store is not run; the sync log says why.
-				Assert.Contains(new MultiWebSynchLogService().GetAll(), l => l.WebsiteId == shopify.Id && l.Message == "Upload not run: the website is not a Magento website");
+				// The portal's store is not run; the sync log says why.
+				Assert.Contains(new MultiWebSynchLogService().GetAll(), l => l.WebsiteId == portal.Id && l.Message == "Upload not run: the website is not a Magento or Shopify website");
 				Assert.DoesNotContain(server.Products(), p => p.sku == item.Code);
 			}
 		}

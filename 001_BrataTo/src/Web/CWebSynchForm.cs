@@ -12,7 +12,7 @@ namespace BrataTo.Web
     /// Download fetches the orders placed since the last download, both through MagentoMngt on the
     /// form's bgwSynch_DoWork. The run shows its current action and record (after the store being
     /// synchronised, when there is one), a bar over the records of the current phase, and the records
-    /// that failed; Stop ends it at the next record. The forms lay out the controls.
+    /// that failed, which the result counts; Stop ends it at the next record. The forms lay out the controls.
     /// </summary>
     public abstract class CWebSynchForm : CForm
     {
@@ -120,7 +120,8 @@ namespace BrataTo.Web
                 ErrorBox.Show(e.Error);
                 return;
             }
-            lblAction.Text = (stopRequested ? "Stopped at " : "Completed at ") + DateTime.Now.ToShortTimeString();
+            lblAction.Text = (stopRequested ? "Stopped at " : "Completed at ") + DateTime.Now.ToShortTimeString()
+                + (errorBindingSource.Count == 0 ? "" : ", " + errorBindingSource.Count + " failed (listed below)");
         }
 
         protected void btnUpload_Click(object sender, EventArgs e)

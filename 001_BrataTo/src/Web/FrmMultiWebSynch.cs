@@ -10,9 +10,10 @@ namespace BrataTo.Web
 {
     /// <summary>
     /// Synchronises the company's websites by hand (FrmMain's "Web Synch" when the company is multi-web):
-    /// the FrmWebSynch run (Upload sends the web items, Download fetches the new orders, through
-    /// MagentoMngt) for every active store of the website picked, or of every website when "All Websites"
-    /// is picked; a store whose website cannot be reached is listed as failed and the run goes on. The run
+    /// the FrmWebSynch run (Upload sends the web items, Download makes the new orders into jobs, through
+    /// MagentoMngt, for Magento and Shopify websites) for every active store of the website picked, or of
+    /// every website when "All Websites" is picked; a store whose website cannot be reached is listed as
+    /// failed and the run goes on. The run
     /// shows the website and store, its current action and record, a bar over the records of the current
     /// phase, and the records that failed; Stop ends it at the next record. Each store's run goes into the
     /// multi-web synchronisation log.

@@ -82,6 +82,7 @@ namespace BrataTo.AppWide.MagentoAPI {
         public string customer_firstname;
         public string customer_lastname;
         public string grand_total;
+        public string shipping_amount;
         public salesOrderItemEntity[] items;
     }
 

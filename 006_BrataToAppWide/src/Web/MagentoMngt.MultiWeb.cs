@@ -8,17 +8,18 @@ namespace BrataTo.Services.App_Code.Web
 {
     /// <summary>
     /// The same upload and download as the single website's (MagentoMngt.Synch.cs), run for one store of
-    /// a multi-web website (MultiWebsiteSetup / MultiWebstoreSetup): signs in with the website's API user
-    /// and key, uploads the store's web items (MultiWebItem) when the store's UploadItems is on, and
-    /// downloads the store's orders above its own LastWebOrderId. Each run, and each record that fails,
-    /// is written to the multi-web synchronisation log (MultiWebSynchLog) of the website and store.
+    /// a multi-web website (MultiWebsiteSetup / MultiWebstoreSetup), a Magento or a Shopify website
+    /// (MagentoMngt.Shopify.cs): signs in with the website's API user and key, uploads the store's web
+    /// items (MultiWebItem) when the store's UploadItems is on, and downloads the store's orders above its
+    /// own LastWebOrderId into jobs. Each run, and each record that fails, is written to the multi-web
+    /// synchronisation log (MultiWebSynchLog) of the website and store.
     /// </summary>
     public partial class MagentoMngt
     {
         private MultiWebstoreSetup synchWebstore;
 
         /// <summary>
-        /// Uploads the store's web items to the website (Magento websites only).
+        /// Uploads the store's web items to the website.
         /// </summary>
         public void AutoUploadAll(MultiWebsiteSetup website, MultiWebstoreSetup webstore)
         {
@@ -26,7 +27,9 @@ namespace BrataTo.Services.App_Code.Web
                 return;
             try
             {
-                if (webstore.UploadItems)
+                if (webstore.UploadItems && shopify != null)
+                    UploadShopifyItems(webstore);
+                else if (webstore.UploadItems)
                     UploadItems(GetWebstoreItems(webstore), null);
                 LogWebstore(MultiWebSynchLog.LogTypeEnum.Message, stopRequested ? "Upload stopped" : "Upload completed");
             }
@@ -43,7 +46,7 @@ namespace BrataTo.Services.App_Code.Web
         }
 
         /// <summary>
-        /// Downloads the orders placed on the store since its last download (Magento websites only).
+        /// Downloads the orders placed on the store since its last download into jobs.
         /// </summary>
         public void AutoDownloadAll(MultiWebsiteSetup website, MultiWebstoreSetup webstore)
         {
@@ -51,7 +54,10 @@ namespace BrataTo.Services.App_Code.Web
                 return;
             try
             {
-                DownloadNewOrders();
+                if (shopify != null)
+                    DownloadShopifyOrders();
+                else
+                    DownloadNewOrders();
                 LogWebstore(MultiWebSynchLog.LogTypeEnum.Message, stopRequested ? "Download stopped" : "Download completed");
             }
             catch (Exception ex)
@@ -68,8 +74,9 @@ namespace BrataTo.Services.App_Code.Web
 
         /// <summary>
         /// Signs in to the store's website with the website's values in the form the upload and download
-        /// read them (the company's WebSetup is not touched); false, with the reason in the log, when the
-        /// website or store is inactive or the website is not a Magento website.
+        /// read them (the company's WebSetup is not touched); false when the website or store is inactive,
+        /// or, with the reason in the log and the failed records, when the website is neither a Magento nor a
+        /// Shopify website.
         /// </summary>
         private bool OpenWebstoreSession(MultiWebsiteSetup website, MultiWebstoreSetup webstore, string run)
         {
@@ -80,10 +87,16 @@ namespace BrataTo.Services.App_Code.Web
                 synchWebstore = null;
                 return false;
             }
-            if (website.WebsiteType != MultiWebsiteSetup.WebsiteTypeEnum.Magento)
+            if (website.WebsiteType != MultiWebsiteSetup.WebsiteTypeEnum.Magento && website.WebsiteType != MultiWebsiteSetup.WebsiteTypeEnum.Shopify)
             {
-                LogWebstore(MultiWebSynchLog.LogTypeEnum.Error, run + " not run: the website is not a Magento website");
+                const string notRun = "the website is not a Magento or Shopify website";
+                LogWebstore(MultiWebSynchLog.LogTypeEnum.Error, run + " not run: " + notRun);
                 synchWebstore = null;
+                Report(new MagentoUploadStatusArgs
+                {
+                    ProgressUpdateType = MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ErrorUpdate,
+                    UploadError = new MagentoUploadError("Website", run, website.Name, notRun)
+                });
                 return false;
             }
 
@@ -97,6 +110,8 @@ namespace BrataTo.Services.App_Code.Web
             webSetup.MagWebsiteId = website.MagWebsiteId;
             webSetup.UploadItems = webstore.UploadItems;
             webSetup.LastWebOrderId = webstore.LastWebOrderId;
+            webSetup.FreightItemId = webstore.FreightItemId;
+            webSetup.WebPricesIncTax = website.WebPricesIncTax;
 
             LogWebstore(MultiWebSynchLog.LogTypeEnum.Message, run + " started");
             synchService = new MagentoService();
@@ -104,7 +119,10 @@ namespace BrataTo.Services.App_Code.Web
                 synchService.Url = website.WebsiteUrl.TrimEnd('/') + "/index.php/api/v2_soap/index/";
             try
             {
-                synchSessionId = synchService.login(website.WebsiteUsername, website.WebsitePassword);
+                if (website.WebsiteType == MultiWebsiteSetup.WebsiteTypeEnum.Shopify)
+                    OpenShopifySession(website);
+                else
+                    synchSessionId = synchService.login(website.WebsiteUsername, website.WebsitePassword);
             }
             catch (Exception ex)
             {

@@ -11,8 +11,9 @@ namespace BrataTo.Services.App_Code.Web
     /// The automatic web synchronisation of the company's Magento website (WebSetup): AutoUploadAll
     /// sends the web items (items marked WebItem, not inactive) to the store as products, keyed by
     /// SKU = item code, in the categories of their web menus that are on the website; AutoDownloadAll
-    /// fetches the store's orders newer than WebSetup.LastWebOrderId. Progress goes out through
-    /// MagentoUploadStatusChanged; a handler returning true stops the run at the next record.
+    /// fetches the store's orders newer than WebSetup.LastWebOrderId and makes each into a job.
+    /// Progress goes out through MagentoUploadStatusChanged; a handler returning true stops the run at
+    /// the next record.
     /// </summary>
     public partial class MagentoMngt
     {
@@ -52,7 +53,8 @@ namespace BrataTo.Services.App_Code.Web
 
         /// <summary>
         /// Fetches the orders placed on the store since the last download (order ids above
-        /// WebSetup.LastWebOrderId), oldest first, and moves LastWebOrderId on with each order read.
+        /// WebSetup.LastWebOrderId), oldest first, makes each into a job (MagentoMngt.Orders.cs) and moves
+        /// LastWebOrderId on with each order read.
         /// </summary>
         public void AutoDownloadAll()
         {
@@ -87,6 +89,7 @@ namespace BrataTo.Services.App_Code.Web
             if (synchSessionId != null)
                 synchService.endSession(synchSessionId);
             synchSessionId = null;
+            shopify = null;
         }
 
         private static List<Item> GetWebItems()
@@ -223,7 +226,14 @@ namespace BrataTo.Services.App_Code.Web
                     return;
                 salesOrderEntity order = null;
                 string description = "Order " + listed.increment_id;
-                if (!RunRecord("Downloading Order", description, () => order = synchService.salesOrderInfo(synchSessionId, listed.increment_id)))
+                if (!RunRecord("Downloading Order", description, () =>
+                    {
+                        order = synchService.salesOrderInfo(synchSessionId, listed.increment_id);
+                        var lines = new List<WebOrderLine>();
+                        foreach (salesOrderItemEntity item in order.items ?? new salesOrderItemEntity[0])
+                            lines.Add(new WebOrderLine { Sku = item.sku, Qty = Amount(item.qty_ordered), Price = Amount(item.price) });
+                        SaveWebOrder(order.increment_id, order.customer_email, order.customer_firstname, order.customer_lastname, Amount(order.shipping_amount), lines);
+                    }))
                     return;
                 if (order != null)
                 {
@@ -243,6 +253,11 @@ namespace BrataTo.Services.App_Code.Web
                     ItemDescription = description + (order == null ? "" : " - " + order.customer_email)
                 });
             }
+        }
+
+        private static decimal Amount(string value)
+        {
+            return string.IsNullOrEmpty(value) ? 0m : decimal.Parse(value, CultureInfo.InvariantCulture);
         }
 
         private bool RunRecord(string action, Item item, Action call)
