@@ -1303,7 +1303,7 @@ namespace BrataTo.Data.Bases
 					// example, Id 42 gives "JobDecHistory|42". The same row therefore always maps
 					// to the same tracked instance.
 					key = new System.Text.StringBuilder("JobDecHistory")
-					.Append("|").Append((System.Int32)reader[((int)JobDecHistoryColumn.Id)])
+					.Append("|").Append((System.Int32)reader[((int)JobDecHistoryColumn.Id - 1)])
 					.ToString();
 					// With entity tracking on, this can return an instance already held by the
 					// entity manager rather than a fresh one. Its state then decides whether the
@@ -1336,51 +1336,51 @@ namespace BrataTo.Data.Bases
 					// Events are suppressed while the columns are assigned, so that loading from
 					// the store is not reported as a user edit.
 					c.SuppressEntityEvents = true;
-					// Columns are read by ordinal from JobDecHistoryColumn. The reader's column
-					// order must match that enumeration exactly, or values land in the wrong
-					// properties or fail to cast.
-					c.Id = (System.Int32)reader[((int)JobDecHistoryColumn.Id)];
-					c.JobDecId = (System.Int32)reader[((int)JobDecHistoryColumn.JobDecId)];
-					c.JobId = (System.Int32)reader[((int)JobDecHistoryColumn.JobId)];
-					c.HeaderId = (System.Int32)reader[((int)JobDecHistoryColumn.HeaderId)];
+					// Columns are read by ordinal from JobDecHistoryColumn, which counts from 1 (the
+					// reader from 0). The reader's column order must match that enumeration exactly,
+					// or values land in the wrong properties or fail to cast.
+					c.Id = (System.Int32)reader[((int)JobDecHistoryColumn.Id - 1)];
+					c.JobDecId = (System.Int32)reader[((int)JobDecHistoryColumn.JobDecId - 1)];
+					c.JobId = (System.Int32)reader[((int)JobDecHistoryColumn.JobId - 1)];
+					c.HeaderId = (System.Int32)reader[((int)JobDecHistoryColumn.HeaderId - 1)];
 					// Nullable columns map DBNull to null rather than to a default value.
-					c.CustomerId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerId)];
-					c.CustomerBranchId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerBranchId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerBranchId)];
-					c.DecId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecId)];
-					c.Description = (reader.IsDBNull(((int)JobDecHistoryColumn.Description)))?null:(System.String)reader[((int)JobDecHistoryColumn.Description)];
-					c.DecTypeId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecTypeId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecTypeId)];
-					c.DecPosId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecPosId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecPosId)];
+					c.CustomerId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerId - 1)];
+					c.CustomerBranchId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerBranchId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerBranchId - 1)];
+					c.DecId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecId - 1)];
+					c.Description = (reader.IsDBNull(((int)JobDecHistoryColumn.Description - 1)))?null:(System.String)reader[((int)JobDecHistoryColumn.Description - 1)];
+					c.DecTypeId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecTypeId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecTypeId - 1)];
+					c.DecPosId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecPosId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecPosId - 1)];
 					// Columns cast without an IsDBNull check must be non-null in the result set. A
 					// DBNull there throws InvalidCastException and aborts the whole fill.
-					c.Quantity = (System.Decimal)reader[((int)JobDecHistoryColumn.Quantity)];
-					c.UnitPrice = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPrice)];
-					c.LineAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmount)];
-					c.TaxCodeId = (reader.IsDBNull(((int)JobDecHistoryColumn.TaxCodeId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.TaxCodeId)];
-					c.TaxRatep = (System.Decimal)reader[((int)JobDecHistoryColumn.TaxRatep)];
-					c.DecColourSchemaId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecColourSchemaId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecColourSchemaId)];
-					c.DecFileId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecFileId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecFileId)];
-					c.PricesIncludeTax = (System.Boolean)reader[((int)JobDecHistoryColumn.PricesIncludeTax)];
-					c.UnitPriceIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceIncTax)];
-					c.UnitPriceExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceExTax)];
-					c.LineAmountIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountIncTax)];
-					c.LineAmountExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountExTax)];
-					c.JobType = (System.Int32)reader[((int)JobDecHistoryColumn.JobType)];
-					c.QtyInvoiced = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyInvoiced)];
-					c.QtyComplete = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyComplete)];
-					c.LineTaxAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineTaxAmount)];
-					c.OutsourceUnitCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceUnitCost)];
-					c.OutsourceVendorId = (reader.IsDBNull(((int)JobDecHistoryColumn.OutsourceVendorId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.OutsourceVendorId)];
-					c.OutsourceLineCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceLineCost)];
-					c.OutsourceFixedCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceFixedCost)];
-					c.SimpleProcessingOnly = (System.Boolean)reader[((int)JobDecHistoryColumn.SimpleProcessingOnly)];
+					c.Quantity = (System.Decimal)reader[((int)JobDecHistoryColumn.Quantity - 1)];
+					c.UnitPrice = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPrice - 1)];
+					c.LineAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmount - 1)];
+					c.TaxCodeId = (reader.IsDBNull(((int)JobDecHistoryColumn.TaxCodeId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.TaxCodeId - 1)];
+					c.TaxRatep = (System.Decimal)reader[((int)JobDecHistoryColumn.TaxRatep - 1)];
+					c.DecColourSchemaId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecColourSchemaId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecColourSchemaId - 1)];
+					c.DecFileId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecFileId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecFileId - 1)];
+					c.PricesIncludeTax = (System.Boolean)reader[((int)JobDecHistoryColumn.PricesIncludeTax - 1)];
+					c.UnitPriceIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceIncTax - 1)];
+					c.UnitPriceExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceExTax - 1)];
+					c.LineAmountIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountIncTax - 1)];
+					c.LineAmountExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountExTax - 1)];
+					c.JobType = (System.Int32)reader[((int)JobDecHistoryColumn.JobType - 1)];
+					c.QtyInvoiced = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyInvoiced - 1)];
+					c.QtyComplete = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyComplete - 1)];
+					c.LineTaxAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineTaxAmount - 1)];
+					c.OutsourceUnitCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceUnitCost - 1)];
+					c.OutsourceVendorId = (reader.IsDBNull(((int)JobDecHistoryColumn.OutsourceVendorId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.OutsourceVendorId - 1)];
+					c.OutsourceLineCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceLineCost - 1)];
+					c.OutsourceFixedCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceFixedCost - 1)];
+					c.SimpleProcessingOnly = (System.Boolean)reader[((int)JobDecHistoryColumn.SimpleProcessingOnly - 1)];
 					// A null Ts is kept as null here. Delete by key sends an empty array instead
 					// when the key carries no entity.
-					c.Ts = (reader.IsDBNull(((int)JobDecHistoryColumn.Ts)))?null:(System.Byte[])reader[((int)JobDecHistoryColumn.Ts)];
-					c.Taxable = (System.Boolean)reader[((int)JobDecHistoryColumn.Taxable)];
-					c.SortOrder = (reader.IsDBNull(((int)JobDecHistoryColumn.SortOrder)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.SortOrder)];
-					c.CustomerPo = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerPo)))?null:(System.String)reader[((int)JobDecHistoryColumn.CustomerPo)];
+					c.Ts = (reader.IsDBNull(((int)JobDecHistoryColumn.Ts - 1)))?null:(System.Byte[])reader[((int)JobDecHistoryColumn.Ts - 1)];
+					c.Taxable = (System.Boolean)reader[((int)JobDecHistoryColumn.Taxable - 1)];
+					c.SortOrder = (reader.IsDBNull(((int)JobDecHistoryColumn.SortOrder - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.SortOrder - 1)];
+					c.CustomerPo = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerPo - 1)))?null:(System.String)reader[((int)JobDecHistoryColumn.CustomerPo - 1)];
 					// WebId is read as a 64-bit value, unlike the other identifiers.
-					c.WebId = (reader.IsDBNull(((int)JobDecHistoryColumn.WebId)))?null:(System.Int64?)reader[((int)JobDecHistoryColumn.WebId)];
+					c.WebId = (reader.IsDBNull(((int)JobDecHistoryColumn.WebId - 1)))?null:(System.Int64?)reader[((int)JobDecHistoryColumn.WebId - 1)];
 					c.EntityTrackingKey = key;
 					// Changes are accepted and events restored before the current values are
 					// copied to the originals. The loaded row then becomes the baseline that later
@@ -1411,42 +1411,42 @@ namespace BrataTo.Data.Bases
 			
 			// Unlike Fill, this overwrites the entity regardless of its state or the load policy,
 			// and does not suppress entity events.
-			entity.Id = (System.Int32)reader[((int)JobDecHistoryColumn.Id)];
-			entity.JobDecId = (System.Int32)reader[((int)JobDecHistoryColumn.JobDecId)];
-			entity.JobId = (System.Int32)reader[((int)JobDecHistoryColumn.JobId)];
-			entity.HeaderId = (System.Int32)reader[((int)JobDecHistoryColumn.HeaderId)];
-			entity.CustomerId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerId)];
-			entity.CustomerBranchId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerBranchId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerBranchId)];
-			entity.DecId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecId)];
-			entity.Description = (reader.IsDBNull(((int)JobDecHistoryColumn.Description)))?null:(System.String)reader[((int)JobDecHistoryColumn.Description)];
-			entity.DecTypeId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecTypeId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecTypeId)];
-			entity.DecPosId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecPosId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecPosId)];
-			entity.Quantity = (System.Decimal)reader[((int)JobDecHistoryColumn.Quantity)];
-			entity.UnitPrice = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPrice)];
-			entity.LineAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmount)];
-			entity.TaxCodeId = (reader.IsDBNull(((int)JobDecHistoryColumn.TaxCodeId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.TaxCodeId)];
-			entity.TaxRatep = (System.Decimal)reader[((int)JobDecHistoryColumn.TaxRatep)];
-			entity.DecColourSchemaId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecColourSchemaId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecColourSchemaId)];
-			entity.DecFileId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecFileId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecFileId)];
-			entity.PricesIncludeTax = (System.Boolean)reader[((int)JobDecHistoryColumn.PricesIncludeTax)];
-			entity.UnitPriceIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceIncTax)];
-			entity.UnitPriceExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceExTax)];
-			entity.LineAmountIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountIncTax)];
-			entity.LineAmountExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountExTax)];
-			entity.JobType = (System.Int32)reader[((int)JobDecHistoryColumn.JobType)];
-			entity.QtyInvoiced = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyInvoiced)];
-			entity.QtyComplete = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyComplete)];
-			entity.LineTaxAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineTaxAmount)];
-			entity.OutsourceUnitCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceUnitCost)];
-			entity.OutsourceVendorId = (reader.IsDBNull(((int)JobDecHistoryColumn.OutsourceVendorId)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.OutsourceVendorId)];
-			entity.OutsourceLineCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceLineCost)];
-			entity.OutsourceFixedCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceFixedCost)];
-			entity.SimpleProcessingOnly = (System.Boolean)reader[((int)JobDecHistoryColumn.SimpleProcessingOnly)];
-			entity.Ts = (reader.IsDBNull(((int)JobDecHistoryColumn.Ts)))?null:(System.Byte[])reader[((int)JobDecHistoryColumn.Ts)];
-			entity.Taxable = (System.Boolean)reader[((int)JobDecHistoryColumn.Taxable)];
-			entity.SortOrder = (reader.IsDBNull(((int)JobDecHistoryColumn.SortOrder)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.SortOrder)];
-			entity.CustomerPo = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerPo)))?null:(System.String)reader[((int)JobDecHistoryColumn.CustomerPo)];
-			entity.WebId = (reader.IsDBNull(((int)JobDecHistoryColumn.WebId)))?null:(System.Int64?)reader[((int)JobDecHistoryColumn.WebId)];
+			entity.Id = (System.Int32)reader[((int)JobDecHistoryColumn.Id - 1)];
+			entity.JobDecId = (System.Int32)reader[((int)JobDecHistoryColumn.JobDecId - 1)];
+			entity.JobId = (System.Int32)reader[((int)JobDecHistoryColumn.JobId - 1)];
+			entity.HeaderId = (System.Int32)reader[((int)JobDecHistoryColumn.HeaderId - 1)];
+			entity.CustomerId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerId - 1)];
+			entity.CustomerBranchId = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerBranchId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.CustomerBranchId - 1)];
+			entity.DecId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecId - 1)];
+			entity.Description = (reader.IsDBNull(((int)JobDecHistoryColumn.Description - 1)))?null:(System.String)reader[((int)JobDecHistoryColumn.Description - 1)];
+			entity.DecTypeId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecTypeId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecTypeId - 1)];
+			entity.DecPosId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecPosId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecPosId - 1)];
+			entity.Quantity = (System.Decimal)reader[((int)JobDecHistoryColumn.Quantity - 1)];
+			entity.UnitPrice = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPrice - 1)];
+			entity.LineAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmount - 1)];
+			entity.TaxCodeId = (reader.IsDBNull(((int)JobDecHistoryColumn.TaxCodeId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.TaxCodeId - 1)];
+			entity.TaxRatep = (System.Decimal)reader[((int)JobDecHistoryColumn.TaxRatep - 1)];
+			entity.DecColourSchemaId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecColourSchemaId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecColourSchemaId - 1)];
+			entity.DecFileId = (reader.IsDBNull(((int)JobDecHistoryColumn.DecFileId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.DecFileId - 1)];
+			entity.PricesIncludeTax = (System.Boolean)reader[((int)JobDecHistoryColumn.PricesIncludeTax - 1)];
+			entity.UnitPriceIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceIncTax - 1)];
+			entity.UnitPriceExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.UnitPriceExTax - 1)];
+			entity.LineAmountIncTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountIncTax - 1)];
+			entity.LineAmountExTax = (System.Decimal)reader[((int)JobDecHistoryColumn.LineAmountExTax - 1)];
+			entity.JobType = (System.Int32)reader[((int)JobDecHistoryColumn.JobType - 1)];
+			entity.QtyInvoiced = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyInvoiced - 1)];
+			entity.QtyComplete = (System.Decimal)reader[((int)JobDecHistoryColumn.QtyComplete - 1)];
+			entity.LineTaxAmount = (System.Decimal)reader[((int)JobDecHistoryColumn.LineTaxAmount - 1)];
+			entity.OutsourceUnitCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceUnitCost - 1)];
+			entity.OutsourceVendorId = (reader.IsDBNull(((int)JobDecHistoryColumn.OutsourceVendorId - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.OutsourceVendorId - 1)];
+			entity.OutsourceLineCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceLineCost - 1)];
+			entity.OutsourceFixedCost = (System.Decimal)reader[((int)JobDecHistoryColumn.OutsourceFixedCost - 1)];
+			entity.SimpleProcessingOnly = (System.Boolean)reader[((int)JobDecHistoryColumn.SimpleProcessingOnly - 1)];
+			entity.Ts = (reader.IsDBNull(((int)JobDecHistoryColumn.Ts - 1)))?null:(System.Byte[])reader[((int)JobDecHistoryColumn.Ts - 1)];
+			entity.Taxable = (System.Boolean)reader[((int)JobDecHistoryColumn.Taxable - 1)];
+			entity.SortOrder = (reader.IsDBNull(((int)JobDecHistoryColumn.SortOrder - 1)))?null:(System.Int32?)reader[((int)JobDecHistoryColumn.SortOrder - 1)];
+			entity.CustomerPo = (reader.IsDBNull(((int)JobDecHistoryColumn.CustomerPo - 1)))?null:(System.String)reader[((int)JobDecHistoryColumn.CustomerPo - 1)];
+			entity.WebId = (reader.IsDBNull(((int)JobDecHistoryColumn.WebId - 1)))?null:(System.Int64?)reader[((int)JobDecHistoryColumn.WebId - 1)];
 			// Accepting changes marks the refreshed values as unchanged, so they are not treated
 			// as pending edits.
 			entity.AcceptChanges();

@@ -498,6 +498,17 @@ namespace BrataTo.Services
         private void DeleteJobAndLines(Job job, TList<JobItem> jobItems, TList<JobDec> jobDecs)
         {
             DeleteLines(job);
+            // The job's despatches, to do and done, stay with its invoices but no longer point at it.
+            foreach (PickupHeader despatch in DataRepository.PickupHeaderProvider.GetByJobId(CurrentTransaction, job.Id))
+            {
+                despatch.JobId = null;
+                DataRepository.PickupHeaderProvider.Update(CurrentTransaction, despatch);
+            }
+            foreach (PostedPickupHeader despatch in DataRepository.PostedPickupHeaderProvider.GetByJobId(CurrentTransaction, job.Id))
+            {
+                despatch.JobId = null;
+                DataRepository.PostedPickupHeaderProvider.Update(CurrentTransaction, despatch);
+            }
             DataRepository.JobProvider.Delete(CurrentTransaction, job);
             job.AcceptChanges();
             if (jobItems != null) jobItems.Clear();
@@ -506,7 +517,7 @@ namespace BrataTo.Services
 
         /// <summary>
         /// Deletes a job's item-decoration links, reservations, decoration and item lines; its
-        /// prepayments no longer point at it. The job row stays.
+        /// prepayments, and the invoice and despatch lines of its lines, no longer point at them. The job row stays.
         /// </summary>
         private void DeleteLines(Job job)
         {
@@ -523,9 +534,45 @@ namespace BrataTo.Services
                 DataRepository.PrePaymentProvider.Update(CurrentTransaction, prepayment);
             }
             foreach (JobDec dec in DataRepository.JobDecProvider.GetByJobId(CurrentTransaction, job.Id))
+            {
+                UnlinkInvoiceLines(dec);
                 DataRepository.JobDecProvider.Delete(CurrentTransaction, dec);
+            }
             foreach (JobItem item in DataRepository.JobItemProvider.GetByJobId(CurrentTransaction, job.Id))
+            {
+                UnlinkDespatchLines(item);
                 DataRepository.JobItemProvider.Delete(CurrentTransaction, item);
+            }
+        }
+
+        /// <summary>
+        /// The despatch lines of an item line that goes, to do and done, stay with their despatches but no
+        /// longer point at it.
+        /// </summary>
+        private void UnlinkDespatchLines(JobItem item)
+        {
+            foreach (PickupLine line in DataRepository.PickupLineProvider.GetByJobItemId(CurrentTransaction, item.Id))
+            {
+                line.JobItemId = null;
+                DataRepository.PickupLineProvider.Update(CurrentTransaction, line);
+            }
+            foreach (PostedPickupLine line in DataRepository.PostedPickupLineProvider.GetByJobItemId(CurrentTransaction, item.Id))
+            {
+                line.JobItemId = null;
+                DataRepository.PostedPickupLineProvider.Update(CurrentTransaction, line);
+            }
+        }
+
+        /// <summary>
+        /// The posted invoices' design lines of a design line that goes stay but no longer point at it.
+        /// </summary>
+        private void UnlinkInvoiceLines(JobDec dec)
+        {
+            foreach (PostedSalesInvDec line in DataRepository.PostedSalesInvDecProvider.GetByJobDecId(CurrentTransaction, dec.Id))
+            {
+                line.JobDecId = null;
+                DataRepository.PostedSalesInvDecProvider.Update(CurrentTransaction, line);
+            }
         }
 
         #endregion

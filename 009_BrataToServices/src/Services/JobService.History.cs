@@ -192,10 +192,14 @@ namespace BrataTo.Services
                 {
                     foreach (InventoryReservation reservation in DataRepository.InventoryReservationProvider.GetByJobItemId(tm, item.Id))
                         DataRepository.InventoryReservationProvider.Delete(tm, reservation);
+                    UnlinkDespatchLines(item);
                     DataRepository.JobItemProvider.Delete(tm, item);
                 }
                 foreach (JobDec dec in decs)
+                {
+                    UnlinkInvoiceLines(dec);
                     DataRepository.JobDecProvider.Delete(tm, dec);
+                }
                 if (own) tm.Commit();
             }
             catch (Exception ex)
