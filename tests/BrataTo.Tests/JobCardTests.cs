@@ -7,16 +7,16 @@ using BrataTo.Entities;
 using BrataTo.Jobs;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// The sales cards (JOBS.md S1 quote, S4 job, S5 direct sale, S9 job return): the one card class FrmJobCard
-	// opened as FrmQuoteCard / FrmJobCard / FrmPosCard / FrmSalesCreditCard, driven as the user does (a new
-	// record on opening, the customer chosen, lines entered, saved) and posted as the card's menu does,
-	// checked in the company database. Posting is called the way the card's PostPOS / PostReturn call it; the
-	// card itself then prints (a modal report prompt), which a test cannot answer.
+	// The sales cards (JOBS.md S1 quote, S4 job, S5 direct sale, S9 job return, J5 a job to history): the one card
+	// class FrmJobCard opened as FrmQuoteCard / FrmJobCard / FrmPosCard / FrmSalesCreditCard, driven as the user does
+	// (a new record on opening, the customer chosen, lines entered, saved, the tools of the card's menus clicked),
+	// checked in the company database.
 	public class JobCardTests
 	{
 		public JobCardTests()
@@ -54,6 +54,16 @@ namespace BrataTo.Tests
 			line.UnitPrice = line.UnitPriceExTax = line.UnitPriceIncTax = 20m;
 			line.LineAmount = line.LineAmountExTax = line.LineAmountIncTax = 20m * qty;
 			return line;
+		}
+
+		// The card's tool of that key as the user finds it: in one of the card's menus, shown and enabled.
+		internal static ToolBase Tool(FrmJobCard card, string key)
+		{
+			var toolbars = Field<UltraToolbarsManager>(card, "ultraToolbarsManager1");
+			Assert.Contains(toolbars.Tools.OfType<PopupMenuTool>(), menu => menu.Tools.Exists(key));
+			ToolBase tool = toolbars.Tools[key];
+			Assert.True(tool.SharedProps.Visible && tool.SharedProps.Enabled, key);
+			return tool;
 		}
 
 		// Opens the card (a new record of its type is added on load), picks the customer in its drop-down and saves.
@@ -100,7 +110,7 @@ namespace BrataTo.Tests
 		}
 
 		// S4: "Job Card" opens FrmJobCard(2) on a new sales order; the user enters a line, saves, reserves the
-		// line's stock and releases the job for ordering (the card's menu).
+		// line's stock and releases the job for ordering (the card's menu); the navigator's new record is the next order.
 		[Fact]
 		public void JobCardSavesOrderReservesStockAndReleasesIt()
 		{
@@ -119,10 +129,13 @@ namespace BrataTo.Tests
 				Assert.Equal(120m, frm.JobItemList[1].LineAmount);
 				Assert.Empty(MessageBoxes.Answer(() => Assert.True(frm.SaveEntity())));
 
-				decimal reserved = frm.JobItemservice.AutoReserve(frm.JobItemList, false);
-				Assert.Equal(4m, reserved);
-				Assert.Empty(MessageBoxes.Answer(() => Call(frm, "ReleaseForOrder")));
-				frm.Close();
+				// "Auto Reserve All" says what it reserved.
+				Assert.Single(MessageBoxes.Answer(() => Tool(frm, "AutoReserveAll").PerformClick()));
+				Assert.Empty(MessageBoxes.Answer(() => Tool(frm, "ReleaseForOrder").PerformClick()));
+				Field<BindingNavigator>(frm, "jobBindingNavigator").AddNewItem.PerformClick();
+				Assert.Equal(Job.JobType.Job, frm.SelectedEntity.TypeEnum);
+				Assert.Equal(job.Number + 1, frm.SelectedEntity.Number);
+				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
 
 				Job stored = new JobService().GetById(job.Id);
 				Assert.True(stored.OkToOrder);
@@ -139,7 +152,7 @@ namespace BrataTo.Tests
 
 		// S5: "Direct  Sales" opens FrmPosCard on a new sale; the user picks the customer and payment method and
 		// scans the item's barcode twice (one line of 2); the sale is posted as the till's Process and Print does:
-		// invoiced, paid in full with the payment method, taken off the open sales, stock out.
+		// invoiced, paid in full with the payment method, taken off the open sales, stock out; the next sale is a direct sale.
 		[Fact]
 		public void PosCardScansAndPostsPaidInvoice()
 		{
@@ -155,7 +168,10 @@ namespace BrataTo.Tests
 				Job sale = OpenNew(frm, customer);
 				Assert.Equal((int)Job.JobType.DirectSale, sale.Type);
 				((UltraCombo)typeof(FrmJobCard).GetField("cmbPosPaymentMethod", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Value = cash.Id;
-				Assert.Empty(MessageBoxes.Answer(() => { Call(frm, "ScanBarcode", barcode); Call(frm, "ScanBarcode", barcode); Call(frm, "ScanBarcode", capBarcode); }));
+				// Each barcode typed into the barcode box is scanned as the box is left.
+				var tbxBarcode = Field<Control>(frm, "tbxBarcode");
+				foreach (string scanned in new[] { barcode, barcode, capBarcode })
+					Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = scanned; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
 				Assert.Equal(new[] { 2m, 1m }, frm.JobItemList.Select(l => l.Quantity).ToArray());
 				Assert.True(frm.SaveEntity());
 
@@ -166,6 +182,7 @@ namespace BrataTo.Tests
 				Assert.Contains("FrmPOSSaleDetails", shown);
 				Assert.All(shown, name => Assert.StartsWith("Frm", name));
 				Assert.NotEqual(sale.Id, frm.SelectedEntity.Id);
+				Assert.Equal(Job.JobType.DirectSale, frm.SelectedEntity.TypeEnum);
 				MessageBoxes.Answer(() => frm.Close());
 
 				Assert.Null(new JobService().GetById(sale.Id));
@@ -197,7 +214,7 @@ namespace BrataTo.Tests
 
 				// "Post": the card posts the return, then prints it (its prompt closed here; with no layout saved
 				// for posted returns the print says so). No other message: the posting itself had nothing to say.
-				var boxes = MessageBoxes.Answer(() => Call(frm, "PostReturn"), true);
+				var boxes = MessageBoxes.Answer(() => Tool(frm, "Post").PerformClick(), true);
 				Assert.All(boxes, b => Assert.True(b.StartsWith("Frm") || b.StartsWith("No report layout"), b));
 				Assert.NotEqual(ret, frm.SelectedEntity);
 				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
@@ -208,6 +225,49 @@ namespace BrataTo.Tests
 				Assert.Equal(6m, new ItemService().GetQtyInStock(item.Id, null, null));
 				Assert.Equal(2m, new ItemService().GetQtyInStock(cap.Id, null, null));
 				Assert.Equal(-60m, new JobService().PopulateCustBalance(new Job { CustomerId = customer.Id }).CustBalanceC);
+			}
+		}
+
+		// J5: a sales order's lines, then the order, go to the job history from the card's menu. "Invoice Entire Job
+		// NTS" invoices the shirts and their design (the shirts are then despatched), "Send Invoiced Lines To History"
+		// moves them to the history (the caps added after stay); the caps invoiced too (their despatch to be done),
+		// "Complete" sends the order to the history and takes it off the open orders. The despatches of both stay.
+		[Fact]
+		public void CompletedJobGoesToTheJobHistory()
+		{
+			Customer customer = NewCustomer();
+			Item shirt = NewStockItem(5m), cap = NewStockItem(5m);
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				Job job = OpenNew(frm, customer);
+				Action<string> click = key =>
+				{
+					Assert.Empty(MessageBoxes.Answer(() => Tool(frm, key).PerformClick()));
+					WaitFor(() => Field<UltraGrid>(frm, "dgvJobItem").Enabled);
+				};
+				frm.JobItemList.Add(Line(job, shirt, 2m));
+				JobDec design = new JobDecService().InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, Description = "Logo", Quantity = 2m, QtyOutstanding = 2m, UnitPrice = 3m });
+				frm.JobDecList.Add(design);
+				Assert.True(frm.SaveEntity());
+				click("Invoice Entire Job NTS");
+				PickupHeader despatch = new PickupHeaderService().GetAll().Single(h => h.JobId == job.Id);
+				bool removed = false;
+				Assert.Empty(new PickupHeaderService().PostPickup(despatch, BrataTo.Data.DataRepository.PickupLineProvider.GetByHeaderId(despatch.Id), ref removed));
+				frm.JobItemList.Add(Line(job, cap, 1m));
+				Assert.True(frm.SaveEntity());
+				click("Send Invoiced Lines To History");
+				Assert.Equal(new int?[] { cap.Id }, frm.JobItemList.Select(l => l.ItemId).ToArray());
+				click("Invoice Entire Job NTS");
+				Assert.Single(MessageBoxes.AnswerYes(() => Tool(frm, "Complete").PerformClick()));
+				MessageBoxes.Answer(() => frm.Close());
+
+				Assert.Null(new JobService().GetById(job.Id));
+				var histories = new JobHistoryService().GetAll().Where(h => h.JobId == job.Id).Select(h => h.Id).ToList();
+				var historyLines = new JobItemHistoryService().GetAll().Where(l => histories.Contains(l.HeaderId));
+				Assert.Equal(new[] { 1m, 2m }, historyLines.Select(l => l.Quantity).OrderBy(q => q).ToArray());
+				Assert.Single(new JobDecHistoryService().GetAll(), d => histories.Contains(d.HeaderId) && d.Description == "Logo");
+				Assert.Single(new PostedPickupLineService().GetAll(), l => l.ItemId == shirt.Id);
+				Assert.Single(new PickupLineService().GetAll(), l => l.ItemId == cap.Id);
 			}
 		}
 

@@ -17,9 +17,9 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Production and decoration jobs of issue 15 (JOBS.md J2 processing by job, J3 its list, D1 designs, D6 the
-	// embroidery price calculator from the job card) started from the main window's menu (TheProgram.Press) or the
-	// screen JOBS.md names, driven through the screens' own handlers, checked on screen and in the company database.
-	// The other jobs of the issue (J1, J4-J6, D2-D5, D7) are in JobsTests.
+	// embroidery price calculator and D7 a design line's colour schema from the job card) started from the main
+	// window's menu (TheProgram.Press) or the screen JOBS.md names, driven through the screens' own handlers, checked
+	// on screen and in the company database. The other jobs of the issue (J1, J4-J6, D2-D5) are in JobsTests.
 	public class ProductionJobsTests
 	{
 		public ProductionJobsTests()
@@ -61,14 +61,14 @@ namespace BrataTo.Tests
 		}
 
 		// A sales order typed into the job card with approved design lines of the quantities given, sent to production
-		// by the card's "release" (SendLinesToProcessing): its designs are released with their processing lines.
+		// by the card's "Release" (its job menu): its designs are released with their processing lines.
 		static Job SentToProduction(DecType decType, params decimal[] quantities)
 		{
 			JobDec[] decs = quantities.Select(q => DesignLine(decType, null, q)).ToArray();
 			foreach (JobDec dec in decs) dec.Approved = true;
 			using (FrmJobCard frm = OrderWithDesignLines(decs))
 			{
-				Assert.Empty(MessageBoxes.Answer(() => Call(frm, "ultraToolbarsManager1_ToolClick", frm, new ToolClickEventArgs(new ButtonTool("release"), null))));
+				Assert.Empty(MessageBoxes.Answer(() => JobCardTests.Tool(frm, "release").PerformClick()));
 				Job job = frm.SelectedEntity;
 				frm.Close();
 				return job;
@@ -282,14 +282,14 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(new DecColourSchemaLineService().GetAll(), l => l.Code == "12345678901");
 		}
 
-		// A sales order opened in the job card (FrmJobCard(Job)) with the customer picked and saved, and the design
-		// lines given, saved with it.
+		// A new sales order on "Job Card" with the customer picked and saved, and the design lines given, saved with it.
 		static FrmJobCard OrderWithDesignLines(params JobDec[] decs)
 		{
 			var customers = new CustomerService();
 			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("calc-cust-") }));
-			var frm = new FrmJobCard((int)Job.JobType.Job);
-			Assert.Empty(MessageBoxes.Answer(() => frm.Show()));
+			var boxes = new List<string>();
+			var frm = TheProgram.Press<FrmJobCard>("Job Card", boxes);
+			Assert.Empty(boxes);
 			var cmbCustomer = Field<UltraCombo>(frm, "cmbCustomerId");
 			for (int i = 0; i < 200 && cmbCustomer.DataSource == null; i++)
 			{
@@ -319,7 +319,7 @@ namespace BrataTo.Tests
 			return dec;
 		}
 
-		// The job card's "Calculate Decoration Price" on the current design line.
+		// The job card's "Calculate Decoration Price" (the design line's menu) on the current design line.
 		static List<string> CalculatePrice(FrmJobCard frm, JobDec line, Action<FrmEmbPriceCalculator> user)
 		{
 			UltraGrid decs = Field<UltraGrid>(frm, "dgvJobDec");
@@ -338,7 +338,7 @@ namespace BrataTo.Tests
 			timer.Start();
 			try
 			{
-				answered.AddRange(MessageBoxes.Answer(() => Call(frm, "ultraToolbarsManager1_ToolClick", frm, new ToolClickEventArgs(new ButtonTool("Calculate Decoration Price"), null)), user == null));
+				answered.AddRange(MessageBoxes.Answer(() => JobCardTests.Tool(frm, "Calculate Decoration Price").PerformClick(), user == null));
 			}
 			finally { timer.Stop(); timer.Dispose(); }
 			return answered;
@@ -401,6 +401,31 @@ namespace BrataTo.Tests
 			}
 			Assert.Equal(3m, new JobDecService().GetById(noType.Id).UnitPrice);
 			Assert.Equal(3m, new JobDecService().GetById(noCalc.Id).UnitPrice);
+		}
+
+		// D7: on a sales order's design line with a colour schema, "Open Colour Schema Card" (the design line's menu)
+		// opens FrmDecColourSchemaCard again on the line's schema with its colours.
+		[Fact]
+		public void DesignLineReopensItsColourSchemaCard()
+		{
+			var designs = new DecorationService();
+			Decoration design = designs.Save(designs.InitialiseValues(new Decoration { Description = Unique("schema-design-") }));
+			var schemas = new DecColourSchemaService();
+			DecColourSchema schema = schemas.Save(schemas.InitialiseValues(new DecColourSchema { DecId = design.Id, Description = Unique("schema-") }));
+			var colours = new DecColourSchemaLineService();
+			colours.Save(colours.InitialiseValues(new DecColourSchemaLine { SchemaId = schema.Id, DecId = design.Id, Colour = "Navy", Code = "1234" }));
+			JobDec line = DesignLine(null, design, 12m);
+			line.DecColourSchemaId = schema.Id;
+			using (FrmJobCard frm = OrderWithDesignLines(line))
+			{
+				UltraGrid decs = Field<UltraGrid>(frm, "dgvJobDec");
+				decs.ActiveRow = decs.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == line);
+				var card = Opened(() => JobCardTests.Tool(frm, "Open Colour Schema Card").PerformClick()).OfType<FrmDecColourSchemaCard>().Single();
+				Assert.Equal(schema.Description, card.Controls.Find("tbxDescription", true)[0].Text);
+				Assert.Equal(new object[] { "Navy" }, ((UltraGrid)card.Controls.Find("dgvSchemaLine", true)[0]).Rows.Cast<UltraGridRow>().Select(r => r.Cells["Colour"].Value).ToArray());
+				card.Close();
+				MessageBoxes.Answer(() => frm.Close());
+			}
 		}
 	}
 }

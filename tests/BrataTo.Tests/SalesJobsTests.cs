@@ -61,8 +61,8 @@ namespace BrataTo.Tests
 		}
 
 		// S2: "Web Quotes" opens the quote card on the quotes downloaded from the website (not the others); the
-		// user takes one request to manual processing and rejects the other (the card's web quote menu): the
-		// new web statuses are stored and shown on the card.
+		// user takes one request to manual processing, rejects the other and converts it back to a request (the
+		// card's web quote menu): the new web statuses are stored and shown on the card.
 		[Fact]
 		public void WebQuotesCardShowsTheWebQuotesAndTakesTheirSteps()
 		{
@@ -74,15 +74,18 @@ namespace BrataTo.Tests
 				Assert.Equal(new[] { first.Id, second.Id }, shown.OrderBy(id => id).ToArray());
 
 				MoveTo(card, first);
-				Assert.Empty(MessageBoxes.Answer(() => Call(card, "ManuallyProcessWebQuoteRequest")));
+				Assert.Empty(MessageBoxes.Answer(() => JobCardTests.Tool(card, "ManuallyProcessQuote").PerformClick()));
 				Assert.Equal(Job.ReturnWebStatusEnumAsString(Job.WebStatusEnum.ManualProcessingNotUploaded), card.Controls.Find("lblWebStatus", true)[0].Text);
 				MoveTo(card, second);
-				Assert.Empty(MessageBoxes.Answer(() => Call(card, "RejectWebQuoteRequest")));
+				Assert.Empty(MessageBoxes.Answer(() => JobCardTests.Tool(card, "RejectQuote").PerformClick()));
 				Assert.Equal(Job.ReturnWebStatusEnumAsString(Job.WebStatusEnum.RejectedQuoteRequestNotUploaded), card.Controls.Find("lblWebStatus", true)[0].Text);
+				Assert.Equal(Job.WebStatusEnum.RejectedQuoteRequestNotUploaded, StoredWebStatus(second));
+				Assert.Empty(MessageBoxes.Answer(() => JobCardTests.Tool(card, "Convert To Quote Request").PerformClick()));
+				Assert.Equal(Job.ReturnWebStatusEnumAsString(Job.WebStatusEnum.QuoteRequest), card.Controls.Find("lblWebStatus", true)[0].Text);
 				MessageBoxes.Answer(() => card.Close());
 			}
 			Assert.Equal(Job.WebStatusEnum.ManualProcessingNotUploaded, StoredWebStatus(first));
-			Assert.Equal(Job.WebStatusEnum.RejectedQuoteRequestNotUploaded, StoredWebStatus(second));
+			Assert.Equal(Job.WebStatusEnum.QuoteRequest, StoredWebStatus(second));
 			Assert.Equal(Job.WebStatusEnum.NotFromWeb, StoredWebStatus(plain));
 		}
 
@@ -169,8 +172,9 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S2 mistake the service checks: a web quote step its status does not allow (processing by hand a request
-		// already rejected) is refused with the reason, and the quote keeps its status.
+		// S2 mistakes: a web quote step its status does not allow (processing by hand or rejecting a request already
+		// rejected) is not offered on the card's web quote menu, and the service refuses it with the reason; the
+		// quote keeps its status.
 		[Fact]
 		public void WebQuoteStepItsStatusDoesNotAllowIsRefused()
 		{
@@ -180,10 +184,13 @@ namespace BrataTo.Tests
 			using (var card = TheProgram.Press<FrmQuoteCard>("Web Quotes"))
 			{
 				MoveTo(card, quote);
-				List<string> boxes = MessageBoxes.Answer(() => Call(card, "ManuallyProcessWebQuoteRequest"));
-				Assert.Contains("cannot become", Assert.Single(boxes));
+				var tools = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools;
+				Assert.False(tools["ManuallyProcessQuote"].SharedProps.Enabled);
+				Assert.False(tools["RejectQuote"].SharedProps.Enabled);
 				MessageBoxes.Answer(() => card.Close());
 			}
+			var refused = Assert.Throws<InvalidOperationException>(() => new JobService().ManuallyProcessWebQuoteRequest(quote));
+			Assert.Contains("cannot become", refused.Message);
 			Assert.Equal(Job.WebStatusEnum.RejectedQuoteRequestNotUploaded, StoredWebStatus(quote));
 		}
 
@@ -235,7 +242,7 @@ namespace BrataTo.Tests
 			using (var card = new FrmSalesCreditCard(creditNote))
 			{
 				card.Show();
-				List<string> boxes = MessageBoxes.Answer(() => Call(card, "PostReturn"), true);
+				List<string> boxes = MessageBoxes.Answer(() => JobCardTests.Tool(card, "Post").PerformClick(), true);
 				Assert.Equal(new[] { BrataTo.ML.MLMsg.MsgCustomerMustBeSelected }, boxes.ToArray());
 				MessageBoxes.Answer(() => card.Close());
 			}

@@ -173,16 +173,13 @@ namespace BrataTo.Jobs
         {
             try
             {
-                // HoldOrder and ReleaseForOrder are always in opposite enabled states, chosen by
-                // OkToOrder, so only the action that changes the current state can be clicked.
+                // ReleaseForOrder can be clicked only while the job is not released yet (OkToOrder).
                 if (SelectedEntity.OkToOrder)
                 {
-                    ultraToolbarsManager1.Tools["HoldOrder"].SharedProps.Enabled = true;
                     ultraToolbarsManager1.Tools["ReleaseForOrder"].SharedProps.Enabled = false;
                 }
                 else
                 {
-                    ultraToolbarsManager1.Tools["HoldOrder"].SharedProps.Enabled = false;
                     ultraToolbarsManager1.Tools["ReleaseForOrder"].SharedProps.Enabled = true;
                 }
 

@@ -1143,7 +1143,7 @@ namespace BrataTo.Jobs
                 if (linkedItemIds.Contains(jobItem.Id))
                     MenuMngt.AddButton(toolbarManagerPopup, unlinkLineMenu, string.Format("{0}.{1}", constJobDecUnlinkFromJobItem, jobItem.Id), JobItemMenuText(jobItem));
 
-            MenuMngt.CopyMenu(ultraToolbarsManager1, toolbarManagerPopup, "PopupMenuTool2", "DecMenu", "Decoration", "JobDecLine");
+            MenuMngt.CopyMenu(ultraToolbarsManager1, toolbarManagerPopup, "PopupMenuTool3", "DecMenu", "Decoration", "JobDecLine");
             toolbarManagerPopup.DockWithinContainer = this;
             toolbarManagerPopup.ShowPopup(toolMenu.Key, dgvJobDec);
         }

@@ -1,4 +1,6 @@
-// The window of FrmJobCard (the first commit has the control fields in FrmJobCard.cs but no InitializeComponent): toolbar, record navigator, header tabs, the item and decoration grids and their summaries, laid out plainly.
+// The window of FrmJobCard (the first commit has the control fields in FrmJobCard.cs but no InitializeComponent): the tools its
+// code handles, in the job, item, decoration and reports menus of its drop-down buttons, record navigator, header tabs, the item
+// and decoration grids and their summaries, laid out plainly.
 // Written by /work/tools/des/gen.py from the controls the form's code declares and uses.
 namespace BrataTo.Jobs
 {
@@ -289,60 +291,199 @@ namespace BrataTo.Jobs
             this.dgvPaymentList = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.prepaymentBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.bgwLoadPrepaymentData = new System.ComponentModel.BackgroundWorker();
-            Infragistics.Win.UltraWinToolbars.ButtonTool toolSave = new Infragistics.Win.UltraWinToolbars.ButtonTool("Save");
-            Infragistics.Win.UltraWinToolbars.ButtonTool toolHoldOrder = new Infragistics.Win.UltraWinToolbars.ButtonTool("HoldOrder");
-            Infragistics.Win.UltraWinToolbars.ButtonTool toolReleaseForOrder = new Infragistics.Win.UltraWinToolbars.ButtonTool("ReleaseForOrder");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuPopupMenuTool1 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool1");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuWebQuoteMnu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("WebQuoteMnu");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuPopupMenuTool2 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool2");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuOpenPurchaseOrderComments = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Open Purchase Order Comments");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuItemReservationMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ItemReservationMenu");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuMenuRecalculateItemPrice = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("MenuRecalculateItemPrice");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuPopupMenuTool3 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool3");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool menuPopupMenuTool4 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool4");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenCustomerCard = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Customer Card");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolJobList = new Infragistics.Win.UltraWinToolbars.ButtonTool("JobList");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolComments = new Infragistics.Win.UltraWinToolbars.ButtonTool("Comments");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrePayments = new Infragistics.Win.UltraWinToolbars.ButtonTool("Pre-Payments");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolGotoJobDiscount = new Infragistics.Win.UltraWinToolbars.ButtonTool("Goto Job Discount");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolAutoAdjustMargin = new Infragistics.Win.UltraWinToolbars.ButtonTool("Auto Adjust Margin");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolJobPurchaseOrders = new Infragistics.Win.UltraWinToolbars.ButtonTool("Job Purchase Orders");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolJobItemStatusAllItems = new Infragistics.Win.UltraWinToolbars.ButtonTool("Job Item Status - All Items");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRelease = new Infragistics.Win.UltraWinToolbars.ButtonTool("release");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolReleaseForOrder = new Infragistics.Win.UltraWinToolbars.ButtonTool("ReleaseForOrder");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolConvertToJob = new Infragistics.Win.UltraWinToolbars.ButtonTool("Convert To Job");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolSendQuoteToHistory = new Infragistics.Win.UltraWinToolbars.ButtonTool("Send Quote To History");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolCopyFromQuoteHistory = new Infragistics.Win.UltraWinToolbars.ButtonTool("Copy From Quote History");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolInvoiceEntireJob = new Infragistics.Win.UltraWinToolbars.ButtonTool("Invoice Entire Job");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolInvoiceEntireJobNTS = new Infragistics.Win.UltraWinToolbars.ButtonTool("Invoice Entire Job NTS");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenInvoicingCard = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Invoicing Card");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolInvoicesForThisOrder = new Infragistics.Win.UltraWinToolbars.ButtonTool("Invoices For This Order");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolSendInvoicedLinesToHistory = new Infragistics.Win.UltraWinToolbars.ButtonTool("Send Invoiced Lines To History");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolComplete = new Infragistics.Win.UltraWinToolbars.ButtonTool("Complete");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolProcessAndPrint = new Infragistics.Win.UltraWinToolbars.ButtonTool("Process and Print");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPost = new Infragistics.Win.UltraWinToolbars.ButtonTool("Post");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolReturnFromOpenJob = new Infragistics.Win.UltraWinToolbars.ButtonTool("Return From Open Job");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolReturnFromCompletedJob = new Infragistics.Win.UltraWinToolbars.ButtonTool("Return From Completed Job");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRejectQuote = new Infragistics.Win.UltraWinToolbars.ButtonTool("RejectQuote");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolCompleteProcessingQuote = new Infragistics.Win.UltraWinToolbars.ButtonTool("CompleteProcessingQuote");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolManuallyProcessQuote = new Infragistics.Win.UltraWinToolbars.ButtonTool("ManuallyProcessQuote");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolConvertToQuoteRequest = new Infragistics.Win.UltraWinToolbars.ButtonTool("Convert To Quote Request");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolNewLine = new Infragistics.Win.UltraWinToolbars.ButtonTool("New Line");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolItemSearch = new Infragistics.Win.UltraWinToolbars.ButtonTool("Item Search");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolAddItemFromCustomerHistory = new Infragistics.Win.UltraWinToolbars.ButtonTool("Add Item From Customer History");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolAddItemFromStandardItems = new Infragistics.Win.UltraWinToolbars.ButtonTool("Add Item From Standard Items");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenItem = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Item");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolDecorations = new Infragistics.Win.UltraWinToolbars.ButtonTool("Decorations");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolJobItemPopupMenu = new Infragistics.Win.UltraWinToolbars.ButtonTool("JobItemPopupMenu");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenEmployeeDetails = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Employee Details");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolJobItemStatusCurrentItem = new Infragistics.Win.UltraWinToolbars.ButtonTool("Job Item Status - Current Item");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolJobItemPurchaseOrders = new Infragistics.Win.UltraWinToolbars.ButtonTool("JobItem Purchase Orders");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolAdjustInventoryLevel = new Infragistics.Win.UltraWinToolbars.ButtonTool("Adjust Inventory Level");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRestoreWebDetails = new Infragistics.Win.UltraWinToolbars.ButtonTool("Restore Web Details");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenPurchaseOrderCommentsForCurrentLine = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Purchase Order Comments For Current Line");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenPurchaseOrderCommentsForAllLines = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Purchase Order Comments For All Lines");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolManualReservation = new Infragistics.Win.UltraWinToolbars.ButtonTool("Manual Reservation");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolAutoReserveCurrentJobItem = new Infragistics.Win.UltraWinToolbars.ButtonTool("AutoReserveCurrentJobItem");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolAutoReserveAll = new Infragistics.Win.UltraWinToolbars.ButtonTool("AutoReserveAll");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolUnreserveSelectedLine = new Infragistics.Win.UltraWinToolbars.ButtonTool("UnreserveSelectedLine");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolUnreserveAll = new Infragistics.Win.UltraWinToolbars.ButtonTool("UnreserveAll");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolTransferReservations = new Infragistics.Win.UltraWinToolbars.ButtonTool("Transfer Reservations");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRecalculateCurrentItemPriceOnly = new Infragistics.Win.UltraWinToolbars.ButtonTool("Recalculate Current Item Price Only");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRecalculateCurrentItemCostAndPriceOnly = new Infragistics.Win.UltraWinToolbars.ButtonTool("Recalculate Current Item Cost and Price Only");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRecalculateAllItemPrices = new Infragistics.Win.UltraWinToolbars.ButtonTool("Recalculate All Item Prices");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolRecalculateAllItemCostsAndPrices = new Infragistics.Win.UltraWinToolbars.ButtonTool("Recalculate All Item Costs and Prices");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolDecorationItems = new Infragistics.Win.UltraWinToolbars.ButtonTool("DecorationItems");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolAddDecorationDetailsFromHistory = new Infragistics.Win.UltraWinToolbars.ButtonTool("Add Decoration Details From History");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenDecorationCard = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Decoration Card");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenColourSchemaCard = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Colour Schema Card");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolOpenDecorationFile = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open Decoration File");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolSaveDecorationFile = new Infragistics.Win.UltraWinToolbars.ButtonTool("Save Decoration File");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolCalculateDecorationPrice = new Infragistics.Win.UltraWinToolbars.ButtonTool("Calculate Decoration Price");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolReopenDecoration = new Infragistics.Win.UltraWinToolbars.ButtonTool("ReopenDecoration");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolReopenAllDecorations = new Infragistics.Win.UltraWinToolbars.ButtonTool("Reopen All Decorations");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolCustomJobByItem = new Infragistics.Win.UltraWinToolbars.ButtonTool("Custom Job By Item");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintCustomQuote = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Custom Quote");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintJobGroupedByDesigns = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Job Grouped By Designs");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolQuoteGroupedByDesigns = new Infragistics.Win.UltraWinToolbars.ButtonTool("Quote Grouped By Designs");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintOrderByEmployee = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Order By Employee");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintQuoteByEmployee = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Quote By Employee");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolCompactInvoice = new Infragistics.Win.UltraWinToolbars.ButtonTool("Compact Invoice");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolDetailedInvoice = new Infragistics.Win.UltraWinToolbars.ButtonTool("Detailed Invoice");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolInvoiceByEmployee = new Infragistics.Win.UltraWinToolbars.ButtonTool("Invoice By Employee");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolInvoicedItemsGroupedByDesign = new Infragistics.Win.UltraWinToolbars.ButtonTool("Invoiced - Items Grouped By Design");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPaymentsDetail = new Infragistics.Win.UltraWinToolbars.ButtonTool("Payments Detail");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolJobInvoicingHistoryReport = new Infragistics.Win.UltraWinToolbars.ButtonTool("Job Invoicing History Report");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolGenerateLinkedReportXML = new Infragistics.Win.UltraWinToolbars.ButtonTool("Generate Linked Report XML");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolGenerateQuoteLinkedReportXML = new Infragistics.Win.UltraWinToolbars.ButtonTool("Generate Quote Linked Report XML");
-            Infragistics.Win.UltraWinToolbars.ButtonTool toolCustomJobByItem = new Infragistics.Win.UltraWinToolbars.ButtonTool("Custom Job By Item");
-            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintCustomQuote = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Custom Quote");
             this.SuspendLayout();
             this.jobItemBindingSource.DataSource = typeof(BrataTo.Entities.JobItem);
             this.jobDecBindingSource.DataSource = typeof(BrataTo.Entities.JobDec);
             this.prepaymentBindingSource.DataSource = typeof(BrataTo.Entities.PrePayment);
             // ultraToolbarsManager1
             this.ultraToolbarsManager1.DockWithinContainer = this;
-            Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Job");
-            ultraToolbar1.DockedColumn = 0;
-            ultraToolbar1.DockedRow = 0;
-            ultraToolbar1.Tools.AddTool("Save");
-            ultraToolbar1.Tools.AddTool("HoldOrder");
-            ultraToolbar1.Tools.AddTool("ReleaseForOrder");
-            ultraToolbar1.Tools.AddTool("Auto Adjust Margin");
-            ultraToolbar1.Tools.AddTool("Decorations");
-            ultraToolbar1.Tools.AddTool("Job Invoicing History Report");
-            ultraToolbar1.Tools.AddTool("Generate Linked Report XML");
-            ultraToolbar1.Tools.AddTool("Generate Quote Linked Report XML");
-            ultraToolbar1.Tools.AddTool("Custom Job By Item");
-            ultraToolbar1.Tools.AddTool("Print Custom Quote");
-            ultraToolbar1.Text = "Job";
-            this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] { ultraToolbar1 });
-            toolSave.SharedProps.Caption = "Save";
-            toolHoldOrder.SharedProps.Caption = "Hold Order";
-            toolReleaseForOrder.SharedProps.Caption = "Release For Order";
+            menuPopupMenuTool1.SharedProps.Caption = "Job";
+            menuWebQuoteMnu.SharedProps.Caption = "Web Quote";
+            menuPopupMenuTool2.SharedProps.Caption = "Item";
+            menuOpenPurchaseOrderComments.SharedProps.Caption = "Open Purchase Order Comments";
+            menuItemReservationMenu.SharedProps.Caption = "Item Reservation";
+            menuMenuRecalculateItemPrice.SharedProps.Caption = "Recalculate Item Price";
+            menuPopupMenuTool3.SharedProps.Caption = "Decoration";
+            menuPopupMenuTool4.SharedProps.Caption = "Reports";
+            toolOpenCustomerCard.SharedProps.Caption = "Open Customer Card";
+            toolJobList.SharedProps.Caption = "Job List";
+            toolComments.SharedProps.Caption = "Comments";
+            toolPrePayments.SharedProps.Caption = "Pre-Payments";
+            toolGotoJobDiscount.SharedProps.Caption = "Goto Job Discount";
             toolAutoAdjustMargin.SharedProps.Caption = "Auto Adjust Margin";
+            toolJobPurchaseOrders.SharedProps.Caption = "Job Purchase Orders";
+            toolJobItemStatusAllItems.SharedProps.Caption = "Job Item Status - All Items";
+            toolRelease.SharedProps.Caption = "Release";
+            toolReleaseForOrder.SharedProps.Caption = "Release For Order";
+            toolConvertToJob.SharedProps.Caption = "Convert To Job";
+            toolSendQuoteToHistory.SharedProps.Caption = "Send Quote To History";
+            toolCopyFromQuoteHistory.SharedProps.Caption = "Copy From Quote History";
+            toolInvoiceEntireJob.SharedProps.Caption = "Invoice Entire Job";
+            toolInvoiceEntireJobNTS.SharedProps.Caption = "Invoice Entire Job NTS";
+            toolOpenInvoicingCard.SharedProps.Caption = "Open Invoicing Card";
+            toolInvoicesForThisOrder.SharedProps.Caption = "Invoices For This Order";
+            toolSendInvoicedLinesToHistory.SharedProps.Caption = "Send Invoiced Lines To History";
+            toolComplete.SharedProps.Caption = "Complete";
+            toolProcessAndPrint.SharedProps.Caption = "Process and Print";
+            toolPost.SharedProps.Caption = "Post";
+            toolReturnFromOpenJob.SharedProps.Caption = "Return From Open Job";
+            toolReturnFromCompletedJob.SharedProps.Caption = "Return From Completed Job";
+            toolRejectQuote.SharedProps.Caption = "Reject Quote";
+            toolCompleteProcessingQuote.SharedProps.Caption = "Complete Processing Quote";
+            toolManuallyProcessQuote.SharedProps.Caption = "Manually Process Quote";
+            toolConvertToQuoteRequest.SharedProps.Caption = "Convert To Quote Request";
+            toolNewLine.SharedProps.Caption = "New Line";
+            toolItemSearch.SharedProps.Caption = "Item Search";
+            toolAddItemFromCustomerHistory.SharedProps.Caption = "Add Item From Customer &History";
+            toolAddItemFromStandardItems.SharedProps.Caption = "Add Item From Standard Items";
+            toolOpenItem.SharedProps.Caption = "Open Item";
             toolDecorations.SharedProps.Caption = "Decorations";
+            toolJobItemPopupMenu.SharedProps.Caption = "Job Item Popup Menu";
+            toolOpenEmployeeDetails.SharedProps.Caption = "Open Employee Details";
+            toolJobItemStatusCurrentItem.SharedProps.Caption = "Job Item Status - Current Item";
+            toolJobItemPurchaseOrders.SharedProps.Caption = "JobItem Purchase Orders";
+            toolAdjustInventoryLevel.SharedProps.Caption = "Adjust Inventory Level";
+            toolRestoreWebDetails.SharedProps.Caption = "Restore Web Details";
+            toolOpenPurchaseOrderCommentsForCurrentLine.SharedProps.Caption = "Open Purchase Order Comments For Current Line";
+            toolOpenPurchaseOrderCommentsForAllLines.SharedProps.Caption = "Open Purchase Order Comments For All Lines";
+            toolManualReservation.SharedProps.Caption = "Manual Reservation";
+            toolAutoReserveCurrentJobItem.SharedProps.Caption = "Auto Reserve Current Job Item";
+            toolAutoReserveAll.SharedProps.Caption = "Auto Reserve All";
+            toolUnreserveSelectedLine.SharedProps.Caption = "Unreserve Selected Line";
+            toolUnreserveAll.SharedProps.Caption = "Unreserve All";
+            toolTransferReservations.SharedProps.Caption = "Transfer Reservations";
+            toolRecalculateCurrentItemPriceOnly.SharedProps.Caption = "Recalculate Current Item Price Only";
+            toolRecalculateCurrentItemCostAndPriceOnly.SharedProps.Caption = "Recalculate &Current Item Cost and Price Only";
+            toolRecalculateAllItemPrices.SharedProps.Caption = "&Recalculate All Item Prices";
+            toolRecalculateAllItemCostsAndPrices.SharedProps.Caption = "Recalculate &All Item Costs and Prices";
+            toolDecorationItems.SharedProps.Caption = "Decoration Items";
+            toolAddDecorationDetailsFromHistory.SharedProps.Caption = "Add Decoration Details From History";
+            toolOpenDecorationCard.SharedProps.Caption = "Open Decoration Card";
+            toolOpenColourSchemaCard.SharedProps.Caption = "Open Colour Schema Card";
+            toolOpenDecorationFile.SharedProps.Caption = "Open Decoration File";
+            toolSaveDecorationFile.SharedProps.Caption = "Save Decoration File";
+            toolCalculateDecorationPrice.SharedProps.Caption = "Calculate Decoration Price";
+            toolReopenDecoration.SharedProps.Caption = "Reopen Decoration";
+            toolReopenAllDecorations.SharedProps.Caption = "Reopen All Decorations";
+            toolCustomJobByItem.SharedProps.Caption = "Custom Job By Item";
+            toolPrintCustomQuote.SharedProps.Caption = "Print Custom Quote";
+            toolPrintJobGroupedByDesigns.SharedProps.Caption = "Print Job Grouped By Designs";
+            toolQuoteGroupedByDesigns.SharedProps.Caption = "Quote Grouped By Designs";
+            toolPrintOrderByEmployee.SharedProps.Caption = "Print Order By Employee";
+            toolPrintQuoteByEmployee.SharedProps.Caption = "Print Quote By Employee";
+            toolCompactInvoice.SharedProps.Caption = "Compact Invoice";
+            toolDetailedInvoice.SharedProps.Caption = "Detailed Invoice";
+            toolInvoiceByEmployee.SharedProps.Caption = "Invoice By Employee";
+            toolInvoicedItemsGroupedByDesign.SharedProps.Caption = "Invoiced - Items Grouped By Design";
+            toolPaymentsDetail.SharedProps.Caption = "Payments Detail";
             toolJobInvoicingHistoryReport.SharedProps.Caption = "Job Invoicing History Report";
             toolGenerateLinkedReportXML.SharedProps.Caption = "Generate Linked Report XML";
-            toolGenerateLinkedReportXML.SharedProps.Visible = false;
             toolGenerateQuoteLinkedReportXML.SharedProps.Caption = "Generate Quote Linked Report XML";
-            toolGenerateQuoteLinkedReportXML.SharedProps.Visible = false;
-            toolCustomJobByItem.SharedProps.Caption = "Print Job";
-            toolPrintCustomQuote.SharedProps.Caption = "Print Quote";
             this.ultraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-            toolSave,
-            toolHoldOrder,
-            toolReleaseForOrder,
-            toolAutoAdjustMargin,
-            toolDecorations,
-            toolJobInvoicingHistoryReport,
-            toolGenerateLinkedReportXML,
-            toolGenerateQuoteLinkedReportXML,
-            toolCustomJobByItem,
-            toolPrintCustomQuote});
+            menuPopupMenuTool1, menuWebQuoteMnu, menuPopupMenuTool2, menuOpenPurchaseOrderComments, menuItemReservationMenu, menuMenuRecalculateItemPrice,
+            menuPopupMenuTool3, menuPopupMenuTool4, toolOpenCustomerCard, toolJobList, toolComments, toolPrePayments,
+            toolGotoJobDiscount, toolAutoAdjustMargin, toolJobPurchaseOrders, toolJobItemStatusAllItems, toolRelease, toolReleaseForOrder,
+            toolConvertToJob, toolSendQuoteToHistory, toolCopyFromQuoteHistory, toolInvoiceEntireJob, toolInvoiceEntireJobNTS, toolOpenInvoicingCard,
+            toolInvoicesForThisOrder, toolSendInvoicedLinesToHistory, toolComplete, toolProcessAndPrint, toolPost, toolReturnFromOpenJob,
+            toolReturnFromCompletedJob, toolRejectQuote, toolCompleteProcessingQuote, toolManuallyProcessQuote, toolConvertToQuoteRequest, toolNewLine,
+            toolItemSearch, toolAddItemFromCustomerHistory, toolAddItemFromStandardItems, toolOpenItem, toolDecorations, toolJobItemPopupMenu,
+            toolOpenEmployeeDetails, toolJobItemStatusCurrentItem, toolJobItemPurchaseOrders, toolAdjustInventoryLevel, toolRestoreWebDetails, toolOpenPurchaseOrderCommentsForCurrentLine,
+            toolOpenPurchaseOrderCommentsForAllLines, toolManualReservation, toolAutoReserveCurrentJobItem, toolAutoReserveAll, toolUnreserveSelectedLine, toolUnreserveAll,
+            toolTransferReservations, toolRecalculateCurrentItemPriceOnly, toolRecalculateCurrentItemCostAndPriceOnly, toolRecalculateAllItemPrices, toolRecalculateAllItemCostsAndPrices, toolDecorationItems,
+            toolAddDecorationDetailsFromHistory, toolOpenDecorationCard, toolOpenColourSchemaCard, toolOpenDecorationFile, toolSaveDecorationFile, toolCalculateDecorationPrice,
+            toolReopenDecoration, toolReopenAllDecorations, toolCustomJobByItem, toolPrintCustomQuote, toolPrintJobGroupedByDesigns, toolQuoteGroupedByDesigns,
+            toolPrintOrderByEmployee, toolPrintQuoteByEmployee, toolCompactInvoice, toolDetailedInvoice, toolInvoiceByEmployee, toolInvoicedItemsGroupedByDesign,
+            toolPaymentsDetail, toolJobInvoicingHistoryReport, toolGenerateLinkedReportXML, toolGenerateQuoteLinkedReportXML});
+            menuPopupMenuTool1.Tools.AddToolRange(new string[] { "Open Customer Card", "JobList", "Comments", "Pre-Payments", "Goto Job Discount", "Auto Adjust Margin", "Job Purchase Orders", "Job Item Status - All Items", "release", "ReleaseForOrder", "Convert To Job", "Send Quote To History", "Copy From Quote History", "WebQuoteMnu", "Invoice Entire Job", "Invoice Entire Job NTS", "Open Invoicing Card", "Invoices For This Order", "Send Invoiced Lines To History", "Complete", "Process and Print", "Post", "Return From Open Job", "Return From Completed Job" });
+            menuWebQuoteMnu.Tools.AddToolRange(new string[] { "RejectQuote", "CompleteProcessingQuote", "ManuallyProcessQuote", "Convert To Quote Request" });
+            menuPopupMenuTool2.Tools.AddToolRange(new string[] { "New Line", "Item Search", "Add Item From Customer History", "Add Item From Standard Items", "Open Item", "Decorations", "JobItemPopupMenu", "Open Employee Details", "Job Item Status - Current Item", "JobItem Purchase Orders", "Open Purchase Order Comments", "Adjust Inventory Level", "ItemReservationMenu", "MenuRecalculateItemPrice", "Restore Web Details" });
+            menuOpenPurchaseOrderComments.Tools.AddToolRange(new string[] { "Open Purchase Order Comments For Current Line", "Open Purchase Order Comments For All Lines" });
+            menuItemReservationMenu.Tools.AddToolRange(new string[] { "Manual Reservation", "AutoReserveCurrentJobItem", "AutoReserveAll", "UnreserveSelectedLine", "UnreserveAll", "Transfer Reservations" });
+            menuMenuRecalculateItemPrice.Tools.AddToolRange(new string[] { "Recalculate Current Item Price Only", "Recalculate Current Item Cost and Price Only", "Recalculate All Item Prices", "Recalculate All Item Costs and Prices" });
+            menuPopupMenuTool3.Tools.AddToolRange(new string[] { "DecorationItems", "Add Decoration Details From History", "Open Decoration Card", "Open Colour Schema Card", "Open Decoration File", "Save Decoration File", "Calculate Decoration Price", "ReopenDecoration", "Reopen All Decorations" });
+            menuPopupMenuTool4.Tools.AddToolRange(new string[] { "Custom Job By Item", "Print Custom Quote", "Print Job Grouped By Designs", "Quote Grouped By Designs", "Print Order By Employee", "Print Quote By Employee", "Compact Invoice", "Detailed Invoice", "Invoice By Employee", "Invoiced - Items Grouped By Design", "Payments Detail", "Job Invoicing History Report", "Generate Linked Report XML", "Generate Quote Linked Report XML" });
             this._FrmJobCard_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
             this._FrmJobCard_Toolbars_Dock_Area_Left.Name = "_FrmJobCard_Toolbars_Dock_Area_Left";
             this._FrmJobCard_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager1;
@@ -467,15 +608,21 @@ namespace BrataTo.Jobs
             this.nedFactor.Name = "nedFactor";
             this.nedFactor.SetBounds(493, 92, 220, 22);
             this.ddbJob.Name = "ddbJob";
+            this.ddbJob.PopupItemKey = "PopupMenuTool1";
+            this.ddbJob.PopupItemProvider = this.ultraToolbarsManager1;
             this.ddbJob.Text = "Job";
             this.ddbJob.SetBounds(728, 92, 345, 22);
             this.lblEmployee.Name = "lblEmployee";
             this.lblEmployee.Text = "Employee";
             this.lblEmployee.SetBounds(8, 120, 345, 22);
             this.ddbItem.Name = "ddbItem";
+            this.ddbItem.PopupItemKey = "PopupMenuTool2";
+            this.ddbItem.PopupItemProvider = this.ultraToolbarsManager1;
             this.ddbItem.Text = "Item";
             this.ddbItem.SetBounds(368, 120, 345, 22);
             this.ddbDecoration.Name = "ddbDecoration";
+            this.ddbDecoration.PopupItemKey = "PopupMenuTool3";
+            this.ddbDecoration.PopupItemProvider = this.ultraToolbarsManager1;
             this.ddbDecoration.Text = "Decoration";
             this.ddbDecoration.SetBounds(728, 120, 345, 22);
             this.lblItemTotalAmountExTax.Name = "lblItemTotalAmountExTax";
@@ -516,6 +663,8 @@ namespace BrataTo.Jobs
             this.tbxCustomerPO.Name = "tbxCustomerPO";
             this.tbxCustomerPO.SetBounds(493, 232, 220, 22);
             this.ddbReports.Name = "ddbReports";
+            this.ddbReports.PopupItemKey = "PopupMenuTool4";
+            this.ddbReports.PopupItemProvider = this.ultraToolbarsManager1;
             this.ddbReports.Text = "Reports";
             this.ddbReports.SetBounds(728, 232, 345, 22);
             this.lblItemMarginDiscountPercent.Name = "lblItemMarginDiscountPercent";

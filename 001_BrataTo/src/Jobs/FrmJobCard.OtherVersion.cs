@@ -1,8 +1,10 @@
 // Other-version copies of members of the job card (FrmJobCard) that stand twice in the first commit's pieces.
 // The job card is one class over the pieces FrmJobCard*.cs, FrmQuoteCard*.cs, FrmQuoteCardJobGrids.cs, FrmPosCard.cs and
-// BrataTo.Jobs.FrmSalesCreditCard.cs. Where a member stood in two pieces, the fuller copy stays in its piece and the other
-// was moved here unchanged: the first block came from FrmQuoteCard.Designer.cs (kept: BrataTo.Jobs.FrmSalesCreditCard.cs,
-// which handles every job type), the second from FrmPosCard.cs (kept: FrmQuoteCard.cs). Kept out of the build.
+// BrataTo.Jobs.FrmSalesCreditCard.cs. Where a member stood in two pieces, the fuller copy (or the one working on the card's
+// type) stays in its piece and the other was moved here unchanged: the first block came from FrmQuoteCard.Designer.cs (kept:
+// BrataTo.Jobs.FrmSalesCreditCard.cs, which handles every job type), the second from FrmPosCard.cs (kept: FrmQuoteCard.cs), but
+// for bindingNavigatorAddNewItem_Click, which came from FrmQuoteCard.cs (it makes every new record a quote; kept: FrmPosCard.cs,
+// the card's own type). Kept out of the build.
 namespace BrataTo.Jobs
 {
     public partial class FrmJobCard
@@ -464,12 +466,16 @@ namespace BrataTo.Jobs
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            // This is the only place where new jobs should be created from
             try
             {
-                // While the new record is being initialised, this flag keeps the binding source
-                // events from saving it.
+                // Binding source events must not save the half-built record while its type and
+                // defaults are being set. The finally block always resets the flag.
                 DontSaveEntityInBindingSourceEvents = true;
-                SelectedEntity.Type = FormType;
+                SelectedEntity.TypeEnum = Job.JobType.Quote;
+                SelectedEntity.TotalPaymentAmountC = 0;
+                // The type is set before InitialiseValuesWithType, so the defaults that method
+                // applies are chosen for a quote.
                 EntityService.InitialiseValuesWithType(SelectedEntity);
             }
             catch (Exception ex)
@@ -478,7 +484,6 @@ namespace BrataTo.Jobs
             }
             finally
             {
-                // Reset in finally, so a failed initialisation does not leave saves switched off.
                 DontSaveEntityInBindingSourceEvents = false;
             }
         }

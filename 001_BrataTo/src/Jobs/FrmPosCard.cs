@@ -638,6 +638,29 @@ namespace BrataTo.Jobs
 
         }
 
+        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // While the new record is being initialised, this flag keeps the binding source
+                // events from saving it.
+                DontSaveEntityInBindingSourceEvents = true;
+                // The navigator added the record at the end of the list: the card moves onto it.
+                entityBindingSource.MoveLast();
+                SelectedEntity.Type = FormType;
+                EntityService.InitialiseValuesWithType(SelectedEntity);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+            finally
+            {
+                // Reset in finally, so a failed initialisation does not leave saves switched off.
+                DontSaveEntityInBindingSourceEvents = false;
+            }
+        }
+
         // Save Routine
     }
 }

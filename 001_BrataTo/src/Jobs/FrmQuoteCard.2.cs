@@ -588,6 +588,18 @@ namespace BrataTo.Jobs
                         this.PostReturn();
                         break;
 
+                    case "ReleaseForOrder":
+                        this.ReleaseForOrder();
+                        break;
+
+                    case constReturnFromOpenJob:
+                        this.CopyOpenJobToReturn();
+                        break;
+
+                    case constReturnFromCompletedJob:
+                        this.CopyCompleteJobToReturn();
+                        break;
+
                     case constAdjustInventoryLevel:
                         this.AdjustInventoryLevel();
                         break;

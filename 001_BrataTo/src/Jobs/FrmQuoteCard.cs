@@ -140,30 +140,6 @@ namespace BrataTo.Jobs
                 bindingNavigatorAddNewItem.Click -= bindingNavigatorAddNewItem_Click;
         }
 
-        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
-        {
-            // This is the only place where new jobs should be created from
-            try
-            {
-                // Binding source events must not save the half-built record while its type and
-                // defaults are being set. The finally block always resets the flag.
-                DontSaveEntityInBindingSourceEvents = true;
-                SelectedEntity.TypeEnum = Job.JobType.Quote;
-                SelectedEntity.TotalPaymentAmountC = 0;
-                // The type is set before InitialiseValuesWithType, so the defaults that method
-                // applies are chosen for a quote.
-                EntityService.InitialiseValuesWithType(SelectedEntity);
-            }
-            catch (Exception ex)
-            {
-                ErrorBox.Show(ex);
-            }
-            finally
-            {
-                DontSaveEntityInBindingSourceEvents = false;
-            }
-        }
-
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
         {
             if (SelectedEntity == null) return;
@@ -748,6 +724,7 @@ namespace BrataTo.Jobs
                 jobItemGridValidationMngt.AddDropdownFilterArg(
                     Brandmngt.GetDefaultDropdownFilterArg(nameof(JobItem.BrandIdC)));
                 dgvJobItem.Enter += dgvJobItem_Enter;
+                jobItemGridValidationMngt.MouseRightClick += jobItemGridValidationMngt_MouseRightClick;
                 dgvJobItem.BeforeRowsDeleted += dgvJobItem_BeforeRowsDeleted;
                 dgvJobItem.AfterCellListCloseUp += dgvJobItem_AfterCellListCloseUp;
                 dgvJobItem.AfterRowInsert += dgvJobItem_AfterRowInsert;
@@ -773,6 +750,7 @@ namespace BrataTo.Jobs
             {
                 dgvJobItem.KeyDown -= dgvJobItem_KeyDown;
                 dgvJobItem.Enter -= dgvJobItem_Enter;
+                jobItemGridValidationMngt.MouseRightClick -= jobItemGridValidationMngt_MouseRightClick;
                 dgvJobItem.BeforeRowsDeleted -= dgvJobItem_BeforeRowsDeleted;
                 dgvJobItem.AfterCellListCloseUp -= dgvJobItem_AfterCellListCloseUp;
                 dgvJobItem.AfterRowInsert -= dgvJobItem_AfterRowInsert;

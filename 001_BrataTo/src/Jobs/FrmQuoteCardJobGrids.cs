@@ -731,6 +731,11 @@ namespace BrataTo.Jobs
             }
 
         }
+
+        private void jobItemGridValidationMngt_MouseRightClick(object sender, MouseEventArgs e)
+        {
+            GenerateJobItemContextMenu();
+        }
            
         private void dgvJobDec_InitializeRow(object sender, InitializeRowEventArgs e)
         {
