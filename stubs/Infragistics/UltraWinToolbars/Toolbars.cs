@@ -132,8 +132,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class PopupMenuTool : ToolBase
     {
-        public PopupMenuTool(string key) : base(key) { Tools = new ToolsCollection(null, this); }
-        public ToolsCollection Tools { get; }
+        private readonly ToolsCollection _tools;
+        public PopupMenuTool(string key) : base(key) { _tools = new ToolsCollection(null, this); }
+        /// <summary>The menu's tools, shared by every placed instance of its key (the root tool's).</summary>
+        public ToolsCollection Tools => _tools.Count == 0 && RootTool is PopupMenuTool root && root != this ? root.Tools : _tools;
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public bool AllowTearaway { get; set; }
         public PopupMenuSettings Settings { get; } = new PopupMenuSettings();
