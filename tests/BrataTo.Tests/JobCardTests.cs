@@ -195,10 +195,10 @@ namespace BrataTo.Tests
 				frm.JobItemList.Add(Line(ret, cap, 2m));
 				Assert.True(frm.SaveEntity());
 
-				// "Post": the card posts the return, then prints it (its prompt closed here; with no layout saved
-				// for posted returns the print says so). No other message: the posting itself had nothing to say.
+				// "Post": the card posts the return, then prints it (its prompt or preview closed here). No other
+				// message: the posting itself had nothing to say.
 				var boxes = MessageBoxes.Answer(() => Call(frm, "PostReturn"), true);
-				Assert.All(boxes, b => Assert.True(b.StartsWith("Frm") || b.StartsWith("No report layout"), b));
+				Assert.All(boxes, b => Assert.True(b.StartsWith("Frm") || b == "Form", b));
 				Assert.NotEqual(ret, frm.SelectedEntity);
 				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
 

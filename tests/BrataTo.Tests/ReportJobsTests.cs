@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 using Xunit;
 using static BrataTo.Tests.Reach;
 
@@ -15,11 +13,12 @@ namespace BrataTo.Tests
 	// entry (TheProgram.Press), with the prompt filled and Preview pressed; and the checks a user can trip over.
 	public partial class ReportTests
 	{
-		// The main window shown, then the menu entry pressed: its prompt filled (fill), Preview pressed, and the preview's text returned.
-		static string RunFromMenu(string key, Action<Form> fill)
+		// The main window shown, then the menu entry pressed: its prompt filled (fill), Preview (or Save as PDF) pressed,
+		// and the report's text returned.
+		static string RunFromMenu(string key, Action<Form> fill, bool saveAsPdf = false)
 		{
 			TheProgram.MainWindow();
-			return RunReport(() => TheProgram.Press(key), fill);
+			return RunReport(() => TheProgram.Press(key), fill, saveAsPdf);
 		}
 
 		// The menu entry pressed with its prompt filled and then Preview (or Cancel) pressed; the message boxes shown are
@@ -53,20 +52,11 @@ namespace BrataTo.Tests
 			return texts;
 		}
 
-		// The ageing checks its choices after loading the layout: with no layout saved the run ends at "No report layout".
-		static void SaveAgeingLayout()
-		{
-			SaveLayout(XtraReportData.ReportTypeEnum.RecAgingDetailed, R3Layout(
-				R3List("Groups", BoundLine("Groups.", "Description"),
-					R3List("Groups.Lines", BoundLine("Groups.Lines.", "CustName", "AgingDays", "OpenBalance")))));
-		}
-
 		// R7's prompt mistakes: a period length of 0 is refused in the error box and nothing is previewed; the prompt
 		// cancelled prints nothing and says nothing.
 		[Fact]
 		public void ReceivablesAgeingRefusesAPeriodLengthOfNoDaysAndPrintsNothingWhenCancelled()
 		{
-			SaveAgeingLayout();
 			List<string> boxes = MenuAnsweringBoxes("A/R Ageing Detailed", form =>
 			{
 				R3Set(form, "tbxNoOfperiods", "3");
@@ -96,10 +86,6 @@ namespace BrataTo.Tests
 			R3Invoice(customer, day, Job.JobType.Job, 71.71m, 0m, 2m, 1m, 0m, 0m, cap.Id);
 			R3Invoice(customer, day, Job.JobType.DirectSale, 82.82m, 0m, 2m, 1m, 0m, 0m, otherCap.Id);
 
-			XtraReport layout = R3Layout(BoundLine("", "Brand"), R3List("Lines", BoundLine("Lines.", "BrandItemCode", "Quantity", "LineAmountExTax")));
-			layout.Parameters.Add(new Parameter { Name = "showIndiSales", Type = typeof(bool), Value = false });
-			SaveLayout(XtraReportData.ReportTypeEnum.ItemSalesSummaryByItem, layout);
-
 			string text = RunFromMenu("Item Sales Summary By Item", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
@@ -108,10 +94,14 @@ namespace BrataTo.Tests
 				R3Set(form, "cmbBrand", brand.Id);
 			});
 
-			string[] rows = R3Rows(text);
+			// The cap's heading, its two POS sales and their total.
+			List<string> rows = R3Rows(text).Select(r => r.Trim()).ToList();
 			Assert.Contains(rows, r => r.Contains(brand.Name));
-			Assert.Contains(rows, r => r.Contains(cap.BrandItemCode) && r.Contains("\t4") && r.Contains("\t36"));
-			Assert.Contains(rows, r => r.Contains(cap.BrandItemCode) && r.Contains("\t6") && r.Contains("\t54.5"));
+			int capRow = rows.FindIndex(r => r.StartsWith(cap.BrandItemCode));
+			Assert.True(capRow >= 0, text);
+			Assert.Contains(rows.Skip(capRow), r => r.Contains("\t4\t") && r.EndsWith("\t36.00"));
+			Assert.Contains(rows.Skip(capRow), r => r.Contains("\t6\t") && r.EndsWith("\t54.50"));
+			Assert.Contains("Item total\t10\t90.50", rows);
 			Assert.DoesNotContain(rows, r => r.Contains("71.71") || r.Contains("82.82") || r.Contains(otherCap.BrandItemCode));
 		}
 
@@ -420,10 +410,11 @@ namespace BrataTo.Tests
 		}
 
 		// Runs action; every prompt it shows is filled (fill) and previewed, every preview's text collected and closed,
-		// any other window noted and closed. Returns the previews' texts.
-		static List<string> RunReports(Action action, Action<Form> fill)
+		// any other window noted and closed. Returns the previews' texts; with saveAsPdf, each prompt's "Save as PDF" is
+		// pressed instead and the texts saved in the files named in the file dialogs are returned.
+		static List<string> RunReports(Action action, Action<Form> fill, bool saveAsPdf = false)
 		{
-			List<string> texts = new List<string>();
+			List<string> texts = new List<string>(), files = new List<string>();
 			System.Text.StringBuilder others = new System.Text.StringBuilder();
 			List<Form> before = Application.OpenForms.Cast<Form>().ToList();
 			Timer timer = new Timer { Interval = 200 };
@@ -437,9 +428,11 @@ namespace BrataTo.Tests
 					{
 						prompted.Add(form);
 						fill(form);
-						((CRepPromptForm)form).btnPreview.PerformClick();
+						(saveAsPdf ? ((CRepPromptForm)form).btnSaveAsPDF : ((CRepPromptForm)form).btnPreview).PerformClick();
 						return;
 					}
+					string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("report-") + ".pdf");
+					if (saveAsPdf && AnswerSaveDialog(form, file)) { files.Add(file); return; }
 					Control[] box = form.Controls.Find("ReportText", true);
 					if (box.Length > 0) texts.Add(box[0].Text);
 					else others.AppendLine(form.GetType().Name + " '" + form.Text + "'");
@@ -451,11 +444,16 @@ namespace BrataTo.Tests
 			try { action(); }
 			catch (Exception ex) { throw new Exception("report failed; other windows: " + others, ex); }
 			finally { timer.Dispose(); }
+			foreach (string file in files)
+			{
+				texts.Add(System.IO.File.ReadAllText(file));
+				System.IO.File.Delete(file);
+			}
 			return texts;
 		}
 
 		// Statements: "Create Statements" lists the customers with a balance; two of them selected and "Create Statements"
-		// pressed: a statement prompt and preview for each, with its customer, its open entries and what it owes.
+		// pressed: a statement prompt for each, saved as PDF, with its customer, its open entries and what it owes by age.
 		[Fact]
 		public void CreateStatementsPrintsAStatementForEachSelectedCustomer()
 		{
@@ -465,8 +463,6 @@ namespace BrataTo.Tests
 			ledger.PostManualEntry(first.Id, day, null, "Invoice A-77", 120m);
 			ledger.PostManualEntry(second.Id, day, null, "Invoice B-88", 45.5m);
 			ledger.PostManualEntry(second.Id, day, null, "Invoice B-89", 30m);
-			SaveLayout(XtraReportData.ReportTypeEnum.Statement, R3Layout(BoundLine("", "CustomerCompanyName", "AmountDue"),
-				R3List("Lines", BoundLine("Lines.", "Description", "Amount"))));
 
 			TheProgram.MainWindow();
 			var frm = OpenFromMenu<BrataTo.Sales.FrmCreateStatements>("Create Statements");
@@ -482,14 +478,14 @@ namespace BrataTo.Tests
 					R3Set(form, "dteStatementDate", DateTime.Today);
 					R3Set(form, "dteDateFrom", day.AddDays(-1));
 					R3Set(form, "dteDateTo", DateTime.Today);
-				});
+				}, true);
 				Assert.Equal(2, previews.Count);
 				string a = previews.Single(t => t.Contains(first.CompanyName)), b = previews.Single(t => t.Contains(second.CompanyName));
 				Assert.Contains(R3Rows(a), r => r.Contains("Invoice A-77") && r.Contains("120"));
-				Assert.Contains(R3Rows(a), r => r.Contains(first.CompanyName) && r.Contains("\t120"));
+				Assert.Contains("0.00\t120.00\t0.00\t0.00\t0.00\t120.00", R3Rows(a));
 				Assert.Contains(R3Rows(b), r => r.Contains("Invoice B-88") && r.Contains("45.5"));
 				Assert.Contains(R3Rows(b), r => r.Contains("Invoice B-89") && r.Contains("30"));
-				Assert.Contains(R3Rows(b), r => r.Contains(second.CompanyName) && r.Contains("\t75.5"));
+				Assert.Contains("0.00\t75.50\t0.00\t0.00\t0.00\t75.50", R3Rows(b));
 			}
 			finally { frm.Close(); }
 		}
@@ -509,8 +505,6 @@ namespace BrataTo.Tests
 					JobId = order.Id, JobType = order.Type, Description = l.Item1, Quantity = l.Item2, BaseQty = l.Item2, BaseQtyPerUom = 1,
 					UnitPrice = l.Item3 * 1.1m, UnitPriceIncTax = l.Item3 * 1.1m, UnitPriceExTax = l.Item3, LineAmount = l.Item2 * l.Item3 * 1.1m, LineAmountIncTax = l.Item2 * l.Item3 * 1.1m, LineAmountExTax = l.Item2 * l.Item3
 				}));
-			SaveLayout(XtraReportData.ReportTypeEnum.Invoice, R3Layout(BoundLine("", "Customer", "ActualTotalAmountExTax"),
-				R3List("ItemLinesWithoutLinkedDecs", BoundLine("ItemLinesWithoutLinkedDecs.", "Description", "Quantity", "LineAmountExTax"))));
 
 			TheProgram.MainWindow();
 			var list = OpenFromMenu<BrataTo.Jobs.FrmJobInvoicingList>("Job Invoicing List");
@@ -522,7 +516,8 @@ namespace BrataTo.Tests
 				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
 				toolbars.Tools["Set To Invoice All"].PerformClick();
 				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Post Invoice"].PerformClick(), form => { }));
-				Assert.True(rows.Any(r => r.Contains(customer.Name) && r.Contains("\t780")), string.Join("\n", rows));
+				Assert.True(rows.Contains(customer.Name), string.Join("\n", rows));
+				Assert.Contains("Total ex tax\t780.00", rows);
 				Assert.Contains(rows, r => r.Contains("Rugby jerseys") && r.Contains("15") && r.Contains("600"));
 				Assert.Contains(rows, r => r.Contains("Team socks") && r.Contains("30") && r.Contains("180"));
 			}
@@ -552,7 +547,6 @@ namespace BrataTo.Tests
 			Assert.Null(jobs.PostInvoice(order, out removed, out invoiceId));
 			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
 			PaymentMethod method = R3Method("RcptCash-");
-			SaveLayout(XtraReportData.ReportTypeEnum.InvoiceReceipt, R3Layout(BoundLine("", "InvoiceNumber", "Customer", "ThisPaymentMethod", "ThisPaymentAmount", "TotalInvoiceAmountIncTax")));
 
 			TheProgram.MainWindow();
 			var list = OpenFromMenu<BrataTo.Pickup.FrmInvoicedJobDespatchList>("Invoiced Job Despatch");
@@ -569,7 +563,9 @@ namespace BrataTo.Tests
 				Assert.Equal(120m, despatch.PaymentAmount);
 				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
 				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Post and Print Receipt"].PerformClick(), form => { }));
-				Assert.True(rows.Any(r => r.Contains(invoice.Number.ToString()) && r.Contains(method.Name) && r.Contains("\t120") && r.Contains("\t300")), string.Join("\n", rows));
+				Assert.True(rows.Any(r => r.StartsWith("Invoice No: " + invoice.Number)), string.Join("\n", rows));
+				Assert.Contains("Payment\t" + method.Name + "\t120.00", rows);
+				Assert.Contains("Invoice total\t300.00", rows);
 				if (!card.IsDisposed) card.Close();
 			}
 			finally { list.Close(); }

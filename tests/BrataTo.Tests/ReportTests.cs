@@ -24,10 +24,12 @@ namespace BrataTo.Tests
 	public partial class ReportTests
 	{
 		// Runs print (a menu entry, a screen's button) on the test's own thread, where the program's windows live; fills
-		// the prompt (fill), presses Preview, and returns the text of the preview window.
-		static string RunReport(Action print, Action<Form> fill)
+		// the prompt (fill), presses Preview, and returns the text of the preview window. With saveAsPdf it presses "Save
+		// as PDF" instead, names a new file in the file dialog and returns what was saved in it.
+		static string RunReport(Action print, Action<Form> fill, bool saveAsPdf = false)
 		{
 			string text = null;
+			string pdf = saveAsPdf ? Path.Combine(Path.GetTempPath(), Unique("report-") + ".pdf") : null;
 			Exception error = null;
 			System.Text.StringBuilder others = new System.Text.StringBuilder();
 			List<Form> before = Application.OpenForms.Cast<Form>().ToList();
@@ -43,9 +45,10 @@ namespace BrataTo.Tests
 					{
 						prompted = true;
 						try { fill(form); } catch (Exception ex) { error = ex; }
-						((CRepPromptForm)form).btnPreview.PerformClick();
+						(saveAsPdf ? ((CRepPromptForm)form).btnSaveAsPDF : ((CRepPromptForm)form).btnPreview).PerformClick();
 						return;
 					}
+					if (saveAsPdf && AnswerSaveDialog(form, pdf)) return;
 					Control[] box = form.Controls.Find("ReportText", true);
 					if (box.Length > 0)
 					{
@@ -72,8 +75,24 @@ namespace BrataTo.Tests
 			catch (Exception ex) { error = ex; }
 			finally { timer.Dispose(); }
 			if (error != null) throw new Exception("report failed; other windows: " + others, error);
+			if (saveAsPdf && File.Exists(pdf))
+			{
+				text = File.ReadAllText(pdf);
+				File.Delete(pdf);
+			}
 			Assert.True(text != null, "no preview; other windows: " + others);
 			return text;
+		}
+
+		// A save file dialog answered as a user does: the file's name typed into its name box and Save clicked.
+		static bool AnswerSaveDialog(Form dialog, string file)
+		{
+			ComboBox name = AllControls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+			Button save = AllControls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+			if (name == null || save == null) return false;
+			name.Text = file;
+			save.PerformClick();
+			return true;
 		}
 
 		// One band line of labels bound to the fields (left to right).
@@ -141,18 +160,6 @@ namespace BrataTo.Tests
 			invoice(day, Job.JobType.DirectSale, 11, 13.13m);
 			invoice(day.AddDays(1), Job.JobType.Job, 17, 17.17m);
 
-			// The company name, then one line per summary line with its brand, item code, quantity and amount.
-			XtraReport layout = new XtraReport();
-			layout.Parameters.Add(new Parameter { Name = "SummaryView", Type = typeof(bool), Value = false });
-			ReportHeaderBand header = new ReportHeaderBand();
-			XRLabel company = new XRLabel { Name = "CompanyNameReportHeader" };
-			company.DataBindings.Add("Text", null, "YourCompanyInfo.Name");
-			header.Controls.Add(company);
-			DetailReportBand summaryLines = new DetailReportBand { DataMember = "Lines" };
-			summaryLines.Bands.Add(BoundLine("Lines.", "Brand", "BrandItemCode", "Quantity", "LineAmountExTax"));
-			layout.Bands.AddRange(new Band[] { header, new DetailBand(), summaryLines });
-			SaveLayout(XtraReportData.ReportTypeEnum.ItemSalesSummaryByBrand, layout);
-
 			string text = RunFromMenu("Item Sales Summary By Brand", form =>
 			{
 				Infragistics.Win.UltraWinEditors.UltraDateTimeEditor from = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)form.Controls.Find("dteDateFrom", true)[0];
@@ -161,9 +168,13 @@ namespace BrataTo.Tests
 				to.DateTime = day;
 			});
 
-			string[] rows = text.Replace("\r\n", "\n").Split('\n');
-			Assert.Contains(rows, r => r.Contains(brand.Name) && r.Contains(item.BrandItemCode) && r.Contains("3") && r.Contains("45"));
-			Assert.Contains(rows, r => r.Contains(brand.Name) && r.Contains(item.BrandItemCode) && r.Contains("7") && r.Contains("91.7"));
+			// The brand's heading, its two lines and their total.
+			List<string> rows = R3Rows(text).Select(r => r.Trim()).ToList();
+			int brandRow = rows.IndexOf(brand.Name);
+			Assert.True(brandRow >= 0, text);
+			Assert.Contains(rows.Skip(brandRow), r => r.Contains(item.BrandItemCode) && r.EndsWith("\t3\t45.00"));
+			Assert.Contains(rows.Skip(brandRow), r => r.Contains(item.BrandItemCode) && r.EndsWith("\t7\t91.70"));
+			Assert.Contains("Brand total\t10\t136.70", rows);
 			Assert.DoesNotContain(rows, r => r.Contains("13.13") || r.Contains("17.17"));
 		}
 
@@ -193,10 +204,6 @@ namespace BrataTo.Tests
 				if (first == null) first = p; else second = p;
 			}
 
-			XtraReport layout = new XtraReport();
-			layout.Bands.Add(BoundLine("", "Customer", "ThisPaymentAmount", "OtherPaymentsAmount", "TotalPaymentsAmount"));
-			SaveLayout(XtraReportData.ReportTypeEnum.JobReceipt, layout);
-
 			// The receipt has no prompt: Print goes straight to the preview.
 			string text = RunReport(() =>
 			{
@@ -204,8 +211,11 @@ namespace BrataTo.Tests
 					manager.Print(second);
 			}, form => { });
 
-			string[] rows = text.Replace("\r\n", "\n").Split('\n');
-			Assert.Contains(rows, r => r.Contains(customer.Name) && r.Contains("59.75") && r.Contains("40.25") && r.Contains("100"));
+			string[] rows = R3Rows(text);
+			Assert.Contains(customer.Name, rows);
+			Assert.Contains(rows, r => r.StartsWith("Payment") && r.EndsWith("\t59.75"));
+			Assert.Contains("Other payments\t40.25", rows);
+			Assert.Contains("Total paid\t100.00", rows);
 		}
 
 		[Fact]
@@ -233,13 +243,6 @@ namespace BrataTo.Tests
 			entry(CustLedgerEntry.TransTypeEnum.Invoice, new DateTime(2031, 1, 10), new DateTime(2031, 2, 9), 200m, 150m, "Invoice 902");
 			entry(CustLedgerEntry.TransTypeEnum.Payment, new DateTime(2031, 1, 20), null, -50m, 0m, "Payment 903");
 
-			XtraReport layout = new XtraReport();
-			DetailBand headerLine = BoundLine("", "CustomerCompanyName", "BalanceForward", "DaysPastDue_31_60", "DaysPastDue_Over90", "AmountDue");
-			DetailReportBand lines = new DetailReportBand { DataMember = "Lines" };
-			lines.Bands.Add(BoundLine("Lines.", "Description", "Amount", "Balance"));
-			layout.Bands.AddRange(new Band[] { headerLine, lines });
-			SaveLayout(XtraReportData.ReportTypeEnum.Statement, layout);
-
 			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt.StatementReportMngt", true);
 			string text = RunReport(() =>
 			{
@@ -254,12 +257,14 @@ namespace BrataTo.Tests
 				prompt.cbxShowOpenTransactionsOnly.Checked = false;
 			});
 
-			string[] rows = text.Replace("\r\n", "\n").Split('\n');
-			// 30 brought forward; 150 open 50 days past due; 30 open 120 days past due; 180 due.
-			Assert.Contains(rows, r => r.Contains(customer.Name) && r.Contains("\t30") && r.Contains("\t150") && r.Contains("\t180"));
-			Assert.Contains(rows, r => r.Contains("Invoice 902") && r.Contains("200") && r.Contains("230"));
-			Assert.Contains(rows, r => r.Contains("Payment 903") && r.Contains("-50") && r.Contains("180"));
+			string[] rows = R3Rows(text);
+			Assert.Contains(rows, r => r.StartsWith(customer.Name) && r.EndsWith("31-Mar-31"));
+			Assert.Contains("Balance forward\t30.00", rows);
+			Assert.Contains(rows, r => r.Contains("Invoice 902") && r.EndsWith("\t200.00\t230.00"));
+			Assert.Contains(rows, r => r.Contains("Payment 903") && r.EndsWith("\t-50.00\t180.00"));
 			Assert.DoesNotContain(rows, r => r.Contains("Invoice 901"));
+			// By age: 150 open 50 days past due, 30 open 120 days past due; 180 due.
+			Assert.Contains("0.00\t0.00\t150.00\t0.00\t30.00\t180.00", rows);
 		}
 
 		[Fact]
@@ -469,21 +474,6 @@ namespace BrataTo.Tests
 			addDec("Artwork", 40m);
 			new PostedSalesInvItemDecService().Save(new PostedSalesInvItemDec { PostedSalesInvHeaderId = header.Id, PostedSalesInvItemId = jackets.Id, PostedSalesInvDecId = crest.Id, Quantity = 6 });
 
-			XtraReport layout = new XtraReport();
-			DetailReportBand withDecs = new DetailReportBand { DataMember = "ItemLinesWithLinkedDecs", Level = 0 };
-			withDecs.Bands.Add(BoundLine("ItemLinesWithLinkedDecs.", "Description", "Quantity", "LineAmountExTax"));
-			DetailReportBand linked = new DetailReportBand { DataMember = "ItemLinesWithLinkedDecs.LinkedDecLines" };
-			linked.Bands.Add(BoundLine("ItemLinesWithLinkedDecs.LinkedDecLines.", "Description", "LineAmountExTax"));
-			withDecs.Bands.Add(linked);
-			DetailReportBand withoutDecs = new DetailReportBand { DataMember = "ItemLinesWithoutLinkedDecs", Level = 1 };
-			withoutDecs.Bands.Add(BoundLine("ItemLinesWithoutLinkedDecs.", "Description", "Quantity", "LineAmountExTax"));
-			DetailReportBand unlinked = new DetailReportBand { DataMember = "UnlinkedDecLines", Level = 2 };
-			unlinked.Bands.Add(BoundLine("UnlinkedDecLines.", "Description", "LineAmountExTax"));
-			ReportFooterBand footer = new ReportFooterBand();
-			footer.Controls.AddRange(BoundLine("", "ActualTotalAmountExTax").Controls.Cast<XRControl>().ToArray());
-			layout.Bands.AddRange(new Band[] { BoundLine("", "Customer"), withDecs, withoutDecs, unlinked, footer });
-			SaveLayout(XtraReportData.ReportTypeEnum.Invoice, layout);
-
 			// Printing a posted invoice asks nothing: Print goes straight to the preview.
 			string text = RunReport(() =>
 			{
@@ -491,14 +481,14 @@ namespace BrataTo.Tests
 					manager.Print(headers.GetById(header.Id));
 			}, form => { });
 
-			string[] rows = text.Replace("\r\n", "\n").Split('\n');
-			Assert.Contains(rows, r => r.Contains(customer.Name));
-			int jacketRow = Array.FindIndex(rows, r => r.Contains("Club jackets") && r.Contains("480"));
+			string[] rows = R3Rows(text);
+			Assert.Contains(customer.Name, rows);
+			int jacketRow = Array.FindIndex(rows, r => r.Contains("Club jackets") && r.EndsWith("\t6\t480.00"));
 			Assert.True(jacketRow >= 0, text);
 			Assert.Contains("Back crest", rows[jacketRow + 1]);
-			Assert.Contains(rows, r => r.Contains("Drink bottles") && r.Contains("65"));
-			Assert.Contains(rows, r => r.Contains("Artwork") && r.Contains("40"));
-			Assert.Contains(rows, r => r.Trim().StartsWith("675"));
+			Assert.Contains(rows, r => r.Contains("Drink bottles") && r.EndsWith("\t10\t65.00"));
+			Assert.Contains(rows, r => r.Contains("Artwork") && r.EndsWith("\t40.00"));
+			Assert.Contains("Total ex tax\t675.00", rows);
 		}
 
 		[Fact]
@@ -552,12 +542,6 @@ namespace BrataTo.Tests
 			PostedSalesInvHeader open = invoice(new DateTime(2031, 6, 3), 100m, 50m, new[] { 60m, 10m });
 			PostedSalesInvHeader paidUp = invoice(new DateTime(2031, 6, 10), 200m, 0m, new[] { 200m });
 			PostedSalesInvHeader later = invoice(new DateTime(2031, 7, 15), 90m, 0m, new decimal[0]);
-
-			XtraReport layout = new XtraReport();
-			DetailReportBand lines = new DetailReportBand { DataMember = "Lines" };
-			lines.Bands.Add(BoundLine("Lines.", "InvoiceNumber", "Customer", "TotalItemAmountIncTax", "TotalDecAmountIncTax", "TotalPayments", "TotalPaymentDiscounts", "AmountDue"));
-			layout.Bands.AddRange(new Band[] { BoundLine("", "CustomerFilter", "DateFromAsText"), lines });
-			SaveLayout(XtraReportData.ReportTypeEnum.InvoicePaymentSummary, layout);
 
 			string text = RunFromMenu("Invoice Payment Summary", form =>
 			{

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Services;
-using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
 using static BrataTo.Tests.Reach;
@@ -15,8 +14,8 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Report jobs R3-R11 of JOBS.md (the managers the main menu prints that the first commit lacked): records typed in
-	// through the services, the manager run as the menu runs it (its prompt filled, Preview pressed), and the preview
-	// of the XtraReports stand-in shows the rows the manager computed. Each test uses a day of its own far ahead so
+	// through the services, the manager run as the menu runs it (its prompt filled, Preview or Save as PDF pressed), and
+	// the built-in layout's text shows the rows the manager computed. Each test uses a day of its own far ahead so
 	// other records do not fall in its dates.
 	public partial class ReportTests
 	{
@@ -50,20 +49,6 @@ namespace BrataTo.Tests
 			else if (control is UltraCheckEditor) ((UltraCheckEditor)control).Checked = (bool)value;
 			else if (control is UltraTextEditor) control.Text = (string)value;
 			else control.GetType().GetProperty("Value").SetValue(control, value, null);
-		}
-
-		static XtraReport R3Layout(params Band[] bands)
-		{
-			XtraReport layout = new XtraReport();
-			layout.Bands.AddRange(bands);
-			return layout;
-		}
-
-		static DetailReportBand R3List(string dataMember, params Band[] bands)
-		{
-			DetailReportBand band = new DetailReportBand { DataMember = dataMember };
-			band.Bands.AddRange(bands);
-			return band;
 		}
 
 		static Customer R3Customer(string prefix)
@@ -164,17 +149,12 @@ namespace BrataTo.Tests
 			R3Invoice(customer, day, Job.JobType.DirectSale, 77.77m, 0m, 1m, 1m, 0m, 0m);
 			R3Invoice(customer, day.AddDays(1), Job.JobType.Job, 88.88m, 0m, 1m, 1m, 0m, 0m);
 
-			SaveLayout(XtraReportData.ReportTypeEnum.SalesDetail, R3Layout(
-				BoundLine("", "TotalRevenue", "TotalMargin"),
-				R3List("SalespersonLines", R3List("SalespersonLines.PeriodLines", BoundLine("SalespersonLines.PeriodLines.",
-					"ItemRevenue", "ItemCost", "DesignRevenueNotOutsourced", "DesignRevenueOutsourced", "OutsourceCost", "TotalMargin")))));
-
 			string text = RunFromMenu("Sales Detail New", form =>
 			{
 				R3Set(form, "dteFromDate", day);
 				R3Set(form, "dteToDate", day);
 				R3Set(form, "cmeGroupBy", GroupByEnum.Day);
-			});
+			}, true);
 
 			string[] rows = R3Rows(text);
 			// Revenue 390 (items 300, designs 40 + 50), costs 160 + 30: margin 200.
@@ -197,10 +177,6 @@ namespace BrataTo.Tests
 			PostedJobReturnHeader credit = R3Credit(customer, day, Job.JobType.Job, 25m, 2.5m);
 			credit.PostedSalesInvoiceId = invoice.Id;
 			new PostedJobReturnHeaderService().Save(credit);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.AllSalesSummary, R3Layout(
-				R3List("SalespersonLines", BoundLine("SalespersonLines.", "Salesperson"),
-					R3List("SalespersonLines.Lines", BoundLine("SalespersonLines.Lines.", "ItemIncome", "DesignIncome", "ItemCosts", "ItemTax", "TotalMargin")))));
 
 			string text = RunFromMenu("Sales Summary New", form =>
 			{
@@ -226,10 +202,6 @@ namespace BrataTo.Tests
 			PostedJobReturnHeader credit = R3Credit(customer, day, Job.JobType.Job, 100m, 10m);
 			R3Invoice(customer, day.AddDays(-1), Job.JobType.Job, 66.66m, 0m, 1m, 1m, 0m, 0m);
 
-			SaveLayout(XtraReportData.ReportTypeEnum.RevenueDetail, R3Layout(
-				BoundLine("", "AmountIncTax", "TaxAmount"),
-				R3List("DateGroups", R3List("DateGroups.DetailLines", BoundLine("DateGroups.DetailLines.", "DocumentID", "Customer", "AmountIncTax", "TaxAmount", "AmountExTax")))));
-
 			string text = RunFromMenu("Revenue Detail Report", form =>
 			{
 				R3Set(form, "dteFromDate", day);
@@ -240,7 +212,7 @@ namespace BrataTo.Tests
 
 			string[] rows = R3Rows(text);
 			// 330 invoiced less 110 credited: 220 inc. tax, 20 tax.
-			Assert.Contains(rows, r => r.StartsWith("220") && r.Contains("\t20"));
+			Assert.Contains("Total\t220.00\t20.00\t200.00", rows);
 			Assert.Contains(rows, r => r.Contains(invoice.Number.ToString()) && r.Contains(customer.CompanyName) && r.Contains("330") && r.Contains("\t30") && r.Contains("\t300"));
 			Assert.Contains(rows, r => r.Contains(credit.JobReturnNo.ToString()) && r.Contains("-110") && r.Contains("-10") && r.Contains("-100"));
 			Assert.DoesNotContain(rows, r => r.Contains("66.66"));
@@ -259,9 +231,6 @@ namespace BrataTo.Tests
 			writtenOff.WrittenOffValue = 55m;
 			headers.Save(writtenOff);
 			PostedSalesInvHeader notWrittenOff = R3Invoice(customer, day, Job.JobType.Job, 44.44m, 0m, 1m, 1m, 0m, 0m);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.WrittenOffInvoice, R3Layout(
-				R3List("Lines", BoundLine("Lines.", "InvoiceId", "Customer", "WrittenOffAmountIncTax", "WrittenOffTaxAmount"))));
 
 			string text = RunFromMenu("Written Off Invoice Summary", form =>
 			{
@@ -299,23 +268,20 @@ namespace BrataTo.Tests
 			entry("45 days", 45, 22.22m);
 			entry("100 days", 100, 33.33m);
 
-			SaveLayout(XtraReportData.ReportTypeEnum.RecAgingDetailed, R3Layout(
-				R3List("Groups", BoundLine("Groups.", "Description"),
-					R3List("Groups.Lines", BoundLine("Groups.Lines.", "CustName", "AgingDays", "OpenBalance")))));
-
 			string text = RunFromMenu("A/R Ageing Detailed", form =>
 			{
 				R3Set(form, "dteAsOfDate", asAt);
 				R3Set(form, "tbxNoOfperiods", "2");
 				R3Set(form, "tbxPeriodLength", "30");
-			});
+			}, true);
 
-			// Groups: Current, 1 - 30, 31 - 60, > 60; each entry under its group.
+			// Groups: Current, 1 - 30, 31 - 60, > 60 with their open balances; each entry under its group.
 			List<string> rows = R3Rows(text).Select(r => r.Trim()).ToList();
-			int current = rows.IndexOf("Current"), second = rows.IndexOf("31 - 60"), over = rows.IndexOf("> 60");
-			Assert.True(current >= 0 && second > current && over > second, text);
-			Func<string, int> at = amount => rows.FindIndex(r => r.Contains(customer.Name) && r.Contains(amount));
-			Assert.InRange(at("11.11"), current, rows.IndexOf("1 - 30"));
+			Func<string, int> group = name => rows.FindIndex(r => r.StartsWith(name + "\t"));
+			int current = group("Current"), first = group("1 - 30"), second = group("31 - 60"), over = group("> 60");
+			Assert.True(current >= 0 && first > current && second > first && over > second, text);
+			Func<string, int> at = amount => rows.FindIndex(r => r.Contains(customer.Name) && r.EndsWith("\t" + amount));
+			Assert.InRange(at("11.11"), current, first);
 			Assert.InRange(at("22.22"), second, over);
 			Assert.True(at("33.33") > over);
 		}
@@ -323,7 +289,6 @@ namespace BrataTo.Tests
 		[Fact]
 		public void ReceivablesAgeingRefusesANumberOfPeriodsThatIsNotANumber()
 		{
-			SaveAgeingLayout();
 			List<string> boxes = MenuAnsweringBoxes("A/R Ageing Detailed", form =>
 			{
 				R3Set(form, "tbxNoOfperiods", "four");
@@ -343,15 +308,11 @@ namespace BrataTo.Tests
 			R3Payment(invoice, day, 230m, card.Id, null);
 			R3Payment(invoice, day.AddDays(1), 99.99m, card.Id, null);
 
-			SaveLayout(XtraReportData.ReportTypeEnum.PaymentDetailByMethod, R3Layout(
-				R3List("PaymentMethods", BoundLine("PaymentMethods.", "Name", "Amount"),
-					R3List("PaymentMethods.Lines", BoundLine("PaymentMethods.Lines.", "DocumentNumber", "Customer", "Amount")))));
-
 			string text = RunFromMenu("Payment Detail By Method", form =>
 			{
 				R3Set(form, "dteDateFrom", day);
 				R3Set(form, "dteDateTo", day);
-			});
+			}, true);
 
 			string[] rows = R3Rows(text);
 			Assert.Contains(rows, r => r.Contains(cash.Name) && r.Contains("120"));
@@ -372,10 +333,6 @@ namespace BrataTo.Tests
 			PostedSalesInvHeader invoice = R3Invoice(customer, day, Job.JobType.Job, 400m, 0m, 1m, 1m, 0m, 0m);
 			R3Payment(invoice, day, 150m, method.Id, account.Id);
 			R3Payment(invoice, day, 50m, method.Id, account.Id);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.PaymentDetailByBankAccount, R3Layout(
-				R3List("BankAccounts", BoundLine("BankAccounts.", "BankName", "TotalAmount"),
-					R3List("BankAccounts.PaymentMethods", BoundLine("BankAccounts.PaymentMethods.", "Name", "Amount")))));
 
 			string text = RunFromMenu("Payment Detail by Bank Account", form =>
 			{
@@ -398,10 +355,6 @@ namespace BrataTo.Tests
 			PostedSalesInvHeader second = R3Invoice(customer, day, Job.JobType.Job, 90m, 0m, 1m, 1m, 0m, 0m);
 			R3Payment(first, day, 70m, method.Id, null);
 			R3Payment(second, day, 40m, method.Id, null);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.PaymentsGroupedByDate, R3Layout(
-				R3List("Payments", BoundLine("Payments.", "Customer", "PaymentMethod", "Amount"),
-					R3List("Payments.Details", BoundLine("Payments.Details.", "DocNumber", "AppliedAmount")))));
 
 			string text = RunFromMenu("Payments Grouped By Date", form =>
 			{
@@ -454,11 +407,6 @@ namespace BrataTo.Tests
 			PostedSalesInvHeader sale = R3Invoice(customer, DateTime.Today, Job.JobType.DirectSale, 61m, 6.1m, 1m, 2m, 0m, 0m, null, null, method.Id);
 			PostedSalesInvHeader yesterday = R3Invoice(customer, DateTime.Today.AddDays(-1), Job.JobType.DirectSale, 12m, 0m, 1m, 1m, 0m, 0m, null, null, method.Id);
 
-			SaveLayout(XtraReportData.ReportTypeEnum.DailyPosSales, R3Layout(
-				R3List("Days", BoundLine("Days.", "DateAsText"),
-					R3List("Days.PaymentMethods", BoundLine("Days.PaymentMethods.", "PaymentMethod"),
-						R3List("Days.PaymentMethods.InvoiceLines", BoundLine("Days.PaymentMethods.InvoiceLines.", "InvoiceNo", "LineCount", "TotalExTax", "TotalIncTax"))))));
-
 			string text = RunFromMenu("Daily POS Sales New", form => { });
 
 			string[] rows = R3Rows(text);
@@ -490,9 +438,6 @@ namespace BrataTo.Tests
 			purchLine.QtyInvoiced = 3;
 			purchLine.LineCostIncTax = 66m;
 			purchLines.Save(purchLine);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.ItemFinancialSummary, R3Layout(
-				R3List("Lines", BoundLine("Lines.", "Name", "SalesLineCount", "SalesAmountExTax", "SalesAmountIncTax", "PurchAmountIncTax"))));
 
 			string text = RunFromMenu("Item Financials Summary", form =>
 			{
@@ -563,15 +508,11 @@ namespace BrataTo.Tests
 			JobDec done = R3OutstandingDesign(customer, due, decType, Unique("Done logo "), 5m, 5m, null);
 			JobDec later = R3OutstandingDesign(customer, due.AddDays(30), decType, Unique("Later logo "), 5m, 0m, null);
 
-			SaveLayout(XtraReportData.ReportTypeEnum.JobsOutstandingWithDesigns, R3Layout(
-				R3List("Jobs", BoundLine("Jobs.", "JobNo", "CustomerCompanyName"),
-					R3List("Jobs.DecLines", BoundLine("Jobs.DecLines.", "Description", "Quantity", "QtyComplete")))));
-
 			string text = RunFromMenu("Jobs Outstanding with Designs", form =>
 			{
 				R3Set(form, "dteRequiredDateFrom", due);
 				R3Set(form, "dteRequiredDateTo", due);
-			});
+			}, true);
 
 			string[] rows = R3Rows(text);
 			Assert.Contains(rows, r => r.Contains(open.Description) && r.Contains("12") && r.Contains("\t4"));
@@ -586,11 +527,6 @@ namespace BrataTo.Tests
 			DecType print = R3DecType("ScreenPrint-"), other = R3DecType("Transfer-");
 			JobDec design = R3OutstandingDesign(customer, due, print, Unique("Back print "), 20m, 5m, Unique("Navy hoodies "));
 			JobDec otherType = R3OutstandingDesign(customer, due, other, Unique("Sleeve "), 3m, 0m, null);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.OutstandingDesignsDetailByType, R3Layout(
-				R3List("DesignTypes", BoundLine("DesignTypes.", "DesignType", "QuantityOutstanding"),
-					R3List("DesignTypes.DesignLines", BoundLine("DesignTypes.DesignLines.", "Description", "Quantity", "QtyComplete"),
-						R3List("DesignTypes.DesignLines.ItemLines", BoundLine("DesignTypes.DesignLines.ItemLines.", "Description", "Quantity"))))));
 
 			string text = RunFromMenu("Outstanding Deisgns Detail by Type", form =>
 			{
@@ -614,11 +550,6 @@ namespace BrataTo.Tests
 			DecType decType = R3DecType("Vinyl-");
 			JobDec linked = R3OutstandingDesign(customer, due, decType, Unique("Linked name "), 8m, 2m, Unique("Caps "));
 			JobDec unlinked = R3OutstandingDesign(customer, due, decType, Unique("Loose name "), 6m, 1m, null);
-
-			SaveLayout(XtraReportData.ReportTypeEnum.OutstandingDecsWithItems, R3Layout(
-				R3List("DecTypes", BoundLine("DecTypes.", "Description"),
-					R3List("DecTypes.LinkedDecLines", BoundLine("DecTypes.LinkedDecLines.", "Description", "Quantity", "QtyItemsOutstanding")),
-					R3List("DecTypes.UnlinkedDecLines", BoundLine("DecTypes.UnlinkedDecLines.", "Description", "Quantity")))));
 
 			string text = RunFromMenu("Outstanding Decorations With Items", form => { });
 
@@ -659,11 +590,7 @@ namespace BrataTo.Tests
 			block(DateTime.Today.AddDays(2).AddHours(9));
 			block(DateTime.Today.AddDays(-3).AddHours(9));
 
-			SaveLayout(XtraReportData.ReportTypeEnum.UnitScheduleDetail, R3Layout(
-				BoundLine("", "UnitName"),
-				R3List("Lines", BoundLine("Lines.", "StartDateTime", "DesignDescription", "Quantity"))));
-
-			string text = RunFromMenu("Unit Schedule Detail", form => { });
+			string text = RunFromMenu("Unit Schedule Detail", form => { }, true);
 
 			List<string> rows = R3Rows(text).ToList();
 			int unitRow = rows.FindIndex(r => r.Contains(unit.Name));

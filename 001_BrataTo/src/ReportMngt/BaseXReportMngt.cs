@@ -218,7 +218,7 @@ namespace BrataTo.ReportMngt
         /// <summary>
         /// The layout: the template's when one was chosen and has one, else the custom layout
         /// saved for the report type when it is in use, else the built-in report class
-        /// (Xrpt + report type name).
+        /// (Xrpt + report type name, or its name in LayoutClassNames).
         /// </summary>
         private XtraReport LoadReport(long? templateID)
         {
@@ -239,9 +239,21 @@ namespace BrataTo.ReportMngt
             return LoadReport(_frmPrompt != null ? _frmPrompt.TemplateID : null);
         }
 
+        /// <summary>
+        /// The built-in layouts named after their lines rather than after the report type.
+        /// </summary>
+        private static readonly Dictionary<XtraReportData.ReportTypeEnum, string> LayoutClassNames = new Dictionary<XtraReportData.ReportTypeEnum, string>
+        {
+            { XtraReportData.ReportTypeEnum.JobGroupedByDesigns, "XrptJobItemsGroupedByDesign" },
+            { XtraReportData.ReportTypeEnum.QuoteGroupedByDesigns, "XrptQuoteItemsGroupedByDesign" },
+            { XtraReportData.ReportTypeEnum.InvoiceGroupedByDesigns, "XrptInvoiceItemsGroupedByDesign" },
+            { XtraReportData.ReportTypeEnum.SalesInvoiceByEmployee, "XrptInvoiceByEmployee" }
+        };
+
         private XtraReport CreateBuiltInReport()
         {
-            string name = "Xrpt" + _reportType.ToString();
+            string name;
+            if (!LayoutClassNames.TryGetValue(_reportType, out name)) name = "Xrpt" + _reportType.ToString();
             foreach (Type type in Assembly.GetExecutingAssembly().GetTypes())
             {
                 if (type.Name == name && typeof(XtraReport).IsAssignableFrom(type))
