@@ -17,9 +17,10 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Production and decoration jobs of issue 15 (JOBS.md J2 processing by job, J3 its list, D1 designs, D6 the
-	// embroidery price calculator from the job card) started from the main window's menu (TheProgram.Press) or the
-	// screen JOBS.md names, driven through the screens' own handlers, checked on screen and in the company database.
-	// The other jobs of the issue (J1, J4-J6, D2-D5, D7) are in JobsTests.
+	// embroidery price calculator from the job card) and issue 35 (J1 opening a job, D2 typed designs outstanding)
+	// started from the main window's menu (TheProgram.Press) or the screen JOBS.md names, driven through the screens'
+	// own handlers, checked on screen and in the company database. The other jobs of issue 15 (J1, J4-J6, D2-D5, D7)
+	// are in JobsTests.
 	public class ProductionJobsTests
 	{
 		public ProductionJobsTests()
@@ -317,6 +318,59 @@ namespace BrataTo.Tests
 			dec.Quantity = qty;
 			dec.QtyOutstanding = qty;
 			return dec;
+		}
+
+		// D2: design lines of 20 and 12 typed into a sales order's decoration grid on "Job Card" and saved: "Outstanding
+		// Decorations" lists both with all of their quantity outstanding, and so does the list their decoration type's row on
+		// the dashboard opens (double-clicked).
+		[Fact]
+		public void DesignLinesTypedIntoTheJobCardAreOutstanding()
+		{
+			DecType decType = NewDecType(DecType.PriceCalcTypeEnum.None);
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("decs-cust-") }));
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				var cmbCustomer = Field<UltraCombo>(frm, "cmbCustomerId");
+				WaitFor(() => cmbCustomer.DataSource != null);
+				cmbCustomer.Value = customer.Id;
+				Assert.True(frm.SaveEntity());
+				job = frm.SelectedEntity;
+				UltraGrid decs = Field<UltraGrid>(frm, "dgvJobDec");
+				foreach (decimal qty in new[] { 20m, 12m })
+				{
+					UltraGridRow row = decs.DisplayLayout.Bands[0].AddNew();
+					row.Cells["DecTypeId"].Value = decType.Id;
+					row.Cells["Description"].Value = Unique("design-");
+					row.Cells["Quantity"].Value = qty;
+				}
+				Assert.Empty(MessageBoxes.Answer(() => Assert.True(frm.SaveEntity())));
+				frm.Close();
+			}
+			var list = TheProgram.Press<FrmOutstandingDecsList>("Outstanding Decorations");
+			Assert.Equal(new[] { 12m, 20m }, list.EntityListF<JobDec>().Where(d => d.JobId == job.Id).Select(d => d.QtyOutstanding).OrderBy(q => q));
+			list.Close();
+			var dashboard = TheProgram.Press<FrmMainMenu>("MainMenuButton");
+			UltraGrid types = Field<UltraGrid>(dashboard, "dgvDecTypeSummary");
+			WaitFor(() => types.Rows.Cast<UltraGridRow>().Any(r => ((DecType)r.ListObject).Id == decType.Id));
+			var byType = Opened(() => DoubleClick(types, types.Rows.Cast<UltraGridRow>().Single(r => ((DecType)r.ListObject).Id == decType.Id))).OfType<FrmOutstandingDecsList>().Single();
+			Assert.Equal(new[] { 12m, 20m }, byType.EntityListF<JobDec>().Select(d => d.QtyOutstanding).OrderBy(q => q));
+			byType.Close();
+			dashboard.Close();
+		}
+
+		// J1: "Outstanding Job Overview" lists an open sales order; the job double-clicked there opens in the job card.
+		[Fact]
+		public void OutstandingJobOverviewOpensTheDoubleClickedJob()
+		{
+			Job job = JobWithDesigns(NewDecType(DecType.PriceCalcTypeEnum.None));
+			var list = TheProgram.Press<FrmOutstandingJobOverview>("Outstanding Job Overview");
+			UltraGridRow row = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == job.Id);
+			var card = Opened(() => MessageBoxes.Answer(() => DoubleClick(list.DGVEntityList, row))).OfType<FrmJobCard>().Single();
+			Assert.Equal(job.Id, card.SelectedEntity.Id);
+			MessageBoxes.Answer(() => card.Close());
+			list.Close();
 		}
 
 		// The job card's "Calculate Decoration Price" on the current design line.

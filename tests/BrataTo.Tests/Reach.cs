@@ -73,6 +73,14 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// A user's double-click on a grid row: the first click makes the row active, then the grid's view has a cell of the
+		// row double-clicked.
+		public static void DoubleClick(Infragistics.Win.UltraWinGrid.UltraGrid grid, Infragistics.Win.UltraWinGrid.UltraGridRow row)
+		{
+			grid.ActiveRow = row;
+			Call(grid.View, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row.VisibleIndex));
+		}
+
 		// Pumps the window's messages until done holds (at most the seconds given); done must hold then.
 		public static void WaitFor(Func<bool> done, int seconds = 60)
 		{

@@ -12,7 +12,7 @@ using System.Linq;
 namespace BrataTo.Jobs
 {
     /// <summary>
-    /// Outstanding jobs ("Outstanding Job Overview", the dashboard's job summary): the open jobs not yet invoiced, all of them or one summary bucket (overdue: required before today, due today, on hold: designs held), as the dashboard counts them.
+    /// Outstanding jobs ("Outstanding Job Overview", the dashboard's job summary): the open jobs not yet invoiced, all of them or one summary bucket (overdue: required before today, due today, on hold: designs held), as the dashboard counts them; a double-clicked job opens in the job card.
     /// </summary>
     public class FrmOutstandingJobOverview : CListForm
     {
@@ -69,6 +69,19 @@ namespace BrataTo.Jobs
                 if (inBucket) shown.Add(job);
             }
             entityBindingSource.DataSource = service.PopulateForeignFields(shown);
+        }
+
+        protected override void OnLoadGridEvents()
+        {
+            base.OnLoadGridEvents();
+            this.dgvEntityList.DoubleClickRow += dgvEntityList_DoubleClickRow;
+        }
+
+        private void dgvEntityList_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
+        {
+            Job current = CurrentEntity as Job;
+            if (current == null) return;
+            FormMngt.ShowChildForm(new FrmJobCard(current), true);
         }
 
         protected override void Dispose(bool disposing)

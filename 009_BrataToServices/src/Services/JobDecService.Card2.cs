@@ -1,5 +1,6 @@
 // Business members of JobDecService the job card (001 Jobs/FrmJobCard.3.cs, BrataTo.Jobs.FrmSalesCreditCard.cs)
-// calls: which decoration-line cells may be edited, and reopening lines sent to production.
+// calls: which decoration-line cells may be edited, saving lines with their outstanding quantity, and reopening
+// lines sent to production.
 using System;
 using BrataTo.Data;
 using BrataTo.Entities;
@@ -71,6 +72,22 @@ namespace BrataTo.Services
                 throw;
             }
             return entity;
+        }
+
+        /// <summary>Saves the decoration line with its outstanding quantity (Quantity less QtyComplete).</summary>
+        public override JobDec Save(JobDec entity)
+        {
+            if (entity != null)
+                entity.UpdateQtyOutstanding();
+            return base.Save(entity);
+        }
+
+        /// <summary>Saves the decoration lines, each with its outstanding quantity.</summary>
+        public override TList<JobDec> Save(TList<JobDec> entities)
+        {
+            if (entities != null)
+                entities.ForEach(entity => entity.UpdateQtyOutstanding());
+            return base.Save(entities);
         }
 
         public virtual TList<JobDec> Reopen(TList<JobDec> entities)
