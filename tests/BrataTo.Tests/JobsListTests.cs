@@ -33,8 +33,8 @@ namespace BrataTo.Tests
 		}
 
 		// S7 (posting) + S12, two orders: posting an order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
-		// the despatch card opened on it posts the pickup: a posted despatch of 5, the job line picked up, and the
-		// despatch gone from the list.
+		// the despatch card the list opens on it ("Open Card", a double-click) posts the pickup: a posted despatch of 5,
+		// the job line picked up, and the despatch gone from the list.
 		[Fact]
 		public void InvoicedDespatchCardPostsThePickupOfTheInvoicedItems()
 		{
@@ -57,10 +57,17 @@ namespace BrataTo.Tests
 			{
 				foreach (var order in orders)
 				{
-					PickupHeader despatch = list.EntityListF<PickupHeader>().Single(h => h.InvoiceId == order.Item2);
-					using (var card = new BrataTo.Pickup.FrmInvoicedJobDespatchCard(despatch, list.EntityBindingSource))
+					var row = list.DGVEntityList.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => ((PickupHeader)r.ListObject).InvoiceId == order.Item2);
+					// The first despatch is opened by "Open Card", the second double-clicked.
+					if (order == orders[0])
 					{
-						card.Show();
+						list.DGVEntityList.ActiveRow = row;
+						Field<Infragistics.Win.Misc.UltraButton>(list, "btnOpenCard").PerformClick();
+					}
+					else DoubleClick(list.DGVEntityList, row);
+					using (var card = System.Windows.Forms.Application.OpenForms.OfType<BrataTo.Pickup.FrmInvoicedJobDespatchCard>().Single())
+					{
+						Assert.Equal(((PickupHeader)row.ListObject).Description, Field<System.Windows.Forms.Control>(card, "tbxDescription").Text);
 						var lines = (TList<PickupLine>)((System.Windows.Forms.BindingSource)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
 							.GetField("pickupLineBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card)).DataSource;
 						Assert.Equal(5m, Assert.Single(lines).QtyToPickUp);

@@ -10,13 +10,14 @@ using BrataTo.Services.App_Code;
 namespace BrataTo.Pickup
 {
     /// <summary>
-    /// Invoiced job despatch ("Invoiced Job Despatch" / "Posted Invoice Pickups"): the despatches (pickups and deliveries) waiting for jobs already invoiced, i.e. pickup headers carrying an invoice, newest first.
+    /// Invoiced job despatch ("Invoiced Job Despatch" / "Posted Invoice Pickups"): the despatches (pickups and deliveries) waiting for jobs already invoiced, i.e. pickup headers carrying an invoice, newest first; "Open Card" or a double-clicked despatch opens its card (the pickup posted, the receipt printed).
     /// </summary>
     public class FrmInvoicedJobDespatchList : CListForm
     {
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.UltraWinGrid.UltraGrid dgvEntityList;
         private Infragistics.Win.Misc.UltraButton btnHelp;
+        private Infragistics.Win.Misc.UltraButton btnOpenCard;
 
         public FrmInvoicedJobDespatchList()
         {
@@ -44,6 +45,33 @@ namespace BrataTo.Pickup
             entityBindingSource.DataSource = service.PopulateForeignFields(despatches);
         }
 
+        protected override void OnLoadGridEvents()
+        {
+            base.OnLoadGridEvents();
+            this.dgvEntityList.DoubleClickRow += dgvEntityList_DoubleClickRow;
+            this.btnOpenCard.Click += btnOpenCard_Click;
+        }
+
+        private void dgvEntityList_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
+        {
+            OpenCard();
+        }
+
+        private void btnOpenCard_Click(object sender, EventArgs e)
+        {
+            OpenCard();
+        }
+
+        /// <summary>
+        /// Opens the card of the selected despatch over this list.
+        /// </summary>
+        private void OpenCard()
+        {
+            PickupHeader current = CurrentEntity as PickupHeader;
+            if (current == null) return;
+            FormMngt.ShowChildForm(new FrmInvoicedJobDespatchCard(current, entityBindingSource), true);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -69,6 +97,7 @@ namespace BrataTo.Pickup
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CustomerPo");
             this.dgvEntityList = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.btnHelp = new Infragistics.Win.Misc.UltraButton();
+            this.btnOpenCard = new Infragistics.Win.Misc.UltraButton();
             ((System.ComponentModel.ISupportInitialize)(this.entityBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEntityList)).BeginInit();
             this.SuspendLayout();
@@ -109,10 +138,17 @@ namespace BrataTo.Pickup
             this.btnHelp.Size = new System.Drawing.Size(64, 23);
             this.btnHelp.TabIndex = 1;
             this.btnHelp.Text = "Help (F1)";
+            this.btnOpenCard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOpenCard.Location = new System.Drawing.Point(587, 429);
+            this.btnOpenCard.Name = "btnOpenCard";
+            this.btnOpenCard.Size = new System.Drawing.Size(85, 23);
+            this.btnOpenCard.TabIndex = 2;
+            this.btnOpenCard.Text = "Open Card";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(684, 464);
             this.Controls.Add(this.btnHelp);
+            this.Controls.Add(this.btnOpenCard);
             this.Controls.Add(this.dgvEntityList);
             this.MinimumSize = new System.Drawing.Size(300, 300);
             this.Name = "FrmInvoicedJobDespatchList";
