@@ -211,7 +211,9 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U7: two report options ticked in "Report Settings" are kept as the reports' defaults and shown ticked next time.
+		// U7: report options ticked in "Report Settings" (a custom quote's, the purchase order's "Show Costs", a grouped
+		// invoice's) and the paper size chosen there are kept as the reports' defaults and shown next time; the paper size
+		// is the one "Report Defaults" shows.
 		[Fact]
 		public void ReportSettingsKeepTheTickedOptions()
 		{
@@ -221,22 +223,29 @@ namespace BrataTo.Tests
 				var row = settings.GetByReportIdRecordId((int)report, 0).Find(s => s.SettingId == Convert.ToInt16(setting));
 				return row == null ? null : row.Value;
 			};
-			var quoteBank = ReportSetting.QuoteXtraEnum.ShowDirectBankingDetails;
-			var jobSignoff = ReportSetting.JobByItemXtraEnum.ShowSignoff;
-			string quoteBefore = stored(ReportSetup.ReportEnum.CustomQuote, quoteBank), jobBefore = stored(ReportSetup.ReportEnum.CustomJobByItem, jobSignoff);
+			var boxes = new[]
+			{
+				Tuple.Create("cbxCustomQuote_ShowBankingDetails", ReportSetup.ReportEnum.CustomQuote, (object)ReportSetting.QuoteXtraEnum.ShowDirectBankingDetails),
+				Tuple.Create("cbxPurchaseOrder_ShowCosts", ReportSetup.ReportEnum.PurchaseOrder, (object)ReportSetting.PurchaseOrderSettingEnum.ShowCosts),
+				Tuple.Create("cbxJobSalesInvoiceGroupedByDesigns_OnlyGroupSamePrice", ReportSetup.ReportEnum.InvoiceGroupedByDesigns, (object)ReportSetting.InvoiceGroupedByDesignEnum.OnlyGroupSameUnitPrice),
+			};
 			foreach (bool tick in new[] { true, false })
 			{
+				var paperSize = tick ? ReportSetup.PaperSizeEnum.Letter : ReportSetup.PaperSizeEnum.A4;
 				var form = TheProgram.Press<BrataTo.Setup.FrmReportSettings>("Report Settings");
-				Field<UltraCheckEditor>(form, "cbxCustomQuote_ShowBankingDetails").Checked = tick;
-				Field<UltraCheckEditor>(form, "cbxCustomJobByItem_ShowSignoff").Checked = tick;
+				foreach (var box in boxes) Field<UltraCheckEditor>(form, box.Item1).Checked = tick;
+				Field<UltraComboEditor>(form, "cmePaperSize").Value = paperSize;
 				Field<UltraButton>(form, "btnOK").PerformClick();
-				Assert.Equal(tick.ToString(), stored(ReportSetup.ReportEnum.CustomQuote, quoteBank));
-				Assert.Equal(tick.ToString(), stored(ReportSetup.ReportEnum.CustomJobByItem, jobSignoff));
+				foreach (var box in boxes) Assert.Equal(tick.ToString(), stored(box.Item2, box.Item3));
+				Assert.Equal(((int)paperSize).ToString(), stored(ReportSetup.ReportEnum.ReportDefaults, ReportSetup.ReportDefaultEnum.PaperSize));
 
 				form = TheProgram.Press<BrataTo.Setup.FrmReportSettings>("Report Settings");
-				Assert.Equal(tick, Field<UltraCheckEditor>(form, "cbxCustomQuote_ShowBankingDetails").Checked);
-				Assert.Equal(tick, Field<UltraCheckEditor>(form, "cbxCustomJobByItem_ShowSignoff").Checked);
+				foreach (var box in boxes) Assert.Equal(tick, Field<UltraCheckEditor>(form, box.Item1).Checked);
+				Assert.Equal(paperSize, Field<UltraComboEditor>(form, "cmePaperSize").Value);
 				Close(form);
+				var defaults = TheProgram.Press<BrataTo.Setup.FrmReportDefaults>("Report Defaults");
+				Assert.Equal(paperSize, Field<UltraComboEditor>(defaults, "cmePaperSize").Value);
+				Close(defaults);
 			}
 		}
 

@@ -12,7 +12,8 @@ namespace BrataTo.Setup
     /// <summary>
     /// The report defaults: each check box is a yes/no setting of one report, kept as the report's
     /// ReportSetting row with RecordId 0 (the default a record's own setting falls back to, as
-    /// ReportSettingService.ReturnCombineItemDesignPrices reads it). OK saves, Cancel drops the changes.
+    /// ReportSettingService.ReturnCombineItemDesignPrices reads it); the paper size is the reports' default
+    /// kept as on "Report Defaults". OK saves, Cancel drops the changes.
     /// </summary>
     public partial class FrmReportSettings
     {
@@ -169,8 +170,7 @@ namespace BrataTo.Setup
         }
 
         /// <summary>
-        /// The check boxes of the reports that have a report id and a settings list: the custom job
-        /// and quote layouts and the custom linked invoices.
+        /// Every check box of the screen, each a setting of its report.
         /// </summary>
         private void MapSettings()
         {
@@ -212,23 +212,95 @@ namespace BrataTo.Setup
             Map(cbxJobSalesCustomInvoice_CombinePrices, detailed, SettingEnum.CustomLinkedDetSalesInvoiceSettingEnum.CombineItemDecPrices);
             Map(cbxJobSalesCustomInvoice_AmountsIncTax, detailed, SettingEnum.CustomLinkedDetSalesInvoiceSettingEnum.AmountsIncludeTax);
             Map(cbxJobSalesCustomInvoice_ShowItemsDesignsLinked, detailed, SettingEnum.CustomLinkedDetSalesInvoiceSettingEnum.ShowItemsDesignsLinked);
+
+            ReportSetup.ReportEnum jobGrouped = ReportSetup.ReportEnum.JobGroupedByDesigns;
+            Map(cbxJobGroupedByDesigns_AmountsIncTax, jobGrouped, SettingEnum.JobGroupedByDesignEnum.AmountsIncTax);
+            Map(cbxJobGroupedByDesigns_CombineItemDecPrices, jobGrouped, SettingEnum.JobGroupedByDesignEnum.CombineItemDecPrices);
+            Map(cbxJobGroupedByDesigns_ShowBankingDetails, jobGrouped, SettingEnum.JobGroupedByDesignEnum.ShowBankDetails);
+            Map(cbxJobGroupedByDesigns_ShowTermsMessage, jobGrouped, SettingEnum.JobGroupedByDesignEnum.ShowTermsMessage);
+            Map(cbxJobGroupedByDesigns_HideIntNotes, jobGrouped, SettingEnum.JobGroupedByDesignEnum.HideInteranlNotes);
+            Map(cbxJobGroupedByDesigns_HideExtNotes, jobGrouped, SettingEnum.JobGroupedByDesignEnum.HideExternalNotes);
+            Map(cbxJobGroupedByDesigns_ShowSignoff, jobGrouped, SettingEnum.JobGroupedByDesignEnum.ShowSignoff);
+            Map(cbxJobGroupedByDesigns_HideTotals, jobGrouped, SettingEnum.JobGroupedByDesignEnum.HideTotals);
+            Map(cbxJobGroupedByDesigns_HidePrices, jobGrouped, SettingEnum.JobGroupedByDesignEnum.HidePrices);
+            Map(cbxJobGroupedByDesigns_ShowDecsLinked, jobGrouped, SettingEnum.JobGroupedByDesignEnum.ShowItemsAndDecsLinked);
+            Map(cbxJobGroupedByDesigns_GroupByDesign, jobGrouped, SettingEnum.JobGroupedByDesignEnum.GroupByDesign);
+            Map(cbxJobGroupedByDesigns_OnlyGroupIfSameItem, jobGrouped, SettingEnum.JobGroupedByDesignEnum.OnlyGroupSameItems);
+            Map(cbxJobGroupedByDesigns_OnlyGroupSamePrices, jobGrouped, SettingEnum.JobGroupedByDesignEnum.OnlyGroupSamePrice);
+
+            ReportSetup.ReportEnum invoiceGrouped = ReportSetup.ReportEnum.InvoiceGroupedByDesigns;
+            Map(cbxJobSalesInvoiceGroupedByDesigns_ShowDirectBankingDetails, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.ShowBankingDetails);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_ShowTermsMessage, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.ShowTermsMessage);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_CombineItemDecPrices, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.CombineItemDecPrices);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_AmountsIncludeTax, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.AmountsIncludeTax);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_ShowDesignsLinked, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.ShowDesignsLinked);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_GroupByDesign, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.GroupByDesign);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_OnlyGroupSameItems, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.OnlyGroupSameItems);
+            Map(cbxJobSalesInvoiceGroupedByDesigns_OnlyGroupSamePrice, invoiceGrouped, SettingEnum.InvoiceGroupedByDesignEnum.OnlyGroupSameUnitPrice);
+
+            ReportSetup.ReportEnum quoteGrouped = ReportSetup.ReportEnum.QuoteGroupedByDesigns;
+            Map(cbxQuoteGroupedByDesigns_AmountsIncTax, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.AmountsIncTax);
+            Map(cbxQuoteGroupedByDesigns_CombineItemDecPrices, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.CombineItemDecPrices);
+            Map(cbxQuoteGroupedByDesigns_ShowBankingDetails, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.ShowBankDetails);
+            Map(cbxQuoteGroupedByDesigns_ShowTermsMessage, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.ShowTermsMessage);
+            Map(cbxQuoteGroupedByDesigns_HideIntNotes, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.HideInteranlNotes);
+            Map(cbxQuoteGroupedByDesigns_HideExtNotes, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.HideExternalNotes);
+            Map(cbxQuoteGroupedByDesigns_ShowSignoff, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.ShowSignoff);
+            Map(cbxQuoteGroupedByDesigns_HideTotals, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.HideTotals);
+            Map(cbxQuoteGroupedByDesigns_ShowDecsLinked, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.ShowItemsAndDecsLinked);
+            Map(cbxQuoteGroupedByDesigns_ShowMainMessage, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.ShowMainMessage);
+            Map(cbxQuoteGroupedByDesigns_GroupByDesign, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.GroupByDesign);
+            Map(cbxQuoteGroupedByDesigns_OnlyGroupSameItems, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.OnlyGroupSameItems);
+            Map(cbxQuoteGroupedByDesigns_ONlyGroupSamePrice, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.OnlyGroupSamePrice);
+            Map(cbxQuoteGroupedByDesigns_ShowItemImages, quoteGrouped, SettingEnum.QuoteGroupedByDesignsEnum.ShowItemImages);
+
+            ReportSetup.ReportEnum orderByEmployee = ReportSetup.ReportEnum.SalesOrderByEmployee;
+            Map(cbxSalesOrderByEmployee_AmountsIncTax, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.AmountsIncTax);
+            Map(cbxSalesOrderByEmployee_CombineItemDecPrices, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.CombineItemDecPrices);
+            Map(cbxSalesOrderByEmployee_ShowBankingDetails, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.ShowBankDetails);
+            Map(cbxSalesOrderByEmployee_ShowTermsMessage, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.ShowTermsMessage);
+            Map(cbxSalesOrderByEmployee_HideIntNotes, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.HideInteranlNotes);
+            Map(cbxSalesOrderByEmployee_HideExtNotes, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.HideExternalNotes);
+            Map(cbxSalesOrderByEmployee_ShowSignoff, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.ShowSignoff);
+            Map(cbxSalesOrderByEmployee_HideTotals, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.HideTotals);
+            Map(cbxSalesOrderByEmployee_HidePrices, orderByEmployee, SettingEnum.SalesOrderByEmployeeEnum.HidePrices);
+
+            ReportSetup.ReportEnum quoteByEmployee = ReportSetup.ReportEnum.QuoteByEmployee;
+            Map(cbxQuoteByEmployee_AmountsIncTax, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.AmountsIncTax);
+            Map(cbxQuoteByEmployee_CombineItemDecPrices, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.CombineItemDecPrices);
+            Map(cbxQuoteByEmployee_ShowBankingDetails, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.ShowBankDetails);
+            Map(cbxQuoteByEmployee_ShowTermsMessage, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.ShowTermsMessage);
+            Map(cbxQuoteByEmployee_HideIntNotes, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.HideInteranlNotes);
+            Map(cbxQuoteByEmployee_HideExtNotes, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.HideExternalNotes);
+            Map(cbxQuoteByEmployee_ShowSignoff, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.ShowSignoff);
+            Map(cbxQuoteByEmployee_HideTotals, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.HideTotals);
+            Map(cbxQuoteByEmployee_ShowMainMessage, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.ShowMainMessage);
+            Map(cbxQuoteByEmployee_ShowItemImages, quoteByEmployee, SettingEnum.QuoteByEmployeeEnum.ShowItemImages);
+
+            ReportSetup.ReportEnum invoiceByEmployee = ReportSetup.ReportEnum.SalesInvoiceByEmployee;
+            Map(cbxJobSalesInvoiceByEmployee_ShowDirectBankingDetails, invoiceByEmployee, SettingEnum.SalesInvoiceByEmployeeSettingEnum.ShowBankingDetails);
+            Map(cbxJobSalesInvoiceByEmployee_ShowTermsMessage, invoiceByEmployee, SettingEnum.SalesInvoiceByEmployeeSettingEnum.ShowTermsMessage);
+            Map(cbxJobSalesInvoiceByEmployee_CombinePrices, invoiceByEmployee, SettingEnum.SalesInvoiceByEmployeeSettingEnum.CombineItemDecPrices);
+            Map(cbxJobSalesInvoiceByEmployee_AmountsIncTax, invoiceByEmployee, SettingEnum.SalesInvoiceByEmployeeSettingEnum.AmountsIncludeTax);
+
+            Map(cbxPurchaseOrder_ShowCosts, ReportSetup.ReportEnum.PurchaseOrder, SettingEnum.PurchaseOrderSettingEnum.ShowCosts);
         }
 
         private void FrmReportSettings_Load(object sender, EventArgs e)
         {
             MapSettings();
-            // Reports with no report id to keep settings under (the grouped-by-design and by-employee
-            // layouts, the purchase order) can't be set here.
-            foreach (UltraGroupBox groupBox in new[] { ugbJobGroupedByDesigns, ugbJobInvoiceGroupedByDesigns, ugbQuoteGroupedByDesigns,
-                ugbSalesOrderByEmployee, ugbQuoteByEmployee, ugbSalesOrderInvoiceByEmployee, ugbPurchaseOrder })
-                groupBox.Enabled = false;
-
             foreach (KeyValuePair<UltraCheckEditor, KeyValuePair<ReportSetup.ReportEnum, short>> pair in settingOfCheckBox)
             {
                 ReportSetting setting = FindSetting(pair.Value.Key, pair.Value.Value);
                 bool value;
                 pair.Key.Checked = setting != null && bool.TryParse(setting.Value, out value) && value;
             }
+            foreach (ReportSetup.PaperSizeEnum paperSize in Enum.GetValues(typeof(ReportSetup.PaperSizeEnum)))
+                cmePaperSize.Items.Add(paperSize, ReportSetup.ReturnPaperSizeEnumAsText(paperSize));
+            ReportSetting paper = FindSetting(ReportSetup.ReportEnum.ReportDefaults, (short)ReportSetup.ReportDefaultEnum.PaperSize);
+            int size;
+            cmePaperSize.Value = paper != null && int.TryParse(paper.Value, out size) && Enum.IsDefined(typeof(ReportSetup.PaperSizeEnum), size)
+                ? (ReportSetup.PaperSizeEnum)size : ReportSetup.PaperSizeEnum.A4;
 
             btnOK.Click += btnOK_Click;
             btnCancel.Click += (s, args) => Close();
@@ -250,27 +322,33 @@ namespace BrataTo.Setup
             return settings.Find(s => s.SettingId == settingId);
         }
 
-        /// <summary>
-        /// Saves each default that differs from what is stored (a new row when none was stored).
-        /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
             foreach (KeyValuePair<UltraCheckEditor, KeyValuePair<ReportSetup.ReportEnum, short>> pair in settingOfCheckBox)
-            {
-                ReportSetting setting = FindSetting(pair.Value.Key, pair.Value.Value);
-                if (setting == null)
-                {
-                    if (!pair.Key.Checked) continue;
-                    setting = new ReportSetting();
-                    setting.ReportId = (int)pair.Value.Key;
-                    setting.RecordId = DefaultsRecordId;
-                    setting.SettingId = pair.Value.Value;
-                    defaultsOfReport[pair.Value.Key].Add(setting);
-                }
-                setting.Value = pair.Key.Checked.ToString();
-                if (setting.IsNew || setting.IsDirty) reportSettingService.Save(setting);
-            }
+                SaveSetting(pair.Value.Key, pair.Value.Value, pair.Key.Checked.ToString(), pair.Key.Checked);
+            if (cmePaperSize.Value is ReportSetup.PaperSizeEnum)
+                SaveSetting(ReportSetup.ReportEnum.ReportDefaults, (short)ReportSetup.ReportDefaultEnum.PaperSize, ((int)(ReportSetup.PaperSizeEnum)cmePaperSize.Value).ToString(), true);
             Close();
+        }
+
+        /// <summary>
+        /// Saves the default when it differs from what is stored; a new row when none was stored and
+        /// newRow is set (an unticked box needs none).
+        /// </summary>
+        private void SaveSetting(ReportSetup.ReportEnum report, short settingId, string value, bool newRow)
+        {
+            ReportSetting setting = FindSetting(report, settingId);
+            if (setting == null)
+            {
+                if (!newRow) return;
+                setting = new ReportSetting();
+                setting.ReportId = (int)report;
+                setting.RecordId = DefaultsRecordId;
+                setting.SettingId = settingId;
+                defaultsOfReport[report].Add(setting);
+            }
+            setting.Value = value;
+            if (setting.IsNew || setting.IsDirty) reportSettingService.Save(setting);
         }
     }
 }
