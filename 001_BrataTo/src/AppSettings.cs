@@ -717,7 +717,8 @@ namespace BrataTo
 
         public void ClearAllUltraGridSettings()
         {
-            _ultraGridSettingsList.Clear();
+            if (_ultraGridSettingsList != null)
+                _ultraGridSettingsList.Clear();
             appSettingsChanged = true;
         }
 

@@ -537,7 +537,8 @@ namespace BrataTo.Tests
 		}
 
 		// U15: the status bar size, tool tips and side menu toggles and the language are kept in the settings; the grid
-		// settings are saved as the company's standard settings only after a Yes, loaded back, and cleared.
+		// settings are cleared (also before any are loaded), saved as the company's standard settings only after a Yes,
+		// loaded back, and cleared.
 		[Fact]
 		public void UiPreferencesAreKeptInTheSettings()
 		{
@@ -583,8 +584,10 @@ namespace BrataTo.Tests
 			string gridKey = Unique("grid-");
 			try
 			{
-				if (AppSettings.Instance.UltraGridSettingsList == null) AppSettings.Instance.UltraGridSettingsList = new List<UltraGridSettings>();
-				AppSettings.Instance.UltraGridSettingsList.Add(new UltraGridSettings(gridKey));
+				// As on a first run, no grid settings are loaded yet: clearing them is no error.
+				AppSettings.Instance.UltraGridSettingsList = null;
+				TheProgram.Press("Clear All Grid Settings");
+				AppSettings.Instance.UltraGridSettingsList = new List<UltraGridSettings> { new UltraGridSettings(gridKey) };
 				var asked = Answer(() => TheProgram.Press("Save Current Settings As Standard Settings"), DialogResult.No);
 				Assert.Equal(new[] { BrataTo.ML.MLMsg.SaveStandardSettingsConfirm }, asked);
 				Assert.Equal(standardBefore, bigText.GetValue(BigTextData.TypeEnum.StandardSettings));
