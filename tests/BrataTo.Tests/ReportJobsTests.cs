@@ -341,6 +341,36 @@ namespace BrataTo.Tests
 			finally { list.Close(); }
 		}
 
+		// P3: on "Purchase Orders" the order card's "Print" drop-down holds "Print Order": it saves the order and previews
+		// it (the plain prompt, which also e-mails it) with the vendor and both lines.
+		[Fact]
+		public void PurchaseOrderPrintsFromItsCardsPrintMenu()
+		{
+			UseBuiltInLayout(XtraReportData.ReportTypeEnum.PurchaseOrder);
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = new VendorService().Save(new VendorService().InitialiseValues(new Vendor { Name = Unique("PoCardVendor-") }));
+			PurchaseHeaderService orders = new PurchaseHeaderService();
+			PurchaseHeader order = orders.Save(orders.InitialiseValues(new PurchaseHeader { VendorId = vendor.Id, Number = new Random().Next(100000, 999999), DateCreated = DateTime.Today }));
+			PurchaseLineService lines = new PurchaseLineService();
+			foreach (var l in new[] { Tuple.Create("Polos navy", 9m), Tuple.Create("Beanies grey", 3m) })
+				lines.Save(lines.InitialiseValues(new PurchaseLine { PurchaseHeaderId = order.Id, Type = order.Type, Description = l.Item1, NonStockItem = true, Quantity = l.Item2, UnitCost = 2m, LineCost = l.Item2 * 2m }));
+
+			TheProgram.MainWindow();
+			var card = OpenFromMenu<BrataTo.Purch.FrmPurchaseOrderCard>("Purchase Orders");
+			try
+			{
+				BindingSource bs = Field<BindingSource>(card, "entityBindingSource");
+				bs.Position = bs.IndexOf(((System.Collections.IEnumerable)bs.DataSource).Cast<PurchaseHeader>().Single(h => h.Id == order.Id));
+				var ddbPrint = Field<Infragistics.Win.Misc.UltraDropDownButton>(card, "ddbPrint");
+				var menu = (Infragistics.Win.UltraWinToolbars.PopupMenuTool)Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools[ddbPrint.PopupItemKey];
+				string[] rows = R3Rows(RunReport(() => menu.Tools["Print Order"].PerformClick(), form => { }));
+				Assert.True(rows.Any(r => r.Contains(vendor.Name)), string.Join("\n", rows));
+				Assert.Contains(rows, r => r.Contains("Polos navy") && r.Contains("9"));
+				Assert.Contains(rows, r => r.Contains("Beanies grey") && r.Contains("3"));
+			}
+			finally { MessageBoxes.Answer(() => card.Close()); }
+		}
+
 		// A job card opened from its menu entry on a new record: the customer picked in its drop-down, two item lines
 		// entered, saved.
 		static Job NewJobOnCard(BrataTo.Jobs.FrmJobCard card, string customerPrefix, params Tuple<string, decimal, decimal>[] lines)

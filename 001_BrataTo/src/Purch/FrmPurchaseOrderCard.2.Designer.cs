@@ -137,6 +137,8 @@ namespace BrataTo.Purch
             Infragistics.Win.UltraWinToolbars.ButtonTool toolResetQtyToReceive = new Infragistics.Win.UltraWinToolbars.ButtonTool("Reset Qty To Receive");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolGeneratePurchReqXML = new Infragistics.Win.UltraWinToolbars.ButtonTool("Generate Purch Req XML");
             Infragistics.Win.UltraWinToolbars.ButtonTool toolSendtoNAV = new Infragistics.Win.UltraWinToolbars.ButtonTool("Send to NAV");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool toolPrintMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("mnuPrint");
+            Infragistics.Win.UltraWinToolbars.ButtonTool toolPrintOrder = new Infragistics.Win.UltraWinToolbars.ButtonTool("Print Order");
             this.SuspendLayout();
             this.entityBindingSource.DataSource = typeof(BrataTo.Entities.PurchaseHeader);
             this.purchaseLineBindingSource.DataSource = typeof(BrataTo.Entities.PurchaseLine);
@@ -159,12 +161,16 @@ namespace BrataTo.Purch
             toolGeneratePurchReqXML.SharedProps.Caption = "Generate Purch Req XML";
             toolSendtoNAV.SharedProps.Caption = "Send to NAV";
             toolSendtoNAV.SharedProps.Visible = false;
+            toolPrintOrder.SharedProps.Caption = "Print Order";
+            toolPrintMenu.Tools.AddTool("Print Order");
             this.ultraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             toolSave,
             toolReceiveMultipleUnits,
             toolResetQtyToReceive,
             toolGeneratePurchReqXML,
-            toolSendtoNAV});
+            toolSendtoNAV,
+            toolPrintMenu,
+            toolPrintOrder});
             this._FrmPurchaseOrderCard_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
             this._FrmPurchaseOrderCard_Toolbars_Dock_Area_Left.Name = "_FrmPurchaseOrderCard_Toolbars_Dock_Area_Left";
             this._FrmPurchaseOrderCard_Toolbars_Dock_Area_Left.ToolbarsManager = this.ultraToolbarsManager1;
@@ -374,6 +380,8 @@ namespace BrataTo.Purch
             this.ddbPurchLine.SetBounds(648, 120, 305, 22);
             this.ddbPrint.Name = "ddbPrint";
             this.ddbPrint.Text = "Print";
+            this.ddbPrint.PopupItemKey = "mnuPrint";
+            this.ddbPrint.PopupItemProvider = this.ultraToolbarsManager1;
             this.ddbPrint.SetBounds(8, 148, 305, 22);
             this.ultraDropDownButton1.Name = "ultraDropDownButton1";
             this.ultraDropDownButton1.Text = "Functions";

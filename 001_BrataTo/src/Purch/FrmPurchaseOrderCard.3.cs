@@ -381,11 +381,27 @@ namespace BrataTo.Purch
                     case "Reset Qty To Receive":
                         ResetQtyToReceive();
                         break;
+                    case "Print Order":
+                        PrintOrder();
+                        break;
                 }
             }
             catch (Exception ex)
             {
                 ErrorBox.Show(ex);
+            }
+        }
+
+        /// <summary>
+        /// Saves the order and prints it (the report's prompt also e-mails it or saves it as a PDF).
+        /// </summary>
+        private void PrintOrder()
+        {
+            if (CurrentEntity == null || !SaveAll())
+                return;
+            using (var printMngt = new ReportMngt.CustomPurchaseOrderReportMngt())
+            {
+                printMngt.Print(CurrentEntity);
             }
         }
 

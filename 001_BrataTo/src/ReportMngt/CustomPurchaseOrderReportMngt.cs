@@ -8,13 +8,24 @@ using BrataTo.Entities.App_Code;
 namespace BrataTo.ReportMngt
 {
     /// <summary>
-    /// Report manager for a purchase order printed again from the order history (the custom purchase
-    /// order layout): the history header with its vendor, item lines and design lines.
+    /// Report manager for a purchase order (the custom purchase order layout), printed from the order
+    /// card or again from the order history: the header with its vendor, item lines and design lines.
     /// </summary>
     class CustomPurchaseOrderReportMngt : BaseXReportMngt
     {
+        private PurchaseHeaderService pHeaderService = new PurchaseHeaderService();
         private PurchOrderHistoryHeaderService poHistHeaderService = new PurchOrderHistoryHeaderService();
+        private PurchaseHeader _orderHeader;
         private PurchOrderHistoryHeader _orderHistoryHeader;
+
+        public void Print(PurchaseHeader orderHeader)
+        {
+            _orderHeader = orderHeader;
+            this.RecordID = _orderHeader.Id;
+            ReportType = ReportTypeEnum.PurchaseOrder;
+            ReportAsEnum = ReportEnum.CustomPurchaseOrder;
+            base.PrintInternal();
+        }
 
         public void Print(PurchOrderHistoryHeader orderHistHeader)
         {
@@ -28,7 +39,11 @@ namespace BrataTo.ReportMngt
         protected override void OnSetBindingSource(object NotSure)
         {
             RPurchaseOrderHeader rep = null;
-            if (_orderHistoryHeader != null)
+            if (_orderHeader != null)
+            {
+                rep = pHeaderService.PopulateRPurchaseOrderHeader(_orderHeader);
+            }
+            else if (_orderHistoryHeader != null)
             {
                 rep = poHistHeaderService.PopulateRPurchaseOrderHeader(_orderHistoryHeader);
             }

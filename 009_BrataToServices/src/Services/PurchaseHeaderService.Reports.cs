@@ -1,5 +1,5 @@
-// Business members of PurchaseHeaderService the purchase order with requisition lines report calls
-// (hand-written part).
+// Business members of PurchaseHeaderService the purchase order reports call (with requisition lines, and
+// ReportMngt.CustomPurchaseOrderReportMngt from the order card's "Print Order") (hand-written part).
 using BrataTo.Data;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
@@ -35,6 +35,36 @@ namespace BrataTo.Services
             }
             // Order quantity no requisition accounts for shows as a manually added line.
             rPO.UpdateManuallyAddedDetails(BrataTo.ML.MLText.ManuallyAdded);
+            return rPO;
+        }
+
+        /// <summary>
+        /// The order as a purchase order report: the header, the vendor's details, the item lines and the
+        /// design lines; headed by the company's details.
+        /// </summary>
+        public virtual RPurchaseOrderHeader PopulateRPurchaseOrderHeader(PurchaseHeader header)
+        {
+            ReportObjectPopulate populate = new ReportObjectPopulate();
+            RPurchaseOrderHeader rPO = new RPurchaseOrderHeader();
+            DataRepository.PurchaseHeaderProvider.PopulateForeignFields(header);
+            populate.Populate(rPO, header);
+            rPO.YourCompanyInfo = ReportCompanyInfo.Return();
+            Vendor vendor = header.VendorId.HasValue ? DataRepository.VendorProvider.GetById(CurrentTransaction, header.VendorId.Value) : null;
+            if (vendor != null)
+                populate.Populate(rPO.VendorDetails, vendor);
+            foreach (PurchaseLine line in DataRepository.PurchaseLineProvider.GetByPurchaseHeaderId(CurrentTransaction, header.Id))
+            {
+                DataRepository.PurchaseLineProvider.PopulateForeignFields(line, false);
+                RPurchaseOrderLine rLine = new RPurchaseOrderLine();
+                populate.Populate(rLine, line);
+                rPO.Lines.Add(rLine);
+            }
+            foreach (PurchaseDesignLine designLine in DataRepository.PurchaseDesignLineProvider.GetByPurchaseHeaderId(CurrentTransaction, header.Id))
+            {
+                RPurchaseOrderDesignLine rDesignLine = new RPurchaseOrderDesignLine();
+                populate.Populate(rDesignLine, designLine);
+                rPO.DesignLines.Add(rDesignLine);
+            }
             return rPO;
         }
     }
