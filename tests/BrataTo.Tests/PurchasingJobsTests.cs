@@ -128,9 +128,9 @@ namespace BrataTo.Tests
 			Assert.Equal(2m, Line(shirtLine).QtyReceived);
 		}
 
-		// Purchase returns (P8) typed in: "Purchase Returns" opens the return card; a new return for a vendor with
-		// two lines is saved and posted by the "Post" tool (answered Yes): the posted return holds both lines and the
-		// stock goes down.
+		// Purchase returns (P8) typed in: "Purchase Returns" opens the return card; on a new return for a vendor, before
+		// any save, the user enters the line grid and types two lines (item, quantity, unit cost), then "Post" (answered
+		// Yes): the posted return has the return's number and both lines with their costs, and the stock goes down.
 		[Fact]
 		public void APurchaseReturnTypedIntoTheCardIsPosted()
 		{
@@ -145,24 +145,19 @@ namespace BrataTo.Tests
 			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
 			PurchaseHeader purchaseReturn = card.CurrentEntity;
 			Assert.True(purchaseReturn.IsNew);
+			int number = purchaseReturn.Number;
 			string authNo = Unique("RA-");
 			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
-			Field<Control>(card, "tbxReturnAuthNo").Text = authNo;
-			Assert.True(card.SaveEntity());
-			Assert.Equal(authNo, new PurchaseHeaderService().GetById(purchaseReturn.Id).ReturnAuthNo);
-			var linesSource = Field<BindingSource>(card, "purchaseLineBindingSource");
+			Type(Field<Control>(card, "tbxReturnAuthNo"), authNo);
+			UltraGrid grid = Field<UltraGrid>(card, "dgvPurchaseLine");
+			Assert.Empty(MessageBoxes.Answer(() => grid.Focus()));
 			foreach (var typed in new[] { Tuple.Create(shirt, 2m), Tuple.Create(cap, 1m) })
 			{
-				var line = new PurchaseLineService().InitialiseValues((PurchaseLine)linesSource.AddNew());
-				line.PurchaseHeaderId = purchaseReturn.Id;
-				line.Type = purchaseReturn.Type;
-				line.ItemId = typed.Item1.Id;
-				line.Description = typed.Item1.Description;
-				line.Quantity = typed.Item2;
-				line.BaseQty = typed.Item2;
-				line.BaseQtyPerUom = 1;
-				line.UnitCost = 4m;
-				linesSource.EndEdit();
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["ItemId"].Value = typed.Item1.Id;
+				row.Cells["Description"].Value = typed.Item1.Description;
+				row.Cells["Quantity"].Value = typed.Item2;
+				row.Cells["UnitCost"].Value = 4m;
 			}
 			List<string> asked = MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
 			Assert.Equal(new[] { "Post this purchase return?" }, asked);
@@ -170,7 +165,9 @@ namespace BrataTo.Tests
 			card.Close();
 
 			PostedPurchReturnHeader posted = new PostedPurchReturnHeaderService().GetAll().Single(h => h.ReturnAuthNo == authNo);
-			Assert.Equal(2, new PostedPurchReturnLineService().GetByHeaderId(posted.Id).Count);
+			Assert.True(number > 0);
+			Assert.Equal(number, posted.ReturnNumber);
+			Assert.Equal(new[] { 4m, 8m }, new PostedPurchReturnLineService().GetByHeaderId(posted.Id).Select(l => l.LineCost).OrderBy(c => c));
 			Assert.Equal(3m, items.GetQtyInStock(shirt.Id, null, null));
 			Assert.Equal(3m, items.GetQtyInStock(cap.Id, null, null));
 			Assert.Null(new PurchaseHeaderService().GetById(purchaseReturn.Id));

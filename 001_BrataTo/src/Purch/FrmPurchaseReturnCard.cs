@@ -162,7 +162,10 @@ namespace BrataTo.Purch
             GridMngt.ShowPurchCountrySpecificTaxColumns(dgvDesignList);
             _lineGridValidationMngt.Init(dgvPurchaseLine, GridHeaderPopupMenuMngt.FilterType.None, new string[] { "ColourId", "SizeId" });
             dgvPurchaseLine.AfterRowInsert += dgvPurchaseLine_AfterRowInsert;
+            dgvPurchaseLine.AfterCellUpdate += dgvPurchaseLine_AfterCellUpdate;
             dgvDesignList.AfterRowInsert += dgvDesignList_AfterRowInsert;
+            dgvPurchaseLine.Enter += dgvLines_Enter;
+            dgvDesignList.Enter += dgvLines_Enter;
         }
 
         protected override void onBindControls(EventArgs e)
@@ -217,6 +220,8 @@ namespace BrataTo.Purch
             CurrentEntity.Number = number + 1;
             CurrentEntity.DateCreated = DateTime.Now;
             CurrentEntity.ReturnDate = DateTime.Today;
+            // The card's boxes show the values set here (a save writes back what they show).
+            entityBindingSource.ResetBindings(false);
             LoadLines();
         }
 
@@ -238,6 +243,34 @@ namespace BrataTo.Purch
                 return;
             line.PurchaseHeaderId = CurrentEntity.Id;
             line.Type = CurrentEntity.Type;
+        }
+
+        /// <summary>
+        /// The quantity and unit cost typed on a line give its costs and its base quantity (what posting
+        /// takes out of stock).
+        /// </summary>
+        private void dgvPurchaseLine_AfterCellUpdate(object sender, CellEventArgs e)
+        {
+            PurchaseLine line = e.Cell.Row.ListObject as PurchaseLine;
+            if (line == null || CurrentEntity == null)
+                return;
+            switch (e.Cell.Column.Key)
+            {
+                case "Quantity":
+                case "UnitCost":
+                    _purchaseLineService.CalculateAmounts(line, CurrentEntity.AmountsIncludeTax);
+                    line.BaseQty = line.Quantity * (line.BaseQtyPerUom == 0 ? 1 : line.BaseQtyPerUom);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Entering the line grids saves the return, so a new return has its id for the lines typed.
+        /// </summary>
+        private void dgvLines_Enter(object sender, EventArgs e)
+        {
+            if (CurrentEntity != null)
+                OnSave(e);
         }
 
         private void dgvDesignList_AfterRowInsert(object sender, RowEventArgs e)
