@@ -464,8 +464,14 @@ namespace BrataTo
             }
 
             // Created last, so alerts use ultraDesktopAlert1 only after the rest of the form is
-            // loaded. notificationMngt stays null until Load has run.
+            // loaded. notificationMngt stays null until Load has run. Connected, the window starts
+            // the pollers that show due reminders and a newer version as alerts.
             notificationMngt = new NotificationMngt(ultraDesktopAlert1);
+            if (IsConnectedToDatabase)
+            {
+                new ReminderNotificationMngt().StartReading();
+                new BrataTo.Version.VersionNotificationMngt().StartReading();
+            }
         }
 
         private void InitForm()

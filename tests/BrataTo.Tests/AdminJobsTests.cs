@@ -631,7 +631,7 @@ namespace BrataTo.Tests
 		}
 
 		// M2: reminders typed for a customer (the reminder list its card opens) show in "Reminders" with the customer's
-		// name until dismissed there; the reminder poller stamps a due reminder as shown.
+		// name until dismissed there; the main window's reminder poller shows a due reminder's alert and stamps it as shown.
 		[Fact]
 		public void RemindersAreListedUntilDismissedAndThePollerShowsTheDueOnes()
 		{
@@ -663,21 +663,18 @@ namespace BrataTo.Tests
 			Assert.Contains(list.EntityListF<Reminder>(), r => r.Description == quote);
 			Close(list);
 
-			// The poller (10 s after it starts) stamps the due, undismissed reminders as shown.
+			// The program started again: its main window, connected, starts the reminder poller, which (10 s later) shows
+			// the due, undismissed reminder's alert and stamps it as shown.
 			var reminders = new ReminderService();
 			Reminder due = reminders.Save(reminders.InitialiseValues(new Reminder { Type = Reminder.TypeEnum.Customer, RecordId = customer.Id, Description = Unique("due "), ReminderDatetime = DateTime.Now.AddMinutes(-1) }));
-			var poller = new BrataTo.Misc.ReminderNotificationMngt();
-			poller.StartReading();
-			try
-			{
-				WaitFor(() => reminders.GetAll().Single(r => r.Id == due.Id).DisplayedDatetime.HasValue, 40);
-				Assert.True(reminders.GetAll().Single(r => r.Id == due.Id).DisplayedDatetime.HasValue);
-				Assert.False(reminders.GetAll().Single(r => r.Description == quote).DisplayedDatetime.HasValue);
-			}
-			finally
-			{
-				Field<System.ComponentModel.BackgroundWorker>(poller, "bgwReminderReader").CancelAsync();
-			}
+			Close(TheProgram.MainWindow());
+			TheProgram.MainWindow();
+			Func<Form> alert = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => AllControls(f).Any(c => c is LinkLabel && c.Text.Contains(due.Description)));
+			WaitFor(() => alert() != null, 40);
+			Assert.Equal(BrataTo.ML.MLText.ReminderNotificationCaption, alert().Text);
+			Assert.True(reminders.GetAll().Single(r => r.Id == due.Id).DisplayedDatetime.HasValue);
+			Assert.False(reminders.GetAll().Single(r => r.Description == quote).DisplayedDatetime.HasValue);
+			alert().Close();
 		}
 
 		// M3: messages typed into "Message List" are saved; a text longer than the field takes is refused.

@@ -170,13 +170,14 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// M2: a reminder's desktop alert opens FrmReminderQuery; "Dismiss" marks the reminder dismissed.
+		// M2: a reminder's desktop alert opens FrmReminderQuery; "Dismiss" marks the reminder dismissed. (It is due
+		// tomorrow: the main window's reminder poller shows no alert of it in other tests.)
 		[Fact]
 		public void ReminderQueryDismissesTheReminder()
 		{
 			Customer customer = NewCustomer();
 			var reminders = new ReminderService();
-			Reminder reminder = reminders.Save(reminders.InitialiseValues(new Reminder { Type = Reminder.TypeEnum.Customer, RecordId = customer.Id, Description = Unique("call back "), ReminderDatetime = DateTime.Now }));
+			Reminder reminder = reminders.Save(reminders.InitialiseValues(new Reminder { Type = Reminder.TypeEnum.Customer, RecordId = customer.Id, Description = Unique("call back "), ReminderDatetime = DateTime.Now.AddDays(1) }));
 			using (var frm = new BrataTo.Misc.FrmReminderQuery(reminder))
 			{
 				frm.Show();
