@@ -211,7 +211,9 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U7: two report options ticked in "Report Settings" are kept as the reports' defaults and shown ticked next time.
+		// U7: report options ticked in "Report Settings" (a custom quote's, the purchase order's "Show Costs", a grouped
+		// invoice's) and the paper size chosen there are kept as the reports' defaults and shown next time; the paper size
+		// is the one "Report Defaults" shows.
 		[Fact]
 		public void ReportSettingsKeepTheTickedOptions()
 		{
@@ -221,22 +223,29 @@ namespace BrataTo.Tests
 				var row = settings.GetByReportIdRecordId((int)report, 0).Find(s => s.SettingId == Convert.ToInt16(setting));
 				return row == null ? null : row.Value;
 			};
-			var quoteBank = ReportSetting.QuoteXtraEnum.ShowDirectBankingDetails;
-			var jobSignoff = ReportSetting.JobByItemXtraEnum.ShowSignoff;
-			string quoteBefore = stored(ReportSetup.ReportEnum.CustomQuote, quoteBank), jobBefore = stored(ReportSetup.ReportEnum.CustomJobByItem, jobSignoff);
+			var boxes = new[]
+			{
+				Tuple.Create("cbxCustomQuote_ShowBankingDetails", ReportSetup.ReportEnum.CustomQuote, (object)ReportSetting.QuoteXtraEnum.ShowDirectBankingDetails),
+				Tuple.Create("cbxPurchaseOrder_ShowCosts", ReportSetup.ReportEnum.PurchaseOrder, (object)ReportSetting.PurchaseOrderSettingEnum.ShowCosts),
+				Tuple.Create("cbxJobSalesInvoiceGroupedByDesigns_OnlyGroupSamePrice", ReportSetup.ReportEnum.InvoiceGroupedByDesigns, (object)ReportSetting.InvoiceGroupedByDesignEnum.OnlyGroupSameUnitPrice),
+			};
 			foreach (bool tick in new[] { true, false })
 			{
+				var paperSize = tick ? ReportSetup.PaperSizeEnum.Letter : ReportSetup.PaperSizeEnum.A4;
 				var form = TheProgram.Press<BrataTo.Setup.FrmReportSettings>("Report Settings");
-				Field<UltraCheckEditor>(form, "cbxCustomQuote_ShowBankingDetails").Checked = tick;
-				Field<UltraCheckEditor>(form, "cbxCustomJobByItem_ShowSignoff").Checked = tick;
+				foreach (var box in boxes) Field<UltraCheckEditor>(form, box.Item1).Checked = tick;
+				Field<UltraComboEditor>(form, "cmePaperSize").Value = paperSize;
 				Field<UltraButton>(form, "btnOK").PerformClick();
-				Assert.Equal(tick.ToString(), stored(ReportSetup.ReportEnum.CustomQuote, quoteBank));
-				Assert.Equal(tick.ToString(), stored(ReportSetup.ReportEnum.CustomJobByItem, jobSignoff));
+				foreach (var box in boxes) Assert.Equal(tick.ToString(), stored(box.Item2, box.Item3));
+				Assert.Equal(((int)paperSize).ToString(), stored(ReportSetup.ReportEnum.ReportDefaults, ReportSetup.ReportDefaultEnum.PaperSize));
 
 				form = TheProgram.Press<BrataTo.Setup.FrmReportSettings>("Report Settings");
-				Assert.Equal(tick, Field<UltraCheckEditor>(form, "cbxCustomQuote_ShowBankingDetails").Checked);
-				Assert.Equal(tick, Field<UltraCheckEditor>(form, "cbxCustomJobByItem_ShowSignoff").Checked);
+				foreach (var box in boxes) Assert.Equal(tick, Field<UltraCheckEditor>(form, box.Item1).Checked);
+				Assert.Equal(paperSize, Field<UltraComboEditor>(form, "cmePaperSize").Value);
 				Close(form);
+				var defaults = TheProgram.Press<BrataTo.Setup.FrmReportDefaults>("Report Defaults");
+				Assert.Equal(paperSize, Field<UltraComboEditor>(defaults, "cmePaperSize").Value);
+				Close(defaults);
 			}
 		}
 
@@ -528,7 +537,8 @@ namespace BrataTo.Tests
 		}
 
 		// U15: the status bar size, tool tips and side menu toggles and the language are kept in the settings; the grid
-		// settings are saved as the company's standard settings only after a Yes, loaded back, and cleared.
+		// settings are cleared (also before any are loaded), saved as the company's standard settings only after a Yes,
+		// loaded back, and cleared.
 		[Fact]
 		public void UiPreferencesAreKeptInTheSettings()
 		{
@@ -574,8 +584,10 @@ namespace BrataTo.Tests
 			string gridKey = Unique("grid-");
 			try
 			{
-				if (AppSettings.Instance.UltraGridSettingsList == null) AppSettings.Instance.UltraGridSettingsList = new List<UltraGridSettings>();
-				AppSettings.Instance.UltraGridSettingsList.Add(new UltraGridSettings(gridKey));
+				// As on a first run, no grid settings are loaded yet: clearing them is no error.
+				AppSettings.Instance.UltraGridSettingsList = null;
+				TheProgram.Press("Clear All Grid Settings");
+				AppSettings.Instance.UltraGridSettingsList = new List<UltraGridSettings> { new UltraGridSettings(gridKey) };
 				var asked = Answer(() => TheProgram.Press("Save Current Settings As Standard Settings"), DialogResult.No);
 				Assert.Equal(new[] { BrataTo.ML.MLMsg.SaveStandardSettingsConfirm }, asked);
 				Assert.Equal(standardBefore, bigText.GetValue(BigTextData.TypeEnum.StandardSettings));
@@ -619,7 +631,7 @@ namespace BrataTo.Tests
 		}
 
 		// M2: reminders typed for a customer (the reminder list its card opens) show in "Reminders" with the customer's
-		// name until dismissed there; the reminder poller stamps a due reminder as shown.
+		// name until dismissed there; the main window's reminder poller shows a due reminder's alert and stamps it as shown.
 		[Fact]
 		public void RemindersAreListedUntilDismissedAndThePollerShowsTheDueOnes()
 		{
@@ -651,21 +663,18 @@ namespace BrataTo.Tests
 			Assert.Contains(list.EntityListF<Reminder>(), r => r.Description == quote);
 			Close(list);
 
-			// The poller (10 s after it starts) stamps the due, undismissed reminders as shown.
+			// The program started again: its main window, connected, starts the reminder poller, which (10 s later) shows
+			// the due, undismissed reminder's alert and stamps it as shown.
 			var reminders = new ReminderService();
 			Reminder due = reminders.Save(reminders.InitialiseValues(new Reminder { Type = Reminder.TypeEnum.Customer, RecordId = customer.Id, Description = Unique("due "), ReminderDatetime = DateTime.Now.AddMinutes(-1) }));
-			var poller = new BrataTo.Misc.ReminderNotificationMngt();
-			poller.StartReading();
-			try
-			{
-				WaitFor(() => reminders.GetAll().Single(r => r.Id == due.Id).DisplayedDatetime.HasValue, 40);
-				Assert.True(reminders.GetAll().Single(r => r.Id == due.Id).DisplayedDatetime.HasValue);
-				Assert.False(reminders.GetAll().Single(r => r.Description == quote).DisplayedDatetime.HasValue);
-			}
-			finally
-			{
-				Field<System.ComponentModel.BackgroundWorker>(poller, "bgwReminderReader").CancelAsync();
-			}
+			Close(TheProgram.MainWindow());
+			TheProgram.MainWindow();
+			Func<Form> alert = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => AllControls(f).Any(c => c is LinkLabel && c.Text.Contains(due.Description)));
+			WaitFor(() => alert() != null, 40);
+			Assert.Equal(BrataTo.ML.MLText.ReminderNotificationCaption, alert().Text);
+			Assert.True(reminders.GetAll().Single(r => r.Id == due.Id).DisplayedDatetime.HasValue);
+			Assert.False(reminders.GetAll().Single(r => r.Description == quote).DisplayedDatetime.HasValue);
+			alert().Close();
 		}
 
 		// M3: messages typed into "Message List" are saved; a text longer than the field takes is refused.
