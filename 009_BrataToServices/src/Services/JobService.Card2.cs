@@ -437,6 +437,7 @@ namespace BrataTo.Services
                 copy.EntityState = EntityState.Added;
                 copy.JobId = to.Id;
                 copy.JobType = to.Type;
+                copy.UpdateQtyOutstanding();
                 DataRepository.JobDecProvider.Insert(CurrentTransaction, copy);
                 decIds[dec.Id] = copy.Id;
             }

@@ -104,6 +104,7 @@ namespace BrataTo.Services
                     JobDec dec = new JobDec();
                     InitialiseNewLine(dec, job);
                     CopyColumns(historyDec, dec);
+                    dec.UpdateQtyOutstanding();
                     DataRepository.JobDecProvider.Insert(tm, dec);
                     decIds[historyDec.Id] = dec.Id;
                 }
@@ -153,6 +154,7 @@ namespace BrataTo.Services
                         JobDec dec = new JobDec();
                         InitialiseNewLine(dec, job);
                         dec.Initialise(job, historyDec);
+                        dec.UpdateQtyOutstanding();
                         DataRepository.JobDecProvider.Insert(tm, dec);
                     }
                 if (own) tm.Commit();

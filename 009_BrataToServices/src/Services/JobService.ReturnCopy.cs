@@ -173,7 +173,7 @@ namespace BrataTo.Services
             try
             {
                 foreach (JobItem item in newItems) DataRepository.JobItemProvider.Insert(tm, item);
-                foreach (JobDec dec in newDecs) DataRepository.JobDecProvider.Insert(tm, dec);
+                foreach (JobDec dec in newDecs) { dec.UpdateQtyOutstanding(); DataRepository.JobDecProvider.Insert(tm, dec); }
                 foreach (KeyValuePair<int, int> link in links)
                 {
                     JobItem item;
