@@ -11,7 +11,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Customer, marketing and account jobs (JOBS.md MK2-MK4, C3, C5, A3, A7, A9, A10, D6, S14, X7) driven through the
+	// Customer, marketing and account jobs (JOBS.md MK2-MK4, C3, C5, A3, A7, A9, A10, S14, X7) driven through the
 	// screens of helper "customers" (001_BrataTo/src Sales/, Marketing/, Purch/, Tax/, Misc/, Dec/), checked in the
 	// company database.
 	public class CustomersTests
@@ -162,25 +162,6 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				Assert.Equal(175m, frm.EntityListF<BankAccount>().Single(a => a.Id == account.Id).BalanceC);
-				frm.Close();
-			}
-		}
-
-		// D6 embroidery price calculator: 24 garments on a 6-head machine (4 runs), setup 48, 6000 stitches at 600 a minute,
-		// 30 an hour per head, 10 minutes head setup: 2 + 5 + 1.25 = 8.25 a garment, 198 in total, 9.075 with 10% margin.
-		[Fact]
-		public void EmbroideryPriceCalculatorWorksOutThePrice()
-		{
-			using (var frm = new BrataTo.Dec.FrmEmbPriceCalculator(new Decoration { StitchCount = 6000 }))
-			{
-				frm.Show();
-				Action<string, decimal> set = (name, value) => Field<Control>(frm, name).Text = value.ToString(System.Globalization.CultureInfo.CurrentCulture);
-				set("tbxDecQty", 24); set("tbxMachineNoHeads", 6); set("tbxDesignSetupCost", 48); set("tbxEmbNoStiches", 6000);
-				set("tbxMachineStichesPerMinute", 600); set("tbxMachineRatePerHead", 30); set("tbxHeadSetupMins", 10); set("tbxMarginAdjustment", 10);
-				Field<Infragistics.Win.UltraWinCalcManager.UltraCalcManager>(frm, "ultraCalcManager1").ReCalc();
-				Assert.Equal(8.25m, Math.Round(frm.DecUnitPrice, 4));
-				Assert.Equal(198m, Math.Round(frm.DecTotalPrice, 2));
-				Assert.Equal(9.075m, Math.Round(frm.DecUnitPriceMarginAdjusted, 4));
 				frm.Close();
 			}
 		}

@@ -319,7 +319,7 @@ namespace BrataTo.Tests
 			return dec;
 		}
 
-		// The job card's "Calculate Decoration Price" on the current design line.
+		// The job card's "Calculate Decoration Price" tool pressed on the current design line.
 		static List<string> CalculatePrice(FrmJobCard frm, JobDec line, Action<FrmEmbPriceCalculator> user)
 		{
 			UltraGrid decs = Field<UltraGrid>(frm, "dgvJobDec");
@@ -338,48 +338,55 @@ namespace BrataTo.Tests
 			timer.Start();
 			try
 			{
-				answered.AddRange(MessageBoxes.Answer(() => Call(frm, "ultraToolbarsManager1_ToolClick", frm, new ToolClickEventArgs(new ButtonTool("Calculate Decoration Price"), null)), user == null));
+				answered.AddRange(MessageBoxes.Answer(() => Field<UltraToolbarsManager>(frm, "ultraToolbarsManager1").Tools["Calculate Decoration Price"].PerformClick(), user == null));
 			}
 			finally { timer.Stop(); timer.Dispose(); }
 			return answered;
 		}
 
-		// The user's machine settings typed into the calculator, then OK.
-		static void MachineSettingsThenOK(FrmEmbPriceCalculator calc)
+		// The user's machine settings typed into the calculator: 1 head, 40 an hour, 700 stitches a minute, setup 45 and 15
+		// minutes, margin 10%.
+		static void MachineSettings(FrmEmbPriceCalculator calc)
 		{
-			Action<string, decimal> set = (name, value) => Field<Control>(calc, name).Text = value.ToString(System.Globalization.CultureInfo.CurrentCulture);
-			set("tbxMachineNoHeads", 6); set("tbxDesignSetupCost", 48); set("tbxMachineStichesPerMinute", 600);
-			set("tbxMachineRatePerHead", 30); set("tbxHeadSetupMins", 10); set("tbxMarginAdjustment", 10);
-			Field<Infragistics.Win.UltraWinCalcManager.UltraCalcManager>(calc, "ultraCalcManager1").ReCalc();
-			Click(calc, "btnOK");
+			Type(calc, "tbxMachineNoHeads", 1); Type(calc, "tbxMachineRatePerHead", 40); Type(calc, "tbxMachineStichesPerMinute", 700);
+			Type(calc, "tbxDesignSetupCost", 45); Type(calc, "tbxHeadSetupMins", 15); Type(calc, "tbxMarginAdjustment", 10);
 		}
 
 		// D6: on a sales order's design lines, the job card's "Calculate Decoration Price" opens FrmEmbPriceCalculator
-		// on the line's design (its stitch count) and quantity; with the machine settings typed in, OK puts the margin
-		// adjusted unit price on the line, which is saved: 24 of a 6000-stitch design 9.08, 12 of a 3000-stitch one 9.90.
+		// on the line's design (its stitch count) and quantity; as the machine settings are typed in it works out, for 30
+		// of an 8500-stitch design, setup 45/30 = 1.50, head setup (15/60) * (40 / ceiling(30/1)) = 0.3333, production
+		// (8500/700) * (40/60) = 8.0952, 9.9286 a unit; no heads is a division by zero, which empties the boxes it reaches
+		// (no message). OK puts the margin adjusted unit price on the line, which is saved: 10.92; 12 of a 3000-stitch
+		// design 3.75 + 0.8333 + 2.8571 = 7.4405, 8.18.
 		[Fact]
 		public void EmbroideryPriceCalculatorPricesTheJobsDesignLines()
 		{
 			DecType embroidery = NewDecType(DecType.PriceCalcTypeEnum.Embroidery);
 			var designs = new DecorationService();
-			Decoration big = designs.Save(designs.InitialiseValues(new Decoration { Description = Unique("big-"), StitchCount = 6000, Type = embroidery.Id }));
+			Decoration big = designs.Save(designs.InitialiseValues(new Decoration { Description = Unique("big-"), StitchCount = 8500, Type = embroidery.Id }));
 			Decoration small = designs.Save(designs.InitialiseValues(new Decoration { Description = Unique("small-"), StitchCount = 3000, Type = embroidery.Id }));
-			JobDec bigLine = DesignLine(embroidery, big, 24m), smallLine = DesignLine(embroidery, small, 12m);
+			JobDec bigLine = DesignLine(embroidery, big, 30m), smallLine = DesignLine(embroidery, small, 12m);
 			using (FrmJobCard frm = OrderWithDesignLines(bigLine, smallLine))
 			{
 				Assert.Equal(new[] { "calculator" }, CalculatePrice(frm, bigLine, calc =>
 				{
-					Assert.Equal(6000m, Convert.ToDecimal(Field<Control>(calc, "tbxEmbNoStiches").Text));
-					Assert.Equal(24m, Convert.ToDecimal(calc.tbxDecQty.Value));
-					MachineSettingsThenOK(calc);
+					Assert.Equal(8500m, Convert.ToDecimal(Field<Control>(calc, "tbxEmbNoStiches").Text));
+					Assert.Equal(30m, Convert.ToDecimal(calc.tbxDecQty.Value));
+					Func<string, string> box = name => Field<Control>(calc, name).Text;
+					Type(calc, "tbxMachineNoHeads", 0);
+					Assert.Equal(new[] { "", "", "" }, new[] { box("tbxProdSetupCostPerUnit"), box("tbxPricePerUnit"), box("tbxTotalPrice") });
+					MachineSettings(calc);
+					Assert.Equal(new[] { 1.5m, 0.3333m, 8.0952m, 9.9286m }, new[] { "tbxDesignSetupCostPerUnit", "tbxProdSetupCostPerUnit",
+						"tbxProdPricePerUnit", "tbxPricePerUnit" }.Select(name => Math.Round(Convert.ToDecimal(box(name)), 4)));
+					Click(calc, "btnOK");
 				}));
-				Assert.Equal(new[] { "calculator" }, CalculatePrice(frm, smallLine, MachineSettingsThenOK));
-				Assert.Equal(9.08m, bigLine.UnitPrice);
+				Assert.Equal(new[] { "calculator" }, CalculatePrice(frm, smallLine, calc => { MachineSettings(calc); Click(calc, "btnOK"); }));
+				Assert.Equal(10.92m, bigLine.UnitPrice);
 				frm.Close();
 			}
 			var saved = new JobDecService();
-			Assert.Equal(9.08m, saved.GetById(bigLine.Id).UnitPrice);
-			Assert.Equal(9.90m, saved.GetById(smallLine.Id).UnitPrice);
+			Assert.Equal(10.92m, saved.GetById(bigLine.Id).UnitPrice);
+			Assert.Equal(8.18m, saved.GetById(smallLine.Id).UnitPrice);
 		}
 
 		// D6, mistakes: the price calculator is refused for a design line with no decoration type, and for one whose

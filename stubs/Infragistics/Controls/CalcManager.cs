@@ -1,6 +1,7 @@
 // Stand-in for the Infragistics control library, built on System.Windows.Forms.
 // Infragistics.Win.UltraWinCalcManager: works out the formulas set on controls ("[//grid/Band/Column]",
-// "[//alias]", "[//controlName]", + - * /, comparisons, SUM, CEILING, IF) and writes each result into its control's property.
+// "[//alias]", "[//controlName]", + - * /, >, SUM, CEILING, IF: what the forms' formulas use) and writes each result into its
+// control's property; a formula that cannot be worked out (a division by zero) empties its control, as the forms read it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -70,7 +71,7 @@ namespace Infragistics.Win.UltraWinCalcManager
                         if (string.IsNullOrWhiteSpace(kv.Value.Formula)) continue;
                         object result;
                         try { result = new Evaluator(this).Evaluate(kv.Value.Formula); }
-                        catch (Exception) { continue; }
+                        catch (Exception) { result = null; }
                         SetProperty(kv.Key, kv.Value.PropertyName, result);
                     }
             }
@@ -85,7 +86,7 @@ namespace Infragistics.Win.UltraWinCalcManager
             {
                 if (_hooked.Contains(c)) continue;
                 if (c is UltraGridBase g) { g.AfterCellUpdate += (s, e) => ReCalc(); g.InitializeLayout += (s, e) => ReCalc(); g.AfterRowsDeleted += (s, e) => ReCalc(); g.AfterRowInsert += (s, e) => ReCalc(); _hooked.Add(c); }
-                else if (!_settings.ContainsKey(c) && c.GetType().GetEvent("ValueChanged") is System.Reflection.EventInfo ev && ev.EventHandlerType == typeof(EventHandler))
+                else if (c.GetType().GetEvent("ValueChanged") is System.Reflection.EventInfo ev && ev.EventHandlerType == typeof(EventHandler))
                 { ev.AddEventHandler(c, new EventHandler((s, e) => ReCalc())); _hooked.Add(c); }
             }
         }
@@ -121,7 +122,7 @@ namespace Infragistics.Win.UltraWinCalcManager
                 var alias = _settings.FirstOrDefault(kv => string.Equals(kv.Value.Alias, parts[0], StringComparison.OrdinalIgnoreCase));
                 if (alias.Key != null) return ControlValue(alias.Key, alias.Value.PropertyName) ?? alias.Value.NullValue;
                 var ctl = root == null ? null : AllControls(root).FirstOrDefault(c => c.Name == parts[0]);
-                return ctl == null ? null : ControlValue(ctl, "Value");
+                return ctl == null ? null : ControlValue(ctl, GetCalcSettings(ctl)?.PropertyName ?? "Value");
             }
             var grid = root == null ? null : AllControls(root).OfType<UltraGridBase>().FirstOrDefault(g => g.Name == parts[0]);
             if (grid == null) return new List<object>();
@@ -138,7 +139,8 @@ namespace Infragistics.Win.UltraWinCalcManager
             return pd?.GetValue(c);
         }
 
-        /// <summary>A small formula evaluator: numbers, references, + - * /, parentheses and SUM/COUNT/AVERAGE/MIN/MAX.</summary>
+        /// <summary>A small formula evaluator: numbers, references, + - * /, &gt;, parentheses and SUM, CEILING, IF. A division by
+        /// zero, a value that is no number or another function throws.</summary>
         private class Evaluator
         {
             private readonly UltraCalcManager _mgr;
@@ -149,24 +151,14 @@ namespace Infragistics.Win.UltraWinCalcManager
             public object Evaluate(string formula) { _s = formula; _p = 0; var v = Expr(); return v; }
 
             private void Ws() { while (_p < _s.Length && char.IsWhiteSpace(_s[_p])) _p++; }
-            /// <summary>An expression, optionally compared with another (&gt; &lt; &gt;= &lt;= = &lt;&gt;): 1 when true, 0 when false.</summary>
+            /// <summary>An expression, optionally compared (&gt;) with another: 1 when true, 0 when false.</summary>
             private decimal Compare()
             {
                 decimal v = Expr();
                 Ws();
-                if (_p >= _s.Length || "<>=".IndexOf(_s[_p]) < 0) return v;
-                string op = _s[_p].ToString(); _p++;
-                if (_p < _s.Length && (_s[_p] == '=' || _s[_p] == '>')) { op += _s[_p]; _p++; }
-                decimal w = Expr();
-                switch (op)
-                {
-                    case ">": return v > w ? 1 : 0;
-                    case "<": return v < w ? 1 : 0;
-                    case ">=": return v >= w ? 1 : 0;
-                    case "<=": return v <= w ? 1 : 0;
-                    case "<>": return v != w ? 1 : 0;
-                    default: return v == w ? 1 : 0;
-                }
+                if (_p >= _s.Length || _s[_p] != '>') return v;
+                _p++;
+                return v > Expr() ? 1 : 0;
             }
 
             private decimal Expr()
@@ -187,7 +179,7 @@ namespace Infragistics.Win.UltraWinCalcManager
                 {
                     Ws();
                     if (_p < _s.Length && _s[_p] == '*') { _p++; v *= Factor(); }
-                    else if (_p < _s.Length && _s[_p] == '/') { _p++; decimal d = Factor(); v = d == 0 ? 0 : v / d; }
+                    else if (_p < _s.Length && _s[_p] == '/') { _p++; v /= Factor(); }
                     else return v;
                 }
             }
@@ -196,7 +188,6 @@ namespace Infragistics.Win.UltraWinCalcManager
                 Ws();
                 if (_p >= _s.Length) return 0;
                 char ch = _s[_p];
-                if (ch == '-') { _p++; return -Factor(); }
                 if (ch == '(') { _p++; decimal v = Expr(); Ws(); if (_p < _s.Length && _s[_p] == ')') _p++; return v; }
                 if (ch == '[') return Num(Ref());
                 if (char.IsDigit(ch) || ch == '.')
@@ -233,20 +224,11 @@ namespace Infragistics.Win.UltraWinCalcManager
                     switch (fn)
                     {
                         case "SUM": return args.Sum();
-                        case "COUNT": return args.Count;
-                        case "AVERAGE": case "AVG": return args.Count == 0 ? 0 : args.Average();
-                        case "MIN": return args.Count == 0 ? 0 : args.Min();
-                        case "MAX": return args.Count == 0 ? 0 : args.Max();
-                        case "ROUND": return args.Count == 0 ? 0 : Math.Round(args[0], args.Count > 1 ? (int)args[1] : 0);
-                        case "ABS": return args.Count == 0 ? 0 : Math.Abs(args[0]);
-                        case "CEILING": return args.Count == 0 ? 0 : Math.Ceiling(args[0]);
-                        case "FLOOR": return args.Count == 0 ? 0 : Math.Floor(args[0]);
-                        case "IF": return args.Count == 0 ? 0 : args[0] != 0 ? (args.Count > 1 ? args[1] : 0) : (args.Count > 2 ? args[2] : 0);
-                        default: return args.FirstOrDefault();
+                        case "CEILING": return Math.Ceiling(args.Single());
+                        case "IF": if (args.Count == 3) return args[0] != 0 ? args[1] : args[2]; break;
                     }
                 }
-                _p++;
-                return 0;
+                throw new FormatException(_s);
             }
             private object Ref()
             {
@@ -259,7 +241,7 @@ namespace Infragistics.Win.UltraWinCalcManager
             {
                 if (v is List<object> l) return l.Select(Num).Sum();
                 if (v == null || v is DBNull) return 0;
-                try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return 0; }
+                return Convert.ToDecimal(v, CultureInfo.CurrentCulture);
             }
         }
     }
