@@ -403,7 +403,8 @@ namespace BrataTo.Tests
 		}
 
 		// D3: "Decoration Type List" opens FrmDecTypeList; a type typed into the grid's new row is saved when the
-		// row is left, and its "Web Colours" (FrmDecTypeWebColourList) take the colours typed there.
+		// row is left (for a new row, or by a click on another row), and its "Web Colours" (FrmDecTypeWebColourList)
+		// take the colours typed there.
 		[Fact]
 		public void DecTypeListSavesTypesAndTheirWebColours()
 		{
@@ -413,22 +414,17 @@ namespace BrataTo.Tests
 			{
 				UltraGrid grid = (UltraGrid)frm.Controls.Find("dgvEntityList", true)[0];
 				foreach (string typed in new[] { other, description })
-				{
-					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Description"].Value = typed;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				}
-				saved = frm.SelectedEntity;
+					grid.DisplayLayout.Bands[0].AddNew().Cells["Description"].Value = typed;
+				saved = (DecType)grid.ActiveRow.ListObject;
+				Assert.Empty(MessageBoxes.Answer(() => grid.View.CurrentCell = grid.View.Rows[0].Cells["Description"]));
+				Assert.NotSame(saved, grid.ActiveRow.ListObject);
 				Assert.True(saved.Id > 0);
 				using (var colours = new BrataTo.Dec.FrmDecTypeWebColourList(saved))
 				{
 					colours.Show();
 					foreach (string colour in new[] { "Red thread", "Gold thread" })
-					{
-						UltraGridRow colourRow = colours.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-						colourRow.Cells["Description"].Value = colour;
-						Assert.True(colours.GridValidationmngt.SaveCurrentRow());
-					}
+						colours.DGVEntityList.DisplayLayout.Bands[0].AddNew().Cells["Description"].Value = colour;
+					colours.DGVEntityList.View.CurrentCell = colours.DGVEntityList.View.Rows[0].Cells["Description"];
 					colours.Close();
 				}
 				frm.Close();

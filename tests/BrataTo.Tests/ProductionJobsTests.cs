@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -92,9 +91,7 @@ namespace BrataTo.Tests
 			UltraGridRow row = lines.Rows.Cast<UltraGridRow>().First(r => ((JobProcessingLine)r.ListObject).Quantity == quantity);
 			lines.ActiveRow = row;
 			row.Cells["QuantityComplete"].Value = done;
-			var leave = new CancelEventArgs();
-			Assert.Empty(MessageBoxes.Answer(() => Call(card, "dgvJobProcLine_BeforeRowDeactivate", lines, leave)));
-			Assert.False(leave.Cancel);
+			Assert.Empty(MessageBoxes.Answer(() => Assert.True(lines.Rows.Cast<UltraGridRow>().First(r => r != row).Activate())));
 		}
 
 		// J2: two orders typed into the job card with their designs and sent to production; "Job Processing" opens
@@ -133,7 +130,7 @@ namespace BrataTo.Tests
 		public void UnreleasingAJobWithProcessingDoneIsRefused()
 		{
 			DecType decType = NewDecType(DecType.PriceCalcTypeEnum.None);
-			Job started = SentToProduction(decType, 10m);
+			Job started = SentToProduction(decType, 10m, 2m);
 			Job untouched = SentToProduction(decType, 7m);
 			var card = TheProgram.Press<FrmDecProcessingByJobCard>("Job Processing");
 			var toolbars = Field<UltraToolbarsManager>(card, "ultraToolbarsManager1");
@@ -250,11 +247,12 @@ namespace BrataTo.Tests
 			foreach (var entry in new[] { Tuple.Create("Decoration Type List", "Description"), Tuple.Create("Decoration Position List", "Description"), Tuple.Create("Dec Brands", "Name") })
 			{
 				CForm grid = TheProgram.Press(entry.Item1).OfType<CForm>().First();
-				UltraGridRow row = ((UltraGrid)grid.Controls.Find("dgvEntityList", true)[0]).DisplayLayout.Bands[0].AddNew();
+				UltraGrid rows = (UltraGrid)grid.Controls.Find("dgvEntityList", true)[0];
+				UltraGridRow row = rows.DisplayLayout.Bands[0].AddNew();
 				row.Cells[entry.Item2].Value = tooLong;
-				bool rowSaved = true;
-				boxes = MessageBoxes.Answer(() => rowSaved = grid.GridValidationmngt.SaveCurrentRow());
-				Assert.False(rowSaved);
+				// Leaving the row for a new one: the row is refused and stays active with its message.
+				boxes = MessageBoxes.Answer(() => Assert.Null(rows.DisplayLayout.Bands[0].AddNew()));
+				Assert.Same(row, rows.ActiveRow);
 				Assert.Contains(boxes, b => b.Contains(entry.Item2));
 				row.CancelUpdate();
 				grid.Close();

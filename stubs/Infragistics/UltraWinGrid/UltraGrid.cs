@@ -224,14 +224,16 @@ namespace Infragistics.Win.UltraWinGrid
             if (_syncing) return;
             var p = _view.CurrentCellAddress;
             if (p.Y < 0 || p.Y >= _shownRows.Count) return;
+            // A click (or key) on a cell makes it and its row the active ones; one that may not be left stays shown.
+            var cell = CellAt(p.Y, p.X);
             _syncing = true;
             try
             {
-                ActiveRow = _shownRows[p.Y];
-                var cell = CellAt(p.Y, p.X);
                 if (cell != null) ActiveCell = cell;
+                else ActiveRow = _shownRows[p.Y];
             }
             finally { _syncing = false; }
+            if (ActiveRow != _shownRows[p.Y] || ActiveCell != cell) ShowActiveRow();
         }
 
         private void View_SelectionChanged(object sender, EventArgs e)
@@ -381,7 +383,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event BeforeSelectChangeEventHandler BeforeSelectChange;
         public event EventHandler AfterRowCollapsed;
         public event CancelEventHandler SelectionDrag;
-        public event CancelEventHandler BeforeRowDeactivate;
         public event EventHandler AfterRowExpanded;
 
         protected virtual void OnDoubleClickRow(DoubleClickRowEventArgs e) => DoubleClickRow?.Invoke(this, e);

@@ -23,6 +23,7 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridCell _activeCell;
         private bool _layoutInitialized;
         private bool _loading;
+        private bool _leaving;
         private int _updateCount;
 
         protected UltraGridBase()
@@ -139,6 +140,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 IList list; PropertyDescriptorCollection props;
                 Resolve(out list, out props);
+                // Rows replaced: the active row is left whatever the handlers say (its list is gone).
+                if (list != Rows.List) LeaveActiveRow();
                 if (_boundList != null) _boundList.ListChanged -= OnListChanged;
                 _boundList = list as IBindingList;
                 if (_boundList != null) _boundList.ListChanged += OnListChanged;
@@ -261,7 +264,11 @@ namespace Infragistics.Win.UltraWinGrid
             var added = Rows.Load();
             foreach (var r in added) FireInitializeRow(r, false);
             Selected.Rows.Items.RemoveAll(r => !Rows.Contains(r));
-            if (_activeRow != null && !Rows.Contains(_activeRow)) { _activeRow = null; _activeCell = null; }
+            if (_activeRow != null && !Rows.Contains(_activeRow))
+            {
+                if (e.ListChangedType == ListChangedType.Reset) LeaveActiveRow();
+                _activeRow = null; _activeCell = null;
+            }
             RefreshView();
         }
 
@@ -269,7 +276,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (_cm == null || _loading) return;
             var row = _cm.Position < 0 ? null : Rows.GetRowWithListIndex(_cm.Position);
-            if (row != null && row != _activeRow) ActiveRow = row;
+            if (row == null || row == _activeRow) return;
+            ActiveRow = row;
+            // A row that may not be left keeps the current position too.
+            if (_activeRow != row && _activeRow != null && _activeRow.ParentRow == null) _cm.Position = _activeRow.ListIndex;
         }
 
         protected virtual void OnDataBound() { }
@@ -281,25 +291,38 @@ namespace Infragistics.Win.UltraWinGrid
         public virtual UltraGridRow ActiveRow
         {
             get => _activeRow;
-            set
+            set { if (value != _activeRow && LeaveActiveRow()) Activate(value); }
+        }
+
+        /// <summary>Raises BeforeRowDeactivate for the active row; false when a handler keeps the row active.</summary>
+        private bool LeaveActiveRow()
+        {
+            if (_activeRow == null || _leaving) return true;
+            var e = new CancelEventArgs();
+            _leaving = true;
+            try { OnBeforeRowDeactivate(e); }
+            finally { _leaving = false; }
+            if (e.Cancel) ShowActiveRow();
+            return !e.Cancel;
+        }
+
+        private void Activate(UltraGridRow value)
+        {
+            if (value != null)
             {
-                if (value == _activeRow) return;
-                if (value != null)
-                {
-                    var before = new RowEventArgs(value);
-                    OnBeforeRowActivate(before);
-                }
-                var old = _activeRow;
-                if (old != null && old.DataChanged) CommitRow(old);
-                _activeRow = value;
-                if (_activeCell != null && _activeCell.Row != value) _activeCell = null;
-                if (value != null && _cm != null && value.ParentRow == null && value.ListIndex != _cm.Position && value.ListIndex < _cm.Count)
-                {
-                    try { _cm.Position = value.ListIndex; } catch { }
-                }
-                ShowActiveRow();
-                OnAfterRowActivate(EventArgs.Empty);
+                var before = new RowEventArgs(value);
+                OnBeforeRowActivate(before);
             }
+            var old = _activeRow;
+            if (old != null && old.DataChanged) CommitRow(old);
+            _activeRow = value;
+            if (_activeCell != null && _activeCell.Row != value) _activeCell = null;
+            if (value != null && _cm != null && value.ParentRow == null && value.ListIndex != _cm.Position && value.ListIndex < _cm.Count)
+            {
+                try { _cm.Position = value.ListIndex; } catch { }
+            }
+            ShowActiveRow();
+            OnAfterRowActivate(EventArgs.Empty);
         }
 
         public virtual UltraGridCell ActiveCell
@@ -312,9 +335,9 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var ce = new CancelEventArgs();
                     OnBeforeCellDeactivate(ce);
-                    if (ce.Cancel) return;
+                    if (ce.Cancel) { ShowActiveRow(); return; }
                 }
-                if (value != null && value.Row != _activeRow) ActiveRow = value.Row;
+                if (value != null && value.Row != _activeRow && !value.Row.Activate()) return;
                 _activeCell = value;
                 IsInEditMode = false;
                 ShowActiveRow();
@@ -406,6 +429,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Adds a new item to a band's list: BeforeRowInsert (may cancel), then AfterRowInsert.</summary>
         internal UltraGridRow AddNewRow(UltraGridBand band)
         {
+            if (!LeaveActiveRow()) return null;
             UltraGridRow parentRow = band.ParentBand == null ? null : (_activeRow != null && _activeRow.Band == band.ParentBand ? _activeRow : null);
             var before = new BeforeRowInsertEventArgs(band, parentRow);
             OnBeforeRowInsert(before);
@@ -435,7 +459,7 @@ namespace Infragistics.Win.UltraWinGrid
             FireInitializeRow(row, false);
             RefreshView();
             // The new row is the active (and current) row when AfterRowInsert runs, as in the grid.
-            ActiveRow = row;
+            Activate(row);
             OnAfterRowInsert(new RowEventArgs(row));
             return row;
         }
@@ -517,6 +541,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event EventHandler AfterRowActivate;
         public event EventHandler AfterCellActivate;
         public event CancelEventHandler BeforeCellDeactivate;
+        public event CancelEventHandler BeforeRowDeactivate;
         public event AfterSelectChangeEventHandler AfterSelectChange;
         public event AfterRowFilterChangedEventHandler AfterRowFilterChanged;
         public event ErrorEventHandler Error;
@@ -535,6 +560,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnAfterRowActivate(EventArgs e) => AfterRowActivate?.Invoke(this, e);
         protected virtual void OnAfterCellActivate(EventArgs e) => AfterCellActivate?.Invoke(this, e);
         protected virtual void OnBeforeCellDeactivate(CancelEventArgs e) => BeforeCellDeactivate?.Invoke(this, e);
+        protected virtual void OnBeforeRowDeactivate(CancelEventArgs e) => BeforeRowDeactivate?.Invoke(this, e);
         protected virtual void OnAfterSelectChange(AfterSelectChangeEventArgs e) => AfterSelectChange?.Invoke(this, e);
         protected virtual void OnAfterRowFilterChanged(AfterRowFilterChangedEventArgs e) => AfterRowFilterChanged?.Invoke(this, e);
         protected virtual void OnError(ErrorEventArgs e) => Error?.Invoke(this, e);
