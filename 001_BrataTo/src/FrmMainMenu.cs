@@ -1136,6 +1136,7 @@ namespace BrataTo
             Graphics g = this.CreateGraphics();
             float x = g.DpiX;
             float y = g.DpiY;
+            g.Dispose();
             float scale = 96 / x;
             foreach (Control control in this.Controls)
             {

@@ -479,10 +479,10 @@ namespace BrataTo.CustomControls
                     e.Graphics.FillRectangle(brush, new Rectangle(xStartRec + 8, yStartPos, rectLength, ellipseWidth));
                 }
 
+                using (oFont)
+                using (brush)
                 using (SolidBrush RightColouredBrush = new SolidBrush(RightTextColor))
                 {
-                    StringFormat oStringFormat = new StringFormat();
-                    oStringFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft;
                     // Text starts 3 px into the pill, measured from its left edge.
                     e.Graphics.DrawString(RightValue.Value.ToString(), oFont, RightColouredBrush, xStartRec + 3, yStartPos, StringFormat.GenericDefault);
                 }
@@ -515,10 +515,10 @@ namespace BrataTo.CustomControls
                     e.Graphics.FillRectangle(brush, new Rectangle(xStartPos + 8, yStartPos, rectLength, ellipseWidth));
                 }
 
+                using (oFont)
+                using (brush)
                 using (SolidBrush RightColouredBrush = new SolidBrush(textColour))
                 {
-                    StringFormat oStringFormat = new StringFormat();
-                    oStringFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft;
                     e.Graphics.DrawString(number.Value.ToString(), oFont, RightColouredBrush, xStartPos + 3, yStartPos, StringFormat.GenericDefault);
                 }
             }
@@ -539,10 +539,12 @@ namespace BrataTo.CustomControls
 
         private int CalcTextWidth(string text, Graphics graphics)
         {
-            Font oFont = new Font("fontFamily", fontSize, FontStyle.Regular);
-            var textSize = graphics.MeasureString(text, oFont);
-            // Width is rounded to whole pixels, since the badge geometry uses integer rectangles.
-            return Convert.ToInt32(Math.Round(textSize.Width, 0));
+            using (Font oFont = new Font("fontFamily", fontSize, FontStyle.Regular))
+            {
+                var textSize = graphics.MeasureString(text, oFont);
+                // Width is rounded to whole pixels, since the badge geometry uses integer rectangles.
+                return Convert.ToInt32(Math.Round(textSize.Width, 0));
+            }
         }
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
