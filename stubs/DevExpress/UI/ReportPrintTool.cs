@@ -12,6 +12,10 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly XtraReport report;
 
+        // The preview window's font, made once (a font made for each preview went to the finalizer thread, where
+        // Mono's libgdiplus at times ended the program freeing it).
+        private static readonly Font TextFont = new Font(FontFamily.GenericMonospace, 9f);
+
         public ReportPrintTool(XtraReport report)
         {
             this.report = report;
@@ -81,7 +85,7 @@ namespace DevExpress.XtraReports.UI
             box.ScrollBars = ScrollBars.Both;
             box.WordWrap = false;
             box.Dock = DockStyle.Fill;
-            box.Font = new Font(FontFamily.GenericMonospace, 9f);
+            box.Font = TextFont;
             box.Text = text.Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
             form.Controls.Add(box);
             return form;

@@ -179,11 +179,14 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
+        // The font of a report that sets none, made once (not for each call, which left them to the finalizer thread).
+        private static readonly Font DefaultFont = new Font("Times New Roman", 9.75f);
+
         public Font GetEffectiveFont()
         {
             if (font != null) return font;
             if (Parent != null) return Parent.GetEffectiveFont();
-            return new Font("Times New Roman", 9.75f);
+            return DefaultFont;
         }
 
         public Color GetEffectiveForeColor()

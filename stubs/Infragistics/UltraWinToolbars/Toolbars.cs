@@ -438,6 +438,11 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (var it in items) Apply(it, (ToolBase)it.Tag);
         }
 
+        // The items' font (the message box font), made once: an item without its own font asks Mono's ToolStripManager
+        // for a new one each time it measures itself, and those went to the finalizer thread, where Mono's libgdiplus at
+        // times ended the program freeing them.
+        private static readonly Font ItemFont = SystemFonts.MessageBoxFont;
+
         private static void Apply(ToolStripItem item, ToolBase tool)
         {
             var sp = tool.SharedProps;
@@ -475,7 +480,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 tb.Strip.Items.Clear();
                 foreach (var tool in tb.NonInheritedTools)
                 {
-                    if (tool.InstanceProps.IsFirstInGroup && tb.Strip.Items.Count > 0) tb.Strip.Items.Add(new ToolStripSeparator());
+                    if (tool.InstanceProps.IsFirstInGroup && tb.Strip.Items.Count > 0) tb.Strip.Items.Add(new ToolStripSeparator { Font = ItemFont });
                     tb.Strip.Items.Add(MakeItem(tool, !tb.IsMainMenuBar));
                 }
                 tb.Strip.Visible = tb.Visible;
@@ -528,6 +533,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             item.Tag = tool;
             item.Name = tool.Key;
+            item.Font = ItemFont;
             Apply(item, tool);
             List<ToolStripItem> list;
             if (!_items.TryGetValue(tool.Key ?? "", out list)) _items[tool.Key ?? ""] = list = new List<ToolStripItem>();
@@ -540,7 +546,7 @@ namespace Infragistics.Win.UltraWinToolbars
             items.Clear();
             foreach (var t in menu.Tools)
             {
-                if (t.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
+                if (t.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator { Font = ItemFont });
                 items.Add(MakeItem(t, false));
             }
             if (items.Count == 0) items.Add(new ToolStripMenuItem("(empty)") { Enabled = false });

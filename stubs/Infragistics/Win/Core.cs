@@ -59,6 +59,11 @@ namespace Infragistics.Win
             return Enum.TryParse(s, true, out b) ? b : DefaultableBoolean.Default;
         }
 
+        // One font for each name, size and style, kept for the program's life: a grid asks for it on every cell it
+        // formats, and the fonts made each time went to the finalizer thread, where Mono's libgdiplus at times ended the
+        // program freeing them.
+        static readonly Dictionary<Tuple<string, float, FontStyle>, Font> Fonts = new Dictionary<Tuple<string, float, FontStyle>, Font>();
+
         /// <summary>The font these settings make of a base font.</summary>
         public Font ApplyTo(Font baseFont)
         {
@@ -71,7 +76,10 @@ namespace Infragistics.Win
             string name = string.IsNullOrEmpty(Name) ? baseFont.Name : Name;
             float size = SizeInPoints > 0 ? SizeInPoints : baseFont.SizeInPoints;
             if (name == baseFont.Name && size == baseFont.SizeInPoints && style == baseFont.Style) return baseFont;
-            return new Font(name, size, style);
+            Font font;
+            var key = Tuple.Create(name, size, style);
+            if (!Fonts.TryGetValue(key, out font)) Fonts[key] = font = new Font(name, size, style);
+            return font;
         }
 
         static FontStyle Flag(FontStyle s, FontStyle f, DefaultableBoolean b)
