@@ -52,6 +52,15 @@ namespace BrataTo.Tests
 			return texts;
 		}
 
+		// Issue 33: a report's Preview opens its window, which closes again, and the program goes on (the menu opens the
+		// next screen).
+		[Fact]
+		public void PreviewWindowClosesAndTheProgramGoesOn()
+		{
+			Assert.Equal(new[] { "previewed" }, MenuAnsweringBoxes("POS Sales List", form => { }));
+			using (var terms = TheProgram.Press<BrataTo.Sales.FrmTermsList>("Terms")) Assert.True(terms.Visible);
+		}
+
 		// R7's prompt mistakes: a period length of 0 is refused in the error box and nothing is previewed; the prompt
 		// cancelled prints nothing and says nothing.
 		[Fact]

@@ -51,10 +51,6 @@ namespace BrataTo.Tests
 		public static List<Form> Press(string key, List<string> boxes = null, bool closeDialogs = false)
 		{
 			FrmMain main = MainWindow();
-			// The fonts of the windows closed so far are let go here, while nothing is drawn: Mono's libgdiplus frees a
-			// font on the finalizer thread unsafely against a window being drawn (a native double free ends the run).
-			System.GC.Collect();
-			System.GC.WaitForPendingFinalizers();
 			var toolbars = (UltraToolbarsManager)typeof(FrmMain).GetField("ultraToolbarsManager1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
 			var before = Application.OpenForms.Cast<Form>().ToList();
 			List<string> texts = MessageBoxes.Answer(() => toolbars.Tools[key].PerformClick(), closeDialogs);
