@@ -42,6 +42,14 @@ namespace BrataTo
             // Mono's Binding does not convert a number into a nullable field of another number type (a
             // combo's Int32 id into a long? field), which .NET's does: converted here.
             binding.Parse += (s, e) => { Type type = System.Nullable.GetUnderlyingType(e.DesiredType); if (type != null && e.Value is IConvertible && !(e.Value is string) && !(e.Value is DBNull) && e.Value.GetType() != type) e.Value = Convert.ChangeType(e.Value, type); };
+            // Mono writes a control's value back when it is not edited too: an empty box leaves a null field null, as
+            // .NET leaves an untouched one, so that opening a record does not mark it changed.
+            binding.Parse += (s, e) =>
+            {
+                object record = binding.BindingManagerBase == null ? null : binding.BindingManagerBase.Current;
+                PropertyDescriptor field = record == null ? null : TypeDescriptor.GetProperties(record)[binding.BindingMemberInfo.BindingField];
+                if ("".Equals(e.Value) && field != null && field.GetValue(record) == null) e.Value = null;
+            };
             control.DataBindings.Add(binding);
             return binding;
         }

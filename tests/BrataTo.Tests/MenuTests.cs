@@ -73,10 +73,16 @@ namespace BrataTo.Tests
 						try { form.Close(); } catch (Exception) { }
 					}
 				}, true);
+				// A screen the user closes goes (none refuses to close unedited).
+				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main && !(f is FrmMainMenu)).ToArray())
+				{
+					failures.Add(key + ": " + form.GetType().Name + " did not close");
+					form.Dispose();
+				}
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
 			Application.CurrentCulture = culture;
-			Assert.Empty(failures);
+			Assert.True(failures.Count == 0, string.Join("\n", failures));
 			// The language entries set the program's culture.
 			Assert.Equal("en-AU", cultures["English (Australia)"]);
 			Assert.Equal("en-US", cultures["English (USA)"]);
