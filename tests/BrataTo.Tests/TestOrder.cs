@@ -28,7 +28,7 @@ namespace BrataTo.Tests
 			// Each dashboard (FrmMainMenu) a test opens keeps its summary workers looping on pool threads for good, and a run
 			// opens several: enough pool threads are kept ready for the screens' own background loads (a job card's lines)
 			// and the NAV web service calls, which Mono's pool would otherwise wait for.
-			System.Threading.ThreadPool.SetMinThreads(64, 64);
+			System.Threading.ThreadPool.SetMinThreads(256, 256);
 			AppDomain.CurrentDomain.DomainUnload += delegate
 			{
 				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
