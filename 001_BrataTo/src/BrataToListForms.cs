@@ -453,8 +453,12 @@ namespace BrataTo
             FormClosing += new FormClosingEventHandler(CListForm_FormClosing);
         }
 
+        /// <summary>
+        /// The list's records are saved when it closes (OnSaveData); it stays open when that fails.
+        /// </summary>
         void CListForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (!e.Cancel && !OnSaveData(new EventArgs())) e.Cancel = true;
         }
 
         #endregion Form Events

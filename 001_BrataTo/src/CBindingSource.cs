@@ -36,5 +36,17 @@ namespace BrataTo
 
             set => _suppressOnRecordModifiedEvents = value;
         }
+
+        /// <summary>
+        /// Raised before AddNew adds a record (the navigator's "Add new"); cancelled, none is added.
+        /// </summary>
+        public event CancelEventHandler BeforeAddNew;
+
+        public override object AddNew()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            if (BeforeAddNew != null) BeforeAddNew(this, e);
+            return e.Cancel ? null : base.AddNew();
+        }
     }
 }

@@ -28,6 +28,7 @@ namespace BrataTo
         private bool _enableOnSetEnabledStatusOfEverything = true;
         private bool _runBindingSourceEvents = true;
         private CListForm _childListForm;
+        private EntityBase _shownEntity;
 
         public CCardForm()
         {
@@ -133,7 +134,8 @@ namespace BrataTo
         }
 
         /// <summary>
-        /// While true, moving to another record does not save the one left.
+        /// While true, leaving a record (moving to another, adding a new one, closing the card)
+        /// does not save it.
         /// </summary>
         public bool DontSaveEntityInBindingSourceEvents
         {
@@ -210,10 +212,35 @@ namespace BrataTo
         {
             entityBindingSource.CurrentChanged -= entityBindingSource_CurrentChanged;
             entityBindingSource.CurrentChanged += entityBindingSource_CurrentChanged;
+            entityBindingSource.BeforeAddNew -= entityBindingSource_BeforeAddNew;
+            entityBindingSource.BeforeAddNew += entityBindingSource_BeforeAddNew;
+            _shownEntity = SelectedEntity;
         }
 
+        /// <summary>
+        /// Adding a new record leaves the current one: it is saved first, with what goes with it;
+        /// when that fails no record is added.
+        /// </summary>
+        private void entityBindingSource_BeforeAddNew(object sender, CancelEventArgs e)
+        {
+            if (_runBindingSourceEvents && !_dontSaveEntityInBindingSourceEvents && SelectedEntity != null && !SaveEntity())
+                e.Cancel = true;
+        }
+
+        /// <summary>
+        /// The record moved off (still in the list) is saved; when that fails the user is taken
+        /// back to it.
+        /// </summary>
         private void entityBindingSource_CurrentChanged(object sender, EventArgs e)
         {
+            EntityBase left = _shownEntity;
+            if (_runBindingSourceEvents && !_dontSaveEntityInBindingSourceEvents && left != null && left != SelectedEntity
+                && entityBindingSource.IndexOf(left) >= 0 && EntityMngt.Save(left) != EntityMngt.SaveResult.Success)
+            {
+                entityBindingSource.Position = entityBindingSource.IndexOf(left);
+                return;
+            }
+            _shownEntity = SelectedEntity;
             if (!_runBindingSourceEvents) return;
             OnUpdateCurrentEntity(SelectedEntity);
         }
@@ -343,11 +370,18 @@ namespace BrataTo
             _formClosingBool = formClosing;
         }
 
+        /// <summary>
+        /// Closing the card leaves its record: unless the card closes on purpose (OK, Cancel, a
+        /// deleted record) it is saved, and the card stays open when that fails.
+        /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            bool onPurpose = _formClosingBool || DialogResult != DialogResult.None || _dontSaveEntityInBindingSourceEvents;
             _formClosingBool = true;
             base.OnFormClosing(e);
-            if (!e.Cancel) OnRemoveEntityListFilters(new EventArgs());
+            if (!e.Cancel && !onPurpose && SelectedEntity != null && !SaveEntity()) e.Cancel = true;
+            if (e.Cancel) _formClosingBool = false;
+            else OnRemoveEntityListFilters(new EventArgs());
         }
 
         #endregion Buttons
@@ -356,6 +390,9 @@ namespace BrataTo
         {
             if (disposing && _cardComponents != null)
             {
+                // A binding source shared with a list outlives the card.
+                entityBindingSource.CurrentChanged -= entityBindingSource_CurrentChanged;
+                entityBindingSource.BeforeAddNew -= entityBindingSource_BeforeAddNew;
                 _cardComponents.Dispose();
                 _cardComponents = null;
             }

@@ -274,6 +274,7 @@ namespace BrataTo.Tests
 				var messages = MessageBoxes.Answer(() => saved = frm.GridValidationmngt.SaveCurrentRow());
 				Assert.False(saved);
 				Assert.Contains(messages, m => m.Contains("Code"));
+				MessageBoxes.AnswerYes(() => row.Delete(false));
 				frm.Close();
 			}
 			Assert.DoesNotContain(new PostCodeService().GetAll(), p => p.City == town);
@@ -287,6 +288,7 @@ namespace BrataTo.Tests
 				var messages = MessageBoxes.Answer(() => saved = frm.GridValidationmngt.SaveCurrentRow());
 				Assert.False(saved);
 				Assert.Contains(messages, m => m.Contains("Code"));
+				MessageBoxes.AnswerYes(() => row.Delete(false));
 				frm.Close();
 			}
 			Assert.DoesNotContain(new BankAccountService().GetAll(), a => a.AccountName == name);

@@ -59,6 +59,23 @@ namespace BrataTo.Tests
 			TypedIntoList<Industry>(() => TheProgram.Press<BrataTo.Sales.FrmIndustryList>("Industries"), "Name", i => i.Name);
 		}
 
+		// C5: a list saves its typed rows when it closes; a row it cannot save (a name over 50 characters) keeps it open
+		// until the row is put right.
+		[Fact]
+		public void IndustryListStaysOpenWhileARowCannotBeSaved()
+		{
+			string name = Unique("ind-");
+			var frm = TheProgram.Press<BrataTo.Sales.FrmIndustryList>("Industries");
+			UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+			row.Cells["Name"].Value = name + new string('x', 50);
+			Assert.Single(MessageBoxes.Answer(frm.Close));
+			Assert.False(frm.IsDisposed);
+			row.Cells["Name"].Value = name;
+			frm.Close();
+			Assert.True(frm.IsDisposed);
+			Assert.Single(new IndustryService().GetAll(), i => i.Name == name);
+		}
+
 		[Fact]
 		public void CampaignTypeAndResultListsSaveTypedRows()
 		{

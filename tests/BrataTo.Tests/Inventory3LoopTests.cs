@@ -18,11 +18,13 @@ namespace BrataTo.Tests
 	public class Inventory3LoopTests
 	{
 		// I4 customer standard items: "Add New" in the standard item list opens the card on a new standard item;
-		// the user types its description and price and presses OK; it is stored and listed.
+		// the user types its description, a design line (the standard item is stored first: the line takes its id)
+		// and its price, and closes the card: the standard item is stored with its price and listed.
 		[Fact]
 		public void StandardItemListAddsAStandardItemThroughItsCard()
 		{
 			string description = Unique("std-"), other = Unique("std-");
+			var lines = new System.Collections.Generic.List<StandardItemDesign>();
 			using (var list = TheProgram.Press<FrmStandardItemList>("Standard Items Main Menu"))
 			{
 				list.Show();
@@ -32,10 +34,12 @@ namespace BrataTo.Tests
 					Application.DoEvents();
 					FrmStandardItemCard card = Application.OpenForms.OfType<FrmStandardItemCard>().Single();
 					Type(Field<Control>(card, "tbxDescription"), typed.Item1);
+					UltraGridRow line = Field<UltraGrid>(card, "dgvLineList").DisplayLayout.Bands[0].AddNew();
+					line.Cells["Description"].Value = "Logo " + typed.Item1;
+					lines.Add((StandardItemDesign)line.ListObject);
 					Type(Field<Control>(card, "tbxItemUnitPriceExTax"), typed.Item2);
-					card.SaveEntity();
 					card.Close();
-					card.Dispose();
+					Assert.True(card.IsDisposed);
 				}
 				Assert.Contains(list.EntityList, s => s.Description == description && !s.IsNew);
 				Assert.Contains(list.EntityList, s => s.Description == other && !s.IsNew);
@@ -44,6 +48,7 @@ namespace BrataTo.Tests
 			StandardItem saved = new StandardItemService().GetAll().Single(s => s.Description == description);
 			Assert.Equal(9.95m, saved.UnitPriceExTax);
 			Assert.Null(saved.CustomerId);
+			Assert.Equal(saved.Id, lines[0].StandardItemId);
 			Assert.Equal(4m, new StandardItemService().GetAll().Single(s => s.Description == other).UnitPriceExTax);
 		}
 

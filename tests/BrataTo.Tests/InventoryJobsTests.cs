@@ -136,7 +136,7 @@ namespace BrataTo.Tests
 			return item;
 		}
 
-		// The stocktake card "Add New" in the stocktake list opened, typed as a stocktake of the brand and saved.
+		// The stocktake card "Add New" in the stocktake list opened, typed as a stocktake of the brand (not stored yet).
 		static FrmStocktakeCard NewBrandStocktake(FrmStocktakeList list, Brand brand, string description)
 		{
 			Field<UltraToolbarsManager>(list, "ultraToolbarsManager1").Tools["Add New"].PerformClick();
@@ -149,7 +149,6 @@ namespace BrataTo.Tests
 			var brandCombo = Field<UltraCombo>(card, "cmbBrandId");
 			brandCombo.Value = brand.Id;
 			foreach (Binding binding in brandCombo.DataBindings) binding.WriteValue();
-			Assert.True(card.SaveEntity());
 			return card;
 		}
 
@@ -158,9 +157,9 @@ namespace BrataTo.Tests
 			Field<UltraToolbarsManager>(form, "ultraToolbarsManager1").Tools[key].PerformClick();
 		}
 
-		// I6 stocktake ("Stocktake"): a new stocktake of a brand with two stocked items; "Generate Lines" lists the stock
-		// on hand; the Android scanner counts 3 of the second item over the TCP link, the user types 5 for the first on
-		// the screen; "Post Stocktake" makes the counts the stock and completes the stocktake.
+		// I6 stocktake ("Stocktake"): a new stocktake of a brand with two stocked items; "Generate Lines" stores the
+		// stocktake and lists the stock on hand; the Android scanner counts 3 of the second item over the TCP link, the
+		// user types 5 for the first on the screen; "Post Stocktake" makes the counts the stock and completes the stocktake.
 		[Fact]
 		public void StocktakeCountedByHandAndScannerIsPostedAsTheStock()
 		{
@@ -175,9 +174,9 @@ namespace BrataTo.Tests
 			{
 				card = NewBrandStocktake(list, brand, description);
 				StocktakeHeader header = card.CurrentEntity;
+				Assert.Equal(new[] { BrataTo.ML.MLMsg.GenerateStocktakeConfirm }, MessageBoxes.AnswerYes(() => Tool(card, "Generate Lines")).ToArray());
+				Assert.Equal(description, new StocktakeHeaderService().Get(new StocktakeHeaderKey(header.Id)).Description);
 				Assert.Contains(list.EntityBindingSource.Cast<StocktakeHeader>(), h => h.Id == header.Id);
-
-				MessageBoxes.AnswerYes(() => Tool(card, "Generate Lines"));
 				var lines = Field<BindingSource>(card, "stocktakeLineBindingSource").Cast<StocktakeLine>().ToList();
 				Assert.Equal(new[] { 4m, 2m }, lines.OrderBy(l => l.ItemId).Select(l => l.QtyCalculated).ToArray());
 

@@ -188,7 +188,7 @@ namespace BrataTo.Tests
 		}
 
 		// J4: "Job Processing Lines List" opens FrmDecorationProcessingByDec on the released lines still to do; the
-		// quantity done is typed into a line and saved when the row is left; a finished line leaves the list.
+		// quantity done is typed into the lines and saved when the list closes; a finished line leaves the list.
 		[Fact]
 		public void ProcessingByDesignRecordsTheQuantityDone()
 		{
@@ -203,9 +203,9 @@ namespace BrataTo.Tests
 				Assert.Equal(job.Number, ((JobProcessingLine)row.ListObject).JobNumberC);
 				frm.DGVEntityList.ActiveRow = row;
 				row.Cells["QuantityComplete"].Value = done.Item2;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 			}
 			frm.Close();
+			Assert.True(frm.IsDisposed);
 			Assert.Equal(4m, lines.GetById(line.Id).QuantityComplete);
 			Assert.Equal(6m, lines.GetById(back.Id).QuantityComplete);
 			// Reopened, the list shows the line still to do and no longer the finished one.
@@ -215,7 +215,7 @@ namespace BrataTo.Tests
 			frm.Close();
 		}
 
-		// J6: "Job Packing" opens FrmJobPackingList on the open jobs; ticking Packed saves the job when the row is left.
+		// J6: "Job Packing" opens FrmJobPackingList on the open jobs; the jobs ticked Packed are saved when the list closes.
 		[Fact]
 		public void JobPackingListMarksJobsPacked()
 		{
@@ -227,9 +227,9 @@ namespace BrataTo.Tests
 				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == packed.Id);
 				frm.DGVEntityList.ActiveRow = row;
 				row.Cells["IsPacked"].Value = true;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 			}
 			frm.Close();
+			Assert.True(frm.IsDisposed);
 			Assert.True(new JobService().GetById(job.Id).IsPacked);
 			Assert.True(new JobService().GetById(second.Id).IsPacked);
 		}
@@ -438,30 +438,40 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new DecTypeWebColourService().GetByDecTypeId(saved.Id).Count);
 		}
 
-		// MK1: "Campaigns" opens FrmCampaignCard over the campaigns; a new campaign (navigator "Add new") typed in
-		// with a target customer on its lines is saved with its line.
+		// MK1: "Campaigns" opens FrmCampaignCard over the campaigns; a new campaign (navigator "Add new") typed in with a
+		// target customer on its lines is saved with its line when the next one is added, and that one when the card
+		// closes. A campaign that cannot be saved (its description too long) keeps the user on it.
 		[Fact]
-		public void CampaignCardSavesANewCampaignWithItsLines()
+		public void CampaignCardSavesEachNewCampaignTheUserLeaves()
 		{
 			var customers = new CustomerService();
 			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("camp-cust-") }));
-			string description = Unique("campaign-");
+			string description = Unique("campaign-"), second = Unique("campaign-"), tooLong = new string('x', 51);
 			using (var card = TheProgram.Press<BrataTo.Marketing.FrmCampaignCard>("Campaigns"))
 			{
 				card.Show();
-				((System.Windows.Forms.ToolStripButton)card.Controls.Find("bindingNavigator1", true).Cast<System.Windows.Forms.BindingNavigator>().Single().AddNewItem).PerformClick();
+				var addNew = (System.Windows.Forms.ToolStripButton)card.Controls.Find("bindingNavigator1", true).Cast<System.Windows.Forms.BindingNavigator>().Single().AddNewItem;
+				addNew.PerformClick();
 				Assert.Equal(card.EntityBindingSource.Count - 1, card.EntityBindingSource.Position);
-				Type(card, "tbxDescription", description);
+				Type(card, "tbxDescription", tooLong);
 				UltraGrid lines = (UltraGrid)card.Controls.Find("dgvLineList", true)[0];
 				UltraGridRow row = lines.DisplayLayout.Bands[0].AddNew();
 				row.Cells["TargetId"].Value = (long)customer.Id;
 				row.Cells["Notes"].Value = "Winter range";
-				Assert.True(card.SaveEntity());
+				int count = card.EntityBindingSource.Count;
+				Assert.Single(MessageBoxes.Answer(addNew.PerformClick));
+				Assert.Equal(count, card.EntityBindingSource.Count);
+				Assert.Equal(tooLong, ((Campaign)card.EntityBindingSource.Current).Description);
+				Type(card, "tbxDescription", description);
+				addNew.PerformClick();
+				Type(card, "tbxDescription", second);
 				card.Close();
+				Assert.True(card.IsDisposed);
 			}
 			Campaign saved = new CampaignService().GetAll().Single(c => c.Description == description);
 			CampaignLine line = Assert.Single(new CampaignLineService().GetByCampaignId(saved.Id));
 			Assert.Equal("Winter range", line.Notes);
+			Assert.Single(new CampaignService().GetAll(), c => c.Description == second);
 		}
 	}
 }

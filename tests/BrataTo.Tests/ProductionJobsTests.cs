@@ -243,7 +243,7 @@ namespace BrataTo.Tests
 			var boxes = MessageBoxes.Answer(() => Click(card, "btnOK"));
 			Assert.Contains(boxes, b => b.Contains("Description"));
 			Assert.False(card.IsDisposed);
-			card.Close();
+			Click(card, "btnCancel");
 			list.Close();
 			Assert.DoesNotContain(new DecorationService().GetAll(), d => d.Description == tooLong);
 
@@ -256,8 +256,10 @@ namespace BrataTo.Tests
 				boxes = MessageBoxes.Answer(() => rowSaved = grid.GridValidationmngt.SaveCurrentRow());
 				Assert.False(rowSaved);
 				Assert.Contains(boxes, b => b.Contains(entry.Item2));
-				row.CancelUpdate();
+				// Given up: the row is deleted, and the list then closes.
+				MessageBoxes.AnswerYes(() => row.Delete(false));
 				grid.Close();
+				Assert.True(grid.IsDisposed);
 			}
 			Assert.DoesNotContain(new DecTypeService().GetAll(), t => t.Description == tooLong);
 			Assert.DoesNotContain(new DecPositionService().GetAll(), p => p.Description == tooLong);
@@ -277,7 +279,7 @@ namespace BrataTo.Tests
 				boxes = MessageBoxes.Answer(() => schemaSaved = schemaCard.SaveEntity());
 				Assert.False(schemaSaved);
 				Assert.Contains(boxes, b => b.Contains("Code"));
-				schemaCard.Close();
+				Click(schemaCard, "btnCancel");
 			}
 			Assert.DoesNotContain(new DecColourSchemaLineService().GetAll(), l => l.Code == "12345678901");
 		}

@@ -6,20 +6,18 @@ namespace BrataTo
 {
     /// <summary>
     /// Card windows: OK saves the record (and closes), and closing a card by other means first
-    /// commits its grids and asks what to do with unsaved changes of the record.
+    /// commits its grids (the card base then saves the record).
     /// </summary>
     public partial class FormEventMngt
     {
         /// <summary>
-        /// True once the card is closing on purpose (Cancel, OK, a deleted record): the closing
-        /// checks are then skipped.
+        /// True once the card is closing on purpose (Cancel, OK, a deleted record).
         /// </summary>
         public bool FormClosing { get; set; }
 
         /// <summary>
-        /// When the card closes (not on purpose), its grids' pending edits are committed and the
-        /// user is asked whether to save the record's unsaved changes (Cancel keeps the card open).
-        /// The card's closing flag is cleared while it is open.
+        /// When the card closes, its grids' pending edits are committed. The card's closing flag is
+        /// cleared while it is open.
         /// </summary>
         public void LoadCardWithGridsFormClosingEvent(Form form, BindingSource entityBindingSource, ref bool formClosing, params UltraGrid[] grids)
         {
@@ -28,15 +26,6 @@ namespace BrataTo
             FormClosing = false;
             if (grids != null)
                 foreach (UltraGrid grid in grids) LoadGridFormClosingEvent(form, grid);
-            form.FormClosing += delegate(object sender, FormClosingEventArgs e)
-            {
-                if (e.Cancel || FormClosing || form.DialogResult == DialogResult.OK) return;
-                EntityBase entity = entityBindingSource == null ? null : entityBindingSource.Current as EntityBase;
-                if (!FormMngt.AllowLeaveRecord(entity, entityBindingSource, form))
-                    e.Cancel = true;
-                else
-                    FormClosing = true;
-            };
         }
 
         /// <summary>

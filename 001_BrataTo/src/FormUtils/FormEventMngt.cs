@@ -34,8 +34,9 @@ namespace BrataTo
             foreach (UltraGrid grid in grids)
             {
                 if (grid.IsDisposed) continue;
-                // Leaving edit mode writes the cell; updating the row runs its validation and
-                // save, which can refuse (the row stays active and so does the window).
+                // Leaving edit mode writes the cell, updating the row commits it, and leaving the
+                // row runs its validation and save (BeforeRowDeactivate), which can refuse (the
+                // row stays active and so does the window).
                 if (grid.ActiveCell != null && grid.ActiveCell.IsInEditMode
                     && !grid.PerformAction(UltraGridAction.ExitEditMode, false, false))
                 {
@@ -43,6 +44,12 @@ namespace BrataTo
                     return;
                 }
                 if (grid.ActiveRow != null && !grid.ActiveRow.Update())
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                grid.ActiveRow = null;
+                if (grid.ActiveRow != null)
                 {
                     e.Cancel = true;
                     return;

@@ -315,7 +315,18 @@ namespace BrataTo.Inventory
 			dgvLineList.BeforeCellUpdate += dgvLineList_BeforeCellUpdate;
 			dgvLineList.BeforeCellDeactivate += dgvLineList_BeforeCellDeactivate;
 			dgvLineList.BeforeRowsDeleted += dgvLineList_BeforeRowsDeleted;
+			dgvLineList.BeforeRowInsert += dgvLineList_BeforeRowInsert;
 			dgvLineList.AfterRowInsert += dgvLineList_AfterRowInsert;
+		}
+
+		/// <summary>
+		/// A new line takes the standard item's Id, so a new standard item is stored first; when that
+		/// fails no line is added.
+		/// </summary>
+		private void dgvLineList_BeforeRowInsert(object sender, Infragistics.Win.UltraWinGrid.BeforeRowInsertEventArgs e)
+		{
+			if (SelectedEntity.IsNew && !SaveEntity())
+				e.Cancel = true;
 		}
 
 		/// <summary>

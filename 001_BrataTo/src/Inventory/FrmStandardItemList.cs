@@ -97,7 +97,7 @@ namespace BrataTo.Inventory
 
         /// <summary>
         /// A new standard item (for no customer) is added to the list and the card opened on it; the
-        /// card's OK saves it.
+        /// card saves it when the user leaves it.
         /// </summary>
         private void AddNew()
         {

@@ -250,6 +250,8 @@ namespace BrataTo.Inventory
             if (CheckStatusNotOpen()) { return; }
             if (YesNoBox.Show(MLMsg.GenerateStocktakeConfirm) != System.Windows.Forms.DialogResult.Yes) 
             { return; }
+            // The lines refer to the stocktake: a new one is stored first.
+            if (CurrentEntity.IsNew && !SaveEntity()) { return; }
 
             try
             {
@@ -771,6 +773,8 @@ namespace BrataTo.Inventory
         #region Show Screens
         void ShowSelectedItems()
         {
+            // The items picked refer to the stocktake: a new one is stored first.
+            if (CurrentEntity.IsNew && !SaveEntity()) { return; }
             FormMngt.ShowChildForm(new FrmStocktakeItems(CurrentEntity));
         }
         #endregion

@@ -788,6 +788,8 @@ namespace BrataTo.Jobs
                     {
                         DontSaveEntityInBindingSourceEvents = true;
                         entityBindingSource.Remove(SelectedEntity);
+                        // The posted return is no pending delete of the list (its next save).
+                        if (EntityList != null) EntityList.DeletedItems.Clear();
                         DontSaveEntityInBindingSourceEvents = false;
                         //... so that we can print it
                         if (jobReturnId.HasValue)

@@ -11,9 +11,9 @@ namespace BrataTo.Marketing
     /// <summary>
     /// Campaigns ("Campaigns"): the card browses the campaigns (its navigator adds new ones); each
     /// campaign has its details, the customers and prospects it targets (lines), the items it
-    /// prices and the brands it discounts. The campaign is saved when another one is shown or the
-    /// card is closed, its lines, items and brands with it. "List" opens the campaign list to pick
-    /// one.
+    /// prices and the brands it discounts. The card base saves the campaign the user leaves; on
+    /// adding another or closing the card its lines, items and brands with it. "List" opens the
+    /// campaign list to pick one.
     /// </summary>
     public partial class FrmCampaignCard
     {
@@ -108,7 +108,7 @@ namespace BrataTo.Marketing
         }
 
         /// <summary>
-        /// Moving to another campaign saves the one left (with its lines) and shows the new one's.
+        /// Moving to another campaign shows its lines, items and brands.
         /// </summary>
         private void entityBindingSource_PositionChanged(object sender, EventArgs e)
         {
@@ -144,15 +144,6 @@ namespace BrataTo.Marketing
                 }
             }
             return true;
-        }
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            if (!FormClosingBool && CurrentCampaign != null && (CurrentCampaign.IsDirty || CurrentCampaign.IsNew))
-            {
-                if (!SaveEntity()) e.Cancel = true;
-            }
-            base.OnFormClosing(e);
         }
 
         private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
