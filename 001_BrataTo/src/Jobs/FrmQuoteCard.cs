@@ -791,7 +791,7 @@ namespace BrataTo.Jobs
         {
             try
             {
-                var colKey = dgvJobItem.ActiveCell.Column.Key;
+                var colKey = dgvJobItem.ActiveCell?.Column.Key;
                 var quantity = colKey == "Quantity";
 
                 UpdateJobItemGridCaption();
