@@ -15,6 +15,10 @@ namespace BrataTo.Tests
 
 		public static void Start()
 		{
+			// The screens' background workers report back through the context a test starts with (xunit wraps it): the
+			// WinForms one, so that their completions run on the test thread and not beside it on pool threads.
+			if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+				System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 			if (_started) return;
 			_started = true;
 			// A settings folder of the tests' own: the first run's settings, not the user's.
