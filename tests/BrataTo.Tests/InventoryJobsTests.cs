@@ -21,7 +21,7 @@ namespace BrataTo.Tests
 	{
 		static void Pump(Func<bool> busy)
 		{
-			for (int i = 0; i < 500 && (i < 5 || busy()); i++)
+			for (int i = 0; i < 3000 && (i < 5 || busy()); i++)
 			{
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(20);

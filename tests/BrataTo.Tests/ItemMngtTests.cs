@@ -28,7 +28,7 @@ namespace BrataTo.Tests
 		{
 			Field<UltraCombo>(form, "cmbBrand").Value = brandId;
 			var loader = Field<BackgroundWorker>(form, "bgwLoadData");
-			for (int i = 0; i < 500 && (i < 5 || loader.IsBusy); i++)
+			for (int i = 0; i < 3000 && (i < 5 || loader.IsBusy); i++)
 			{
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(20);

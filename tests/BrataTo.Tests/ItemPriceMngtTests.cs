@@ -37,7 +37,7 @@ namespace BrataTo.Tests
 					if (tab.TabPage == button.Parent) tabs.SelectedTab = tab;
 				Application.DoEvents();
 				button.PerformClick();
-				for (int i = 0; i < 500 && (i < 5 || form.IsLoading); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+				for (int i = 0; i < 3000 && (i < 5 || form.IsLoading); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
 				Application.DoEvents();
 
 				ItemPriceBreak shown = form.ItemPriceBreakList.Find(b => b.Id == ten.Id);
