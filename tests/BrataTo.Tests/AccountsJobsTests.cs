@@ -27,12 +27,11 @@ namespace BrataTo.Tests
 			return Application.OpenForms.OfType<T>().Last();
 		}
 
-		// Types the values into the grid's new row (as the user does) and leaves it: the row is saved.
+		// Types the values into the grid's new row (as the user does), leaving the row before it: that row is saved.
 		static void TypeRow(CListForm frm, params KeyValuePair<string, object>[] cells)
 		{
 			UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 			foreach (var cell in cells) row.Cells[cell.Key].Value = cell.Value;
-			Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 		}
 
 		// C1 customer management: "Customer Management" opens the list; two customers typed into its add row are saved;
@@ -47,6 +46,7 @@ namespace BrataTo.Tests
 				WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(frm, "bgwEntityLoad").IsBusy && frm.EntityListF<Customer>() != null, 120);
 				foreach (string name in names)
 					TypeRow(frm, Cell("Name", name), Cell("Phone", "0298765432"));
+				Assert.Empty(MessageBoxes.Answer(() => frm.DGVEntityList.ActiveRow = frm.DGVEntityList.Rows[0]));
 				var saved = new CustomerService().GetAll().Where(c => names.Contains(c.Name)).ToList();
 				Assert.Equal(2, saved.Count);
 				Assert.All(saved, c => Assert.Equal("0298765432", c.Phone));
@@ -125,6 +125,7 @@ namespace BrataTo.Tests
 			{
 				TypeRow(frm, Cell("Name", names[0]), Cell("AccountNo", "1-1100"));
 				TypeRow(frm, Cell("Name", names[1]), Cell("AccountNo", "4-1000"));
+				Assert.Empty(MessageBoxes.Answer(() => frm.DGVEntityList.ActiveRow = frm.DGVEntityList.Rows[0]));
 				var accounts = new GlAccountService().GetAll().Where(a => names.Contains(a.Name)).OrderBy(a => a.AccountNo).ToList();
 				Assert.Equal(new[] { "1-1100", "4-1000" }, accounts.Select(a => a.AccountNo).ToArray());
 
@@ -270,9 +271,8 @@ namespace BrataTo.Tests
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Code"].Value = new string('9', 21);
 				row.Cells["City"].Value = town;
-				bool saved = true;
-				var messages = MessageBoxes.Answer(() => saved = frm.GridValidationmngt.SaveCurrentRow());
-				Assert.False(saved);
+				var messages = MessageBoxes.Answer(() => Assert.Null(frm.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+				Assert.Same(row, frm.DGVEntityList.ActiveRow);
 				Assert.Contains(messages, m => m.Contains("Code"));
 				MessageBoxes.AnswerYes(() => row.Delete(false));
 				frm.Close();
@@ -284,9 +284,8 @@ namespace BrataTo.Tests
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Code"].Value = "TOOLONGCODE1";
 				row.Cells["AccountName"].Value = name;
-				bool saved = true;
-				var messages = MessageBoxes.Answer(() => saved = frm.GridValidationmngt.SaveCurrentRow());
-				Assert.False(saved);
+				var messages = MessageBoxes.Answer(() => Assert.Null(frm.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+				Assert.Same(row, frm.DGVEntityList.ActiveRow);
 				Assert.Contains(messages, m => m.Contains("Code"));
 				MessageBoxes.AnswerYes(() => row.Delete(false));
 				frm.Close();

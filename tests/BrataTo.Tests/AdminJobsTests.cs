@@ -150,14 +150,12 @@ namespace BrataTo.Tests
 				UltraGridRow row = list.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = typed.Item1;
 				row.Cells[typed.Item2].Value = true;
-				Assert.True(list.GridValidationmngt.SaveCurrentRow());
 			}
 			UltraGridRow wrong = list.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 			string tooLong = Unique("long-") + new string('x', 50);
 			wrong.Cells["Name"].Value = tooLong;
-			bool saved = true;
-			var boxes = MessageBoxes.Answer(() => saved = list.GridValidationmngt.SaveCurrentRow());
-			Assert.False(saved);
+			var boxes = MessageBoxes.Answer(() => Assert.Null(list.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+			Assert.Same(wrong, list.DGVEntityList.ActiveRow);
 			Assert.Contains(boxes, b => b.Contains("Name"));
 			wrong.CancelUpdate();
 			Close(list);
@@ -265,15 +263,13 @@ namespace BrataTo.Tests
 				row.Cells["BrataToUserId"].Value = user.Id;
 				row.Cells["PrintActionId"].Value = (byte)typed.Item2;
 				if (typed.Item3 != null) row.Cells["PrinterName"].Value = typed.Item3;
-				Assert.True(form.GridValidationmngt.SaveCurrentRow());
 			}
 			UltraGridRow wrong = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 			wrong.Cells["ReportId"].Value = (int)ReportSetup.ReportEnum.ItemCost;
 			wrong.Cells["BrataToUserId"].Value = user.Id;
 			wrong.Cells["PrinterName"].Value = new string('p', 301);
-			bool saved = true;
-			var boxes = MessageBoxes.Answer(() => saved = form.GridValidationmngt.SaveCurrentRow());
-			Assert.False(saved);
+			var boxes = MessageBoxes.Answer(() => Assert.Null(form.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+			Assert.Same(wrong, form.DGVEntityList.ActiveRow);
 			Assert.Contains(boxes, b => b.Contains("Printer Name"));
 			wrong.CancelUpdate();
 			Close(form);
@@ -322,13 +318,9 @@ namespace BrataTo.Tests
 			{
 				var form = TheProgram.Press<BrataTo.POS.FrmPosPrintingSetup>("POS Printing Setup");
 				var grid = Field<UltraGrid>(form, "dgvPreTextList");
-				var rows = Field<GridValidationMngt>(form, "preTextGridValiationMngt");
 				foreach (string text in new[] { line1, line2 })
-				{
-					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Text"].Value = text;
-					Assert.True(rows.SaveCurrentRow());
-				}
+					grid.DisplayLayout.Bands[0].AddNew().Cells["Text"].Value = text;
+				grid.ActiveRow = grid.Rows[0];
 				var entity = (PosPrintingSetup)form.EntityBindingSource.Current;
 				Type(form, "tbxInvoiceDocText", new string('i', 31));
 				Assert.False(entity.IsValid);
@@ -645,7 +637,6 @@ namespace BrataTo.Tests
 				UltraGridRow row = own.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Description"].Value = typed.Item1;
 				row.Cells["ReminderDatetime"].Value = typed.Item2;
-				Assert.True(own.GridValidationmngt.SaveCurrentRow());
 			}
 			Close(own);
 
@@ -654,9 +645,8 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { call, quote }, mine.Select(r => r.Description).OrderBy(d => d.StartsWith("call") ? 0 : 1).ToArray());
 			Assert.All(mine, r => Assert.Equal(customer.Name, r.PartnerNameC));
 			UltraGridRow callRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Reminder)r.ListObject).Description == call);
-			callRow.Cells["Dismissed"].Value = true;
 			list.DGVEntityList.ActiveRow = callRow;
-			Assert.True(list.GridValidationmngt.SaveCurrentRow());
+			callRow.Cells["Dismissed"].Value = true;
 			Close(list);
 			list = TheProgram.Press<BrataTo.Misc.FrmReminderList>("Reminders");
 			Assert.DoesNotContain(list.EntityListF<Reminder>(), r => r.Description == call);
@@ -684,17 +674,12 @@ namespace BrataTo.Tests
 			string first = Unique("Thank you "), second = Unique("Please pay ");
 			var list = TheProgram.Press<BrataTo.Misc.FrmMessageList>("Message List");
 			foreach (string text in new[] { first, second })
-			{
-				UltraGridRow row = list.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-				row.Cells["Text"].Value = text;
-				Assert.True(list.GridValidationmngt.SaveCurrentRow());
-			}
+				list.DGVEntityList.DisplayLayout.Bands[0].AddNew().Cells["Text"].Value = text;
 			UltraGridRow wrong = list.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 			string tooLong = Unique("long ") + new string('x', 100);
 			wrong.Cells["Text"].Value = tooLong;
-			bool saved = true;
-			var boxes = MessageBoxes.Answer(() => saved = list.GridValidationmngt.SaveCurrentRow());
-			Assert.False(saved);
+			var boxes = MessageBoxes.Answer(() => Assert.Null(list.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+			Assert.Same(wrong, list.DGVEntityList.ActiveRow);
 			Assert.Contains(boxes, b => b.Contains("Text"));
 			wrong.CancelUpdate();
 			Close(list);

@@ -216,7 +216,6 @@ namespace BrataTo.Tests
 				row.Cells["Name"].Value = name;
 				row.Cells["Width"].Value = 42;
 				row.Cells["FontSize"].Value = 9;
-				Assert.True(form.GridValidationmngt.SaveCurrentRow());
 
 				Field<UltraComboEditor>(form, "cmePrinter").Text = "";
 				Assert.NotNull(Call(form, "UseForThisComputer"));
@@ -275,11 +274,10 @@ namespace BrataTo.Tests
 				var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["ImportValue"].Value = ">5XL<";
 				row.Cells["BrataToValue"].Value = "XXXXXL";
-				Assert.True(form.GridValidationmngt.SaveCurrentRow());
 				row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["ImportValue"].Value = "6XL";
 				row.Cells["BrataToValue"].Value = "XXXXXXL";
-				Assert.True(form.GridValidationmngt.SaveCurrentRow());
+				form.Close();
 			}
 			ImportMap saved = new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Size, brand.Id).Single(m => m.BrataToValue == "XXXXXL");
 			Assert.Equal("XXXXXXL", new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Size, brand.Id).Single(m => m.ImportTrimmed == "6XL").BrataToValue);
@@ -361,7 +359,6 @@ namespace BrataTo.Tests
 					Field<UltraComboEditor>(form, "cmeReportType").Value = XtraReportData.ReportTypeEnum.Quote;
 					var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Name"].Value = name;
-					Assert.True(form.GridValidationmngt.SaveCurrentRow());
 					Assert.True((bool)Call(form, "LoadLayout", layoutFile));
 					Assert.True((bool)Call(form, "SaveLayout", copyFile));
 				}
@@ -388,11 +385,12 @@ namespace BrataTo.Tests
 				Field<UltraComboEditor>(form, "cmeType").Value = ToNameMapping.NameMappingTypeEnum.Size;
 				var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = name;
-				Assert.True(form.GridValidationmngt.SaveCurrentRow());
-				Call(form, "LoadFromNames");
+				// A second name typed, then a click back on the first: both are saved and the first's other names open.
+				form.DGVEntityList.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name + "L";
+				form.DGVEntityList.ActiveRow = row;
 				var other = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "dgvFromNames").DisplayLayout.Bands[0].AddNew();
 				other.Cells["Name"].Value = "Sml" + name;
-				Assert.True(Field<GridValidationMngt>(form, "fromNameGridValidationMngt").SaveCurrentRow());
+				form.Close();
 			}
 			ToNameMapping saved = new ToNameMappingService().GetByType(ToNameMapping.NameMappingTypeEnum.Size).Single(t => t.Name == name);
 			FromNameMapping from = new FromNameMappingService().GetByToNameMappingId(saved.Id).Single();

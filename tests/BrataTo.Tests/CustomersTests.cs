@@ -22,25 +22,15 @@ namespace BrataTo.Tests
 			return customers.Save(customers.InitialiseValues(new Customer { Name = Unique("cust-") }));
 		}
 
-		// Types each value into the list's new row, saved when the row is left (as the user does).
-		static void TypeRows(CListForm frm, string column, params string[] values)
-		{
-			UltraGrid grid = frm.DGVEntityList;
-			foreach (string value in values)
-			{
-				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-				row.Cells[column].Value = value;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-			}
-		}
-
 		static void TypedIntoList<T>(Func<CListForm> open, string column, Func<T, string> read, int length = 30) where T : EntityBase, new()
 		{
 			string[] values = { Unique("a").Substring(0, Math.Min(length, 9)), Unique("b").Substring(0, Math.Min(length, 9)) };
 			using (CListForm frm = open())
 			{
 				frm.Show();
-				TypeRows(frm, column, values);
+				// Each value typed into a new row; the next new row and closing the list leave (and save) them.
+				foreach (string value in values)
+					frm.DGVEntityList.DisplayLayout.Bands[0].AddNew().Cells[column].Value = value;
 				frm.Close();
 			}
 			using (CListForm frm = open())
@@ -118,10 +108,13 @@ namespace BrataTo.Tests
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = name;
 				row.Cells["Phone"].Value = "0299887766";
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				Prospect prospect = new ProspectService().GetAll().Single(p => p.Name == name);
-				new CustomerCommentService().Save(new CustomerComment { CustomerId = (int)prospect.Id, CustomerTypeId = (byte)CustomerComment.CustomerTypeEnum.Prospect, Date = DateTime.Today, Comment = "Met at the show" });
-
+				frm.Close();
+			}
+			Prospect prospect = new ProspectService().GetAll().Single(p => p.Name == name);
+			new CustomerCommentService().Save(new CustomerComment { CustomerId = (int)prospect.Id, CustomerTypeId = (byte)CustomerComment.CustomerTypeEnum.Prospect, Date = DateTime.Today, Comment = "Met at the show" });
+			using (var frm = TheProgram.Press<BrataTo.Marketing.FrmProspectList>("Prospects"))
+			{
+				frm.Show();
 				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(frm.EntityListF<Prospect>().Single(p => p.Id == prospect.Id));
 				frm.GetType().GetMethod("ConvertToCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null);
 				Assert.DoesNotContain(frm.EntityListF<Prospect>(), p => p.Name == name);
@@ -168,7 +161,6 @@ namespace BrataTo.Tests
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Code"].Value = code;
 				row.Cells["AccountName"].Value = "Cheque account";
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				frm.Close();
 			}
 			BankAccount account = new BankAccountService().GetAll().Single(a => a.Code == code);

@@ -52,7 +52,6 @@ namespace BrataTo.Tests
 					row.Cells["Code"].Value = "Q" + typed.Item1.Substring(6, 4);
 					row.Cells["Name"].Value = typed.Item1;
 					row.Cells["SalesDiscountPercent"].Value = typed.Item2;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				}
 				frm.Close();
 			}
@@ -70,11 +69,7 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				foreach (string typed in new[] { name, other })
-				{
-					UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Name"].Value = typed;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				}
+					frm.DGVEntityList.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = typed;
 				frm.Close();
 			}
 			Assert.Contains(new ItemCategoryService().GetAll(), c => c.Name == name && !c.Inactive);
@@ -93,7 +88,6 @@ namespace BrataTo.Tests
 				row.Cells["Name"].Value = name;
 				row.Cells["UseForScheduling"].Value = true;
 				row.Cells["MonAvail"].Value = (byte)8;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				frm.Close();
 			}
 			Unit saved = new UnitService().GetAll().Single(u => u.Name == name);
@@ -114,7 +108,6 @@ namespace BrataTo.Tests
 					UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Quantity"].Value = typed.Item1;
 					row.Cells["UnitPrice"].Value = typed.Item2;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				}
 				frm.Close();
 			}
@@ -136,7 +129,9 @@ namespace BrataTo.Tests
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = name;
 				row.Cells["DiscountPercent"].Value = 5m;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
+				// A second group typed, then a click back on the first: both are saved and the first's bulk discounts open.
+				frm.DGVEntityList.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name + "b";
+				frm.DGVEntityList.ActiveRow = row;
 				UltraGrid bulk = Field<UltraGrid>(frm, "dgvBulkDiscount");
 				Assert.True(bulk.Enabled);
 				foreach (var typed in new[] { Tuple.Create(12m, 10m), Tuple.Create(48m, 15m) })
@@ -144,8 +139,8 @@ namespace BrataTo.Tests
 					UltraGridRow discount = bulk.DisplayLayout.Bands[0].AddNew();
 					discount.Cells["Quantity"].Value = typed.Item1;
 					discount.Cells["DiscountPercentage"].Value = typed.Item2;
-					Assert.True(Field<GridValidationMngt>(frm, "bulkDiscountGridValidationMngt").SaveCurrentRow());
 				}
+				bulk.ActiveRow = bulk.Rows[0];
 				frm.Close();
 			}
 			ItemPriceGroup group = new ItemPriceGroupService().GetAll().Single(g => g.Name == name);

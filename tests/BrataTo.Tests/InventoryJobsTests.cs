@@ -65,7 +65,6 @@ namespace BrataTo.Tests
 					item.Description = "Shirt " + code;
 					form.EntityBindingSource.EndEdit();
 					Activate(grid, item);
-					Assert.True(form.GridValidationmngt.SaveCurrentRow());
 					items.Add(item);
 				}
 				Item first = items[0];
@@ -79,21 +78,18 @@ namespace BrataTo.Tests
 					size.Name = name;
 					sizes.EndEdit();
 					Activate(Field<UltraGrid>(form, "dgvSizeList"), size);
-					Assert.True(Field<GridValidationMngt>(form, "sizeGridValidationMngt").SaveCurrentRow());
 				}
 				var colours = Field<BindingSource>(form, "colourBindingSource");
 				var red = (Colour)colours.AddNew();
 				red.Name = "Red";
 				colours.EndEdit();
 				Activate(Field<UltraGrid>(form, "dgvColourList"), red);
-				Assert.True(Field<GridValidationMngt>(form, "colourGridValidationMngt").SaveCurrentRow());
 				var breaks = Field<BindingSource>(form, "itemPriceBreakBindingSource");
 				var priceBreak = (ItemPriceBreak)breaks.AddNew();
 				priceBreak.Quantity = 12m;
 				priceBreak.UnitPrice = 8.5m;
 				breaks.EndEdit();
 				Activate(Field<UltraGrid>(form, "dgvPriceBreak"), priceBreak);
-				Assert.True(Field<GridValidationMngt>(form, "priceBreakGridValidationMngt").SaveCurrentRow());
 
 				// The item opened again: the matrices have a row for Red and a column per size.
 				form.EntityBindingSource.Position = form.EntityBindingSource.IndexOf(items[1]);
@@ -265,14 +261,13 @@ namespace BrataTo.Tests
 				item.BrandItemCode = code + new string('x', 20);
 				item.Description = "too long code";
 				items.EntityBindingSource.EndEdit();
-				Activate(Field<UltraGrid>(items, "dgvEntityList"), item);
-				bool saved = true;
-				List<string> boxes = MessageBoxes.Answer(() => saved = items.GridValidationmngt.SaveCurrentRow());
-				Assert.False(saved);
+				var grid = Field<UltraGrid>(items, "dgvEntityList");
+				Activate(grid, item);
+				List<string> boxes = MessageBoxes.Answer(() => Assert.Null(grid.DisplayLayout.Bands[0].AddNew()));
+				Assert.Same(item, grid.ActiveRow.ListObject);
 				Assert.Contains(boxes, b => b.Contains("Brand Item Code"));
 				Assert.DoesNotContain(new ItemService().GetAll(), i => i.BrandId == brand.Id);
 				item.BrandItemCode = code;
-				Assert.True(items.GridValidationmngt.SaveCurrentRow());
 			}
 			finally { items.Close(); }
 			Assert.Equal(code, new ItemService().GetAll().Single(i => i.BrandId == brand.Id).BrandItemCode);
@@ -284,13 +279,11 @@ namespace BrataTo.Tests
 				UltraGridRow row = sizes.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = name + new string('x', 50);
 				row.Cells["SortOrder"].Value = 990000L;
-				bool saved = true;
-				List<string> boxes = MessageBoxes.Answer(() => saved = sizes.GridValidationmngt.SaveCurrentRow());
-				Assert.False(saved);
+				List<string> boxes = MessageBoxes.Answer(() => Assert.Null(sizes.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+				Assert.Same(row, sizes.DGVEntityList.ActiveRow);
 				Assert.Contains(boxes, b => b.Contains("Name"));
 				Assert.DoesNotContain(new SizeSortOrderService().GetAll(), s => s.Name.StartsWith(name));
 				row.Cells["Name"].Value = name;
-				Assert.True(sizes.GridValidationmngt.SaveCurrentRow());
 			}
 			finally { sizes.Close(); }
 			Assert.Contains(new SizeSortOrderService().GetAll(), s => s.Name == name);
@@ -359,8 +352,8 @@ namespace BrataTo.Tests
 					UltraGridRow row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Name"].Value = name;
 					row.Cells["SortOrder"].Value = order++;
-					Assert.True(form.GridValidationmngt.SaveCurrentRow());
 				}
+				form.DGVEntityList.ActiveRow = form.DGVEntityList.Rows[0];
 				Call(form, "OnLoadData", EventArgs.Empty);
 				var listed = form.EntityBindingSource.Cast<SizeSortOrder>().Where(s => names.Contains(s.Name)).ToList();
 				Assert.Equal(2, listed.Count);

@@ -58,14 +58,13 @@ namespace BrataTo.Tests
 				var grid = Field<UltraGrid>(form, "dgvEntityList");
 				foreach (UltraGridRow row in grid.Rows)
 					if (row.ListObject == item) grid.ActiveRow = row;
-				Assert.True(form.GridValidationmngt.SaveCurrentRow());
 
+				// The brand filter cleared: the grid's rows are replaced and the item's row is left.
+				PickBrand(form, null);
 				Item stored = new ItemService().GetById(item.Id);
 				Assert.NotNull(stored);
 				Assert.Equal(code, stored.BrandItemCode);
 				Assert.Equal(brand.Id, stored.BrandId);
-
-				PickBrand(form, null);
 				PickBrand(form, brand.Id);
 				Assert.Equal(1, form.EntityBindingSource.Count);
 				Assert.Equal(code, ((Item)form.EntityBindingSource[0]).BrandItemCode);

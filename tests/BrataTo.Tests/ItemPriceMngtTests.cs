@@ -49,11 +49,11 @@ namespace BrataTo.Tests
 				foreach (UltraGridRow row in grid.Rows)
 					if (row.ListObject == shown) grid.ActiveRow = row;
 				grid.ActiveRow.Cells["UnitPrice"].Value = 9.5m;
-				Assert.True(Field<GridValidationMngt>(form, "priceBreakGridValidationMngt").SaveCurrentRow());
 				foreach (UltraGridRow row in grid.Rows)
 					if (((ItemPriceBreak)row.ListObject).Id == one.Id) grid.ActiveRow = row;
 				grid.ActiveRow.Cells["UnitPrice"].Value = 11.5m;
-				Assert.True(Field<GridValidationMngt>(form, "priceBreakGridValidationMngt").SaveCurrentRow());
+				foreach (UltraGridRow row in grid.Rows)
+					if (row.ListObject == shown) grid.ActiveRow = row;
 			}
 			Assert.Equal(9.5m, breaks.GetById(ten.Id).UnitPrice);
 			Assert.Equal(11.5m, breaks.GetById(one.Id).UnitPrice);

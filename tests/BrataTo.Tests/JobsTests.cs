@@ -31,11 +31,7 @@ namespace BrataTo.Tests
 			{
 				UltraGrid grid = frm.DGVEntityList;
 				foreach (string name in names)
-				{
-					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Name"].Value = name;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				}
+					grid.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name;
 				frm.Close();
 			}
 			var saved = new DecBrandService().GetAll().Where(b => names.Contains(b.Name)).ToList();
@@ -85,11 +81,9 @@ namespace BrataTo.Tests
 				row.Cells["TypeId"].Value = (byte)MachineModel.MachineModelTypeEnum.Embroidery;
 				row.Cells["EmbHeadCount"].Value = 6;
 				row.Cells["EmbStitchesPerMin"].Value = 800;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				row = grid.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = screen;
 				row.Cells["TypeId"].Value = (byte)MachineModel.MachineModelTypeEnum.ScreenPrinting;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				frm.Close();
 			}
 			var saved = new MachineModelService().GetAll().Where(m => m.Name == emb || m.Name == screen).ToList();
@@ -109,11 +103,7 @@ namespace BrataTo.Tests
 			{
 				UltraGrid grid = frm.DGVEntityList;
 				foreach (string name in names)
-				{
-					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Description"].Value = name;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				}
+					grid.DisplayLayout.Bands[0].AddNew().Cells["Description"].Value = name;
 				frm.Close();
 			}
 			Assert.Equal(2, new DecPositionService().GetAll().Count(p => names.Contains(p.Description)));

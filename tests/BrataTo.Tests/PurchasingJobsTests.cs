@@ -70,7 +70,6 @@ namespace BrataTo.Tests
 				row.Cells["ItemId"].Value = typed.Item1.Id;
 				row.Cells["Quantity"].Value = typed.Item2;
 				row.Cells["Notes"].Value = "for stock";
-				Assert.True(list.GridValidationmngt.SaveCurrentRow());
 			}
 			list.Close();
 			var saved = new InventoryRequestService().GetAll().Where(r => r.ItemId == first.Id || r.ItemId == second.Id).OrderBy(r => r.Quantity).ToList();
@@ -187,13 +186,11 @@ namespace BrataTo.Tests
 			row.Cells["ItemId"].Value = item.Id;
 			row.Cells["Quantity"].Value = 2m;
 			row.Cells["Notes"].Value = new string('n', 101);
-			bool saved = true;
-			List<string> messages = MessageBoxes.Answer(() => saved = requests.GridValidationmngt.SaveCurrentRow());
-			Assert.False(saved);
+			List<string> messages = MessageBoxes.Answer(() => Assert.Null(requests.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+			Assert.Same(row, requests.DGVEntityList.ActiveRow);
 			Assert.Contains(messages, m => m.Contains("Notes"));
 			Assert.DoesNotContain(new InventoryRequestService().GetAll(), r => r.ItemId == item.Id);
 			row.Cells["Notes"].Value = "short";
-			Assert.True(requests.GridValidationmngt.SaveCurrentRow());
 			requests.Close();
 
 			Vendor vendor = NewVendor();

@@ -52,13 +52,8 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				UltraGrid grid = Field<UltraGrid>(frm, "dgvEntityList");
-				var validation = Field<BrataTo.GridValidationMngt>(frm, "gridValidationMngt");
 				foreach (string name in new[] { "Ann", "Bob" })
-				{
-					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Name"].Value = name;
-					Assert.True(validation.SaveCurrentRow());
-				}
+					grid.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name;
 				frm.Close();
 			}
 			var saved = new CustomerEmployeeService().GetByCustomerId(customer.Id);
@@ -143,7 +138,6 @@ namespace BrataTo.Tests
 					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Name"].Value = name;
 					row.Cells["DueDays"].Value = 14;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				}
 				frm.Close();
 			}
@@ -163,13 +157,11 @@ namespace BrataTo.Tests
 				frm.Show();
 				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = name + new string('x', 31);
-				bool saved = true;
-				var messages = MessageBoxes.Answer(() => saved = frm.GridValidationmngt.SaveCurrentRow());
-				Assert.False(saved);
+				var messages = MessageBoxes.Answer(() => Assert.Null(frm.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+				Assert.Same(row, frm.DGVEntityList.ActiveRow);
 				Assert.Contains(messages, m => m.Contains("Name"));
 				Assert.DoesNotContain(new TermsService().GetAll(), t => t.Name != null && t.Name.StartsWith(name));
 				row.Cells["Name"].Value = name;
-				Assert.True(frm.GridValidationmngt.SaveCurrentRow());
 				frm.Close();
 			}
 			Assert.Contains(new TermsService().GetAll(), t => t.Name == name);
@@ -213,11 +205,7 @@ namespace BrataTo.Tests
 				frm.Show();
 				UltraGrid grid = Field<UltraGrid>(frm, "dgvEntityList");
 				foreach (string name in names)
-				{
-					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
-					row.Cells["Name"].Value = name;
-					Assert.True(frm.GridValidationmngt.SaveCurrentRow());
-				}
+					grid.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name;
 				frm.Close();
 			}
 			var saved = new CustomerLevelService().GetAll().Where(l => names.Contains(l.Name)).ToList();

@@ -219,7 +219,7 @@ namespace BrataTo.Tests
 				UltraGridRow otherRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == other);
 				list.DGVEntityList.ActiveRow = otherRow;
 				otherRow.Cells["WebsiteTypeId"].Value = (byte)MultiWebsiteSetup.WebsiteTypeEnum.Shopify;
-				Assert.Empty(MessageBoxes.Answer(() => Assert.True(list.GridValidationmngt.SaveCurrentRow())));
+				Assert.Empty(MessageBoxes.Answer(() => list.DGVEntityList.ActiveRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().First(r => r != otherRow)));
 				Assert.Equal(MultiWebsiteSetup.WebsiteTypeEnum.Shopify, new MultiWebsiteSetupService().GetById(other.Id).WebsiteType);
 				list.EntityBindingSource.Position = shown.IndexOf(other);
 				Call(list, "Open");
@@ -900,30 +900,26 @@ namespace BrataTo.Tests
 				Assert.Equal(ToNameMapping.NameMappingTypeEnum.Size, Field<UltraComboEditor>(form, "cmeType").Value);
 				UltraGridRow row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 				row.Cells["Name"].Value = ours;
-				Assert.Empty(MessageBoxes.Answer(() => Assert.True(form.GridValidationmngt.SaveCurrentRow())));
+				// A new row leaves ours (saved); the too long name typed there is refused when the user clicks back on ours.
+				string tooLong = Unique("L") + new string('x', 60);
+				UltraGridRow longRow = null;
+				Assert.Empty(MessageBoxes.Answer(() => longRow = form.DGVEntityList.DisplayLayout.Bands[0].AddNew()));
+				longRow.Cells["Name"].Value = tooLong;
+				Assert.NotEmpty(MessageBoxes.Answer(() => form.DGVEntityList.ActiveRow = row));
+				Assert.Same(longRow, form.DGVEntityList.ActiveRow);
+				Assert.DoesNotContain(new ToNameMappingService().GetByType(ToNameMapping.NameMappingTypeEnum.Size), m => m.Name == tooLong);
+				MessageBoxes.AnswerYes(() => longRow.Delete(false));
 				ToNameMapping saved = new ToNameMappingService().GetByType(ToNameMapping.NameMappingTypeEnum.Size).Single(m => m.Name == ours);
-				form.EntityBindingSource.Position = ((TList<ToNameMapping>)form.EntityBindingSource.DataSource).IndexOf(((TList<ToNameMapping>)form.EntityBindingSource.DataSource).Single(m => m.Name == ours));
+				form.DGVEntityList.ActiveRow = row;
 				Application.DoEvents();
 
 				var fromNames = Field<UltraGrid>(form, "dgvFromNames");
-				var validation = Field<GridValidationMngt>(form, "fromNameGridValidationMngt");
 				foreach (string name in new[] { theirs1, theirs2 })
-				{
-					UltraGridRow fromRow = fromNames.DisplayLayout.Bands[0].AddNew();
-					fromRow.Cells["Name"].Value = name;
-					Assert.Empty(MessageBoxes.Answer(() => Assert.True(validation.SaveCurrentRow())));
-				}
+					fromNames.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name;
+				Assert.Empty(MessageBoxes.Answer(() => fromNames.ActiveRow = fromNames.Rows[0]));
 				var stored = new FromNameMappingService().GetByToNameMappingId(saved.Id);
 				Assert.Equal(new[] { theirs1, theirs2 }, stored.Select(m => m.Name).OrderBy(n => n).ToArray());
 				Assert.All(stored, m => Assert.Equal(saved.TypeId, m.TypeId));
-
-				string tooLong = Unique("L") + new string('x', 60);
-				UltraGridRow longRow = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
-				longRow.Cells["Name"].Value = tooLong;
-				bool savedLong = true;
-				Assert.NotEmpty(MessageBoxes.Answer(() => savedLong = form.GridValidationmngt.SaveCurrentRow()));
-				Assert.False(savedLong);
-				Assert.DoesNotContain(new ToNameMappingService().GetByType(ToNameMapping.NameMappingTypeEnum.Size), m => m.Name == tooLong);
 			}
 		}
 

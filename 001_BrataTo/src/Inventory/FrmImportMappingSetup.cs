@@ -62,6 +62,7 @@ namespace BrataTo.Inventory
 
             base.OnLoad(e);
             SaveAndValidateRows = true;
+            FormEventMang.LoadGridFormClosingEvent(this, dgvFromNames);
             entityBindingSource.AddingNew += entityBindingSource_AddingNew;
             entityBindingSource.CurrentChanged += entityBindingSource_CurrentChanged;
             fromNameBindingSource.AddingNew += fromNameBindingSource_AddingNew;

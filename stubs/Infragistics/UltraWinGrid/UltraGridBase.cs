@@ -24,6 +24,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool _layoutInitialized;
         private bool _loading;
         private bool _leaving;
+        private bool _rebind;
         private int _updateCount;
 
         protected UltraGridBase()
@@ -140,8 +141,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 IList list; PropertyDescriptorCollection props;
                 Resolve(out list, out props);
-                // Rows replaced: the active row is left whatever the handlers say (its list is gone).
-                if (list != Rows.List) LeaveActiveRow();
+                // Rows replaced (another list, or a binding source's list swapped): the active row is left whatever the handlers say.
+                if (list != Rows.List || _activeRow != null && !list.Contains(_activeRow.ListObject)) LeaveActiveRow();
                 if (_boundList != null) _boundList.ListChanged -= OnListChanged;
                 _boundList = list as IBindingList;
                 if (_boundList != null) _boundList.ListChanged += OnListChanged;
@@ -254,9 +255,13 @@ namespace Infragistics.Win.UltraWinGrid
                 RefreshView();
                 return;
             }
+            // A binding source given another list sends PropertyDescriptorChanged, then Reset: the grid binds again at the Reset,
+            // once the binding source's position fits its new list.
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && sender is BindingSource) { _rebind = true; return; }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
-                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || _rebind && e.ListChangedType == ListChangedType.Reset)
             {
+                _rebind = false;
                 Bind();
                 return;
             }
