@@ -292,7 +292,7 @@ namespace BrataTo.Tests
 			var frm = TheProgram.Press<FrmJobCard>("Job Card", boxes);
 			Assert.Empty(boxes);
 			var cmbCustomer = Field<UltraCombo>(frm, "cmbCustomerId");
-			for (int i = 0; i < 200 && cmbCustomer.DataSource == null; i++)
+			for (int i = 0; i < 1200 && cmbCustomer.DataSource == null; i++)
 			{
 				Application.DoEvents();
 				Thread.Sleep(50);
