@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
@@ -116,7 +115,7 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(frm.EntityListF<Prospect>().Single(p => p.Id == prospect.Id));
-				frm.GetType().GetMethod("ConvertToCustomer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null);
+				Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(frm, "ultraToolbarsManager1").Tools["Convert To Customer"].PerformClick();
 				Assert.DoesNotContain(frm.EntityListF<Prospect>(), p => p.Name == name);
 				frm.Close();
 			}

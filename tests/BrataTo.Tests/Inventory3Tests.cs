@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 using BrataTo.Inventory;
@@ -160,7 +159,7 @@ namespace BrataTo.Tests
 				list.Show();
 				foreach (var typed in new[] { Tuple.Create(description, "12.50"), Tuple.Create(other, "30") })
 				{
-					typeof(FrmNonStockItemList).GetMethod("AddNew", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
+					Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(list, "ultraToolbarsManager1").Tools["Add New"].PerformClick();
 					using (var card = System.Windows.Forms.Application.OpenForms.OfType<FrmNonStockItemCard>().Single())
 					{
 						SalesTestsType(Field<System.Windows.Forms.Control>(card, "tbxDescription"), typed.Item1);

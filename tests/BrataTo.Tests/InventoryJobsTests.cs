@@ -354,10 +354,10 @@ namespace BrataTo.Tests
 					row.Cells["SortOrder"].Value = order++;
 				}
 				form.DGVEntityList.ActiveRow = form.DGVEntityList.Rows[0];
-				Call(form, "OnLoadData", EventArgs.Empty);
-				var listed = form.EntityBindingSource.Cast<SizeSortOrder>().Where(s => names.Contains(s.Name)).ToList();
-				Assert.Equal(2, listed.Count);
 			}
+			finally { form.Close(); }
+			form = TheProgram.Press<FrmSizeSortOrderList>("Size Sort Order");
+			try { Assert.Equal(2, form.EntityBindingSource.Cast<SizeSortOrder>().Count(s => names.Contains(s.Name))); }
 			finally { form.Close(); }
 			var saved = new SizeSortOrderService().GetAll().Where(s => names.Contains(s.Name)).OrderBy(s => s.SortOrder).ToList();
 			Assert.Equal(names, saved.Select(s => s.Name).ToArray());

@@ -122,9 +122,8 @@ namespace BrataTo.Tests
 			var all = TheProgram.Press<BrataTo.Jobs.FrmJobHistoryList>("Job History");
 			UltraGridRow second = all.DGVEntityList.Rows.Cast<UltraGridRow>().First(r => ((JobHistory)r.ListObject).CustomerId == customer.Id);
 			Assert.Equal("Second job", ((JobHistory)second.ListObject).Description);
-			all.DGVEntityList.ActiveRow = second;
 			var before = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
-			typeof(BrataTo.Jobs.FrmJobHistoryList).GetMethod("dgvEntityList_DoubleClickRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(all, new object[] { all.DGVEntityList, null });
+			DoubleClick(all.DGVEntityList, second);
 			var opened = System.Windows.Forms.Application.OpenForms.OfType<BrataTo.Jobs.FrmJobHistoryCard>().Single(f => !before.Contains(f));
 			Assert.Equal("Second job", opened.Controls.Find("tbxDescription", true)[0].Text);
 			opened.Close();

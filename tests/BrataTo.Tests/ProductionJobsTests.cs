@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BrataTo.Entities;
@@ -113,7 +112,7 @@ namespace BrataTo.Tests
 			RecordDone(card, 10m, 6m);
 
 			MoveTo(card, second);
-			Call(card, "btnCompletelyProcess_Click", card, EventArgs.Empty);
+			Field<Infragistics.Win.Misc.UltraButton>(card, "btnCompletelyProcess").PerformClick();
 			var byType = Field<BindingSource>(card, "jobProcessingLineByDecTypeBindingSource").DataSource as List<BrataTo.Entities.App_Code.JobProcessingLineByDecType>;
 			var shown = Assert.Single(byType);
 			Assert.True(shown.AllComplete);
@@ -168,8 +167,8 @@ namespace BrataTo.Tests
 			Assert.False(shownOpen.AllDecsFullyProcessedC);
 			Assert.NotNull(shownOpen.CustomerNameC);
 
-			list.DGVEntityList.ActiveRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == open.Id);
-			var card = Opened(() => Call(list, "dgvEntityList_DoubleClickRow", list.DGVEntityList, null)).OfType<FrmDecProcessingByJobCard>().Single();
+			UltraGridRow row = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == open.Id);
+			var card = Opened(() => DoubleClick(list.DGVEntityList, row)).OfType<FrmDecProcessingByJobCard>().Single();
 			Assert.Equal(open.Id, card.SelectedEntity.Id);
 			Assert.Equal(2, card.JobProcLineList.Count);
 			card.Close();
@@ -192,8 +191,7 @@ namespace BrataTo.Tests
 
 		static void Click(Form form, string buttonName)
 		{
-			Control button = form.Controls.Find(buttonName, true)[0];
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+			((Button)form.Controls.Find(buttonName, true)[0]).PerformClick();
 		}
 
 		// D1: "Decoration List" opens FrmDecorationList; "New" opens FrmDecorationCard on a new design added to the

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
@@ -81,18 +80,15 @@ namespace BrataTo.Tests
 				var tools = Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools;
 				tools["Save"].PerformClick();
 
-				var lines = Field<BindingSource>(card, "purchaseLineBindingSource");
+				var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(card, "dgvPurchaseLine");
 				foreach (var l in new[] { Tuple.Create("Polo shirt", 10m, 5m), Tuple.Create("Cap", 4m, 2.5m) })
 				{
-					var line = new PurchaseLineService().InitialiseValues((PurchaseLine)lines.AddNew());
-					line.PurchaseHeaderId = header.Id;
-					line.Description = l.Item1;
-					line.NonStockItem = true;
-					line.Quantity = l.Item2;
-					line.UnitCost = l.Item3;
-					lines.EndEdit();
+					var row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Description"].Value = l.Item1;
+					row.Cells["NonStockItem"].Value = true;
+					row.Cells["Quantity"].Value = l.Item2;
+					row.Cells["UnitCost"].Value = l.Item3;
 				}
-				typeof(FrmPurchaseOrderCard).GetMethod("UpdateDiscountFields", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(card, null);
 				tools["Save"].PerformClick();
 				Assert.Equal("60.00", Field<Control>(card, "tbxTotalDiscountedCostIncTax").Text);
 			}

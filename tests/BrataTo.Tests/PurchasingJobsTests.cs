@@ -53,8 +53,11 @@ namespace BrataTo.Tests
 		// A barcode typed into the purchase order card's scan field and ended with Enter, as the scanner does.
 		static void Scan(FrmPurchaseOrderCard card, string barcode)
 		{
-			Field<Control>(card, "tbxBarcode").Text = barcode;
-			Call(card, "tbxBarcode_KeyDown", Field<Control>(card, "tbxBarcode"), new KeyEventArgs(Keys.Enter));
+			Control box = Field<Control>(card, "tbxBarcode");
+			box.Text = barcode;
+			// Enter as the window gets it: a key-down message, first offered to the window's key handling.
+			Message enter = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+			if (!box.PreProcessMessage(ref enter)) Call(box, "WndProc", enter);
 		}
 
 		// Inventory requests (P1): "Inventory Request" opens the list; two requests typed into the new row (item,
@@ -115,8 +118,8 @@ namespace BrataTo.Tests
 			FrmPurchReceiptList list = TheProgram.Press<FrmPurchReceiptList>("Purchase Receipts");
 			PurchReceiptHeader listed = list.EntityList.Single(h => h.Id == receipt.Id);
 			Assert.Equal(order.Number, listed.PoNumber);
-			Field<BindingSource>(list, "entityBindingSource").Position = list.EntityList.IndexOf(listed);
-			Call(list, "dgvEntityList_DoubleClickRow", null, null);
+			UltraGrid grid = Field<UltraGrid>(list, "dgvEntityList");
+			DoubleClick(grid, grid.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == listed));
 			Application.DoEvents();
 			FrmPurchReceiptCard receiptCard = Application.OpenForms.OfType<FrmPurchReceiptCard>().Single();
 			Assert.Equal(vendor.Name, Field<Control>(receiptCard, "tbxVendor").Text);

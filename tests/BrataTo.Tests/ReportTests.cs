@@ -243,19 +243,22 @@ namespace BrataTo.Tests
 			entry(CustLedgerEntry.TransTypeEnum.Invoice, new DateTime(2031, 1, 10), new DateTime(2031, 2, 9), 200m, 150m, "Invoice 902");
 			entry(CustLedgerEntry.TransTypeEnum.Payment, new DateTime(2031, 1, 20), null, -50m, 0m, "Payment 903");
 
-			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt.StatementReportMngt", true);
-			string text = RunReport(() =>
+			// "Create Statements" lists the customers with a balance; the customer's row picked, "Create Statements" pressed.
+			string text;
+			var list = TheProgram.Press<BrataTo.Sales.FrmCreateStatements>("Create Statements");
+			try
 			{
-				using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
-					type.GetMethod("Print", new[] { typeof(Customer) }).Invoke(manager, new object[] { customer });
-			}, form =>
-			{
-				BrataTo.Reports.Sales.FrmStatementPrompt prompt = (BrataTo.Reports.Sales.FrmStatementPrompt)form;
-				prompt.dteStatementDate.DateTime = new DateTime(2031, 3, 31);
-				prompt.dteDateFrom.DateTime = new DateTime(2031, 1, 1);
-				prompt.dteDateTo.DateTime = new DateTime(2031, 1, 31);
-				prompt.cbxShowOpenTransactionsOnly.Checked = false;
-			});
+				list.DGVEntityList.ActiveRow = list.DGVEntityList.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => ((Customer)r.ListObject).Id == customer.Id);
+				text = RunReport(() => Field<Infragistics.Win.Misc.UltraButton>(list, "btnCreateStatements").PerformClick(), form =>
+				{
+					BrataTo.Reports.Sales.FrmStatementPrompt prompt = (BrataTo.Reports.Sales.FrmStatementPrompt)form;
+					prompt.dteStatementDate.DateTime = new DateTime(2031, 3, 31);
+					prompt.dteDateFrom.DateTime = new DateTime(2031, 1, 1);
+					prompt.dteDateTo.DateTime = new DateTime(2031, 1, 31);
+					prompt.cbxShowOpenTransactionsOnly.Checked = false;
+				});
+			}
+			finally { list.Close(); }
 
 			string[] rows = R3Rows(text);
 			Assert.Contains(rows, r => r.StartsWith(customer.Name) && r.EndsWith("31-Mar-31"));
@@ -350,12 +353,17 @@ namespace BrataTo.Tests
 			layout.Bands.AddRange(new Band[] { BoundLine("", "Customer", "Description"), withDecs, withoutDecs, unlinked });
 			SaveLayout(XtraReportData.ReportTypeEnum.JobByItem, layout);
 
-			Type type = typeof(BrataTo.ReportMngt.BaseXReportMngt).Assembly.GetType("BrataTo.ReportMngt.JobByItemXtraMngt", true);
-			string text = RunReport(() =>
+			// "Job Card" moved to the job with its record navigator; the card's "Custom Job By Item".
+			string text;
+			var card = TheProgram.Press<BrataTo.Jobs.FrmJobCard>("Job Card");
+			try
 			{
-				using (IDisposable manager = (IDisposable)Activator.CreateInstance(type))
-					type.GetMethod("Print", new[] { typeof(Job) }).Invoke(manager, new object[] { job });
-			}, form => ((BrataTo.Reports.Jobs.FrmXtraJobByItemRptPrompt)form).cbxShowDecsLinked.Checked = true);
+				Assert.Empty(MessageBoxes.Answer(() => card.entityBindingSource.Position = card.entityBindingSource.List.Cast<Job>().ToList().FindIndex(j => j.Id == job.Id)));
+				Assert.Equal(job.Id, card.SelectedEntity.Id);
+				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
+				text = RunReport(() => toolbars.Tools["Custom Job By Item"].PerformClick(), form => ((BrataTo.Reports.Jobs.FrmXtraJobByItemRptPrompt)form).cbxShowDecsLinked.Checked = true);
+			}
+			finally { card.Close(); }
 
 			string[] rows = text.Replace("\r\n", "\n").Split('\n');
 			int shirtRow = Array.FindIndex(rows, r => r.Contains("Shirts with logo") && r.Contains("12") && r.Contains("240"));
