@@ -64,9 +64,13 @@ namespace MagentoServer
             Console.Out.Flush();
             while (true)
             {
+                // Each request is answered on its own thread, so one connection the client leaves waiting holds up no other.
                 HttpListenerContext context = listener.GetContext();
-                try { Handle(context); }
-                catch (Exception ex) { Console.Error.WriteLine(ex); try { context.Response.Abort(); } catch { } }
+                System.Threading.ThreadPool.QueueUserWorkItem(delegate
+                {
+                    try { Handle(context); }
+                    catch (Exception ex) { Console.Error.WriteLine(ex); try { context.Response.Abort(); } catch { } }
+                });
             }
         }
 
