@@ -12,6 +12,7 @@ using BrataTo.Web;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static BrataTo.Tests.Reach;
 
@@ -35,6 +36,16 @@ namespace BrataTo.Tests
 			foreach (var cell in cells) row.Cells[cell.Key].Value = cell.Value;
 			row.Update();
 			Application.DoEvents();
+		}
+
+		// A user's click on the screen's tool of that key, in the menu its drop-down button opens (shown and enabled).
+		static void Tool(Form form, string key)
+		{
+			var toolbars = Field<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+			Assert.Contains(AllControls(form).OfType<UltraDropDownButton>(), b => b.PopupItemProvider == toolbars && ((PopupMenuTool)toolbars.Tools[b.PopupItemKey]).Tools.Exists(key));
+			ToolBase tool = toolbars.Tools[key];
+			Assert.True(tool.SharedProps.Visible && tool.SharedProps.Enabled, key);
+			tool.PerformClick();
 		}
 
 		// W7: web colour attributes typed into their list, then colour names mapped to them (primary / secondary) in
@@ -178,19 +189,19 @@ namespace BrataTo.Tests
 		[Fact]
 		public void WebsitesAreAddedOpenedAndTheirStoresListed()
 		{
+			MultiWebsiteSetup added, other;
 			using (var list = TheProgram.Press<FrmMultiWebsiteList>("Websites"))
 			{
 				int before = ((TList<MultiWebsiteSetup>)list.EntityBindingSource.DataSource).Count;
-				Call(list, "AddNew");
-				Call(list, "AddNew");
+				Tool(list, "Add New");
+				Tool(list, "Add New");
 				var shown = (TList<MultiWebsiteSetup>)list.EntityBindingSource.DataSource;
 				Assert.Equal(before + 2, shown.Count);
-				MultiWebsiteSetup added = shown.OrderBy(w => w.Id).Last();
+				added = shown.OrderBy(w => w.Id).Last();
 				Assert.StartsWith("New Website", added.Name);
-				list.EntityBindingSource.Position = shown.IndexOf(added);
 
 				var opened = Application.OpenForms.Cast<Form>().ToList();
-				Call(list, "Open");
+				DoubleClick(list.DGVEntityList, list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == added));
 				Application.DoEvents();
 				var card = Application.OpenForms.OfType<FrmMultiWebsiteCard>().Single(f => !opened.Contains(f));
 				string code = Unique("brand_");
@@ -199,11 +210,11 @@ namespace BrataTo.Tests
 				card.Close();
 				Assert.Equal(code, new MultiWebsiteSetupService().GetById(added.Id).MagBrandAttCode);
 
-				Call(list, "OpenWebsiteList");
+				Tool(list, "Webstore List");
 				Application.DoEvents();
 				var stores = Application.OpenForms.OfType<FrmMultiWebstoreList>().Single(f => !opened.Contains(f));
 				// A store added from the store list's card, named and saved.
-				Call(stores, "AddNew");
+				Tool(stores, "Add New");
 				Application.DoEvents();
 				var storeCard = Application.OpenForms.OfType<FrmMultiWebstoreCard>().Single(f => !opened.Contains(f));
 				string storeName = Unique("store-");
@@ -215,19 +226,19 @@ namespace BrataTo.Tests
 
 				// The other new website becomes a Shopify website in the list (its type cell, saved when the row is left)
 				// and opens in the Shopify card; read again, the list locks the type of websites with a store.
-				MultiWebsiteSetup other = shown.Where(w => w.Id != added.Id).OrderBy(w => w.Id).Last();
+				other = shown.Where(w => w.Id != added.Id).OrderBy(w => w.Id).Last();
 				UltraGridRow otherRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == other);
 				list.DGVEntityList.ActiveRow = otherRow;
 				otherRow.Cells["WebsiteTypeId"].Value = (byte)MultiWebsiteSetup.WebsiteTypeEnum.Shopify;
 				Assert.Empty(MessageBoxes.Answer(() => list.DGVEntityList.ActiveRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().First(r => r != otherRow)));
 				Assert.Equal(MultiWebsiteSetup.WebsiteTypeEnum.Shopify, new MultiWebsiteSetupService().GetById(other.Id).WebsiteType);
-				list.EntityBindingSource.Position = shown.IndexOf(other);
-				Call(list, "Open");
+				list.DGVEntityList.ActiveRow = otherRow;
+				Tool(list, "Open");
 				Application.DoEvents();
 				Application.OpenForms.OfType<FrmShopifySetup>().Single(f => !opened.Contains(f)).Close();
-
-				Call(list, "OnLoadData", EventArgs.Empty);
-				Application.DoEvents();
+			}
+			using (var list = TheProgram.Press<FrmMultiWebsiteList>("Websites"))
+			{
 				UltraGridRow addedRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((MultiWebsiteSetup)r.ListObject).Id == added.Id);
 				Assert.Equal(Activation.Disabled, addedRow.Cells["WebsiteTypeId"].Activation);
 				// The Shopify card sets up the website's one store when it opens, so that type is locked too.
@@ -295,10 +306,10 @@ namespace BrataTo.Tests
 				Field<UltraCombo>(form, "cmbVendorToExport").Value = vendor.Id;
 				Field<UltraCombo>(form, "cmbVendorAlias").Value = vendor.Id;
 				Type(Field<UltraTextEditor>(form, "tbxFile"), file);
-				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Call(form, "btnExport_Click", form, EventArgs.Empty)));
+				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Field<Button>(form, "btnExport").PerformClick()));
 
 				Field<UltraDateTimeEditor>(form, "dteValidFromDate").Value = null;
-				List<string> refused = MessageBoxes.Answer(() => Call(form, "btnUpload_Click", form, EventArgs.Empty));
+				List<string> refused = MessageBoxes.Answer(() => Field<Button>(form, "btnUpload").PerformClick());
 				Assert.Equal(new[] { "You must select a valid from date" }, refused);
 			}
 			string written = System.IO.File.ReadAllText(file);
@@ -311,7 +322,9 @@ namespace BrataTo.Tests
 					DataRepository.ItemCostMatrixProvider.Delete(cost);
 			using (var form = TheProgram.Press<BrataTo.Inventory.FrmItemCostExport>("Export Item Costs"))
 			{
-				List<string> boxes = AnswerFileDialog(() => Call(form, "btnImportFromFile_Click", form, EventArgs.Empty), file);
+				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+				tabs.SelectedTab = tabs.Tabs["Import"];
+				List<string> boxes = AnswerFileDialog(() => Field<Button>(form, "btnImportFromFile").PerformClick(), file);
 				Assert.Contains(boxes, b => b.StartsWith("Import 2 items"));
 				Assert.Equal(BrataTo.ML.MLMsg.ImportComplete, boxes.Last());
 			}
@@ -362,7 +375,7 @@ namespace BrataTo.Tests
 				using (var form = TheProgram.Press<BrataTo.Inventory.FrmItemScrapingMngt>("Item Data Web Scraper"))
 				{
 					Field<Control>(form, "tbxWebsite").Text = site;
-					Call(form, "btnStart_Click", form, EventArgs.Empty);
+					Field<Button>(form, "btnStart").PerformClick();
 					var worker = Field<System.ComponentModel.BackgroundWorker>(form, "bgwScrape");
 					Assert.True(WaitFor(() => !worker.IsBusy));
 					Application.DoEvents();
@@ -398,7 +411,8 @@ namespace BrataTo.Tests
 			{
 				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl");
 				Assert.StartsWith(BrataTo.ML.MLRec.Customers + " (", tabs.Tabs["Customers"].Text);
-				List<string> boxes = MessageBoxes.Answer(() => Call(form, "btnSynCustomers_Click", form, EventArgs.Empty));
+				tabs.SelectedTab = tabs.Tabs["Customers"];
+				List<string> boxes = MessageBoxes.Answer(() => Field<Button>(form, "btnSynCustomers").PerformClick());
 				Assert.Contains(boxes, t => t.Contains("Error while connecting to QuickBooks"));
 			}
 			Assert.Null(customers.GetById(first.Id).QbListId);
@@ -413,8 +427,10 @@ namespace BrataTo.Tests
 			using (var form = new BrataTo.Quickbooks.FrmItemImportWizard())
 			{
 				form.Show();
+				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl");
+				tabs.SelectedTab = tabs.Tabs["Import"];
 				Application.DoEvents();
-				List<string> boxes = MessageBoxes.Answer(() => Call(form, "btnImport_Click", form, EventArgs.Empty));
+				List<string> boxes = MessageBoxes.Answer(() => Field<Button>(form, "btnImport").PerformClick());
 				Assert.Contains(boxes, t => t.Contains("Error while connecting to QuickBooks"));
 				Assert.True(Field<Control>(form, "btnImport").Enabled);
 			}
@@ -463,14 +479,14 @@ namespace BrataTo.Tests
 					Field<UltraCombo>(form, "cmbVendorToExport").Value = vendor.Id;
 					Field<UltraCombo>(form, "cmbVendorAlias").Value = vendor.Id;
 					Field<UltraDateTimeEditor>(form, "dteValidFromDate").Value = DateTime.Today;
-					List<string> boxes = MessageBoxes.Answer(() => Call(form, "btnUpload_Click", form, EventArgs.Empty));
+					List<string> boxes = MessageBoxes.Answer(() => Field<Button>(form, "btnUpload").PerformClick());
 					Assert.StartsWith("Sign-in refused: InitiateItemCostFileUpload", boxes[0]);
 				}
 				using (var form = TheProgram.Press<BrataTo.Inventory.FrmItemCostImport>("Import Item Costs"))
 				{
 					Type(Field<UltraTextEditor>(form, "tbxUsername"), "buyer");
 					Type(Field<UltraTextEditor>(form, "tbxPassword"), "pw");
-					List<string> boxes = MessageBoxes.Answer(() => Call(form, "btnShowFiles_Click", form, EventArgs.Empty));
+					List<string> boxes = MessageBoxes.Answer(() => Field<Button>(form, "btnShowFiles").PerformClick());
 					Assert.StartsWith("Sign-in refused: GetUserVendorBrand2", Assert.Single(boxes));
 					Assert.Null(form.GetType().GetProperty("CostFileList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form, null));
 				}
@@ -531,12 +547,12 @@ namespace BrataTo.Tests
 		}
 
 		// Presses a synch screen's button and pumps the window until its run has finished.
-		static List<string> RunSynch(Form form, string handler)
+		static List<string> RunSynch(Form form, string button)
 		{
 			var upload = Field<Button>(form, "btnUpload");
 			return MessageBoxes.Answer(() =>
 			{
-				Call(form, handler, form, EventArgs.Empty);
+				Field<Button>(form, button).PerformClick();
 				Assert.True(WaitFor(() => upload.Enabled), "the synchronisation did not finish");
 			});
 		}
@@ -569,14 +585,14 @@ namespace BrataTo.Tests
 					SetMultiWeb(false);
 					using (var form = TheProgram.Press<FrmWebSynch>("WebSynch"))
 					{
-						Assert.Empty(RunSynch(form, "btnUpload_Click"));
+						Assert.Empty(RunSynch(form, "btnUpload"));
 						var products = server.Products();
 						Assert.Equal(polo.Description, products.Single(p => p.sku == polo.Code).name);
 						Assert.Equal(cap.Description, products.Single(p => p.sku == cap.Code).name);
 						Assert.StartsWith("Completed at ", Field<Label>(form, "lblAction").Text);
 
 						server.Order("site@example.com", polo.Code);
-						Assert.Empty(RunSynch(form, "btnDownload_Click"));
+						Assert.Empty(RunSynch(form, "btnDownload"));
 						Assert.StartsWith("Completed at ", Field<Label>(form, "lblAction").Text);
 					}
 					Assert.Equal("1", setups.GetWebSetup().LastWebOrderId);
@@ -625,7 +641,7 @@ namespace BrataTo.Tests
 					foreach (MultiWebsiteSetup website in new[] { wrongKey, portal })
 					{
 						combo.SelectedItem = combo.Items.OfType<MultiWebsiteSetup>().Single(w => w.Id == website.Id);
-						RunSynch(form, "btnUpload_Click");
+						RunSynch(form, "btnUpload");
 						var grid = Field<DataGridView>(form, "dgvErrors");
 						foreach (DataGridViewRow row in grid.Rows)
 							failed.Add(string.Join(" | ", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value))));
@@ -729,19 +745,19 @@ namespace BrataTo.Tests
 			using (var form = TheProgram.Press<BrataTo.ItemExport.FrmItemImageExport>("Export Item Images"))
 			{
 				Type(Field<UltraTextEditor>(form, "tbxFile"), package);
-				List<string> refused = MessageBoxes.Answer(() => Call(form, "btnExport_Click", form, EventArgs.Empty));
+				List<string> refused = MessageBoxes.Answer(() => Field<Button>(form, "btnExport").PerformClick());
 				Assert.Single(refused);
 				Assert.NotEqual("Done", refused[0]);
 				Assert.False(System.IO.File.Exists(package));
 
 				Field<UltraCombo>(form, "cmbBrand").Value = brand.Id;
-				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Call(form, "btnExport_Click", form, EventArgs.Empty)));
+				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Field<Button>(form, "btnExport").PerformClick()));
 			}
 			using (var form = TheProgram.Press<BrataTo.ItemExport.FrmItemImageImport>("Import Item Images"))
 			{
 				Type(Field<UltraTextEditor>(form, "tbxFile"), package);
 				Type(Field<UltraTextEditor>(form, "tbxSavePath"), folder);
-				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Call(form, "btnImport_Click", form, EventArgs.Empty)));
+				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Field<Button>(form, "btnImport").PerformClick()));
 			}
 			Assert.Equal(poloPicture, System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, polo.BrandItemCode + ".png")));
 			Assert.Equal(capPicture, System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, cap.BrandItemCode + ".png")));
@@ -860,7 +876,7 @@ namespace BrataTo.Tests
 				Assert.True(WaitFor(() => !loader.IsBusy, 120));
 				Application.DoEvents();
 				var opened = Application.OpenForms.Cast<Form>().ToList();
-				Call(list, "Export");
+				Tool(list, "Export");
 				Application.DoEvents();
 				var prompt = Application.OpenForms.OfType<BrataTo.Export.FrmGridExportPrompt>().Single(f => !opened.Contains(f));
 				GridExportSchema schema = prompt.SelectedExportSchema;
@@ -869,16 +885,16 @@ namespace BrataTo.Tests
 				Assert.Equal((short)GridExportSchema.GridEnum.CustomerManagement, schema.GridId);
 				Assert.NotEmpty(new GridExportSchemaColService().GetBySchemaId(schema.Id));
 
-				Assert.Empty(AnswerFileDialog(() => Call(prompt, "ExportToFile"), file));
+				Assert.Empty(AnswerFileDialog(() => Tool(prompt, "ExportToFile"), file));
 				string[] lines = System.IO.File.ReadAllLines(file);
 				Assert.Contains(lines, l => l.Contains(first.Name));
 				Assert.Contains(lines, l => l.Contains(second.Name));
 
-				var boxes = MessageBoxes.Answer(() => Call(prompt, "btnDelete_Click", prompt, EventArgs.Empty));
+				var boxes = MessageBoxes.Answer(() => Field<Button>(prompt, "btnDelete").PerformClick());
 				Assert.Single(boxes);
 				Assert.NotNull(new GridExportSchemaService().Get(new GridExportSchemaKey(schema.Id)));
 
-				Call(prompt, "btnEdit_Click", prompt, EventArgs.Empty);
+				Field<Button>(prompt, "btnEdit").PerformClick();
 				Application.DoEvents();
 				var card = Application.OpenForms.OfType<BrataTo.Export.FrmGridExportSchemaCard>().Single(f => !opened.Contains(f));
 				var columns = (TList<GridExportSchemaCol>)Field<BindingSource>(card, "colBindingSource").DataSource;
