@@ -16,9 +16,9 @@ namespace BrataTo.Tests
 	// screen and in the company database. (The list jobs C2-C5, A3, A5, A7-A9 are in CustomersTests/SalesTests/Misc3Tests.)
 	public class AccountsJobsTests
 	{
-		static void Click(object form, string handler)
+		static void Click(object form, string button)
 		{
-			Call(form, handler, form, EventArgs.Empty);
+			Field<Infragistics.Win.Misc.UltraButton>(form, button).PerformClick();
 		}
 
 		static T Opened<T>() where T : Form
@@ -52,8 +52,7 @@ namespace BrataTo.Tests
 				Assert.All(saved, c => Assert.Equal("0298765432", c.Phone));
 
 				Customer second = frm.EntityListF<Customer>().Single(c => c.Name == names[1]);
-				frm.EntityBindingSource.Position = frm.EntityBindingSource.IndexOf(second);
-				Call(frm, "OpenCard");
+				DoubleClick(frm.DGVEntityList, frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => r.ListObject == second));
 				var card = Opened<BrataTo.Sales.FrmCustomerCard>();
 				Assert.Equal(second.Id, ((Customer)card.SelectedEntity).Id);
 				Control phone = Field<Control>(card, "tbxPhone");
@@ -98,12 +97,12 @@ namespace BrataTo.Tests
 			Customer byCode = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("pc-code-"), PostCode = code }));
 
 			var frm = TheProgram.Press<BrataTo.Misc.FrmUpdatePostcodesExistingCustomers>("Update Postcodes In Existing Customers");
-			Click(frm, "btnLoadSuggestions_Click");
+			Click(frm, "btnLoadSuggestions");
 			var rows = ((List<BrataTo.Entities.App_Code.CustomerPostcodeUpdate>)Field<BindingSource>(frm, "customerPostcodeUpdateBindingSource").DataSource)
 				.Where(r => !r.IsBranch && (r.RecordId == byTown.Id || r.RecordId == byCode.Id)).ToList();
 			Assert.Equal(2, rows.Count);
 			Assert.All(rows, r => { Assert.Equal(code, r.Postcode); Assert.Equal(town, r.City); Assert.Equal("VIC", r.State); });
-			Click(frm, "btnSaveSuggestions_Click");
+			Click(frm, "btnSaveSuggestions");
 			Assert.True(frm.IsDisposed || !frm.Visible);
 
 			foreach (long id in new long[] { byTown.Id, byCode.Id })
@@ -136,7 +135,7 @@ namespace BrataTo.Tests
 				});
 				post(accounts[0], 110m); post(accounts[1], -100m); post(accounts[0], 55m); post(accounts[1], -50m);
 
-				Click(frm, "btnRefresh_Click");
+				Click(frm, "btnRefresh");
 				var shown = frm.EntityListF<GlAccount>().Where(a => names.Contains(a.Name)).OrderBy(a => a.AccountNo).ToList();
 				Assert.Equal(new decimal?[] { 165m, -150m }, shown.Select(a => (decimal?)a.Balance).ToArray());
 				Assert.Equal(165m, shown[0].NetChange);
@@ -194,7 +193,7 @@ namespace BrataTo.Tests
 			string statement = Unique("ST");
 
 			var list = TheProgram.Press<BrataTo.Accounts.FrmBankRecList>("Bank Account Reconciliation2");
-			Click(list, "btnCreateNew_Click");
+			Click(list, "btnCreateNew");
 			var request = Opened<BrataTo.Accounts.FrmBankRecCreateNewRequest>();
 			Field<UltraCombo>(request, "cmbBankAccount").Value = account.Id;
 			Field<Control>(request, "tbxStatementNo").Text = statement;
@@ -210,10 +209,12 @@ namespace BrataTo.Tests
 				Assert.Equal(account.Id, rec.BankAccountId);
 				UltraGrid lines = Field<UltraGrid>(card, "dgvLineList");
 				WaitFor(() => lines.Enabled && lines.Rows.Count == 2);
-				foreach (UltraGridRow row in lines.Rows.Cast<UltraGridRow>().ToList())
+				// The user clicks each line's Reconcile box.
+				for (int i = 0; i < lines.View.RowCount; i++)
 				{
-					row.Cells["Reconcile"].Value = true;
-					Call(card, "dgvLineList_CellChange", lines, new CellEventArgs(row.Cells["Reconcile"]));
+					lines.View.CurrentCell = lines.View.Rows[i].Cells["Reconcile"];
+					lines.View.BeginEdit(false);
+					Call(lines.View, "OnCellContentClick", new DataGridViewCellEventArgs(lines.View.CurrentCell.ColumnIndex, i));
 				}
 				Assert.Equal(175m, rec.RecBalanceC);
 				Assert.Equal(250m, rec.RecDebitsC);

@@ -192,7 +192,7 @@ namespace BrataTo.Tests
 
 				form = TheProgram.Press<BrataTo.Company.FrmEmailSetup>("EmailSetup");
 				Assert.Equal(host, Field<Control>(form, "tbxSmtpHost").Text);
-				var asked = MessageBoxes.Answer(() => Call(form, "SetupGmail"));
+				var asked = MessageBoxes.Answer(() => Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(form, "ultraToolbarsManager1").Tools["SetupGmail"].PerformClick());
 				Assert.Equal(new[] { BrataTo.ML.MLMsg.DoYouWishToOverrideTheCurrentSMTPSettings }, asked);
 				Assert.Equal(host, ((EmailSetup)form.EntityBindingSource.Current).SmtpHost);
 				Close(form);
@@ -385,8 +385,7 @@ namespace BrataTo.Tests
 				Field<UltraTextEditor>(login, "tbxUsername").Text = "brata";
 				Field<UltraCheckEditor>(login, "cbxSavePassword").Checked = false;
 				Field<UltraTextEditor>(login, "tbxPassword").Text = "brata";
-				Assert.Null(Connect(login));
-				Close(login);
+				Assert.True(Connect(login));
 				Assert.True(DatabaseConnManager.IsUserLoggedIn);
 
 				TheProgram.Press("Logout");
@@ -394,16 +393,14 @@ namespace BrataTo.Tests
 
 				login = TheProgram.Press<BrataTo.ConnMngt.FrmConnectionSettings>("Login");
 				var connections = Field<UltraComboEditor>(login, "cmeConnections");
-				connections.Text = name;
-				Call(login, "UpdateFieldsFromConnection");
+				connections.SelectedItem = connections.Items.Cast<Infragistics.Win.ValueListItem>().Single(i => i.DisplayText == name);
 				Assert.Equal("localhost", Field<UltraComboEditor>(login, "cmeServer").Text);
 				Assert.Equal("brata", Field<UltraTextEditor>(login, "tbxUsername").Text);
 				Field<UltraTextEditor>(login, "tbxPassword").Text = "wrong";
-				Assert.NotNull(Connect(login));
+				Assert.False(Connect(login));
 				Assert.False(DatabaseConnManager.IsUserLoggedIn);
 				Field<UltraTextEditor>(login, "tbxPassword").Text = "brata";
-				Assert.Null(Connect(login));
-				Close(login);
+				Assert.True(Connect(login));
 				Assert.True(DatabaseConnManager.IsUserLoggedIn);
 				Assert.True(main.IsConnectedToDatabase);
 				Assert.NotNull(new CompanySetupService().GetCompanySetup());
@@ -418,8 +415,7 @@ namespace BrataTo.Tests
 					Field<UltraComboEditor>(login, "cmeDatabase").Text = "BrataTo";
 					Field<UltraTextEditor>(login, "tbxUsername").Text = "brata";
 					Field<UltraTextEditor>(login, "tbxPassword").Text = "brata";
-					Connect(login);
-					Close(login);
+					if (!Connect(login)) Close(login);
 				}
 				AppSettings.Instance.ConnectionCollRemove(name);
 				AppSettings.Instance.DefaultConnectionName = previousDefault;
@@ -427,18 +423,18 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Connecting closes the windows that need the connection; what they ask on closing (other tests' windows left
-		// open) is answered.
-		static object Connect(Form login)
+		// The Login window's Connect clicked: connecting closes the windows that need the connection; what they ask on
+		// closing (other tests' windows left open) is answered. True when connected: the Login window closes; else it
+		// stays open with the error shown.
+		static bool Connect(Form login)
 		{
-			object result = null;
-			MessageBoxes.Answer(() => result = Call(login, "Connect"), true);
-			return result;
+			MessageBoxes.Answer(() => Field<UltraButton>(login, "btnConnect").PerformClick(), true);
+			return login.IsDisposed;
 		}
 
 		// DB3: "Database Backup/Restore": a backup needs a file name; with one, the screen sends SQL Server's BACKUP
 		// statement to the server, and MariaDB here refuses it (its error is shown, not "complete"). A restore stops at its
-		// first warning unless the user answers Yes (SQL Server's RESTORE is not run here).
+		// first warning unless the user answers Yes (SQL Server's RESTORE is not run here); it is offered once logged out.
 		[Fact]
 		public void DatabaseBackupSendsTheBackupToTheServerAndRestoreAsksFirst()
 		{
@@ -452,11 +448,27 @@ namespace BrataTo.Tests
 			// The server's own answer to the statement (MariaDB's syntax error for SQL Server's BACKUP).
 			Assert.Contains(boxes, b => b.Contains("SQL syntax") && b.Contains("to disk"));
 
-			Field<UltraComboEditor>(form, "cmeServer").Text = "localhost";
-			Field<UltraComboEditor>(form, "cmeDatabase").Text = "BrataToCopy";
-			boxes = Answer<BrataTo.ConnMngt.FrmSelectSqlFileLocation>(() => Call(form, "RestoreDatabaseFromSelected"), DialogResult.No, d => { d.tbxSelectedPath.Text = "/var/backups"; d.tbxFileName.Text = "BrataTo.bak"; });
-			Assert.Equal(BrataTo.ML.MLMsg.DatabaseRestoreWarning1, boxes.Last());
 			Close(form);
+
+			TheProgram.Press("Logout");
+			try
+			{
+				form = TheProgram.Press<BrataTo.ConnMngt.FrmDatabaseManagement>("Database Backup/Restore");
+				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+				tabs.SelectedTab = tabs.Tabs[1];
+				Field<UltraComboEditor>(form, "cmeServer").Text = "localhost";
+				Field<UltraComboEditor>(form, "cmeDatabase").Text = "BrataToCopy";
+				Field<UltraTextEditor>(form, "tbxUsername").Text = "brata";
+				Field<UltraTextEditor>(form, "tbxPassword").Text = "brata";
+				boxes = Answer<BrataTo.ConnMngt.FrmSelectSqlFileLocation>(() => Field<UltraButton>(form, "btnRestore").PerformClick(), DialogResult.No, d => { d.tbxSelectedPath.Text = "/var/backups"; d.tbxFileName.Text = "BrataTo.bak"; });
+				Assert.Equal(BrataTo.ML.MLMsg.DatabaseRestoreWarning1, boxes.Last());
+				Close(form);
+			}
+			finally
+			{
+				// Logged in again with the saved default connection.
+				Assert.True(Connect(TheProgram.Press<BrataTo.ConnMngt.FrmConnectionSettings>("Login")));
+			}
 		}
 
 		// DB8: with no log file yet, "Open Log File" and "Email Log File" name the missing file; "Test Log File Error" raises
@@ -615,7 +627,8 @@ namespace BrataTo.Tests
 			Assert.True(shown.Single(s => s.JobSummaryType == BrataTo.Entities.App_Code.JobSummaryType.DueToday).Count >= 2);
 
 			var opened = new List<Form>(Application.OpenForms.Cast<Form>());
-			Call(dashboard, "btnReminders_Click", Field<Control>(dashboard, "btnReminders"), EventArgs.Empty);
+			// A click on the tile's picture.
+			Call(Field<BrataTo.CustomControls.CButtonWithNumbers2>(dashboard, "btnReminders").ImagePanel, "OnClick", EventArgs.Empty);
 			Application.DoEvents();
 			var reminders = Application.OpenForms.OfType<BrataTo.Misc.FrmReminderList>().Single(f => !opened.Contains(f));
 			Close(reminders);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using BrataTo.Services.App_Code;
 using System.Diagnostics;
@@ -24,6 +25,20 @@ namespace BrataTo.Tests
 	// Administration, database and report-setup screens (JOBS.md DB1, DB5, U4, U7, U10, M4 ...), on the company database.
 	public class AdminTests
 	{
+		// Runs the action; the file dialog it shows is answered with the file name (typed into its name box, then its
+		// Open/Save button clicked).
+		static void AnswerFileDialog(Action action, string fileName)
+		{
+			MessageBoxes.AnswerYes(action, texts =>
+			{
+				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToArray())
+				{
+					AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+					AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+				}
+			});
+		}
+
 		// Log in (DB1): a connection typed in the Login window is tried on the server (a wrong password is refused),
 		// saved to the settings file without its password, and removed again.
 		[Fact]
@@ -41,10 +56,10 @@ namespace BrataTo.Tests
 				Field<UltraTextEditor>(form, "tbxUsername").Text = "brata";
 				Field<UltraCheckEditor>(form, "cbxSavePassword").Checked = false;
 				Field<UltraTextEditor>(form, "tbxPassword").Text = "not the password";
-				Assert.NotNull(Call(form, "TestFields"));
+				Assert.StartsWith(BrataTo.ML.MLMsg.InvalidConnectionSettings, MessageBoxes.Answer(() => Field<UltraButton>(form, "btnTest").PerformClick()).Single());
 				Field<UltraTextEditor>(form, "tbxPassword").Text = "brata";
-				Assert.Null(Call(form, "TestFields"));
-				Call(form, "SaveConnection");
+				Assert.Equal(new[] { BrataTo.ML.MLText.ConnectedStatus }, MessageBoxes.Answer(() => Field<UltraButton>(form, "btnTest").PerformClick()));
+				Assert.Equal(new[] { BrataTo.ML.MLMsg.DatabaseConnectionAdded }, MessageBoxes.Answer(() => Field<UltraButton>(form, "btnSave").PerformClick()));
 			}
 
 			Assert.True(AppSettings.LoadAppSettingsStatic());
@@ -58,7 +73,7 @@ namespace BrataTo.Tests
 				form.Show();
 				Application.DoEvents();
 				Field<UltraComboEditor>(form, "cmeConnections").Text = name;
-				Assert.True((bool)Call(form, "RemoveConnection"));
+				Assert.Equal(BrataTo.ML.MLMsg.DatabaseConnectionRemoved, MessageBoxes.AnswerYes(() => Field<UltraButton>(form, "btnRemove").PerformClick()).Last());
 			}
 			AppSettings.LoadAppSettingsStatic();
 			Assert.False(AppSettings.Instance.DuplicateConnectionCheck(name));
@@ -113,17 +128,18 @@ namespace BrataTo.Tests
 				{
 					// Not shown (its opening warning is modal): the result grid gets its window here.
 					Assert.NotEqual(IntPtr.Zero, Field<Control>(form, "dgvResult").Handle);
+					Func<List<string>> run = () => MessageBoxes.AnswerYes(() => Field<UltraButton>(form, "btnRun").PerformClick());
 					Field<UltraTextEditor>(form, "tbxQuery").Text = "UPDATE UserInfo SET MachineName = 'Counter 2' WHERE UserName = '" + login + "'";
-					Assert.Null(Call(form, "RunQuery"));
+					Assert.Equal(new[] { BrataTo.ML.MLMsg.RunQueryConfirm }, run());
 					Assert.Equal("1 row(s) affected", Field<UltraLabel>(form, "lblResult").Text);
 
 					Field<UltraTextEditor>(form, "tbxQuery").Text = "SELECT MachineName FROM UserInfo WHERE UserName = '" + login + "'";
-					Assert.Null(Call(form, "RunQuery"));
+					Assert.Equal(new[] { BrataTo.ML.MLMsg.RunQueryConfirm }, run());
 					var rows = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "dgvResult").DataSource;
 					Assert.Equal("Counter 2", rows.Rows.Cast<System.Data.DataRow>().Single()[0]);
 
 					Field<UltraTextEditor>(form, "tbxQuery").Text = "SELECT NoSuchColumn FROM UserInfo";
-					Assert.NotNull(Call(form, "RunQuery"));
+					Assert.Contains("NoSuchColumn", run().Last());
 				}
 			}
 			finally
@@ -197,7 +213,8 @@ namespace BrataTo.Tests
 			categories.Save(new ItemCategory { Name = name.ToUpperInvariant() + " " });
 			using (var form = TheProgram.Press<FrmMiscAdmin>("Extra Admin Stuff"))
 			{
-				Assert.True((int)Call(form, "FixDuplicateItemDimensions") >= 1);
+				string changed = MessageBoxes.AnswerYes(() => Field<UltraButton>(form, "btnFixDuplicateItemDimensions").PerformClick()).Last();
+				Assert.True(int.Parse(changed.Split(' ')[0]) >= 1);
 			}
 			Assert.Single(categories.GetAll(), c => string.Equals(c.Name.Trim(), name, StringComparison.OrdinalIgnoreCase));
 		}
@@ -217,10 +234,11 @@ namespace BrataTo.Tests
 				row.Cells["Width"].Value = 42;
 				row.Cells["FontSize"].Value = 9;
 
+				var use = Field<UltraButton>(form, "btnUseForThisComputer");
 				Field<UltraComboEditor>(form, "cmePrinter").Text = "";
-				Assert.NotNull(Call(form, "UseForThisComputer"));
+				Assert.Equal(new[] { BrataTo.ML.MLMsg.PosPrinterNotSelected }, MessageBoxes.Answer(() => use.PerformClick()));
 				Field<UltraComboEditor>(form, "cmePrinter").Text = "Counter printer";
-				Assert.Null(Call(form, "UseForThisComputer"));
+				Assert.Empty(MessageBoxes.Answer(() => use.PerformClick()));
 			}
 			PosPrinterSetup saved = new PosPrinterSetupService().GetAll().Single(p => p.Name == name);
 			Assert.Equal(42, saved.Width);
@@ -325,19 +343,16 @@ namespace BrataTo.Tests
 				form.Show();
 				Application.DoEvents();
 				Field<UltraCheckEditor>(form, "cbxUseExistingConnection").Checked = false;
-				Func<string> check = () =>
-				{
-					object[] args = { null };
-					form.GetType().GetMethod("ConnectionFromFields", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-					return (string)args[0];
-				};
+				Func<List<string>> create = () => MessageBoxes.Answer(() => Field<UltraButton>(form, "btnCreate").PerformClick(), true);
+				Func<string> check = () => create().Single();
 				Assert.Equal(BrataTo.ML.MLMsg.PleaseEnterAConnectionName, check());
 				Field<UltraTextEditor>(form, "tbxConnectionName").Text = "New company " + Guid.NewGuid().ToString("N").Substring(0, 6);
 				Assert.Equal(BrataTo.ML.MLMsg.PleaseSelectAServer, check());
 				Field<UltraTextEditor>(form, "tbxServer").Text = "localhost";
 				Assert.Equal(BrataTo.ML.MLMsg.DatabaseWizard_EnterConnectionDetails, check());
 				Field<UltraTextEditor>(form, "tbxDatabase").Text = "NewCompany";
-				Assert.Null(check());
+				// The details do: the install package runs (and fails on MariaDB).
+				Assert.Equal(BrataTo.ML.MLMsg.DatabaseConnectionNotAdded, create().Last());
 			}
 		}
 			// Custom reports (U9): a template named for an editable report takes its layout from a layout file and writes
@@ -346,8 +361,8 @@ namespace BrataTo.Tests
 		public void ACustomReportTemplateKeepsItsLayoutFile()
 		{
 			string name = "Layout " + Guid.NewGuid().ToString("N").Substring(0, 6);
-			string layoutFile = System.IO.Path.GetTempFileName();
-			string copyFile = System.IO.Path.GetTempFileName();
+			string layoutFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("layout-") + ".repx");
+			string copyFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("copy-") + ".repx");
 			byte[] layout = System.Text.Encoding.UTF8.GetBytes("<XtraReportsLayoutSerializer Name=\"" + name + "\" />");
 			System.IO.File.WriteAllBytes(layoutFile, layout);
 			try
@@ -359,8 +374,8 @@ namespace BrataTo.Tests
 					Field<UltraComboEditor>(form, "cmeReportType").Value = XtraReportData.ReportTypeEnum.Quote;
 					var row = form.DGVEntityList.DisplayLayout.Bands[0].AddNew();
 					row.Cells["Name"].Value = name;
-					Assert.True((bool)Call(form, "LoadLayout", layoutFile));
-					Assert.True((bool)Call(form, "SaveLayout", copyFile));
+					AnswerFileDialog(() => Field<UltraButton>(form, "btnLoadLayout").PerformClick(), layoutFile);
+					AnswerFileDialog(() => Field<UltraButton>(form, "btnSaveLayout").PerformClick(), copyFile);
 				}
 				XtraReportTemplate saved = new XtraReportTemplateService().GetAll().Single(t => t.Name == name);
 				Assert.Equal(XtraReportData.ReportTypeEnum.Quote, saved.Type);
@@ -461,10 +476,10 @@ namespace BrataTo.Tests
 				Field<UltraTextEditor>(form, "tbxUsername").Text = "brata";
 				Field<UltraTextEditor>(form, "tbxPassword").Text = "brata";
 				Field<UltraCheckEditor>(form, "cbxSavePassword").Checked = false;
-				string error = (string)form.GetType().GetMethod("Connect", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+				Assert.Empty(MessageBoxes.Answer(() => Field<UltraButton>(form, "btnConnect").PerformClick()));
 				Application.DoEvents();
 
-				Assert.Null(error);
+				Assert.True(form.IsDisposed);
 				Assert.True(main.IsConnectedToDatabase);
 				Assert.Equal(name, AppSettings.Instance.DefaultConnectionName);
 				Assert.Contains(main.MdiChildren, child => child is FrmMainMenu);

@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly DataGridView _view;
         private List<UltraGridColumn> _shownColumns = new List<UltraGridColumn>();
+        private List<Type> _shownTypes = new List<Type>();
         private List<UltraGridRow> _shownRows = new List<UltraGridRow>();
         private bool _syncing;
 
@@ -89,7 +90,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 var cols = band == null ? new List<UltraGridColumn>() : band.OrderedVisibleColumns.ToList();
-                if (!cols.SequenceEqual(_shownColumns)) BuildColumns(cols);
+                // A column the designer made learns its type (a check box for a bool) when the grid is bound.
+                if (!cols.SequenceEqual(_shownColumns) || !cols.Select(c => c.DataType).SequenceEqual(_shownTypes)) BuildColumns(cols);
                 else UpdateColumns();
                 _shownRows = Rows.Where(r => !r.HiddenResolved).ToList();
                 if (_view.RowCount != _shownRows.Count)
@@ -128,6 +130,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.Columns.Add(vc);
             }
             _shownColumns = cols;
+            _shownTypes = cols.Select(c => c.DataType).ToList();
             UpdateColumns();
         }
 
@@ -267,6 +270,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null) return;
             if (_view.Columns[e.ColumnIndex] is DataGridViewButtonColumn || c.Column.Style == ColumnStyle.EditButton)
                 OnClickCellButton(new CellEventArgs(c));
+            // A click on a check box being edited ticks it, a change of the cell (Mono's check box cell raises no dirty state change).
+            else if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && _view.IsCurrentCellInEditMode)
+            {
+                OnCellChange(new CellEventArgs(c));
+                if (_view.IsCurrentCellInEditMode) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
         }
 
         private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)

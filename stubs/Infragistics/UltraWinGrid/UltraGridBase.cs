@@ -383,9 +383,10 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        /// <summary>Writes pending edits of the active row to its item.</summary>
+        /// <summary>Writes pending edits of the active row to its item; a cell in edit mode leaves it first, its value kept.</summary>
         public void UpdateData()
         {
+            if (IsInEditMode) OnExitEditMode();
             if (_activeRow != null) CommitRow(_activeRow);
             foreach (var r in Rows.Where(r => r.DataChanged).ToList()) CommitRow(r);
         }
