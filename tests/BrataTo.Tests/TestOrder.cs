@@ -29,6 +29,11 @@ namespace BrataTo.Tests
 			// opens several: enough pool threads are kept ready for the screens' own background loads (a job card's lines)
 			// and the NAV web service calls, which Mono's pool would otherwise wait for.
 			System.Threading.ThreadPool.SetMinThreads(256, 256);
+			// The test machine has no sound card: Mono's sound player then loops for good on a pool thread (a core each) for
+			// each beep or alert sound a screen plays. ALSA gets a null output device, which takes the sound as a card would.
+			string alsa = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "BrataToTests-alsa.conf");
+			System.IO.File.WriteAllText(alsa, "pcm.!default { type null }\n");
+			Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", alsa);
 			AppDomain.CurrentDomain.DomainUnload += delegate
 			{
 				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
