@@ -86,6 +86,9 @@ namespace NavServer
             {
                 status = 401;
                 context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NAV\"");
+                // The client asks again with its login on a new connection (Mono's client at times waited out its
+                // timeout when it asked again on the one kept open).
+                context.Response.KeepAlive = false;
             }
             else if (path.Equals("/NAV/documents", StringComparison.OrdinalIgnoreCase) && context.Request.HttpMethod == "GET")
             {
