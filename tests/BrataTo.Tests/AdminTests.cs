@@ -25,20 +25,6 @@ namespace BrataTo.Tests
 	// Administration, database and report-setup screens (JOBS.md DB1, DB5, U4, U7, U10, M4 ...), on the company database.
 	public class AdminTests
 	{
-		// Runs the action; the file dialog it shows is answered with the file name (typed into its name box, then its
-		// Open/Save button clicked).
-		static void AnswerFileDialog(Action action, string fileName)
-		{
-			MessageBoxes.AnswerYes(action, texts =>
-			{
-				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToArray())
-				{
-					AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-					AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
-				}
-			});
-		}
-
 		// Log in (DB1): a connection typed in the Login window is tried on the server (a wrong password is refused),
 		// saved to the settings file without its password, and removed again.
 		[Fact]

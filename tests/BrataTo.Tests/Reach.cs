@@ -92,5 +92,24 @@ namespace BrataTo.Tests
 			}
 			Assert.True(done());
 		}
+
+		// Runs the action; a file dialog it shows is answered with the file name given (typed into the dialog's name box
+		// and its Save/Open button clicked), message boxes with Yes (a question) or OK. Returns the message boxes' texts.
+		public static List<string> AnswerFileDialog(Action action, string fileName)
+		{
+			return MessageBoxes.AnswerYes(action, texts =>
+			{
+				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToArray())
+				{
+					ComboBox name = AllControls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+					Button accept = AllControls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
+					if (name != null && accept != null)
+					{
+						name.Text = fileName;
+						accept.PerformClick();
+					}
+				}
+			});
+		}
 	}
 }

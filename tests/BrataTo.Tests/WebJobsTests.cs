@@ -838,25 +838,6 @@ namespace BrataTo.Tests
 			Assert.Equal(75.50m, new CustLedgerEntryService().GetByCustomerId(second.Id).Single().RemainingAmount);
 		}
 
-		// Runs the action; a file dialog it shows is answered with the file name given (typed into the dialog's name box
-		// and its Save/Open button clicked), message boxes with Yes (a question) or OK. Returns the message boxes' texts.
-		static List<string> AnswerFileDialog(Action action, string fileName)
-		{
-			return MessageBoxes.AnswerYes(action, texts =>
-			{
-				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToArray())
-				{
-					ComboBox name = AllControls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-					Button accept = AllControls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
-					if (name != null && accept != null)
-					{
-						name.Text = fileName;
-						accept.PerformClick();
-					}
-				}
-			});
-		}
-
 		// X10: the customer list's (FrmCustomerMngt) "Export" tool opens the grid export prompt with the list's default export schema
 		// (saved for the customer list); exporting to a file writes the listed customers (two typed here) under the
 		// schema's column headings. The schema opens in its card with its columns; deleting it answered No keeps it.
