@@ -86,9 +86,6 @@ namespace NavServer
             {
                 status = 401;
                 context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NAV\"");
-                // The client asks again with its login on a new connection (Mono's client at times waited out its
-                // timeout when it asked again on the one kept open).
-                context.Response.KeepAlive = false;
             }
             else if (path.Equals("/NAV/documents", StringComparison.OrdinalIgnoreCase) && context.Request.HttpMethod == "GET")
             {
@@ -109,6 +106,8 @@ namespace NavServer
             }
             byte[] bytes = Encoding.UTF8.GetBytes(response);
             context.Response.StatusCode = status;
+            // Each answer closes its connection: on a kept-open one Mono's client at times waited out its timeout.
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
