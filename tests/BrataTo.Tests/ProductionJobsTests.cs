@@ -297,6 +297,8 @@ namespace BrataTo.Tests
 			}
 			cmbCustomer.Value = customer.Id;
 			Assert.True(frm.SaveEntity());
+			// The saved job's design lines load in the background.
+			WaitFor(() => frm.JobDecList != null);
 			foreach (JobDec dec in decs)
 			{
 				dec.JobId = frm.SelectedEntity.Id;
