@@ -52,6 +52,50 @@ namespace BrataTo.Tests
 			Assert.Equal(4m, new StandardItemService().GetAll().Single(s => s.Description == other).UnitPriceExTax);
 		}
 
+		// I4 standard item of a brand: the user picks the brand, then a brand item code of it, then another one (the
+		// card's item follows), a colour of that item, types a design line and closes the card: stored with the item's id.
+		[Fact]
+		public void StandardItemCardStoresTheBrandItemCodePicked()
+		{
+			var brands = new BrandService();
+			Brand brand = brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-"), Code = Guid.NewGuid().ToString("N").Substring(0, 5) }));
+			var items = new ItemService();
+			Item first = items.Save(items.InitialiseValues(new Item { Description = Unique("std-item-"), BrandItemCode = Unique("S"), BrandId = brand.Id }));
+			Item second = items.Save(items.InitialiseValues(new Item { Description = Unique("std-item-"), BrandItemCode = Unique("S"), BrandId = brand.Id }));
+			Colour red = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = second.Id, Name = "Red" }));
+			string description = Unique("std-");
+			using (var list = TheProgram.Press<FrmStandardItemList>("Standard Items Main Menu"))
+			{
+				list.Show();
+				Field<Infragistics.Win.Misc.UltraButton>(list, "btnAddNew").PerformClick();
+				Application.DoEvents();
+				FrmStandardItemCard card = Application.OpenForms.OfType<FrmStandardItemCard>().Single();
+				Type(Field<Control>(card, "tbxDescription"), description);
+				// Picking a combo's text and tabbing on to the next box.
+				Action<string, string, string> pick = (combo, text, next) =>
+				{
+					Field<UltraCombo>(card, combo).Focus();
+					Field<UltraCombo>(card, combo).Text = text;
+					Field<Control>(card, next).Focus();
+				};
+				pick("cmbBrandId", brand.Name, "cmbBrandItemCode");
+				pick("cmbBrandItemCode", first.BrandItemCode, "cmbColourId");
+				Assert.Equal(first.Id, card.SelectedEntity.ItemId);
+				pick("cmbBrandItemCode", second.BrandItemCode, "cmbColourId");
+				Assert.Equal(second.Id, card.SelectedEntity.ItemId);
+				pick("cmbColourId", "Red", "tbxDescription");
+				UltraGridRow line = Field<UltraGrid>(card, "dgvLineList").DisplayLayout.Bands[0].AddNew();
+				line.Cells["Description"].Value = "Logo " + description;
+				card.Close();
+				Assert.True(card.IsDisposed);
+				list.Close();
+			}
+			StandardItem saved = new StandardItemService().GetAll().Single(s => s.Description == description);
+			Assert.Equal(second.Id, saved.ItemId);
+			Assert.Equal(red.Id, saved.ColourId);
+			Assert.Equal("Logo " + description, new StandardItemDesignService().GetByStandardItemId(saved.Id).Single().Description);
+		}
+
 		// I11 item price query: a line for an item with a price break from 10 at 3.00 (unit price 5.00) asks for 12;
 		// the line shows the break's price, the line amount and the stock on hand.
 		[Fact]

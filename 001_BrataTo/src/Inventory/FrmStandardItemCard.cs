@@ -265,6 +265,7 @@ namespace BrataTo.Inventory
 		private void LoadBrandItemCodeCombo()
 		{
 			Itemmngt.PopulateComboBox(cmbBrandItemCode, CurrentEntity.BrandIdC, null, false, false);
+			cmbBrandItemCode.ValueMember = "Id";
 		}
 
 		/// <summary>
