@@ -360,6 +360,41 @@ namespace BrataTo.Tests
 			dashboard.Close();
 		}
 
+		// A sales order (its next number, a new customer, required on the day given) with a released design line of 9 still
+		// to do: a new design of the type, at a new position. names: the job's number, customer, design and position.
+		static JobDec DesignToDo(DecType decType, DateTime required, out string[] names)
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("todo-cust-") }));
+			var designs = new DecorationService();
+			Decoration design = designs.Save(designs.InitialiseValues(new Decoration { Description = Unique("todo-design-"), Type = decType.Id }));
+			var positions = new DecPositionService();
+			DecPosition position = positions.Save(positions.InitialiseValues(new DecPosition { Description = Unique("todo-pos-") }));
+			var jobs = new JobService();
+			Job job = jobs.InitialiseValuesWithType(new Job { Type = (int)Job.JobType.Job });
+			job.CustomerId = customer.Id;
+			job.RequiredDate = required;
+			jobs.Save(job);
+			names = new[] { job.Number.ToString(), customer.Name, design.Description, position.Description };
+			var jobDecs = new JobDecService();
+			return jobDecs.Save(jobDecs.InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, DecTypeId = decType.Id, DecId = design.Id, DecPosId = position.Id,
+				Description = design.Description, Quantity = 9m, QtyOutstanding = 9m, Approved = true, Released = true }));
+		}
+
+		// D2: "Outstanding Decorations" shows on a design line's row its job's number and customer, its design, type and
+		// position.
+		[Fact]
+		public void OutstandingDecorationsShowTheJobCustomerAndDesign()
+		{
+			DecType decType = NewDecType(DecType.PriceCalcTypeEnum.None);
+			JobDec dec = DesignToDo(decType, DateTime.Today.AddDays(5), out string[] names);
+			var list = TheProgram.Press<FrmOutstandingDecsList>("Outstanding Decorations");
+			UltraGridRow row = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((JobDec)r.ListObject).Id == dec.Id);
+			Assert.Equal(new[] { names[0], names[1], names[2], decType.Description, names[3] },
+				new[] { "JobNumberC", "CustomerNameC", "DecNameC", "DecTypeNameC", "DecPosNameC" }.Select(c => row.Cells[c].Text).ToArray());
+			list.Close();
+		}
+
 		// J1: "Outstanding Job Overview" lists an open sales order; the job double-clicked there opens in the job card.
 		[Fact]
 		public void OutstandingJobOverviewOpensTheDoubleClickedJob()

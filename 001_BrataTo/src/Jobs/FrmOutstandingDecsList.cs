@@ -54,7 +54,7 @@ namespace BrataTo.Jobs
             query.AppendEquals(JobDecColumn.JobType, ((int)Job.JobType.Job).ToString());
             query.AppendGreaterThan(JobDecColumn.QtyOutstanding, "0");
             if (_decType != null) query.AppendEquals(JobDecColumn.DecTypeId, _decType.Id.ToString());
-            entityBindingSource.DataSource = service.PopulateCalculatedFields(service.Find(query));
+            entityBindingSource.DataSource = service.PopulateCalculatedFields(DataRepository.JobDecProvider.PopulateForeignFields(service.Find(query)));
         }
 
         protected override void Dispose(bool disposing)
