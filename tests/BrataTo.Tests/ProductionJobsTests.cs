@@ -395,6 +395,31 @@ namespace BrataTo.Tests
 			list.Close();
 		}
 
+		// R11: "Outstanding Decorations With Items" previewed (Preview pressed on its prompt) prints under the design type
+		// the design line's row with its job's number, customer and required date.
+		[Fact]
+		public void OutstandingDecorationsWithItemsPrintsTheJobCustomerAndRequiredDate()
+		{
+			DecType decType = NewDecType(DecType.PriceCalcTypeEnum.None);
+			DateTime required = DateTime.Today.AddDays(6);
+			DesignToDo(decType, required, out string[] names);
+			string text = null;
+			bool prompted = false;
+			MessageBoxes.AnswerYes(() => TheProgram.Press("Outstanding Decorations With Items"), texts =>
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
+				{
+					Control[] box = form.Controls.Find("ReportText", true);
+					if (box.Length > 0) { text = box[0].Text; form.Close(); }
+					else if (form is CRepPromptForm && !prompted) { prompted = true; ((CRepPromptForm)form).btnPreview.PerformClick(); }
+				}
+			});
+			List<string> rows = text.Replace("\r\n", "\n").Split('\n').ToList();
+			int type = rows.FindIndex(r => r.Contains(decType.Description)), line = rows.FindIndex(r => r.Contains(names[2]));
+			Assert.True(type >= 0 && line > type, text);
+			Assert.Equal(new[] { names[0], names[1], required.ToString("dd-MMM-yy"), names[2] }, rows[line].Trim().Split('\t').Take(4));
+		}
+
 		// J1: "Outstanding Job Overview" lists an open sales order; the job double-clicked there opens in the job card.
 		[Fact]
 		public void OutstandingJobOverviewOpensTheDoubleClickedJob()

@@ -37,6 +37,7 @@ namespace BrataTo.Services
             TList<JobDec> withDetails = new TList<JobDec>();
             list.ForEach(withDetails.Add);
             DataRepository.JobDecProvider.PopulateCalculatedFields(withDetails);
+            DataRepository.JobDecProvider.PopulateForeignFields(withDetails);
             list.Sort((a, b) =>
             {
                 DateTime ra = jobs[a.JobId.Value].RequiredDate ?? DateTime.MaxValue, rb = jobs[b.JobId.Value].RequiredDate ?? DateTime.MaxValue;
