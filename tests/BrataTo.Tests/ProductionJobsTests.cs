@@ -403,17 +403,7 @@ namespace BrataTo.Tests
 			DecType decType = NewDecType(DecType.PriceCalcTypeEnum.None);
 			DateTime required = DateTime.Today.AddDays(6);
 			DesignToDo(decType, required, out string[] names);
-			string text = null;
-			bool prompted = false;
-			MessageBoxes.AnswerYes(() => TheProgram.Press("Outstanding Decorations With Items"), texts =>
-			{
-				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
-				{
-					Control[] box = form.Controls.Find("ReportText", true);
-					if (box.Length > 0) { text = box[0].Text; form.Close(); }
-					else if (form is CRepPromptForm && !prompted) { prompted = true; ((CRepPromptForm)form).btnPreview.PerformClick(); }
-				}
-			});
+			string text = ReportTests.RunFromMenu("Outstanding Decorations With Items", form => { });
 			List<string> rows = text.Replace("\r\n", "\n").Split('\n').ToList();
 			int type = rows.FindIndex(r => r.Contains(decType.Description)), line = rows.FindIndex(r => r.Contains(names[2]));
 			Assert.True(type >= 0 && line > type, text);

@@ -15,7 +15,7 @@ namespace BrataTo.Tests
 	{
 		// The main window shown, then the menu entry pressed: its prompt filled (fill), Preview (or Save as PDF) pressed,
 		// and the report's text returned.
-		static string RunFromMenu(string key, Action<Form> fill, bool saveAsPdf = false)
+		internal static string RunFromMenu(string key, Action<Form> fill, bool saveAsPdf = false)
 		{
 			TheProgram.MainWindow();
 			return RunReport(() => TheProgram.Press(key), fill, saveAsPdf);
