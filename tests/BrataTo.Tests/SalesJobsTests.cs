@@ -222,6 +222,58 @@ namespace BrataTo.Tests
 			Assert.Single(new DespatchMethodService().GetAll(), m => m.Name == name);
 		}
 
+		// A new job typed on "Job Card": the customer picked, the invoice date box left empty (it reads empty), saved as
+		// the card saves; the stored job has no invoice date.
+		static Job SaveNewJob(FrmJobCard card)
+		{
+			var cmbCustomer = Field<UltraCombo>(card, "cmbCustomerId");
+			WaitFor(() => cmbCustomer.DataSource != null);
+			cmbCustomer.Value = NewCustomer().Id;
+			Assert.Equal("", Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteInvoiceDate").Text);
+			Assert.Empty(MessageBoxes.Answer(() => Assert.True(card.SaveEntity())));
+			Assert.Null(new JobService().GetById(card.SelectedEntity.Id).InvoiceDate);
+			return card.SelectedEntity;
+		}
+
+		// J1 (issue 41): a job saved on "Job Card" without an invoice date is listed by "Outstanding Job Overview"; the
+		// invoice date then picked on the card is stored, and "Invoice Entire Job NTS" dates the invoice with it.
+		[Fact]
+		public void JobSavedOnTheJobCardIsOutstandingAndItsInvoiceTakesThePickedDate()
+		{
+			using (var card = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				Job job = SaveNewJob(card);
+				var overview = TheProgram.Press<FrmOutstandingJobOverview>("Outstanding Job Overview");
+				Assert.Contains(overview.EntityListF<Job>(), j => j.Id == job.Id);
+				overview.Close();
+
+				WaitFor(() => card.JobDecList != null);
+				card.JobDecList.Add(new JobDecService().InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, Description = "Logo", Quantity = 2m, QtyOutstanding = 2m, UnitPrice = 3m }));
+				DateTime day = DateTime.Today.AddDays(-1);
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteInvoiceDate").Value = day;
+				Assert.Empty(MessageBoxes.Answer(() => Assert.True(card.SaveEntity())));
+				Assert.Equal(day, new JobService().GetById(job.Id).InvoiceDate);
+				Assert.Empty(MessageBoxes.Answer(() => JobCardTests.Tool(card, "Invoice Entire Job NTS").PerformClick()));
+				Assert.Equal(day, new PostedSalesInvHeaderService().GetAll().Single(h => h.JobId == job.Id).InvoiceDate);
+				MessageBoxes.Answer(() => card.Close());
+			}
+		}
+
+		// J6 (issue 41): a job saved on "Job Card" without an invoice date is listed by "Job Packing".
+		[Fact]
+		public void JobSavedOnTheJobCardIsOnTheJobPackingList()
+		{
+			Job job;
+			using (var card = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = SaveNewJob(card);
+				MessageBoxes.Answer(() => card.Close());
+			}
+			var list = TheProgram.Press<FrmJobPackingList>("Job Packing");
+			Assert.Contains(list.EntityListF<Job>(), j => j.Id == job.Id);
+			list.Close();
+		}
+
 		// S9 / S7 mistakes the posting checks: a return or an order without a customer is not posted (the return
 		// card's "Post" says so), nothing is posted and the documents stay open.
 		[Fact]

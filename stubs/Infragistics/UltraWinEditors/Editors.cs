@@ -297,6 +297,8 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public DateTime DateTime { get => base.Value; set => Value = value; }
+        /// <summary>The date as shown: empty when the editor is empty; an empty text empties it.</summary>
+        public override string Text { get => _isNull ? "" : base.Text; set => Value = value; }
 
         protected override void OnValueChanged(EventArgs eventargs)
         {
