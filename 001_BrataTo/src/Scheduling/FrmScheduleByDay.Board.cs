@@ -427,7 +427,8 @@ namespace BrataTo.Scheduling
             ScheduleBlock block = scheduleBlockService.ScheduleAt(data, unitId, start);
             if (block == null)
             {
-                ErrorBox.Show(Schedulingsetup.DefaultProductionMins > 0
+                ErrorBox.Show(!data.DesignTypeId.HasValue ? SchedulerDataService.ReturnCantBeScheduledReason(data, Schedulingsetup, true)
+                    : Schedulingsetup.DefaultProductionMins > 0
                     ? "Nothing of this is left to schedule."
                     : "No default production time is set up (Scheduling Setup).");
                 return false;

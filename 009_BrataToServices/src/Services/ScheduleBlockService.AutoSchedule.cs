@@ -134,14 +134,14 @@ namespace BrataTo.Services
         /// Schedules what is still outstanding of the thing on the machine from the given time (a thing
         /// dragged onto the schedule board): one block of the outstanding pieces at the setup's default
         /// production minutes, made under the thing's work unit (made when it has none). Null when
-        /// nothing is outstanding or no production time is set up.
+        /// nothing is outstanding, no production time is set up or the thing has no design type.
         /// </summary>
         public ScheduleBlock ScheduleAt(SchedulerData data, int unitId, DateTime start)
         {
             SchedulingSetup setup = new SchedulingSetupService().GetSchedulingSetup();
             decimal minsPerPiece = setup.DefaultProductionMins ?? 0m;
             decimal pieces = data.OutstandingThingsToSchedule ?? ((data.ThingsOutstanding ?? 0m) - (data.ScheduledThings ?? 0m));
-            if (minsPerPiece <= 0 || pieces <= 0) return null;
+            if (minsPerPiece <= 0 || pieces <= 0 || !data.DesignTypeId.HasValue) return null;
             ScheduleWorkUnitService workUnitService = new ScheduleWorkUnitService();
             ScheduleWorkUnit workUnit = SchedulerDataService.FindWorkUnit(workUnitService.GetAll(), data);
             if (workUnit == null)

@@ -95,6 +95,7 @@ namespace BrataTo.Services
         {
             if (data.HoldDesigns) return "The order's designs are on hold.";
             if (setup.ScheduleOnlyReleasedDesigns && data.Released == false) return "The design is not released.";
+            if (!data.DesignTypeId.HasValue) return "The design has no design type.";
             if (!hasMachine) return "No machine is set up for scheduling this design type.";
             if (!(setup.DefaultProductionMins > 0)) return "No default production time is set up (Scheduling Setup).";
             return null;
