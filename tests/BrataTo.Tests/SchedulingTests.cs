@@ -1,0 +1,107 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
+using BrataTo.Scheduling;
+using BrataTo.Services;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinListView;
+using Infragistics.Win.UltraWinSchedule;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+using static BrataTo.Tests.Reach;
+
+namespace BrataTo.Tests
+{
+	// The schedule board ("Schedule By Day"): auto-scheduling, the list of what cannot be scheduled and dragging a
+	// thing onto a machine.
+	public class SchedulingTests
+	{
+		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) on two jobs, one of them with only a design
+		// line of no design type, schedules the other job and leaves that one out, closing as usual; the can't-be-scheduled
+		// list shows it with its reason, and dragging it onto the board is refused with that reason.
+		[Fact]
+		public void AutoScheduleLeavesOutADesignLineWithNoDesignType()
+		{
+			var decTypes = new DecTypeService();
+			DecType decType = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
+			var units = new UnitService();
+			Unit machine = units.InitialiseValues(new Unit { Name = Unique("Emb "), UseForScheduling = true, DesignTypeId = decType.Id });
+			machine.MonAvail = machine.TueAvail = machine.WedAvail = machine.ThuAvail = machine.FriAvail = machine.SatAvail = machine.SunAvail = (byte)Unit.AvailableEnum.Yes;
+			machine.MonStartTime = machine.TueStartTime = machine.WedStartTime = machine.ThuStartTime = machine.FriStartTime = machine.SatStartTime = machine.SunStartTime = DateTime.Today;
+			machine.MonEndTime = machine.TueEndTime = machine.WedEndTime = machine.ThuEndTime = machine.FriEndTime = machine.SatEndTime = machine.SunEndTime = DateTime.Today.AddMinutes(1439);
+			machine = units.Save(machine);
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("sched cust ") }));
+			Func<int?, Job> job = type =>
+			{
+				var jobs = new JobService();
+				var decs = new JobDecService();
+				Job j = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("sched "), RequiredDate = new DateTime(2000, 1, 1) }));
+				decs.Save(decs.InitialiseValues(new JobDec { JobId = j.Id, JobType = (int)Job.JobType.Job, DecTypeId = type, Description = "Logo", Quantity = 10m, QtyOutstanding = 10m, Released = true }));
+				return j;
+			};
+			Job typed = job(decType.Id), typeless = job(null);
+
+			var setupService = new SchedulingSetupService();
+			SchedulingSetup setup = setupService.GetSchedulingSetup();
+			decimal? before = setup.DefaultProductionMins;
+			setup.DefaultProductionMins = 1m;
+			setupService.Save(setup);
+			try
+			{
+				using (var board = TheProgram.Press<FrmScheduleByDay>("Schedule By Day"))
+				{
+					board.Show();
+					// The board as a new user has it: every design type, by job.
+					Field<UltraCombo>(board, "cmbDesignType").Value = null;
+					Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(board, "cmeScheduleBy").Value = (byte)ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder;
+					var tools = Field<UltraToolbarsManager>(board, "ultraToolbarsManager1");
+					FrmAutoScheduleDialog dialog = null;
+					var boxes = MessageBoxes.Answer(() => tools.Tools["Auto Schedule"].PerformClick(), box => box.Close(), texts =>
+					{
+						var open = Application.OpenForms.OfType<FrmAutoScheduleDialog>().FirstOrDefault(f => f.Modal);
+						if (open == null) return;
+						if (dialog != null) { texts.Add("still open"); open.DialogResult = DialogResult.Cancel; return; }
+						dialog = open;
+						Field<Button>(open, "btnOK").PerformClick();
+					}, true);
+					Assert.Empty(boxes);
+					Assert.Equal(DialogResult.OK, dialog.DialogResult);
+
+					var workUnits = new ScheduleWorkUnitService().GetAll();
+					ScheduleWorkUnit unit = workUnits.Single(w => w.JobId == typed.Id);
+					Assert.Equal(decType.Id, unit.DecTypeId);
+					Assert.Equal(10, new ScheduleBlockService().GetAll().Where(b => b.ScheduleWorkUnitId == unit.Id).Sum(b => (b.EndDatetime - b.StartDatetime).TotalMinutes), 3);
+					Assert.DoesNotContain(workUnits, w => w.JobId == typeless.Id || w.DecTypeId == 0);
+
+					// The board's list, reloaded: the typed job scheduled, the typeless one still there.
+					var list = Field<UltraListView>(board, "ulvSchedulerData");
+					Func<int, SchedulerData> shown = id => list.Items.Select(i => i.SubItems["SchedulerData"].Value as SchedulerData).FirstOrDefault(d => d != null && d.OrderId == id);
+					WaitFor(() => shown(typeless.Id) != null && shown(typed.Id) != null && shown(typed.Id).ScheduledThings == 10m);
+
+					tools.Tools["Unavailable For Scheduling List"].PerformClick();
+					var cant = Application.OpenForms.OfType<FrmCantBeScheduledList>().Last();
+					Assert.Contains(Field<UltraGrid>(cant, "dgvEntityList").Rows.Cast<UltraGridRow>().Select(r => (SchedulerData)r.ListObject), d => d.OrderId == typeless.Id && d.CantBeScheduledReason == "The design has no design type.");
+					cant.Close();
+
+					// The typeless line dragged from the list and dropped on the day view.
+					var view = Field<UltraDayView>(board, "ultraDayView");
+					WaitFor(() => Field<UltraCalendarInfo>(board, "ultraCalendarInfo1").Owners.Exists(machine.Id.ToString()));
+					Point at = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
+					var told = MessageBoxes.Answer(() => Call(view, "OnDragDrop", new DragEventArgs(new DataObject(shown(typeless.Id)), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy)));
+					Assert.Equal(new[] { "The design has no design type." }, told);
+					Assert.DoesNotContain(new ScheduleWorkUnitService().GetAll(), w => w.JobId == typeless.Id);
+				}
+			}
+			finally
+			{
+				setup = setupService.GetSchedulingSetup();
+				setup.DefaultProductionMins = before;
+				setupService.Save(setup);
+			}
+		}
+	}
+}
