@@ -19,30 +19,39 @@ namespace BrataTo.Tests
 	// thing onto a machine.
 	public class SchedulingTests
 	{
+		// A new design type with a machine for scheduling, available all day every day.
+		static DecType TypeWithMachine(out Unit machine)
+		{
+			var decTypes = new DecTypeService();
+			DecType decType = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
+			var units = new UnitService();
+			machine = units.InitialiseValues(new Unit { Name = Unique("Emb "), UseForScheduling = true, DesignTypeId = decType.Id });
+			machine.MonAvail = machine.TueAvail = machine.WedAvail = machine.ThuAvail = machine.FriAvail = machine.SatAvail = machine.SunAvail = (byte)Unit.AvailableEnum.Yes;
+			machine.MonStartTime = machine.TueStartTime = machine.WedStartTime = machine.ThuStartTime = machine.FriStartTime = machine.SatStartTime = machine.SunStartTime = DateTime.Today;
+			machine.MonEndTime = machine.TueEndTime = machine.WedEndTime = machine.ThuEndTime = machine.FriEndTime = machine.SatEndTime = machine.SunEndTime = DateTime.Today.AddMinutes(1439);
+			machine = units.Save(machine);
+			return decType;
+		}
+
+		// A job of the customer with one design line of 10 of the type, released or not.
+		static Job JobWithLine(Customer customer, int? type, bool released)
+		{
+			var jobs = new JobService();
+			var decs = new JobDecService();
+			Job j = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("sched "), RequiredDate = new DateTime(2000, 1, 1) }));
+			decs.Save(decs.InitialiseValues(new JobDec { JobId = j.Id, JobType = (int)Job.JobType.Job, DecTypeId = type, Description = "Logo", Quantity = 10m, QtyOutstanding = 10m, Released = released }));
+			return j;
+		}
+
 		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) on two jobs, one of them with only a design
 		// line of no design type, schedules the other job and leaves that one out, closing as usual; the can't-be-scheduled
 		// list shows it with its reason, and dragging it onto the board is refused with that reason.
 		[Fact]
 		public void AutoScheduleLeavesOutADesignLineWithNoDesignType()
 		{
-			var decTypes = new DecTypeService();
-			DecType decType = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
-			var units = new UnitService();
-			Unit machine = units.InitialiseValues(new Unit { Name = Unique("Emb "), UseForScheduling = true, DesignTypeId = decType.Id });
-			machine.MonAvail = machine.TueAvail = machine.WedAvail = machine.ThuAvail = machine.FriAvail = machine.SatAvail = machine.SunAvail = (byte)Unit.AvailableEnum.Yes;
-			machine.MonStartTime = machine.TueStartTime = machine.WedStartTime = machine.ThuStartTime = machine.FriStartTime = machine.SatStartTime = machine.SunStartTime = DateTime.Today;
-			machine.MonEndTime = machine.TueEndTime = machine.WedEndTime = machine.ThuEndTime = machine.FriEndTime = machine.SatEndTime = machine.SunEndTime = DateTime.Today.AddMinutes(1439);
-			machine = units.Save(machine);
-			var customers = new CustomerService();
-			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("sched cust ") }));
-			Func<int?, Job> job = type =>
-			{
-				var jobs = new JobService();
-				var decs = new JobDecService();
-				Job j = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("sched "), RequiredDate = new DateTime(2000, 1, 1) }));
-				decs.Save(decs.InitialiseValues(new JobDec { JobId = j.Id, JobType = (int)Job.JobType.Job, DecTypeId = type, Description = "Logo", Quantity = 10m, QtyOutstanding = 10m, Released = true }));
-				return j;
-			};
+			DecType decType = TypeWithMachine(out Unit machine);
+			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("sched cust ") }));
+			Func<int?, Job> job = type => JobWithLine(customer, type, true);
 			Job typed = job(decType.Id), typeless = job(null);
 
 			var setupService = new SchedulingSetupService();
@@ -100,6 +109,48 @@ namespace BrataTo.Tests
 			{
 				setup = setupService.GetSchedulingSetup();
 				setup.DefaultProductionMins = before;
+				setupService.Save(setup);
+			}
+		}
+
+		// Scheduling Setup's "Schedule Only Released Designs" set: the board's can't-be-scheduled list, by job or by design,
+		// shows an unreleased design line as not released and leaves a released one out.
+		[Fact]
+		public void OnlyReleasedDesignsCanBeScheduledWhenTheSetupSaysSo()
+		{
+			DecType decType = TypeWithMachine(out Unit machine);
+			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("rel cust ") }));
+			Job released = JobWithLine(customer, decType.Id, true), unreleased = JobWithLine(customer, decType.Id, false);
+			var setupService = new SchedulingSetupService();
+			SchedulingSetup setup = setupService.GetSchedulingSetup();
+			SchedulingSetup.ScheduleDesignsEnum before = setup.ScheduleDesigns;
+			setup.ScheduleDesigns = SchedulingSetup.ScheduleDesignsEnum.ReleasedDesigns;
+			setup.DefaultProductionMins = 1m;
+			setupService.Save(setup);
+			try
+			{
+				using (var board = TheProgram.Press<FrmScheduleByDay>("Schedule By Day"))
+				{
+					board.Show();
+					Field<UltraCombo>(board, "cmbDesignType").Value = null;
+					var tools = Field<UltraToolbarsManager>(board, "ultraToolbarsManager1");
+					foreach (var by in new[] { ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder, ScheduleWorkUnit.ScheduleTypeEnum.SalesOrderDesign })
+					{
+						Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(board, "cmeScheduleBy").Value = (byte)by;
+						tools.Tools["Unavailable For Scheduling List"].PerformClick();
+						var cant = Application.OpenForms.OfType<FrmCantBeScheduledList>().Last();
+						var rows = Field<UltraGrid>(cant, "dgvEntityList").Rows.Cast<UltraGridRow>().Select(r => (SchedulerData)r.ListObject).ToList();
+						cant.Close();
+						Assert.DoesNotContain(rows, d => d.OrderId == released.Id);
+						if (by == ScheduleWorkUnit.ScheduleTypeEnum.SalesOrderDesign)
+							Assert.Contains(rows, d => d.OrderId == unreleased.Id && d.CantBeScheduledReason == "The design is not released.");
+					}
+				}
+			}
+			finally
+			{
+				setup = setupService.GetSchedulingSetup();
+				setup.ScheduleDesigns = before;
 				setupService.Save(setup);
 			}
 		}

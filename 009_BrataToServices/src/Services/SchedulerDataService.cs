@@ -32,16 +32,23 @@ namespace BrataTo.Services
             switch (scheduleType)
             {
                 case ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder:
+                    // Only released designs: the orders of the released design lines, each released.
+                    if (setup.ScheduleOnlyReleasedDesigns)
+                    {
+                        foreach (JobForSchedulerReleasedOnlyv row in BrataTo.Data.DataRepository.JobForSchedulerReleasedOnlyvProvider.GetAll())
+                            if (!decTypeId.HasValue || row.DecTypeId == decTypeId) list.Add(new SchedulerData(row, setup) { Released = true });
+                        break;
+                    }
                     foreach (JobForSchedulerv row in new JobForSchedulervService().GetAll())
                         if (!decTypeId.HasValue || row.DecTypeId == decTypeId) list.Add(new SchedulerData(row, setup));
                     break;
                 case ScheduleWorkUnit.ScheduleTypeEnum.SalesOrderDesign:
                     foreach (JobDecForSchedulerv row in new JobDecForSchedulervService().GetAll())
-                        if (!decTypeId.HasValue || row.DecTypeId == decTypeId) list.Add(new SchedulerData(row, setup));
+                        if (!decTypeId.HasValue || row.DecTypeId == decTypeId) list.Add(new SchedulerData(row, setup) { Released = row.Released });
                     break;
                 case ScheduleWorkUnit.ScheduleTypeEnum.OrderProcessingLine:
                     foreach (JobProcessingLineForSchedulerv row in new JobProcessingLineForSchedulervService().GetAll())
-                        if (!decTypeId.HasValue || row.DecTypeId == decTypeId) list.Add(new SchedulerData(row, setup));
+                        if (!decTypeId.HasValue || row.DecTypeId == decTypeId) list.Add(new SchedulerData(row, setup) { Released = row.Released });
                     break;
             }
 
