@@ -232,5 +232,36 @@ namespace BrataTo.Tests
 			Assert.Single(invoice.ItemLinesWithoutLinkedDecs);
 			Assert.Equal(66m, invoice.ActualTotalAmountIncTax);
 		}
+
+		// S9: "Job Return" opens the sales credit card on a new return; the customer picked and saved, the user types two
+		// lines (20 and 25) into the item grid and presses "Post" with the second still on the grid: both are credited.
+		[Fact]
+		public void SalesCreditPostsEveryLineTypedOnTheCard()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("jl-credit-") }));
+			using (var card = TheProgram.Press<BrataTo.Jobs.FrmSalesCreditCard>("Job Return"))
+			{
+				var cmbCustomer = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(card, "cmbCustomerId");
+				WaitFor(() => cmbCustomer.DataSource != null);
+				cmbCustomer.Value = customer.Id;
+				Assert.True(card.SaveEntity());
+				WaitFor(() => card.JobItemList != null);
+				var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(card, "dgvJobItem");
+				foreach (decimal price in new[] { 20m, 25m })
+				{
+					var row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Description"].Value = "Returned " + price;
+					row.Cells["Quantity"].Value = 1m;
+					row.Cells["UnitPrice"].Value = price;
+				}
+				var boxes = MessageBoxes.Answer(() => JobCardTests.Tool(card, "Post").PerformClick(), true);
+				Assert.All(boxes, b => Assert.True(b.StartsWith("Frm") || b == "Form", b));
+				MessageBoxes.Answer(() => card.Close());
+			}
+			PostedJobReturnHeader posted = new PostedJobReturnHeaderService().GetAll().Single(h => h.CustomerId == customer.Id);
+			Assert.Equal(new[] { 20m, 25m }, new PostedJobReturnItemService().GetAll().Where(l => l.HeaderId == posted.Id).Select(l => l.UnitPrice).OrderBy(p => p));
+		}
+
 	}
 }

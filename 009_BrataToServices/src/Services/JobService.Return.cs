@@ -32,8 +32,8 @@ namespace BrataTo.Services
             try
             {
                 if (job.IsDirty) DataRepository.JobProvider.Update(tm, job);
-                TList<JobItem> items = DataRepository.JobItemProvider.GetByJobId(tm, job.Id);
-                TList<JobDec> decs = DataRepository.JobDecProvider.GetByJobId(tm, job.Id);
+                TList<JobItem> items = jobItems == null ? DataRepository.JobItemProvider.GetByJobId(tm, job.Id) : DataRepository.JobItemProvider.Save(tm, jobItems);
+                TList<JobDec> decs = jobDecs == null ? DataRepository.JobDecProvider.GetByJobId(tm, job.Id) : DataRepository.JobDecProvider.Save(tm, jobDecs);
                 TList<JobItemDec> links = DataRepository.JobItemDecProvider.GetByJobId(tm, job.Id);
                 if (items.FindAll(i => i.Quantity != 0).Count == 0 && decs.FindAll(d => d.Quantity != 0).Count == 0)
                 {
