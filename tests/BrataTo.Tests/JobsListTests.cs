@@ -263,5 +263,25 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { 20m, 25m }, new PostedJobReturnItemService().GetAll().Where(l => l.HeaderId == posted.Id).Select(l => l.UnitPrice).OrderBy(p => p));
 		}
 
+		// J2: "Job Processing" opens the decoration processing card on the orders in production; the first one's
+		// processing lines show at once.
+		[Fact]
+		public void JobProcessingShowsTheFirstJobsLinesOnOpening()
+		{
+			JobItem line;
+			Item item;
+			Job job = NewOrderToInvoice(out line, out item);
+			job.Status = (int)Job.StatusEnum.Processing;
+			new JobService().Save(job);
+			var decs = new JobDecService();
+			JobDec dec = decs.Save(decs.InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, Description = "Logo", Quantity = 5m, QtyOutstanding = 5m, Released = true }));
+			var lines = new JobProcessingLineService();
+			lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, JobDecId = dec.Id, DecDescription = "Logo", Quantity = 5m, Released = true }));
+			var card = TheProgram.Press<BrataTo.Jobs.FrmDecProcessingByJobCard>("Job Processing");
+			var shown = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(card, "dgvJobProcLine").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => ((JobProcessingLine)r.ListObject).Id);
+			Assert.NotEmpty(shown);
+			Assert.Equal(lines.GetByJobId(card.SelectedEntity.Id).Select(l => l.Id).OrderBy(id => id), shown.OrderBy(id => id));
+			card.Close();
+		}
 	}
 }

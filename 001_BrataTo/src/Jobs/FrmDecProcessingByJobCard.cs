@@ -93,6 +93,7 @@ namespace BrataTo.Jobs
 				this.EntityList = EntityService.GetByTypeStatus((int)JobTypeEnum.Job, (int)JobStatusEnum.Processing);
 
 				entityBindingNavigator.BindingSource = this.entityBindingSource;
+				if (SelectedEntity != null) entityBindingSource_PositionChanged(this, e);
 			}
 			else    // This form has been called directly from another form
 			{
