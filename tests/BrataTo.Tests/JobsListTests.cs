@@ -232,5 +232,56 @@ namespace BrataTo.Tests
 			Assert.Single(invoice.ItemLinesWithoutLinkedDecs);
 			Assert.Equal(66m, invoice.ActualTotalAmountIncTax);
 		}
+
+		// S9: "Job Return" opens the sales credit card on a new return; the customer picked and saved, the user types two
+		// lines (20 and 25) into the item grid and presses "Post" with the second still on the grid: both are credited.
+		[Fact]
+		public void SalesCreditPostsEveryLineTypedOnTheCard()
+		{
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("jl-credit-") }));
+			using (var card = TheProgram.Press<BrataTo.Jobs.FrmSalesCreditCard>("Job Return"))
+			{
+				var cmbCustomer = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(card, "cmbCustomerId");
+				WaitFor(() => cmbCustomer.DataSource != null);
+				cmbCustomer.Value = customer.Id;
+				Assert.True(card.SaveEntity());
+				WaitFor(() => card.JobItemList != null);
+				var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(card, "dgvJobItem");
+				foreach (decimal price in new[] { 20m, 25m })
+				{
+					var row = grid.DisplayLayout.Bands[0].AddNew();
+					row.Cells["Description"].Value = "Returned " + price;
+					row.Cells["Quantity"].Value = 1m;
+					row.Cells["UnitPrice"].Value = price;
+				}
+				var boxes = MessageBoxes.Answer(() => JobCardTests.Tool(card, "Post").PerformClick(), true);
+				Assert.All(boxes, b => Assert.True(b.StartsWith("Frm") || b == "Form", b));
+				MessageBoxes.Answer(() => card.Close());
+			}
+			PostedJobReturnHeader posted = new PostedJobReturnHeaderService().GetAll().Single(h => h.CustomerId == customer.Id);
+			Assert.Equal(new[] { 20m, 25m }, new PostedJobReturnItemService().GetAll().Where(l => l.HeaderId == posted.Id).Select(l => l.UnitPrice).OrderBy(p => p));
+		}
+
+		// J2: "Job Processing" opens the decoration processing card on the orders in production; the first one's
+		// processing lines show at once.
+		[Fact]
+		public void JobProcessingShowsTheFirstJobsLinesOnOpening()
+		{
+			JobItem line;
+			Item item;
+			Job job = NewOrderToInvoice(out line, out item);
+			job.Status = (int)Job.StatusEnum.Processing;
+			new JobService().Save(job);
+			var decs = new JobDecService();
+			JobDec dec = decs.Save(decs.InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, Description = "Logo", Quantity = 5m, QtyOutstanding = 5m, Released = true }));
+			var lines = new JobProcessingLineService();
+			lines.Save(lines.InitialiseValues(new JobProcessingLine { JobId = job.Id, JobDecId = dec.Id, DecDescription = "Logo", Quantity = 5m, Released = true }));
+			var card = TheProgram.Press<BrataTo.Jobs.FrmDecProcessingByJobCard>("Job Processing");
+			var shown = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(card, "dgvJobProcLine").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => ((JobProcessingLine)r.ListObject).Id);
+			Assert.NotEmpty(shown);
+			Assert.Equal(lines.GetByJobId(card.SelectedEntity.Id).Select(l => l.Id).OrderBy(id => id), shown.OrderBy(id => id));
+			card.Close();
+		}
 	}
 }
