@@ -33,8 +33,9 @@ namespace BrataTo.Tests
 		}
 
 		// S7 (posting) + S12, two orders: posting an order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
-		// the despatch card the list opens on it ("Open Card", a double-click) posts the pickup: a posted despatch of 5,
-		// the job line picked up, and the despatch gone from the list.
+		// the despatch card the list opens on it ("Open Card", a double-click) posts the pickup with a payment method picked:
+		// no message box, the card closed, a posted despatch of 5, the job line picked up, the payment, and the despatch
+		// gone from the list (the second post leaves the list empty).
 		[Fact]
 		public void InvoicedDespatchCardPostsThePickupOfTheInvoicedItems()
 		{
@@ -53,6 +54,8 @@ namespace BrataTo.Tests
 				return Tuple.Create(line, invoiceId);
 			}).ToList();
 
+			var methods = new PaymentMethodService();
+			PaymentMethod cash = methods.Save(methods.InitialiseValues(new PaymentMethod { Name = Unique("cash-") }));
 			using (var list = TheProgram.Press<BrataTo.Pickup.FrmInvoicedJobDespatchList>("Invoiced Job Despatch"))
 			{
 				foreach (var order in orders)
@@ -73,7 +76,17 @@ namespace BrataTo.Tests
 						Assert.Equal(5m, Assert.Single(lines).QtyToPickUp);
 						var toolbars = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(BrataTo.Pickup.FrmInvoicedJobDespatchCard)
 							.GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
-						toolbars.Tools["Post"].PerformClick();
+						// The payment method picked (focus stays in its combo) and an amount typed; the Post tool takes no focus.
+						var payment = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(card, "cmbPaymentMethod");
+						payment.Focus();
+						payment.ToggleDropdown();
+						payment.Text = cash.Name;
+						payment.ToggleDropdown();
+						var amount = Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(card, "tbxPaymentAmount");
+						WaitFor(() => !amount.ReadOnly);
+						Type(amount, "50");
+						Assert.Empty(MessageBoxes.Answer(() => toolbars.Tools["Post"].PerformClick()));
+						Assert.True(card.IsDisposed);
 					}
 					Assert.DoesNotContain(list.EntityListF<PickupHeader>(), h => h.InvoiceId == order.Item2);
 				}
@@ -85,6 +98,7 @@ namespace BrataTo.Tests
 				PostedPickupLine posted = new PostedPickupLineService().GetAll().Single(l => l.JobItemId == order.Item1.Id);
 				Assert.Equal(5m, posted.Quantity);
 				Assert.Empty(new PickupHeaderService().GetAll().Where(h => h.InvoiceId == order.Item2));
+				Assert.Equal(50m, new PostedSalesInvPaymentService().GetAll().Single(p => p.PostedSalesInvHeaderId == order.Item2).Amount);
 			}
 		}
 

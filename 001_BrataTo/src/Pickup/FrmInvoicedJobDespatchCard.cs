@@ -344,6 +344,7 @@ namespace BrataTo.Pickup
 
             if (removeFromList)
             {
+                cmbPaymentMethod.Validated -= new EventHandler(cmbPaymentMethod_Validated);
                 ListBindingSource.Remove(CurrentEntity);
                 FormClosingBool = true;
 
@@ -378,6 +379,7 @@ namespace BrataTo.Pickup
 
             if (removeFromList)
             {
+                cmbPaymentMethod.Validated -= new EventHandler(cmbPaymentMethod_Validated);
                 ListBindingSource.Remove(CurrentEntity);
                 FormClosingBool = true;
 
