@@ -175,6 +175,28 @@ namespace BrataTo.Tests
 			Assert.Null(new PurchaseHeaderService().GetById(purchaseReturn.Id));
 		}
 
+		// Issue 45 P3: "Purchase Orders", Add New: the card shows the new order's number and dates; with a vendor picked
+		// and the card closed, the order is stored with them.
+		[Fact]
+		public void ANewPurchaseOrderShowsAndKeepsItsNumberAndDates()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Assert.True(order.Number > 0);
+			Assert.Equal(order.Number.ToString(), Field<Control>(card, "tbxNumber").Text);
+			Assert.Equal(DateTime.Today, Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteDateOrdered").Value);
+			Assert.NotNull(Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteDateCreate").Value);
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			MessageBoxes.AnswerYes(() => card.Close());
+			PurchaseHeader saved = new PurchaseHeaderService().GetById(order.Id);
+			Assert.Equal(order.Number, saved.Number);
+			Assert.Equal(DateTime.Today, saved.DateOrdered);
+			Assert.NotNull(saved.DateCreated);
+		}
+
 		// The mistakes the purchasing screens check: an inventory request note longer than 100 characters is refused
 		// when the row is left (nothing stored) and saves once shortened; in the order card a barcode that is not on
 		// the order, and a scan past what is still to come, are refused on the card's scan label and change no line;

@@ -334,6 +334,7 @@ namespace BrataTo.Purch
                 CurrentEntity.ShipToState = Companysetup.CompanyState;
                 CurrentEntity.ShipToPhone = Companysetup.CompanyPhone;
             }
+            entityBindingSource.ResetBindings(false);
             SetControlsEnabled();
             LoadSubformData();
         }
