@@ -197,6 +197,37 @@ namespace BrataTo.Tests
 			Assert.NotNull(saved.DateCreated);
 		}
 
+		// Issue 45 P8: two returns typed and posted one after another on "Purchase Returns": each new return gets the
+		// number after the one posted before it, and the posted returns keep them.
+		[Fact]
+		public void PurchaseReturnsPostedOneAfterAnotherGetNumbersOfTheirOwn()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Item item = NewItem();
+			new ItemService().AdjustInventoryLevel(item.Id, 5m, DateTime.Today, null, null);
+			FrmPurchaseReturnCard card = TheProgram.Press<FrmPurchaseReturnCard>("Purchase Returns");
+			var numbers = new List<int>();
+			for (int i = 0; i < 2; i++)
+			{
+				Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+				numbers.Add(card.CurrentEntity.Number);
+				UltraCombo vendorBox = Field<UltraCombo>(card, "cmbVendorID");
+				vendorBox.Focus();
+				vendorBox.Value = vendor.Id;
+				UltraGrid grid = Field<UltraGrid>(card, "dgvPurchaseLine");
+				Assert.Empty(MessageBoxes.Answer(() => grid.Focus()));
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["ItemId"].Value = item.Id;
+				row.Cells["Quantity"].Value = 1m;
+				row.Cells["UnitCost"].Value = 4m;
+				Assert.Equal(new[] { "Post this purchase return?" }, MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick()));
+			}
+			card.Close();
+			Assert.Equal(numbers[0] + 1, numbers[1]);
+			Assert.Equal(numbers, new PostedPurchReturnHeaderService().GetAll().Where(h => h.VendorId == vendor.Id).Select(h => h.ReturnNumber.Value).OrderBy(n => n));
+		}
+
 		// The mistakes the purchasing screens check: an inventory request note longer than 100 characters is refused
 		// when the row is left (nothing stored) and saves once shortened; in the order card a barcode that is not on
 		// the order, and a scan past what is still to come, are refused on the card's scan label and change no line;

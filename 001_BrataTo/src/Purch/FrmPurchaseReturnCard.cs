@@ -216,6 +216,8 @@ namespace BrataTo.Purch
             int number = 0;
             foreach (PurchaseHeader header in _entityService.GetByType((int)PurchaseHeader.PurchaseDocType.Return))
                 number = Math.Max(number, header.Number);
+            foreach (PostedPurchReturnHeader posted in new PostedPurchReturnHeaderService().GetAll())
+                number = Math.Max(number, posted.ReturnNumber ?? 0);
             CurrentEntity.TypeEnum = PurchaseHeader.PurchaseDocType.Return;
             CurrentEntity.Number = number + 1;
             CurrentEntity.DateCreated = DateTime.Now;
