@@ -77,6 +77,33 @@ namespace BrataTo.Tests
 			Assert.Empty(MenuAnsweringBoxes("A/R Ageing Detailed", form => R3Set(form, "tbxPeriodLength", "30"), false));
 		}
 
+		// Issue 45 R7: an open invoice on "A/R Ageing Detailed" shows the invoice's number in the "No." column, not its
+		// record id.
+		[Fact]
+		public void ReceivablesAgeingShowsTheInvoicesNumber()
+		{
+			DateTime asAt = R3Day();
+			Customer customer = R3Customer("AgeingNo-");
+			PostedSalesInvHeader invoice = R3Invoice(customer, asAt, Job.JobType.Job, 40m, 4m, 1m, 1m, 0m, 0m);
+			CustLedgerEntryService ledger = new CustLedgerEntryService();
+			CustLedgerEntry entry = ledger.InitialiseValues(new CustLedgerEntry());
+			entry.CustomerId = customer.Id;
+			entry.TransactionTypeId = (byte)CustLedgerEntry.TransTypeEnum.Invoice;
+			entry.TransactionId = invoice.Id;
+			entry.Date = entry.DueDate = asAt;
+			entry.Amount = entry.RemainingAmount = 44m;
+			entry.Positive = entry.IsOpen = true;
+			ledger.Save(entry);
+
+			string text = RunFromMenu("A/R Ageing Detailed", form =>
+			{
+				R3Set(form, "dteAsOfDate", asAt);
+				R3Set(form, "tbxNoOfperiods", "2");
+				R3Set(form, "tbxPeriodLength", "30");
+			}, true);
+			Assert.Contains(R3Rows(text), r => r.Contains("\t" + invoice.Number + "\t" + customer.Name + "\t"));
+		}
+
 		// R2 "Item Sales Summary By Item": the POS sales of the chosen brand in the dates, per item line; the job invoice
 		// and the other brand's POS sale of the same day left out.
 		[Fact]

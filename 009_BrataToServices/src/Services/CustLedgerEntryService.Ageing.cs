@@ -67,7 +67,8 @@ namespace BrataTo.Services
                 RRecAgingDetailLine line = new RRecAgingDetailLine();
                 line.Type = entry.TransactionTypeAsString;
                 line.Date = entry.Date.Value.Date;
-                line.TransNumber = entry.TransactionId.ToString();
+                PostedSalesInvHeader invoice = entry.TransactionType == CustLedgerEntry.TransTypeEnum.Invoice ? DataRepository.PostedSalesInvHeaderProvider.GetById(CurrentTransaction, (int)entry.TransactionId) : null;
+                line.TransNumber = invoice == null ? entry.TransactionId.ToString() : (invoice.Number ?? invoice.Id).ToString();
                 line.CustName = customer == null ? null : customer.Name;
                 line.CustCompanyName = customer == null ? null : customer.CompanyName;
                 line.DueDate = entry.DueDate;
