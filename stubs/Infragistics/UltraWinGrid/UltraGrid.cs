@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
         private List<Type> _shownTypes = new List<Type>();
         private List<UltraGridRow> _shownRows = new List<UltraGridRow>();
         private bool _syncing;
+        private bool _entered;
 
         public UltraGrid()
         {
@@ -55,6 +56,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!e.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
             };
             _view.CellEndEdit += (s, e) => { IsInEditMode = false; OnAfterExitEditMode(EventArgs.Empty); };
+            // An editing control taken away while active hands the focus to the view, not to the next control of the form.
+            _view.ControlRemoved += (s, e) => { var c = _view.GetContainerControl(); if (c?.ActiveControl == e.Control) c.ActiveControl = _view; };
             _view.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 var c = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
@@ -334,6 +337,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        // Enter comes once, as the focus comes into the grid from outside, not again as it moves within it (to the view, to an
+        // editing control or from one taken away); Leave as it goes out.
+        protected override void OnEnter(EventArgs e) { if (!_entered) { _entered = true; base.OnEnter(e); } }
+        protected override void OnLeave(EventArgs e) { _entered = false; base.OnLeave(e); }
         protected override void OnEnterEditMode() { if (_view.CurrentCell != null && IsHandleCreated) _view.BeginEdit(true); }
         protected override void OnExitEditMode() { if (_view.IsCurrentCellInEditMode) _view.EndEdit(); }
         internal override void CancelEdit() { base.CancelEdit(); if (_view.IsCurrentCellInEditMode) _view.CancelEdit(); }
