@@ -197,6 +197,72 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// S5 on the till, line by line: each item's barcode typed into the barcode box and the box left with Tab adds its line;
+		// the user clicks into the item grid, which saves the sale and edits the line, and "Process and Print" posts the sale
+		// with both lines and starts the next one. The grid's own edit-mode changes raised its Enter again and again (each
+		// saving and editing anew) until the program died.
+		[Fact]
+		public void TillTakesItemsLineByLineAndStartsTheNextSale()
+		{
+			Customer customer = NewCustomer();
+			string[] barcodes = { Unique("BC"), Unique("BC") };
+			foreach (string barcode in barcodes) new ItemBarcodeService().UpdateOrCreateEntity(NewStockItem(5m).Id, null, null, barcode);
+			using (var frm = TheProgram.Press<FrmPosCard>("Direct  Sales"))
+			{
+				Job sale = OpenNew(frm, customer);
+				var tbxBarcode = Field<Control>(frm, "tbxBarcode");
+				foreach (string barcode in barcodes)
+					Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = barcode; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
+				var grid = Field<UltraGrid>(frm, "dgvJobItem");
+				Assert.Empty(MessageBoxes.Answer(() => grid.Focus()));
+				Assert.True(grid.IsInEditMode);
+
+				var processAndPrint = Field<Infragistics.Win.Misc.UltraButton>(frm, "btnProcessAndPrint");
+				Assert.Contains("FrmPOSSaleDetails", MessageBoxes.Answer(() => { processAndPrint.Focus(); processAndPrint.PerformClick(); }, true));
+				Assert.NotEqual(sale.Id, frm.SelectedEntity.Id);
+				Assert.Equal(Job.JobType.DirectSale, frm.SelectedEntity.TypeEnum);
+				MessageBoxes.Answer(() => frm.Close());
+			}
+			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetAll().Single(h => h.CustomerId == customer.Id);
+			Assert.Equal(2, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Count);
+		}
+
+		// S4: on "Job Card" the user clicks into the item grid and types two lines into its new rows (the description, Tab,
+		// the quantity); closing the card saves both. The grid's own edit-mode changes raised its Enter again and again
+		// (saving, which left edit mode, which raised it again) until the program died.
+		[Fact]
+		public void JobCardSavesLinesTypedIntoItsItemGrid()
+		{
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				var grid = Field<UltraGrid>(frm, "dgvJobItem");
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					grid.Focus();
+					foreach (string[] line in new[] { new[] { "Polo shirts", "4" }, new[] { "Caps", "2" } })
+					{
+						UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+						TypeInto(grid, row.Cells["Description"], line[0]);
+						TypeInto(grid, row.Cells["Quantity"], line[1]);
+					}
+					frm.Close();
+				}));
+			}
+			var lines = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id);
+			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
+		}
+
+		// A user's typing into a grid cell: a click (or Tab) onto the cell, which ends the edit of the cell left, then the
+		// text into the cell's editing control.
+		static void TypeInto(UltraGrid grid, UltraGridCell cell, string text)
+		{
+			grid.ActiveCell = cell;
+			grid.PerformAction(UltraGridAction.EnterEditMode);
+			grid.View.EditingControl.Text = text;
+		}
+
 		// S9: "Job Return" opens FrmSalesCreditCard(4) on a new return; the user enters the returned line and
 		// posts it ("Post"): a posted return, a credit on the customer's account, the stock back on the shelf.
 		[Fact]
