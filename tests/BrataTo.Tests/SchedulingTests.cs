@@ -43,6 +43,27 @@ namespace BrataTo.Tests
 			return j;
 		}
 
+		// Runs body with one production minute a piece (and the designs to schedule, when given) in the scheduling setup,
+		// then puts the setup back.
+		static void WithSetup(SchedulingSetup.ScheduleDesignsEnum? designs, Action body)
+		{
+			var service = new SchedulingSetupService();
+			SchedulingSetup setup = service.GetSchedulingSetup();
+			decimal? mins = setup.DefaultProductionMins;
+			SchedulingSetup.ScheduleDesignsEnum was = setup.ScheduleDesigns;
+			setup.DefaultProductionMins = 1m;
+			setup.ScheduleDesigns = designs ?? was;
+			service.Save(setup);
+			try { body(); }
+			finally
+			{
+				setup = service.GetSchedulingSetup();
+				setup.DefaultProductionMins = mins;
+				setup.ScheduleDesigns = was;
+				service.Save(setup);
+			}
+		}
+
 		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) on two jobs, one of them with only a design
 		// line of no design type, schedules the other job and leaves that one out, closing as usual; the can't-be-scheduled
 		// list shows it with its reason, and dragging it onto the board is refused with that reason.
@@ -54,12 +75,7 @@ namespace BrataTo.Tests
 			Func<int?, Job> job = type => JobWithLine(customer, type, true);
 			Job typed = job(decType.Id), typeless = job(null);
 
-			var setupService = new SchedulingSetupService();
-			SchedulingSetup setup = setupService.GetSchedulingSetup();
-			decimal? before = setup.DefaultProductionMins;
-			setup.DefaultProductionMins = 1m;
-			setupService.Save(setup);
-			try
+			WithSetup(null, () =>
 			{
 				using (var board = TheProgram.Press<FrmScheduleByDay>("Schedule By Day"))
 				{
@@ -104,13 +120,7 @@ namespace BrataTo.Tests
 					Assert.Equal(new[] { "The design has no design type." }, told);
 					Assert.DoesNotContain(new ScheduleWorkUnitService().GetAll(), w => w.JobId == typeless.Id);
 				}
-			}
-			finally
-			{
-				setup = setupService.GetSchedulingSetup();
-				setup.DefaultProductionMins = before;
-				setupService.Save(setup);
-			}
+			});
 		}
 
 		// Scheduling Setup's "Schedule Only Released Designs" set: the board's can't-be-scheduled list, by job or by design,
@@ -118,16 +128,10 @@ namespace BrataTo.Tests
 		[Fact]
 		public void OnlyReleasedDesignsCanBeScheduledWhenTheSetupSaysSo()
 		{
-			DecType decType = TypeWithMachine(out Unit machine);
+			DecType decType = TypeWithMachine(out _);
 			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("rel cust ") }));
 			Job released = JobWithLine(customer, decType.Id, true), unreleased = JobWithLine(customer, decType.Id, false);
-			var setupService = new SchedulingSetupService();
-			SchedulingSetup setup = setupService.GetSchedulingSetup();
-			SchedulingSetup.ScheduleDesignsEnum before = setup.ScheduleDesigns;
-			setup.ScheduleDesigns = SchedulingSetup.ScheduleDesignsEnum.ReleasedDesigns;
-			setup.DefaultProductionMins = 1m;
-			setupService.Save(setup);
-			try
+			WithSetup(SchedulingSetup.ScheduleDesignsEnum.ReleasedDesigns, () =>
 			{
 				using (var board = TheProgram.Press<FrmScheduleByDay>("Schedule By Day"))
 				{
@@ -146,13 +150,7 @@ namespace BrataTo.Tests
 							Assert.Contains(rows, d => d.OrderId == unreleased.Id && d.CantBeScheduledReason == "The design is not released.");
 					}
 				}
-			}
-			finally
-			{
-				setup = setupService.GetSchedulingSetup();
-				setup.ScheduleDesigns = before;
-				setupService.Save(setup);
-			}
+			});
 		}
 	}
 }
