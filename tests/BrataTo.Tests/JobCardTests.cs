@@ -254,6 +254,48 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
 		}
 
+		// S4: on "Job Card" the user picks the customer, types the description, customer PO and required date, picks the
+		// terms and the despatch method and closes the card, which saves them; the card opened again shows them.
+		[Fact]
+		public void JobCardStoresAndShowsTheJobsHeaderBoxes()
+		{
+			var termsService = new TermsService();
+			Terms terms = termsService.Save(termsService.InitialiseValues(new Terms { Name = Unique("jc-terms-"), DueDays = 14 }));
+			var methods = new DespatchMethodService();
+			DespatchMethod courier = methods.Save(methods.InitialiseValues(new DespatchMethod { Name = Unique("jc-courier-") }));
+			DateTime required = DateTime.Today.AddDays(9);
+			object[] typed = { Unique("jc-job-"), Unique("PO"), required, terms.Id, courier.Id };
+			string[] boxes = { "tbxDescription", "tbxCustomerPO", "dteRequiredDate", "cmbTermsID", "cmbDespatchMethod" };
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				Type(Field<Control>(frm, boxes[0]), (string)typed[0]);
+				Type(Field<Control>(frm, boxes[1]), (string)typed[1]);
+				Type(Field<Control>(frm, boxes[2]), required.ToShortDateString());
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					foreach (int i in new[] { 3, 4 })
+					{
+						var combo = Field<UltraCombo>(frm, boxes[i]);
+						combo.Focus();
+						combo.Value = typed[i];
+						frm.SelectNextControl(combo, true, true, true, true);
+					}
+					frm.Close();
+				}));
+			}
+			Job stored = new JobService().GetById(job.Id);
+			Assert.Equal(typed, new object[] { stored.Description, stored.CustomerPo, stored.RequiredDate, stored.Terms, stored.DespatchMethodId });
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				Assert.Empty(MessageBoxes.Answer(() => frm.entityBindingSource.Position = frm.entityBindingSource.IndexOf(frm.entityBindingSource.List.Cast<Job>().Single(j => j.Id == job.Id))));
+				Assert.Equal(typed, new object[] { Field<Control>(frm, boxes[0]).Text, Field<Control>(frm, boxes[1]).Text,
+					Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, boxes[2]).Value, Field<UltraCombo>(frm, boxes[3]).Value, Field<UltraCombo>(frm, boxes[4]).Value });
+				MessageBoxes.Answer(() => frm.Close());
+			}
+		}
+
 		// A user's typing into a grid cell: a click (or Tab) onto the cell, which ends the edit of the cell left, then the
 		// text into the cell's editing control.
 		static void TypeInto(UltraGrid grid, UltraGridCell cell, string text)

@@ -589,6 +589,35 @@ namespace BrataTo.Jobs
 
 
                 ControlMngt.BindControl(tbxCustomerSearch2, JobColumn.CustomerId.ToString(), entityBindingSource);
+                this.BindControl(dteDateReceived, "Text", JobColumn.ReceivedDate.ToString());
+                this.BindControl(dteRequiredDate, "Text", JobColumn.RequiredDate.ToString());
+                ControlMngt.BindControl(tbxDescription, JobColumn.Description.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cbxRequiredDateFixed, JobColumn.RequiredDateFixed.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustomerPO, JobColumn.CustomerPo.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbCustomerBranchId, JobColumn.CustomerBranchId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbCustomerTaxCodeId, JobColumn.CustomerTaxCodeId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cbxAmountsIncludeTax, JobColumn.AmountsIncludeTax.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cbxLockPrices, JobColumn.LockPrices.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbTermsID, JobColumn.Terms.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cbxHoldDecorations, JobColumn.HoldDecorations.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxQuoteNo, JobColumn.QuoteNo.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxQuoteVersion, JobColumn.QuoteVersion.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbDespatchMethod, JobColumn.DespatchMethodId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cbxSample, JobColumn.Sample.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbOperatorId, JobColumn.OperatorId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbEnteredById, JobColumn.EnteredById.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbCampaignId, JobColumn.CampaignId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxWebsiteId, JobColumn.WebsiteId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustAddress1, JobColumn.CustAddress1.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustAddress2, JobColumn.CustAddress2.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustAddress3, JobColumn.CustAddress3.ToString(), entityBindingSource);
+                ControlMngt.BindControl(cmbCity, "Text", JobColumn.CustCity.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxPostcode, JobColumn.CustPostCode.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxState, JobColumn.CustState.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustContactTitle, JobColumn.CustContactTitle.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustContactName, JobColumn.CustContactName.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustPhone, JobColumn.CustPhone.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxMobPhone, JobColumn.CustMobPhone.ToString(), entityBindingSource);
             }
             catch (Exception ex)
             {
