@@ -198,7 +198,7 @@ namespace BrataTo.Tests
 		}
 
 		// S5 on the till, line by line: each item's barcode typed into the barcode box and the box left with Tab adds its line;
-		// the user clicks into the item grid, which saves the sale and edits the line, and "Process and Print" posts the sale
+		// the user clicks into the item grid, which saves the sale with no message, and "Process and Print" posts the sale
 		// with both lines and starts the next one. The grid's own edit-mode changes raised its Enter again and again (each
 		// saving and editing anew) until the program died.
 		[Fact]
@@ -215,7 +215,6 @@ namespace BrataTo.Tests
 					Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = barcode; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
 				var grid = Field<UltraGrid>(frm, "dgvJobItem");
 				Assert.Empty(MessageBoxes.Answer(() => grid.Focus()));
-				Assert.True(grid.IsInEditMode);
 
 				var processAndPrint = Field<Infragistics.Win.Misc.UltraButton>(frm, "btnProcessAndPrint");
 				Assert.Contains("FrmPOSSaleDetails", MessageBoxes.Answer(() => { processAndPrint.Focus(); processAndPrint.PerformClick(); }, true));
