@@ -80,7 +80,7 @@ namespace BrataTo.Services
                     workUnit.JobId = data.OrderId;
                     workUnit.JobDecId = data.OrderDesignId;
                     workUnit.JobProcessingLineId = data.ProcessingLineId;
-                    workUnit.DecTypeId = data.DesignTypeId ?? decTypeId ?? 0;
+                    workUnit.DecTypeId = data.DesignTypeId.Value;
                     workUnit = workUnitService.Save(workUnit);
                     workUnits.Add(workUnit);
                 }
@@ -151,7 +151,7 @@ namespace BrataTo.Services
                 workUnit.JobId = data.OrderId;
                 workUnit.JobDecId = data.OrderDesignId;
                 workUnit.JobProcessingLineId = data.ProcessingLineId;
-                workUnit.DecTypeId = data.DesignTypeId ?? 0;
+                workUnit.DecTypeId = data.DesignTypeId.Value;
                 workUnit = workUnitService.Save(workUnit);
             }
             ScheduleBlock block = new ScheduleBlock();
