@@ -6,6 +6,7 @@ using Xunit;
 // The screens share one WinForms message loop and the program's static state (settings, connection, open forms):
 // the test classes run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: BrataTo.Tests.WinFormsContext]
 
 namespace System.Runtime.CompilerServices
 {
@@ -15,6 +16,18 @@ namespace System.Runtime.CompilerServices
 
 namespace BrataTo.Tests
 {
+	// Every test starts under the WinForms context (xunit wraps the one it finds), as the program's screens run: their
+	// background workers' completions then come back on the test thread, also for a screen a test opens before any menu
+	// entry (TheProgram.Start sets it too, but only once a test calls it), not on pool threads beside it.
+	sealed class WinFormsContextAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+	{
+		public override void Before(System.Reflection.MethodInfo methodUnderTest)
+		{
+			if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+				System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+		}
+	}
+
 	// Windows a test left open (cards a screen opened itself) are closed when the test run ends, before the runtime
 	// finalises them: Mono's tool-strip text boxes, finalised after the window system is gone, end the run with an error.
 	static class OpenWindows
