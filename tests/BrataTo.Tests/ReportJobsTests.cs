@@ -77,23 +77,30 @@ namespace BrataTo.Tests
 			Assert.Empty(MenuAnsweringBoxes("A/R Ageing Detailed", form => R3Set(form, "tbxPeriodLength", "30"), false));
 		}
 
-		// Issue 45 R7: an open invoice on "A/R Ageing Detailed" shows the invoice's number in the "No." column, not its
-		// record id.
+		// Issues 45 R7 and 49: an open invoice and an open credit note on "A/R Ageing Detailed" show the invoice's and the
+		// credit note's numbers in the "No." column, not their record ids.
 		[Fact]
 		public void ReceivablesAgeingShowsTheInvoicesNumber()
 		{
 			DateTime asAt = R3Day();
 			Customer customer = R3Customer("AgeingNo-");
 			PostedSalesInvHeader invoice = R3Invoice(customer, asAt, Job.JobType.Job, 40m, 4m, 1m, 1m, 0m, 0m);
+			PostedJobReturnHeaderService returns = new PostedJobReturnHeaderService();
+			PostedJobReturnHeader credit = returns.InitialiseValues(new PostedJobReturnHeader { CustomerId = customer.Id, JobReturnNo = 700000 + r3Random.Next(100000000), JobTypeId = (byte)Job.JobType.CreditNote });
+			returns.Save(credit);
 			CustLedgerEntryService ledger = new CustLedgerEntryService();
-			CustLedgerEntry entry = ledger.InitialiseValues(new CustLedgerEntry());
-			entry.CustomerId = customer.Id;
-			entry.TransactionTypeId = (byte)CustLedgerEntry.TransTypeEnum.Invoice;
-			entry.TransactionId = invoice.Id;
-			entry.Date = entry.DueDate = asAt;
-			entry.Amount = entry.RemainingAmount = 44m;
-			entry.Positive = entry.IsOpen = true;
-			ledger.Save(entry);
+			foreach (var posted in new[] { new { Type = CustLedgerEntry.TransTypeEnum.Invoice, Id = (long)invoice.Id, Amount = 44m }, new { Type = CustLedgerEntry.TransTypeEnum.CreditNote, Id = (long)credit.Id, Amount = -11m } })
+			{
+				CustLedgerEntry entry = ledger.InitialiseValues(new CustLedgerEntry());
+				entry.CustomerId = customer.Id;
+				entry.TransactionTypeId = (byte)posted.Type;
+				entry.TransactionId = posted.Id;
+				entry.Date = entry.DueDate = asAt;
+				entry.Amount = entry.RemainingAmount = posted.Amount;
+				entry.Positive = posted.Amount > 0;
+				entry.IsOpen = true;
+				ledger.Save(entry);
+			}
 
 			string text = RunFromMenu("A/R Ageing Detailed", form =>
 			{
@@ -102,6 +109,7 @@ namespace BrataTo.Tests
 				R3Set(form, "tbxPeriodLength", "30");
 			}, true);
 			Assert.Contains(R3Rows(text), r => r.Contains("\t" + invoice.Number + "\t" + customer.Name + "\t"));
+			Assert.Contains(R3Rows(text), r => r.Contains("\t" + credit.JobReturnNo + "\t" + customer.Name + "\t"));
 		}
 
 		// R2 "Item Sales Summary By Item": the POS sales of the chosen brand in the dates, per item line; the job invoice

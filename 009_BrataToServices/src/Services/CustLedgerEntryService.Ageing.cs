@@ -68,7 +68,8 @@ namespace BrataTo.Services
                 line.Type = entry.TransactionTypeAsString;
                 line.Date = entry.Date.Value.Date;
                 PostedSalesInvHeader invoice = entry.TransactionType == CustLedgerEntry.TransTypeEnum.Invoice ? DataRepository.PostedSalesInvHeaderProvider.GetById(CurrentTransaction, (int)entry.TransactionId) : null;
-                line.TransNumber = invoice == null ? entry.TransactionId.ToString() : (invoice.Number ?? invoice.Id).ToString();
+                PostedJobReturnHeader credit = entry.TransactionType == CustLedgerEntry.TransTypeEnum.CreditNote ? DataRepository.PostedJobReturnHeaderProvider.GetById(CurrentTransaction, (int)entry.TransactionId) : null;
+                line.TransNumber = invoice != null ? (invoice.Number ?? invoice.Id).ToString() : credit != null ? (credit.JobReturnNo ?? credit.Id).ToString() : entry.TransactionId.ToString();
                 line.CustName = customer == null ? null : customer.Name;
                 line.CustCompanyName = customer == null ? null : customer.CompanyName;
                 line.DueDate = entry.DueDate;
