@@ -152,5 +152,26 @@ namespace BrataTo.Tests
 				}
 			});
 		}
+
+		// Scheduling Setup's "Schedule Only Released Designs" box switches released-only scheduling on, and off again, and
+		// the setup keeps it.
+		[Fact]
+		public void SchedulingSetupSwitchesReleasedOnlySchedulingOnAndOff()
+		{
+			WithSetup(SchedulingSetup.ScheduleDesignsEnum.AllDesigns, () =>
+			{
+				foreach (bool on in new[] { true, false })
+				{
+					using (var form = TheProgram.Press<FrmSchedulingSetup>("Scheduling Setup"))
+					{
+						var box = Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxScheduleOnlyReleasedDesigns");
+						Assert.Equal(!on, box.Checked);
+						box.Checked = on;
+						Assert.Empty(MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(form, "btnOK").PerformClick()));
+					}
+					Assert.Equal(on, new SchedulingSetupService().GetSchedulingSetup().ScheduleOnlyReleasedDesigns);
+				}
+			});
+		}
 	}
 }

@@ -76,7 +76,7 @@ namespace BrataTo.Scheduling
             }
             ControlMngt.BindControl(tbxDefaultProductionMins, "DefaultProductionMins", entityBindingSource);
             ControlMngt.BindControl(tbxDefaultEmbStitchesCount, "DefaultEmbStitchesCount", entityBindingSource);
-            ControlMngt.BindControl(cbxScheduleOnlyReleasedDesigns, "ScheduleOnlyReleasedDesigns", entityBindingSource);
+            ControlMngt.BindControl(cbxScheduleOnlyReleasedDesigns, "ScheduleDesignsId", entityBindingSource);
             ControlMngt.BindControl(cbxAutoAdjustWhenScheduleDeleted, "AutoAdjustWhenScheduleDeleted", entityBindingSource);
             ControlMngt.BindControl(cbxAutoScheduleKeepCustomerTogether, "AutoScheduleKeepCustomerTogether", entityBindingSource);
             ControlMngt.BindControl(tbxPriority1Days, "Priority1Days", entityBindingSource);
