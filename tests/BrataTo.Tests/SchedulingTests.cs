@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,6 +65,33 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// Presses the board's Auto Schedule and OK in its dialog as it opens (the dialog's defaults): no message shows and
+		// the dialog opens once.
+		static void AutoScheduleWithDefaults(FrmScheduleByDay board)
+		{
+			FrmAutoScheduleDialog dialog = null;
+			var boxes = MessageBoxes.Answer(() => Field<UltraToolbarsManager>(board, "ultraToolbarsManager1").Tools["Auto Schedule"].PerformClick(), box => box.Close(), texts =>
+			{
+				var open = Application.OpenForms.OfType<FrmAutoScheduleDialog>().FirstOrDefault(f => f.Modal);
+				if (open == null) return;
+				if (dialog != null) { texts.Add("still open"); open.DialogResult = DialogResult.Cancel; return; }
+				dialog = open;
+				Field<Button>(open, "btnOK").PerformClick();
+			}, true);
+			Assert.Empty(boxes);
+			Assert.Equal(DialogResult.OK, dialog.DialogResult);
+		}
+
+		// The rows of the board's "Unavailable For Scheduling List", opened and closed.
+		static List<SchedulerData> Unavailable(FrmScheduleByDay board)
+		{
+			Field<UltraToolbarsManager>(board, "ultraToolbarsManager1").Tools["Unavailable For Scheduling List"].PerformClick();
+			var cant = Application.OpenForms.OfType<FrmCantBeScheduledList>().Last();
+			var rows = Field<UltraGrid>(cant, "dgvEntityList").Rows.Cast<UltraGridRow>().Select(r => (SchedulerData)r.ListObject).ToList();
+			cant.Close();
+			return rows;
+		}
+
 		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) on two jobs, one of them with only a design
 		// line of no design type, schedules the other job and leaves that one out, closing as usual; the can't-be-scheduled
 		// list shows it with its reason, and dragging it onto the board is refused with that reason.
@@ -83,18 +111,7 @@ namespace BrataTo.Tests
 					// The board as a new user has it: every design type, by job.
 					Field<UltraCombo>(board, "cmbDesignType").Value = null;
 					Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(board, "cmeScheduleBy").Value = (byte)ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder;
-					var tools = Field<UltraToolbarsManager>(board, "ultraToolbarsManager1");
-					FrmAutoScheduleDialog dialog = null;
-					var boxes = MessageBoxes.Answer(() => tools.Tools["Auto Schedule"].PerformClick(), box => box.Close(), texts =>
-					{
-						var open = Application.OpenForms.OfType<FrmAutoScheduleDialog>().FirstOrDefault(f => f.Modal);
-						if (open == null) return;
-						if (dialog != null) { texts.Add("still open"); open.DialogResult = DialogResult.Cancel; return; }
-						dialog = open;
-						Field<Button>(open, "btnOK").PerformClick();
-					}, true);
-					Assert.Empty(boxes);
-					Assert.Equal(DialogResult.OK, dialog.DialogResult);
+					AutoScheduleWithDefaults(board);
 
 					var workUnits = new ScheduleWorkUnitService().GetAll();
 					ScheduleWorkUnit unit = workUnits.Single(w => w.JobId == typed.Id);
@@ -107,10 +124,7 @@ namespace BrataTo.Tests
 					Func<int, SchedulerData> shown = id => list.Items.Select(i => i.SubItems["SchedulerData"].Value as SchedulerData).FirstOrDefault(d => d != null && d.OrderId == id);
 					WaitFor(() => shown(typeless.Id) != null && shown(typed.Id) != null && shown(typed.Id).ScheduledThings == 10m);
 
-					tools.Tools["Unavailable For Scheduling List"].PerformClick();
-					var cant = Application.OpenForms.OfType<FrmCantBeScheduledList>().Last();
-					Assert.Contains(Field<UltraGrid>(cant, "dgvEntityList").Rows.Cast<UltraGridRow>().Select(r => (SchedulerData)r.ListObject), d => d.OrderId == typeless.Id && d.CantBeScheduledReason == "The design has no design type.");
-					cant.Close();
+					Assert.Contains(Unavailable(board), d => d.OrderId == typeless.Id && d.CantBeScheduledReason == "The design has no design type.");
 
 					// The typeless line dragged from the list and dropped on the day view.
 					var view = Field<UltraDayView>(board, "ultraDayView");
@@ -137,18 +151,47 @@ namespace BrataTo.Tests
 				{
 					board.Show();
 					Field<UltraCombo>(board, "cmbDesignType").Value = null;
-					var tools = Field<UltraToolbarsManager>(board, "ultraToolbarsManager1");
 					foreach (var by in new[] { ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder, ScheduleWorkUnit.ScheduleTypeEnum.SalesOrderDesign })
 					{
 						Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(board, "cmeScheduleBy").Value = (byte)by;
-						tools.Tools["Unavailable For Scheduling List"].PerformClick();
-						var cant = Application.OpenForms.OfType<FrmCantBeScheduledList>().Last();
-						var rows = Field<UltraGrid>(cant, "dgvEntityList").Rows.Cast<UltraGridRow>().Select(r => (SchedulerData)r.ListObject).ToList();
-						cant.Close();
+						var rows = Unavailable(board);
 						Assert.DoesNotContain(rows, d => d.OrderId == released.Id);
 						if (by == ScheduleWorkUnit.ScheduleTypeEnum.SalesOrderDesign)
 							Assert.Contains(rows, d => d.OrderId == unreleased.Id && d.CantBeScheduledReason == "The design is not released.");
 					}
+				}
+			});
+		}
+
+		// Auto Schedule with the dialog's defaults (every design type) puts each design line only on the machines of its own
+		// design type; a line of a design type with no machine is left out and listed as unavailable for that reason.
+		[Fact]
+		public void AutoScheduleKeepsEachDesignTypeOnItsOwnMachines()
+		{
+			DecType typeA = TypeWithMachine(out Unit machineA), typeB = TypeWithMachine(out Unit machineB);
+			var decTypes = new DecTypeService();
+			DecType typeC = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
+			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("type cust ") }));
+			// B's job first, so that the first machine free, A's, is the one it would take.
+			Job jobB = JobWithLine(customer, typeB.Id, true), jobA = JobWithLine(customer, typeA.Id, true), jobC = JobWithLine(customer, typeC.Id, true);
+			WithSetup(null, () =>
+			{
+				using (var board = TheProgram.Press<FrmScheduleByDay>("Schedule By Day"))
+				{
+					board.Show();
+					Field<UltraCombo>(board, "cmbDesignType").Value = null;
+					Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(board, "cmeScheduleBy").Value = (byte)ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder;
+					AutoScheduleWithDefaults(board);
+
+					var workUnits = new ScheduleWorkUnitService().GetAll();
+					var blocks = new ScheduleBlockService().GetAll();
+					foreach (var (job, machine) in new[] { (jobA, machineA), (jobB, machineB) })
+					{
+						long unit = workUnits.Single(w => w.JobId == job.Id).Id;
+						Assert.Equal(new[] { machine.Id }, blocks.Where(b => b.ScheduleWorkUnitId == unit).Select(b => b.UnitId).Distinct());
+					}
+					Assert.DoesNotContain(workUnits, w => w.JobId == jobC.Id);
+					Assert.Contains(Unavailable(board), d => d.OrderId == jobC.Id && d.CantBeScheduledReason == "No machine is set up for scheduling this design type.");
 				}
 			});
 		}

@@ -51,7 +51,7 @@ namespace BrataTo.Services
 
             List<SchedulerData> things = new List<SchedulerData>();
             foreach (SchedulerData data in new SchedulerDataService().GetSchedulerData(scheduleType, decTypeId))
-                if (SchedulerDataService.ReturnCantBeScheduledReason(data, setup, true) == null) things.Add(data);
+                if (SchedulerDataService.ReturnCantBeScheduledReason(data, setup, units.Exists(u => u.DesignTypeId == data.DesignTypeId)) == null) things.Add(data);
             things.Sort(delegate(SchedulerData a, SchedulerData b)
             {
                 int c = (a.OrderRequiredDate ?? DateTime.MaxValue).CompareTo(b.OrderRequiredDate ?? DateTime.MaxValue);
@@ -101,6 +101,7 @@ namespace BrataTo.Services
                     DateTime slotStart = DateTime.MaxValue, slotEnd = DateTime.MaxValue;
                     foreach (Unit unit in units)
                     {
+                        if (unit.DesignTypeId != data.DesignTypeId) continue;
                         if (fixedMachine != null && unit.Id != fixedMachine.Id) continue;
                         DateTime start, end;
                         if (FindFreeTime(unit, setup, taken[unit.Id], periodStart, periodEnd, out start, out end) && start < slotStart)

@@ -16,16 +16,16 @@ namespace BrataTo.Services
         {
             int? decTypeId = decType == null ? (int?)null : decType.Id;
             SchedulingSetup setup = new SchedulingSetupService().GetSchedulingSetup();
-            bool hasMachine = false;
+            List<int?> machineTypes = new List<int?>();
             foreach (Unit unit in new UnitService().GetAll())
-                if (unit.UseForScheduling && !unit.Inactive && (!decTypeId.HasValue || unit.DesignTypeId == decTypeId)) hasMachine = true;
+                if (unit.UseForScheduling && !unit.Inactive && (!decTypeId.HasValue || unit.DesignTypeId == decTypeId)) machineTypes.Add(unit.DesignTypeId);
 
             List<SchedulerData> list = new List<SchedulerData>();
             foreach (SchedulerData data in new SchedulerDataService().GetSchedulerData(scheduleType, decTypeId))
             {
                 if (excludeScheduled == ScheduleWorkUnit.ExcludeScheduledEnum.PartiallyScheduled && data.ScheduledThings > 0) continue;
                 if (excludeScheduled == ScheduleWorkUnit.ExcludeScheduledEnum.FullyScheduled && data.OutstandingThingsToSchedule <= 0 && data.ThingsOutstanding > 0) continue;
-                string reason = SchedulerDataService.ReturnCantBeScheduledReason(data, setup, hasMachine);
+                string reason = SchedulerDataService.ReturnCantBeScheduledReason(data, setup, machineTypes.Contains(data.DesignTypeId));
                 if (reason == null) continue;
                 data.CantBeScheduledReason = reason;
                 list.Add(data);
