@@ -93,7 +93,8 @@ namespace BrataTo.Services
                     case ScheduleBlock.AutoScheduleRestrictionEnum.ScheduleUnitAlwaysOnOneMachine: key = "unit " + workUnit.Id; break;
                 }
                 Unit fixedMachine = null;
-                if (key != null) machineOf.TryGetValue(key, out fixedMachine);
+                // One machine per order or customer for each design type: a line only goes on machines of its type.
+                if (key != null) machineOf.TryGetValue(key += " type " + data.DesignTypeId, out fixedMachine);
 
                 while (minutesNeeded > 0.5)
                 {
