@@ -226,6 +226,30 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Count);
 		}
 
+		// S5 on the till: a barcode typed into the barcode box and the box left into the item grid, which edits the scanned
+		// line; one click back into the barcode box puts the focus there and the next barcode typed there is taken. The
+		// grid's editing control, taken away as the focus left, pulled the focus back: it took a second click.
+		[Fact]
+		public void TillTakesTheFocusIntoTheBarcodeBoxOnOneClickFromTheItemGrid()
+		{
+			string[] barcodes = { Unique("BC"), Unique("BC") };
+			foreach (string barcode in barcodes) new ItemBarcodeService().UpdateOrCreateEntity(NewStockItem(5m).Id, null, null, barcode);
+			using (var frm = TheProgram.Press<FrmPosCard>("Direct  Sales"))
+			{
+				OpenNew(frm, NewCustomer());
+				var tbxBarcode = Field<Control>(frm, "tbxBarcode");
+				var grid = Field<UltraGrid>(frm, "dgvJobItem");
+				Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = barcodes[0]; grid.Focus(); }));
+				Assert.True(grid.IsInEditMode);
+
+				Assert.Empty(MessageBoxes.Answer(() => tbxBarcode.Focus()));
+				Assert.True(tbxBarcode.Focused);
+				Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Text = barcodes[1]; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
+				Assert.Equal(2, grid.Rows.Count);
+				MessageBoxes.Answer(() => frm.Close());
+			}
+		}
+
 		// S4: on "Job Card" the user clicks into the item grid and types two lines into its new rows (the description, Tab,
 		// the quantity); closing the card saves both. The grid's own edit-mode changes raised its Enter again and again
 		// (saving, which left edit mode, which raised it again) until the program died.

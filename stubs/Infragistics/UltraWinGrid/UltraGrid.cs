@@ -56,8 +56,17 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!e.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
             };
             _view.CellEndEdit += (s, e) => { IsInEditMode = false; OnAfterExitEditMode(EventArgs.Empty); };
-            // An editing control taken away while active hands the focus to the view, not to the next control of the form.
-            _view.ControlRemoved += (s, e) => { var c = _view.GetContainerControl(); if (c?.ActiveControl == e.Control) c.ActiveControl = _view; };
+            // An editing control taken away while active hands the focus to the view, not to the next control of the form (Mono's
+            // hand-off). Taken away as the focus leaves for a control outside the grid (already the form's active control), its
+            // container forgets it at once, as Mono does a moment later, so neither pulls the focus back into the grid.
+            _view.ControlRemoved += (s, e) =>
+            {
+                var c = _view.GetContainerControl();
+                if (c?.ActiveControl != e.Control) return;
+                var a = FindForm()?.ActiveControl;
+                if (a == e.Control || a?.Contains(_view) != false) c.ActiveControl = _view;
+                else typeof(ContainerControl).GetField("active_control", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(c, null);
+            };
             _view.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 var c = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
