@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -251,6 +252,25 @@ namespace BrataTo.Tests
 			}
 			var lines = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id);
 			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
+		}
+
+		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
+		// closes the card: the second job is stored with the next number. Its No. box stayed empty and closing the card
+		// wrote that back: the job was stored with no number.
+		[Fact]
+		public void JobCardStoresTheJobStartedWithAddNewWithItsNumber()
+		{
+			Customer customer = NewCustomer();
+			Job first, second;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				first = OpenNew(frm, customer);
+				Assert.Empty(MessageBoxes.Answer(() => Field<BindingNavigator>(frm, "jobBindingNavigator").AddNewItem.PerformClick()));
+				second = frm.SelectedEntity;
+				Field<UltraCombo>(frm, "cmbCustomerId").Value = customer.Id;
+				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
+			}
+			Assert.Equal(first.Number + 1, new JobService().GetById(second.Id).Number);
 		}
 
 		// S4: on "Job Card" the user picks the customer, types the description, customer PO and required date, picks the

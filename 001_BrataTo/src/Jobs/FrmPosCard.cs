@@ -678,6 +678,8 @@ namespace BrataTo.Jobs
                 entityBindingSource.MoveLast();
                 SelectedEntity.Type = FormType;
                 EntityService.InitialiseValuesWithType(SelectedEntity);
+                // The service set the new record's number and defaults directly: the bound controls read them again.
+                entityBindingSource.ResetBindings(false);
             }
             catch (Exception ex)
             {
