@@ -227,6 +227,45 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Count);
 		}
 
+		// S5 on the till, two sales in a row: the customer picked, the item's barcode typed into the barcode box, the Amount
+		// due shows what the sale has to be paid and "Process and Print" posts it (paid that) with its number and starts the
+		// next sale. The next sale (the navigator's Add New) showed no number and saving it wrote the empty box back, so it
+		// could not be posted; the Amount due read 0.00.
+		[Fact]
+		public void TillShowsTheAmountDueAndTakesTheNextSalesScans()
+		{
+			Customer customer = NewCustomer();
+			string[] barcodes = { Unique("BC"), Unique("BC") };
+			foreach (string barcode in barcodes)
+			{
+				Item item = NewStockItem(5m);
+				item.UnitPrice = 32.5m;
+				new ItemBarcodeService().UpdateOrCreateEntity(new ItemService().Save(item).Id, null, null, barcode);
+			}
+			var numbers = new List<int?>();
+			var due = new List<decimal>();
+			using (var frm = TheProgram.Press<FrmPosCard>("Direct  Sales"))
+			{
+				OpenNew(frm, customer);
+				var tbxBarcode = Field<Control>(frm, "tbxBarcode");
+				foreach (string barcode in barcodes)
+				{
+					Field<UltraCombo>(frm, "cmbCustomerId").Value = customer.Id;
+					Assert.True(frm.SaveEntity());
+					Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = barcode; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
+					numbers.Add(frm.SelectedEntity.Number);
+					due.Add(Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(frm, "uceAmountDue").Value);
+					Assert.Contains("FrmPOSSaleDetails", MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(frm, "btnProcessAndPrint").PerformClick(), true));
+				}
+				MessageBoxes.Answer(() => frm.Close());
+			}
+			var invoices = new PostedSalesInvHeaderService().GetAll().Where(h => h.CustomerId == customer.Id).OrderBy(h => h.Id).ToList();
+			Assert.Equal(numbers, invoices.Select(h => h.JobNumber));
+			Assert.DoesNotContain(null, numbers);
+			Assert.Equal(due, invoices.Select(h => new PostedSalesInvPaymentService().GetAll().Single(p => p.PostedSalesInvHeaderId == h.Id).Amount));
+			Assert.DoesNotContain(0m, due);
+		}
+
 		// S4: on "Job Card" the user clicks into the item grid and types two lines into its new rows (the description, Tab,
 		// the quantity); closing the card saves both. The grid's own edit-mode changes raised its Enter again and again
 		// (saving, which left edit mode, which raised it again) until the program died.

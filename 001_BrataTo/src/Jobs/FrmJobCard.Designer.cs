@@ -750,6 +750,10 @@ namespace BrataTo.Jobs
             this.cmbMessageID.SetBounds(133, 484, 220, 22);
             this.uneInvisibleAmountDue.Name = "uneInvisibleAmountDue";
             this.uneInvisibleAmountDue.SetBounds(493, 484, 220, 22);
+            this.uneInvisibleAmountDue.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
+            // ultraCalcManager: the hidden editor holds the sale's amount still to pay, its lines' amounts including tax less its payments
+            this.ultraCalcManager.ContainingControl = this;
+            this.ultraCalcManager.SetCalcSettings(this.uneInvisibleAmountDue, new Infragistics.Win.UltraWinCalcManager.CalcSettings("InvisibleAmountDue", 0.0m, "SUM( [//dgvJobItem/JobItem/LineAmountIncTax] ) + SUM( [//dgvJobDec/JobDec/LineAmountIncTax] ) - SUM( [//dgvPaymentList/PrePayment/Amount] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.btnHelp.Name = "btnHelp";
             this.btnHelp.Text = "Help";
             this.btnHelp.SetBounds(728, 484, 345, 22);
