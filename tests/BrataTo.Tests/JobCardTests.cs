@@ -252,8 +252,8 @@ namespace BrataTo.Tests
 		}
 
 		// S5 on the till, two sales in a row: the customer picked, the item's barcode typed into the barcode box, the Amount
-		// due shows what the sale has to be paid and "Process and Print" posts it (paid that) with its number and starts the
-		// next sale. The next sale (the navigator's Add New) showed no number and saving it wrote the empty box back, so it
+		// due shows what the sale has to be paid and "Process and Print" posts it (paid that) with the number its No. box
+		// showed and starts the next sale. The next sale (the navigator's Add New) showed no number and saving it wrote the empty box back, so it
 		// could not be posted; the Amount due read 0.00.
 		[Fact]
 		public void TillShowsTheAmountDueAndTakesTheNextSalesScans()
@@ -274,10 +274,12 @@ namespace BrataTo.Tests
 				var tbxBarcode = Field<Control>(frm, "tbxBarcode");
 				foreach (string barcode in barcodes)
 				{
+					string shown = Field<Control>(frm, "tbxNumber").Text;
 					Field<UltraCombo>(frm, "cmbCustomerId").Value = customer.Id;
 					Assert.True(frm.SaveEntity());
 					Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = barcode; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
 					numbers.Add(frm.SelectedEntity.Number);
+					Assert.Equal(shown, numbers.Last().ToString());
 					due.Add(Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(frm, "uceAmountDue").Value);
 					Assert.Contains("FrmPOSSaleDetails", MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(frm, "btnProcessAndPrint").PerformClick(), true));
 				}
@@ -286,6 +288,7 @@ namespace BrataTo.Tests
 			var invoices = new PostedSalesInvHeaderService().GetAll().Where(h => h.CustomerId == customer.Id).OrderBy(h => h.Id).ToList();
 			Assert.Equal(numbers, invoices.Select(h => h.JobNumber));
 			Assert.DoesNotContain(null, numbers);
+			Assert.Equal(numbers[0] + 1, numbers[1]);
 			Assert.Equal(due, invoices.Select(h => new PostedSalesInvPaymentService().GetAll().Single(p => p.PostedSalesInvHeaderId == h.Id).Amount));
 			Assert.DoesNotContain(0m, due);
 		}

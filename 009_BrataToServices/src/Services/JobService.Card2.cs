@@ -61,11 +61,15 @@ namespace BrataTo.Services
 
         /// <summary>
         /// The number the next job of a type takes: one more than the highest number the type has
-        /// (open jobs, and for returns the posted returns too), 1 for the first.
+        /// (open jobs, and for returns the posted returns too; for types other than jobs, which take
+        /// their number from their KeyMngt counter when first saved, that counter too), 1 for the first.
         /// </summary>
         public virtual int ReturnNextNumber(int type)
         {
             int max = 0;
+            KeyMngt keys = type == (int)Job.JobType.Job ? null : DataRepository.KeyMngtProvider.GetById(CurrentTransaction, 1);
+            if (keys != null)
+                max = type == (int)Job.JobType.Quote ? keys.LastQuoteNo : type == (int)Job.JobType.DirectSale ? keys.LastDirectSalesNo : keys.LastSalesCreditNoteNo;
             foreach (Job job in DataRepository.JobProvider.GetByType(CurrentTransaction, type))
                 if (job.Number.HasValue && job.Number.Value > max)
                     max = job.Number.Value;
