@@ -92,16 +92,20 @@ namespace BrataTo.Tests
 			return rows;
 		}
 
-		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) on two jobs, one of them with only a design
-		// line of no design type, schedules the other job and leaves that one out, closing as usual; the can't-be-scheduled
-		// list shows it with its reason, and dragging it onto the board is refused with that reason.
+		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) puts each job's design line only on the
+		// machine of its own design type and leaves out a line of no design type and one of a type with no machine, closing
+		// as usual; the can't-be-scheduled list shows those with their reasons, and dragging the typeless one onto the board
+		// is refused with its reason.
 		[Fact]
 		public void AutoScheduleLeavesOutADesignLineWithNoDesignType()
 		{
-			DecType decType = TypeWithMachine(out Unit machine);
+			DecType decType = TypeWithMachine(out Unit machine), otherType = TypeWithMachine(out Unit otherMachine);
+			var decTypes = new DecTypeService();
+			DecType noMachineType = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
 			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("sched cust ") }));
 			Func<int?, Job> job = type => JobWithLine(customer, type, true);
-			Job typed = job(decType.Id), typeless = job(null);
+			// The other type's job first, so that the first machine free, the first type's, is the one it would take.
+			Job other = job(otherType.Id), typed = job(decType.Id), typeless = job(null), noMachine = job(noMachineType.Id);
 
 			WithSetup(null, () =>
 			{
@@ -114,17 +118,24 @@ namespace BrataTo.Tests
 					AutoScheduleWithDefaults(board);
 
 					var workUnits = new ScheduleWorkUnitService().GetAll();
-					ScheduleWorkUnit unit = workUnits.Single(w => w.JobId == typed.Id);
-					Assert.Equal(decType.Id, unit.DecTypeId);
-					Assert.Equal(10, new ScheduleBlockService().GetAll().Where(b => b.ScheduleWorkUnitId == unit.Id).Sum(b => (b.EndDatetime - b.StartDatetime).TotalMinutes), 3);
-					Assert.DoesNotContain(workUnits, w => w.JobId == typeless.Id || w.DecTypeId == 0);
+					var blocks = new ScheduleBlockService().GetAll();
+					foreach (var (scheduled, type, on) in new[] { (typed, decType, machine), (other, otherType, otherMachine) })
+					{
+						ScheduleWorkUnit unit = workUnits.Single(w => w.JobId == scheduled.Id);
+						Assert.Equal(type.Id, unit.DecTypeId);
+						Assert.Equal(10, blocks.Where(b => b.ScheduleWorkUnitId == unit.Id).Sum(b => (b.EndDatetime - b.StartDatetime).TotalMinutes), 3);
+						Assert.Equal(new[] { on.Id }, blocks.Where(b => b.ScheduleWorkUnitId == unit.Id).Select(b => b.UnitId).Distinct());
+					}
+					Assert.DoesNotContain(workUnits, w => w.JobId == typeless.Id || w.JobId == noMachine.Id || w.DecTypeId == 0);
 
 					// The board's list, reloaded: the typed job scheduled, the typeless one still there.
 					var list = Field<UltraListView>(board, "ulvSchedulerData");
 					Func<int, SchedulerData> shown = id => list.Items.Select(i => i.SubItems["SchedulerData"].Value as SchedulerData).FirstOrDefault(d => d != null && d.OrderId == id);
 					WaitFor(() => shown(typeless.Id) != null && shown(typed.Id) != null && shown(typed.Id).ScheduledThings == 10m);
 
-					Assert.Contains(Unavailable(board), d => d.OrderId == typeless.Id && d.CantBeScheduledReason == "The design has no design type.");
+					var unavailable = Unavailable(board);
+					Assert.Contains(unavailable, d => d.OrderId == typeless.Id && d.CantBeScheduledReason == "The design has no design type.");
+					Assert.Contains(unavailable, d => d.OrderId == noMachine.Id && d.CantBeScheduledReason == "No machine is set up for scheduling this design type.");
 
 					// The typeless line dragged from the list and dropped on the day view.
 					var view = Field<UltraDayView>(board, "ultraDayView");
@@ -180,39 +191,6 @@ namespace BrataTo.Tests
 						Assert.Empty(MessageBoxes.Answer(() => Field<Infragistics.Win.Misc.UltraButton>(form, "btnOK").PerformClick()));
 					}
 					Assert.Equal(on, new SchedulingSetupService().GetSchedulingSetup().ScheduleOnlyReleasedDesigns);
-				}
-			});
-		}
-
-		// Auto Schedule with the dialog's defaults (every design type) puts each design line only on the machines of its own
-		// design type; a line of a design type with no machine is left out and listed as unavailable for that reason.
-		[Fact]
-		public void AutoScheduleKeepsEachDesignTypeOnItsOwnMachines()
-		{
-			DecType typeA = TypeWithMachine(out Unit machineA), typeB = TypeWithMachine(out Unit machineB);
-			var decTypes = new DecTypeService();
-			DecType typeC = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
-			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("type cust ") }));
-			// B's job first, so that the first machine free, A's, is the one it would take.
-			Job jobB = JobWithLine(customer, typeB.Id, true), jobA = JobWithLine(customer, typeA.Id, true), jobC = JobWithLine(customer, typeC.Id, true);
-			WithSetup(null, () =>
-			{
-				using (var board = TheProgram.Press<FrmScheduleByDay>("Schedule By Day"))
-				{
-					board.Show();
-					Field<UltraCombo>(board, "cmbDesignType").Value = null;
-					Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(board, "cmeScheduleBy").Value = (byte)ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder;
-					AutoScheduleWithDefaults(board);
-
-					var workUnits = new ScheduleWorkUnitService().GetAll();
-					var blocks = new ScheduleBlockService().GetAll();
-					foreach (var (job, machine) in new[] { (jobA, machineA), (jobB, machineB) })
-					{
-						long unit = workUnits.Single(w => w.JobId == job.Id).Id;
-						Assert.Equal(new[] { machine.Id }, blocks.Where(b => b.ScheduleWorkUnitId == unit).Select(b => b.UnitId).Distinct());
-					}
-					Assert.DoesNotContain(workUnits, w => w.JobId == jobC.Id);
-					Assert.Contains(Unavailable(board), d => d.OrderId == jobC.Id && d.CantBeScheduledReason == "No machine is set up for scheduling this design type.");
 				}
 			});
 		}
