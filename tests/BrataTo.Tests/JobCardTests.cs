@@ -320,6 +320,39 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
 		}
 
+		// S4: on "Job Card" beside a design line (6.00, outsourced for 2.00) the user types two item lines (quantity, price,
+		// unit cost) into the item grid: the item, decoration and job summaries show their sums and, with target margins of
+		// 20% at a cost of 0 and 40% at 100, the item target margin shows the 28.4% the item cost of 42 gives. The summary
+		// boxes had no formulas (they read 0.00) and nothing worked out the target margin.
+		[Fact]
+		public void JobCardShowsItsTotalsAndTheItemTargetMargin()
+		{
+			var margins = new JobTargetMarginService();
+			var band = new TList<JobTargetMargin> { margins.Save(new JobTargetMargin { Cost = 0m, Margin = 20m }), margins.Save(new JobTargetMargin { Cost = 100m, Margin = 40m }) };
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				Job job = OpenNew(frm, NewCustomer());
+				frm.JobDecList.Add(new JobDecService().InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, Description = "Logo", Quantity = 2m, QtyOutstanding = 2m, UnitPrice = 3m, LineAmountExTax = 6m, LineAmountIncTax = 6m, OutsourceLineCost = 2m }));
+				var grid = Field<UltraGrid>(frm, "dgvJobItem");
+				string[] columns = { "Description", "Quantity", "UnitPrice", "UnitCost" };
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					grid.Focus();
+					foreach (string[] line in new[] { new[] { "Polo shirts", "4", "20", "8" }, new[] { "Caps", "2", "15", "5" } })
+					{
+						UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+						for (int i = 0; i < columns.Length; i++) TypeInto(grid, row.Cells[columns[i]], line[i]);
+					}
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+				}));
+				string[] boxes = { "uceItemTotalAmountExTax", "uceItemTotalCost", "uceDecTotalAmountExTax", "uceJobTotalAmountExTax", "uceJobTotalMargin", "uceItemTargetTotalMargin" };
+				Assert.Equal(new[] { 110m, 42m, 6m, 116m, 72m, 11.928m }, boxes.Select(b => Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(frm, b).Value));
+				Assert.Equal(28.4m, Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(frm, "nueItemTargetMargin").Value);
+				MessageBoxes.Answer(() => frm.Close());
+			}
+			margins.Delete(band);
+		}
+
 		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
 		// closes the card: the second job is stored with the next number. Its No. box stayed empty and closing the card
 		// wrote that back: the job was stored with no number.

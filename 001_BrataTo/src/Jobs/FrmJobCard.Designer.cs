@@ -754,6 +754,26 @@ namespace BrataTo.Jobs
             // ultraCalcManager: the hidden editor holds the sale's amount still to pay, its lines' amounts including tax less its payments
             this.ultraCalcManager.ContainingControl = this;
             this.ultraCalcManager.SetCalcSettings(this.uneInvisibleAmountDue, new Infragistics.Win.UltraWinCalcManager.CalcSettings("InvisibleAmountDue", 0.0m, "SUM( [//dgvJobItem/JobItem/LineAmountIncTax] ) + SUM( [//dgvJobDec/JobDec/LineAmountIncTax] ) - SUM( [//dgvPaymentList/PrePayment/Amount] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            // the item, decoration and job summaries: the lines' sums, the job's being the items' and the decorations' together
+            this.ultraCalcManager.SetCalcSettings(this.uceItemTotalAmountExTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemAmountExTax", null, "SUM( [//dgvJobItem/JobItem/LineAmountExTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceItemTotalAmountIncTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemAmountIncTax", null, "SUM( [//dgvJobItem/JobItem/LineAmountIncTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceItemTotalTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemTax", null, "[//TotalItemAmountIncTax] - [//TotalItemAmountExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceItemTotalCost, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemCostExTax", null, "SUM( [//dgvJobItem/JobItem/LineCost] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceItemMargin, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemMarginAmount", null, "[//TotalItemAmountExTax] - [//TotalItemCostExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceDecTotalAmountExTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecAmountExTax", null, "SUM( [//dgvJobDec/JobDec/LineAmountExTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceDecTotalAmountIncTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecAmountIncTax", null, "SUM( [//dgvJobDec/JobDec/LineAmountIncTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceDecTotalTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecTax", null, "[//TotalDecAmountIncTax] - [//TotalDecAmountExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceDecTotalOutsourceCost, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecOutsourceCost", null, "SUM( [//dgvJobDec/JobDec/OutsourceLineCost] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalAmountIncTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalAmountIncTax", null, "[//TotalItemAmountIncTax] + [//TotalDecAmountIncTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalAmountExTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalAmountExTax", null, "[//TotalItemAmountExTax] + [//TotalDecAmountExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalCostExTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalCostExTax", null, "[//TotalItemCostExTax] + [//TotalDecOutsourceCost]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalTaxAmount, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalTax", null, "[//TotalItemTax] + [//TotalDecTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalMargin, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalMarginAmount", null, "[//JobTotalAmountExTax] - [//JobTotalCostExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uneJobMarginPercent, new Infragistics.Win.UltraWinCalcManager.CalcSettings(null, null, "[//JobTotalMarginAmount] / [//JobTotalAmountExTax] * 100", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalAmountIncTax2, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalAmountIncTax2", null, "[//JobTotalAmountIncTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobTotalAmountExTax2, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobTotalAmountExTax2", null, "[//JobTotalAmountExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobUninvoicedTotalAmountIncTax2, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobUninvoicedTotalAmountIncTax2", null, "SUM( [//dgvJobItem/JobItem/UninvoicedLineAmountIncTaxC] ) + SUM( [//dgvJobDec/JobDec/UninvoicedLineAmountIncTaxC] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uceJobUninvoicedTotalAmountExTax2, new Infragistics.Win.UltraWinCalcManager.CalcSettings("JobUninvoicedTotalAmountExTax2", null, "SUM( [//dgvJobItem/JobItem/UninvoicedLineAmountExTaxC] ) + SUM( [//dgvJobDec/JobDec/UninvoicedLineAmountExTaxC] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.btnHelp.Name = "btnHelp";
             this.btnHelp.Text = "Help";
             this.btnHelp.SetBounds(728, 484, 345, 22);
@@ -1223,6 +1243,7 @@ namespace BrataTo.Jobs
             this.uceJobTotalTaxAmount.SetBounds(133, 36, 220, 22);
             this.uneJobMarginPercent.Name = "uneJobMarginPercent";
             this.uneJobMarginPercent.SetBounds(493, 36, 220, 22);
+            this.uneJobMarginPercent.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
             this.uceJobTotalMargin.Name = "uceJobTotalMargin";
             this.uceJobTotalMargin.SetBounds(853, 36, 220, 22);
             this.lblTotalPayments.Name = "lblTotalPayments";
@@ -1376,6 +1397,7 @@ namespace BrataTo.Jobs
             this.nueItemTotalMarginPercent.SetBounds(673, 8, 130, 22);
             this.nueItemTargetMargin.Name = "nueItemTargetMargin";
             this.nueItemTargetMargin.SetBounds(943, 8, 130, 22);
+            this.nueItemTargetMargin.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
             this.uceItemTotalAmountIncTax.Name = "uceItemTotalAmountIncTax";
             this.uceItemTotalAmountIncTax.SetBounds(133, 36, 130, 22);
             this.uceItemTotalTax.Name = "uceItemTotalTax";

@@ -246,6 +246,7 @@ namespace BrataTo.Jobs
                 cmbPosPaymentMethod.ValueChanged -= new System.EventHandler(cmbPosPaymentMethod_ValueChanged);
 
                 this.uneInvisibleAmountDue.ValueChanged -= new System.EventHandler(this.uneInvisibleAmountDue_ValueChanged);
+                this.uceItemTotalCost.ValueChanged -= new System.EventHandler(this.uceItemTotalCost_ValueChanged);
 
                 this.ddbReports.Click -= new System.EventHandler(this.ddbReports_Click);
 
@@ -297,6 +298,7 @@ namespace BrataTo.Jobs
                 cmbPosPaymentMethod.ValueChanged += new System.EventHandler(cmbPosPaymentMethod_ValueChanged);
 
                 this.uneInvisibleAmountDue.ValueChanged += new System.EventHandler(this.uneInvisibleAmountDue_ValueChanged);
+                this.uceItemTotalCost.ValueChanged += new System.EventHandler(this.uceItemTotalCost_ValueChanged);
 
                 this.ddbReports.Click += new System.EventHandler(this.ddbReports_Click);
 
@@ -423,6 +425,10 @@ namespace BrataTo.Jobs
         private void uceAmountDue_ValueChanged(object sender, EventArgs e)
         {
             UpdateChangeDue();
+        }
+        private void uceItemTotalCost_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateTargetMargin();
         }
         private void btnProcessAndPrint_Click(object sender, EventArgs e)
         {
