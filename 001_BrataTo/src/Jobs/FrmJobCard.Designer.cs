@@ -760,6 +760,7 @@ namespace BrataTo.Jobs
             this.ultraCalcManager.SetCalcSettings(this.uceItemTotalTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemTax", null, "[//TotalItemAmountIncTax] - [//TotalItemAmountExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.ultraCalcManager.SetCalcSettings(this.uceItemTotalCost, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemCostExTax", null, "SUM( [//dgvJobItem/JobItem/LineCost] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.ultraCalcManager.SetCalcSettings(this.uceItemMargin, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemMarginAmount", null, "[//TotalItemAmountExTax] - [//TotalItemCostExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.nueItemTotalMarginPercent, new Infragistics.Win.UltraWinCalcManager.CalcSettings(null, null, "[//TotalItemMarginAmount] / [//TotalItemAmountExTax] * 100", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.ultraCalcManager.SetCalcSettings(this.uceDecTotalAmountExTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecAmountExTax", null, "SUM( [//dgvJobDec/JobDec/LineAmountExTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.ultraCalcManager.SetCalcSettings(this.uceDecTotalAmountIncTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecAmountIncTax", null, "SUM( [//dgvJobDec/JobDec/LineAmountIncTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.ultraCalcManager.SetCalcSettings(this.uceDecTotalTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalDecTax", null, "[//TotalDecAmountIncTax] - [//TotalDecAmountExTax]", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
@@ -1395,6 +1396,7 @@ namespace BrataTo.Jobs
             this.lblItemMarginPercent.SetBounds(548, 11, 120, 20);
             this.nueItemTotalMarginPercent.Name = "nueItemTotalMarginPercent";
             this.nueItemTotalMarginPercent.SetBounds(673, 8, 130, 22);
+            this.nueItemTotalMarginPercent.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
             this.nueItemTargetMargin.Name = "nueItemTargetMargin";
             this.nueItemTargetMargin.SetBounds(943, 8, 130, 22);
             this.nueItemTargetMargin.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
