@@ -623,6 +623,7 @@ namespace BrataTo.Entities
             JobType = job.Type;
             OperatorId = job.OperatorId;
             CustomerPo = job.CustomerPo;
+            PricesIncludeTax = job.AmountsIncludeTax;
         }
 
         public void Initialise(Job job, JobDecHistory jobDecHistory)

@@ -353,6 +353,32 @@ namespace BrataTo.Tests
 			margins.Delete(band);
 		}
 
+		// S4: on "Job Card" the user types a design line (quantity 3 at 12.50) into the design grid and closes the card: the
+		// line is stored with its amounts (37.50 ex tax) and the job total showed them. Nothing worked them out: they stayed 0.
+		[Fact]
+		public void JobCardWorksOutTheAmountsOfADesignLineTypedIntoItsGrid()
+		{
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				var grid = Field<UltraGrid>(frm, "dgvJobDec");
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					grid.Focus();
+					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					TypeInto(grid, row.Cells["Quantity"], "3");
+					TypeInto(grid, row.Cells["UnitPrice"], "12.50");
+					TypeInto(grid, row.Cells["Description"], "Logo");
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+				}));
+				Assert.Equal(37.5m, Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(frm, "uceJobTotalAmountExTax").Value);
+				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
+			}
+			JobDec line = BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id).Single();
+			Assert.Equal(new[] { 37.5m, Math.Round(37.5m * (1m + line.TaxRatep / 100m), 2) }, new[] { line.LineAmountExTax, line.LineAmountIncTax });
+		}
+
 		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
 		// closes the card: the second job is stored with the next number. Its No. box stayed empty and closing the card
 		// wrote that back: the job was stored with no number.

@@ -304,6 +304,7 @@ namespace BrataTo.Jobs
                         else
                             //otherwise don't add tax
                             CurrentJobDec.UnitPrice = result;
+                        UpdateJobDecAmounts(CurrentJobDec);
 
                         SaveJobDecs();
                     }

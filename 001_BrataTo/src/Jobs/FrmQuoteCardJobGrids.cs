@@ -475,6 +475,7 @@ namespace BrataTo.Jobs
                 this.dgvJobDec.AfterRowInsert += new RowEventHandler(this.dgvJobDec_AfterRowInsert);
                 this.dgvJobDec.CellChange += new CellEventHandler(this.dgvJobDec_CellChange);
                 this.dgvJobDec.AfterRowUpdate += new RowEventHandler(this.dgvJobDec_AfterRowUpdate);
+                this.dgvJobDec.AfterCellUpdate += new CellEventHandler(this.dgvJobDec_AfterCellUpdate);
             }
             catch (Exception ex)
             {
@@ -508,12 +509,40 @@ namespace BrataTo.Jobs
                 this.dgvJobDec.AfterRowInsert -= new RowEventHandler(this.dgvJobDec_AfterRowInsert);
                 this.dgvJobDec.CellChange -= new CellEventHandler(this.dgvJobDec_CellChange);
                 this.dgvJobDec.AfterRowUpdate -= new RowEventHandler(this.dgvJobDec_AfterRowUpdate);
+                this.dgvJobDec.AfterCellUpdate -= new CellEventHandler(this.dgvJobDec_AfterCellUpdate);
                 
             }
             catch (Exception ex)
             {
                 ErrorBox.Show(ex);
             }
+        }
+
+        private void dgvJobDec_AfterCellUpdate(object sender, CellEventArgs e)
+        {
+            try
+            {
+                // A quantity or price typed in the design line: its amounts follow.
+                JobDec line = e.Cell.Row.ListObject as JobDec;
+                string key = e.Cell.Column.Key;
+                if (line == null || (key != nameof(JobDecColumn.Quantity) && key != nameof(JobDecColumn.UnitPrice))) return;
+                UpdateJobDecAmounts(line);
+            }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex);
+            }
+        }
+
+        /// <summary>
+        /// The design line's unit prices excluding / including tax from its UnitPrice (in the line's way of
+        /// showing prices, PricesIncludeTax), then its amounts.
+        /// </summary>
+        private void UpdateJobDecAmounts(JobDec line)
+        {
+            line.UnitPriceIncTax = line.PricesIncludeTax ? line.UnitPrice : Math.Round(line.UnitPrice * (1m + line.TaxRatep / 100m), 4);
+            line.UnitPriceExTax = line.PricesIncludeTax ? Math.Round(line.UnitPrice / (1m + line.TaxRatep / 100m), 4) : line.UnitPrice;
+            JobDecservice.UpdateLineAmounts(line);
         }
 
         private void dgvJobDec_AfterRowUpdate(object sender, RowEventArgs e)
