@@ -367,11 +367,12 @@ namespace BrataTo.Tests
 				{
 					grid.Focus();
 					UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+					TypeInto(grid, row.Cells["Description"], "Logo");
 					TypeInto(grid, row.Cells["Quantity"], "3");
 					TypeInto(grid, row.Cells["UnitPrice"], "12.50");
-					TypeInto(grid, row.Cells["Description"], "Logo");
 					grid.PerformAction(UltraGridAction.ExitEditMode);
 				}));
+				Application.DoEvents();
 				Assert.Equal(37.5m, Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(frm, "uceJobTotalAmountExTax").Value);
 				Assert.Empty(MessageBoxes.Answer(() => frm.Close()));
 			}
