@@ -92,9 +92,9 @@ namespace BrataTo.Tests
 			return rows;
 		}
 
-		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) puts each job's design line only on the
-		// machine of its own design type and leaves out a line of no design type and one of a type with no machine, closing
-		// as usual; the can't-be-scheduled list shows those with their reasons, and dragging the typeless one onto the board
+		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) puts the design lines of a job's two design
+		// types, in a work unit each, only on the machine of their own type and leaves out a line of no design type and one of
+		// a type with no machine, closing as usual; the can't-be-scheduled list shows those with their reasons, and dragging the typeless one onto the board
 		// is refused with its reason.
 		[Fact]
 		public void AutoScheduleLeavesOutADesignLineWithNoDesignType()
@@ -104,8 +104,10 @@ namespace BrataTo.Tests
 			DecType noMachineType = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("sched-") }));
 			Customer customer = new CustomerService().Save(new CustomerService().InitialiseValues(new Customer { Name = Unique("sched cust ") }));
 			Func<int?, Job> job = type => JobWithLine(customer, type, true);
-			// The other type's job first, so that the first machine free, the first type's, is the one it would take.
-			Job other = job(otherType.Id), typed = job(decType.Id), typeless = job(null), noMachine = job(noMachineType.Id);
+			Job typed = job(otherType.Id), typeless = job(null), noMachine = job(noMachineType.Id);
+			// The typed job's second design line, of the first type: by job, a work unit of its own on its own type's machine.
+			var decs = new JobDecService();
+			decs.Save(decs.InitialiseValues(new JobDec { JobId = typed.Id, JobType = (int)Job.JobType.Job, DecTypeId = decType.Id, Description = "Back", Quantity = 10m, QtyOutstanding = 10m, Released = true }));
 
 			WithSetup(null, () =>
 			{
@@ -119,10 +121,9 @@ namespace BrataTo.Tests
 
 					var workUnits = new ScheduleWorkUnitService().GetAll();
 					var blocks = new ScheduleBlockService().GetAll();
-					foreach (var (scheduled, type, on) in new[] { (typed, decType, machine), (other, otherType, otherMachine) })
+					foreach (var (type, on) in new[] { (decType, machine), (otherType, otherMachine) })
 					{
-						ScheduleWorkUnit unit = workUnits.Single(w => w.JobId == scheduled.Id);
-						Assert.Equal(type.Id, unit.DecTypeId);
+						ScheduleWorkUnit unit = workUnits.Single(w => w.JobId == typed.Id && w.DecTypeId == type.Id);
 						Assert.Equal(10, blocks.Where(b => b.ScheduleWorkUnitId == unit.Id).Sum(b => (b.EndDatetime - b.StartDatetime).TotalMinutes), 3);
 						Assert.Equal(new[] { on.Id }, blocks.Where(b => b.ScheduleWorkUnitId == unit.Id).Select(b => b.UnitId).Distinct());
 					}

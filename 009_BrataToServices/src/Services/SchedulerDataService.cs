@@ -80,7 +80,7 @@ namespace BrataTo.Services
         }
 
         /// <summary>
-        /// The work unit of the thing (same level, order, design, processing line), or null.
+        /// The work unit of the thing (same level, order, design, processing line; by order, the same design type), or null.
         /// </summary>
         public static ScheduleWorkUnit FindWorkUnit(IEnumerable<ScheduleWorkUnit> workUnits, SchedulerData data)
         {
@@ -89,6 +89,7 @@ namespace BrataTo.Services
                 if (workUnit.ScheduleType != data.ScheduleType) continue;
                 if (workUnit.JobId != data.OrderId) continue;
                 if (data.ScheduleType != ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder && workUnit.JobDecId != data.OrderDesignId) continue;
+                if (data.ScheduleType == ScheduleWorkUnit.ScheduleTypeEnum.SalesOrder && workUnit.DecTypeId != data.DesignTypeId) continue;
                 if (data.ScheduleType == ScheduleWorkUnit.ScheduleTypeEnum.OrderProcessingLine && workUnit.JobProcessingLineId != data.ProcessingLineId) continue;
                 return workUnit;
             }
