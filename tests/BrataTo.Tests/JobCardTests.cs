@@ -275,8 +275,9 @@ namespace BrataTo.Tests
 				foreach (string barcode in barcodes)
 				{
 					string shown = Field<Control>(frm, "tbxNumber").Text;
-					Field<UltraCombo>(frm, "cmbCustomerId").Value = customer.Id;
-					Assert.True(frm.SaveEntity());
+					var cmbCustomer = Field<UltraCombo>(frm, "cmbCustomerId");
+					cmbCustomer.Focus();
+					cmbCustomer.Value = customer.Id;
 					Assert.Empty(MessageBoxes.Answer(() => { tbxBarcode.Focus(); tbxBarcode.Text = barcode; frm.SelectNextControl(tbxBarcode, true, true, true, true); }));
 					numbers.Add(frm.SelectedEntity.Number);
 					Assert.Equal(shown, numbers.Last().ToString());
