@@ -751,9 +751,9 @@ namespace BrataTo.Jobs
             this.uneInvisibleAmountDue.Name = "uneInvisibleAmountDue";
             this.uneInvisibleAmountDue.SetBounds(493, 484, 220, 22);
             this.uneInvisibleAmountDue.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
-            // ultraCalcManager: the hidden editor holds the sale's amount still to pay, its lines' amounts including tax less its payments
+            // ultraCalcManager: the hidden editor holds the sale's amount still to pay, its total including tax less its payments
             this.ultraCalcManager.ContainingControl = this;
-            this.ultraCalcManager.SetCalcSettings(this.uneInvisibleAmountDue, new Infragistics.Win.UltraWinCalcManager.CalcSettings("InvisibleAmountDue", 0.0m, "SUM( [//dgvJobItem/JobItem/LineAmountIncTax] ) + SUM( [//dgvJobDec/JobDec/LineAmountIncTax] ) - SUM( [//dgvPaymentList/PrePayment/Amount] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
+            this.ultraCalcManager.SetCalcSettings(this.uneInvisibleAmountDue, new Infragistics.Win.UltraWinCalcManager.CalcSettings("InvisibleAmountDue", 0.0m, "[//JobTotalAmountIncTax] - SUM( [//dgvPaymentList/PrePayment/Amount] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             // the item, decoration and job summaries: the lines' sums, the job's being the items' and the decorations' together
             this.ultraCalcManager.SetCalcSettings(this.uceItemTotalAmountExTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemAmountExTax", null, "SUM( [//dgvJobItem/JobItem/LineAmountExTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
             this.ultraCalcManager.SetCalcSettings(this.uceItemTotalAmountIncTax, new Infragistics.Win.UltraWinCalcManager.CalcSettings("TotalItemAmountIncTax", null, "SUM( [//dgvJobItem/JobItem/LineAmountIncTax] )", "Value", Infragistics.Win.UltraWinCalcManager.CalcErrorIconAlignment.TopLeft, null));
