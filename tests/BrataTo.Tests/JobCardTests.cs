@@ -354,6 +354,27 @@ namespace BrataTo.Tests
 			margins.Delete(band);
 		}
 
+		// J1: a stored job with an item line (4 at 20, cost 8) and a design line (2 at 3) double-clicked on "Outstanding Job
+		// Overview" opens in the job card with its item, design and job totals in the summary boxes. They read 0.00 until a
+		// cell was edited: the calc manager did not count the lines loaded into the grids.
+		[Fact]
+		public void StoredJobReopenedShowsItsTotals()
+		{
+			var jobs = new JobService();
+			Job job = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = NewCustomer().Id, Description = Unique("jc-"), RequiredDate = DateTime.Today.AddDays(3) }));
+			new JobItemService().Save(Line(job, NewStockItem(0m), 4m));
+			new JobDecService().Save(new JobDecService().InitialiseValues(new JobDec { JobId = job.Id, JobType = job.Type, Description = "Logo", Quantity = 2m, QtyOutstanding = 2m, UnitPrice = 3m, LineAmountExTax = 6m, LineAmountIncTax = 6m }));
+			using (var list = TheProgram.Press<FrmOutstandingJobOverview>("Outstanding Job Overview"))
+			{
+				Assert.Empty(MessageBoxes.Answer(() => DoubleClick(list.DGVEntityList, list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == job.Id))));
+				FrmJobCard frm = Application.OpenForms.OfType<FrmJobCard>().Single(f => f.SelectedEntity?.Id == job.Id);
+				WaitFor(() => Field<UltraGrid>(frm, "dgvJobItem").Rows.Count == 1 && Field<UltraGrid>(frm, "dgvJobDec").Rows.Count == 1);
+				string[] boxes = { "uceItemTotalAmountExTax", "uceItemTotalCost", "uceDecTotalAmountExTax", "uceJobTotalAmountExTax", "uceJobTotalMargin" };
+				Assert.Equal(new[] { 80m, 32m, 6m, 86m, 54m }, boxes.Select(b => Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(frm, b).Value));
+				MessageBoxes.Answer(() => frm.Close());
+			}
+		}
+
 		// S4: on "Job Card" the user types a design line (quantity 3 at 12.50) into the design grid and closes the card: the
 		// line is stored with its amounts (37.50 ex tax) and the job total showed them. Nothing worked them out: they stayed 0.
 		[Fact]

@@ -86,7 +86,7 @@ namespace Infragistics.Win.UltraWinCalcManager
             {
                 if (_hooked.Contains(c)) continue;
                 // A cell's update again once the form's own handlers have run: the values they work out from it count too.
-                if (c is UltraGridBase g) { g.AfterCellUpdate += (s, e) => { ReCalc(); if (g.IsHandleCreated) g.BeginInvoke((Action)ReCalc); }; g.InitializeLayout += (s, e) => ReCalc(); g.AfterRowsDeleted += (s, e) => ReCalc(); g.AfterRowInsert += (s, e) => ReCalc(); _hooked.Add(c); }
+                if (c is UltraGridBase g) { g.AfterCellUpdate += (s, e) => { ReCalc(); if (g.IsHandleCreated) g.BeginInvoke((Action)ReCalc); }; g.RowsLoaded += (s, e) => ReCalc(); g.AfterRowsDeleted += (s, e) => ReCalc(); g.AfterRowInsert += (s, e) => ReCalc(); _hooked.Add(c); }
                 else if (c.GetType().GetEvent("ValueChanged") is System.Reflection.EventInfo ev && ev.EventHandlerType == typeof(EventHandler))
                 { ev.AddEventHandler(c, new EventHandler((s, e) => ReCalc())); _hooked.Add(c); }
             }

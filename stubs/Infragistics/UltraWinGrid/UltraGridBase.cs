@@ -170,6 +170,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             finally { _loading = false; }
             RefreshView();
+            RowsLoaded?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Adds a band for each list property of a band's items (to a limited depth).</summary>
@@ -244,6 +245,10 @@ namespace Infragistics.Win.UltraWinGrid
             return result;
         }
 
+        /// <summary>The rows were read again from the list (bound, replaced or reset, an item added or removed by code): once a
+        /// change, not once a row.</summary>
+        internal event EventHandler RowsLoaded;
+
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
             // A closed window's grid no longer follows a list that outlives it.
@@ -275,6 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _activeRow = null; _activeCell = null;
             }
             RefreshView();
+            RowsLoaded?.Invoke(this, EventArgs.Empty);
         }
 
         private void OnCurrencyPositionChanged(object sender, EventArgs e)
