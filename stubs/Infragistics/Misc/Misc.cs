@@ -116,6 +116,9 @@ namespace Infragistics.Win.Misc
         public bool UseAppStyling { get; set; } = true;
         public bool UseOsThemes { get; set; } = true;
         public new bool AutoScroll { get => ClientArea.AutoScroll; set => ClientArea.AutoScroll = value; }
+        // The client area takes the panel's size at once, also while the panel's layout is suspended (the designer's
+        // code sizes the panel there before it places the area's controls), so their anchors keep the designer's distances.
+        protected override void OnClientSizeChanged(EventArgs e) { ClientArea?.SetBounds(0, 0, ClientSize.Width, ClientSize.Height); base.OnClientSizeChanged(e); }
     }
 
     /// <summary>The panel inside an expandable group box that holds its controls.</summary>
