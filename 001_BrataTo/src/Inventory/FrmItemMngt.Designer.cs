@@ -252,9 +252,9 @@ namespace BrataTo.Inventory
             this.dgvSizeRangeList.Name = "dgvSizeRangeList";
             this.dgvSizeRangeList.Dock = System.Windows.Forms.DockStyle.Top;
             this.dgvSizeRangeList.Size = new System.Drawing.Size(600, 140);
-            this.tpgSizesColours.Controls.Add(this.dgvSizeRangeList);
-            this.tpgSizesColours.Controls.Add(this.dgvSizeList);
             this.tpgSizesColours.Controls.Add(this.dgvColourList);
+            this.tpgSizesColours.Controls.Add(this.dgvSizeList);
+            this.tpgSizesColours.Controls.Add(this.dgvSizeRangeList);
             // tpgCosts
             this.tpgCosts.Name = "tpgCosts";
             this.dgvSizeColourCostList.Name = "dgvSizeColourCostList";
@@ -308,6 +308,7 @@ namespace BrataTo.Inventory
             this.dgvWebItemPriceBreak.DataSource = this.webItemPriceBreakBindingSource;
             this.dgvMultiWebItemPriceBreak.DataSource = this.multiWebItemPriceBreakBindingSource;
             this.dgvColourForImage.DataSource = this.colourForImageBindingSource;
+            this.spcEntity.Size = new System.Drawing.Size(1200, 640);
             this.spcEntity.SplitterDistance = 600;
             this.tbxBrandDefaultVendor.ReadOnly = true;
             this.tbxTransactionStatus.ReadOnly = true;
