@@ -10,7 +10,7 @@ namespace BrataTo.Tests
 	public class LayoutTests
 	{
 		// The user opens the screen from its menu entry and, for each named control (by its Name, the designer's field
-		// name), picks the tab of each tab page it sits on, then finds it whole within the window and within each control
+		// name), picks the tab of each tab page it sits on and scrolls each scrolling control it sits in to it, then finds it whole within the window and within each control
 		// it sits in, and clicks at its centre: the control found there is it or one of its own.
 		[Theory]
 		[InlineData("Item Management", "dgvSizeRangeList", "dgvSizeList", "dgvColourList")]
@@ -20,6 +20,8 @@ namespace BrataTo.Tests
 		[InlineData("Websites", "btnHelp", "ddbMain")]
 		[InlineData("EmailSetup", "btnOK", "btnCancel", "btnHelp", "ddbMain", "tabMain")]
 		[InlineData("Accounts Setup", "cbxEditTaxAmounts", "cbxShowSalesExclTax")]
+		[InlineData("Direct  Sales", "btnProcessAndPrint", "tbxBarcode", "cmbPosPaymentMethod", "tbxAmountTendered", "uceAmountDue", "tbxChangeDue", "dteSaleDate")]
+		[InlineData("Job Card", "lblDescription", "tbxDescription", "cmbDespatchMethod", "tbxInvoiceNo", "cmbTermsID", "tbxCustAddress1")]
 		public void NamedControlsShowWholeAndTakeAClick(string key, params string[] names)
 		{
 			using (Form form = TheProgram.Press(key).First())
@@ -29,6 +31,8 @@ namespace BrataTo.Tests
 					Control control = form.Controls.Find(name, true).First();
 					for (Control page = control; page != form; page = page.Parent)
 						if (page is TabPage) ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+					for (Control parent = control.Parent; parent != form; parent = parent.Parent)
+						if (parent is ScrollableControl scrolling && scrolling.AutoScroll) scrolling.ScrollControlIntoView(control);
 					Application.DoEvents();
 					Rectangle bounds = control.Parent.RectangleToScreen(control.Bounds);
 					for (Control parent = control.Parent; parent != form.Parent; parent = parent.Parent)
