@@ -71,6 +71,33 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// "Item Management": on an item's price breaks the user types a break of 24 at 19.5 and starts the next row while
+		// "19.5" is still in the cell editor; the break is stored with its price (it was stored at 0.00).
+		[Fact]
+		public void APriceStillInTheEditorIsStoredWhenTheNextRowIsStarted()
+		{
+			Brand brand = NewBrand();
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { BrandId = brand.Id, BrandItemCode = "IMP" + Guid.NewGuid().ToString("N").Substring(0, 6), Description = "price breaks" }));
+			FrmItemMngt form = TheProgram.Press<FrmItemMngt>("Item Management");
+			try
+			{
+				PickBrand(form, brand.Id);
+				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabMain");
+				tabs.SelectedTab = tabs.Tabs["PriceBreaks"];
+				Application.DoEvents();
+				var grid = Field<UltraGrid>(form, "dgvPriceBreak");
+				UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Quantity"].Value = 24m;
+				grid.ActiveCell = row.Cells["UnitPrice"];
+				grid.PerformAction(UltraGridAction.EnterEditMode);
+				grid.View.EditingControl.Text = "19.5";
+				grid.DisplayLayout.Bands[0].AddNew();
+			}
+			finally { MessageBoxes.Answer(() => form.Close()); }
+			Assert.Equal(19.5m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 24m).UnitPrice);
+		}
+
 		// The screen lists items by brand: it refuses to open a non-stock item or an item without a brand
 		// (OpenSpecificItem gives false and leaves the brand filter as it was), and opens a brand's stock item.
 		[Fact]

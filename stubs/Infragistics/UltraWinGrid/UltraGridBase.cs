@@ -435,6 +435,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Adds a new item to a band's list: BeforeRowInsert (may cancel), then AfterRowInsert.</summary>
         internal UltraGridRow AddNewRow(UltraGridBand band)
         {
+            if (IsInEditMode) OnExitEditMode();
             if (!LeaveActiveRow()) return null;
             UltraGridRow parentRow = band.ParentBand == null ? null : (_activeRow != null && _activeRow.Band == band.ParentBand ? _activeRow : null);
             var before = new BeforeRowInsertEventArgs(band, parentRow);
