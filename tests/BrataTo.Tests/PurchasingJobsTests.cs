@@ -60,6 +60,15 @@ namespace BrataTo.Tests
 			if (!box.PreProcessMessage(ref enter)) Call(box, "WndProc", enter);
 		}
 
+		// A click as the window gets it: the left button's down and up messages at a point of the control.
+		static void Click(Control control)
+		{
+			IntPtr at = (IntPtr)(4 | 4 << 16);
+			Call(control, "WndProc", Message.Create(control.Handle, 0x201, (IntPtr)1, at));
+			Call(control, "WndProc", Message.Create(control.Handle, 0x202, IntPtr.Zero, at));
+			Application.DoEvents();
+		}
+
 		// Inventory requests (P1): "Inventory Request" opens the list; two requests typed into the new row (item,
 		// quantity, notes), each saved on leaving the row, the base quantity following the quantity.
 		[Fact]
@@ -195,6 +204,32 @@ namespace BrataTo.Tests
 			Assert.Equal(order.Number, saved.Number);
 			Assert.Equal(DateTime.Today, saved.DateOrdered);
 			Assert.NotNull(saved.DateCreated);
+		}
+
+		// Issue 53: on "Purchase Orders" a line's quantity is in its cell editor when the user clicks into Expected Receipt:
+		// the date box takes the focus and the date typed there is stored with the order. The focus was nowhere.
+		[Fact]
+		public void AClickFromALineCellEditorIntoExpectedReceiptTakesTheFocusAndTheDate()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			UltraGrid grid = Field<UltraGrid>(card, "dgvPurchaseLine");
+			grid.Focus();
+			UltraGridRow row = grid.DisplayLayout.Bands[0].AddNew();
+			row.Cells["ItemId"].Value = NewItem().Id;
+			grid.ActiveCell = row.Cells["Quantity"];
+			grid.PerformAction(UltraGridAction.EnterEditMode);
+			grid.View.EditingControl.Text = "3";
+			var expected = Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteExpectedReceiptDate");
+			Click(expected);
+			Assert.True(expected.Focused);
+			Type(expected, DateTime.Today.AddDays(9).ToShortDateString());
+			MessageBoxes.AnswerYes(() => card.Close());
+			Assert.Equal(DateTime.Today.AddDays(9), new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
 		}
 
 		// Issue 45 P8: two returns typed and posted one after another on "Purchase Returns": each new return gets the

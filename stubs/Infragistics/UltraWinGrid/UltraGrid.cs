@@ -58,13 +58,18 @@ namespace Infragistics.Win.UltraWinGrid
             _view.CellEndEdit += (s, e) => { IsInEditMode = false; OnAfterExitEditMode(EventArgs.Empty); };
             // An editing control taken away while active hands the focus to the view, not to the next control of the form (Mono's
             // hand-off). Taken away as the focus leaves for a control outside the grid (already the form's active control), its
-            // container forgets it at once, as Mono does a moment later, so neither pulls the focus back into the grid.
+            // container forgets it at once, as Mono does a moment later, so neither pulls the focus back into the grid; taken away
+            // with the keyboard focus, it leaves the form none, and that control takes it a moment later (Mono focuses a clicked
+            // date box or grid only while the form has the focus; a clicked text box focuses itself).
             _view.ControlRemoved += (s, e) =>
             {
                 var c = _view.GetContainerControl();
-                if (c?.ActiveControl != e.Control) return;
                 var a = FindForm()?.ActiveControl;
-                if (a == e.Control || a?.Contains(_view) != false) c.ActiveControl = _view;
+                while ((a as ContainerControl)?.ActiveControl != null) a = ((ContainerControl)a).ActiveControl;
+                bool inside = a == e.Control || a?.Contains(_view) != false;
+                if (!inside && e.Control.Focused) BeginInvokeSafe(() => { if (a.FindForm()?.ContainsFocus == false) a.Focus(); });
+                if (c?.ActiveControl != e.Control) return;
+                if (inside) c.ActiveControl = _view;
                 else typeof(ContainerControl).GetField("active_control", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(c, null);
             };
             _view.CurrentCellDirtyStateChanged += (s, e) =>
