@@ -96,6 +96,8 @@ namespace MagentoServer
             }
             byte[] bytes = Encoding.UTF8.GetBytes(response);
             context.Response.StatusCode = status;
+            // Each answer closes its connection: on a kept-open one Mono's client at times waited out its timeout.
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
