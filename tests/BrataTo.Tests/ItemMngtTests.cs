@@ -23,11 +23,14 @@ namespace BrataTo.Tests
 			return brands.Save(brands.InitialiseValues(new Brand { Name = "im-brand-" + tag, Code = "B" + tag }));
 		}
 
-		// The brand combo picked: the screen loads the brand's items page by page in the background.
+		// The brand combo picked once the screen's load before it has ended (the combo is disabled meanwhile): the screen
+		// loads the brand's items page by page in the background.
 		static void PickBrand(FrmItemMngt form, int? brandId)
 		{
-			Field<UltraCombo>(form, "cmbBrand").Value = brandId;
 			var loader = Field<BackgroundWorker>(form, "bgwLoadData");
+			var combo = Field<UltraCombo>(form, "cmbBrand");
+			WaitFor(() => !loader.IsBusy && combo.Enabled);
+			combo.Value = brandId;
 			for (int i = 0; i < 3000 && (i < 5 || loader.IsBusy); i++)
 			{
 				Application.DoEvents();
