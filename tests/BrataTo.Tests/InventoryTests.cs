@@ -168,6 +168,8 @@ namespace BrataTo.Tests
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(20);
 			}
+			// Unanswered by then, the scan fails here (the device would wait for good).
+			Assert.True(device.IsCompleted, "the card did not answer the scan");
 			return device.Result;
 		}
 
