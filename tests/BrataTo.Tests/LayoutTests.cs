@@ -10,8 +10,9 @@ namespace BrataTo.Tests
 	public class LayoutTests
 	{
 		// The user opens the screen from its menu entry and, for each named control (by its Name, the designer's field
-		// name), picks the tab of each tab page it sits on and scrolls each scrolling control it sits in to it, then finds it whole within the window and within each control
-		// it sits in, and clicks at its centre: the control found there is it or one of its own.
+		// name), picks the tab of each tab page it sits on and scrolls each scrolling control it sits in to it, then finds
+		// it whole within the window and within each control it sits in, and clicks at its centre: the control found there
+		// is it or one of its own.
 		[Theory]
 		[InlineData("Item Management", "dgvSizeRangeList", "dgvSizeList", "dgvColourList")]
 		[InlineData("Bank Account Reconciliation", "ddbReconciliation", "dgvLineList")]
