@@ -109,7 +109,8 @@ namespace BrataTo.Tests
                 Customer sharing = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("Office "), Email = shared }));
                 new WebCustMatchExcludeService().Save(new WebCustMatchExclude { Text = shared });
 
-                string excluded = server.Order("email=" + shared + "&firstname=Ann&lastname=Lee&items=" + item.Code + ":1");
+                string lastName = Unique("Lee");
+                string excluded = server.Order("email=" + shared + "&firstname=Ann&lastname=" + lastName + "&items=" + item.Code + ":1");
                 string failing = server.Order("email=other%40example.com&items=" + item.Code + ":1," + unknown + ":1");
                 using (var form = TheProgram.Press<FrmMultiWebSynch>("WebSynch"))
                 {
@@ -125,7 +126,7 @@ namespace BrataTo.Tests
                     Customer made = customers.GetById(job.CustomerId.Value);
                     Assert.NotEqual(sharing.Id, made.Id);
                     Assert.Equal(shared, made.Email);
-                    Assert.Equal("Ann Lee", made.Name);
+                    Assert.Equal("Ann " + lastName, made.Name);
                     MultiWebOrderDownloaded refused = DataRepository.MultiWebOrderDownloadedProvider.GetByWebstoreIdWebOrderId(store.Id, failing);
                     Assert.Null(refused.BrataToOrderId);
                     Assert.Equal("Item " + unknown + " not found", refused.Message);

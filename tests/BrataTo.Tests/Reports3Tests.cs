@@ -449,7 +449,7 @@ namespace BrataTo.Tests
 			string[] rows = R3Rows(text);
 			// Two sales lines: 150 ex tax, 165 inc; bought for 66.
 			Assert.Contains(rows, r => r.Contains(item.Name) && r.Contains("\t2\t") && r.Contains("150") && r.Contains("165") && r.Contains("66"));
-			Assert.DoesNotContain(rows, r => r.Contains("999"));
+			Assert.DoesNotContain(rows, r => r.Contains("\t999"));
 		}
 
 		// A sales order due on the day with a design line still to do (quantity, complete) and an item line linked to it.

@@ -128,9 +128,9 @@ namespace BrataTo.Tests
                     Assert.Empty(MessageBoxes.Answer(() => MultiWebTests.Run(form, "btnUpload")));
                     Assert.Equal(item.Description, api.DownloadAllProductsAsProducts().Products.Single().title);
 
-                    string email = Reach.Unique("new") + "@example.com";
+                    string email = Reach.Unique("new") + "@example.com", lastName = Reach.Unique("Ng");
                     ShopifySingleOrder placed = Newtonsoft.Json.JsonConvert.DeserializeObject<ShopifySingleOrder>(api.CallShopifyPost("orders.json",
-                        "{\"order\":{\"email\":\"" + email + "\",\"customer\":{\"first_name\":\"Bo\",\"last_name\":\"Ng\"},\"line_items\":[{\"sku\":\"" + item.Code
+                        "{\"order\":{\"email\":\"" + email + "\",\"customer\":{\"first_name\":\"Bo\",\"last_name\":\"" + lastName + "\"},\"line_items\":[{\"sku\":\"" + item.Code
                         + "\",\"variant_title\":\"Blue / M\",\"quantity\":3,\"price\":\"40.00\"}],\"shipping_lines\":[{\"title\":\"Post\",\"price\":\"5.00\"}]}}"));
                     Assert.Empty(MessageBoxes.Answer(() => MultiWebTests.Run(form, "btnDownload")));
                     Assert.DoesNotContain("failed", Reach.Field<Label>(form, "lblAction").Text);
@@ -140,7 +140,7 @@ namespace BrataTo.Tests
                     Assert.Equal(number, job.WebsiteId);
                     Customer customer = new CustomerService().GetById(job.CustomerId.Value);
                     Assert.Equal(email, customer.Email);
-                    Assert.Equal("Bo Ng", customer.Name);
+                    Assert.Equal("Bo " + lastName, customer.Name);
                     var lines = DataRepository.JobItemProvider.GetByJobId(job.Id).Select(l => Tuple.Create(l.ItemId, l.ColourId, l.SizeId, l.Quantity, l.UnitPrice)).ToList();
                     Assert.Equal(new[] { Tuple.Create((int?)item.Id, (int?)blue.Id, (int?)medium.Id, 3m, 40m), Tuple.Create((int?)freight.Id, (int?)null, (int?)null, 1m, 5m) }, lines);
                     Assert.Equal(job.Id, DataRepository.MultiWebOrderDownloadedProvider.GetByWebstoreIdWebOrderId(store.Id, number).BrataToOrderId);
