@@ -293,5 +293,32 @@ namespace BrataTo.Tests
 			}
 			Assert.DoesNotContain(new BankAccountService().GetAll(), a => a.AccountName == name);
 		}
+
+		// Issue 57.1: "Bank Accounts" shows a new row under its accounts. The user clicks its Code cell and types a code,
+		// Tabs to the bank name and types it, then clicks the new row again for the second account; both are stored.
+		[Fact]
+		public void BankAccountsTakesAccountsTypedIntoItsNewRow()
+		{
+			string[] codes = { Unique("N").Substring(0, 9), Unique("N").Substring(0, 9) };
+			using (var frm = TheProgram.Press<BrataTo.Misc.FrmBankAccountList>("Bank Accounts"))
+			{
+				DataGridView view = frm.DGVEntityList.View;
+				foreach (string code in codes)
+				{
+					int count = frm.DGVEntityList.Rows.Count;
+					Assert.Equal(count + 1, view.RowCount);
+					foreach (var typed in new[] { Cell("Code", code), Cell("BankName", "Bank " + code) })
+					{
+						view.CurrentCell = view.Rows[count].Cells[typed.Key];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)typed.Value;
+					}
+					Assert.Empty(MessageBoxes.Answer(() => view.CurrentCell = view.Rows[view.RowCount - 1].Cells["Code"]));
+					Assert.Equal(count + 1, frm.DGVEntityList.Rows.Count);
+				}
+				frm.Close();
+			}
+			Assert.All(codes, code => Assert.Equal("Bank " + code, new BankAccountService().GetAll().Single(a => a.Code == code).BankName));
+		}
 	}
 }

@@ -17,7 +17,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public DefaultableBoolean AllowUpdate { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
-        public AllowAddNew AllowAddNew { get; set; }
+        private AllowAddNew _allowAddNew;
+        /// <summary>The grid whose layout or band this is: shows or hides its new row when AllowAddNew changes.</summary>
+        internal Func<UltraGridBase> Grid;
+        public AllowAddNew AllowAddNew { get => _allowAddNew; set { _allowAddNew = value; Grid?.Invoke()?.LayoutChanged(); } }
         public AllowColMoving AllowColMoving { get; set; }
         public AllowColSizing AllowColSizing { get; set; }
         public AllowColSwapping AllowColSwapping { get; set; }
@@ -167,15 +170,15 @@ namespace Infragistics.Win.UltraWinGrid
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class UltraGridLayout
     {
-        private UltraGridOverride _override = new UltraGridOverride();
-        public UltraGridLayout() { Bands = new BandsCollection(this); }
+        private UltraGridOverride _override;
+        public UltraGridLayout() { Bands = new BandsCollection(this); Override = new UltraGridOverride(); }
         internal UltraGridLayout(UltraGridBase grid) : this() { Grid = grid; }
 
         public UltraGridBase Grid { get; internal set; }
         public BandsCollection Bands { get; }
         /// <summary>Where the designer adds the bands it declares.</summary>
         public BandsCollection BandsSerializer => Bands;
-        public UltraGridOverride Override { get => _override; set => _override = value ?? new UltraGridOverride(); }
+        public UltraGridOverride Override { get => _override; set { _override = value ?? new UltraGridOverride(); _override.Grid = () => Grid; } }
         public AppearanceBase Appearance { get; set; } = new Appearance();
         public AppearanceBase CaptionAppearance { get; set; } = new Appearance();
         public AppearancesCollection Appearances { get; } = new AppearancesCollection();
@@ -318,7 +321,7 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>A level of the bound data: the root list or a child list property of its rows.</summary>
     public class UltraGridBand
     {
-        private UltraGridOverride _override = new UltraGridOverride();
+        private UltraGridOverride _override;
         private int _parentIndex = -1;
 
         public UltraGridBand() : this(null, -1) { }
@@ -330,6 +333,7 @@ namespace Infragistics.Win.UltraWinGrid
             SortedColumns = new SortedColumnsCollection(this);
             Summaries = new SummarySettingsCollection(this);
             Header = new BandHeader(this);
+            Override = new UltraGridOverride();
         }
 
         public string Key { get; set; }
@@ -339,7 +343,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SortedColumnsCollection SortedColumns { get; }
         public SummarySettingsCollection Summaries { get; }
         public BandHeader Header { get; }
-        public UltraGridOverride Override { get => _override; set => _override = value ?? new UltraGridOverride(); }
+        public UltraGridOverride Override { get => _override; set { _override = value ?? new UltraGridOverride(); _override.Grid = () => Layout?.Grid; } }
         public bool Hidden { get; set; }
         public bool ColHeadersVisible { get; set; } = true;
         public bool HeaderVisible { get; set; }

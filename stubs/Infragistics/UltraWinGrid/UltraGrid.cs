@@ -55,7 +55,12 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Cancel = ce.Cancel;
                 if (!e.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
             };
-            _view.CellEndEdit += (s, e) => { IsInEditMode = false; OnAfterExitEditMode(EventArgs.Empty); };
+            _view.CellEndEdit += (s, e) =>
+            {
+                IsInEditMode = false;
+                if (CellAt(e.RowIndex, e.ColumnIndex)?.Row.IsTemplateAddRow == true) RefreshView();
+                OnAfterExitEditMode(EventArgs.Empty);
+            };
             // An editing control taken away while active hands the focus to the view, not to the next control of the form (Mono's
             // hand-off). Taken away as the focus leaves for a control outside the grid (already the form's active control), its
             // container forgets it at once, as Mono does a moment later, so neither pulls the focus back into the grid; taken away
@@ -111,6 +116,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!cols.SequenceEqual(_shownColumns) || !cols.Select(c => c.DataType).SequenceEqual(_shownTypes)) BuildColumns(cols);
                 else UpdateColumns();
                 _shownRows = Rows.Where(r => !r.HiddenResolved).ToList();
+                // A band that allows adding shows the new row (its template add row) under its rows.
+                var add = band == null ? AllowAddNew.No : band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : DisplayLayout.Override.AllowAddNew;
+                if (add != AllowAddNew.No && add != AllowAddNew.Default) _shownRows.Add(Rows.TemplateAddRow);
                 if (_view.RowCount != _shownRows.Count)
                 {
                     _view.CurrentCell = null;
@@ -236,7 +244,13 @@ namespace Infragistics.Win.UltraWinGrid
                 object dv = c.Column.ValueList.GetValue((string)v, ref idx);
                 if (idx >= 0) v = dv;
             }
-            if (!c.SetValue(v, true)) _view.InvalidateCell(e.ColumnIndex, e.RowIndex);
+            // A value typed into the new row adds its item (as Bands[0].AddNew) and goes to it; the view shows the added row
+            // once the edit has ended. Nothing typed there adds nothing.
+            bool adding = c.Row.IsTemplateAddRow;
+            if (adding && (v == null || v as string == "")) return;
+            if (adding) { IsInEditMode = false; _syncing = true; }
+            try { if (!c.SetValue(v, true)) _view.InvalidateCell(e.ColumnIndex, e.RowIndex); }
+            finally { if (adding) _syncing = false; }
         }
 
         private void View_CurrentCellChanged(object sender, EventArgs e)
@@ -262,7 +276,7 @@ namespace Infragistics.Win.UltraWinGrid
             var items = Selected.Rows.Items;
             items.Clear();
             foreach (DataGridViewRow vr in _view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
-                if (vr.Index >= 0 && vr.Index < _shownRows.Count) items.Add(_shownRows[vr.Index]);
+                if (vr.Index >= 0 && vr.Index < _shownRows.Count && !_shownRows[vr.Index].IsTemplateAddRow) items.Add(_shownRows[vr.Index]);
             Selected.Cells.Clear();
             foreach (DataGridViewCell vc in _view.SelectedCells)
             {
@@ -299,7 +313,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             e.Cancel = true;
             if (_syncing) return;
-            var rows = Selected.Rows.Count > 0 ? Selected.Rows.All : (e.Row.Index >= 0 && e.Row.Index < _shownRows.Count ? new[] { _shownRows[e.Row.Index] } : new UltraGridRow[0]);
+            var rows = Selected.Rows.Count > 0 ? Selected.Rows.All : (e.Row.Index >= 0 && e.Row.Index < _shownRows.Count && !_shownRows[e.Row.Index].IsTemplateAddRow ? new[] { _shownRows[e.Row.Index] } : new UltraGridRow[0]);
             BeginInvokeSafe(() => DeleteRows(rows, true));
         }
 
@@ -337,6 +351,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (_view.CurrentCellAddress.Y != i || _view.CurrentCellAddress.X != col) _view.CurrentCell = _view[col, i];
             }
             catch (InvalidOperationException) { }
+            // Mono scrolls a row above the last into view (once the current cell has moved) by the rows it shows: none in a view too
+            // short for one, where it reads row -1.
+            catch (ArgumentOutOfRangeException) { }
         }
 
         protected override void ShowSelection() { if (!_syncing) { _syncing = true; try { ShowSelectionCore(); } finally { _syncing = false; } } }

@@ -328,7 +328,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (old != null && old.DataChanged) CommitRow(old);
             _activeRow = value;
             if (_activeCell != null && _activeCell.Row != value) _activeCell = null;
-            if (value != null && _cm != null && value.ParentRow == null && value.ListIndex != _cm.Position && value.ListIndex < _cm.Count)
+            if (value != null && _cm != null && value.ParentRow == null && value.ListIndex >= 0 && value.ListIndex != _cm.Position && value.ListIndex < _cm.Count)
             {
                 try { _cm.Position = value.ListIndex; } catch { }
             }
