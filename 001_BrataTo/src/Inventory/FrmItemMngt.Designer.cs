@@ -275,9 +275,9 @@ namespace BrataTo.Inventory
             this.cbxShowInactiveSizeColour.Name = "cbxShowInactiveSizeColour";
             this.cbxShowInactiveSizeColour.Dock = System.Windows.Forms.DockStyle.Top;
             this.cbxShowInactiveSizeColour.Size = new System.Drawing.Size(600, 24);
+            this.tpgInventory.Controls.Add(this.dgvSizeColourInvLevel);
             this.tpgInventory.Controls.Add(this.cbxShowInactiveSizeColour);
             this.tpgInventory.Controls.Add(this.dgvSizeColourReorderPoint);
-            this.tpgInventory.Controls.Add(this.dgvSizeColourInvLevel);
             // tpgPriceBreaks
             this.tpgPriceBreaks.Name = "tpgPriceBreaks";
             this.dgvPriceBreak.Name = "dgvPriceBreak";
@@ -288,9 +288,9 @@ namespace BrataTo.Inventory
             this.dgvMultiWebItemPriceBreak.Name = "dgvMultiWebItemPriceBreak";
             this.dgvMultiWebItemPriceBreak.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvMultiWebItemPriceBreak.Size = new System.Drawing.Size(600, 140);
+            this.tpgPriceBreaks.Controls.Add(this.dgvPriceBreak);
             this.tpgPriceBreaks.Controls.Add(this.dgvMultiWebItemPriceBreak);
             this.tpgPriceBreaks.Controls.Add(this.dgvWebItemPriceBreak);
-            this.tpgPriceBreaks.Controls.Add(this.dgvPriceBreak);
             // tpgImages
             this.tpgImages.Name = "tpgImages";
             this.dgvColourForImage.Name = "dgvColourForImage";
@@ -298,8 +298,8 @@ namespace BrataTo.Inventory
             this.pbxImage.Name = "pbxImage";
             this.pbxImage.Dock = System.Windows.Forms.DockStyle.Left;
             this.pbxImage.Size = new System.Drawing.Size(300, 300);
-            this.tpgImages.Controls.Add(this.pbxImage);
             this.tpgImages.Controls.Add(this.dgvColourForImage);
+            this.tpgImages.Controls.Add(this.pbxImage);
             this.dgvEntityList.DataSource = this.entityBindingSource;
             this.dgvSizeRangeList.DataSource = this.sizeRangeBindingSource;
             this.dgvSizeList.DataSource = this.sizetBindingSource;

@@ -628,7 +628,7 @@ namespace BrataTo.Jobs
             this.ddbDecoration.SetBounds(728, 120, 345, 22);
             this.lblItemTotalAmountExTax.Name = "lblItemTotalAmountExTax";
             this.lblItemTotalAmountExTax.Text = "Item Total Amount Ex Tax";
-            this.lblItemTotalAmountExTax.SetBounds(8, 428, 345, 22);
+            this.lblItemTotalAmountExTax.SetBounds(8, 11, 120, 20);
             this.lblItemTotalCost.Name = "lblItemTotalCost";
             this.lblItemTotalCost.Text = "Item Total Cost";
             this.lblItemTotalCost.SetBounds(368, 624, 345, 22);
@@ -657,7 +657,7 @@ namespace BrataTo.Jobs
             this.lblItemTotalTax.SetBounds(8, 820, 345, 22);
             this.lblItemTargetTotalMargin.Name = "lblItemTargetTotalMargin";
             this.lblItemTargetTotalMargin.Text = "Item Target Total Margin";
-            this.lblItemTargetTotalMargin.SetBounds(8, 232, 345, 22);
+            this.lblItemTargetTotalMargin.SetBounds(548, 39, 120, 20);
             this.lblCustomerPO.Name = "lblCustomerPO";
             this.lblCustomerPO.Text = "Customer PO";
             this.lblCustomerPO.SetBounds(368, 235, 120, 20);
@@ -688,13 +688,13 @@ namespace BrataTo.Jobs
             this.cbxAmountsIncludeTax.SetBounds(728, 288, 345, 22);
             this.lblDecTotalOutsourceCost.Name = "lblDecTotalOutsourceCost";
             this.lblDecTotalOutsourceCost.Text = "Dec Total Outsource Cost";
-            this.lblDecTotalOutsourceCost.SetBounds(8, 316, 345, 22);
+            this.lblDecTotalOutsourceCost.SetBounds(278, 11, 120, 20);
             this.lblJobTotalAmountIncTax.Name = "lblJobTotalAmountIncTax";
             this.lblJobTotalAmountIncTax.Text = "Job Total Amount Inc Tax";
-            this.lblJobTotalAmountIncTax.SetBounds(368, 316, 345, 22);
+            this.lblJobTotalAmountIncTax.SetBounds(8, 11, 120, 20);
             this.lblJobTotalAmountExTax.Name = "lblJobTotalAmountExTax";
             this.lblJobTotalAmountExTax.Text = "Job Total Amount Ex Tax";
-            this.lblJobTotalAmountExTax.SetBounds(728, 316, 345, 22);
+            this.lblJobTotalAmountExTax.SetBounds(368, 11, 120, 20);
             this.lblJobTotalCostExTax.Name = "lblJobTotalCostExTax";
             this.lblJobTotalCostExTax.Text = "Job Total Cost Ex Tax";
             this.lblJobTotalCostExTax.SetBounds(8, 344, 345, 22);
@@ -984,9 +984,6 @@ namespace BrataTo.Jobs
             this.ultraTabPageControl1.Controls.Add(this.lblJobMarginPercent);
             this.ultraTabPageControl1.Controls.Add(this.lblJobTotalTaxAmount);
             this.ultraTabPageControl1.Controls.Add(this.lblJobTotalCostExTax);
-            this.ultraTabPageControl1.Controls.Add(this.lblJobTotalAmountExTax);
-            this.ultraTabPageControl1.Controls.Add(this.lblJobTotalAmountIncTax);
-            this.ultraTabPageControl1.Controls.Add(this.lblDecTotalOutsourceCost);
             this.ultraTabPageControl1.Controls.Add(this.cbxAmountsIncludeTax);
             this.ultraTabPageControl1.Controls.Add(this.cmbCustomerTaxCodeId);
             this.ultraTabPageControl1.Controls.Add(this.lblCustomerTaxCode);
@@ -997,7 +994,6 @@ namespace BrataTo.Jobs
             this.ultraTabPageControl1.Controls.Add(this.ddbReports);
             this.ultraTabPageControl1.Controls.Add(this.tbxCustomerPO);
             this.ultraTabPageControl1.Controls.Add(this.lblCustomerPO);
-            this.ultraTabPageControl1.Controls.Add(this.lblItemTargetTotalMargin);
             this.ultraTabPageControl1.Controls.Add(this.lblItemTotalTax);
             this.ultraTabPageControl1.Controls.Add(this.lblItemTotalAmountIncTax);
             this.ultraTabPageControl1.Controls.Add(this.lblItemTargetMarginPercent);
@@ -1007,7 +1003,6 @@ namespace BrataTo.Jobs
             this.ultraTabPageControl1.Controls.Add(this.lblNo);
             this.ultraTabPageControl1.Controls.Add(this.lblDecTotalAmountExTax);
             this.ultraTabPageControl1.Controls.Add(this.lblItemTotalCost);
-            this.ultraTabPageControl1.Controls.Add(this.lblItemTotalAmountExTax);
             this.ultraTabPageControl1.Controls.Add(this.ddbDecoration);
             this.ultraTabPageControl1.Controls.Add(this.ddbItem);
             this.ultraTabPageControl1.Controls.Add(this.lblEmployee);
@@ -1296,7 +1291,9 @@ namespace BrataTo.Jobs
             this.ultraTabPageControl4.Controls.Add(this.uceJobTotalTaxAmount);
             this.ultraTabPageControl4.Controls.Add(this.uceJobTotalCostExTax);
             this.ultraTabPageControl4.Controls.Add(this.uceJobTotalAmountExTax);
+            this.ultraTabPageControl4.Controls.Add(this.lblJobTotalAmountExTax);
             this.ultraTabPageControl4.Controls.Add(this.uceJobTotalAmountIncTax);
+            this.ultraTabPageControl4.Controls.Add(this.lblJobTotalAmountIncTax);
             // ultraTabPageControl5
             this.ultraTabPageControl5.Name = "ultraTabPageControl5";
             this.tbxWebStatus.Name = "tbxWebStatus";
@@ -1412,6 +1409,7 @@ namespace BrataTo.Jobs
             this.uceItemTotalCost.SetBounds(943, 36, 130, 22);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.uceItemTotalCost);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.uceItemTargetTotalMargin);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.lblItemTargetTotalMargin);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.uceItemTotalTax);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.uceItemTotalAmountIncTax);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.nueItemTargetMargin);
@@ -1420,6 +1418,7 @@ namespace BrataTo.Jobs
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.uceItemMargin);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.lblItemTotalMargin);
             this.ultraExpandableGroupBoxPanel2.Controls.Add(this.uceItemTotalAmountExTax);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.lblItemTotalAmountExTax);
             // egbDecorationSummary
             this.egbDecorationSummary.Name = "egbDecorationSummary";
             this.egbDecorationSummary.Text = "Decoration Summary";
@@ -1441,12 +1440,14 @@ namespace BrataTo.Jobs
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.uceDecTotalTax);
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.uceDecTotalAmountIncTax);
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.uceDecTotalOutsourceCost);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.lblDecTotalOutsourceCost);
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.uceDecTotalAmountExTax);
             this.dgvJobItem.DataSource = this.jobItemBindingSource;
             this.dgvJobDec.DataSource = this.jobDecBindingSource;
             this.dgvPaymentList.DataSource = this.prepaymentBindingSource;
             this.ultraTabControl1.Size = new System.Drawing.Size(1100, 300);
             this.spcItemDec.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.FrmJobCard_Fill_Panel.Size = new System.Drawing.Size(1100, 735);
             this.spcItemDec.SplitterDistance = 200;
             this.spcNotes.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.tbxJobNotes.Multiline = true;
@@ -1454,6 +1455,8 @@ namespace BrataTo.Jobs
             this.tbxWarning.Multiline = true;
             this.tbxWarning.ReadOnly = true;
             this.ultraGroupBox1.Visible = false;
+            this.lblEmployee.Visible = false;
+            this.lblHoldOrder.Visible = false;
             this.tbxCustomerName.ReadOnly = true;
             this.lblCustomerInactive.Visible = false;
             this.uneInvisibleAmountDue.Visible = false;

@@ -58,8 +58,5 @@ namespace BrataTo.NAV
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _CForm_Toolbars_Dock_Area_Right;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _CForm_Toolbars_Dock_Area_Top;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _CForm_Toolbars_Dock_Area_Bottom;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
-        private System.Drawing.Size MinimumSize;
     }
 }

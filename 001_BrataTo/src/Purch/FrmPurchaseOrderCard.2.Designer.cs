@@ -257,9 +257,9 @@ namespace BrataTo.Purch
             this.ugbFinancialSummary.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ultraTabControl1.Name = "ultraTabControl1";
             this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.FrmPurchaseOrderCard_Fill_Panel.Controls.Add(this.tabGrids);
             this.FrmPurchaseOrderCard_Fill_Panel.Controls.Add(this.ultraTabControl1);
             this.FrmPurchaseOrderCard_Fill_Panel.Controls.Add(this.ugbFinancialSummary);
-            this.FrmPurchaseOrderCard_Fill_Panel.Controls.Add(this.tabGrids);
             // ugbFinancialSummary
             this.ugbFinancialSummary.Name = "ugbFinancialSummary";
             this.ugbFinancialSummary.Text = "Financial Summary";
