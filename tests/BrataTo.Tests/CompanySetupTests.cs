@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 using static BrataTo.Tests.Reach;
@@ -77,6 +78,36 @@ namespace BrataTo.Tests
 				after.DefaultInvoiceFormatId = originalFormat;
 				after.ItemPriceCalcMethodId = originalPriceCalc;
 				new CompanySetupService().Save(after);
+			}
+		}
+
+		// Issue 57: on "Accounts Setup" the user empties the Bank box and clicks OK: the company has no default bank account
+		// (put back afterwards). The old account was kept.
+		[Fact]
+		public void AnEmptiedAccountsSetupAccountBoxStoresNoAccount()
+		{
+			var setups = new AccountsSetupService();
+			AccountsSetup setup = setups.GetAccountsSetup();
+			long? before = setup.DefBankAccId;
+			setup.DefBankAccId = new GlAccountService().Save(new GlAccount { Name = Unique("Cheque ") }).Id;
+			setups.Save(setup);
+			try
+			{
+				using (var form = TheProgram.Press<BrataTo.Accounts.FrmAccountsSetup>("Accounts Setup"))
+				{
+					var bank = (UltraCombo)form.Controls.Find("cmbDefBankAccId", true)[0];
+					Assert.Equal(setup.DefBankAccId, Convert.ToInt64(bank.Value));
+					bank.Value = null;
+					Field<Infragistics.Win.Misc.UltraButton>(form, "btnOK").PerformClick();
+					Application.DoEvents();
+				}
+				Assert.Null(setups.GetAccountsSetup().DefBankAccId);
+			}
+			finally
+			{
+				setup = setups.GetAccountsSetup();
+				setup.DefBankAccId = before;
+				setups.Save(setup);
 			}
 		}
 	}

@@ -232,6 +232,33 @@ namespace BrataTo.Tests
 			Assert.Equal(DateTime.Today.AddDays(9), new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
 		}
 
+		// Issue 57: on "Purchase Orders" the user clicks into the empty Expected Receipt and types a date, digits and "/" as
+		// keys; the order stores that date. The empty box took no key and stayed empty.
+		[Fact]
+		public void ADateTypedIntoAnEmptyExpectedReceiptIsStored()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			var expected = Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteExpectedReceiptDate");
+			Assert.Null(expected.Value);
+			Click(expected);
+			DateTime date = new DateTime(DateTime.Today.Year + 1, 3, 14);
+			foreach (char c in date.ToShortDateString())
+			{
+				// each key as the window gets it: the key-down message, first offered to the window's key handling, then the character
+				Message down = Message.Create(expected.Handle, 0x100, (IntPtr)(char.IsDigit(c) ? (Keys)c : Keys.OemQuestion), IntPtr.Zero);
+				if (!expected.PreProcessMessage(ref down)) Call(expected, "WndProc", down);
+				Call(expected, "WndProc", Message.Create(expected.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+			}
+			foreach (Binding binding in expected.DataBindings) binding.WriteValue(); // what leaving the box does
+			MessageBoxes.AnswerYes(() => card.Close());
+			Assert.Equal(date, new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
+		}
+
 		// Issue 45 P8: two returns typed and posted one after another on "Purchase Returns": each new return gets the
 		// number after the one posted before it, and the posted returns keep them.
 		[Fact]

@@ -132,7 +132,7 @@ namespace BrataTo.Accounts
                 combo.DataSource = accounts.FindAll(a => !a.Inactive);
                 combo.ValueMember = "Id";
                 combo.DisplayMember = "Name";
-                combo.DataBindings.Add("Value", entityBindingSource, AccountFields[i, 0], true, DataSourceUpdateMode.OnPropertyChanged);
+                combo.DataBindings.Add("Value", entityBindingSource, AccountFields[i, 0], true, DataSourceUpdateMode.OnPropertyChanged).DataSourceNullValue = null;
                 tlpFields.Controls.Add(label, 0, row);
                 tlpFields.Controls.Add(combo, 1, row);
             }

@@ -276,6 +276,7 @@ namespace Infragistics.Win.UltraWinEditors
                     if (value == null || value is DBNull || (value is string && ((string)value).Length == 0))
                     {
                         _isNull = true;
+                        base.Value = DateTime.Today; // what the calendar and the keys start from: a date, no time of day
                         Format = DateTimePickerFormat.Custom;
                         CustomFormat = " ";
                     }
@@ -308,8 +309,17 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            // An empty box shows no date part to type into: a digit or an arrow first shows today, its first part chosen.
+            if (_isNull && (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 || e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down)) { Value = DateTime.Today; e = new KeyEventArgs(Keys.Right); }
             base.OnKeyDown(e);
             if (Nullable && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)) Value = null;
+        }
+
+        /// <summary>The date separator typed goes on to the next part, as the right arrow does.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar.ToString() == CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator) base.OnKeyDown(new KeyEventArgs(Keys.Right));
+            base.OnKeyPress(e);
         }
 
         public event CancelEventHandler BeforeEnterEditMode;
