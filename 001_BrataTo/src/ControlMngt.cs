@@ -50,6 +50,17 @@ namespace BrataTo
                 PropertyDescriptor field = record == null ? null : TypeDescriptor.GetProperties(record)[binding.BindingMemberInfo.BindingField];
                 if ("".Equals(e.Value) && field != null && field.GetValue(record) == null) e.Value = null;
             };
+            // Mono's currency manager has the controls read a changed current record again only within an edit begun on
+            // it; .NET's does, as after ResetCurrentItem once the code changed the record. Read again here when the field
+            // is no longer the value the control was given (a control edited but not yet written back keeps its value).
+            object shown = null;
+            binding.Format += (s, e) => shown = e.Value;
+            bindingSource.ListChanged += (s, e) =>
+            {
+                if (e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != bindingSource.Position || bindingSource.Current == null || control.DataBindings[propertyName] != binding) return;
+                PropertyDescriptor field = TypeDescriptor.GetProperties(bindingSource.Current)[binding.BindingMemberInfo.BindingField];
+                if (field != null && !Equals(field.GetValue(bindingSource.Current), shown)) binding.ReadValue();
+            };
             control.DataBindings.Add(binding);
             return binding;
         }

@@ -50,6 +50,58 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// Issue 57: on "Bank Account Reconciliation2" the user ticks Reconcile on a new statement's two entries; the
+		// card's reconciliation boxes show the reconciled figures at once.
+		[Fact]
+		public void BankRecCardShowsTheReconciledFiguresAsEntriesAreTicked()
+		{
+			BankAccount account = new BankAccountService().Save(new BankAccount { Code = Unique("R").Substring(0, 9), AccountName = "Rec boxes" });
+			var ledger = new BankLedgerEntryService();
+			ledger.Save(ledger.InitialiseValues(new BankLedgerEntry { BankAccountId = account.Id, Amount = 300m, DebitAmount = 300m, PostingDate = DateTime.Today, Description = "Deposit" }));
+			ledger.Save(ledger.InitialiseValues(new BankLedgerEntry { BankAccountId = account.Id, Amount = -80m, CreditAmount = 80m, PostingDate = DateTime.Today, Description = "Cheque" }));
+			using (var list = TheProgram.Press<BrataTo.Accounts.FrmBankRecList>("Bank Account Reconciliation2"))
+			{
+				Field<Infragistics.Win.Misc.UltraButton>(list, "btnCreateNew").PerformClick();
+				Application.DoEvents();
+				var request = Application.OpenForms.OfType<BrataTo.Accounts.FrmBankRecCreateNewRequest>().Last();
+				Field<Infragistics.Win.UltraWinGrid.UltraCombo>(request, "cmbBankAccount").Value = account.Id;
+				Field<Control>(request, "tbxStatementNo").Text = Unique("ST");
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(request, "dteStatementDate").Value = DateTime.Today;
+				Field<Infragistics.Win.UltraWinEditors.UltraCurrencyEditor>(request, "uceEndingBalance").Value = 340m;
+				Field<Infragistics.Win.Misc.UltraButton>(request, "btnOK").PerformClick();
+				Application.DoEvents();
+				using (var card = Application.OpenForms.OfType<BrataTo.Accounts.FrmBankRecCard>().Last())
+				{
+					var lines = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(card, "dgvLineList");
+					WaitFor(() => lines.Enabled && lines.Rows.Count == 2);
+					for (int i = 0; i < 2; i++)
+					{
+						lines.View.CurrentCell = lines.View.Rows[i].Cells["Reconcile"];
+						lines.View.BeginEdit(false);
+						Call(lines.View, "OnCellContentClick", new DataGridViewCellEventArgs(lines.View.CurrentCell.ColumnIndex, i));
+					}
+					Assert.Equal(new[] { 220m, 300m, 80m, 120m }, new[] { "tbxRecBalance", "tbxRecDebits", "tbxRecCredits", "tbxUnaccountedForAmount" }
+						.Select(box => decimal.Parse(Field<Control>(card, box).Text, System.Globalization.NumberStyles.Currency)));
+					card.Close();
+				}
+				list.Close();
+			}
+		}
+
+		// Issue 57: the drop-down button of "Bank Accounts" opens its menu; closing the window closes the menu too.
+		[Fact]
+		public void DropDownButtonsMenuClosesWithItsWindow()
+		{
+			var frm = TheProgram.Press<BrataTo.Misc.FrmBankAccountList>("Bank Accounts");
+			var button = Field<Infragistics.Win.Misc.UltraDropDownButton>(frm, "ddbMain");
+			var menu = (Infragistics.Win.UltraWinToolbars.PopupMenuTool)((Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)button.PopupItemProvider).Tools[button.PopupItemKey];
+			button.PerformClick();
+			Assert.True(menu.IsOpen);
+			frm.Close();
+			Application.DoEvents();
+			Assert.False(menu.IsOpen);
+		}
+
 		// I10: the price list of a brand lists its items' prices and the sizes priced on their own.
 		[Fact]
 		public void ItemPriceListListsTheBrandsPrices()

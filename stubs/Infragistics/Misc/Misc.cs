@@ -207,7 +207,7 @@ namespace Infragistics.Win.Misc
             DroppingDown?.Invoke(this, c);
             if (c.Cancel) return;
             var mgr = PopupItemProvider as Infragistics.Win.UltraWinToolbars.UltraToolbarsManager;
-            if (mgr != null && !string.IsNullOrEmpty(PopupItemKey)) mgr.ShowPopup(PopupItemKey, PointToScreen(new Point(0, Height)));
+            if (mgr != null && !string.IsNullOrEmpty(PopupItemKey)) mgr.ShowPopup(PopupItemKey, this, new Point(0, Height));
         }
 
         public event CancelEventHandler DroppingDown;

@@ -571,10 +571,16 @@ namespace Infragistics.Win.UltraWinToolbars
             var cms = BuildContextMenu(key);
             if (cms != null) cms.Show(screenLocation);
         }
-        public void ShowPopup(string key, Control owner)
+        public void ShowPopup(string key, Control owner) => ShowPopup(key, owner, owner == null ? Point.Empty : owner.PointToClient(Control.MousePosition));
+        /// <summary>Shows it at the point of the owner; it closes with the owner's window, as a menu does.</summary>
+        internal void ShowPopup(string key, Control owner, Point location)
         {
             var cms = BuildContextMenu(key);
-            if (cms != null && owner != null) cms.Show(owner, owner.PointToClient(Control.MousePosition));
+            if (cms == null || owner == null) return;
+            Form form = owner.FindForm();
+            FormClosedEventHandler close = (s, e) => cms.Close();
+            if (form != null) { form.FormClosed += close; cms.Closed += (s, e) => form.FormClosed -= close; }
+            cms.Show(owner, location);
         }
 
         private ContextMenuStrip BuildContextMenu(string key)
