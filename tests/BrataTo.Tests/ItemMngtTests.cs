@@ -101,6 +101,41 @@ namespace BrataTo.Tests
 			Assert.Equal(19.5m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 24m).UnitPrice);
 		}
 
+		// Issue 57.1: on "Item Management" an item's Sizes, Colours and Price Breaks grids each show a new row. The user types
+		// a size, a colour and a break (quantity, Tab, price) into them, Tabs on and clicks the new row: all are stored.
+		[Fact]
+		public void SizesColoursAndPriceBreaksTypedIntoTheirNewRowsAreStored()
+		{
+			Brand brand = NewBrand();
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { BrandId = brand.Id, BrandItemCode = "IMR" + Guid.NewGuid().ToString("N").Substring(0, 6), Description = "new rows" }));
+			FrmItemMngt form = TheProgram.Press<FrmItemMngt>("Item Management");
+			try
+			{
+				PickBrand(form, brand.Id);
+				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabMain");
+				foreach (var grid in new[] { Tuple.Create("SizesColours", "dgvSizeList", new[] { Cell("Name", "S") }), Tuple.Create("SizesColours", "dgvColourList", new[] { Cell("Name", "Red") }),
+					Tuple.Create("PriceBreaks", "dgvPriceBreak", new[] { Cell("Quantity", "24"), Cell("UnitPrice", "19.5") }) })
+				{
+					tabs.SelectedTab = tabs.Tabs[grid.Item1];
+					DataGridView view = Field<UltraGrid>(form, grid.Item2).View;
+					Assert.Equal(1, view.RowCount);
+					foreach (var typed in grid.Item3)
+					{
+						view.CurrentCell = view.Rows[0].Cells[typed.Key];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)typed.Value;
+					}
+					view.CurrentCell = view.Rows[0].Cells[view.CurrentCell.ColumnIndex + 1];
+					view.CurrentCell = view.Rows[view.RowCount - 1].Cells[0];
+				}
+			}
+			finally { MessageBoxes.Answer(() => form.Close()); }
+			Assert.Equal("S", Assert.Single(new SizetService().GetByItemId(item.Id)).Name);
+			Assert.Equal("Red", Assert.Single(new ColourService().GetByItemId(item.Id)).Name);
+			Assert.Equal(19.5m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 24m).UnitPrice);
+		}
+
 		// The screen lists items by brand: it refuses to open a non-stock item or an item without a brand
 		// (OpenSpecificItem gives false and leaves the brand filter as it was), and opens a brand's stock item.
 		[Fact]

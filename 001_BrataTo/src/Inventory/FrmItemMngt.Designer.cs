@@ -246,8 +246,10 @@ namespace BrataTo.Inventory
             this.tpgSizesColours.Name = "tpgSizesColours";
             this.dgvColourList.Name = "dgvColourList";
             this.dgvColourList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvColourList.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             this.dgvSizeList.Name = "dgvSizeList";
             this.dgvSizeList.Dock = System.Windows.Forms.DockStyle.Left;
+            this.dgvSizeList.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             this.dgvSizeList.Size = new System.Drawing.Size(300, 200);
             this.dgvSizeRangeList.Name = "dgvSizeRangeList";
             this.dgvSizeRangeList.Dock = System.Windows.Forms.DockStyle.Top;
@@ -282,6 +284,7 @@ namespace BrataTo.Inventory
             this.tpgPriceBreaks.Name = "tpgPriceBreaks";
             this.dgvPriceBreak.Name = "dgvPriceBreak";
             this.dgvPriceBreak.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvPriceBreak.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             this.dgvWebItemPriceBreak.Name = "dgvWebItemPriceBreak";
             this.dgvWebItemPriceBreak.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvWebItemPriceBreak.Size = new System.Drawing.Size(600, 140);
