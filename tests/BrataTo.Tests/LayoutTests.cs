@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BrataTo.Entities;
 using BrataTo.Jobs;
 using BrataTo.Services;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static BrataTo.Tests.Reach;
@@ -111,18 +112,41 @@ namespace BrataTo.Tests
 		}
 
 		// On "Job Card" the item, decoration and job total labels stand just left of their own boxes, on their rows of the
-		// same group or tab page; Employee and On Hold, which have no box on the card, are not shown.
+		// same group or tab page; and every label the user sees (its tab picked) stands just left of a box so: the customer
+		// labels on the Customer tab, none left on the General tab where no box is; Employee, On Hold and Total, which have
+		// no box on the card, are not shown.
 		[Fact]
 		public void JobCardLabelsStandBesideTheirBoxes()
 		{
 			using (Form form = TheProgram.Press("Job Card").First())
 			{
 				foreach (string box in new[] { "uceItemTotalAmountExTax", "uceItemTargetTotalMargin", "uceDecTotalOutsourceCost", "uceJobTotalAmountIncTax", "uceJobTotalAmountExTax" })
+					Assert.True(StandsBeside(form.Controls.Find("lbl" + box.Substring(3), true).First(), form.Controls.Find(box, true).First()), box);
+				foreach (UltraLabel label in AllControls(form).OfType<UltraLabel>().ToList())
+					if (Reveal(form, label).Visible)
+						Assert.True(label.Parent.Controls.Cast<Control>().Any(box => box.Visible && !(box is UltraLabel) && StandsBeside(label, box)), label.Name + " " + label.Bounds + " in " + label.Parent.Name + " stands beside no box");
+			}
+		}
+
+		// The label stands just left of the box, on its row of the same group or tab page.
+		static bool StandsBeside(Control label, Control box) =>
+			label.Parent == box.Parent && label.Right <= box.Left && box.Left - label.Right < 10 && label.Top < box.Bottom && box.Top < label.Bottom;
+
+		// On "Job Card" the item grid shows the columns a line is entered in: the user finds the Brand Item Code,
+		// Description, Quantity and Unit Price columns whole within the grid and clicks them. They were columns 14, 73,
+		// 104 and 50 of 107, off the screen.
+		[Fact]
+		public void JobCardItemGridShowsALinesColumns()
+		{
+			using (Form form = TheProgram.Press("Job Card").First())
+			{
+				DataGridView view = (DataGridView)Reveal(form, ((UltraGrid)form.Controls.Find("dgvJobItem", true).First()).View);
+				foreach (string key in new[] { "BrandItemCodeC", "Description", "Quantity", "UnitPrice" })
 				{
-					Control label = form.Controls.Find("lbl" + box.Substring(3), true).First(), beside = form.Controls.Find(box, true).First();
-					Assert.True(label.Parent == beside.Parent && label.Right <= beside.Left && beside.Left - label.Right < 10 && label.Top < beside.Bottom && beside.Top < label.Bottom, label.Name + " " + label.Bounds + " in " + label.Parent.Name + ", " + box + " " + beside.Bounds + " in " + beside.Parent.Name);
+					Rectangle column = view.GetColumnDisplayRectangle(view.Columns[key].Index, true);
+					Assert.True(column.Width == view.Columns[key].Width, key + " shows " + column.Width + " of its " + view.Columns[key].Width + " pixels");
+					ShowsWholeAndTakesClicks(form, view, view.RectangleToScreen(column), key);
 				}
-				Assert.False(form.Controls.Find("lblEmployee", true).First().Visible || form.Controls.Find("lblHoldOrder", true).First().Visible);
 			}
 		}
 	}
