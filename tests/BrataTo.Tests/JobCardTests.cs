@@ -375,6 +375,25 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// A stored job double-clicked on "Outstanding Job Overview" shows its customer's name in the Customer box (the box laid
+		// over the customer drop-down): nothing filled the box, it stayed empty.
+		[Fact]
+		public void StoredJobReopenedShowsItsCustomer()
+		{
+			Customer customer = NewCustomer();
+			var jobs = new JobService();
+			Job job = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("jc-"), RequiredDate = DateTime.Today.AddDays(3) }));
+			new JobItemService().Save(Line(job, NewStockItem(0m), 1m));
+			using (var list = TheProgram.Press<FrmOutstandingJobOverview>("Outstanding Job Overview"))
+			{
+				Assert.Empty(MessageBoxes.Answer(() => DoubleClick(list.DGVEntityList, list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == job.Id))));
+				FrmJobCard frm = Application.OpenForms.OfType<FrmJobCard>().Single(f => f.SelectedEntity?.Id == job.Id);
+				Control box = Field<Control>(frm, "tbxCustomerName");
+				Assert.True(box.Visible && box.Text == customer.Name, "Customer box shows '" + box.Text + "'");
+				MessageBoxes.Answer(() => frm.Close());
+			}
+		}
+
 		// S4: on "Job Card" the user types a design line (quantity 3 at 12.50) into the design grid and closes the card: the
 		// line is stored with its amounts (37.50 ex tax) and the job total showed them. Nothing worked them out: they stayed 0.
 		[Fact]

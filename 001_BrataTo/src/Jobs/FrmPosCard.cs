@@ -585,6 +585,7 @@ namespace BrataTo.Jobs
                 ControlMngt.BindControl(cmbPosPaymentMethod, JobColumn.PaymentMethod.ToString(), entityBindingSource);
                 ControlMngt.BindControl(cmbMessageID, JobColumn.MessageId.ToString(), entityBindingSource);
                 ControlMngt.BindControl(cmbCustomerId, JobColumn.CustomerId.ToString(), entityBindingSource);
+                ControlMngt.BindControl(tbxCustomerName, "Text", "CustomerNameC", entityBindingSource);
                 ControlMngt.BindControl(dteSaleDate, nameof(Job.SaleDateC), entityBindingSource);
                 ControlMngt.BindControl(tbxInvoiceNo, JobColumn.InvoiceNo.ToString(), entityBindingSource);
                 ControlMngt.BindControl(cmbSalespersonID, JobColumn.SalespersonId.ToString(), entityBindingSource);
