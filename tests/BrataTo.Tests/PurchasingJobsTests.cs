@@ -234,6 +234,8 @@ namespace BrataTo.Tests
 
 		// Issue 57: on "Purchase Orders" the user clicks into the empty Expected Receipt and types a date, digits and "/" as
 		// keys; the order stores that date. The empty box took no key and stayed empty.
+		// Issue 61: the box keeps its window and the focus while the date is typed (the first digit made the window anew,
+		// losing the focus and the keys after it).
 		[Fact]
 		public void ADateTypedIntoAnEmptyExpectedReceiptIsStored()
 		{
@@ -246,13 +248,16 @@ namespace BrataTo.Tests
 			var expected = Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(card, "dteExpectedReceiptDate");
 			Assert.Null(expected.Value);
 			Click(expected);
-			DateTime date = new DateTime(DateTime.Today.Year + 1, 3, 14);
+			IntPtr window = expected.Handle;
+			DateTime date = new DateTime(DateTime.Today.Year + 1, 12, 14);
 			foreach (char c in date.ToShortDateString())
 			{
 				// each key as the window gets it: the key-down message, first offered to the window's key handling, then the character
-				Message down = Message.Create(expected.Handle, 0x100, (IntPtr)(char.IsDigit(c) ? (Keys)c : Keys.OemQuestion), IntPtr.Zero);
+				Message down = Message.Create(window, 0x100, (IntPtr)(char.IsDigit(c) ? (Keys)c : Keys.OemQuestion), IntPtr.Zero);
 				if (!expected.PreProcessMessage(ref down)) Call(expected, "WndProc", down);
-				Call(expected, "WndProc", Message.Create(expected.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+				Call(expected, "WndProc", Message.Create(window, 0x102, (IntPtr)c, IntPtr.Zero));
+				Assert.Equal(window, expected.Handle);
+				Assert.True(expected.Focused);
 			}
 			foreach (Binding binding in expected.DataBindings) binding.WriteValue(); // what leaving the box does
 			MessageBoxes.AnswerYes(() => card.Close());

@@ -231,7 +231,8 @@ namespace Infragistics.Win.UltraWinEditors
         private bool _isNull;
         private bool _setting;
         private string _maskInput;
-        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
+        // Always a custom format: Mono's date picker makes its window anew on a Format change, losing the focus and the keys.
+        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Custom; CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -277,14 +278,13 @@ namespace Infragistics.Win.UltraWinEditors
                     {
                         _isNull = true;
                         base.Value = DateTime.Today; // what the calendar and the keys start from: a date, no time of day
-                        Format = DateTimePickerFormat.Custom;
                         CustomFormat = " ";
                     }
                     else
                     {
                         bool wasNull = _isNull;
                         _isNull = false;
-                        if (wasNull && CustomFormat == " ") { Format = DateTimePickerFormat.Short; CustomFormat = null; if (_maskInput != null) MaskInput = _maskInput; }
+                        if (wasNull && CustomFormat == " ") { CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; if (_maskInput != null) MaskInput = _maskInput; }
                         DateTime d = value is DateTime ? (DateTime)value : Convert.ToDateTime(value, CultureInfo.CurrentCulture);
                         if (d < MinDate) d = MinDate;
                         if (d > MaxDate) d = MaxDate;
@@ -303,7 +303,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnValueChanged(EventArgs eventargs)
         {
-            if (!_setting && _isNull) { _isNull = false; if (CustomFormat == " ") { Format = DateTimePickerFormat.Short; if (_maskInput != null) MaskInput = _maskInput; } }
+            if (!_setting && _isNull) { _isNull = false; if (CustomFormat == " ") { CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; if (_maskInput != null) MaskInput = _maskInput; } }
             base.OnValueChanged(eventargs);
         }
 
