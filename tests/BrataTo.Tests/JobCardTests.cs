@@ -321,6 +321,34 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
 		}
 
+		// Issue 60: on "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
+		// and closes the card: the line is stored with that item and its description. It was stored with neither.
+		[Fact]
+		public void JobCardLineTakesTheItemOfTheBrandItemCodeTyped()
+		{
+			Item item = NewStockItem(0m);
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobItem").View;
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("Quantity", "2") })
+					{
+						view.CurrentCell = view.Rows[0].Cells[typed.Item1];
+						view.BeginEdit(true);
+						view.EditingControl.Text = typed.Item2;
+					}
+					view.CurrentCell = view.Rows[0].Cells["Description"];
+					frm.Close();
+				}));
+			}
+			JobItem line = Assert.Single(BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id));
+			Assert.Equal(new object[] { item.Id, item.Description, 2m }, new object[] { line.ItemId, line.Description, line.Quantity });
+		}
+
 		// S4: on "Job Card" beside a design line (6.00, outsourced for 2.00) the user types two item lines (quantity, price,
 		// unit cost) into the item grid: the item, decoration and job summaries show their sums and, with target margins of
 		// 20% at a cost of 0 and 40% at 100, the item target margin shows the 28.4% the item cost of 42 gives. The summary

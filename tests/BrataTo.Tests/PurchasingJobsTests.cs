@@ -184,6 +184,42 @@ namespace BrataTo.Tests
 			Assert.Null(new PurchaseHeaderService().GetById(purchaseReturn.Id));
 		}
 
+		// Issue 60: on "Purchase Returns" the user types a listed brand item code into the line grid's new row, Tab, the
+		// quantity, and posts the return: the posted line has that item and its description, and the stock goes down. The
+		// line had no item and posting skipped it.
+		[Fact]
+		public void APurchaseReturnLineTakesTheItemOfTheBrandItemCodeTyped()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Item shirt = NewItem();
+			var items = new ItemService();
+			items.AdjustInventoryLevel(shirt.Id, 5m, DateTime.Today, null, null);
+			FrmPurchaseReturnCard card = TheProgram.Press<FrmPurchaseReturnCard>("Purchase Returns");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			string authNo = Unique("RA-");
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			Type(Field<Control>(card, "tbxReturnAuthNo"), authNo);
+			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+			Assert.Empty(MessageBoxes.Answer(() =>
+			{
+				view.Focus();
+				foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", shirt.BrandItemCode), Tuple.Create("Quantity", "2") })
+				{
+					view.CurrentCell = view.Rows[0].Cells[typed.Item1];
+					view.BeginEdit(true);
+					view.EditingControl.Text = typed.Item2;
+				}
+				view.CurrentCell = view.Rows[0].Cells["Description"];
+			}));
+			MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
+			card.Close();
+			PostedPurchReturnHeader posted = new PostedPurchReturnHeaderService().GetAll().Single(h => h.ReturnAuthNo == authNo);
+			PostedPurchReturnLine line = Assert.Single(new PostedPurchReturnLineService().GetByHeaderId(posted.Id));
+			Assert.Equal(new object[] { shirt.Id, shirt.Description }, new object[] { line.ItemId, line.Description });
+			Assert.Equal(3m, items.GetQtyInStock(shirt.Id, null, null));
+		}
+
 		// Issue 45 P3: "Purchase Orders", Add New: the card shows the new order's number and dates; with a vendor picked
 		// and the card closed, the order is stored with them.
 		[Fact]

@@ -6,8 +6,8 @@ namespace BrataTo
 {
     /// <summary>
     /// Tracks whether the value of a dropdown cell came from the user picking a row of the
-    /// dropdown (rather than typing), which dropdown it was, and whether the same row was picked
-    /// again; the grid's update handlers read it.
+    /// dropdown (rather than typing), which dropdown it was, and whether it was picked in the grid's
+    /// cell now active (the one being left); the grid's update handlers read it.
     /// </summary>
     public class DropDownSelectedMngt : IDisposable
     {
@@ -15,7 +15,7 @@ namespace BrataTo
         private bool _userSelectedRow;
         private bool _userSelectedSameRow;
         private string _lastDropDownName;
-        private object _lastSelectedObject;
+        private UltraGrid _grid;
 
         public bool UserSelectedRow
         {
@@ -23,6 +23,10 @@ namespace BrataTo
             set { _userSelectedRow = value; }
         }
 
+        /// <summary>
+        /// Whether a row was picked in the grid's active cell since the cell became active: the user
+        /// picked from the cell's drop-down on the line now being left.
+        /// </summary>
         public bool UserSelectedSameRow
         {
             get { return _userSelectedSameRow; }
@@ -31,6 +35,21 @@ namespace BrataTo
         public string LastDropDownName
         {
             get { return _lastDropDownName; }
+        }
+
+        /// <summary>
+        /// The grid whose cells the drop-downs serve: a cell it activates starts with no pick.
+        /// </summary>
+        public void LoadEvents(UltraGrid grid)
+        {
+            if (_grid != null) _grid.AfterCellActivate -= grid_AfterCellActivate;
+            _grid = grid;
+            if (_grid != null) _grid.AfterCellActivate += grid_AfterCellActivate;
+        }
+
+        private void grid_AfterCellActivate(object sender, EventArgs e)
+        {
+            _userSelectedSameRow = false;
         }
 
         public void LoadEvents(UltraDropDown dropDown)
@@ -50,11 +69,9 @@ namespace BrataTo
         private void dropDown_RowSelected(object sender, RowSelectedEventArgs e)
         {
             UltraDropDown dropDown = (UltraDropDown)sender;
-            object selected = e.Row != null ? e.Row.ListObject : null;
-            _userSelectedSameRow = _lastDropDownName == dropDown.Name && selected != null && object.Equals(selected, _lastSelectedObject);
+            _userSelectedSameRow = e.Row != null;
             _userSelectedRow = e.Row != null;
             _lastDropDownName = dropDown.Name;
-            _lastSelectedObject = selected;
         }
 
         public void Dispose()
@@ -65,6 +82,8 @@ namespace BrataTo
                 dropDown.AfterDropDown -= dropDown_AfterDropDown;
             }
             _dropDowns.Clear();
+            if (_grid != null) _grid.AfterCellActivate -= grid_AfterCellActivate;
+            _grid = null;
         }
     }
 }

@@ -129,6 +129,7 @@ namespace BrataTo
             _grid = grid;
             _filterType = filterType;
             _dropDownColumnKeyList = new List<string>(dropDownColumnKeys ?? new string[0]);
+            _dropDownSelectedmngt.LoadEvents(grid);
             if (_grid == null) return;
             _grid.DisplayLayout.Override.AllowRowFiltering =
                 filterType == GridHeaderPopupMenuMngt.FilterType.None ? DefaultableBoolean.False : DefaultableBoolean.True;

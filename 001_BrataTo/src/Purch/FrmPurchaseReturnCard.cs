@@ -249,7 +249,7 @@ namespace BrataTo.Purch
 
         /// <summary>
         /// The quantity and unit cost typed on a line give its costs and its base quantity (what posting
-        /// takes out of stock).
+        /// takes out of stock); a brand item code typed gives the line its item, as on the order card.
         /// </summary>
         private void dgvPurchaseLine_AfterCellUpdate(object sender, CellEventArgs e)
         {
@@ -262,6 +262,9 @@ namespace BrataTo.Purch
                 case "UnitCost":
                     _purchaseLineService.CalculateAmounts(line, CurrentEntity.AmountsIncludeTax);
                     line.BaseQty = line.Quantity * (line.BaseQtyPerUom == 0 ? 1 : line.BaseQtyPerUom);
+                    break;
+                case "BrandItemCodeC":
+                    _purchaseLineService.BrandItemCodeCChanged(line);
                     break;
             }
         }

@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics control library, built on System.Windows.Forms.
 // Infragistics.Win.UltraWinGrid.UltraGrid: shows the root band's rows in a DataGridView (virtual mode) and
-// turns its edits, clicks, deletes and selection into the grid events.
+// turns its edits, clicks, deletes and selection into the grid events; a cell's own drop-down is offered as the user types.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -82,6 +82,17 @@ namespace Infragistics.Win.UltraWinGrid
                 var c = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
                 if (c != null) OnCellChange(new CellEventArgs(c));
                 if (_view.CurrentCell is DataGridViewCheckBoxCell || _view.CurrentCell is DataGridViewComboBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            // A cell with a drop-down of its own (the row's list) offers the texts of its rows to pick from as the user types.
+            _view.EditingControlShowing += (s, e) =>
+            {
+                var box = e.Control as TextBox;
+                var own = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.ValueList;
+                if (box == null) return;
+                box.AutoCompleteMode = own == null ? System.Windows.Forms.AutoCompleteMode.None : System.Windows.Forms.AutoCompleteMode.Suggest;
+                box.AutoCompleteSource = AutoCompleteSource.CustomSource;
+                box.AutoCompleteCustomSource.Clear();
+                if (own != null) box.AutoCompleteCustomSource.AddRange(own.GetEntries().Select(x => x.Value).ToArray());
             };
             _view.KeyDown += (s, e) => OnKeyDown(e);
             _view.KeyUp += (s, e) => OnKeyUp(e);
@@ -249,8 +260,14 @@ namespace Infragistics.Win.UltraWinGrid
             bool adding = c.Row.IsTemplateAddRow;
             if (adding && (v == null || v as string == "")) return;
             if (adding) { IsInEditMode = false; _syncing = true; }
-            try { if (!c.SetValue(v, true)) _view.InvalidateCell(e.ColumnIndex, e.RowIndex); }
+            try { if (!c.SetValue(v, true)) { _view.InvalidateCell(e.ColumnIndex, e.RowIndex); return; } }
             finally { if (adding) _syncing = false; }
+            // Text matching a row of the cell's own drop-down (the row's list) makes that row the drop-down's selected one, as
+            // the drop-down takes the row matching the text typed; its selection follows the cell edited.
+            var cell = adding ? ActiveCell : c;
+            var own = cell?.Column == c.Column ? cell.ValueList as UltraDropDownBase : null;
+            var picked = v is string ? own?.FindRowByText((string)v) : null;
+            if (picked != null) { own.SelectedRow = null; own.SelectedRow = picked; }
         }
 
         private void View_CurrentCellChanged(object sender, EventArgs e)
