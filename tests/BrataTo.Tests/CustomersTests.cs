@@ -87,8 +87,53 @@ namespace BrataTo.Tests
 				frm.Show();
 				frm.OpenCard();
 				Application.DoEvents();
-				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeCard>().Single();
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
 				Assert.Equal(((TaxCode)frm.CurrentEntity).Id, ((TaxCode)card.SelectedEntity).Id);
+				card.Close();
+				card.Dispose();
+				frm.Close();
+			}
+		}
+
+		// A7 group tax codes: a code typed into the list's new row and double-clicked opens its detail card; marked as a group,
+		// two codes picked in the child grid's new row (the drop-down gives the code's Id) and OK: opened again from the
+		// list, the card shows both children, and leaving one rolls their rates up into the group's.
+		[Fact]
+		public void TaxCodeCardStoresAGroupsChildCodes()
+		{
+			var codes = new TaxCodeService();
+			TaxCode[] children = { codes.Save(new TaxCode { Code = Unique("c").Substring(0, 5), Description = "child", SalesTaxRate = 5m, PurchaseTaxRate = 4m }),
+				codes.Save(new TaxCode { Code = Unique("c").Substring(0, 5), Description = "child", SalesTaxRate = 2.5m, PurchaseTaxRate = 1m }) };
+			string code = Unique("g").Substring(0, 5);
+			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Code"].Value = code;
+				DoubleClick(frm.DGVEntityList, row);
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(card, "cbxIsGroup").Checked = true;
+				UltraGrid grid = Field<UltraGrid>(card, "dgvChildTaxCode");
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					foreach (TaxCode child in children)
+						grid.Rows.TemplateAddRow.Cells["ChildId"].Value = child.Id;
+					Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+				}));
+				card.Dispose();
+				frm.Close();
+			}
+			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
+			{
+				frm.Show();
+				DoubleClick(frm.DGVEntityList, frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["Code"].Value == code));
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
+				UltraGrid grid = Field<UltraGrid>(card, "dgvChildTaxCode");
+				Assert.Equal(children.Select(c => c.Id), grid.Rows.Cast<UltraGridRow>().Select(r => (int)r.Cells["ChildId"].Value));
+				// A click on one child row, then on the other, rolls the children's rates up into the group's.
+				grid.ActiveRow = grid.Rows[0];
+				grid.ActiveRow = grid.Rows[1];
+				Assert.Equal(7.5m, decimal.Parse(Field<Control>(card, "tbxSalesTaxRate").Text));
 				card.Close();
 				card.Dispose();
 				frm.Close();

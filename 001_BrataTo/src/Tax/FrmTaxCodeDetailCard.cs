@@ -151,12 +151,14 @@ namespace BrataTo.Tax
 		protected override void OnLoadChildData(EventArgs e)
 		{
 			// An Id of 0 means the tax code has not been saved yet, so there are no stored
-			// children to fetch and the child list is left as it is.
+			// children to fetch: its child rows go into a list of their own, which SaveLines saves.
 			if ((CurrentEntity != null) && (CurrentEntity.Id != 0))
 			{
 				this.TaxCodeChildList = taxCodeChildService.GetByParentId(CurrentEntity.Id);
 				this.taxCodeChildService.PopulateChildTaxCode(TaxCodeChildList);
 			}
+			else if (this.TaxCodeChildList == null)
+				this.TaxCodeChildList = new TList<TaxCodeChild>();
 			base.OnLoadChildData(e);
 		}
 
@@ -192,6 +194,7 @@ namespace BrataTo.Tax
 		{
 			GridValidationmngt.Init(dgvChildTaxCode, GridHeaderPopupMenuMngt.FilterType.None);
 			this.dgvChildTaxCode.BeforeRowsDeleted += new BeforeRowsDeletedEventHandler(DgvChildTaxCode_BeforeRowsDeleted);
+			this.dgvChildTaxCode.BeforeRowInsert += new BeforeRowInsertEventHandler(DgvChildTaxCode_BeforeRowInsert);
 			this.dgvChildTaxCode.AfterRowInsert += new RowEventHandler(DgvChildTaxCode_AfterRowInsert);
 			this.dgvChildTaxCode.BeforeCellUpdate += new BeforeCellUpdateEventHandler(DgvChildTaxCode_BeforeCellUpdate);
 			this.dgvChildTaxCode.AfterCellListCloseUp += new CellEventHandler(DgvChildTaxCode_AfterCellListCloseUp);
@@ -271,7 +274,17 @@ namespace BrataTo.Tax
 
 
 		/// <summary>
-		/// New child rows take the parent's current Id. For a tax code not saved yet, this is 0.
+		/// A child row takes the tax code's Id, so a new tax code is stored first; when that fails
+		/// no row is added.
+		/// </summary>
+		void DgvChildTaxCode_BeforeRowInsert(object sender, BeforeRowInsertEventArgs e)
+		{
+			if (CurrentEntity.IsNew && !SaveEntity())
+				e.Cancel = true;
+		}
+
+		/// <summary>
+		/// New child rows take the parent's current Id.
 		/// </summary>
 		void DgvChildTaxCode_AfterRowInsert(object sender, RowEventArgs e)
 		{

@@ -71,7 +71,7 @@ namespace BrataTo.Tax
             TaxCode current = CurrentEntity as TaxCode;
             if (current == null)
                 return;
-            FormMngt.ShowChildForm(new FrmTaxCodeCard(current, entityBindingSource));
+            FormMngt.ShowChildForm(new FrmTaxCodeDetailCard(current, entityBindingSource));
         }
 
         protected override bool OnSaveData(EventArgs e)
