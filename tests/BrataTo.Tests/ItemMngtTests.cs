@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BrataTo.Entities;
@@ -134,6 +135,39 @@ namespace BrataTo.Tests
 			Assert.Equal("S", Assert.Single(new SizetService().GetByItemId(item.Id)).Name);
 			Assert.Equal("Red", Assert.Single(new ColourService().GetByItemId(item.Id)).Name);
 			Assert.Equal(19.5m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 24m).UnitPrice);
+		}
+
+		// Issue 61.2: on the Price Breaks grid the user types 250 into the new row's Quantity, clicks its Unit Price cell (mouse
+		// down and up on it) and types 12.75: the break is stored with both. The click did not move, the price was lost.
+		[Fact]
+		public void AClickOnTheNewRowsSecondCellAfterItsFirstValueTakesTheSecondValue()
+		{
+			Brand brand = NewBrand();
+			var items = new ItemService();
+			Item item = items.Save(items.InitialiseValues(new Item { BrandId = brand.Id, BrandItemCode = "IMC" + Guid.NewGuid().ToString("N").Substring(0, 6), Description = "click" }));
+			FrmItemMngt form = TheProgram.Press<FrmItemMngt>("Item Management");
+			try
+			{
+				PickBrand(form, brand.Id);
+				var tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabMain");
+				tabs.SelectedTab = tabs.Tabs["PriceBreaks"];
+				DataGridView view = Field<UltraGrid>(form, "dgvPriceBreak").View;
+				view.CurrentCell = view.Rows[0].Cells["UnitPrice"];
+				view.CurrentCell = view.Rows[0].Cells["Quantity"];
+				view.BeginEdit(true);
+				view.EditingControl.Text = "250";
+				// Where the user sees the row's Unit Price cell (the view scrolled to it).
+				int y = view.GetCellDisplayRectangle(0, 0, false).Y + 5, x = Enumerable.Range(0, view.Width).First(p => view.HitTest(p, y).ColumnIndex == view.Columns["UnitPrice"].Index) + 5;
+				var click = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+				Call(view, "OnMouseDown", click);
+				Call(view, "OnMouseUp", click);
+				Application.DoEvents();
+				view.BeginEdit(true);
+				view.EditingControl.Text = "12.75";
+				view.CurrentCell = view.Rows[view.RowCount - 1].Cells["Quantity"];
+			}
+			finally { MessageBoxes.Answer(() => form.Close()); }
+			Assert.Equal(12.75m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 250m).UnitPrice);
 		}
 
 		// The screen lists items by brand: it refuses to open a non-stock item or an item without a brand

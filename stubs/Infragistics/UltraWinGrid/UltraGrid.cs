@@ -58,7 +58,13 @@ namespace Infragistics.Win.UltraWinGrid
             _view.CellEndEdit += (s, e) =>
             {
                 IsInEditMode = false;
-                if (CellAt(e.RowIndex, e.ColumnIndex)?.Row.IsTemplateAddRow == true) RefreshView();
+                // The row a value typed into the new row added takes its place, the new row going under it: in place, so that the
+                // current cell and the view's scrolling stay, and a click or key on its way (that ended the edit) goes where aimed.
+                if (CellAt(e.RowIndex, e.ColumnIndex)?.Row.IsTemplateAddRow == true && ActiveRow != null && !_shownRows.Contains(ActiveRow))
+                {
+                    _shownRows.Insert(e.RowIndex, ActiveRow);
+                    _view.RowCount = _shownRows.Count;
+                }
                 OnAfterExitEditMode(EventArgs.Empty);
             };
             // An editing control taken away while active hands the focus to the view, not to the next control of the form (Mono's
