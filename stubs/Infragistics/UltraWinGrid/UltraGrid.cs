@@ -250,6 +250,8 @@ namespace Infragistics.Win.UltraWinGrid
                 object dv = c.Column.ValueList.GetValue((string)v, ref idx);
                 if (idx >= 0) v = dv;
             }
+            // A cleared cell gives null (DBNull for a DataTable's row), unless its column keeps an empty text.
+            if (v as string == "" && c.Column.Nullable != Nullable.EmptyString) v = null;
             // A value typed into the new row adds its item (as Bands[0].AddNew) and goes to it; the view shows the added row
             // once the edit has ended. Nothing typed there adds nothing.
             bool adding = c.Row.IsTemplateAddRow;
