@@ -320,5 +320,43 @@ namespace BrataTo.Tests
 			}
 			Assert.All(codes, code => Assert.Equal("Bank " + code, new BankAccountService().GetAll().Single(a => a.Code == code).BankName));
 		}
+
+		// Issue 61.3: on "Payment Methods" the user empties a method's Name in the grid and clicks another row: the method's own
+		// message (its name cannot be null) is shown and the empty name is not stored. The cleared cell gave an empty text.
+		[Fact]
+		public void AClearedPaymentMethodNameShowsTheMethodsMessageAndIsNotStored()
+		{
+			var methods = new PaymentMethodService();
+			PaymentMethod method = methods.Save(methods.InitialiseValues(new PaymentMethod { Name = Unique("pm-") }));
+			methods.Save(methods.InitialiseValues(new PaymentMethod { Name = Unique("pm-") }));
+			List<string> texts;
+			using (var frm = TheProgram.Press<BrataTo.Sales.FrmPaymentMethodList>("Payment Methods"))
+			{
+				DataGridView view = frm.DGVEntityList.View;
+				int row = frm.DGVEntityList.Rows.Single(r => ((PaymentMethod)r.ListObject).Id == method.Id).VisibleIndex;
+				view.CurrentCell = view.Rows[row].Cells["Name"];
+				view.BeginEdit(true);
+				view.EditingControl.Text = "";
+				texts = MessageBoxes.Answer(() => view.CurrentCell = view.Rows[row == 0 ? 1 : 0].Cells["Name"]);
+				MessageBoxes.Answer(() => frm.Close());
+			}
+			Assert.Contains(texts, t => t.Contains("Name cannot be null"));
+			Assert.Equal(method.Name, methods.GetById(method.Id).Name);
+		}
+
+		// Issue 61.4: "Bank Accounts" shows no cell for a child list of the accounts (their terms, refunds...), as Infragistics
+		// makes such a list a child band.
+		[Fact]
+		public void BankAccountsShowsNoChildListAsACell()
+		{
+			using (var frm = TheProgram.Press<BrataTo.Misc.FrmBankAccountList>("Bank Accounts"))
+			{
+				var shown = frm.DGVEntityList.View.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToList();
+				Assert.Contains("BankName", shown);
+				Assert.DoesNotContain("TermsCollection", shown);
+				Assert.DoesNotContain("PostedRefundCollection", shown);
+				frm.Close();
+			}
+		}
 	}
 }

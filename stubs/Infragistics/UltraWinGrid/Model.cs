@@ -398,7 +398,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool HasChildBands() => Layout != null && Layout.Bands.Any(b => b.ParentBand == this);
         public UltraGridBand GetChildBand(string key) => Layout?.Bands.FirstOrDefault(b => b.ParentBand == this && b.Key == key);
-        public IEnumerable<UltraGridColumn> OrderedVisibleColumns => Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index);
+        /// <summary>The columns shown as cells: not hidden, and not a list (a child band's rows, not a cell).</summary>
+        public IEnumerable<UltraGridColumn> OrderedVisibleColumns => Columns.Where(c => !c.Hidden && !UltraGridBase.IsListType(c.DataType)).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index);
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType type) => Layout?.Grid?.AutoResizeView();
         public override string ToString() => Key;
     }
