@@ -339,6 +339,13 @@ namespace BrataTo.Entities
 			set { _lastValidValue = value; }
 		}
 
+		/// <summary>The last valid value kept for each column (a grid shows the list as a child band, not a cell).</summary>
+		[XmlIgnore]
+		public List<LastValidValueColumn> LastValidValueColumns
+		{
+			get { return _lastValidValueColumnList; }
+		}
+
 		/// <summary>Keeps the last valid value of one column.</summary>
 		public void UpdateLastValidValueColumn(string columnName, object value)
 		{
@@ -417,6 +424,13 @@ namespace BrataTo.Entities
 		{
 			get { return _lastCellUpdateError; }
 			set { _lastCellUpdateError = value; }
+		}
+
+		/// <summary>The columns whose last update failed (a grid shows the list as a child band, not a cell).</summary>
+		[XmlIgnore]
+		public List<LastCellUpdateFailed> LastCellUpdateFailedList
+		{
+			get { return _lastCellUpdateFailedList; }
 		}
 
 		/// <summary>True when the last update of the column failed.</summary>

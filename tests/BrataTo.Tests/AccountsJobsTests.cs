@@ -355,6 +355,8 @@ namespace BrataTo.Tests
 				Assert.Contains("BankName", shown);
 				Assert.DoesNotContain("TermsCollection", shown);
 				Assert.DoesNotContain("PostedRefundCollection", shown);
+				Assert.DoesNotContain("LastValidValueColumns", shown);
+				Assert.DoesNotContain("LastCellUpdateFailedList", shown);
 				frm.Close();
 			}
 		}
