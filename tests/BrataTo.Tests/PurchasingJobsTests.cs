@@ -300,6 +300,41 @@ namespace BrataTo.Tests
 			Assert.Equal(date, new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
 		}
 
+		// Issue 64, item 3: on "Purchase Orders" two lines typed by brand item code and quantity store their item's best
+		// unit cost for the order's vendor (a vendor's row before one for any vendor) and the line cost. Both were 0.
+		[Fact]
+		public void PurchaseOrderLinesTypedByCodeTakeTheItemsCost()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Item shirt = NewItem(), cap = NewItem();
+			BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = shirt.Id, UnitCost = 9m, DateUpdated = DateTime.Now });
+			BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = shirt.Id, VendorId = vendor.Id, UnitCost = 6.40m, DateUpdated = DateTime.Now });
+			BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = cap.Id, UnitCost = 3.15m, DateUpdated = DateTime.Now });
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+			Assert.Empty(MessageBoxes.Answer(() =>
+			{
+				view.Focus();
+				foreach (var typed in new[] { Tuple.Create(0, shirt.BrandItemCode, "2"), Tuple.Create(1, cap.BrandItemCode, "3") })
+				{
+					view.CurrentCell = view.Rows[typed.Item1].Cells["BrandItemCodeC"];
+					view.BeginEdit(true);
+					view.EditingControl.Text = typed.Item2;
+					view.CurrentCell = view.Rows[typed.Item1].Cells["Quantity"];
+					view.BeginEdit(true);
+					view.EditingControl.Text = typed.Item3;
+					view.CurrentCell = view.Rows[typed.Item1].Cells["Description"];
+				}
+			}));
+			MessageBoxes.AnswerYes(() => card.Close());
+			var lines = new PurchaseLineService().GetByPurchaseHeaderId(order.Id).OrderBy(l => l.Quantity);
+			Assert.Equal(new[] { "6.40 12.80", "3.15 9.45" }, lines.Select(l => l.UnitCost.ToString("0.00") + " " + l.LineCost.ToString("0.00")));
+		}
+
 		// Issue 45 P8: two returns typed and posted one after another on "Purchase Returns": each new return gets the
 		// number after the one posted before it, and the posted returns keep them.
 		[Fact]

@@ -2,6 +2,7 @@ using System;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
 using BrataTo.Entities;
+using BrataTo.Entities.App_Code;
 
 namespace BrataTo.Services
 {
@@ -59,7 +60,9 @@ namespace BrataTo.Services
 
         /// <summary>
         /// The brand item code typed on a line: the item of that code (within the line's brand when
-        /// it has one) becomes the line's item, with its description and purchase tax code.
+        /// it has one) becomes the line's item, with its description and purchase tax code, and its
+        /// best unit cost for the order's vendor, the line's size, colour and quantity (left as it is
+        /// when the item has none); the line's amounts follow.
         /// </summary>
         public virtual PurchaseLine BrandItemCodeCChanged(PurchaseLine line)
         {
@@ -78,6 +81,12 @@ namespace BrataTo.Services
             line.NonStockItem = item.NonstockItem;
             if (item.PurchTaxCodeId.HasValue)
                 line.TaxCodeId = item.PurchTaxCodeId;
+            PurchaseHeader header = DataRepository.PurchaseHeaderProvider.GetById(CurrentTransaction, line.PurchaseHeaderId);
+            decimal? cost = new ItemService().ReturnBestUnitCost(item.Id, false, header?.VendorId, line.SizeId, line.ColourId, line.Quantity,
+                new ItemCostCalcParam(ItemCostCalcParam.CostIsForEnum.Purchase));
+            if (cost.HasValue)
+                line.UnitCost = cost.Value * (line.BaseQtyPerUom > 0 ? line.BaseQtyPerUom : 1);
+            CalculateAmounts(line, header?.AmountsIncludeTax ?? line.AmountsIncludeTax);
             return PopulateBrandFields(line);
         }
 
