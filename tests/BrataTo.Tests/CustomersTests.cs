@@ -140,6 +140,33 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// A7: a group stored with its two children's summed rates, reopened from Tax Codes, shows the sums in the list and on
+		// its card; after Cancel and closing the list it is still stored with them.
+		[Fact]
+		public void TaxCodeListShowsAndKeepsAGroupsSummedRates()
+		{
+			var codes = new TaxCodeService();
+			TaxCode group = codes.Save(new TaxCode { Code = Unique("g").Substring(0, 5), Description = "group", IsGroup = true, GroupSalesTaxRate = 8m, GroupPurchTaxRate = 6m });
+			foreach (decimal[] rates in new[] { new[] { 5m, 4m }, new[] { 3m, 2m } })
+				new TaxCodeChildService().Save(new TaxCodeChild { ParentId = group.Id, ChildId = codes.Save(new TaxCode { Code = Unique("c").Substring(0, 5), Description = "child", SalesTaxRate = rates[0], PurchaseTaxRate = rates[1] }).Id });
+			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["Code"].Value == group.Code);
+				Assert.Equal(new object[] { 8m, 6m }, new[] { row.Cells["SalesTaxRate"].Value, row.Cells["PurchaseTaxRate"].Value });
+				DoubleClick(frm.DGVEntityList, row);
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
+				Assert.Equal(new[] { 8m, 6m }, new[] { "tbxSalesTaxRate", "tbxPurchaseTaxRate" }.Select(t => decimal.Parse(Field<Control>(card, t).Text)));
+				Field<Infragistics.Win.Misc.UltraButton>(card, "btnCancel").PerformClick();
+				card.Dispose();
+				frm.Close();
+			}
+			// The stored rates: a group's getters give its roll-up, so the row is read with the group flag off.
+			TaxCode stored = codes.GetById(group.Id);
+			stored.IsGroup = false;
+			Assert.Equal(new[] { 8m, 6m }, new[] { stored.SalesTaxRate, stored.PurchaseTaxRate });
+		}
+
 		// MK4 prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the
 		// prospect's details and comment, the prospect is gone.
 		[Fact]

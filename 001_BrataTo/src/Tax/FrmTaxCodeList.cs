@@ -37,7 +37,10 @@ namespace BrataTo.Tax
 
         protected override void OnLoadData(EventArgs e)
         {
-            entityBindingSource.DataSource = entityService.GetAll();
+            // A group's rates are its children's roll-up (its getters give 0 until it is set), shown and saved so.
+            TList<TaxCode> taxCodes = entityService.GetAll();
+            foreach (TaxCode taxCode in taxCodes) if (taxCode.IsGroup) entityService.PopulateGroupTaxRates(taxCode);
+            entityBindingSource.DataSource = taxCodes;
         }
 
         protected override void OnLoadGridEvents()
