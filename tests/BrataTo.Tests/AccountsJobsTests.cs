@@ -345,7 +345,7 @@ namespace BrataTo.Tests
 		}
 
 		// Issue 61.4: "Bank Accounts" shows no cell for a child list of the accounts (their terms, refunds...), as Infragistics
-		// makes such a list a child band.
+		// makes such a list a child band; nor (65.3) the layout's CurrentColumnList, which the accounts have nothing for.
 		[Fact]
 		public void BankAccountsShowsNoChildListAsACell()
 		{
@@ -357,6 +357,7 @@ namespace BrataTo.Tests
 				Assert.DoesNotContain("PostedRefundCollection", shown);
 				Assert.DoesNotContain("LastValidValueColumns", shown);
 				Assert.DoesNotContain("LastCellUpdateFailedList", shown);
+				Assert.DoesNotContain("CurrentColumnList", shown);
 				frm.Close();
 			}
 		}

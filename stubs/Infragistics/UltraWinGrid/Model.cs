@@ -399,7 +399,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool HasChildBands() => Layout != null && Layout.Bands.Any(b => b.ParentBand == this);
         public UltraGridBand GetChildBand(string key) => Layout?.Bands.FirstOrDefault(b => b.ParentBand == this && b.Key == key);
         /// <summary>The columns shown as cells: not hidden, and not a list (a child band's rows, not a cell).</summary>
-        public IEnumerable<UltraGridColumn> OrderedVisibleColumns => Columns.Where(c => !c.Hidden && !UltraGridBase.IsListType(c.DataType)).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index);
+        public IEnumerable<UltraGridColumn> OrderedVisibleColumns => Columns.Where(c => c.IsVisibleInLayout && !UltraGridBase.IsListType(c.DataType)).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index);
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType type) => Layout?.Grid?.AutoResizeView();
         public override string ToString() => Key;
     }
@@ -498,7 +498,9 @@ namespace Infragistics.Win.UltraWinGrid
         private Activation _activation;
         private void Changed() => Band?.Layout?.Grid?.LayoutChanged();
         public bool Hidden { get => _hidden; set { if (_hidden == value) return; _hidden = value; Changed(); } }
-        public bool IsVisibleInLayout => !Hidden;
+        /// <summary>Shown unless hidden, or a column the layout declares that the bound items have nothing for (no property, no type given).</summary>
+        public bool IsVisibleInLayout => !Hidden && (!Declared || IsBound || _dataType != null || Band?.Columns.Any(c => c.IsBound) != true);
+        internal bool Declared { get; set; }
         public int Width { get => _width; set { _width = value; Changed(); } }
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
@@ -575,7 +577,7 @@ namespace Infragistics.Win.UltraWinGrid
             _items.Add(c);
             return c;
         }
-        public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Add(c); }
+        public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) { c.Declared = true; Add(c); } }
         public void Remove(UltraGridColumn c) { _items.Remove(c); Renumber(); }
         public void Remove(string key) { _items.RemoveAll(c => c.Key == key); Renumber(); }
         /// <summary>Removes the columns not tied to a property of the band's items.</summary>
