@@ -69,6 +69,35 @@ namespace BrataTo.Tests
 			Application.DoEvents();
 		}
 
+		// A click on a cell of a grid's view as the window gets it: the left button's down and up messages at the cell.
+		static void Click(DataGridView view, int row, string column)
+		{
+			System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns[column].Index, row, false);
+			IntPtr at = (IntPtr)(cell.X + 5 | (cell.Y + 5) << 16);
+			Call(view, "WndProc", Message.Create(view.Handle, 0x201, (IntPtr)1, at));
+			Call(view, "WndProc", Message.Create(view.Handle, 0x202, IntPtr.Zero, at));
+			Application.DoEvents();
+		}
+
+		// A key as the window gets it: its key-down message to the view or the cell's editor shown in it, first offered to
+		// the window's key handling, then its character, and its key-up to the one shown then.
+		static void Key(DataGridView view, Keys key, char c = '\0')
+		{
+			Control to = view.EditingControl ?? view;
+			Message down = Message.Create(to.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+			if (!to.PreProcessMessage(ref down)) Call(to, "WndProc", down);
+			if (c != '\0') Call(to, "WndProc", Message.Create(to.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+			to = view.EditingControl ?? view;
+			Call(to, "WndProc", Message.Create(to.Handle, 0x101, (IntPtr)key, IntPtr.Zero));
+			Application.DoEvents();
+		}
+
+		// The key pressed until the view's current cell is in the column.
+		static void KeyTo(DataGridView view, Keys key, string column)
+		{
+			for (int i = 0; i < view.ColumnCount && view.CurrentCell.OwningColumn.Name != column; i++) Key(view, key);
+		}
+
 		// Inventory requests (P1): "Inventory Request" opens the list; two requests typed into the new row (item,
 		// quantity, notes), each saved on leaving the row, the base quantity following the quantity.
 		[Fact]
@@ -298,6 +327,78 @@ namespace BrataTo.Tests
 			foreach (Binding binding in expected.DataBindings) binding.WriteValue(); // what leaving the box does
 			MessageBoxes.AnswerYes(() => card.Close());
 			Assert.Equal(date, new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
+		}
+
+		// Issue 64.1: on "Purchase Orders" the user clicks the new row's empty Brand Item Code cell and Tabs out of it, clicks it
+		// again (its editor offers the item codes, as a stored line's does) and clicks out of it; then types an item's code there
+		// (a line), ticks the line's NonStockItem, types FREIGHT as its code and Tabs and clicks out: nothing is raised. The cells
+		// had no drop-down and their leaving threw (Tab ended the program).
+		[Fact]
+		public void LeavingANewRowOrNonStockBrandItemCodeCellRaisesNothing()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Item item = NewItem();
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+			string[] offered = null;
+			Assert.Empty(MessageBoxes.Answer(() =>
+			{
+				view.Focus();
+				Click(view, 0, "BrandItemCodeC");
+				Key(view, Keys.Tab);
+				Click(view, 0, "BrandItemCodeC");
+				Key(view, Keys.F2);
+				offered = ((TextBox)view.EditingControl).AutoCompleteCustomSource.Cast<string>().ToArray();
+				Click(view, 0, "BrandNameC");
+				Click(view, 0, "BrandItemCodeC");
+				Key(view, Keys.F2);
+				view.EditingControl.Text = item.BrandItemCode;
+				Key(view, Keys.Tab);
+				KeyTo(view, Keys.Right, "NonStockItem");
+				Key(view, Keys.Space, ' ');
+				Key(view, Keys.Home);
+				Click(view, 0, "BrandItemCodeC");
+				Key(view, Keys.F2);
+				view.EditingControl.Text = "FREIGHT";
+				Key(view, Keys.Tab);
+				Click(view, 0, "BrandItemCodeC");
+				Click(view, 0, "BrandNameC");
+			}));
+			Assert.Contains(item.BrandItemCode, offered);
+			Assert.Equal("FREIGHT", view.Rows[0].Cells["BrandItemCodeC"].Value);
+			MessageBoxes.AnswerYes(() => card.Close());
+		}
+
+		// Issue 64.2: on "Purchase Orders" the user ticks the new row's NonStockItem (Space), then types FREIGHT into that row's
+		// code cell and Tabs: one non-stock line is stored. The tick added a line the view did not show in the new row's place,
+		// and the code typed there made a second line.
+		[Fact]
+		public void ANonStockLineTickedInTheNewRowIsOneLine()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+			Assert.Empty(MessageBoxes.Answer(() =>
+			{
+				view.Focus();
+				Click(view, 0, "BrandItemCodeC");
+				KeyTo(view, Keys.Right, "NonStockItem");
+				Key(view, Keys.Space, ' ');
+				Key(view, Keys.Home);
+				Click(view, 0, "BrandItemCodeC");
+				Key(view, Keys.F2);
+				view.EditingControl.Text = "FREIGHT";
+				Key(view, Keys.Tab);
+			}));
+			MessageBoxes.AnswerYes(() => card.Close());
+			Assert.True(Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id)).NonStockItem);
 		}
 
 		// Issue 45 P8: two returns typed and posted one after another on "Purchase Returns": each new return gets the

@@ -96,18 +96,13 @@ namespace BrataTo.RecordMngt
 
     /// <summary>
     /// Gives the row's code cell the items of the row's brand. A row whose freeCodeColName cell is
-    /// set (a non-stock line) takes any code, so its cell gets no list.
+    /// set (a non-stock line) keeps the list too, its code kept as typed (see
+    /// BeforeCellUpdateDDBrandItemCodeCheck).
     /// </summary>
     public void SetBrandItemCodeDropDown(object sender, InitializeRowEventArgs e, DropDownSelectedMngt ddSelectedMngt,
       string colName, string brandColName, string freeCodeColName)
     {
       if (!e.Row.Band.Columns.Exists(colName)) return;
-      var freeCode = FilterFromCell(e.Row, freeCodeColName);
-      if (freeCode is bool && (bool)freeCode)
-      {
-        e.Row.Cells[colName].ValueList = null;
-        return;
-      }
       var brandId = FilterFromCell(e.Row, brandColName);
       SetDropDown(e.Row, ddSelectedMngt, colName, BrandFilter(brandId == null ? (int?)null : Convert.ToInt32(brandId)));
     }

@@ -35,8 +35,16 @@ namespace Infragistics.Win.UltraWinGrid
         public int FilteredInRowCount => _rows.Count(r => !r.IsFilteredOut);
         public UltraGridRow this[int index] => _rows[index];
         private UltraGridRow _template;
-        /// <summary>The empty row for a new item: setting one of its cells adds the item (and the value goes to it).</summary>
-        public UltraGridRow TemplateAddRow => _template ?? (_template = new UltraGridRow(this, null, -1) { IsTemplateAddRowInternal = true });
+        /// <summary>The empty row for a new item: setting one of its cells adds the item (and the value goes to it). It is set up
+        /// as a row (InitializeRow) once made, its cells taking their own lists as the rows' do.</summary>
+        public UltraGridRow TemplateAddRow
+        {
+            get
+            {
+                if (_template == null) { _template = new UltraGridRow(this, null, -1) { IsTemplateAddRowInternal = true }; _grid?.FireInitializeRow(_template, false); }
+                return _template;
+            }
+        }
         public UltraGridRow FilterRow => null;
         public UltraGridRow SummaryRow => null;
         public bool IsRootRowsCollection => ParentRow == null;

@@ -58,13 +58,7 @@ namespace Infragistics.Win.UltraWinGrid
             _view.CellEndEdit += (s, e) =>
             {
                 IsInEditMode = false;
-                // The row a value typed into the new row added takes its place, the new row going under it: in place, so that the
-                // current cell and the view's scrolling stay, and a click or key on its way (that ended the edit) goes where aimed.
-                if (CellAt(e.RowIndex, e.ColumnIndex)?.Row.IsTemplateAddRow == true && ActiveRow != null && !_shownRows.Contains(ActiveRow))
-                {
-                    _shownRows.Insert(e.RowIndex, ActiveRow);
-                    _view.RowCount = _shownRows.Count;
-                }
+                ShowAddedRow(e.RowIndex, e.ColumnIndex);
                 OnAfterExitEditMode(EventArgs.Empty);
             };
             // An editing control taken away while active hands the focus to the view, not to the next control of the form (Mono's
@@ -326,12 +320,22 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null) return;
             if (_view.Columns[e.ColumnIndex] is DataGridViewButtonColumn || c.Column.Style == ColumnStyle.EditButton)
                 OnClickCellButton(new CellEventArgs(c));
-            // A click on a check box being edited ticks it, a change of the cell (Mono's check box cell raises no dirty state change).
+            // A click (or Space) on a check box being edited ticks it, a change of the cell (Mono's check box cell raises no dirty
+            // state change); ticked in the new row, the row it added takes its place at once, as a typed value's does.
             else if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && _view.IsCurrentCellInEditMode)
             {
                 OnCellChange(new CellEventArgs(c));
-                if (_view.IsCurrentCellInEditMode) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (_view.IsCurrentCellInEditMode) { _view.CommitEdit(DataGridViewDataErrorContexts.Commit); ShowAddedRow(e.RowIndex, e.ColumnIndex); }
             }
+        }
+
+        // The row a value put into the new row added takes its place, the new row going under it: in place, so that the current
+        // cell and the view's scrolling stay, and a click or key on its way (that ended the edit) goes where aimed.
+        private void ShowAddedRow(int rowIndex, int colIndex)
+        {
+            if (CellAt(rowIndex, colIndex)?.Row.IsTemplateAddRow != true || ActiveRow == null || _shownRows.Contains(ActiveRow)) return;
+            _shownRows.Insert(rowIndex, ActiveRow);
+            _view.RowCount = _shownRows.Count;
         }
 
         private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
