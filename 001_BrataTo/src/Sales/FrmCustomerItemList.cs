@@ -361,7 +361,8 @@ namespace BrataTo.Sales
         void dgvEntityList_InitializeRow(object sender, InitializeRowEventArgs e)
         {
             // The item code list of each row is built from that row's brand. Without a brand the
-            // cell is disabled, because there is nothing to pick from.
+            // cell is disabled, because there is nothing to pick from. The new row has no item yet.
+            if (e.Row.ListObject == null) return;
             e.Row.Band.Columns["BrandItemCodeC"].ValueList = Itemmngt.CreateBrandItemCodeDropDown(GridValidationmngt.DropDownSelectedmngt, ((CustomerItem)(e.Row.ListObject)).BrandIdC, null, false, false);
 
             if (((CustomerItem)(e.Row.ListObject)).BrandIdC != null)

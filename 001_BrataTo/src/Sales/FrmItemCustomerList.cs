@@ -237,7 +237,8 @@ namespace BrataTo.Sales
         private void dgvEntityList_InitializeRow(object sender, InitializeRowEventArgs e)
         {
             // CellActivation is set on the band's column, not the cell, so it applies to every
-            // row. The last row initialised decides editability for all.
+            // row. The last row initialised decides editability for all. The new row has no item yet.
+            if (e.Row.ListObject == null) return;
             e.Row.Band.Columns["BrandItemCodeC"].ValueList =
                 Itemmngt.CreateBrandItemCodeDropDown(GridValidationmngt.DropDownSelectedmngt, ((CustomerItem)e.Row.ListObject).BrandIdC, null, true, false);
             if (((CustomerItem)e.Row.ListObject).BrandIdC.HasValue)

@@ -92,10 +92,11 @@ namespace BrataTo.Sales {
         }
 
         /// <summary>
-        /// The grid raises this for every bound row. This is where the per-row editability above
-        /// gets applied, so the grid needs no separate formatting pass after loading.
+        /// The grid raises this for every bound row and the new row (no terms yet). This is where the
+        /// per-row editability above gets applied, so the grid needs no separate formatting pass after loading.
         /// </summary>
         private void dgvEntityList_InitializeRow(object sender, InitializeRowEventArgs e) {
+            if (e.Row.ListObject == null) return;
             FormatGrid(e.Row);
         }
 

@@ -114,8 +114,8 @@ namespace BrataTo.Setup
         }
         private void dgvEntityList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
-            // Row setup casts ListObject straight to ReportSetup. A row bound to any other type
-            // would throw here, since the cast gives null.
+            // The new row has no report setup yet.
+            if (e.Row.ListObject == null) return;
             if ((e.Row.ListObject as ReportSetup).PrintAction == ReportSetup.PrintActionEnum.UseSpecifiedPrinter)
             {
                 // A printer name can only be entered when the print action is RegularPrinter. For
