@@ -140,6 +140,41 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// Issue 65: on a tax code group's detail card the user types a child code key by key into the child grid's new row
+		// and tabs on: the group stores that child. The cell took only picks from its list, each key going to the next entry
+		// starting with it.
+		[Fact]
+		public void AChildTaxCodeTypedIntoAGroupsCardIsStored()
+		{
+			var codes = new TaxCodeService();
+			// A code with a letter that another code starts with.
+			codes.Save(new TaxCode { Code = Unique("x").Substring(0, 5), Description = "other", SalesTaxRate = 1m, PurchaseTaxRate = 1m });
+			TaxCode child = codes.Save(new TaxCode { Code = Unique("cx").Substring(0, 5), Description = "child", SalesTaxRate = 5m, PurchaseTaxRate = 4m });
+			TaxCode group;
+			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Code"].Value = Unique("g").Substring(0, 5);
+				group = (TaxCode)row.ListObject;
+				DoubleClick(frm.DGVEntityList, row);
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(card, "cbxIsGroup").Checked = true;
+				DataGridView view = Field<UltraGrid>(card, "dgvChildTaxCode").View;
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["ChildId"];
+					view.BeginEdit(true);
+					foreach (char c in child.Code + "\t") Key(view.EditingControl, c);
+					Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+				}));
+				card.Dispose();
+				frm.Close();
+			}
+			Assert.Equal(new[] { child.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
+		}
+
 		// MK4 prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the
 		// prospect's details and comment, the prospect is gone.
 		[Fact]

@@ -321,6 +321,36 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
 		}
 
+		// Issue 65: on "Job Card" the user types an item line key by key: a listed brand item code, the quantity, and the
+		// size and colour listed for the item, each cell left with Tab; the card closed, the line is stored with that size
+		// and colour. The typed text went to the id cells as it was, which took none.
+		[Fact]
+		public void JobCardLineStoresTheSizeAndColourTyped()
+		{
+			Item item = NewStockItem(0m);
+			Sizet large = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = "XL" }));
+			Colour navy = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = item.Id, Name = "Navy" }));
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobItem").View;
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("Quantity", "2"), Tuple.Create("SizeId", "XL"), Tuple.Create("ColourId", "Navy") })
+					{
+						view.CurrentCell = view.Rows[0].Cells[typed.Item1];
+						view.BeginEdit(true);
+						foreach (char c in typed.Item2 + "\t") Key(view.EditingControl, c);
+					}
+					frm.Close();
+				}, closeDialogs: true));
+			}
+			JobItem line = Assert.Single(BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id));
+			Assert.Equal(new object[] { item.Id, large.Id, navy.Id }, new object[] { line.ItemId, line.SizeId, line.ColourId });
+		}
+
 		// Issue 60: on "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
 		// and closes the card: the line is stored with that item and its description. It was stored with neither.
 		[Fact]

@@ -57,6 +57,16 @@ namespace BrataTo.Tests
 			foreach (Binding binding in box.DataBindings) binding.WriteValue();
 		}
 
+		// A key typed into the box as its window gets it: the key-down message, first offered to the window's key handling
+		// (Tab moves on there), then the character.
+		public static void Key(Control box, char c)
+		{
+			Message down = Message.Create(box.Handle, 0x100, (IntPtr)(c == '\t' ? Keys.Tab : (Keys)char.ToUpperInvariant(c)), IntPtr.Zero);
+			if (box.PreProcessMessage(ref down)) return;
+			Call(box, "WndProc", down);
+			Call(box, "WndProc", Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+		}
+
 		// A grid cell's column and the value typed into it.
 		public static KeyValuePair<string, object> Cell(string column, object value)
 		{

@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics control library, built on System.Windows.Forms.
 // Infragistics.Win.UltraWinGrid.UltraGrid: shows the root band's rows in a DataGridView (virtual mode) and
-// turns its edits, clicks, deletes and selection into the grid events; a cell's own drop-down is offered as the user types.
+// turns its edits, clicks, deletes and selection into the grid events; a cell's drop-down is offered as the user types.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,6 +19,7 @@ namespace Infragistics.Win.UltraWinGrid
         private List<UltraGridRow> _shownRows = new List<UltraGridRow>();
         private bool _syncing;
         private bool _entered;
+        private string _listOpenedOn;
 
         public UltraGrid()
         {
@@ -90,8 +91,20 @@ namespace Infragistics.Win.UltraWinGrid
                 if (_view.CurrentCell is DataGridViewCheckBoxCell || _view.CurrentCell is DataGridViewComboBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             // A cell with a drop-down of its own (the row's list) offers the texts of its rows to pick from as the user types.
+            // One with its column's list takes typed text too, offering the list's texts, and opens on the cell's value (which
+            // its text, left as it opened, keeps).
             _view.EditingControlShowing += (s, e) =>
             {
+                var list = e.Control as ComboBox;
+                if (list != null)
+                {
+                    list.DropDownStyle = ComboBoxStyle.DropDown;
+                    list.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+                    list.AutoCompleteSource = AutoCompleteSource.ListItems;
+                    list.SelectedIndex = -1;
+                    list.Text = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.Text;
+                    _listOpenedOn = list.Text;
+                }
                 var box = e.Control as TextBox;
                 var own = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.ValueList;
                 if (box == null) return;
@@ -254,11 +267,15 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = CellAt(e.RowIndex, e.ColumnIndex);
             if (c == null) return;
-            object v = e.Value;
-            if (v is string && c.Column.ValueList != null)
+            // A cell with a list (its own or its column's) takes the text typed into it: one of the list's texts is that entry's
+            // value; its list's text left as it opened keeps the cell's value.
+            object v = c.ValueListResolved != null && _view.EditingControl != null ? _view.EditingControl.Text : e.Value;
+            var text = v as string;
+            if (_view.EditingControl is ComboBox && text == _listOpenedOn) return;
+            if (text != null && c.ValueListResolved != null)
             {
                 int idx = -1;
-                object dv = c.Column.ValueList.GetValue((string)v, ref idx);
+                object dv = c.ValueListResolved.GetValue(text, ref idx);
                 if (idx >= 0) v = dv;
             }
             // A cleared cell gives null (DBNull for a DataTable's row), unless its column keeps an empty text.
@@ -274,7 +291,7 @@ namespace Infragistics.Win.UltraWinGrid
             // the drop-down takes the row matching the text typed; its selection follows the cell edited.
             var cell = adding ? ActiveCell : c;
             var own = cell?.Column == c.Column ? cell.ValueList as UltraDropDownBase : null;
-            var picked = v is string ? own?.FindRowByText((string)v) : null;
+            var picked = text != null ? own?.FindRowByText(text) : null;
             if (picked != null) { own.SelectedRow = null; own.SelectedRow = picked; }
         }
 
