@@ -838,7 +838,7 @@ namespace BrataTo.Tests
 			Assert.Equal(75.50m, new CustLedgerEntryService().GetByCustomerId(second.Id).Single().RemainingAmount);
 		}
 
-		// X10: the customer list's (FrmCustomerMngt) "Export" tool opens the grid export prompt with the list's default export schema
+		// X10: the customer list's (FrmCustomerMngt) Customer button lists its designer's tools; its "Export" tool opens the grid export prompt with the list's default export schema
 		// (saved for the customer list); exporting to a file writes the listed customers (two typed here) under the
 		// schema's column headings. The schema opens in its card with its columns; deleting it answered No keeps it.
 		[Fact]
@@ -856,6 +856,8 @@ namespace BrataTo.Tests
 				var loader = Field<System.ComponentModel.BackgroundWorker>(list, "bgwEntityLoad");
 				Assert.True(WaitFor(() => !loader.IsBusy, 120));
 				Application.DoEvents();
+				var menu = (PopupMenuTool)Field<UltraToolbarsManager>(list, "ultraToolbarsManager1").Tools["PopupMenuTool1"];
+				Assert.Equal(new[] { "Open Card", "Export" }, menu.Tools.Cast<ToolBase>().Select(t => t.Key));
 				var opened = Application.OpenForms.Cast<Form>().ToList();
 				Tool(list, "Export");
 				Application.DoEvents();

@@ -308,7 +308,8 @@ namespace BrataTo.Sales
             base.OnLoad(e);
             if (DesignMode) return;
             InitCombos();
-            customerMngtMngt.InitMenu(this, entityBindingSource, ultraToolbarsManager1, "PopupMenuTool1");
+            // The Customer button's menu is the designer's (Open Card, Export); the customer tools are the list's (FrmCustomerList).
+            customerMngtMngt.InitMenu(this, entityBindingSource, null, null);
             UpdateCustomColumnHeaderInfo();
             LoadBackgroundWorkers();
             LoadControlEvents();
