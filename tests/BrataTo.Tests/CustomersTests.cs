@@ -169,13 +169,14 @@ namespace BrataTo.Tests
 
 		// Issue 65: on a tax code group's detail card the user types a child code key by key into the child grid's new row
 		// and tabs on: the group stores that child. The cell took only picks from its list, each key going to the next entry
-		// starting with it.
+		// starting with it. Issue 68: reopened, the stored child's cell shows its code (it showed the id) and another code
+		// typed over it and Tab leave the cell and replace the child (the cell could not be left).
 		[Fact]
 		public void AChildTaxCodeTypedIntoAGroupsCardIsStored()
 		{
 			var codes = new TaxCodeService();
 			// A code with a letter that another code starts with.
-			codes.Save(new TaxCode { Code = Unique("x").Substring(0, 5), Description = "other", SalesTaxRate = 1m, PurchaseTaxRate = 1m });
+			TaxCode other = codes.Save(new TaxCode { Code = Unique("x").Substring(0, 5), Description = "other", SalesTaxRate = 1m, PurchaseTaxRate = 1m });
 			TaxCode child = codes.Save(new TaxCode { Code = Unique("cx").Substring(0, 5), Description = "child", SalesTaxRate = 5m, PurchaseTaxRate = 4m });
 			TaxCode group;
 			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
@@ -197,9 +198,24 @@ namespace BrataTo.Tests
 					Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
 				}));
 				card.Dispose();
+				DoubleClick(frm.DGVEntityList, row);
+				card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
+				view = Field<UltraGrid>(card, "dgvChildTaxCode").View;
+				Assert.Equal(child.Code, view.Rows[0].Cells["ChildId"].FormattedValue);
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["ChildId"];
+					view.BeginEdit(true);
+					view.EditingControl.Text = other.Code;
+					Key(view.EditingControl, '\t');
+					Assert.NotEqual("ChildId", view.CurrentCell.OwningColumn.Name);
+					Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+				}));
+				card.Dispose();
 				frm.Close();
 			}
-			Assert.Equal(new[] { child.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
+			Assert.Equal(new[] { other.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
 		}
 
 		// MK4 prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the

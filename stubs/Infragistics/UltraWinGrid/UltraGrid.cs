@@ -239,7 +239,9 @@ namespace Infragistics.Win.UltraWinGrid
             var c = CellAt(e.RowIndex, e.ColumnIndex);
             if (c == null) return;
             object v = c.Value;
-            if (c.Column.ValueList != null) { e.Value = v; return; }
+            // A cell with its column's list holds its entry's text in the view: shown at rest, and committed as text (the view
+            // parses a committed edit into the type of the value it holds), which the text-to-value step makes the entry's value.
+            if (c.Column.ValueList != null) { e.Value = c.Text; return; }
             if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool ? v : (object)false; return; }
             e.Value = v;
         }
