@@ -323,11 +323,13 @@ namespace BrataTo.Tests
 
 		// Issue 65: on "Job Card" the user types an item line key by key: a listed brand item code, the quantity, and the
 		// size and colour listed for the item, each cell left with Tab; the card closed, the line is stored with that size
-		// and colour. The typed text went to the id cells as it was, which took none.
+		// and colour. The typed text went to the id cells as it was, which took none. Issue 68: the size cell clicked again
+		// (its editor opens on M) is left with Tab, and another listed size typed there is stored; Tab did not leave it.
 		[Fact]
 		public void JobCardLineStoresTheSizeAndColourTyped()
 		{
 			Item item = NewStockItem(0m);
+			new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = "M" }));
 			Sizet large = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = "XL" }));
 			Colour navy = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = item.Id, Name = "Navy" }));
 			Job job;
@@ -338,7 +340,7 @@ namespace BrataTo.Tests
 				Assert.Empty(MessageBoxes.Answer(() =>
 				{
 					view.Focus();
-					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("Quantity", "2"), Tuple.Create("SizeId", "XL"), Tuple.Create("ColourId", "Navy") })
+					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("Quantity", "2"), Tuple.Create("SizeId", "M"), Tuple.Create("ColourId", "Navy"), Tuple.Create("SizeId", ""), Tuple.Create("SizeId", "XL") })
 					{
 						view.CurrentCell = view.Rows[0].Cells[typed.Item1];
 						view.BeginEdit(true);

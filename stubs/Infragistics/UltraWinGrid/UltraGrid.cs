@@ -240,6 +240,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null) return;
             object v = c.Value;
             if (c.Column.ValueList != null) { e.Value = v; return; }
+            // A cell with a drop-down of its own gives its text: Mono parses the text typed with the converter of the cell's value.
+            if (c.ValueList != null) { e.Value = c.Text; return; }
             if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool ? v : (object)false; return; }
             e.Value = v;
         }
