@@ -24,10 +24,16 @@ namespace BrataTo.Tests
 			return vendors.Save(vendors.InitialiseValues(new Vendor { Name = Unique("vendor-") }));
 		}
 
-		static Item NewItem()
+		static Item NewItem(int? brandId = null)
 		{
 			var items = new ItemService();
-			return items.Save(items.InitialiseValues(new Item { Description = Unique("purch-item-"), BrandItemCode = Unique("P") }));
+			return items.Save(items.InitialiseValues(new Item { Description = Unique("purch-item-"), BrandItemCode = Unique("P"), BrandId = brandId }));
+		}
+
+		static Brand NewBrand()
+		{
+			var brands = new BrandService();
+			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-"), Code = Guid.NewGuid().ToString("N").Substring(0, 5) }));
 		}
 
 		static string NewBarcode(Item item)
@@ -216,12 +222,14 @@ namespace BrataTo.Tests
 		// Issue 60: on "Purchase Returns" the user types a listed brand item code into the line grid's new row, Tab, the
 		// quantity, and posts the return: the posted line has that item and its description, and the stock goes down. The
 		// line had no item and posting skipped it.
+		// Issue 69, item 2: the line's brand is typed by name first; the Brand cell had no list, so it took no name.
 		[Fact]
 		public void APurchaseReturnLineTakesTheItemOfTheBrandItemCodeTyped()
 		{
 			Program.Companysetup = new CompanySetupService().GetCompanySetup();
 			Vendor vendor = NewVendor();
-			Item shirt = NewItem();
+			Brand brand = NewBrand();
+			Item shirt = NewItem(brand.Id);
 			var items = new ItemService();
 			items.AdjustInventoryLevel(shirt.Id, 5m, DateTime.Today, null, null);
 			FrmPurchaseReturnCard card = TheProgram.Press<FrmPurchaseReturnCard>("Purchase Returns");
@@ -233,7 +241,7 @@ namespace BrataTo.Tests
 			Assert.Empty(MessageBoxes.Answer(() =>
 			{
 				view.Focus();
-				foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", shirt.BrandItemCode), Tuple.Create("Quantity", "2") })
+				foreach (var typed in new[] { Tuple.Create("BrandIdC", brand.Name), Tuple.Create("BrandItemCodeC", shirt.BrandItemCode), Tuple.Create("Quantity", "2") })
 				{
 					view.CurrentCell = view.Rows[0].Cells[typed.Item1];
 					view.BeginEdit(true);
@@ -241,6 +249,7 @@ namespace BrataTo.Tests
 				}
 				view.CurrentCell = view.Rows[0].Cells["Description"];
 			}));
+			Assert.Equal(brand.Id, view.Rows[0].Cells["BrandIdC"].Value);
 			MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
 			card.Close();
 			PostedPurchReturnHeader posted = new PostedPurchReturnHeaderService().GetAll().Single(h => h.ReturnAuthNo == authNo);
@@ -362,6 +371,38 @@ namespace BrataTo.Tests
 			MessageBoxes.AnswerYes(() => card.Close());
 			var lines = new PurchaseLineService().GetByPurchaseHeaderId(order.Id).OrderBy(l => l.Quantity);
 			Assert.Equal(new[] { "6.40 12.80", "3.15 9.45" }, lines.Select(l => l.UnitCost.ToString("0.00") + " " + l.LineCost.ToString("0.00")));
+		}
+
+		// Issue 69, item 1: on "Purchase Orders" the user types a brand's name into the new row's Brand cell and Tabs, then the
+		// item's code and quantity: the cell moves on holding the brand's id, and the order stores the one line. The cell was a
+		// text box that kept its editor on Tab, and empty lines were stored.
+		[Fact]
+		public void APurchaseOrderLineTakesTheBrandTypedByName()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Brand brand = NewBrand();
+			Item item = NewItem(brand.Id);
+			Vendor vendor = NewVendor();
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+			Assert.Empty(MessageBoxes.Answer(() =>
+			{
+				view.Focus();
+				foreach (var typed in new[] { Tuple.Create("BrandIdC", brand.Name), Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("Quantity", "2") })
+				{
+					Click(view, 0, typed.Item1);
+					Key(view, Keys.F2);
+					view.EditingControl.Text = typed.Item2;
+					Key(view, Keys.Tab);
+					Assert.False(view.IsCurrentCellInEditMode);
+				}
+			}));
+			Assert.Equal(brand.Id, view.Rows[0].Cells["BrandIdC"].Value);
+			MessageBoxes.AnswerYes(() => card.Close());
+			Assert.Equal(item.Id, Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id)).ItemId);
 		}
 
 		// Issue 64.1: on "Purchase Orders" the user clicks the new row's empty Brand Item Code cell and Tabs out of it, clicks it

@@ -289,6 +289,7 @@ namespace BrataTo.Purch
 
         private void dgvPurchaseLine_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
+            e.Layout.Bands[0].Columns[PurchaseLine.propBrandIdC].ValueList = Brandmngt.CreateDropDown(_lineGridValidationMngt.DropDownSelectedmngt);
             if (e.Layout.Bands[0].Columns.Exists(PurchaseLineColumn.TaxCodeId.ToString()))
                 e.Layout.Bands[0].Columns[PurchaseLineColumn.TaxCodeId.ToString()].ValueList = TaxCodemngt.CreateDropDown(_lineGridValidationMngt.DropDownSelectedmngt, allowNullItem: true);
             FormatControls.FormatDecimalPlaces(dgvPurchaseLine, 0, PurchaseLineColumn.UnitCost.ToString(), PurchaseLineColumn.LineCost.ToString());

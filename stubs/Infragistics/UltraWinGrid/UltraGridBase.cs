@@ -159,7 +159,7 @@ namespace Infragistics.Win.UltraWinGrid
                 Rows = new RowsCollection(this, root, null, list);
                 if (!_layoutInitialized && list != null)
                 {
-                    _layoutInitialized = true;
+                    _layoutInitialized = InitializeLayout != null; // a handler attached after DataSource is set (as designers do) has it at the next binding
                     OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
                     Rows.ApplySort();
                     Rows.ApplyFilters();
