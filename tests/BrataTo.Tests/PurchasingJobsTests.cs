@@ -517,5 +517,41 @@ namespace BrataTo.Tests
 			Assert.NotNull(new PurchaseHeaderService().GetById(empty.Id));
 			returns.Close();
 		}
+
+		// Issue 69.3: on "Purchase Orders" the user types a line's brand item code, then the size and the colour listed for
+		// that item (of a brand whose id is another item's), each left with Tab; the card closed, the line is stored with
+		// them. The lists were those of the item whose id is the brand's.
+		[Fact]
+		public void PurchaseOrderLineStoresTheItemsSizeAndColourTyped()
+		{
+			Program.Companysetup = new CompanySetupService().GetCompanySetup();
+			Vendor vendor = NewVendor();
+			Brand brand = new BrandService().Save(new BrandService().InitialiseValues(new Brand { Name = Unique("brand-") }));
+			Item item = NewItem();
+			if (item.Id == brand.Id) item = NewItem();
+			item.BrandId = brand.Id;
+			new ItemService().Save(item);
+			Sizet size = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = Unique("S") }));
+			Colour colour = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = item.Id, Name = Unique("C") }));
+			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
+			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+			PurchaseHeader order = card.CurrentEntity;
+			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+			Assert.Empty(MessageBoxes.Answer(() =>
+			{
+				view.Focus();
+				foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("SizeId", size.Name), Tuple.Create("ColourId", colour.Name) })
+				{
+					view.CurrentCell = view.Rows[0].Cells[typed.Item1];
+					view.BeginEdit(true);
+					view.EditingControl.Text = typed.Item2;
+					Key(view, Keys.Tab);
+				}
+			}, closeDialogs: true));
+			MessageBoxes.AnswerYes(() => card.Close());
+			PurchaseLine line = Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id));
+			Assert.Equal(new object[] { size.Id, colour.Id }, new object[] { line.SizeId, line.ColourId });
+		}
 	}
 }

@@ -369,11 +369,11 @@ namespace BrataTo.Purch
 		{
 			case "ColourId":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.Colourmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value);
+					updateOk = this.Colourmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value);
 				break;
 			case "SizeId":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.Sizemngt.AddNewFromDropDown(sender,	e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, false);
+					updateOk = this.Sizemngt.AddNewFromDropDown(sender,	e, (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value, false);
 				break;
 			case "BrandItemCodeC":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
@@ -381,7 +381,7 @@ namespace BrataTo.Purch
 				break;
 			case "UnitOfMeasureId":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-					updateOk = this.UnitOfMeasuremngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value);
+					updateOk = this.UnitOfMeasuremngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value);
 				break;
 			case "BrandIdC":
 				if (this.GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
@@ -411,11 +411,11 @@ namespace BrataTo.Purch
 	{
 		this.Sizemngt.SetDropDown(sender, e, this.GridValidationmngt.DropDownSelectedmngt,
 					PurchaseLineColumn.SizeId.ToString(),
-					PurchaseLine.propBrandIdC,
+					nameof(PurchaseLine.ItemId),
 					false);
 		this.Colourmngt.SetDropDown(sender, e, this.GridValidationmngt.DropDownSelectedmngt,
 					"ColourId",
-					PurchaseLine.propBrandIdC);
+					nameof(PurchaseLine.ItemId));
 		this.Itemmngt.SetBrandItemCodeDropDown(sender, e, this.GridValidationmngt.DropDownSelectedmngt,
 					"BrandItemCodeC",
 					"BrandIdC",
@@ -449,17 +449,17 @@ namespace BrataTo.Purch
 				}
 				break;
 			case "SizeId":
-				this.Sizemngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, false, this.GridValidationmngt);
+				this.Sizemngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value, false, this.GridValidationmngt);
 				break;
 			case "ColourId":
-				this.Colourmngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, this.GridValidationmngt);
+				this.Colourmngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value, this.GridValidationmngt);
 				break;
 			case "BrandItemCodeC":
 				this.Itemmngt.BeforeCellUpdateDDBrandItemCodeCheck(sender, e, (int?)e.Cell.Row.Cells["BrandIdC"].Value, 
 								(bool)e.Cell.Row.Cells["NonStockItem"].Value, this.GridValidationmngt);
 				break;
 			case "UnitOfMeasureId":
-				this.UnitOfMeasuremngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[PurchaseLine.propBrandIdC].Value, this.GridValidationmngt);
+				this.UnitOfMeasuremngt.BeforeCellUpdateDDCheck(sender, e, (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value, this.GridValidationmngt);
 				break;
 			case "BrandIdC":
 				this.Brandmngt.BeforeCellUpdateDDCheck(sender, e, this.GridValidationmngt);

@@ -296,8 +296,8 @@ namespace BrataTo.Purch
 
         private void dgvPurchaseLine_InitializeRow(object sender, InitializeRowEventArgs e)
         {
-            Sizemngt.SetDropDown(sender, e, _lineGridValidationMngt.DropDownSelectedmngt, PurchaseLineColumn.SizeId.ToString(), PurchaseLine.propBrandIdC, false);
-            Colourmngt.SetDropDown(sender, e, _lineGridValidationMngt.DropDownSelectedmngt, PurchaseLineColumn.ColourId.ToString(), PurchaseLine.propBrandIdC);
+            Sizemngt.SetDropDown(sender, e, _lineGridValidationMngt.DropDownSelectedmngt, PurchaseLineColumn.SizeId.ToString(), nameof(PurchaseLine.ItemId), false);
+            Colourmngt.SetDropDown(sender, e, _lineGridValidationMngt.DropDownSelectedmngt, PurchaseLineColumn.ColourId.ToString(), nameof(PurchaseLine.ItemId));
         }
 
         private void dgvDesignList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
