@@ -249,7 +249,7 @@ namespace BrataTo.Tests
 				}
 				view.CurrentCell = view.Rows[0].Cells["Description"];
 			}));
-			Assert.Equal(brand.Id, view.Rows[0].Cells["BrandIdC"].Value);
+			Assert.Equal(brand.Id, Field<UltraGrid>(card, "dgvPurchaseLine").Rows[0].Cells["BrandIdC"].Value);
 			MessageBoxes.AnswerYes(() => Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Post"].PerformClick());
 			card.Close();
 			PostedPurchReturnHeader posted = new PostedPurchReturnHeaderService().GetAll().Single(h => h.ReturnAuthNo == authNo);
@@ -400,7 +400,7 @@ namespace BrataTo.Tests
 					Assert.False(view.IsCurrentCellInEditMode);
 				}
 			}));
-			Assert.Equal(brand.Id, view.Rows[0].Cells["BrandIdC"].Value);
+			Assert.Equal(brand.Id, Field<UltraGrid>(card, "dgvPurchaseLine").Rows[0].Cells["BrandIdC"].Value);
 			MessageBoxes.AnswerYes(() => card.Close());
 			Assert.Equal(item.Id, Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id)).ItemId);
 		}
@@ -561,19 +561,19 @@ namespace BrataTo.Tests
 
 		// Issue 69.3: on "Purchase Orders" the user types a line's brand item code, then the size and the colour listed for
 		// that item (of a brand whose id is another item's), each left with Tab; the card closed, the line is stored with
-		// them. The lists were those of the item whose id is the brand's.
+		// them and the size's cost. The lists were those of the item whose id is the brand's.
 		[Fact]
 		public void PurchaseOrderLineStoresTheItemsSizeAndColourTyped()
 		{
 			Program.Companysetup = new CompanySetupService().GetCompanySetup();
 			Vendor vendor = NewVendor();
-			Brand brand = new BrandService().Save(new BrandService().InitialiseValues(new Brand { Name = Unique("brand-") }));
-			Item item = NewItem();
-			if (item.Id == brand.Id) item = NewItem();
-			item.BrandId = brand.Id;
-			new ItemService().Save(item);
+			Brand brand = NewBrand();
+			Item item = NewItem(brand.Id);
+			if (item.Id == brand.Id) item = NewItem(brand.Id);
 			Sizet size = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = Unique("S") }));
 			Colour colour = new ColourService().Save(new ColourService().InitialiseValues(new Colour { ItemId = item.Id, Name = Unique("C") }));
+			BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = item.Id, UnitCost = 4m, DateUpdated = DateTime.Now });
+			BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = item.Id, SizeId = size.Id, UnitCost = 5.50m, DateUpdated = DateTime.Now });
 			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
 			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
 			PurchaseHeader order = card.CurrentEntity;
@@ -592,7 +592,7 @@ namespace BrataTo.Tests
 			}, closeDialogs: true));
 			MessageBoxes.AnswerYes(() => card.Close());
 			PurchaseLine line = Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id));
-			Assert.Equal(new object[] { size.Id, colour.Id }, new object[] { line.SizeId, line.ColourId });
+			Assert.Equal(new object[] { size.Id, colour.Id, 5.50m }, new object[] { line.SizeId, line.ColourId, line.UnitCost });
 		}
 	}
 }

@@ -352,6 +352,11 @@ namespace BrataTo.Purch
 			case "TaxCodeId":
 				UpdateDiscountFields();
 				break;
+			case "SizeId":
+			case "ColourId":
+				this.PurchaseLineservice.UpdateUnitCost(this.CurrentPurchLine);
+				UpdateDiscountFields();
+				break;
 			case "Comments":
 				UpdateLinesCommentColumnCaption();
 				break;

@@ -249,7 +249,7 @@ namespace BrataTo.Purch
 
         /// <summary>
         /// The quantity and unit cost typed on a line give its costs and its base quantity (what posting
-        /// takes out of stock); a brand item code typed gives the line its item, as on the order card.
+        /// takes out of stock); a brand item code typed gives the line its item, as on the order card, and a size or colour its cost.
         /// </summary>
         private void dgvPurchaseLine_AfterCellUpdate(object sender, CellEventArgs e)
         {
@@ -265,6 +265,10 @@ namespace BrataTo.Purch
                     break;
                 case "BrandItemCodeC":
                     _purchaseLineService.BrandItemCodeCChanged(line);
+                    break;
+                case "SizeId":
+                case "ColourId":
+                    _purchaseLineService.UpdateUnitCost(line);
                     break;
             }
         }

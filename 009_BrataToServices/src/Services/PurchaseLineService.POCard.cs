@@ -61,8 +61,7 @@ namespace BrataTo.Services
         /// <summary>
         /// The brand item code typed on a line: the item of that code (within the line's brand when
         /// it has one) becomes the line's item, with its description and purchase tax code, and its
-        /// best unit cost for the order's vendor, the line's size, colour and quantity (left as it is
-        /// when the item has none); the line's amounts follow.
+        /// best unit cost (UpdateUnitCost).
         /// </summary>
         public virtual PurchaseLine BrandItemCodeCChanged(PurchaseLine line)
         {
@@ -81,13 +80,25 @@ namespace BrataTo.Services
             line.NonStockItem = item.NonstockItem;
             if (item.PurchTaxCodeId.HasValue)
                 line.TaxCodeId = item.PurchTaxCodeId;
+            UpdateUnitCost(line);
+            return PopulateBrandFields(line);
+        }
+
+        /// <summary>
+        /// The line's item's best unit cost for the order's vendor, the line's size, colour and quantity
+        /// (left as it is when the item has none); the line's amounts follow.
+        /// </summary>
+        public virtual PurchaseLine UpdateUnitCost(PurchaseLine line)
+        {
+            if (line == null || !line.ItemId.HasValue)
+                return line;
             PurchaseHeader header = DataRepository.PurchaseHeaderProvider.GetById(CurrentTransaction, line.PurchaseHeaderId);
-            decimal? cost = new ItemService().ReturnBestUnitCost(item.Id, false, header?.VendorId, line.SizeId, line.ColourId, line.Quantity,
+            decimal? cost = new ItemService().ReturnBestUnitCost(line.ItemId.Value, false, header?.VendorId, line.SizeId, line.ColourId, line.Quantity,
                 new ItemCostCalcParam(ItemCostCalcParam.CostIsForEnum.Purchase));
             if (cost.HasValue)
                 line.UnitCost = cost.Value * (line.BaseQtyPerUom > 0 ? line.BaseQtyPerUom : 1);
             CalculateAmounts(line, header?.AmountsIncludeTax ?? line.AmountsIncludeTax);
-            return PopulateBrandFields(line);
+            return line;
         }
 
         /// <summary>
