@@ -241,7 +241,7 @@ namespace Infragistics.Win.UltraWinGrid
             object v = c.Value;
             // A cell with a list (its column's or its own) holds its entry's text in the view: shown at rest, and committed as text
             // (the view parses a committed edit into the type of the value it holds), which the text-to-value step makes the entry's value.
-            if (c.Column.ValueList != null || c.ValueList != null) { e.Value = c.Text; return; }
+            if (c.ValueListResolved != null) { e.Value = c.Text; return; }
             if (_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool ? v : (object)false; return; }
             e.Value = v;
         }
