@@ -562,6 +562,8 @@ namespace BrataTo.Tests
 		// Issue 69.3: on "Purchase Orders" the user types a line's brand item code, then the size and the colour listed for
 		// that item (of a brand whose id is another item's), each left with Tab; the card closed, the line is stored with
 		// them and the size's cost. The lists were those of the item whose id is the brand's.
+		// Issue 73.1: then the Unit Cost cell (shown with no decimals) opened with F2 and left with Tab, nothing typed, keeps that
+		// cost; it was stored as shown, rounded.
 		[Fact]
 		public void PurchaseOrderLineStoresTheItemsSizeAndColourTyped()
 		{
@@ -582,17 +584,20 @@ namespace BrataTo.Tests
 			Assert.Empty(MessageBoxes.Answer(() =>
 			{
 				view.Focus();
-				foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("SizeId", size.Name), Tuple.Create("ColourId", colour.Name) })
+				foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("SizeId", size.Name), Tuple.Create("ColourId", colour.Name), Tuple.Create("Quantity", "10") })
 				{
 					view.CurrentCell = view.Rows[0].Cells[typed.Item1];
 					view.BeginEdit(true);
 					view.EditingControl.Text = typed.Item2;
 					Key(view, Keys.Tab);
 				}
+				view.CurrentCell = view.Rows[0].Cells["UnitCost"];
+				Key(view, Keys.F2);
+				Key(view, Keys.Tab);
 			}, closeDialogs: true));
 			MessageBoxes.AnswerYes(() => card.Close());
 			PurchaseLine line = Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id));
-			Assert.Equal(new object[] { size.Id, colour.Id, 5.50m }, new object[] { line.SizeId, line.ColourId, line.UnitCost });
+			Assert.Equal(new object[] { size.Id, colour.Id, 5.50m, 55m }, new object[] { line.SizeId, line.ColourId, line.UnitCost, line.LineCost });
 		}
 	}
 }

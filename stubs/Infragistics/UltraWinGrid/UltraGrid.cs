@@ -252,7 +252,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null) return;
             if (!(_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(_view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
             {
-                e.Value = c.Text;
+                // The column's format is for display only: the editor opens on the cell's value (the view asks for the cell's
+                // formatted value once the cell is in edit mode), so that a cell left unchanged keeps it; a list cell on its text.
+                bool editing = c.ValueListResolved == null && _view.IsCurrentCellInEditMode && _view.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex);
+                e.Value = editing ? UltraGridCell.Format(c.Value, null, null) : c.Text;
                 e.FormattingApplied = true;
             }
             c.Row.Appearance.ApplyTo(e.CellStyle, Font);
