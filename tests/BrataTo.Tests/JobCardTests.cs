@@ -353,6 +353,37 @@ namespace BrataTo.Tests
 			Assert.Equal(new object[] { item.Id, large.Id, navy.Id }, new object[] { line.ItemId, line.SizeId, line.ColourId });
 		}
 
+		// Issue 73.2: on "Job Card" the user types a stock item's code into the item grid's new row, Tab, opens the line's Size
+		// cell, picks the item's size S from its drop-down, Tab, and closes the card: the line is stored with size S. The cell
+		// opened a text box that offered the sizes only as suggestions of text typed, and never a one-letter one.
+		[Fact]
+		public void JobCardLineStoresTheSizePickedFromItsList()
+		{
+			Item item = NewStockItem(0m);
+			Sizet small = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = "S" }));
+			new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = "M" }));
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobItem").View;
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["BrandItemCodeC"];
+					view.BeginEdit(true);
+					foreach (char c in item.BrandItemCode + "\t") Key(view.EditingControl, c);
+					view.CurrentCell = view.Rows[0].Cells["SizeId"];
+					view.BeginEdit(true);
+					var list = (ComboBox)view.EditingControl;
+					list.SelectedIndex = list.FindStringExact("S");
+					Key(list, '\t');
+					frm.Close();
+				}, closeDialogs: true));
+			}
+			Assert.Equal(small.Id, Assert.Single(BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id)).SizeId);
+		}
+
 		// Issue 60: on "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
 		// and closes the card: the line is stored with that item and its description. It was stored with neither.
 		[Fact]

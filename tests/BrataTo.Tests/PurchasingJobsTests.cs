@@ -427,7 +427,8 @@ namespace BrataTo.Tests
 				Key(view, Keys.Tab);
 				Click(view, 0, "BrandItemCodeC");
 				Key(view, Keys.F2);
-				offered = ((TextBox)view.EditingControl).AutoCompleteCustomSource.Cast<string>().ToArray();
+				var list = (ComboBox)view.EditingControl;
+				offered = list.Items.Cast<object>().Select(list.GetItemText).ToArray();
 				Click(view, 0, "BrandNameC");
 				Click(view, 0, "BrandItemCodeC");
 				Key(view, Keys.F2);

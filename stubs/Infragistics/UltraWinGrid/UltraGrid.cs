@@ -84,14 +84,16 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c != null) OnCellChange(new CellEventArgs(c));
                 if (_view.CurrentCell is DataGridViewCheckBoxCell || _view.CurrentCell is DataGridViewComboBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            // A cell with a drop-down of its own (the row's list) offers the texts of its rows to pick from as the user types.
-            // One with its column's list takes typed text too, offering the list's texts, and opens on the cell's value (which
+            // A cell with a drop-down of its own (the row's list) opens it as one with its column's list does (ListCell), listing
+            // the texts of its rows. Either takes typed text too, offering the list's texts, and opens on the cell's value (which
             // its text, left as it opened, keeps).
             _view.EditingControlShowing += (s, e) =>
             {
                 var list = e.Control as ComboBox;
+                var own = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.ValueList;
                 if (list != null)
                 {
+                    if (own != null) { list.DataSource = own.GetEntries().ToList(); list.DisplayMember = "Value"; }
                     list.DropDownStyle = ComboBoxStyle.DropDown;
                     list.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
                     list.AutoCompleteSource = AutoCompleteSource.ListItems;
@@ -99,13 +101,6 @@ namespace Infragistics.Win.UltraWinGrid
                     list.Text = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.Text;
                     _listOpenedOn = list.Text;
                 }
-                var box = e.Control as TextBox;
-                var own = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.ValueList;
-                if (box == null) return;
-                box.AutoCompleteMode = own == null ? System.Windows.Forms.AutoCompleteMode.None : System.Windows.Forms.AutoCompleteMode.Suggest;
-                box.AutoCompleteSource = AutoCompleteSource.CustomSource;
-                box.AutoCompleteCustomSource.Clear();
-                if (own != null) box.AutoCompleteCustomSource.AddRange(own.GetEntries().Select(x => x.Value).ToArray());
             };
             _view.KeyDown += (s, e) => OnKeyDown(e);
             _view.KeyUp += (s, e) => OnKeyUp(e);
@@ -171,7 +166,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 else if (t == typeof(bool) || c.Style == ColumnStyle.CheckBox) vc = new DataGridViewCheckBoxColumn { ThreeState = t != c.DataType };
                 else if (c.Style == ColumnStyle.Button) vc = new DataGridViewButtonColumn();
-                else vc = new DataGridViewTextBoxColumn();
+                else vc = new DataGridViewTextBoxColumn { CellTemplate = new ListCell() };
                 vc.Tag = c;
                 vc.Name = c.Key;
                 vc.SortMode = DataGridViewColumnSortMode.Programmatic;
@@ -209,6 +204,14 @@ namespace Infragistics.Win.UltraWinGrid
             if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) _view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             DisplayLayout.Appearance.ApplyTo(this);
             if (!DisplayLayout.Appearance.BackColor.IsEmpty) _view.BackgroundColor = DisplayLayout.Appearance.BackColor;
+        }
+
+        // A text cell edits in a drop-down (the editor of a cell of a column with a list) while its cell has a list of its own.
+        private class ListCell : DataGridViewTextBoxCell
+        {
+            private bool Listed => ((UltraGrid)DataGridView.Parent).CellAt(RowIndex, ColumnIndex)?.ValueList != null;
+            public override Type EditType => Listed ? typeof(DataGridViewComboBoxEditingControl) : base.EditType;
+            public override void InitializeEditingControl(int rowIndex, object value, DataGridViewCellStyle style) { if (!Listed) base.InitializeEditingControl(rowIndex, value, style); }
         }
 
         private bool CanEditColumn(UltraGridColumn c)
