@@ -481,6 +481,39 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { 37.5m, Math.Round(37.5m * (1m + line.TaxRatep / 100m), 2) }, new[] { line.LineAmountExTax, line.LineAmountIncTax });
 		}
 
+		// Issue 73: on "Job Card" the user types a design line's description, then opens its Design Type cell's drop-down
+		// (the list the card's layout handler gives the column), picks a design type in it with the mouse, leaves with Tab
+		// and closes the card: the line is stored with that design type. The cell was a text box with no list.
+		[Fact]
+		public void JobCardDesignLineStoresTheDesignTypePickedFromItsDropDown()
+		{
+			var decTypes = new DecTypeService();
+			DecType decType = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("jc-dt-") }));
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobDec").View;
+				Assert.Empty(MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["Description"];
+					view.BeginEdit(true);
+					foreach (char c in "Logo\t") Key(view.EditingControl, c);
+					view.CurrentCell = view.Rows[0].Cells["DecTypeId"];
+					view.BeginEdit(true);
+					var list = Assert.IsAssignableFrom<ComboBox>(view.EditingControl);
+					list.DroppedDown = true;
+					list.SelectedIndex = list.Items.Cast<KeyValuePair<object, string>>().ToList().FindIndex(x => x.Value == decType.Description);
+					list.DroppedDown = false;
+					Key(view.EditingControl, '\t');
+					frm.Close();
+				}, closeDialogs: true));
+			}
+			JobDec line = Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id));
+			Assert.Equal(decType.Id, line.DecTypeId);
+		}
+
 		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
 		// closes the card: the second job is stored with the next number. Its No. box stayed empty and closing the card
 		// wrote that back: the job was stored with no number.

@@ -136,8 +136,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 var cols = band == null ? new List<UltraGridColumn>() : band.OrderedVisibleColumns.ToList();
-                // A column the designer made learns its type (a check box for a bool) when the grid is bound.
-                if (!cols.SequenceEqual(_shownColumns) || !cols.Select(c => c.DataType).SequenceEqual(_shownTypes)) BuildColumns(cols);
+                // A column the designer made learns its type (a check box for a bool) when the grid is bound; one given its list
+                // after that (by a layout handler at a later binding) becomes a drop-down, as one given it before.
+                if (!cols.SequenceEqual(_shownColumns) || !cols.Select(c => c.DataType).SequenceEqual(_shownTypes)
+                    || cols.Where((c, i) => (c.ValueList != null) != (_view.Columns[i] is DataGridViewComboBoxColumn)).Any()) BuildColumns(cols);
                 else UpdateColumns();
                 _shownRows = Rows.Where(r => !r.HiddenResolved).ToList();
                 // A band that allows adding shows the new row (its template add row) under its rows.
