@@ -545,9 +545,21 @@ namespace BrataTo.Tests
 				Assert.Equal("", label.Text);
 				Scan(card, code);
 				Assert.Equal(BrataTo.ML.MLMsg.BarcodeItemHasNoMoreToReceiveError, label.Text);
+				// Issue 73.3: letters typed into the line's Quantity and Tab: the grid says so once and the cell leaves edit mode.
+				DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+				List<string> shown = MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["Quantity"];
+					view.BeginEdit(true);
+					view.EditingControl.Text = "abc";
+					Key(view, Keys.Tab);
+				});
+				Assert.Single(shown);
+				Assert.False(view.IsCurrentCellInEditMode);
 				card.Close();
 			}
-			Assert.Equal(1m, Line(line).QtyToReceive);
+			Assert.Equal(new[] { 1m, 1m }, new[] { Line(line).Quantity, Line(line).QtyToReceive });
 
 			FrmPurchaseReturnCard returns = TheProgram.Press<FrmPurchaseReturnCard>("Purchase Returns");
 			Field<ToolStripButton>(returns, "bindingNavigatorAddNewItem").PerformClick();

@@ -45,7 +45,18 @@ namespace Infragistics.Win.UltraWinGrid
             _view.CellClick += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) OnClickCell(new ClickCellEventArgs(c)); };
             _view.UserDeletingRow += View_UserDeletingRow;
             _view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
-            _view.DataError += (s, e) => { e.ThrowException = false; OnCellDataError(new CellDataErrorEventArgs(false)); };
+            // A committed text the cell's type cannot take raises CellDataError and, where it asks, Error with the failure's text;
+            // the cell then leaves edit mode on its value, or stays in it (its value given back to the editor when asked).
+            _view.DataError += (s, e) =>
+            {
+                e.ThrowException = false;
+                var c = CellAt(e.RowIndex, e.ColumnIndex);
+                var de = new CellDataErrorEventArgs(false);
+                OnCellDataError(de);
+                if (de.RaiseErrorEvent) OnError(new ErrorEventArgs(e.Exception.Message, e.Exception) { ErrorType = ErrorType.Data, DataErrorInfo = new DataErrorInfo { Cell = c, Row = c.Row, InvalidValue = _view.CurrentCell.EditedFormattedValue } });
+                if (!de.StayInEditMode) CancelEdit();
+                else if (de.RestoreOriginalValue) _view.RefreshEdit();
+            };
             _view.CellBeginEdit += (s, e) =>
             {
                 var c = CellAt(e.RowIndex, e.ColumnIndex);
