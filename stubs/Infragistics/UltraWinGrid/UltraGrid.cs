@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics control library, built on System.Windows.Forms.
 // Infragistics.Win.UltraWinGrid.UltraGrid: shows the root band's rows in a DataGridView (virtual mode) and
-// turns its edits, clicks, deletes and selection into the grid events; a cell's drop-down is offered as the user types.
+// turns its edits, clicks, deletes and selection into the grid events; a cell with a list (its column's or its own) edits in a drop-down.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
