@@ -101,15 +101,15 @@ namespace Infragistics.Win.UltraWinGrid
             _view.EditingControlShowing += (s, e) =>
             {
                 var list = e.Control as ComboBox;
-                var own = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.ValueList;
+                var cell = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
                 if (list != null)
                 {
-                    if (own != null) { list.DataSource = own.GetEntries().ToList(); list.DisplayMember = "Value"; }
+                    if (cell?.ValueList != null) { list.DataSource = cell.ValueList.GetEntries().ToList(); list.DisplayMember = "Value"; }
                     list.DropDownStyle = ComboBoxStyle.DropDown;
                     list.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
                     list.AutoCompleteSource = AutoCompleteSource.ListItems;
                     list.SelectedIndex = -1;
-                    list.Text = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X)?.Text;
+                    list.Text = cell?.Text;
                     _listOpenedOn = list.Text;
                 }
             };
