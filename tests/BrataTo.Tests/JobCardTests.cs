@@ -384,6 +384,71 @@ namespace BrataTo.Tests
 			Assert.Equal(small.Id, Assert.Single(BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id)).SizeId);
 		}
 
+		// Issue 76: on "Job Card" the user types a stock item's code into the item grid's new row, opens the line's Size list and
+		// clicks its "Add New" entry: the new size prompt opens, "XXL" is typed and Create clicked; a second line's "Add New" is
+		// answered Cancel. The first line is stored with the new size of the item, the second with none. -10 was stored.
+		[Fact]
+		public void JobCardLineStoresTheSizeAddedFromItsList()
+		{
+			Item item = NewStockItem(0m);
+			new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = "S" }));
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobItem").View;
+				string name = "XXL";
+				var prompts = AnswerPrompt(() =>
+				{
+					view.Focus();
+					for (int row = 0; row < 2; row++)
+					{
+						view.CurrentCell = view.Rows[row].Cells["BrandItemCodeC"];
+						view.BeginEdit(true);
+						foreach (char c in item.BrandItemCode + "\t") Key(view.EditingControl, c);
+						view.CurrentCell = view.Rows[row].Cells["SizeId"];
+						view.BeginEdit(true);
+						ClickEntry((ComboBox)view.EditingControl, "Add New");
+						name = null;
+						Key((Control)view.EditingControl ?? view, '\t');
+					}
+					frm.Close();
+				}, () => name);
+				Assert.Equal(new[] { "FrmCreateNewRecordPrompt", "FrmCreateNewRecordPrompt" }, prompts);
+			}
+			Sizet added = Assert.Single(new SizetService().GetAll().Where(s => s.ItemId == item.Id && s.Name == "XXL"));
+			var lines = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id).OrderBy(l => l.Id).Select(l => l.SizeId);
+			Assert.Equal(new int?[] { added.Id, null }, lines);
+		}
+
+		// A click on an entry of a combo's list: the list opened, the left button's down and up at the entry in it.
+		static void ClickEntry(ComboBox list, string text)
+		{
+			int index = list.FindStringExact(text);
+			list.DroppedDown = true;
+			var shown = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+			IntPtr at = (IntPtr)(5 | (int)((index + 0.5) * list.ItemHeight) << 16);
+			Call(shown, "WndProc", Message.Create(shown.Handle, 0x201, (IntPtr)1, at));
+			Call(shown, "WndProc", Message.Create(shown.Handle, 0x202, IntPtr.Zero, at));
+		}
+
+		// Runs the action; each new record prompt it shows gets the name given then typed and Create clicked, or Cancel when
+		// the name is null; message boxes are answered OK. Returns the windows shown.
+		static List<string> AnswerPrompt(Action action, Func<string> name)
+		{
+			return MessageBoxes.Answer(action, box => box.Close(), texts =>
+			{
+				foreach (var prompt in Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
+				{
+					texts.Add(prompt.GetType().Name);
+					var buttons = AllControls(prompt).OfType<Button>().ToList();
+					if (name() == null) { buttons.Single(b => b.Text == "Cancel").PerformClick(); continue; }
+					AllControls(prompt).OfType<TextBox>().Single().Text = name();
+					buttons.Single(b => b.Text == "Create").PerformClick();
+				}
+			}, true);
+		}
+
 		// Issue 60: on "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
 		// and closes the card: the line is stored with that item and its description. It was stored with neither.
 		[Fact]
@@ -543,6 +608,35 @@ namespace BrataTo.Tests
 			}
 			JobDec line = Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id));
 			Assert.Equal(decType.Id, line.DecTypeId);
+		}
+
+		// Issue 76: on "Job Card" the user types a design line's description, clicks "Add New" in its Design Type list, types
+		// the new design type's name into the prompt and clicks Create, then closes the card: the line is stored with the new
+		// design type. Nothing opened and -10 was stored.
+		[Fact]
+		public void JobCardDesignLineStoresTheDesignTypeAddedFromItsList()
+		{
+			string name = Unique("jc-dt-new-");
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobDec").View;
+				Assert.Equal(new[] { "FrmCreateNewRecordPrompt" }, AnswerPrompt(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["Description"];
+					view.BeginEdit(true);
+					foreach (char c in "Logo\t") Key(view.EditingControl, c);
+					view.CurrentCell = view.Rows[0].Cells["DecTypeId"];
+					view.BeginEdit(true);
+					ClickEntry((ComboBox)view.EditingControl, "Add New");
+					Key((Control)view.EditingControl ?? view, '\t');
+					frm.Close();
+				}, () => name));
+			}
+			DecType added = Assert.Single(new DecTypeService().GetAll().Where(t => t.Description == name));
+			Assert.Equal(added.Id, Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id)).DecTypeId);
 		}
 
 		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and

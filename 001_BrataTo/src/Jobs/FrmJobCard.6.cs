@@ -192,6 +192,18 @@ namespace BrataTo.Jobs
                         case "TaxCodeId":
                             blnCancel = TaxCodemngt.AddNewFromDropDown(sender, e);
                             break;
+                        case "DecTypeId":
+                            blnCancel = DecTypemngt.AddNewFromDropDown(sender, e);
+                            break;
+                        case "DecPosId":
+                            blnCancel = DecPosmngt.AddNewFromDropDown(sender, e);
+                            break;
+                        case "OutsourceVendorId":
+                            blnCancel = Vendormngt.AddNewFromDropDown(sender, e);
+                            break;
+                        case "OperatorId":
+                            blnCancel = CompanyEmployeemngt.AddNewFromDropDown(sender, e);
+                            break;
                     }
                 }
                 if (blnCancel == false)

@@ -187,12 +187,12 @@ namespace BrataTo.Jobs
                 {
                     case "ColourId":
                         if (jobItemGridValidationMngt.DropDownSelectedmngt.UserSelectedRow == true)
-                            blnCancel = Colourmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[JobItemColumn.SizeId.ToString()].Value);
+                            blnCancel = Colourmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[JobItemColumn.ItemId.ToString()].Value);
                         break;
 
                     case "SizeId":
                         if (jobItemGridValidationMngt.DropDownSelectedmngt.UserSelectedRow == true)
-                            blnCancel = Sizemngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[JobItemColumn.SizeId.ToString()].Value, false);
+                            blnCancel = Sizemngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[JobItemColumn.ItemId.ToString()].Value, false);
                         break;
 
                     case "BrandId":
@@ -222,7 +222,7 @@ namespace BrataTo.Jobs
 
                         case "UnitOfMeasureId":
                             if (jobItemGridValidationMngt.DropDownSelectedmngt.UserSelectedRow == true)
-                                blnCancel = UnitOfMeasuremngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[JobItemColumn.SizeId.ToString()].Value);
+                                blnCancel = UnitOfMeasuremngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells[JobItemColumn.ItemId.ToString()].Value);
                             break;
                         default:
                         break;

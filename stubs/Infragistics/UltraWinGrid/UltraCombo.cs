@@ -49,7 +49,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event CancelEventHandler BeforeDropDown;
         protected void RaiseRowSelected(RowSelectedEventArgs e) => RowSelected?.Invoke(this, e);
         protected void RaiseAfterCloseUp(EventArgs e) => AfterCloseUp?.Invoke(this, e);
-        protected bool RaiseBeforeDropDown() { var c = new CancelEventArgs(); BeforeDropDown?.Invoke(this, c); if (!c.Cancel) AfterDropDown?.Invoke(this, EventArgs.Empty); return !c.Cancel; }
+        protected internal bool RaiseBeforeDropDown() { var c = new CancelEventArgs(); BeforeDropDown?.Invoke(this, c); if (!c.Cancel) AfterDropDown?.Invoke(this, EventArgs.Empty); return !c.Cancel; }
 
         protected virtual void OnMembersChanged() { RefreshView(); }
 

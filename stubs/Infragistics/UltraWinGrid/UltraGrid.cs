@@ -111,6 +111,9 @@ namespace Infragistics.Win.UltraWinGrid
                     list.SelectedIndex = -1;
                     list.Text = cell?.Text;
                     _listOpenedOn = list.Text;
+                    list.DropDown -= List_DropDown; list.DropDown += List_DropDown;
+                    list.SelectedIndexChanged -= List_Picked; list.SelectedIndexChanged += List_Picked;
+                    list.DropDownClosed -= List_Closed; list.DropDownClosed += List_Closed;
                 }
             };
             _view.KeyDown += (s, e) => OnKeyDown(e);
@@ -225,6 +228,34 @@ namespace Infragistics.Win.UltraWinGrid
             private bool Listed => ((UltraGrid)DataGridView.Parent).CellAt(RowIndex, ColumnIndex)?.ValueList != null;
             public override Type EditType => Listed ? typeof(DataGridViewComboBoxEditingControl) : base.EditType;
             public override void InitializeEditingControl(int rowIndex, object value, DataGridViewCellStyle style) { if (!Listed) base.InitializeEditingControl(rowIndex, value, style); }
+        }
+
+        // The edited cell's list opened raises its drop-down's BeforeDropDown and AfterDropDown, with no row picked yet; an entry picked in it while open (a
+        // click, or the keys) becomes the drop-down's selected row; closed, the pick is committed, AfterCellListCloseUp raised with
+        // the cell, and the editor shows the cell's text then.
+        private UltraGridCell EditedCell => CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
+        private void List_DropDown(object sender, EventArgs e)
+        {
+            var dropDown = EditedCell?.ValueListResolved as UltraDropDownBase;
+            if (dropDown == null) return;
+            dropDown.SelectedRow = null;
+            dropDown.RaiseBeforeDropDown();
+        }
+        private void List_Picked(object sender, EventArgs e)
+        {
+            var list = (ComboBox)sender;
+            var dropDown = EditedCell?.ValueListResolved as UltraDropDownBase;
+            if (!list.DroppedDown || dropDown == null || !(list.SelectedItem is KeyValuePair<object, string> entry)) return;
+            dropDown.SelectedRow = null;
+            dropDown.SelectedRow = dropDown.FindRowByValue(entry.Key);
+        }
+        private void List_Closed(object sender, EventArgs e)
+        {
+            var c = EditedCell;
+            if (c == null) return;
+            if (((ComboBox)sender).Text != _listOpenedOn) { _view.NotifyCurrentCellDirty(true); _view.CommitEdit(DataGridViewDataErrorContexts.Commit); }
+            AfterCellListCloseUp?.Invoke(this, new CellEventArgs(c));
+            if (_view.EditingControl == sender) ((ComboBox)sender).Text = _listOpenedOn = EditedCell?.Text;
         }
 
         private bool CanEditColumn(UltraGridColumn c)
