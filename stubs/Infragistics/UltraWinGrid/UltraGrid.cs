@@ -231,7 +231,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         // The edited cell's list opened raises its drop-down's BeforeDropDown and AfterDropDown, with no row picked yet; an entry picked in it while open (a
-        // click, or the keys) becomes the drop-down's selected row; closed, the pick is committed, AfterCellListCloseUp raised with
+        // click, or the keys) becomes the drop-down's selected row; closed, the pick is committed (a CancelUpdate then puts back the value
+        // it had before the pick), AfterCellListCloseUp raised with
         // the cell, and the editor shows the cell's text then.
         private UltraGridCell EditedCell => CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
         private void List_DropDown(object sender, EventArgs e)
@@ -253,7 +254,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = EditedCell;
             if (c == null) return;
-            if (((ComboBox)sender).Text != _listOpenedOn) { _view.NotifyCurrentCellDirty(true); _view.CommitEdit(DataGridViewDataErrorContexts.Commit); }
+            if (((ComboBox)sender).Text != _listOpenedOn) { c.AcceptChanges(); _view.NotifyCurrentCellDirty(true); _view.CommitEdit(DataGridViewDataErrorContexts.Commit); }
             AfterCellListCloseUp?.Invoke(this, new CellEventArgs(c));
             if (_view.EditingControl == sender) ((ComboBox)sender).Text = _listOpenedOn = EditedCell?.Text;
         }
