@@ -218,6 +218,47 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { other.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
 		}
 
+		// Issue 76: on a tax code group's detail card the user types a code that is not listed into the child grid's new row
+		// and tabs on: the new tax code prompt opens, Create is clicked, then OK: the group stores the new code as its child.
+		// An error box told that the typed text could not be stored as the child's id.
+		[Fact]
+		public void ANewChildTaxCodeTypedIntoAGroupsCardIsCreatedAndStored()
+		{
+			string code = Unique("n").Substring(0, 5);
+			TaxCode group;
+			using (var frm = TheProgram.Press<BrataTo.Tax.FrmTaxCodeList>("Tax Codes"))
+			{
+				frm.Show();
+				UltraGridRow row = frm.DGVEntityList.DisplayLayout.Bands[0].AddNew();
+				row.Cells["Code"].Value = Unique("g").Substring(0, 5);
+				group = (TaxCode)row.ListObject;
+				DoubleClick(frm.DGVEntityList, row);
+				var card = Application.OpenForms.OfType<BrataTo.Tax.FrmTaxCodeDetailCard>().Single();
+				Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(card, "cbxIsGroup").Checked = true;
+				DataGridView view = Field<UltraGrid>(card, "dgvChildTaxCode").View;
+				Assert.Equal(new[] { "Add New Tax Code" }, MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[0].Cells["ChildId"];
+					view.BeginEdit(true);
+					foreach (char c in code + "\t") Key(view.EditingControl, c);
+					Application.DoEvents();
+					Field<Infragistics.Win.Misc.UltraButton>(card, "btnOK").PerformClick();
+				}, box => box.Close(), texts =>
+				{
+					foreach (var prompt in Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
+					{
+						texts.Add(prompt.Text);
+						AllControls(prompt).OfType<Button>().Single(b => b.Text == "Create").PerformClick();
+					}
+				}, true));
+				card.Dispose();
+				frm.Close();
+			}
+			TaxCode added = Assert.Single(new TaxCodeService().GetAll().Where(c => c.Code == code));
+			Assert.Equal(new[] { added.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
+		}
+
 		// MK4 prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the
 		// prospect's details and comment, the prospect is gone.
 		[Fact]

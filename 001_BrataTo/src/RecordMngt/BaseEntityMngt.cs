@@ -626,6 +626,7 @@ namespace BrataTo.RecordMngt
         if (newRow != null) dropdown.SelectedRow = newRow;
         gridValidationMngt.CellValueToUse = id;
         UpdateCellUsingInvoke(sender, e, id);
+        e.Cancel = true; // the typed text is no value of the cell: the new record's goes in by the invoke
       }
       else
       {
