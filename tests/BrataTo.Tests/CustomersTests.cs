@@ -480,6 +480,43 @@ namespace BrataTo.Tests
 			TypedIntoList<UserSetup>(() => TheProgram.Press<BrataTo.Users.FrmUserSetupList>("User Setup"), "BrataToUserName", u => u.BrataToUserName);
 		}
 
+		// Issue 76: on "User Setup" the user opens a user's Employee list, picks "Add New", types the new employee's name
+		// into the employee card, clicks OK and closes the list: the user is stored with the new employee. "Add New" (-10)
+		// stayed in the cell and the user was not stored.
+		[Fact]
+		public void UserSetupListStoresTheEmployeeAddedFromItsList()
+		{
+			var users = new UserSetupService();
+			UserSetup user = users.Save(users.InitialiseValues(new UserSetup { BrataToUserName = Unique("u-"), SqlUser = Unique("sql") }));
+			string name = Unique("emp-");
+			using (var frm = TheProgram.Press<BrataTo.Users.FrmUserSetupList>("User Setup"))
+			{
+				frm.Show();
+				DataGridView view = frm.DGVEntityList.View;
+				Assert.Equal(new[] { "FrmCompanyEmployeeCard" }, MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[frm.DGVEntityList.Rows.Single(r => ((UserSetup)r.ListObject).Id == user.Id).VisibleIndex].Cells["CompanyEmployeeId"];
+					view.BeginEdit(true);
+					var list = (ComboBox)view.EditingControl;
+					list.DroppedDown = true;
+					list.SelectedIndex = list.FindStringExact("Add New");
+					list.DroppedDown = false;
+					frm.Close();
+				}, box => box.Close(), shown =>
+				{
+					foreach (var card in Application.OpenForms.OfType<BrataTo.Company.FrmCompanyEmployeeCard>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
+					{
+						shown.Add(card.GetType().Name);
+						Reach.Type(Field<Control>(card, "tbxName"), name);
+						Field<Button>(card, "btnOK").PerformClick();
+					}
+				}, true));
+			}
+			CompanyEmployee added = Assert.Single(new CompanyEmployeeService().GetAll().Where(x => x.Name == name));
+			Assert.Equal(added.Id, users.GetAll().Single(x => x.Id == user.Id).CompanyEmployeeId);
+		}
+
 		// U11 custom fields: the name typed for customer custom field 1 is saved with the company's custom field definition
 		// (put back afterwards).
 		[Fact]

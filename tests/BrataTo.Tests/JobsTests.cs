@@ -93,6 +93,43 @@ namespace BrataTo.Tests
 			Assert.Equal(6, Convert.ToInt32(embModel.EmbHeadCount));
 		}
 
+		// Issue 76: on "Machine Models" the user opens an embroidery model's Design Type list, picks "Add New", types the
+		// new type's name into the prompt, clicks Create and closes the list: the model is stored with the new (embroidery)
+		// type. The type was made of no kind, missing from the row's list: a second prompt came and -10 stayed in the cell.
+		[Fact]
+		public void MachineModelListStoresTheDesignTypeAddedFromItsList()
+		{
+			var models = new MachineModelService();
+			MachineModel model = models.Save(models.InitialiseValues(new MachineModel { Name = Unique("emb-"), TypeId = (byte)MachineModel.MachineModelTypeEnum.Embroidery }));
+			string name = Unique("dt-");
+			using (var frm = TheProgram.Press<BrataTo.Scheduling.FrmMachineModelList>("Machine Models"))
+			{
+				frm.Show();
+				System.Windows.Forms.DataGridView view = frm.DGVEntityList.View;
+				Assert.Equal(new[] { "FrmCreateNewRecordPrompt" }, MessageBoxes.Answer(() =>
+				{
+					view.Focus();
+					view.CurrentCell = view.Rows[frm.DGVEntityList.Rows.Single(r => ((MachineModel)r.ListObject).Id == model.Id).VisibleIndex].Cells["DesignTypeId"];
+					view.BeginEdit(true);
+					var list = (System.Windows.Forms.ComboBox)view.EditingControl;
+					list.DroppedDown = true;
+					list.SelectedIndex = list.FindStringExact("Add New");
+					list.DroppedDown = false;
+					frm.Close();
+				}, box => box.Close(), shown =>
+				{
+					foreach (var prompt in System.Windows.Forms.Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == System.Windows.Forms.DialogResult.None).ToArray())
+					{
+						shown.Add(prompt.GetType().Name);
+						AllControls(prompt).OfType<System.Windows.Forms.TextBox>().Single().Text = name;
+						AllControls(prompt).OfType<System.Windows.Forms.Button>().Single(b => b.Text == "Create").PerformClick();
+					}
+				}, true));
+			}
+			DecType added = Assert.Single(new DecTypeService().GetAll().Where(t => t.Description == name));
+			Assert.Equal(added.Id, models.GetAll().Single(m => m.Id == model.Id).DesignTypeId);
+		}
+
 		// D4: "Decoration Position List" opens FrmDecPosList; positions typed into the grid's new row are saved
 		// when the row is left.
 		[Fact]

@@ -360,6 +360,7 @@ namespace BrataTo.RecordMngt
         var index = 0;
         ((IValueList)ddEmployee).GetText(newEmployee.Id, ref index);
         ddEmployee.SelectedRow = ddEmployee.Rows[index];
+        e.Cell.Value = newEmployee.Id;
       }
       else return false;
       return true;
