@@ -539,10 +539,7 @@ namespace BrataTo.Tests
 					view.Focus();
 					view.CurrentCell = view.Rows[frm.DGVEntityList.Rows.Single(r => ((UserSetup)r.ListObject).Id == user.Id).VisibleIndex].Cells["CompanyEmployeeId"];
 					view.BeginEdit(true);
-					var list = (ComboBox)view.EditingControl;
-					list.DroppedDown = true;
-					list.SelectedIndex = list.FindStringExact("Add New");
-					list.DroppedDown = false;
+					ClickEntry((ComboBox)view.EditingControl, "Add New");
 					frm.Close();
 				}, box => box.Close(), shown =>
 				{

@@ -421,34 +421,6 @@ namespace BrataTo.Tests
 			Assert.Equal(new int?[] { added.Id, null }, lines);
 		}
 
-		// A click on an entry of a combo's list: the list opened, the left button's down and up at the entry in it.
-		static void ClickEntry(ComboBox list, string text)
-		{
-			int index = list.FindStringExact(text);
-			list.DroppedDown = true;
-			var shown = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
-			IntPtr at = (IntPtr)(5 | (int)((index + 0.5) * list.ItemHeight) << 16);
-			Call(shown, "WndProc", Message.Create(shown.Handle, 0x201, (IntPtr)1, at));
-			Call(shown, "WndProc", Message.Create(shown.Handle, 0x202, IntPtr.Zero, at));
-		}
-
-		// Runs the action; each new record prompt it shows gets the name given then typed and Create clicked, or Cancel when
-		// the name is null; message boxes are answered OK. Returns the windows shown.
-		static List<string> AnswerPrompt(Action action, Func<string> name)
-		{
-			return MessageBoxes.Answer(action, box => box.Close(), texts =>
-			{
-				foreach (var prompt in Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
-				{
-					texts.Add(prompt.GetType().Name);
-					var buttons = AllControls(prompt).OfType<Button>().ToList();
-					if (name() == null) { buttons.Single(b => b.Text == "Cancel").PerformClick(); continue; }
-					AllControls(prompt).OfType<TextBox>().Single().Text = name();
-					buttons.Single(b => b.Text == "Create").PerformClick();
-				}
-			}, true);
-		}
-
 		// Issue 60: on "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
 		// and closes the card: the line is stored with that item and its description. It was stored with neither.
 		[Fact]

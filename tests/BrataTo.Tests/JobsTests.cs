@@ -106,25 +106,14 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				System.Windows.Forms.DataGridView view = frm.DGVEntityList.View;
-				Assert.Equal(new[] { "FrmCreateNewRecordPrompt" }, MessageBoxes.Answer(() =>
+				Assert.Equal(new[] { "FrmCreateNewRecordPrompt" }, AnswerPrompt(() =>
 				{
 					view.Focus();
 					view.CurrentCell = view.Rows[frm.DGVEntityList.Rows.Single(r => ((MachineModel)r.ListObject).Id == model.Id).VisibleIndex].Cells["DesignTypeId"];
 					view.BeginEdit(true);
-					var list = (System.Windows.Forms.ComboBox)view.EditingControl;
-					list.DroppedDown = true;
-					list.SelectedIndex = list.FindStringExact("Add New");
-					list.DroppedDown = false;
+					ClickEntry((System.Windows.Forms.ComboBox)view.EditingControl, "Add New");
 					frm.Close();
-				}, box => box.Close(), shown =>
-				{
-					foreach (var prompt in System.Windows.Forms.Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == System.Windows.Forms.DialogResult.None).ToArray())
-					{
-						shown.Add(prompt.GetType().Name);
-						AllControls(prompt).OfType<System.Windows.Forms.TextBox>().Single().Text = name;
-						AllControls(prompt).OfType<System.Windows.Forms.Button>().Single(b => b.Text == "Create").PerformClick();
-					}
-				}, true));
+				}, () => name));
 			}
 			DecType added = Assert.Single(new DecTypeService().GetAll().Where(t => t.Description == name));
 			Assert.Equal(added.Id, models.GetAll().Single(m => m.Id == model.Id).DesignTypeId);

@@ -98,34 +98,6 @@ namespace BrataTo.Tests
 			Application.DoEvents();
 		}
 
-		// A click on an entry of a combo's list: the list opened, the left button's down and up at the entry in it.
-		static void ClickEntry(ComboBox list, string text)
-		{
-			int index = list.FindStringExact(text);
-			list.DroppedDown = true;
-			var shown = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
-			IntPtr at = (IntPtr)(5 | (int)((index + 0.5) * list.ItemHeight) << 16);
-			Call(shown, "WndProc", Message.Create(shown.Handle, 0x201, (IntPtr)1, at));
-			Call(shown, "WndProc", Message.Create(shown.Handle, 0x202, IntPtr.Zero, at));
-		}
-
-		// Runs the action; each new record prompt it shows gets the name given then typed and Create clicked, or Cancel when
-		// the name is null. Returns the windows shown.
-		static List<string> AnswerPrompt(Action action, Func<string> name)
-		{
-			return MessageBoxes.Answer(action, box => box.Close(), texts =>
-			{
-				foreach (var prompt in Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
-				{
-					texts.Add(prompt.GetType().Name);
-					var buttons = AllControls(prompt).OfType<Button>().ToList();
-					if (name() == null) { buttons.Single(b => b.Text == "Cancel").PerformClick(); continue; }
-					AllControls(prompt).OfType<TextBox>().Single().Text = name();
-					buttons.Single(b => b.Text == "Create").PerformClick();
-				}
-			}, true);
-		}
-
 		// The key pressed until the view's current cell is in the column.
 		static void KeyTo(DataGridView view, Keys key, string column)
 		{
@@ -640,39 +612,43 @@ namespace BrataTo.Tests
 			PurchaseLine line = Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id));
 			Assert.Equal(new object[] { size.Id, colour.Id, 5.50m, 55m }, new object[] { line.SizeId, line.ColourId, line.UnitCost, line.LineCost });
 		}
-			// Issue 76: on "Purchase Orders" the user types a line's brand item code, clicks "Add New" in its Colour list and creates
-		// a colour, types a listed size, then clicks "Add New" in the Size list and cancels: the line is stored with the new
-		// colour and the size typed. The cancel put back the size the line had before any edit of the row (none).
+
+		// Issue 76: on "Purchase Orders" and on "Purchase Returns" the user types a line's brand item code, clicks "Add New" in
+		// its Colour list and creates a colour, types a listed size, then clicks "Add New" in the Size list and cancels: the
+		// line is stored with the new colour and the size typed. The cancel put back the size the line had before any edit of
+		// the row (none); the return card opened nothing and stored -10.
 		[Fact]
-		public void PurchaseOrderLineKeepsItsSizeWhenAddNewIsCancelled()
+		public void PurchaseLinesKeepTheirSizeWhenAddNewIsCancelled()
 		{
 			Program.Companysetup = new CompanySetupService().GetCompanySetup();
 			Vendor vendor = NewVendor();
-			Item item = NewItem();
-			Sizet size = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = Unique("S") }));
-			FrmPurchaseOrderCard card = TheProgram.Press<FrmPurchaseOrderCard>("Purchase Orders");
-			Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
-			PurchaseHeader order = card.CurrentEntity;
-			Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
-			DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
-			string name = Unique("C"), answer = name;
-			Assert.Equal(new[] { "FrmCreateNewRecordPrompt", "FrmCreateNewRecordPrompt" }, AnswerPrompt(() =>
+			foreach (string menu in new[] { "Purchase Orders", "Purchase Returns" })
 			{
-				view.Focus();
-				foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("ColourId", "Add New"), Tuple.Create("SizeId", size.Name), Tuple.Create("SizeId", "Add New") })
+				Item item = NewItem();
+				Sizet size = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = Unique("S") }));
+				Form card = TheProgram.Press<Form>(menu);
+				Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
+				Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
+				DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
+				string name = Unique("C"), answer = name;
+				Assert.Equal(new[] { "FrmCreateNewRecordPrompt", "FrmCreateNewRecordPrompt" }, AnswerPrompt(() =>
 				{
-					view.CurrentCell = view.Rows[0].Cells[typed.Item1];
-					view.BeginEdit(true);
-					if (typed.Item1 == "SizeId") answer = null;
-					if (typed.Item2 != "Add New") view.EditingControl.Text = typed.Item2;
-					else ClickEntry((ComboBox)view.EditingControl, typed.Item2);
-					Key(view, Keys.Tab);
-				}
-			}, () => answer));
-			MessageBoxes.AnswerYes(() => card.Close());
-			Colour added = Assert.Single(new ColourService().GetAll().Where(c => c.ItemId == item.Id && c.Name == name));
-			PurchaseLine line = Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id));
-			Assert.Equal(new int?[] { added.Id, size.Id }, new[] { line.ColourId, line.SizeId });
+					view.Focus();
+					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("ColourId", "Add New"), Tuple.Create("SizeId", size.Name), Tuple.Create("SizeId", "Add New") })
+					{
+						view.CurrentCell = view.Rows[0].Cells[typed.Item1];
+						view.BeginEdit(true);
+						if (typed.Item1 == "SizeId") answer = null;
+						if (typed.Item2 != "Add New") view.EditingControl.Text = typed.Item2;
+						else ClickEntry((ComboBox)view.EditingControl, typed.Item2);
+						Key(view, Keys.Tab);
+					}
+				}, () => answer));
+				MessageBoxes.AnswerYes(() => card.Close());
+				Colour added = Assert.Single(new ColourService().GetAll().Where(c => c.ItemId == item.Id && c.Name == name));
+				PurchaseLine line = Assert.Single(new PurchaseLineService().GetAll().Where(l => l.ItemId == item.Id));
+				Assert.Equal(new int?[] { added.Id, size.Id }, new[] { line.ColourId, line.SizeId });
+			}
 		}
 	}
 }

@@ -67,6 +67,34 @@ namespace BrataTo.Tests
 			Call(box, "WndProc", Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
 		}
 
+		// A click on an entry of a combo's list: the list opened, the left button's down and up at the entry in it.
+		public static void ClickEntry(ComboBox list, string text)
+		{
+			int index = list.FindStringExact(text);
+			list.DroppedDown = true;
+			var shown = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+			IntPtr at = (IntPtr)(5 | (int)((index + 0.5) * list.ItemHeight) << 16);
+			Call(shown, "WndProc", Message.Create(shown.Handle, 0x201, (IntPtr)1, at));
+			Call(shown, "WndProc", Message.Create(shown.Handle, 0x202, IntPtr.Zero, at));
+		}
+
+		// Runs the action; each new record prompt it shows gets the name given then typed and Create clicked, or Cancel when
+		// the name is null; message boxes are answered OK. Returns the windows shown.
+		public static List<string> AnswerPrompt(Action action, Func<string> name)
+		{
+			return MessageBoxes.Answer(action, box => box.Close(), texts =>
+			{
+				foreach (var prompt in Application.OpenForms.OfType<RecordMngt.FrmCreateNewRecordPrompt>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToArray())
+				{
+					texts.Add(prompt.GetType().Name);
+					var buttons = AllControls(prompt).OfType<Button>().ToList();
+					if (name() == null) { buttons.Single(b => b.Text == "Cancel").PerformClick(); continue; }
+					AllControls(prompt).OfType<TextBox>().Single().Text = name();
+					buttons.Single(b => b.Text == "Create").PerformClick();
+				}
+			}, true);
+		}
+
 		// A grid cell's column and the value typed into it.
 		public static KeyValuePair<string, object> Cell(string column, object value)
 		{

@@ -163,6 +163,7 @@ namespace BrataTo.Purch
             _lineGridValidationMngt.Init(dgvPurchaseLine, GridHeaderPopupMenuMngt.FilterType.None, new string[] { "ColourId", "SizeId" });
             dgvPurchaseLine.AfterRowInsert += dgvPurchaseLine_AfterRowInsert;
             dgvPurchaseLine.AfterCellUpdate += dgvPurchaseLine_AfterCellUpdate;
+            dgvPurchaseLine.AfterCellListCloseUp += dgvPurchaseLine_AfterCellListCloseUp;
             dgvDesignList.AfterRowInsert += dgvDesignList_AfterRowInsert;
             dgvPurchaseLine.Enter += dgvLines_Enter;
             dgvDesignList.Enter += dgvLines_Enter;
@@ -303,6 +304,21 @@ namespace BrataTo.Purch
         {
             Sizemngt.SetDropDown(sender, e, _lineGridValidationMngt.DropDownSelectedmngt, PurchaseLineColumn.SizeId.ToString(), nameof(PurchaseLine.ItemId), false);
             Colourmngt.SetDropDown(sender, e, _lineGridValidationMngt.DropDownSelectedmngt, PurchaseLineColumn.ColourId.ToString(), nameof(PurchaseLine.ItemId));
+        }
+
+        // The "Add New" entry picked in a line's Size or Colour list adds one for the line's item; cancelled, the cell is undone.
+        private void dgvPurchaseLine_AfterCellListCloseUp(object sender, CellEventArgs e)
+        {
+            if (!e.Cell.Row.IsDataRow || !_lineGridValidationMngt.DropDownSelectedmngt.UserSelectedRow)
+                return;
+            int? itemId = (int?)e.Cell.Row.Cells[nameof(PurchaseLine.ItemId)].Value;
+            bool updateOk = true;
+            if (e.Cell.Column.Key == PurchaseLineColumn.SizeId.ToString())
+                updateOk = Sizemngt.AddNewFromDropDown(sender, e, itemId, false);
+            else if (e.Cell.Column.Key == PurchaseLineColumn.ColourId.ToString())
+                updateOk = Colourmngt.AddNewFromDropDown(sender, e, itemId);
+            if (!updateOk)
+                e.Cell.CancelUpdate();
         }
 
         private void dgvDesignList_InitializeLayout(object sender, InitializeLayoutEventArgs e)

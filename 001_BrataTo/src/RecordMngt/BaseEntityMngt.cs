@@ -198,6 +198,7 @@ namespace BrataTo.RecordMngt
     private readonly List<KeyValuePair<object, TList<TEntity>>> _boundLists = new List<KeyValuePair<object, TList<TEntity>>>();
     private readonly Dictionary<object, UltraDropDown> _rowDropDowns = new Dictionary<object, UltraDropDown>();
     private readonly Dictionary<UltraCombo, object> _comboFilters = new Dictionary<UltraCombo, object>();
+    private readonly Dictionary<UltraDropDownBase, object> _dropDownFilters = new Dictionary<UltraDropDownBase, object>();
 
     #region Entity Service, Properties
 
@@ -554,6 +555,7 @@ namespace BrataTo.RecordMngt
       if (includeAddNewText) DropDownMngt.FormatAddNewRow(dropdown, DisplayMember);
       if (ddSelectedMngt != null) ddSelectedMngt.LoadEvents(dropdown);
       if (inactive != true && InactiveMember != null) DropDownmngt.FilterOutInactive(dropdown);
+      _dropDownFilters[dropdown] = filter;
       return dropdown;
     }
 
@@ -637,12 +639,15 @@ namespace BrataTo.RecordMngt
     }
 
     /// <summary>
-    /// After the cell's list closes: when the add new row was picked, opens a new record and selects
-    /// it. Returns false when the user cancelled (the caller undoes the cell), true otherwise.
+    /// After the cell's list closes: when the add new row was picked, opens a new record (of the
+    /// filter of the cell's drop-down) and selects it. Returns false when the user cancelled (the
+    /// caller undoes the cell), true otherwise.
     /// </summary>
     public bool AddNewFromDropDown(object sender, CellEventArgs e)
     {
-      return AddNewFromDropDown(sender, e, DefaultFilter);
+      object filter;
+      var dropdown = e.Cell.ValueListResolved as UltraDropDownBase;
+      return AddNewFromDropDown(sender, e, dropdown != null && _dropDownFilters.TryGetValue(dropdown, out filter) ? filter : DefaultFilter);
     }
 
     protected bool AddNewFromDropDown(object sender, CellEventArgs e, object filter)
@@ -795,6 +800,7 @@ namespace BrataTo.RecordMngt
         foreach (var dropdown in _rowDropDowns.Values) dropdown.Dispose();
       }
       _comboFilters.Clear();
+      _dropDownFilters.Clear();
       _rowDropDowns.Clear();
       _boundLists.Clear();
       _lists.Clear();

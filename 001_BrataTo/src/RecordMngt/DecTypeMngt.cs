@@ -46,12 +46,6 @@ namespace BrataTo.RecordMngt
       return CreateDropDown(ddSelectedMngt, Filter(priceType), inactive, includeAddNewText, repopulate);
     }
 
-    /// <summary>As AddNewFromDropDown; the new type is of the price calculation type of the cell's list.</summary>
-    public bool AddNewFromDropDown(object sender, CellEventArgs e, DecType.PriceCalcTypeEnum? priceType)
-    {
-      return AddNewFromDropDown(sender, e, Filter(priceType));
-    }
-
     public void PopulateComboBox(UltraCombo combo, bool? inactive, bool includeAddNewText, bool repopulate,
       DecType.PriceCalcTypeEnum? priceType)
     {

@@ -150,7 +150,7 @@ namespace BrataTo.Scheduling
             {
                 case "DesignTypeId":
                     {
-                        canUpdate = DecTypemngt.AddNewFromDropDown(canUpdate, e, ((MachineModel)e.Cell.Row.ListObject).PriceCalcType);
+                        canUpdate = DecTypemngt.AddNewFromDropDown(canUpdate, e);
                         break;
                     }
             }

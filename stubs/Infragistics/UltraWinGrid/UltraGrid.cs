@@ -230,10 +230,10 @@ namespace Infragistics.Win.UltraWinGrid
             public override void InitializeEditingControl(int rowIndex, object value, DataGridViewCellStyle style) { if (!Listed) base.InitializeEditingControl(rowIndex, value, style); }
         }
 
-        // The edited cell's list opened raises its drop-down's BeforeDropDown and AfterDropDown, with no row picked yet; an entry picked in it while open (a
-        // click, or the keys) becomes the drop-down's selected row; closed, the pick is committed (a CancelUpdate then puts back the value
-        // it had before the pick), AfterCellListCloseUp raised with
-        // the cell, and the editor shows the cell's text then.
+        // The edited cell's list opened raises its drop-down's BeforeDropDown and AfterDropDown, with no row picked yet; an entry
+        // picked in it while open (a click, or the keys) becomes the drop-down's selected row; closed, the pick is committed (a
+        // CancelUpdate then puts back the value it had before the pick), AfterCellListCloseUp raised with the cell, and the
+        // editor shows the cell's text then.
         private UltraGridCell EditedCell => CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
         private void List_DropDown(object sender, EventArgs e)
         {
