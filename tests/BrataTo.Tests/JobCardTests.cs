@@ -387,6 +387,7 @@ namespace BrataTo.Tests
 		// Issue 76: on "Job Card" the user types a stock item's code into the item grid's new row, opens the line's Size list and
 		// clicks its "Add New" entry: the new size prompt opens, "XXL" is typed and Create clicked; a second line's "Add New" is
 		// answered Cancel. The first line is stored with the new size of the item, the second with none. -10 was stored.
+		// Issue 80: the prompt is titled "Add New Size" (it read "Add New Sizet").
 		[Fact]
 		public void JobCardLineStoresTheSizeAddedFromItsList()
 		{
@@ -397,7 +398,7 @@ namespace BrataTo.Tests
 			{
 				job = OpenNew(frm, NewCustomer());
 				DataGridView view = Field<UltraGrid>(frm, "dgvJobItem").View;
-				string name = "XXL";
+				string name = "XXL", title = null;
 				var prompts = AnswerPrompt(() =>
 				{
 					view.Focus();
@@ -413,8 +414,9 @@ namespace BrataTo.Tests
 						Key((Control)view.EditingControl ?? view, '\t');
 					}
 					frm.Close();
-				}, () => name);
+				}, () => { title = title ?? Application.OpenForms.OfType<BrataTo.RecordMngt.FrmCreateNewRecordPrompt>().Single().Text; return name; });
 				Assert.Equal(new[] { "FrmCreateNewRecordPrompt", "FrmCreateNewRecordPrompt" }, prompts);
+				Assert.Equal("Add New Size", title);
 			}
 			Sizet added = Assert.Single(new SizetService().GetAll().Where(s => s.ItemId == item.Id && s.Name == "XXL"));
 			var lines = BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id).OrderBy(l => l.Id).Select(l => l.SizeId);

@@ -1,6 +1,7 @@
 using System;
 using BrataTo.Entities;
 using BrataTo.FormUtils;
+using BrataTo.ML;
 using BrataTo.Services;
 using Infragistics.Win.UltraWinGrid;
 
@@ -16,6 +17,11 @@ namespace BrataTo.RecordMngt
     protected override string DisplayMember
     {
       get { return "Name"; }
+    }
+
+    protected override string RecordName
+    {
+      get { return MLRec.Size; }
     }
 
     protected override TList<Sizet> LoadEntityList(object filter)
