@@ -119,6 +119,31 @@ namespace BrataTo.Tests
 			Assert.Equal(added.Id, models.GetAll().Single(m => m.Id == model.Id).DesignTypeId);
 		}
 
+		// Issue 80: on "Machine Models" a model's Type shows the type's text; the user picks another type from the cell's list and
+		// the model is stored with it, the row's design types then those of that type. The cell showed 0/1/2 and had no list.
+		[Fact]
+		public void MachineModelListStoresTheTypePickedFromItsList()
+		{
+			var models = new MachineModelService();
+			MachineModel model = models.Save(models.InitialiseValues(new MachineModel { Name = Unique("mm-"), TypeId = (byte)MachineModel.MachineModelTypeEnum.None }));
+			var decTypes = new DecTypeService();
+			DecType embroidery = decTypes.Save(decTypes.InitialiseValues(new DecType { Description = Unique("dt-"), PriceCalcType = (int)DecType.PriceCalcTypeEnum.Embroidery }));
+			using (var frm = TheProgram.Press<BrataTo.Scheduling.FrmMachineModelList>("Machine Models"))
+			{
+				frm.Show();
+				System.Windows.Forms.DataGridView view = frm.DGVEntityList.View;
+				UltraGridRow row = frm.DGVEntityList.Rows.Single(r => ((MachineModel)r.ListObject).Id == model.Id);
+				Assert.Equal(MachineModel.ReturnStringForMachineModelType(MachineModel.MachineModelTypeEnum.None), row.Cells["TypeId"].Text);
+				view.Focus();
+				view.CurrentCell = view.Rows[row.VisibleIndex].Cells["TypeId"];
+				view.BeginEdit(true);
+				ClickEntry((System.Windows.Forms.ComboBox)view.EditingControl, MachineModel.ReturnStringForMachineModelType(MachineModel.MachineModelTypeEnum.Embroidery));
+				Assert.Contains(row.Cells["DesignTypeId"].ValueList.GetEntries(), e => Equals(e.Key, embroidery.Id));
+				frm.Close();
+			}
+			Assert.Equal(MachineModel.MachineModelTypeEnum.Embroidery, models.GetAll().Single(m => m.Id == model.Id).Type);
+		}
+
 		// D4: "Decoration Position List" opens FrmDecPosList; positions typed into the grid's new row are saved
 		// when the row is left.
 		[Fact]

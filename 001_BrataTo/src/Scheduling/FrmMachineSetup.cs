@@ -53,11 +53,6 @@ namespace BrataTo.Scheduling
             return true;
         }
 
-        protected override void OnLoadGridEvents()
-        {
-            dgvEntityList.InitializeLayout += new InitializeLayoutEventHandler(dgvEntityList_InitializeLayout);
-        }
-
         private void dgvEntityList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             UltraGridBand band = e.Layout.Bands[0];
@@ -105,6 +100,7 @@ namespace BrataTo.Scheduling
             this.Controls.Add(this.dgvEntityList);
             this.Name = "FrmMachineSetup";
             this.Text = "Machine Setup";
+            this.dgvEntityList.InitializeLayout += new InitializeLayoutEventHandler(this.dgvEntityList_InitializeLayout);
             ((ISupportInitialize)(this.entityBindingSource)).EndInit();
             ((ISupportInitialize)(this.dgvEntityList)).EndInit();
             this.ResumeLayout(false);

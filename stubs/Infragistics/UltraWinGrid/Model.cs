@@ -532,7 +532,8 @@ namespace Infragistics.Win.UltraWinGrid
         public AppearanceBase ValueBasedAppearance { get; set; }
         public object Editor { get; set; }
         public object EditorComponent { get; set; }
-        public object EditorControl { get => EditorComponent; set => EditorComponent = value; }
+        /// <summary>A combo editor given a column lists its items as the column's list.</summary>
+        public object EditorControl { get => EditorComponent; set { EditorComponent = value; if (value is Infragistics.Win.UltraWinEditors.UltraComboEditor combo) ValueList = combo.ValueList; } }
         public string InvalidValueBehavior { get; set; }
         public int RowLayoutColumnInfoOriginX { get; set; }
         public bool LockedWidth { get; set; }
