@@ -523,12 +523,14 @@ namespace BrataTo.Tests
 
 		// Issue 76: on "User Setup" the user opens a user's Employee list, picks "Add New", types the new employee's name
 		// into the employee card, clicks OK and closes the list: the user is stored with the new employee. "Add New" (-10)
-		// stayed in the cell and the user was not stored.
+		// stayed in the cell and the user was not stored. Issue 80: the new employee is then in another user's Employee list
+		// too, and clicked there is stored with that user.
 		[Fact]
 		public void UserSetupListStoresTheEmployeeAddedFromItsList()
 		{
 			var users = new UserSetupService();
 			UserSetup user = users.Save(users.InitialiseValues(new UserSetup { BrataToUserName = Unique("u-"), SqlUser = Unique("sql") }));
+			UserSetup other = users.Save(users.InitialiseValues(new UserSetup { BrataToUserName = Unique("u-"), SqlUser = Unique("sql") }));
 			string name = Unique("emp-");
 			using (var frm = TheProgram.Press<BrataTo.Users.FrmUserSetupList>("User Setup"))
 			{
@@ -540,6 +542,9 @@ namespace BrataTo.Tests
 					view.CurrentCell = view.Rows[frm.DGVEntityList.Rows.Single(r => ((UserSetup)r.ListObject).Id == user.Id).VisibleIndex].Cells["CompanyEmployeeId"];
 					view.BeginEdit(true);
 					ClickEntry((ComboBox)view.EditingControl, "Add New");
+					view.CurrentCell = view.Rows[frm.DGVEntityList.Rows.Single(r => ((UserSetup)r.ListObject).Id == other.Id).VisibleIndex].Cells["CompanyEmployeeId"];
+					view.BeginEdit(true);
+					ClickEntry((ComboBox)view.EditingControl, name);
 					frm.Close();
 				}, box => box.Close(), shown =>
 				{
@@ -553,6 +558,7 @@ namespace BrataTo.Tests
 			}
 			CompanyEmployee added = Assert.Single(new CompanyEmployeeService().GetAll().Where(x => x.Name == name));
 			Assert.Equal(added.Id, users.GetAll().Single(x => x.Id == user.Id).CompanyEmployeeId);
+			Assert.Equal(added.Id, users.GetAll().Single(x => x.Id == other.Id).CompanyEmployeeId);
 		}
 
 		// U11 custom fields: the name typed for customer custom field 1 is saved with the company's custom field definition

@@ -95,16 +95,16 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c != null) OnCellChange(new CellEventArgs(c));
                 if (_view.CurrentCell is DataGridViewCheckBoxCell || _view.CurrentCell is DataGridViewComboBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            // A cell with a drop-down of its own (the row's list) opens it as one with its column's list does (ListCell), listing
-            // the texts of its rows. Either takes typed text too, offering the list's texts, and opens on the cell's value (which
-            // its text, left as it opened, keeps).
+            // A cell with a drop-down of its own (the row's list) opens it as one with its column's list does (ListCell). Either
+            // lists the texts of its list's rows as they are then (a record added since, as by Add New, too), takes typed text,
+            // offering the list's texts, and opens on the cell's value (which its text, left as it opened, keeps).
             _view.EditingControlShowing += (s, e) =>
             {
                 var list = e.Control as ComboBox;
                 var cell = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
                 if (list != null)
                 {
-                    if (cell?.ValueList != null) { list.DataSource = cell.ValueList.GetEntries().ToList(); list.DisplayMember = "Value"; }
+                    if (cell?.ValueListResolved != null) { list.DataSource = cell.ValueListResolved.GetEntries().ToList(); list.DisplayMember = "Value"; }
                     list.DropDownStyle = ComboBoxStyle.DropDown;
                     list.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
                     list.AutoCompleteSource = AutoCompleteSource.ListItems;
