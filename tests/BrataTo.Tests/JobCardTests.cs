@@ -611,6 +611,37 @@ namespace BrataTo.Tests
 			Assert.Equal(added.Id, Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id)).DecTypeId);
 		}
 
+		// Issue 79: on "Job Card" with no design line the user clicks "Add New" in the new row's Design Type list and creates a
+		// design type, then does the same in the next new row and cancels: one line is stored, with the new design type. The
+		// first stored -10 and put the new type into a second line; the cancel stored a line with -10.
+		[Fact]
+		public void JobCardNewDesignLineStoresTheDesignTypeAddedFromItsList()
+		{
+			string name = Unique("jc-dt-new-");
+			Job job;
+			using (var frm = TheProgram.Press<FrmJobCard>("Job Card"))
+			{
+				job = OpenNew(frm, NewCustomer());
+				DataGridView view = Field<UltraGrid>(frm, "dgvJobDec").View;
+				string answer = name;
+				Assert.Equal(new[] { "FrmCreateNewRecordPrompt", "FrmCreateNewRecordPrompt" }, AnswerPrompt(() =>
+				{
+					view.Focus();
+					for (int row = 0; row < 2; row++)
+					{
+						view.CurrentCell = view.Rows[row].Cells["DecTypeId"];
+						view.BeginEdit(true);
+						ClickEntry((ComboBox)view.EditingControl, "Add New");
+						answer = null;
+						Key((Control)view.EditingControl ?? view, '\t');
+					}
+					frm.Close();
+				}, () => answer));
+			}
+			DecType added = Assert.Single(new DecTypeService().GetAll().Where(t => t.Description == name));
+			Assert.Equal(added.Id, Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id)).DecTypeId);
+		}
+
 		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
 		// closes the card: the second job is stored with the next number. Its No. box stayed empty and closing the card
 		// wrote that back: the job was stored with no number.

@@ -617,6 +617,7 @@ namespace BrataTo.Tests
 		// its Colour list and creates a colour, types a listed size, then clicks "Add New" in the Size list and cancels: the
 		// line is stored with the new colour and the size typed. The cancel put back the size the line had before any edit of
 		// the row (none); the return card opened nothing and stored -10.
+		// Issue 79: with the quantity 4 typed, it keeps the size's cost (5.50, line 22.00); the cancel left the item's any-size cost.
 		[Fact]
 		public void PurchaseLinesKeepTheirSizeWhenAddNewIsCancelled()
 		{
@@ -626,6 +627,8 @@ namespace BrataTo.Tests
 			{
 				Item item = NewItem();
 				Sizet size = new SizetService().Save(new SizetService().InitialiseValues(new Sizet { ItemId = item.Id, Name = Unique("S") }));
+				BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = item.Id, UnitCost = 4m, DateUpdated = DateTime.Now });
+				BrataTo.Data.DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = item.Id, SizeId = size.Id, UnitCost = 5.50m, DateUpdated = DateTime.Now });
 				Form card = TheProgram.Press<Form>(menu);
 				Field<ToolStripButton>(card, "bindingNavigatorAddNewItem").PerformClick();
 				Field<UltraCombo>(card, "cmbVendorID").Value = vendor.Id;
@@ -634,7 +637,7 @@ namespace BrataTo.Tests
 				Assert.Equal(new[] { "FrmCreateNewRecordPrompt", "FrmCreateNewRecordPrompt" }, AnswerPrompt(() =>
 				{
 					view.Focus();
-					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("ColourId", "Add New"), Tuple.Create("SizeId", size.Name), Tuple.Create("SizeId", "Add New") })
+					foreach (var typed in new[] { Tuple.Create("BrandItemCodeC", item.BrandItemCode), Tuple.Create("ColourId", "Add New"), Tuple.Create("SizeId", size.Name), Tuple.Create("Quantity", "4"), Tuple.Create("SizeId", "Add New") })
 					{
 						view.CurrentCell = view.Rows[0].Cells[typed.Item1];
 						view.BeginEdit(true);
@@ -647,7 +650,7 @@ namespace BrataTo.Tests
 				MessageBoxes.AnswerYes(() => card.Close());
 				Colour added = Assert.Single(new ColourService().GetAll().Where(c => c.ItemId == item.Id && c.Name == name));
 				PurchaseLine line = Assert.Single(new PurchaseLineService().GetAll().Where(l => l.ItemId == item.Id));
-				Assert.Equal(new int?[] { added.Id, size.Id }, new[] { line.ColourId, line.SizeId });
+				Assert.Equal(new object[] { added.Id, size.Id, 5.50m, 22m }, new object[] { line.ColourId, line.SizeId, line.UnitCost, line.LineCost });
 			}
 		}
 	}

@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool _syncing;
         private bool _entered;
         private string _listOpenedOn;
+        private bool _listClosing;
 
         public UltraGrid()
         {
@@ -231,9 +232,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         // The edited cell's list opened raises its drop-down's BeforeDropDown and AfterDropDown, with no row picked yet; an entry
-        // picked in it while open (a click, or the keys) becomes the drop-down's selected row; closed, the pick is committed (a
-        // CancelUpdate then puts back the value it had before the pick), AfterCellListCloseUp raised with the cell, and the
-        // editor shows the cell's text then.
+        // picked in it while open (a click, or the keys) becomes the drop-down's selected row; closed, AfterCellListCloseUp is
+        // raised with the pick still in the editor (nothing the view pushes meanwhile stores it). A handler that set the cell (or
+        // added a row from the new row) or cancelled (CancelUpdate) has it dropped; else it is committed (a later CancelUpdate
+        // puts back the value it had before the pick). The editor shows the cell's text then.
         private UltraGridCell EditedCell => CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
         private void List_DropDown(object sender, EventArgs e)
         {
@@ -254,8 +256,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = EditedCell;
             if (c == null) return;
-            if (((ComboBox)sender).Text != _listOpenedOn) { c.AcceptChanges(); _view.NotifyCurrentCellDirty(true); _view.CommitEdit(DataGridViewDataErrorContexts.Commit); }
-            AfterCellListCloseUp?.Invoke(this, new CellEventArgs(c));
+            bool picked = ((ComboBox)sender).Text != _listOpenedOn;
+            if (picked) c.AcceptChanges();
+            object value = c.Value;
+            _listClosing = true;
+            try { AfterCellListCloseUp?.Invoke(this, new CellEventArgs(c)); }
+            finally { _listClosing = false; }
+            if (picked && EditedCell == c && IsInEditMode && Equals(c.Value, value)) { _view.NotifyCurrentCellDirty(true); _view.CommitEdit(DataGridViewDataErrorContexts.Commit); }
             if (_view.EditingControl == sender) ((ComboBox)sender).Text = _listOpenedOn = EditedCell?.Text;
         }
 
@@ -313,7 +320,7 @@ namespace Infragistics.Win.UltraWinGrid
         private void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             var c = CellAt(e.RowIndex, e.ColumnIndex);
-            if (c == null) return;
+            if (c == null || _listClosing) return;
             // A cell with a list (its own or its column's) takes the text typed into it: one of the list's texts is that entry's
             // value; its list's text left as it opened keeps the cell's value.
             object v = c.ValueListResolved != null && _view.EditingControl != null ? _view.EditingControl.Text : e.Value;
