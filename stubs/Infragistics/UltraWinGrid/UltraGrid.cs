@@ -92,7 +92,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             _view.CurrentCellDirtyStateChanged += (s, e) =>
             {
-                var c = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
+                var c = EditedCell;
                 if (c != null) OnCellChange(new CellEventArgs(c));
                 if (_view.CurrentCell is DataGridViewCheckBoxCell || _view.CurrentCell is DataGridViewComboBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
@@ -102,7 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
             _view.EditingControlShowing += (s, e) =>
             {
                 var list = e.Control as ComboBox;
-                var cell = CellAt(_view.CurrentCellAddress.Y, _view.CurrentCellAddress.X);
+                var cell = EditedCell;
                 if (list != null)
                 {
                     if (cell?.ValueListResolved != null) { list.DataSource = cell.ValueListResolved.GetEntries().ToList(); list.DisplayMember = "Value"; }
