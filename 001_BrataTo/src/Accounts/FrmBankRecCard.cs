@@ -349,6 +349,11 @@ namespace BrataTo.Accounts
         /// </summary>
         private void bgwLineLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ErrorBox.Show(e.Error);
+                return;
+            }
             if (this.SelectedEntity == null) return;
             LineLoadParameter parameter = e.Result as LineLoadParameter;
 
@@ -401,6 +406,7 @@ namespace BrataTo.Accounts
             this.CurrentEntity.MarkToDelete();
 
             long id = this.CurrentEntity.Id;
+            BankAccRec entity = this.CurrentEntity;
             if (this.CurrentEntity == null) return;
             TransactionManager transactionManager = null;
 
@@ -426,6 +432,12 @@ namespace BrataTo.Accounts
                             this.DontSaveEntityInBindingSourceEvents = false;                            
                         }
                         break;
+                    case EntityMngt.SaveResult.ErrorOccured:
+                        if (hasTransaction == false && transactionManager != null
+                            && transactionManager.IsOpen)
+                            transactionManager.Rollback();
+                        entity.RemoveDeleteMark();
+                        break;
                     case EntityMngt.SaveResult.ConcurrencyError:
                         if (hasTransaction == false && transactionManager != null
                             && transactionManager.IsOpen)
@@ -444,7 +456,7 @@ namespace BrataTo.Accounts
                             && transactionManager.IsOpen)
                     transactionManager.Rollback();
 
-                this.SelectedEntity.RemoveDeleteMark();
+                entity.RemoveDeleteMark();
                 ErrorBox.Show(ex);
             }
         }
