@@ -76,7 +76,7 @@ namespace BrataTo
         public String lastErrorMessage;
 
         String m_defaultConnectionName;
-        MyConnectionList<Connection> m_connectionColl;
+        MyConnectionList<Connection> m_connectionColl = new MyConnectionList<Connection>();
 
         String m_defaultCultureName;
         List<UltraGridSettings> _ultraGridSettingsList;
@@ -542,7 +542,10 @@ namespace BrataTo
             }
 
             if (connectionToRemove != null)
+            {
+                appSettingsChanged = true;
                 return m_connectionColl.Remove(connectionToRemove);
+            }
 
             return false;
         }
@@ -695,6 +698,11 @@ namespace BrataTo
             _navPaneVisible = copyFromAppSettings._navPaneVisible;
 
             _navPaneWidth = copyFromAppSettings._navPaneWidth;
+            _sendReportUsage = copyFromAppSettings._sendReportUsage;
+            _dontCheckForItemFiles = copyFromAppSettings._dontCheckForItemFiles;
+            _dontShowSummariesOnMainMenu = copyFromAppSettings._dontShowSummariesOnMainMenu;
+            _suppressThreadedLoading = copyFromAppSettings._suppressThreadedLoading;
+            _dontCheckForNewVersions = copyFromAppSettings._dontCheckForNewVersions;
         }
 
         /// <summary>
