@@ -47,7 +47,9 @@ namespace BrataTo.AppStyle
             this.lvwStyleLibraries.Items.Clear();
             // Only files with the .isl extension directly in the AppStyles folder under the
             // startup path are listed.
-            FileInfo[] styleLibraries = diAppStyleLibsFolder.GetFiles("*.isl");
+            FileInfo[] styleLibraries = diAppStyleLibsFolder.Exists
+                ? diAppStyleLibsFolder.GetFiles("*.isl")
+                : new FileInfo[0];
 
             // Added after the files are read but before they are listed, so "<None>" is always the
             // first item.
@@ -60,12 +62,14 @@ namespace BrataTo.AppStyle
                 this.lvwStyleLibraries.Items.Add(listItem);
             }
 
+            this.lvwStyleLibraries.ItemSelectionChanged -= new ItemSelectionChangedEventHandler(this.lvwStyleLibraries_ItemSelectionChanged);
             this.lvwStyleLibraries.SelectedItems.Clear();
             if (this.lvwStyleLibraries.Items.Count > 0)
             {
                 this.lvwStyleLibraries.SelectedItems.Add(this.lvwStyleLibraries.Items[0]);
                 this.lvwStyleLibraries.Items[0].Activate();
             }
+            this.lvwStyleLibraries.ItemSelectionChanged += new ItemSelectionChangedEventHandler(this.lvwStyleLibraries_ItemSelectionChanged);
 
             // The first-item selection above is cleared again here, so only the entry whose full
             // path equals the saved AppStyleFile ends up selected; with no match nothing is
