@@ -63,7 +63,7 @@ namespace BrataTo.AppWide
         public event EventHandler OnAfterAdd;
         public event EventHandler OnBeforeAdd;
 
-        private void Add(T item)
+        public new void Add(T item)
         {
             // OnBeforeAdd fires before the item is stored, OnAfterAdd after; both pass null
             // EventArgs.
