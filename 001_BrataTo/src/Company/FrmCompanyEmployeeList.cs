@@ -240,15 +240,20 @@ namespace BrataTo.Company
             UpdateSalesTotalsArg arg = new UpdateSalesTotalsArg();
             arg.DateFrom = this.FromDateSalesTotals;
             arg.DateTo = this.ToDateSalesTotals;
-            arg.EntityList = this.EntityList;
+            TList<CompanyEmployee> workList = new TList<CompanyEmployee>();
+            foreach (CompanyEmployee listEntity in this.EntityList)
+            {
+                workList.Add(listEntity);
+            }
+            arg.EntityList = workList;
 
             //Disable all other controls when backgroundworker is running
             this.dteFromDate.Enabled = false;
             this.dteToDate.Enabled = false;
             this.btnUpdateSalesTotals.Enabled = false;
 
-            // The worker walks the same TList instances that are bound to the grid, not copies of
-            // them.
+            // The worker walks its own list and fetches a fresh copy of each employee, so the
+            // grid-bound instances are only changed on the UI thread.
             this.bgwUpdateSalesTotals.RunWorkerAsync(arg);
             
         }
@@ -291,9 +296,13 @@ namespace BrataTo.Company
 
         private void bgwUpdateSalesTotals_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // This runs when the worker finishes, whether or not DoWork stopped early. DoWork
-            // swallows exceptions, so after a failure any employees it did not reach keep their
-            // cleared fields.
+            // This runs when the worker finishes, whether or not DoWork stopped early. A failure
+            // in DoWork is shown here, and any employees it did not reach keep their cleared
+            // fields.
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             this.dteFromDate.Enabled = true;
             this.dteToDate.Enabled = true;
             this.btnUpdateSalesTotals.Enabled = true;
@@ -307,14 +316,18 @@ namespace BrataTo.Company
 
                 foreach (CompanyEmployee entity in arg.EntityList)
                 {
-                    this.Entityservice.PopulateSalesDetails(entity, arg.DateFrom, arg.DateTo);
+                    CompanyEmployee copy = this.CopyEntity(entity);
+                    if (copy == null)
+                        continue;
+                    this.Entityservice.PopulateSalesDetails(copy, arg.DateFrom, arg.DateTo);
                     // The percent value is always 0 and carries no meaning. The employee is passed
                     // in UserState so the ProgressChanged handler can merge it on the UI thread.
-                    this.bgwUpdateSalesTotals.ReportProgress(0, entity);
+                    this.bgwUpdateSalesTotals.ReportProgress(0, copy);
                 }
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
