@@ -19,6 +19,7 @@ namespace BrataTo.CustomControls
         /// </summary>
         private int? _custID;
         int _commentCount = 0;
+        private Font _labelFont;
 
         private CustomerService custService = new CustomerService();
         private BackgroundWorker bgwGetCount = new BackgroundWorker();
@@ -35,17 +36,18 @@ namespace BrataTo.CustomControls
         public CustCommentLabel()
         {
             InitializeComponent();
+            LoadBackgroundWorker();
         }
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
 
-            LoadBackgroundWorker();
             LoadControlEvents();
 
             // The static Changed event lets a comment saved in any window refresh this label.
             CustomerCommentUpdateMngt.Changed += CustomerCommentUpdateMngt_Changed;
+            Disposed += (s, args) => CustomerCommentUpdateMngt.Changed -= CustomerCommentUpdateMngt_Changed;
         }
 
         private void CustomerCommentUpdateMngt_Changed(object sender, CustomerCommentUpdateMngt.CustomerCommentEventArgs e)
@@ -112,6 +114,10 @@ namespace BrataTo.CustomControls
 
         private void bgwGetCount_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
             CustCommentCountParameter parameter = e.Result as CustCommentCountParameter;
 
             if (parameter == null)
@@ -166,16 +172,26 @@ namespace BrataTo.CustomControls
             if (_commentCount == 0)
             {
                 lblCommentCount.ForeColor = Color.Blue;
-                lblCommentCount.Font = new Font(lblCommentCount.Font, FontStyle.Regular);
+                SetLabelFont(FontStyle.Regular);
             }
             else
             {
                 lblCommentCount.ForeColor = Color.Red;
-                lblCommentCount.Font = new Font(lblCommentCount.Font, FontStyle.Bold);
+                SetLabelFont(FontStyle.Bold);
             }
 
         }
 
+        private void SetLabelFont(FontStyle style)
+        {
+            if (lblCommentCount.Font.Style == style)
+                return;
+            Font oldFont = _labelFont;
+            _labelFont = new Font(lblCommentCount.Font, style);
+            lblCommentCount.Font = _labelFont;
+            if (oldFont != null)
+                oldFont.Dispose();
+        }
 
         #endregion
 
