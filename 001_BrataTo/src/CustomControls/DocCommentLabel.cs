@@ -15,6 +15,7 @@ namespace BrataTo.CustomControls
         private DocumentComment.DocTypeEnum _docType;
         private long? _docID;
         int _commentCount = 0;
+        private Font _labelFont;
 
         // data 
         TList<DocumentComment> documentCommentList;
@@ -35,6 +36,8 @@ namespace BrataTo.CustomControls
         {
             InitializeComponent();
 
+            LoadBackgroundWorker();
+
             
 
         }
@@ -43,7 +46,6 @@ namespace BrataTo.CustomControls
         {
             base.OnLoad(e);
 
-            LoadBackgroundWorker();
             LoadControlEvents();
 
             DocumentCommentUpdateMngt.Changed += DocumentCommentUpdateMngt_Changed;
@@ -130,6 +132,11 @@ namespace BrataTo.CustomControls
 
         private void BgwGetRecords_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
+
             DocCommentRecordsGetParameter parameter = e.Result as DocCommentRecordsGetParameter;
             if (parameter == null)
             {
@@ -173,6 +180,11 @@ namespace BrataTo.CustomControls
 
         private void bgwGetCount_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
+
             DocCommentCountParameter parameter = e.Result as DocCommentCountParameter;
 
             if (parameter == null)
@@ -241,16 +253,26 @@ namespace BrataTo.CustomControls
             if (_commentCount == 0)
             {
                 lblCommentCount.ForeColor = Color.Blue;
-                lblCommentCount.Font = new Font(lblCommentCount.Font, FontStyle.Regular);
+                SetLabelFont(FontStyle.Regular);
             }
             else
             {
                 lblCommentCount.ForeColor = Color.Red;
-                lblCommentCount.Font = new Font(lblCommentCount.Font, FontStyle.Bold);
+                SetLabelFont(FontStyle.Bold);
             }
 
         }
 
+        private void SetLabelFont(FontStyle style)
+        {
+            if (lblCommentCount.Font.Style == style)
+                return;
+            Font oldFont = _labelFont;
+            _labelFont = new Font(lblCommentCount.Font, style);
+            lblCommentCount.Font = _labelFont;
+            if (oldFont != null)
+                oldFont.Dispose();
+        }
 
         #endregion
 
@@ -361,16 +383,26 @@ namespace BrataTo.CustomControls
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
+            if (disposing)
             {
                 UnloadBackgroundWorker();
+
+                if (bgwGetRecords != null)
+                {
+                    bgwGetRecords.Dispose();
+                }
+
+                if (toolTip != null)
+                {
+                    toolTip.Dispose();
+                }
 
                 if (bgwGetCount != null)
                 {
                     bgwGetCount.Dispose();
                 }
                 bgwGetCount = null;
-                components.Dispose();
+                components?.Dispose();
 
                 if (lblCommentCount != null)
                 {
