@@ -25,16 +25,18 @@ namespace BrataTo.CustomControls
 
         private int _reminderCount;
         private int _reminderCountDue;
+        private bool _recountPending;
+        private Font _labelFont;
 
         public ReminderLabel()
         {
             InitializeComponent();
+            LoadBackgroundWorker();
         }
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            LoadBackgroundWorker();
             LoadControlEvents();
 
             // Static event. Dispose removes the handler, so the label stops receiving updates
@@ -115,13 +117,16 @@ namespace BrataTo.CustomControls
 
         private void bgwGetCount_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             ReminderCountParameter parameter = e.Result as ReminderCountParameter;
             if (parameter == null)
                 return;
-            // While the worker was busy, UpdateCount ignored requests. So a result for an older id
-            // is dropped and a count for the current id is started.
-            if (parameter.RecId.Equals(_recID) == false)
+            // While the worker was busy, UpdateCount only marked a recount as pending. So a result
+            // for an older id, or one with a pending recount, is dropped and a count for the current id is started.
+            if (_recountPending || parameter.RecId.Equals(_recID) == false)
             {
+                _recountPending = false;
                 UpdateCount();
                 return;
             }
@@ -136,6 +141,7 @@ namespace BrataTo.CustomControls
         {
             if (bgwGetCount.IsBusy)
             {
+                _recountPending = true;
                 return;
             }
             // No record means zero without querying the service.
@@ -169,13 +175,24 @@ namespace BrataTo.CustomControls
             if (_reminderCount == 0)
             {
                 lblCommentCount.ForeColor = Color.Blue;
-                lblCommentCount.Font = new Font(lblCommentCount.Font, FontStyle.Regular);
+                SetLabelFont(FontStyle.Regular);
             }
             else
             {
                 lblCommentCount.ForeColor = Color.Red;
-                lblCommentCount.Font = new Font(lblCommentCount.Font, FontStyle.Bold);
+                SetLabelFont(FontStyle.Bold);
             }
+        }
+
+        private void SetLabelFont(FontStyle style)
+        {
+            if (lblCommentCount.Font.Style == style)
+                return;
+            Font oldFont = _labelFont;
+            _labelFont = new Font(lblCommentCount.Font, style);
+            lblCommentCount.Font = _labelFont;
+            if (oldFont != null)
+                oldFont.Dispose();
         }
 
         #endregion
@@ -222,13 +239,14 @@ namespace BrataTo.CustomControls
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
+            if (disposing)
             {
                 UnloadBackgroundWorker();
                 if (bgwGetCount != null)
                     bgwGetCount.Dispose();
                 bgwGetCount = null;
-                components.Dispose();
+                if (components != null)
+                    components.Dispose();
 
 
                 if (lblCommentCount != null)
@@ -236,6 +254,11 @@ namespace BrataTo.CustomControls
                     lblCommentCount.Click -= lblCommentCount_Click;
                     lblCommentCount.Dispose();
                     lblCommentCount = null;
+                }
+                if (_labelFont != null)
+                {
+                    _labelFont.Dispose();
+                    _labelFont = null;
                 }
             }
 
