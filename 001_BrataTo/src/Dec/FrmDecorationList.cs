@@ -237,7 +237,7 @@ namespace BrataTo.Dec
         {
             // First check to see if a card we opened from this window is already open
             // and in that case, close it
-            if (this.CardOpenedFromThis != null && this.CardOpenedFromThis.IsAccessible)
+            if (this.CardOpenedFromThis != null && !this.CardOpenedFromThis.IsDisposed)
             {
                 this.CardOpenedFromThis.Close();
             }
@@ -307,7 +307,7 @@ namespace BrataTo.Dec
                     return searchDec.Id == modDecoration.Id;
                 });
 
-                bool showDialog = true;
+                bool showDialog = _customer == null || modDecoration.CustomerId == _customer.Id;
 
                 switch (e.UpdateType)
                 {
