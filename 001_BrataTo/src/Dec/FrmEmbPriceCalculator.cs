@@ -388,7 +388,7 @@ namespace BrataTo.Dec
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/BrataToA22NT/help/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "help"), "BrataTo.chm");
             // 
             // ugbMachineDetails
             // 
