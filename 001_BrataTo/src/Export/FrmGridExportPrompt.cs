@@ -76,9 +76,9 @@ namespace BrataTo.Export
             {
                 try
                 {
-                    // Expects the combo to be bound through a BindingSource; any other data source
-                    // makes the cast fail and the getter returns null, which would break Delete.
-                    return ((BindingSource)cmbGridExportSchema.DataSource).DataSource as TList<GridExportSchema>;
+                    // The combo is bound to the list itself (PopulateComboBox) or through a BindingSource.
+                    BindingSource bindingSource = cmbGridExportSchema.DataSource as BindingSource;
+                    return (bindingSource != null ? bindingSource.DataSource : cmbGridExportSchema.DataSource) as TList<GridExportSchema>;
                 }
                 catch (Exception)
                 {
