@@ -67,6 +67,7 @@ namespace BrataTo.FormUtils
                         ErrorBox.Show(string.Format(MLMsg.UnableToSaveManyRecordsWithReason,
                                 MLRec.DecTypes,
                                 DomainUtil.GetErrorsFromList(entityList)));
+                        return false;
 
                     }
                 }
