@@ -147,7 +147,7 @@ namespace BrataTo.FormUtils
         private void ucbo_TextChanged(object sender, EventArgs e)
         {
             // Deleting everything typed brings back the full, unfiltered list.
-            if (String.IsNullOrEmpty(_grid.ActiveCell.Text.Trim()))
+            if (_grid.ActiveCell != null && String.IsNullOrEmpty(_grid.ActiveCell.Text.Trim()))
             {
                 ClearCustomPartFilter();
             }
