@@ -162,7 +162,7 @@ namespace BrataTo.Inventory
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/BrataToA22NT/help/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.IO.Path.Combine(Application.StartupPath, @"help\BrataTo.chm");
             // 
             // tbxBrandItemCode
             // 
