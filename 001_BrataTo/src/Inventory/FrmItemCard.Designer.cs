@@ -345,7 +345,7 @@ namespace BrataTo.Inventory
             this.SuspendLayout();
 
             this.entityBindingSource.DataSource = typeof(BrataTo.Entities.Item);
-            this.helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
             this.ultraTabPageControl1.Controls.Add(this.ugbCustomFields);
             this.ultraTabPageControl1.Controls.Add(this.tbxNotes);
             this.ultraTabPageControl1.Controls.Add(this.lblNotes);
