@@ -318,7 +318,7 @@ namespace BrataTo.Inventory
             foreach (Item.ItemCostExportType type in Enum.GetValues(typeof(Item.ItemCostExportType)))
                 cmeExportType.Items.Add((byte)type, Item.ReturnTextForItemCostExportType(type));
 
-            cmeExportType.Value = 0;
+            cmeExportType.Value = (byte)0;
         }
 
         #endregion
@@ -407,10 +407,8 @@ namespace BrataTo.Inventory
                             finished = false;
                         }
 
-                        // A false return from UploadItemCostFileData leaves row unchanged. After a
-                        // full chunk, `finished` stays false, so the same chunk is sent again.
-                        // After the final short chunk, `finished` is already true, so the loop
-                        // ends.
+                        // A false return from UploadItemCostFileData ends the upload with an
+                        // error, and the file is not completed.
                         if (data == null || data.Length == 0)
                             finished = true;
                         else if (online.UploadItemCostFileData(itemCostFileId, data))
@@ -421,6 +419,8 @@ namespace BrataTo.Inventory
                             // whether any bytes remain.
                             finished = data.Length == interval ? false : true;
                         }
+                        else
+                            throw new Exception("Upload of item cost data failed");
 
                     } while (!finished);
                 }
