@@ -61,8 +61,8 @@ namespace BrataTo.Inventory
         /// </summary>
         protected override void onRecordModified(object sender, EntityUpdateArgs e)
         {
-            // Captures the grid validation flags before any handler runs, so the colour flag can
-            // be put back if the update fails part-way.
+            // Captures the grid validation flags before any handler runs, so the flags can be put
+            // back if the update fails part-way.
             bool doNotResetColourCellValue = colourGridValidationMngt.DontReturnCellValueToOriginalValue;
             bool doNotResetSizeCellValue = sizeGridValidationMngt.DontReturnCellValueToOriginalValue;
             bool doNotResetRangeCellValue = rangeGridValidationMngt.DontReturnCellValueToOriginalValue;
@@ -243,11 +243,11 @@ namespace BrataTo.Inventory
                                         if (iIndex >= 0)
                                         {
                                             if (!Calcs.Equals(SizeList[iIndex].Ts, modSize.Ts))
-                                                SizeList[iIndex] = modSize;
+                                                SizeList[iIndex] = CopyEntity(modSize);
                                         }
                                         else
                                         {
-                                            sizetBindingSource.Add(modSize);
+                                            sizetBindingSource.Add(CopyEntity(modSize));
                                             UpdateSpecificCost(SizeList);
                                             if (dgvEntityList.ActiveRow != null)
                                             {
@@ -497,11 +497,16 @@ namespace BrataTo.Inventory
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // On any exception, only the colour grid's flag is restored to its value at entry.
-                // The exception is swallowed, so the caller is not told that the update failed.
+                // On any exception, the captured flags are restored to their values at entry and
+                // the failure is shown. It is not passed on: the save that raised the change has
+                // already been stored, and the other open windows still have to be told.
                 colourGridValidationMngt.DontReturnCellValueToOriginalValue = doNotResetColourCellValue;
+                sizeGridValidationMngt.DontReturnCellValueToOriginalValue = doNotResetSizeCellValue;
+                rangeGridValidationMngt.DontReturnCellValueToOriginalValue = doNotResetRangeCellValue;
+                colourGridValidationMngt.ShowNextErrorMessage = showNextColourErrorMsg;
+                ErrorBox.Show(ex.Message);
             }
         }
 
@@ -518,7 +523,7 @@ namespace BrataTo.Inventory
             newEntity.SpecificVendorID = VendorFilterID;
             newEntity.SpecificUnitCostIsForVendor = true;
             newEntity.SpecificUnitCostIsForQuantity = QuantityFilter;
-            UpdateSpecificCost(entity);
+            UpdateSpecificCost(newEntity);
             Itemservice.PopulateMultiWebValidDetails(newEntity, WebsiteID, WebstoreID);
             Itemservice.PopulateUnitPriceIncTaxC(newEntity);
 
