@@ -97,7 +97,7 @@ namespace BrataTo.Inventory
                             row++;
 
                             foreach (Sizet size in sizeList)
-                                if (!size.Inactive)
+                                if (!size.Inactive && (!string.IsNullOrEmpty(size.Name)))
                                 {
                                     // Null size or colour ids on a barcode compare as 0.
                                     var foundItemBarcode = itemBarcodeList.Find(searchIB => Calcs.ReturnZeroIfNull(searchIB.SizeId) == size.Id
@@ -187,6 +187,11 @@ namespace BrataTo.Inventory
 
         private void bgwCatalogueDateRetreival_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Logging.WriteError(this.Name, MethodBase.GetCurrentMethod().Name, e.Error);
+                return;
+            }
             var catalogueEntity = e.Result as Catalogue;
 
             if (catalogueEntity != null && this.CurrentEntity != null)
@@ -261,6 +266,11 @@ namespace BrataTo.Inventory
 
         private void bgwSingleEntityLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Logging.WriteError(this.Name, MethodBase.GetCurrentMethod().Name, e.Error);
+                return;
+            }
             var result = e.Result as SingleItemLoadParameter;
             if (this.CurrentEntity == null) return;
 
