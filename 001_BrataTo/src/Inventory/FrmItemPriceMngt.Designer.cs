@@ -1270,7 +1270,7 @@ namespace BrataTo.Inventory
 			Quantity2.Header.VisiblePosition = 6;
 			Ts2.Header.VisiblePosition = 13;
 			Ts2.Hidden = true;
-			UnitPriceIncTax2.Formula = "c";
+			UnitPriceIncTax2.Format = "c";
 			UnitPriceIncTax2.Header.VisiblePosition = 14;
 			UnitPriceIncTax2.Hidden = true;
 			EnteredIncTax2.Header.VisiblePosition = 15;
