@@ -34,6 +34,7 @@ namespace BrataTo.Inventory
             InitializeComponent();
             // Hands the grid to the base list form before anything else uses DGVEntityList.
             DGVEntityList = dgvEntityList;
+            LoadGridEvents();
             EntityName = MLRec.NonStockItem;
         }
 
@@ -130,8 +131,7 @@ namespace BrataTo.Inventory
         #region Load Grids
 
         /// <summary>
-        /// Nothing here calls this method, so the double-click handler is attached only when a
-        /// caller invokes it.
+        /// Called once from the constructor to attach the double-click handler.
         /// </summary>
         private void LoadGridEvents()
         {
