@@ -556,6 +556,7 @@ namespace BrataTo.Inventory
             // btnCancel
             // 
             this.btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.btnCancel.CausesValidation = false;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(207, 340);
             this.btnCancel.Name = "btnCancel";
