@@ -239,7 +239,7 @@ namespace BrataTo.Inventory
 			ultraGridColumn13.ExcludeFromColumnChooser = Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.False;
 			ultraGridColumn13.Header.VisiblePosition = 12;
 			ultraGridColumn14.ExcludeFromColumnChooser = Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.False;
-			ultraGridColumn14.Formula = "c";
+			ultraGridColumn14.Format = "c";
 			ultraGridColumn14.Header.Caption = "Unit Price Ex. Tax";
 			ultraGridColumn14.Header.VisiblePosition = 13;
 			ultraGridColumn15.ExcludeFromColumnChooser = Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.True;
