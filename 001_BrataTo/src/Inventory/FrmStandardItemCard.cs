@@ -219,6 +219,7 @@ namespace BrataTo.Inventory
 		private void LoadBindingSourceEvents()
 		{
 			this.entityBindingSource.CurrentChanged += entityBindingSource_CurrentChanged;
+			this.FormClosed += (s, args) => this.entityBindingSource.CurrentChanged -= entityBindingSource_CurrentChanged;
 		}
 
 		/// <summary>
@@ -456,7 +457,7 @@ namespace BrataTo.Inventory
 
 				case "DecId":
 					if (GridValidationmngt.DropDownSelectedmngt.UserSelectedRow)
-						success = Decorationmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells["DecId"].Value, SelectedEntity.CustomerId, GridValidationmngt.DropDownSelectedmngt, GridValidationmngt);
+						success = Decorationmngt.AddNewFromDropDown(sender, e, (int?)e.Cell.Row.Cells["DecTypeId"].Value, SelectedEntity.CustomerId, GridValidationmngt.DropDownSelectedmngt, GridValidationmngt);
 					break;
 			}
 			if (!success)
