@@ -214,6 +214,11 @@ namespace BrataTo.Inventory
 
 		private void bgwDesignLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			StandardItemDesignLoadParameter parameterObject = e.Result as StandardItemDesignLoadParameter;
 
 			// The selection may have moved while the worker ran. Selection changes during a run
