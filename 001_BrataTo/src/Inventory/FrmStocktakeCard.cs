@@ -392,6 +392,7 @@ namespace BrataTo.Inventory
         {
             GridMngt.RemoveRowHighlight(dgvStocktakeLineList);
             lblMessage.Text = "";
+            stocktakeItemList = null;
 
             string barcode = deviceMessage.Stocktakebarcode.Barcode;
             VList<ItemBarcodeWithItemFields> foundBarcodeList = itemBarcodeWithItemFieldsService.GetByBarcode(barcode);
@@ -401,6 +402,16 @@ namespace BrataTo.Inventory
             DeviceToMessage v1Model = new DeviceToMessage();
             v1Model.Type = DeviceToMessage.Types.CMessageType.StocktakeBarcodeResponse;
             v1Model.Stocktakebarcoderesponse = new StocktakeBarcodeResponse();
+            if (CurrentEntity.Status != StocktakeHeader.StatusEnum.Open)
+            {
+                if (!fromDevice)
+                    soundManager.PlaySound(SoundManager.Sound.ScanError);
+                this.lblMessage.Text = MLMsg.StocktakeStatusMustBeOpenToCarryOutThisAction;
+                this.lblMessage.Appearance.ForeColor = System.Drawing.Color.Red;
+                v1Model.Stocktakebarcoderesponse.Validitem = false;
+                v1Model.Stocktakebarcoderesponse.Errormessage = Calcs.ReturnEmptyStringIfNull(this.lblMessage.Text);
+                return v1Model;
+            }
             if (foundBarcodeList.Count == 1)
             {
                 itemBarcodeV = foundBarcodeList[0];
@@ -474,10 +485,10 @@ namespace BrataTo.Inventory
 
                         default:
                             #region default
-                            multipleBarcodeForm = new FrmItemBarcodeList(foundBarcodeList);
-                            multipleBarcodeForm.lblMessage.Text = MLMsg.BarcodeMultipleFoundOnStocktake;
                             if (!fromDevice)
                             {
+                                multipleBarcodeForm = new FrmItemBarcodeList(foundBarcodeList);
+                                multipleBarcodeForm.lblMessage.Text = MLMsg.BarcodeMultipleFoundOnStocktake;
                                 soundManager.PlaySound(SoundManager.Sound.ScanError);
                                 if (FormMngt.ShowDialogForm(multipleBarcodeForm) == System.Windows.Forms.DialogResult.OK)
                                 {
