@@ -308,12 +308,12 @@ namespace BrataTo.Inventory
         {
           case EntityUpdateType.Created:
             // Only units belonging to this set are added. Units of other sets are ignored.
-            if (modUnitOfMeasure.SetId == CurrentEntity.Id)
+            if (modUnitOfMeasure.SetId == CurrentEntity.Id && modUnitOfMeasure.IsBase != true)
               gridBindingSource.Add(CopyEntity(modUnitOfMeasure));
             break;
 
           case EntityUpdateType.Modified:
-            if (modUnitOfMeasure.SetId == CurrentEntity.Id)
+            if (modUnitOfMeasure.SetId == CurrentEntity.Id && modUnitOfMeasure.IsBase != true)
             {
               int IneditedLine =
                         GridEntityList.FindIndex(searchLine => searchLine.Id == modUnitOfMeasure.Id);
