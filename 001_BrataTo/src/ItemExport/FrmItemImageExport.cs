@@ -52,6 +52,11 @@ namespace BrataTo.ItemExport
             {
             ItemCostExportMngt icem = new ItemCostExportMngt();
             // Any exception from the export goes to ErrorBox, and "Done" is not shown.
+            if (this.SelectedBrand == null)
+            {
+                MessageBox.Show("Please select a brand.");
+                return;
+            }
             icem.GenerateImageExport(this.SelectedBrand.Id, tbxFile.Text);
             MessageBox.Show("Done");
             }
