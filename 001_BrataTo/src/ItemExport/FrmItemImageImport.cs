@@ -35,7 +35,8 @@ namespace BrataTo.ItemExport
 
         void btnImport_Click(object sender, EventArgs e)
         {
-            
+            try
+            {
             ItemCostExportMngt icem = new ItemCostExportMngt();
             // Written before the read, so the entry exists even when the read throws.
             Logging.Write("FrmItemImageImport", "btnImport_Click", "About to read image export");
@@ -44,6 +45,11 @@ namespace BrataTo.ItemExport
             // images are replaced.
             icem.ReadImageExport(tbxFile.Text, false, tbxSavePath.Text, cbxOverwriteExistingImages.Checked);
             MessageBox.Show("Done");
+            }
+            catch (Exception exception)
+            {
+                ErrorBox.Show(exception.Message);
+            }
         }
 
         void tbxSavePath_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
