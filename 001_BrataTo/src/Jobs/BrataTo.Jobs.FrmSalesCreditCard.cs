@@ -738,7 +738,7 @@ namespace BrataTo.Jobs
                 UpdateControlFormatting();
             }
             catch (Exception ex) { ErrorBox.Show(ex); }
-            finally { entityBindingSource.SuppressOnRecordModifiedEvents = false; }
+            finally { DontSaveEntityInBindingSourceEvents = false; entityBindingSource.SuppressOnRecordModifiedEvents = false; }
         }
 
         private void AutoAdjustMargin()
@@ -749,6 +749,7 @@ namespace BrataTo.Jobs
             {
                 do
                 {
+                    Application.DoEvents();
                     System.Threading.Thread.Sleep(100);
                     Console.WriteLine("Was busy");
                 } while (bgwLoadJobItemData.IsBusy);
