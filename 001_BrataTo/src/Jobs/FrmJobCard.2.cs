@@ -879,15 +879,16 @@ namespace BrataTo.Jobs
                 }
                 else
                 {
-                    // When the column is not editable, it is brought back into view and into the
-                    // column chooser only if it had been excluded.
+                    // When the column is not editable, it is hidden and removed from the column
+                    // chooser if it was still included.
                     if (dgvJobDec.DisplayLayout.Bands[0].Columns["QtyComplete"].ExcludeFromColumnChooser ==
-                        ExcludeFromColumnChooser.True)
+                        ExcludeFromColumnChooser.False)
                     {
-                        dgvJobDec.DisplayLayout.Bands[0].Columns["QtyComplete"].Hidden = false;
+                        dgvJobDec.DisplayLayout.Bands[0].Columns["QtyComplete"].Hidden = true;
                         dgvJobDec.DisplayLayout.Bands[0].Columns["QtyComplete"].ExcludeFromColumnChooser =
-                            ExcludeFromColumnChooser.False;
+                            ExcludeFromColumnChooser.True;
                     }
+                    dgvJobDec.DisplayLayout.Bands[0].Columns["QtyComplete"].CellActivation = Activation.NoEdit;
                 }
             }
 
