@@ -353,7 +353,7 @@ namespace BrataTo.Jobs {
 					return;
 				}
 
-				BrataTo.Sales.FrmPotentialCustomers pc = new BrataTo.Sales.FrmPotentialCustomers(SelectedEntity);
+				using (BrataTo.Sales.FrmPotentialCustomers pc = new BrataTo.Sales.FrmPotentialCustomers(SelectedEntity)) {
 				switch (pc.ShowDialog()){
 					case DialogResult.OK:
 						if (pc.CurrentEntity == null) { throw new Exception(string.Format(BrataTo.ML.MLMsg.RecMustBeSelected, BrataTo.ML.MLRec.Customer)); }
@@ -363,6 +363,7 @@ namespace BrataTo.Jobs {
 						break;
 					default:
 						break;
+				}
 				}
 			} catch (Exception Ex){
 				ErrorBox.Show(Ex);
@@ -424,6 +425,7 @@ namespace BrataTo.Jobs {
 			TList<BrataTo.Entities.ItemBarcode> itemBarcodes = ItemBarcodeservice.GetActiveByBarcode(barcode);
 
 			if (itemBarcodes.Count == 0) {
+				ClearScanResultFields();
 				ErrorBox.Show(string.Format(MLMsg.BarcodeNotFoundError, barcode));
 				soundManager.PlaySound(SoundManager.Sound.ScanError);
 				return;
