@@ -166,9 +166,8 @@ namespace BrataTo.Jobs
 		/// </summary>
 		protected override void onRecordModified(object sender, EntityUpdateArgs e)
 		{
-			// The saved flag is read from the passed entity but restored onto CurrentEntity, so it
-			// only round-trips when the two are the same job.
-			bool lastCurrentEntitySuppressEvents = ((EntityBaseCore)e.Entity).SuppressEntityEvents;
+			// The saved flag is read from CurrentEntity and restored onto CurrentEntity.
+			bool lastCurrentEntitySuppressEvents = CurrentEntity != null && CurrentEntity.SuppressEntityEvents;
 			if (CurrentEntity != null) {
 				CurrentEntity.SuppressEntityEvents = true;
 			}
