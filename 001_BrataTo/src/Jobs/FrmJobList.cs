@@ -377,6 +377,11 @@ namespace BrataTo.Jobs
                 // A cancelled run, or a form whose list is not bound yet, leaves the grid as it
                 // is. The Refresh button was already re-enabled above.
                 if (e.Cancelled) return;
+                if (e.Error != null)
+                {
+                    ErrorBox.Show(e.Error.Message);
+                    return;
+                }
                 if (EntityList == null) return;
 
                 // This clears the list filter before merging, so the Find and ForEach calls below
@@ -414,7 +419,7 @@ namespace BrataTo.Jobs
 
                         EntityService.PopulateForeignFields(resultEntity);
                         EntityService.PopulateFinancialDetails(resultEntity);
-                        currentEntity = resultEntity;
+                        EntityList[EntityList.IndexOf(currentEntity)] = resultEntity;
                     }
                     else
                     {
@@ -511,6 +516,7 @@ namespace BrataTo.Jobs
             {
                 Logging.Write("FrmJobList", "bgwEntityUpdate_DoWork", "Error");
                 Logging.WriteError(ex);
+                throw;
             }
         }
 
@@ -638,11 +644,11 @@ namespace BrataTo.Jobs
                         // Both date bounds are exclusive. With From set to 1 March, a job required
                         // on 1 March is hidden; with To set to 10 March, a job required on 10
                         // March is hidden too.
-                        if (entity.RequiredDate.Value.CompareTo(dteRequiredDateFrom.DateTime) <= 0) return false;
+                        if (!entity.RequiredDate.HasValue || entity.RequiredDate.Value.CompareTo(dteRequiredDateFrom.DateTime) <= 0) return false;
                     }
                     if (dteRequireDateTo.Value != null)
                     {
-                        if (entity.RequiredDate.Value.CompareTo(dteRequireDateTo.DateTime) >= 0) return false;
+                        if (!entity.RequiredDate.HasValue || entity.RequiredDate.Value.CompareTo(dteRequireDateTo.DateTime) >= 0) return false;
                     }
 
 
