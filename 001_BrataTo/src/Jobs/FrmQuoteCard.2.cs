@@ -54,9 +54,9 @@ namespace BrataTo.Jobs
                     {
                     //filter for null values and for the selected customer id
                     cmbCustomerBranchId.Rows.ColumnFilters["CustomerId"].FilterConditions.Add(FilterComparisionOperator.Equals, SelectedEntity.CustomerId.Value);
-                    // A second condition on the value -10 is added beside the customer id. The Or
+                    // A second condition on null is added beside the customer id. The Or
                     // operator below means a branch shows if either one matches, not both.
-                    cmbCustomerBranchId.Rows.ColumnFilters["CustomerId"].FilterConditions.Add(FilterComparisionOperator.Equals, -10);
+                    cmbCustomerBranchId.Rows.ColumnFilters["CustomerId"].FilterConditions.Add(FilterComparisionOperator.Equals, null);
                     cmbCustomerBranchId.Rows.ColumnFilters["CustomerId"].LogicalOperator = FilterLogicalOperator.Or;
                     }
                 }
@@ -329,6 +329,7 @@ namespace BrataTo.Jobs
 
             FrmAdjustSKUInvLevel frmAdjustSKUInvLevel = new FrmAdjustSKUInvLevel((int)CurrentJobItem.ItemId, CurrentJobItem.ColourId, CurrentJobItem.SizeId);
             DialogResult diagResult = frmAdjustSKUInvLevel.ShowDialog();
+            frmAdjustSKUInvLevel.Dispose();
 
             //if changes were made to the sku, then refresh the job lines inventory columns
             if (diagResult == DialogResult.OK)
@@ -454,7 +455,9 @@ namespace BrataTo.Jobs
                 return;
 
             FrmTransferReservations frmTransfer = new FrmTransferReservations(CurrentJobItem);
-            if (frmTransfer.ShowDialog() != DialogResult.OK)
+            DialogResult transferResult = frmTransfer.ShowDialog();
+            frmTransfer.Dispose();
+            if (transferResult != DialogResult.OK)
                 return;
 
             // Reservations can move between lines, so every line's inventory fields are reloaded
