@@ -82,10 +82,14 @@ namespace BrataTo.Jobs
 				{
 					if (!jobItem.NonStockItem && (jobItem.Id != 0) && ((decimal)(int)jobItem.Quantity == jobItem.Quantity))
 					{
-						if ((jobItem.ItemId.HasValue && (jobItem.ItemId == itemId) && (!LinkJobItemsWithJobDecs(jobItem.Id, CurrentJobDec.Id)))
-							&& ((externalTransaction != null) && externalTransaction.IsOpen))
+						if (jobItem.ItemId.HasValue && (jobItem.ItemId == itemId) && (!LinkJobItemsWithJobDecs(jobItem.Id, CurrentJobDec.Id)))
 						{
-							externalTransaction.Rollback();
+							if ((externalTransaction != null) && externalTransaction.IsOpen)
+							{
+								externalTransaction.Rollback();
+							}
+
+							return;
 						}
 					}
 				}
@@ -233,8 +237,9 @@ namespace BrataTo.Jobs
 
 				HighlightLinkedRowsInOtherGrid(dgvJobDec);
 			}
-			catch (Exception)
+			catch (Exception exc)
 			{
+				MessageBox.Show(exc.Message);
 			}
 		}
 
@@ -260,8 +265,9 @@ namespace BrataTo.Jobs
 				JobDecservice.PopulateCalculatedFields(JobDecList);
 				JobDecservice.PopulateQuantityAfterLinking(CurrentJobDec, JobItemDecList, JobItemList, itemsUnlinked);
 			}
-			catch (Exception)
+			catch (Exception exc)
 			{
+				MessageBox.Show(exc.Message);
 			}
 		}
 
