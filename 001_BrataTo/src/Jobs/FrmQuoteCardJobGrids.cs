@@ -416,13 +416,12 @@ namespace BrataTo.Jobs
                 Save();
 
                 // When a last valid cell value is held, the same column on the active row is
-                // activated again and put into edit mode. This reads ActiveCell without a null
-                // check, so an active row with no active cell throws and is reported through the
-                // error box.
+                // activated again and put into edit mode. This is skipped when the active row has
+                // no active cell.
                 if (lastValidJobItemCellValue != null)
                 {
                    
-                    if (dgvJobItem.ActiveRow != null)
+                    if (dgvJobItem.ActiveRow != null && dgvJobItem.ActiveCell != null)
                     {
                         dgvJobItem.Rows[dgvJobItem.ActiveRow.Index].Cells[this.dgvJobItem.ActiveCell.Column.Index].Activate();
                         dgvJobItem.PerformAction(UltraGridAction.EnterEditMode);
