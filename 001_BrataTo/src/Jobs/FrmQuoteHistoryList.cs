@@ -292,12 +292,13 @@ namespace BrataTo.Jobs
                                 EntityList[index] = CopyEntity(modEntity);
                             }
                         }
-                        else
+                        else if ((_customer == null || modEntity.CustomerId == _customer.Id)
+                            && (_customerBranch == null || modEntity.CustomerBranchId == _customerBranch.Id))
                         {
                             // The row is added through the binding source instead of EntityList,
                             // so the grid is told about the new row. An Add or Modify event for a
-                            // quote not yet listed always adds it, even when the list is filtered
-                            // to one customer or branch.
+                            // quote not yet listed adds it only when it matches the customer or
+                            // branch the list is filtered to.
                             this.entityBindingSource.Add(CopyEntity(modEntity));
                         }
                         break;
