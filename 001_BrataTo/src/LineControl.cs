@@ -110,6 +110,16 @@ namespace BrataTo
       }
     }
 
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && pen != null)
+      {
+        pen.Dispose();
+        pen = null;
+      }
+      base.Dispose(disposing);
+    }
+
     protected override void OnPaint(PaintEventArgs e)
     {
       base.OnPaint(e);
