@@ -185,13 +185,17 @@ namespace BrataTo.ML
                 return false;
             }
             UltraGridGroupByRow gbr = groupByRowUIElement.GetContext(typeof(UltraGridGroupByRow)) as UltraGridGroupByRow;
+            if (gbr == null)
+            {
+                return false;
+            }
 
             // The hint follows the current state: an expanded row offers collapse, a collapsed one
             // offers expand.
             string refText = gbr.Expanded ? "Double-Click here to collapse the groupby row" : "Double-Click here to expand the groupby row";
 
             toolTipInfo.ToolTipText = refText;
-            toolTipInfo.ToolTipTitle = string.Format("Group: {0}", gbr.Value.ToString());
+            toolTipInfo.ToolTipTitle = string.Format("Group: {0}", gbr.Value);
             toolTipInfo.ToolTipImage = ToolTipImage.Info;
 
             return true;
