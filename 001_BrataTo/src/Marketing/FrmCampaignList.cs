@@ -76,7 +76,7 @@ namespace BrataTo.Marketing
 				// Binds the grid to the card's own list, so both forms share the same campaign
 				// objects and the current card entity can be found by reference.
 				entityBindingSource.DataSource = CardBindingSource.DataSource;
-				var ndx = EntityList.IndexOf(CurrentCardEntity);
+				var ndx = EntityList != null ? EntityList.IndexOf(CurrentCardEntity) : -1;
 				// Index 0 is skipped, so when the card's current campaign is the first record the
 				// grid keeps its default position; -1 (not found or null list) is skipped too.
 				if (ndx >= 1)
