@@ -387,9 +387,8 @@ namespace BrataTo.Marketing
 			}
 
 			ProspectsSelectedArgs args = new ProspectsSelectedArgs(selectedProspectList);
-			// Raises the event with no subscriber check, so a caller that shows the Select button
-			// must subscribe to OnProspectsSelected first.
-			OnProspectsSelected(this, args);
+			// Raises the event only when a subscriber is attached to OnProspectsSelected.
+			OnProspectsSelected?.Invoke(this, args);
 		}
 
 		private void ultraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
