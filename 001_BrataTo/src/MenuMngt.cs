@@ -35,7 +35,7 @@ namespace BrataTo
             AddCopyToContextMenu(toolbarManager, popupMenuTool);
             AddButton(toolbarManager, popupMenuTool, "OpenCard", ML.MLMenu.OpenCard);
             AddButton(toolbarManager, popupMenuTool, "AddNew", ML.MLMenu.AddNew);
-            AddButton(toolbarManager, popupMenuTool, "Delete", ML.MLMenu.AddNew);
+            AddButton(toolbarManager, popupMenuTool, "Delete", ML.MLMenu.Delete);
         }
 
 
