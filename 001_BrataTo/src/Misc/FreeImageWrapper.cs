@@ -29,7 +29,7 @@ namespace BrataTo.Misc
                 return false;
             }
 
-            FreeImage.Save(FREE_IMAGE_FORMAT.FIF_PNG, dib, outFileName, FREE_IMAGE_SAVE_FLAGS.PNG_Z_BEST_COMPRESSION);
+            bool saved = FreeImage.Save(FREE_IMAGE_FORMAT.FIF_PNG, dib, outFileName, FREE_IMAGE_SAVE_FLAGS.PNG_Z_BEST_COMPRESSION);
 
 
             if (!dib.IsNull)
@@ -37,15 +37,18 @@ namespace BrataTo.Misc
             // Resetting the handle keeps the next call from unloading an already freed bitmap.
             dib.SetNull();
 
-            return true;
+            return saved;
         }
 
         /// <summary>
-        /// Loads into the shared handle without unloading the previous bitmap or checking the
+        /// Loads into the shared handle after unloading the previous bitmap, without checking the
         /// result; always returns true.
         /// </summary>
         public bool SaveAsCertainSize(string fileName, int size)
         {
+            if (!dib.IsNull)
+                FreeImage.Unload(dib);
+
             dib = FreeImage.LoadEx(fileName);
 
             return true;
