@@ -109,12 +109,14 @@ namespace BrataTo.Misc
 
         private void ImportAustralianPostcodes()
         {
-            FrmDownloadAusPostcodes frmDownloadAusPostcodes = new FrmDownloadAusPostcodes();
-            // The grid reloads only when the dialog returns OK; on cancel or close it keeps its
-            // current rows.
-            if (frmDownloadAusPostcodes.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (FrmDownloadAusPostcodes frmDownloadAusPostcodes = new FrmDownloadAusPostcodes())
             {
-                OnLoadData(new EventArgs());
+                // The grid reloads only when the dialog returns OK; on cancel or close it keeps its
+                // current rows.
+                if (frmDownloadAusPostcodes.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    OnLoadData(new EventArgs());
+                }
             }
 
         }
