@@ -87,9 +87,10 @@ namespace BrataTo.Misc
         /// </summary>
         public bool SendEmail(EmailMessage emailMessage, string host, int? port, string username, string password,bool enableSsl)
         {
+            SmtpClient client = null;
+            MailMessage mail = null;
             try
             {
-                SmtpClient client = null;
                 if (port.HasValue)
                 {
                     client = new SmtpClient(host, port.Value);
@@ -100,7 +101,7 @@ namespace BrataTo.Misc
                 }
 
                 client.Credentials = new System.Net.NetworkCredential(username, password);
-                MailMessage mail = new MailMessage();
+                mail = new MailMessage();
 
                 mail.From = new MailAddress(emailMessage.From);
                 foreach (MailAddress address in CreateCollection(emailMessage.To))
@@ -145,22 +146,28 @@ namespace BrataTo.Misc
             {
                 throw;
             }
+            finally
+            {
+                if (mail != null) mail.Dispose();
+                if (client != null) client.Dispose();
+            }
         }
 
         private MailAddressCollection CreateCollection(string emailText)
         {
             MailAddressCollection collection = new MailAddressCollection();
             int semicolonPosition = emailText.IndexOf(";");
-            if (semicolonPosition > 0)
+            if (semicolonPosition >= 0)
             {
-                while (semicolonPosition > 0)
+                while (semicolonPosition >= 0)
                 {
-                    collection.Add(new MailAddress(emailText.Substring(0, semicolonPosition).Trim()));
+                    string part = emailText.Substring(0, semicolonPosition).Trim();
+                    if (part.Length > 0) collection.Add(new MailAddress(part));
                     emailText = emailText.Substring(semicolonPosition + 1);
                     semicolonPosition = emailText.IndexOf(";");
                 }
             }
-            if (!string.IsNullOrEmpty(emailText))
+            if (!string.IsNullOrWhiteSpace(emailText))
             {
                 collection.Add(new MailAddress(emailText.Trim()));
             }
