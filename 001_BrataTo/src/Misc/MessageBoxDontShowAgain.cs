@@ -31,6 +31,7 @@ namespace BrataTo.Misc
             {
                 dialogResult = DialogResult.Yes;
             }
+            frmMessageBoxDontShowAgain.Dispose();
             return dialogResult;
         }
     }
