@@ -93,7 +93,7 @@ namespace BrataTo.Misc
                     int size = Marshal.SizeOf(typeof(MapiMailMessage.MAPIHelperInterop.MapiRecipDesc));
                     _handle = Marshal.AllocHGlobal(_count * size);
 
-                    int ptr = (int)_handle;
+                    long ptr = (long)_handle;
                     foreach (Recipient native in outer)
                     {
                         // fDeleteOld is false because the block is freshly allocated and holds no
@@ -113,7 +113,7 @@ namespace BrataTo.Misc
                     Type t_recipient = typeof(MapiMailMessage.MAPIHelperInterop.MapiRecipDesc);
                     int size = Marshal.SizeOf(t_recipient);
 
-                    int ptr = (int)_handle;
+                    long ptr = (long)_handle;
                     for (int i = 0; i < _count; i++)
                     {
                         // Each entry's marshaled strings are released before the block itself.
