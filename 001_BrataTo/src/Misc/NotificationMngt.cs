@@ -78,10 +78,10 @@ namespace BrataTo.Misc
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception while opening a screen is swallowed, and the click simply has no
-                // effect.
+                // Any exception while opening a screen is logged and shown to the user.
+                ErrorBox.Show(ex);
                 return;
             }
         }
