@@ -63,6 +63,8 @@ namespace BrataTo.Misc
 
                 do
                 {
+                    try
+                    {
                     TList<Reminder> temp = reminderService.GetForNotification();
 
 
@@ -74,7 +76,7 @@ namespace BrataTo.Misc
                         temp.ForEach(delegate(Reminder entity)
                         {
                             // The stamp is saved before the reminders are reported. If Save
-                            // throws, the outer catch ends the loop and polling stops for good.
+                            // throws, this batch is skipped and polling carries on at the next poll.
                             entity.DisplayedDatetime = DateTime.Now;
                         });
                         reminderService.Save(temp);
@@ -82,6 +84,11 @@ namespace BrataTo.Misc
                         // The saved list itself is passed as UserState and iterated on the UI
                         // thread, while this loop goes on to fetch a fresh list.
                         this.bgwReminderReader.ReportProgress(0, temp);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        Logging.WriteError(ex);
                     }
 
                     // Polls once a minute. Cancellation is only checked after this sleep, so a
