@@ -25,13 +25,14 @@ namespace BrataTo {
         // if looking for a local address and the current one is local, return...
         if (isLocal & localPreference) { return address; }
         // if looking for an outside address and the current one is not local, return...
-        if (!isLocal && !localPreference) { return address; }
+        if (!isLocal && !localPreference && !IPAddress.IsLoopback(address) && !address.IsIPv6LinkLocal) { return address; }
       }
       return host.AddressList[0];
     }
 
     public static bool IsLocal(IPAddress address) {
       if (address == null) { throw new ArgumentNullException("address"); }
+      if (address.AddressFamily != AddressFamily.InterNetwork) { return false; }
       byte[] bytes = address.GetAddressBytes();
       return (bytes[0] == 10 || (bytes[0] == 192 && bytes[1] == 168) || (bytes[0] == 172 && bytes[1] >= 16 && bytes[1] <= 31));
     }
