@@ -279,8 +279,18 @@ namespace BrataTo.POS
 
                 // Each dragged row is moved to the same index in turn, so the group ends up around
                 // the target in selection order.
-                foreach (UltraGridRow _row in (SelectedRowsCollection)e.Data.GetData(typeof(SelectedRowsCollection)))
+                SelectedRowsCollection draggedRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (draggedRows == null)
                 {
+                    return;
+                }
+
+                foreach (UltraGridRow _row in draggedRows)
+                {
+                    if (_row.Band.Layout.Grid != utr)
+                    {
+                        return;
+                    }
                     utr.Rows.Move(_row, newIndex);
                 }
 
@@ -346,8 +356,18 @@ namespace BrataTo.POS
                     newIndex = utr.Rows.Count - 1;
                 }
 
-                foreach (UltraGridRow _row in (SelectedRowsCollection)e.Data.GetData(typeof(SelectedRowsCollection)))
+                SelectedRowsCollection draggedRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (draggedRows == null)
                 {
+                    return;
+                }
+
+                foreach (UltraGridRow _row in draggedRows)
+                {
+                    if (_row.Band.Layout.Grid != utr)
+                    {
+                        return;
+                    }
                     utr.Rows.Move(_row, newIndex);
                 }
 
