@@ -39,6 +39,8 @@ namespace BrataTo.Pickup
         BackgroundWorker bgwHasUnlinkedDecs = new BackgroundWorker();
 
         private bool updateDespatchAmountWhenPossible = false;
+        private bool pendingForce = false;
+        private bool pendingSaveAfter = false;
         private bool paymentMethodWasPopulated = false;
 
         public FrmInvoicedJobDespatchCard(PickupHeader entity, CBindingSource listBindingSource)
@@ -604,6 +606,8 @@ namespace BrataTo.Pickup
             if (bgwDespatchAmount.IsBusy)
             {
                 updateDespatchAmountWhenPossible = true;
+                pendingForce |= force;
+                pendingSaveAfter |= saveAfter;
                 return;
             }
 
@@ -619,6 +623,8 @@ namespace BrataTo.Pickup
             // Clearing the flag here means a request queued during the previous run is covered by
             // this run and will not start another one.
             updateDespatchAmountWhenPossible = false;
+            pendingForce = false;
+            pendingSaveAfter = false;
             bgwDespatchAmount.RunWorkerAsync(param);
         }
 
@@ -683,20 +689,30 @@ namespace BrataTo.Pickup
 
         /// <summary>
         /// Runs on the UI thread. If another request arrived during the run, this result is dropped
-        /// and a new run starts with the same SaveAfter value, so the amount shown always reflects
+        /// and a new run starts with the combined force and SaveAfter values, so the amount shown always reflects
         /// the latest lines and payment method.
         /// </summary>
         void bgwDespatchAmount_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             WriteToConsole("bgwDespatchAmount_RunWorkerCompleted");
 
-            var param = e.Result as DespatchAmountParameter;
+            var param = e.Error == null ? e.Result as DespatchAmountParameter : null;
             if (updateDespatchAmountWhenPossible)
             {
-                // This goes through the one-argument overload, which passes force as false. A
-                // rerun therefore stops if the payment method has been cleared in the meantime,
-                // and the amount box then stays read-only.
-                UpdateDespatchAmount(param.SaveAfter);
+                // The rerun carries the queued force and SaveAfter values. The amount box is made
+                // editable first, so it does not stay read-only if the rerun does not start.
+                tbxPaymentAmount.ReadOnly = false;
+                UpdateDespatchAmount(pendingForce, (param != null && param.SaveAfter) || pendingSaveAfter);
+                return;
+            }
+
+            if (param == null)
+            {
+                tbxPaymentAmount.ReadOnly = false;
+                if (e.Error != null)
+                {
+                    ErrorBox.Show(e.Error.Message);
+                }
                 return;
             }
 
