@@ -234,7 +234,10 @@ namespace BrataTo.Purch
             // OrderReservation before the allocation is checked; otherwise the last edit would be
             // left out of the check and the save.
             if (this.dgvEntityList.ActiveCell != null && this.dgvEntityList.ActiveCell.IsInEditMode)
+            {
+                this.dgvEntityList.PerformAction(UltraGridAction.ExitEditMode);
                 this.dgvEntityList.PerformAction(UltraGridAction.CommitRow);
+            }
 
             string errorMessage;
             // An empty or null message means the allocation passed; anything else is shown to the
