@@ -1,6 +1,7 @@
 namespace BrataTo.Purch
 {
 	using System;    
+	using System.Globalization;
     
 	using System.Data.SqlClient;
 	using System.Windows.Forms;
@@ -85,12 +86,12 @@ namespace BrataTo.Purch
 			var query = new PurchInvoiceHeaderQuery(true, true);
 			if(ReceiptDateFrom.HasValue)
 			{
-				query.AppendGreaterThanOrEqual(PurchInvoiceHeaderColumn.InvoiceDate, ReceiptDateFrom.Value.ToString());
+				query.AppendGreaterThanOrEqual(PurchInvoiceHeaderColumn.InvoiceDate, ReceiptDateFrom.Value.Date.ToString("s", CultureInfo.InvariantCulture));
 			}
 			
 			if(ReceiptDateTo.HasValue)
 			{
-				query.AppendLessThanOrEqual(PurchInvoiceHeaderColumn.InvoiceDate, ReceiptDateTo.Value.ToString());
+				query.AppendLessThan(PurchInvoiceHeaderColumn.InvoiceDate, ReceiptDateTo.Value.Date.AddDays(1).ToString("s", CultureInfo.InvariantCulture));
 			}
 			
 			entityBindingSource.DataSource = EntityService.Find(query, "Id DESC");
