@@ -131,7 +131,7 @@ namespace BrataTo.Purch
              filter.AppendGreaterThanOrEqual(PurchOrderHistoryHeaderColumn.DateCreated, this.CreatedDateFrom.Value.ToString());
 
           if (this.CreatedDateTo.HasValue)
-             filter.AppendLessThanOrEqual(PurchOrderHistoryHeaderColumn.DateCreated, this.CreatedDateTo.Value.ToString());
+             filter.AppendLessThan(PurchOrderHistoryHeaderColumn.DateCreated, this.CreatedDateTo.Value.Date.AddDays(1).ToString());
 
           // Entries are sorted by Id descending. This shows newest first as far as Id grows with
           // creation.
