@@ -280,14 +280,18 @@ namespace BrataTo.Purch
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                ErrorBox.Show(ex.Message);
+            }
         }
 
         private RequisitionHeader CopyEntity(RequisitionHeader entity)
         {
             // This reads the record again by Id, so the list shows the stored state together with
-            // its foreign fields.
+            // its calculated and foreign fields.
             RequisitionHeader copy = this.EntityService.GetById(entity.Id);
+            copy = this.EntityService.PopulateCalculatedFields(copy);
 
             return this.EntityService.PopulateForeignFields(copy);
         }
