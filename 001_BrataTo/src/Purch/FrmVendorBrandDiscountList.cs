@@ -293,7 +293,8 @@ namespace BrataTo.Purch
                                 EntityList[EntityIndex] = CopyEntity(modEntity);
                             }
                         }
-                        else
+                        else if ((_passedVendor == null || modEntity.VendorId == _passedVendor.Id)
+                            && (_passedBrand == null || modEntity.BrandId == _passedBrand.Id))
                         {
                             // Added through the binding source rather than the list so the grid is
                             // told of the new row.
