@@ -54,13 +54,14 @@ namespace BrataTo.Quickbooks
             try
             {
                 // The shared connection opens on first use and can throw. The throw lands in the
-                // empty catch below, and cancelSync keeps its starting value of true.
+                // catch below, which sets cancelSync to false.
                 qbConnection = ConnectionQB.Connection;
 
                 cancelSync = RetreiveNewAccountsFromQB(ref qbConnection);
             }
             catch (System.Exception)
             {
+                cancelSync = false;
             }
             finally
             {
