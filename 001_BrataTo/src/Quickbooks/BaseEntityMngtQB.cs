@@ -63,15 +63,18 @@ namespace BrataTo.Quickbooks
         }
 
         /// <summary>
-        /// Each read goes back to the service with the cached field, and the result is not stored.
-        /// Two reads may therefore return different objects.
+        /// The first read loads the setup from the service and stores it in the cached field.
+        /// Later reads return that same object.
         /// </summary>
         public CompanySetup Companysetup
         {
             get
             {
-
-                return companySetupService.GetCompanySetup(_companySetup);
+                if (_companySetup == null)
+                {
+                    _companySetup = companySetupService.GetCompanySetup(_companySetup);
+                }
+                return _companySetup;
             }
         }
 
@@ -439,7 +442,7 @@ namespace BrataTo.Quickbooks
         }
 
         /// <summary>
-        /// Saves the cached _companySetup field. Companysetup reads do not set that field.
+        /// Saves the cached _companySetup field, which the first Companysetup read sets.
         /// </summary>
         public void SaveCompanySetup()
         {
@@ -715,9 +718,13 @@ namespace BrataTo.Quickbooks
                 docID = Calcs.ReturnZeroIfNull(postedSalesPayment.PostedSalesInvHeaderId);
                 synchErrorDocType = SynchErrorDocTypeEnum.PostedSalesInvoicePayment;
 
-                // Unlike the other branches, CustomerId is not checked for null here, and .Value
-                // throws when it is null.
-                Customer customer = Customerservice.GetById(postedSalesPayment.CustomerId.Value);
+                Customer customer = null;
+
+                if (postedSalesPayment.CustomerId != null)
+                {
+                    customer = Customerservice.GetById(postedSalesPayment.CustomerId.Value);
+                }
+
                 if (customer != null)
                 {
                     custVendName = customer.Name;
