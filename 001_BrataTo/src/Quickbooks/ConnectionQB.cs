@@ -50,7 +50,13 @@ namespace BrataTo.Quickbooks
                     // connection.
                     if (_qbConnection != null)
                     {
-                        _qbConnection.CloseConnection();
+                        try
+                        {
+                            _qbConnection.CloseConnection();
+                        }
+                        catch
+                        {
+                        }
                     }
                     _qbConnection = null;
 
