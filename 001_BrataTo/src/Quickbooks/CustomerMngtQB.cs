@@ -82,13 +82,13 @@ namespace BrataTo.Quickbooks
 
                 // Retreive Customer from QB
                 if (!RetreiveNewCustomersFromQB(ref qbConnection))
-                    throw new Exception();
+                    return false;
 
                 if (!SendNewCustomersToQB(ref qbConnection))
-                    throw new Exception();
+                    return false;
 
                 if (!SynchExistingCustomersToQB(ref qbConnection))
-                    throw new Exception();
+                    return false;
 
                 // The finally block still runs after this return, so the connection is closed and
                 // the summary is shown on success too.
@@ -260,12 +260,14 @@ namespace BrataTo.Quickbooks
 
                 NewDERecordsSentToQB++;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // qbCust is null if Add itself threw, so the error text stays empty in that case.
+                // qbCust is null if Add itself threw, so the exception text is used in that case.
                 String mlt = "";
                 if (qbCust != null)
                     mlt = GetErrorsFromQBErrors(qbCust.Errors);
+                if (String.IsNullOrEmpty(mlt))
+                    mlt = ex.Message;
 
                 if (!logError)
                 {
@@ -307,7 +309,15 @@ namespace BrataTo.Quickbooks
                     CoreObjX50.Customer qbCust =
                         qbCustomerMngt.GetByListID(ref qbConnection, deCust.QbListId);
 
-                    SynchExistingCustomersToQB(ref qbConnection, deCust, ref qbCust);
+                    if (!SynchExistingCustomersToQB(ref qbConnection, deCust, ref qbCust))
+                    {
+                        SyncError syncerror = new SyncError();
+                        syncerror.ErrorWhile = SynchErrorWhileEnum.UpdateQBRecord;
+                        syncerror.RecordName = deCust.Name;
+                        syncerror.RecordID = deCust.Id;
+                        syncerror.ErrorText = String.Format(MLMsg.EntityHasBeenSynchronisedButDoesNotExistInCurrentQuickbooks, MLRec.Customer);
+                        SyncErrorList.Add(syncerror);
+                    }
                 }
                 curRec += 1;
                 FrmProgresswindow.UpdateProgressBar(curRec, deListCust.Count);
@@ -346,11 +356,10 @@ namespace BrataTo.Quickbooks
                 {
                     bool updated = false;
 
-                    // A name difference marks the record as updated, but the name itself is never
-                    // copied, so a commit can still happen with the old name.
+                    // A name difference copies the local name and marks the record as updated.
                     if (qbCust.Name != deCust.QBName)
                     {
-                        String newName = deCust.QBName;
+                        qbCust.Name = deCust.QBName;
                         updated = true;
                     }
 
