@@ -236,10 +236,14 @@ namespace BrataTo.Quickbooks
             try
             {
                 qbc = ConnectionQB.Connection;
-                // When the inner call returns false it has already shown its own error, but this
-                // early return leaves the progress window and the connection open.
+                // When the inner call returns false it has already shown its own error, so this
+                // early return only closes the progress window and the connection.
                 if (!RetreiveNewItemServicesFromQB(ref qbc))
+                {
+                    ConnectionQB.CloseConnection();
+                    FrmProgresswindow.Dispose();
                     return false;
+                }
                 ConnectionQB.CloseConnection();
                 FrmProgresswindow.Dispose();
 
