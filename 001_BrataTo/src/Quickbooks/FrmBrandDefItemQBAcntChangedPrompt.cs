@@ -76,8 +76,12 @@ namespace BrataTo.Quickbooks
 
         private void OK()
         {
-            // If no option is selected, Value may be null and this cast would fail. A non-empty
+            // If no option is selected, Value is null and the dialog stays open. A non-empty
             // returned string is treated as an error message.
+            if (uosActionToTake.Value == null)
+            {
+                return;
+            }
             String strOut = Itemservice.UpdateItemAccounts(_brand, _itemQBAccount, (BrandService.QBAccountActionToTake)uosActionToTake.Value, _oldValue, _newValue);
             if(strOut != null && strOut.Length > 0)
             {
