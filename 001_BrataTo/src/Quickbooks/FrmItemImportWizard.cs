@@ -62,6 +62,7 @@ namespace BrataTo.Quickbooks
             LoadControlEvents();
             UpdateSetupFieldsEnabled();
             ControlMngt.UltraGridNonEditable(ref dgvErrorList);
+            base.OnLoad(e);
         }
 
         private void InitControls()
