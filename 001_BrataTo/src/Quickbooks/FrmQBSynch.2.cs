@@ -445,8 +445,9 @@ namespace BrataTo.Quickbooks
         /// </summary>
         void bgwPayments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Result is cast with as, so res is null if DoWork failed and set no result; the next
-            // line then throws NullReferenceException.
+            // When DoWork failed there is no result to show, so the tab is left as it was.
+            if (e.Error != null)
+                return;
             UnsynchedPaymentsReturnValue res = e.Result as UnsynchedPaymentsReturnValue;
             if (res.UnsynchedPayments > 0 || res.UnsynchedPrepayments > 0)
             {
