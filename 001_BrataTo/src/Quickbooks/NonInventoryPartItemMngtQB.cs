@@ -86,8 +86,7 @@ namespace BrataTo.Quickbooks
         }
 
         /// <summary>
-        /// Any exception is swallowed and reported only as false, so the caller shows an empty
-        /// error box.
+        /// Any exception is passed on to the caller, which shows its message in the error box.
         /// </summary>
         private bool RetreiveNewNonInventoryPartsFromQB(ref QBConnection qbConnection)
         {
@@ -100,7 +99,7 @@ namespace BrataTo.Quickbooks
             }
             catch (Exception)
             {
-                return false;
+                throw;
             } 
         }
 
