@@ -377,6 +377,8 @@ namespace BrataTo.Quickbooks
 
 
             var txnid = "";
+            if (string.IsNullOrEmpty(txnid))
+                return;
             var qbPayment = receivePaymentQB.GetByTxnID(ref qbConnection, txnid);
 
             qbPayment.Total = qbPayment.Total + 10;
