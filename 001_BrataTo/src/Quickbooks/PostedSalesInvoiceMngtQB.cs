@@ -251,8 +251,10 @@ namespace BrataTo.Quickbooks
                 return false;
             }
 
+            bool alreadySent = !String.IsNullOrEmpty(postedSalesInvHeader.QbListId);
+
             // JobType 2 is sent as an invoice and JobType 3 as a sales receipt. Any other value
-            // passes straight through and is still counted as sent, although nothing is created.
+            // creates nothing and is not counted as sent.
             if (postedSalesInvHeader.JobType == 2)
             {
                 if (!CreateQBInvoice(postedSalesInvHeader, psiiList, psidList)) return false;
@@ -261,9 +263,14 @@ namespace BrataTo.Quickbooks
             {
                 if (!CreateQBSalesReceipt(postedSalesInvHeader, psiiList, psidList)) return false;
             }
+            else
+            {
+                return false;
+            }
 
             // This counter feeds the "new records sent" total shown at the end of SynchroniseAll.
-            NewDERecordsSentToQB++;
+            if (!alreadySent)
+                NewDERecordsSentToQB++;
             return true;
         }
 
@@ -570,8 +577,7 @@ namespace BrataTo.Quickbooks
                         hasError = true;
                     }
 
-                    // For decorations with a DecId, the tax code is checked here and again below,
-                    // so a missing tax link is reported twice for that line.
+                    // For decorations with a DecId, the tax code is checked here.
                     if (postedDec.TaxCodeId != null)
                     {
                         Entities.TaxCode taxCode = this.TaxCodeservice.GetById((int)postedDec.TaxCodeId);
@@ -632,8 +638,8 @@ namespace BrataTo.Quickbooks
 
                 }
 
-                // This check runs for every decoration line, whichever branch above applied.
-                if (postedDec.TaxCodeId != null)
+                // This check runs for decoration lines without a DecId; the others are checked above.
+                if (postedDec.DecId == null && postedDec.TaxCodeId != null)
                 {
                     Entities.TaxCode taxCode = this.TaxCodeservice.GetById((int)postedDec.TaxCodeId);
 
@@ -821,9 +827,8 @@ namespace BrataTo.Quickbooks
                     qbInvoice.BillTo.Line2 = postedSalesInvHeader.CustAddress2;
                     qbInvoice.BillTo.Line3 = postedSalesInvHeader.CustAddress3;
                     qbInvoice.Memo = postedSalesInvHeader.Description;
-                    // Tax-inclusive amounts follow the company setting for invoices, but every
-                    // line amount sent is an ex-tax value.
-                    qbInvoice.AmountIncludesVAT = Companysetup.QbAllowTaxInclusive;
+                    // Every line amount sent is an ex-tax value, so invoices are sent ex tax.
+                    qbInvoice.AmountIncludesVAT = false;
 
                     if (postedSalesInvHeader.Terms != null)
                     {
@@ -839,7 +844,7 @@ namespace BrataTo.Quickbooks
                     // full mode, each item and decoration becomes its own line.
                     if (Companysetup.QBSynchMode == CompanySetup.SynchModeEnum.Simple)
                     {
-                        this.CreateSimpleQBInvoiceLine(ref qbInvoice, postedSalesInvHeader, psiiList, psidList);
+                        if (!this.CreateSimpleQBInvoiceLine(ref qbInvoice, postedSalesInvHeader, psiiList, psidList)) return false;
                     }
                     else
                     {
@@ -866,10 +871,10 @@ namespace BrataTo.Quickbooks
                         return false;
                     }
 
-                    // The TxnId is stored on the header before prepayments are sent. However, the
-                    // header is only saved at the end, so if a payment commit throws, the invoice
-                    // exists in QuickBooks but its id is not persisted.
+                    // The TxnId is stored on the header and saved before prepayments are sent, so
+                    // if a payment commit throws, the invoice id is still persisted.
                     postedSalesInvHeader.QbListId = qbInvoice.TxnId;
+                    EntityMngt.Save(postedSalesInvHeader);
 
                     if (Companysetup.QbSynchPrepayments)
                     {
@@ -907,6 +912,7 @@ namespace BrataTo.Quickbooks
                                 receivePaymentQB.Commit(ref qbConnection, ref qbRecPayment);
 
                                 payment.Synchronised = true;
+                                EntityMngt.Save(payment);
                             }
                         });
 
@@ -1064,9 +1070,9 @@ namespace BrataTo.Quickbooks
             }
             catch (Exception e)
             {
-                // qbInvoiceLine is null if ItemLineAdd itself threw, in which case reading Errors
-                // throws out of this catch.
-                String msg = GetErrorsFromQBErrors(qbInvoiceLine.Errors);
+                // qbInvoiceLine is null if ItemLineAdd itself threw, in which case the exception
+                // text is used.
+                String msg = qbInvoiceLine != null ? GetErrorsFromQBErrors(qbInvoiceLine.Errors) : null;
                 if (String.IsNullOrEmpty(msg))
                 {
                     msg = e.Message;
@@ -1154,7 +1160,7 @@ namespace BrataTo.Quickbooks
             }
             catch (Exception e)
             {
-                String msg = GetErrorsFromQBErrors(qbItemline.Errors);
+                String msg = qbItemline != null ? GetErrorsFromQBErrors(qbItemline.Errors) : null;
                 if (String.IsNullOrEmpty(msg))
                 {
                     msg = e.Message;
@@ -1194,9 +1200,8 @@ namespace BrataTo.Quickbooks
 
                 foreach (TaxcodeSummary taxCodeSummary in TaxCodeSummaryList)
                 {
-                    // The result of each summary line is not checked, so a failed line is reported
-                    // but the invoice is still committed with the lines that were added.
-                    CreateSimpleQBInvoiceLine(ref qbInvoice, postedSalesInvHeader, taxCodeSummary);
+                    // A failed summary line is reported and stops the invoice from being committed.
+                    if (!CreateSimpleQBInvoiceLine(ref qbInvoice, postedSalesInvHeader, taxCodeSummary)) hasError = true;
                 }
 
             }
@@ -1254,7 +1259,7 @@ namespace BrataTo.Quickbooks
             }
             catch (Exception ex)
             {
-                String msg = GetErrorsFromQBErrors(qbItemline.Errors);
+                String msg = qbItemline != null ? GetErrorsFromQBErrors(qbItemline.Errors) : null;
                 if (String.IsNullOrEmpty(msg))
                 {
                     msg = ex.Message;
@@ -1330,9 +1335,9 @@ namespace BrataTo.Quickbooks
                         qbSalesReceipt.PaymentMethod = qbPaymentMethod.FullName;
                     }
 
-                    // Only item lines are added to sales receipts. Decoration lines are not sent
-                    // on this path.
+                    // Item lines are added to sales receipts first, then decoration lines.
                     if (!CreateQBSalesReceiptLine(ref qbSalesReceipt, psiiList)) return false;
+                    if (!CreateQBSalesReceiptDecLines(ref qbSalesReceipt, postedSalesInvHeader, psidList)) return false;
 
                     try
                     {
@@ -1371,6 +1376,65 @@ namespace BrataTo.Quickbooks
             {
                 if (!CreateQBSalesReceiptLine(ref qbSalesReceipt, postedItem))
                 {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        private bool CreateQBSalesReceiptDecLines(ref CoreObjX50.SalesReceipt qbSalesReceipt, Entities.PostedSalesInvHeader postedSalesInvHeader, TList<Entities.PostedSalesInvDec> psidList)
+        {
+            CoreObjX50.QBConnection qbConnection = ConnectionQB.Connection;
+
+            foreach (Entities.PostedSalesInvDec postedDec in psidList)
+            {
+                // Same skip rule as decoration lines on invoices.
+                if (!String.IsNullOrEmpty(postedDec.QbListId) || postedDec.Quantity == 0 || postedDec.LineAmount == 0) continue;
+
+                CoreObjX50.txnItemLine qbItemline = null;
+
+                try
+                {
+                    qbItemline = qbSalesReceiptMngt.ItemLineAdd(ref qbConnection, ref qbSalesReceipt);
+
+                    String listId;
+                    if (postedDec.DecId != null)
+                    {
+                        listId = decorationService.GetServiceItemListID(decorationService.GetById((int)postedDec.DecId));
+                    }
+                    else if (postedDec.DecTypeId != null)
+                    {
+                        listId = decTypeService.GetServiceItemListID(decTypeService.GetById((int)postedDec.DecTypeId));
+                    }
+                    else
+                    {
+                        listId = quickbooksServiceItemService.GetListIDOfService(Companysetup.QbDefaultDecServiceId);
+                    }
+
+                    CoreObjX50.ItemService qbServiceItem = qbItemMngt.GetItemServiceByListID(ref qbConnection, listId);
+                    qbItemline.Item = qbServiceItem.FullName;
+
+                    if (postedDec.TaxCodeId != null)
+                    {
+                        Entities.TaxCode taxCode = this.TaxCodeservice.GetById((int)postedDec.TaxCodeId);
+                        CoreObjX50.SalesTaxCode quickbooksSalesTaxCode = qbTaxCodeMngt.GetByListID(ref qbConnection, taxCode.QbListId);
+                        qbItemline.SalesTaxCode = quickbooksSalesTaxCode.FullName;
+                    }
+
+                    qbItemline.Quantity = (float)postedDec.Quantity;
+                    qbItemline.Amount = postedDec.LineAmountExTax;
+                    qbItemline.Description = postedDec.Description;
+                }
+                catch (Exception e)
+                {
+                    String msg = qbItemline != null ? GetErrorsFromQBErrors(qbItemline.Errors) : null;
+                    if (String.IsNullOrEmpty(msg))
+                    {
+                        msg = e.Message;
+                    }
+
+                    AddDocSynchError(postedSalesInvHeader, msg);
                     return false;
                 }
             }
@@ -1477,7 +1541,7 @@ namespace BrataTo.Quickbooks
             }
             catch (Exception e)
             {
-                String msg = GetErrorsFromQBErrors(qbInvoiceLine.Errors);
+                String msg = qbInvoiceLine != null ? GetErrorsFromQBErrors(qbInvoiceLine.Errors) : null;
                 if (String.IsNullOrEmpty(msg))
                 {
                     msg = e.Message;
@@ -1532,8 +1596,10 @@ namespace BrataTo.Quickbooks
                     return false;
                 }
 
+                qbSalesReceiptMngt.Commit(ref qbConnection, ref qbSalesReceipt);
+
                 // A fixed marker is stored instead of a TxnId, so these headers are excluded from
-                // later runs. No commit is made here.
+                // later runs. The receipt is committed before the marker is stored.
                 postedSalesInvHeader.QbListId = "DailySalesSummary";
                 EntityMngt.Save(postedSalesInvHeader);
             }
@@ -1655,7 +1721,7 @@ namespace BrataTo.Quickbooks
             }
             catch (Exception e)
             {
-                String msg = GetErrorsFromQBErrors(qbInvoiceLine.Errors);
+                String msg = qbInvoiceLine != null ? GetErrorsFromQBErrors(qbInvoiceLine.Errors) : null;
                 if (String.IsNullOrEmpty(msg))
                 {
                     msg = e.Message;
@@ -1750,10 +1816,10 @@ namespace BrataTo.Quickbooks
 
                     receivePaymentQB.Commit(ref qbConnection, ref qbRecPayment);
 
-                    // Flags are set in memory as each payment commits, and are only saved after
-                    // the loop. If a later payment fails, the earlier ones are in QuickBooks but
-                    // remain flagged as unsent.
+                    // Each payment's flag is set and saved as soon as it commits, so a later
+                    // failure does not leave earlier ones flagged as unsent.
                     payment.Synchronised = true;
+                    EntityMngt.Save(payment);
 
                     paymentsUploaded++;
                 });
