@@ -160,12 +160,15 @@ namespace BrataTo.Quickbooks
       if (!CheckPostedReturn(postedJobReturnHeader, returnItemList, returnDecList))
         return false;
 
+      bool alreadySent = !String.IsNullOrEmpty(postedJobReturnHeader.QbListId);
+
       if (!CreateQBInvoice(postedJobReturnHeader, returnItemList, returnDecList))
         return false;
 
       // Counted only after the credit memo, and any refund cheque, was committed and the header
       // saved.
-      NewDERecordsSentToQB++;
+      if (!alreadySent)
+        NewDERecordsSentToQB++;
       return true;
     }
     #endregion
@@ -434,6 +437,11 @@ namespace BrataTo.Quickbooks
             AddDocSynchError(postedJobReturnHeader, errorMsg);
             return false;
           }
+
+          // The TxnId is saved as soon as the credit memo exists, so a later failure cannot lead
+          // to a second credit memo for the same return.
+          postedJobReturnHeader.QbListId = qbCreditMemo.TxnId;
+          EntityMngt.Save(postedJobReturnHeader);
 
           // A refund type of 1 means the money was paid back directly, so a cheque is raised for
           // the tax-inclusive total of every line and linked to the credit memo.
