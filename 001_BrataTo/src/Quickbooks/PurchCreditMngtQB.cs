@@ -131,12 +131,15 @@ namespace BrataTo.Quickbooks
             if (!CheckPurchReturn(returnHeader, returnLineList))
                 return false;
 
+            bool alreadySent = !string.IsNullOrEmpty(returnHeader.QbListId);
+
             if (!CreateQBVendorCredit(returnHeader, returnLineList))
                 return false;
 
             // Counts successes only; a false from either step leaves the count unchanged and the
             // reason in the error list.
-            NewDERecordsSentToQB++;
+            if (!alreadySent)
+                NewDERecordsSentToQB++;
             return true;
         }
 
@@ -423,7 +426,9 @@ namespace BrataTo.Quickbooks
             {
                 // QB's own errors on the line are preferred; the exception text is the fallback
                 // when QB gave none.
-                string msg = GetErrorsFromQBErrors(qbItemLine.Errors); 
+                string msg = null;
+                if (qbItemLine != null)
+                    msg = GetErrorsFromQBErrors(qbItemLine.Errors); 
                 if (String.IsNullOrEmpty(msg))
                     msg = ex.Message;
                 AddDocSynchError(returnHeader, msg);
