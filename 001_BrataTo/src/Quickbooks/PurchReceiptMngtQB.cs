@@ -175,12 +175,17 @@ namespace BrataTo.Quickbooks
                 return false;
             }
 
+            bool alreadySent = !string.IsNullOrEmpty(receiptHeader.QbListId);
+
             if (!CreateQBItemReceipt(receiptHeader, receiptLineList))
             {
                 return false;
             }
 
-            NewDERecordsSentToQB++;
+            if (!alreadySent)
+            {
+                NewDERecordsSentToQB++;
+            }
             return true;
         }
 
