@@ -59,8 +59,7 @@ namespace BrataTo.Quickbooks
             {
                 qbConnection = ConnectionQB.Connection;
 
-                // Any failure inside is turned into false with no message, so the error box below
-                // shows only connection errors.
+                // Any failure inside is shown to the user and turned into false.
                 success = RetreiveNewItemDiscountsFromQB(ref qbConnection);
             }
             catch (Exception ex)
@@ -98,8 +97,9 @@ namespace BrataTo.Quickbooks
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ErrorBox.Show(ex.Message);
                 return false;
             }
         }
