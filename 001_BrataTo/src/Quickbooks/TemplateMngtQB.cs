@@ -90,7 +90,7 @@ namespace BrataTo.Quickbooks
 
 
         /// <summary>
-        /// Returns false instead of throwing, so the caller decides how to report the failure.
+        /// Shows the error message and returns false instead of throwing.
         /// </summary>
         private bool RetreiveNewTemplatesFromQB(ref CoreObjX50.QBConnection qbConnection)
         {
@@ -101,8 +101,9 @@ namespace BrataTo.Quickbooks
 
                 return true;
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 return false;
             }
         }
