@@ -104,7 +104,7 @@ namespace BrataTo.Quickbooks
                 return true;
             
             }
-            catch (Exception ) { return false; }
+            catch (Exception ex) { ErrorBox.Show(ex.Message); return false; }
             
         }
 
