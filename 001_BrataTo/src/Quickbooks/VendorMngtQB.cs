@@ -66,11 +66,11 @@ namespace BrataTo.Quickbooks
                 // side get linked before the send step, and only vendors still without a list ID
                 // are created. The first step that returns false stops the rest.
                 if (!RetreiveNewVendorsFromQB(ref  qbConnection))
-                { throw new Exception(""); }
+                { return false; }
                 if (!SendNewVendorsToQB(ref qbConnection))
-                { throw new Exception(""); }
+                { return false; }
                 if (!SynchExistingVendorsToQB(ref qbConnection))
-                { throw new Exception(""); }
+                { return false; }
 
             }
             catch (Exception ex) 
@@ -192,7 +192,7 @@ namespace BrataTo.Quickbooks
             {
                 // Remote validation errors are preferred over the exception text. The exception
                 // text is used only when the remote side gave no error details.
-                string message = GetErrorsFromQBErrors(qbVendor.Errors);
+                string message = qbVendor != null ? GetErrorsFromQBErrors(qbVendor.Errors) : null;
                 if (string.IsNullOrEmpty(message)) { message = e.Message; }
                 DoErrorActionwithAddSynchError(vendor.Id, message , SynchErrorWhileEnum.CreatingEntityInQB, vendor.Name);
                 return false;
@@ -219,13 +219,15 @@ namespace BrataTo.Quickbooks
                     CoreObjX50.Vendor qbVendor = qbVendorMngt.GetByListID(ref qbConnection, vendor.QbListId);
                     ctr++;
 
-                    // A vendor whose ID no longer resolves remotely is silently skipped in the
-                    // batch. CheckVendor reports the same case as an error.
+                    // A vendor whose ID no longer resolves remotely is reported, as CheckVendor
+                    // does.
                     if (qbVendor != null)
                     {
                         SynchExistingVendorsToQB(ref qbConnection, vendor, ref qbVendor);
 
                     }
+                    else
+                    { DoErrorActionwithAddSynchError(vendor.Id, string.Format(MLMsg.EntityHasBeenSynchronisedButDoesNotExistInCurrentQuickbooks, MLRec.Vendor), SynchErrorWhileEnum.UpdatingEntityInQB, vendor.Name); }
 
                     UpdateProgressWindowProgressPercent(ctr, splist.Count);
                 }
