@@ -141,6 +141,7 @@ namespace BrataTo.RecordMngt
     /// </summary>
     private TList<CompanyEmployee> AddAddNewText(TList<CompanyEmployee> entityList)
     {
+      if (entityList.Count > 0 && entityList[0].Id == -10) return entityList;
       var entity = new CompanyEmployee { Id = -10, Name = MLText.AddNew };
 
       var tempList = entityList.Copy();
@@ -387,6 +388,9 @@ namespace BrataTo.RecordMngt
       if (includeAddNewText)
       {
         ComboMngt.FormatAddNewRow(combo, CompanyEmployeeColumn.Name.ToString());
+        combo.AfterCloseUp -= combo_AfterCloseUp;
+        combo.ItemNotInList -= combo_ItemNotInList;
+        combo.BeforeDropDown -= combo_BeforeDropDown;
         combo.AfterCloseUp += combo_AfterCloseUp;
         combo.ItemNotInList += combo_ItemNotInList;
         combo.BeforeDropDown += combo_BeforeDropDown;
