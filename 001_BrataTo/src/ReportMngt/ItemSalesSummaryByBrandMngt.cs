@@ -46,8 +46,8 @@ namespace BrataTo.ReportMngt
 
             rep.GroupBy = _groupBy;
             this.ReportBindingSource.DataSource = rep;
-            // The copy happens after the data is bound, and it nulls the company logos on the same
-            // object the report uses.
+            // The copy happens after the data is bound; the company logos on the same object the
+            // report uses are cleared only while serializing.
             if (LicenseMngt.HasFeature(LicenseMngt.Feature.XMLPrint))
             {
                 CopyObjectToClipboard(rep);
@@ -105,12 +105,22 @@ namespace BrataTo.ReportMngt
         {
             // Logos are cleared before serializing, so image data is left out of the clipboard
             // text.
+            var logo = rSalesSummary.YourCompanyInfo.Logo;
+            var unpaddedLogo = rSalesSummary.YourCompanyInfo.UnpaddedLogo;
             rSalesSummary.YourCompanyInfo.Logo = null;
             rSalesSummary.YourCompanyInfo.UnpaddedLogo = null;
 
             StringWriter sw = new StringWriter();
             XmlSerializer serializer = new XmlSerializer(typeof(RSalesSummary));
-            serializer.Serialize(sw, rSalesSummary);
+            try
+            {
+                serializer.Serialize(sw, rSalesSummary);
+            }
+            finally
+            {
+                rSalesSummary.YourCompanyInfo.Logo = logo;
+                rSalesSummary.YourCompanyInfo.UnpaddedLogo = unpaddedLogo;
+            }
             // Clipboard access needs the calling thread to be an STA thread, as in a Windows Forms
             // UI thread.
             Clipboard.SetText(sw.ToString());
