@@ -40,6 +40,7 @@ namespace BrataTo.ReportMngt
 
         public void Print(PurchOrderHistoryHeader orderHistHeader)
         {
+            _orderHeader = null;
             _orderHistoryHeader = orderHistHeader;
             this.RecordID = _orderHistoryHeader.Id;
             ReportType = ReportTypeEnum.PurchOrderReqs;
