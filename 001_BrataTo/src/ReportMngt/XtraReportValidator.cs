@@ -151,8 +151,8 @@ namespace BrataTo.ReportMngt
 
             try
             {
-                // This cast throws if the control found under that name is not an XRLabel.
-                XRLabel companyNameControl = (XRLabel) report.FindControl(controlName, false);
+                // A control found under that name that is not an XRLabel is treated as missing.
+                XRLabel companyNameControl = report.FindControl(controlName, false) as XRLabel;
                 if (companyNameControl == null)
                 {
                     return CompanynameError.DoesNotExist;
@@ -170,8 +170,12 @@ namespace BrataTo.ReportMngt
                 }
 
                 // Assumes the label sits directly on a band. A label inside another container
-                // makes this cast throw.
-                Band reportBandForLabel = (Band)companyNameControl.Parent;
+                // is reported as not in the correct band.
+                Band reportBandForLabel = companyNameControl.Parent as Band;
+                if (reportBandForLabel == null)
+                {
+                    return XtraReportValidator.CompanynameError.IsNotInTheCorrectBand;
+                }
                 // ReportAndPageHeader and None match no case, so any band is accepted for them.
                 switch (reportBand)
                 {
@@ -217,7 +221,7 @@ namespace BrataTo.ReportMngt
                     return CompanynameError.IsDisallowedFont;
                 }
 
-                if (companyNameControl.GetEffectiveBackColor() != Color.White)
+                if (companyNameControl.GetEffectiveBackColor().ToArgb() != Color.White.ToArgb())
                 {
                     return CompanynameError.BackColourIsNotWhite;
                 }
