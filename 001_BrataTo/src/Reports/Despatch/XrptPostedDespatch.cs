@@ -544,7 +544,8 @@ namespace BrataTo.Reports.Despatch
             // DetailReport
             // 
             this.DetailReport.Bands.AddRange(new Band[] {
-            this.Detail1});
+            this.Detail1,
+            this.ReportFooter});
             this.DetailReport.DataMember = "Lines";
             this.DetailReport.DataSource = this.bindingSource1;
             this.DetailReport.Dpi = 254F;
@@ -892,8 +893,7 @@ namespace BrataTo.Reports.Despatch
             this.ReportHeader,
             this.DetailReport,
             this.PageFooter,
-            this.PageHeader,
-            this.ReportFooter});
+            this.PageHeader});
             this.CalculatedFields.AddRange(new CalculatedField[] {
             this.Item});
             this.DataSource = this.bindingSource1;
