@@ -336,7 +336,7 @@ namespace BrataTo.Reports.Inventory
             // 
             // cmeInvLevelShow
             // 
-            this.cmeInvLevelShow.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmeInvLevelShow.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cmeInvLevelShow.Location = new System.Drawing.Point(181, 42);
             this.cmeInvLevelShow.Name = "cmeInvLevelShow";
             this.cmeInvLevelShow.Size = new System.Drawing.Size(144, 21);
@@ -371,7 +371,7 @@ namespace BrataTo.Reports.Inventory
             // 
             // cmeShowInactive
             // 
-            this.cmeShowInactive.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmeShowInactive.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cmeShowInactive.Location = new System.Drawing.Point(181, 69);
             this.cmeShowInactive.Name = "cmeShowInactive";
             this.cmeShowInactive.Size = new System.Drawing.Size(144, 21);
@@ -388,7 +388,7 @@ namespace BrataTo.Reports.Inventory
             // 
             // cmeShowNegativeInventory
             // 
-            this.cmeShowNegativeInventory.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmeShowNegativeInventory.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cmeShowNegativeInventory.Location = new System.Drawing.Point(181, 109);
             this.cmeShowNegativeInventory.Name = "cmeShowNegativeInventory";
             this.cmeShowNegativeInventory.Size = new System.Drawing.Size(144, 21);
