@@ -286,6 +286,7 @@ namespace BrataTo.Reports.Jobs
             this.cbxShowDecsLinked.Size = new System.Drawing.Size(190, 20);
             this.cbxShowDecsLinked.TabIndex = 0;
             this.cbxShowDecsLinked.Text = "Show Designs Linked";
+            this.cbxShowDecsLinked.Validated += new System.EventHandler(this.cbxShowDecsLinked_Validated);
             // 
             // cbxShowSignoff
             // 
