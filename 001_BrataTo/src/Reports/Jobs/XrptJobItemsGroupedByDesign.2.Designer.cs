@@ -524,7 +524,7 @@ namespace BrataTo.Reports.Jobs
             this.PageHeader.Dpi = 254F;
             this.PageHeader.HeightF = 214.5833F;
             this.PageHeader.Name = "PageHeader";
-            this.PageHeader.PrintOn = DevExpress.XtraReports.UI.PrintOnPages.NotWithReportFooter;
+            this.PageHeader.PrintOn = ((DevExpress.XtraReports.UI.PrintOnPages)((DevExpress.XtraReports.UI.PrintOnPages.NotWithReportHeader | DevExpress.XtraReports.UI.PrintOnPages.NotWithReportFooter)));
             // 
             // xrLine3
             // 
