@@ -520,6 +520,7 @@ namespace BrataTo.Reports.Jobs {
             this.xrLabel134.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "NonInventoryItemLines.LineAmount", "{0:c}")});
             this.xrLabel134.Dpi = 254F;
+            this.xrLabel134.FormattingRules.Add(this.HidePricesRule);
             this.xrLabel134.LocationFloat = new DevExpress.Utils.PointFloat(1640.688F, 0F);
             this.xrLabel134.Name = "xrLabel134";
             this.xrLabel134.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
@@ -534,6 +535,7 @@ namespace BrataTo.Reports.Jobs {
             this.xrLabel133.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "NonInventoryItemLines.UnitPrice", "{0:c}")});
             this.xrLabel133.Dpi = 254F;
+            this.xrLabel133.FormattingRules.Add(this.HidePricesRule);
             this.xrLabel133.LocationFloat = new DevExpress.Utils.PointFloat(1424.458F, 0F);
             this.xrLabel133.Name = "xrLabel133";
             this.xrLabel133.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
