@@ -184,7 +184,7 @@ namespace BrataTo.Reports.Management
             this.MinimumSize = new System.Drawing.Size(447, 137);
             this.Name = "FrmWrittenOffInvoicesPrompt";
             this.helpProvider.SetShowHelp(this, true);
-            this.Text = "Revenue Detail Report";
+            this.Text = "Written Off Invoices Report";
             this.Controls.SetChildIndex(this.cmbReportFormat, 0);
             this.Controls.SetChildIndex(this.lblFormat, 0);
             this.Controls.SetChildIndex(this.lblDateFrom, 0);
