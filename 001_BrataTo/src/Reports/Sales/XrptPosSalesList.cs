@@ -866,7 +866,7 @@ namespace BrataTo.Reports.Sales
             // SalespersonInfo
             // 
             this.SalespersonInfo.DataSource = this.bindingSource1;
-            this.SalespersonInfo.Expression = "Iif(IsNullOrEmpty([Salesperson]), Iif([GroupByPaymentMethod] == True ,'Grouped by Salesperson'  ,'All Salespeople' ) ,Concat('For Salesperson ', [Salesperson]) )";
+            this.SalespersonInfo.Expression = "Iif(IsNullOrEmpty([Salesperson]), Iif([Parameters.GroupBySalespersonP] == True ,'Grouped by Salesperson'  ,'All Salespeople' ) ,Concat('For Salesperson ', [Salesperson]) )";
             this.SalespersonInfo.FieldType = FieldType.String;
             this.SalespersonInfo.Name = "SalespersonInfo";
             // 
@@ -981,6 +981,7 @@ namespace BrataTo.Reports.Sales
                 this.xrLabel44,
                 this.xrLabel43});
             this.PageHeader.Dpi = 254F;
+            this.PageHeader.PrintOn = PrintOnPages.NotWithReportHeader;
             this.PageHeader.HeightF = 296.545F;
             this.PageHeader.Name = "PageHeader";
             // 
