@@ -224,15 +224,20 @@ namespace BrataTo.SQLPackager
             }
             else
             {
-                // Values are appended as given, so a user name or password containing ';' would
-                // change how the rest of the string is parsed.
-                connectionString = connectionString + ";user id=" + this.UserName + ";password=" + this.Password;
+                // Values are quoted, so a user name or password containing ';' or '=' stays a
+                // single value.
+                connectionString = connectionString + ";user id=" + QuoteConnectionValue(this.UserName) + ";password=" + QuoteConnectionValue(this.Password);
             }
 
             // Connection pooling
             connectionString = connectionString + ";pooling=false;application name=BrataTo Software -" + applicationName;
 
             return connectionString;
+        }
+
+        private static string QuoteConnectionValue(string value)
+        {
+            return value == null ? value : "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         /// <summary>
@@ -533,6 +538,7 @@ end", EscapeIdentifier(this.DatabaseName));
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
+                    throw;
                 }
             }
         }
