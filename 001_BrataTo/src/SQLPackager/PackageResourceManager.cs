@@ -259,6 +259,10 @@ namespace BrataTo.SQLPackager
 					
 					m_Index = -1;
 					m_Current = null;
+					if (m_DllHandlerFront != null) 
+					{
+						m_DllHandlerFront.Reset();
+					}
 					m_DllHandlerFront = new DllHandlerFront(m_DllCount, m_packageTypeEnum);
 				}
 
