@@ -45,10 +45,10 @@ namespace BrataTo.SQLPackager
 		[StructLayout(LayoutKind.Sequential)]
 		private struct MSG
 		{
-			public int hwnd;
+			public IntPtr hwnd;
 			public int message;
-			public int wParam;
-			public int lParam;
+			public IntPtr wParam;
+			public IntPtr lParam;
 			public int time;
 			public int x;
 			public int y;
@@ -512,6 +512,10 @@ namespace BrataTo.SQLPackager
 			m_LastStatusSender = null;
 			m_LastStatusArgs = null;
 			this.buttonCancel.Enabled = true;
+			if(m_FinishedEvent != null)
+			{
+				m_FinishedEvent.Close();
+			}
 			m_FinishedEvent = new System.Threading.ManualResetEvent(false);
 			// Subscribed before the work starts so no early status is missed, and removed again
 			// below so later runs do not get duplicate handlers.
