@@ -118,7 +118,7 @@ namespace BrataTo.Sales
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
             // 
             // dgvEntityList
             // 
