@@ -363,7 +363,7 @@ namespace BrataTo.Sales
             // The item code list of each row is built from that row's brand. Without a brand the
             // cell is disabled, because there is nothing to pick from. The new row has no item yet.
             if (e.Row.ListObject == null) return;
-            e.Row.Band.Columns["BrandItemCodeC"].ValueList = Itemmngt.CreateBrandItemCodeDropDown(GridValidationmngt.DropDownSelectedmngt, ((CustomerItem)(e.Row.ListObject)).BrandIdC, null, false, false);
+            e.Row.Cells["BrandItemCodeC"].ValueList = Itemmngt.CreateBrandItemCodeDropDown(GridValidationmngt.DropDownSelectedmngt, ((CustomerItem)(e.Row.ListObject)).BrandIdC, null, false, false);
 
             if (((CustomerItem)(e.Row.ListObject)).BrandIdC != null)
             {
@@ -379,7 +379,7 @@ namespace BrataTo.Sales
         {
             // When the delete fails, the list is reloaded from storage so the grid matches what is
             // still saved.
-            if (GridMngt.BeforeRowsDeleted<CustomerItem>(sender, e, RecordDesc) == GridMngt.RowsDeleteResult.Error) { LoadData(); }
+            if (GridMngt.BeforeRowsDeleted<CustomerItem>(sender, e, RecordDesc) == GridMngt.RowsDeleteResult.Error) { LoadData(); UpdateGridFilters(); }
         }
 
 
@@ -557,6 +557,7 @@ namespace BrataTo.Sales
             // The item code combo must be reloaded before filtering. Its selection then reflects
             // the new brand, and an old item code cannot stay in effect.
             LoadBrandItemCodeCombo();
+            lastItemIDSelected = ItemIDFilter;
             UpdateGridFilters();
         }
 
