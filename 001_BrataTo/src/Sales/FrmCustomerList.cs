@@ -585,6 +585,13 @@ namespace BrataTo.Sales
                     {
                         case Entities.App_Code.EntityUpdateType.Created:
                         case Entities.App_Code.EntityUpdateType.Modified:
+                            Customer freshEntity = null;
+                            if (entityFoundAtIndex < 0
+                                || !Calcs.Equals(EntityList[entityFoundAtIndex].Ts, modEntity.Ts))
+                            {
+                                freshEntity = CopyEntity(modEntity);
+                                entityFound = freshEntity != null;
+                            }
                             if (entityFoundAtIndex >= 0 && entityFound)
                             {
                                 // An equal Ts means the list already holds this version of the
@@ -599,7 +606,7 @@ namespace BrataTo.Sales
                                     // The list receives its own copy loaded from the service, not
                                     // the instance carried by the event, so edits in the other
                                     // window do not share an object with this grid.
-                                    EntityList[entityFoundAtIndex] = CopyEntity(modEntity);
+                                    EntityList[entityFoundAtIndex] = freshEntity;
                                 }
                             }
                             else if (entityFoundAtIndex >= 0 && !entityFound)
@@ -610,7 +617,7 @@ namespace BrataTo.Sales
                             {
                                 // New rows go through the binding source rather than the raw list,
                                 // so the grid and the position are told about the insert.
-                                entityBindingSource.Add(CopyEntity(modEntity));
+                                entityBindingSource.Add(freshEntity);
                             }
                             break;
                         case Entities.App_Code.EntityUpdateType.Deleted:
@@ -645,9 +652,9 @@ namespace BrataTo.Sales
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -721,7 +728,8 @@ namespace BrataTo.Sales
 
         void PopulateFinancialDetailsForAll()
         {
-            this.PopulateFinancialDetails(this.EntityList);
+            // A null list asks the worker to load and compute balances for all customers.
+            this.PopulateFinancialDetails(null);
         }
 
         void PopulateFinancialDetails(TList<Customer> entityList)
@@ -768,14 +776,29 @@ namespace BrataTo.Sales
         }
 
         /// <summary>
-        /// This runs on a worker thread. It must not touch the grid or the binding source; it only
-        /// computes balances for the list it was handed.
+        /// This runs on a worker thread. It must not touch the grid or the binding source; it
+        /// computes balances on its own freshly loaded copies of the customers it was handed.
         /// </summary>
         void bgwPopulateFinancialDetails_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
-                TList<Customer> updatedCustList = e.Argument as TList<Customer>;
+                TList<Customer> requestedCustList = e.Argument as TList<Customer>;
+                TList<Customer> updatedCustList;
+                if (requestedCustList == null)
+                {
+                    updatedCustList = EntityService.Find(new CustomerQuery(true, true)) as TList<Customer>;
+                }
+                else
+                {
+                    updatedCustList = new TList<Customer>();
+                    foreach (Customer requestedCust in requestedCustList)
+                    {
+                        Customer freshCust = EntityService.GetById(requestedCust.Id);
+                        if (freshCust != null)
+                            updatedCustList.Add(freshCust);
+                    }
+                }
                 if (updatedCustList != null)
                 {
                     EntityService.PopulateTotalBalanceC(updatedCustList);
@@ -815,8 +838,12 @@ namespace BrataTo.Sales
 
         void bgwLoadCurrentEntity_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             BrataTo.Misc.SingleCustomerLoadParameter result = e.Result as BrataTo.Misc.SingleCustomerLoadParameter;
-            if (SelectedEntity == null)
+            if (result == null || SelectedEntity == null)
             {
                 return;
             }
@@ -871,6 +898,11 @@ namespace BrataTo.Sales
             }
 
             param.FreshEntity = EntityService.GetById(param.CurrentEntity.Id);
+            if (param.FreshEntity == null)
+            {
+                e.Result = param;
+                return;
+            }
             param.FreshEntity = EntityService.PopulateTotalBalanceC(param.FreshEntity);
             // Ledger entry amounts are fetched only while a customer card is open. The plain list
             // shows balances only, so the extra query is skipped otherwise.
