@@ -555,6 +555,8 @@ namespace BrataTo.Sales
         private Customer CopyEntity(Customer cust)
         {
             var copy = entityService.GetById(cust.Id);
+            if (copy == null)
+                return copy;
             entityService.PopulateLastDocumentDates(copy);
             entityService.PopulateTotalBalanceC(copy);
             // The logging around PopulateTotalSalesAmountC traces how long this single-customer
