@@ -204,10 +204,10 @@ namespace BrataTo.Sales
                             break;
 
                         case ShowCustomersEnum.CustomersWithWebStandardItems:
-                            // In this mode every page appends to the same loadedEntityList, so the
-                            // list passed to the Populate calls and ReportProgress keeps growing.
-                            // The stop test at the end of the loop also counts this accumulated
-                            // list, not just the page fetched.
+                            // In this mode each page starts a new loadedEntityList, so the list
+                            // passed to the Populate calls and ReportProgress holds only the page
+                            // fetched. The stop test at the end of the loop counts that page.
+                            loadedEntityList = new TList<Customer>();
                             entityService.AddCustomRules(loadedEntityList);
 
                             CustomersWithWebStandardItemsQuery custwsiWhereClause = new CustomersWithWebStandardItemsQuery();
@@ -242,8 +242,8 @@ namespace BrataTo.Sales
 
 
                     // Progress counts the rows in full earlier pages plus the rows in this page.
-                    // In the web-standard-items mode the list accumulates, so this figure can go
-                    // past the total and d can exceed 100.
+                    // The list holds only the current page, so this figure stays within the
+                    // total.
                     decimal seenSoFar = (decimal)(pageIndex * pageSize + loadedEntityList.Count);
                     decimal totalRecordCountAsDecimal = (decimal)totalRecordCount;
 
@@ -297,7 +297,7 @@ namespace BrataTo.Sales
             }
             catch (Exception ex)
             {
-
+                Logging.WriteError(this.Name, "bgwEntityLoad_DoWork", ex);
             }
         }
 
@@ -326,9 +326,8 @@ namespace BrataTo.Sales
                     this.EntityList.AddRange(result.EntityList);
                 }
 
-                // ProgressPercentage is assigned to the bar directly. A value above its Maximum
-                // would throw here, and that exception is logged and rethrown.
-                this.pgbLoading.Value = e.ProgressPercentage;
+                // ProgressPercentage is assigned to the bar, capped at its Maximum.
+                this.pgbLoading.Value = Math.Min(e.ProgressPercentage, this.pgbLoading.Maximum);
                 displayingOfDataHasStarted = true;
 
                 this.UpdateGridFilter();
