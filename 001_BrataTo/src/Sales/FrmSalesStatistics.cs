@@ -42,11 +42,12 @@ namespace BrataTo.Sales
             PopulateShowStatisticsForCombo();
         }
         /// <summary>
-        /// Items are appended without clearing the list, so each call adds another full set of
+        /// The list is cleared before items are added, so each call leaves one full set of
         /// entries. This runs from OnLoad and again from every PopulateCombos call.
         /// </summary>
         private void PopulateShowStatisticsForCombo()
         {
+            cmeShowStatisticsFor.Items.Clear();
             foreach (ShowStatisticsForEnum item in Enum.GetValues(typeof(ShowStatisticsForEnum)))
             {
                 cmeShowStatisticsFor.Items.Add(item, ShowStatisticsForEnumAsString(item));
