@@ -139,7 +139,7 @@ namespace BrataTo.Sales
             // 
             // helpProvider
             // 
-            helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE\\help\\BrataTo.chm";
+            helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
             // 
             // ultraTabPageControl1
             // 
