@@ -111,6 +111,7 @@ namespace BrataTo.Sales {
         }
 
         private void FormatGrid(UltraGridRow gridRow) {
+            if (gridRow.IsGroupByRow) return;
             Entities.Terms e = (Entities.Terms)gridRow.ListObject;
             // Name is editable only while QbListId is null, so terms imported from the accounting
             // package keep their name locked.
