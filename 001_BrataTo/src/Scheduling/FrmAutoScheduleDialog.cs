@@ -131,6 +131,10 @@ namespace BrataTo.Scheduling
 
             // The default comes from the scheduling setup, which is read when the dialog loads.
             this.cmePreferedScheduleBy.Value = (ScheduleWorkUnit.ScheduleTypeEnum)this.schedulingSetupService.GetSchedulingSetup().DefaultScheduleById;
+            if (this.cmePreferedScheduleBy.SelectedItem == null && this.cmePreferedScheduleBy.Items.Count > 0)
+            {
+                this.cmePreferedScheduleBy.SelectedIndex = 0;
+            }
         }
 
 
