@@ -204,6 +204,11 @@ namespace BrataTo.Scheduling
         }
         void bgwUnitAvailLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             UnitAvailLoadResult availLoadResult = e.Result as UnitAvailLoadResult;
             
             //if units have changed or months have changed in the meantime then reload
@@ -252,6 +257,11 @@ namespace BrataTo.Scheduling
         }
         void bgwScheduleBlockLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             ScheduleBlockLoadResult newLoadResult = e.Result as ScheduleBlockLoadResult; 
           
             //if units have changed or months have changed in the meantime then queue it up another load instead of applying the previous results
