@@ -42,6 +42,9 @@ namespace BrataTo
     private static extern short SQLFreeHandle(
         short hType,
         IntPtr handle);
+    [DllImport("odbc32.dll", SetLastError = false)]
+    private static extern short SQLDisconnect(
+        IntPtr hconn);
     /// <summary>
     /// Ansi marshalling passes the StringBuilders as single-byte character buffers.
     /// </summary>
@@ -138,6 +141,7 @@ namespace BrataTo
         // Free environment handles
         if (connectionHandle != IntPtr.Zero) {
           // The connection handle is freed before the environment handle that owns it.
+          SQLDisconnect(connectionHandle);
           SQLFreeHandle(SQL_HANDLE_DBC, connectionHandle);
         }
         if (environmentHandle != IntPtr.Zero) {
