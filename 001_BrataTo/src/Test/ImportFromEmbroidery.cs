@@ -847,6 +847,10 @@ namespace BrataTo.Test
                     // The design is matched to or created as a decoration of the job's customer.
                     // The result is 0 when the job has no customer.
                     int brataToEmbID = this.ReturnBrataToEmbIDForEmbEmbID(dtEmb.Rows[0], jh.CustomerId);
+                    if (brataToEmbID == 0)
+                    {
+                        continue;
+                    }
 
                     JobDecHistory jdh = new JobDecHistory();
                     jobDecHistoryService.AddCustomRules(jdh);
@@ -902,6 +906,10 @@ namespace BrataTo.Test
         /// </summary>
         private int? ReturnBrataToBrandIDForEmbBrandID(string embBrandID)
         {
+            if (string.IsNullOrEmpty(embBrandID))
+            {
+                return null;
+            }
             OleDbDataAdapter da = new OleDbDataAdapter("Select * from tlkpBrands where BrandID = " + Convert.ToInt32(embBrandID), accessConnection);
             DataTable dt = new DataTable();
             da.Fill(dt);
@@ -1985,6 +1993,36 @@ namespace BrataTo.Test
                                         itemLine.SuppressEntityEvents = false;
                                     });
                                 requisitionLineService.Save(reqLines);
+
+
+                                TList<InventoryReservation> invReservations = inventoryReservationService.GetBySizeId(size.Id);
+                                invReservations.ForEach(itemLine =>
+                                    {
+                                        itemLine.SuppressEntityEvents = true;
+                                        itemLine.SizeId = null;
+                                        itemLine.SuppressEntityEvents = false;
+                                    });
+                                inventoryReservationService.Save(invReservations);
+
+
+                                TList<OrderReservation> ordReservations = orderReservationService.GetBySizeId(size.Id);
+                                ordReservations.ForEach(itemLine =>
+                                    {
+                                        itemLine.SuppressEntityEvents = true;
+                                        itemLine.SizeId = null;
+                                        itemLine.SuppressEntityEvents = false;
+                                    });
+                                orderReservationService.Save(ordReservations);
+
+
+                                TList<ItemLedger> ledgers = itemLedgerService.GetBySizeId(size.Id);
+                                ledgers.ForEach(itemLine =>
+                                    {
+                                        itemLine.SuppressEntityEvents = true;
+                                        itemLine.SizeId = null;
+                                        itemLine.SuppressEntityEvents = false;
+                                    });
+                                itemLedgerService.Save(ledgers);
                             });
                             sizeService.Delete(sizes);
                         }
