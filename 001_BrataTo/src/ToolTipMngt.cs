@@ -472,7 +472,6 @@ namespace BrataTo
                     component.Dispose();
                     if (_toolTipManager != null) _toolTipManager.Dispose();
                     _toolTipManager = null;
-                    if (_lastToolTipElement != null) _lastToolTipElement.Dispose();
                     _lastToolTipElement = null;
                 }
 
