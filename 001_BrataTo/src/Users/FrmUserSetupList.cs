@@ -169,6 +169,7 @@ namespace BrataTo.Users
             SetColumnVisible(UserSetupColumn.SalesEntry.ToString());
             SetColumnVisible(UserSetupColumn.AccountingPackageSynch.ToString());
             SetColumnVisible(UserSetupColumn.Administrator.ToString());
+            SetColumnVisible(UserSetupColumn.Finances.ToString());
         }
         private void SetColumnVisible(string columnKey)
         {
