@@ -133,7 +133,7 @@ namespace BrataTo.Version
 			{
 				this.lblDifferenceDescription.Text = "Your BrataTo is up to date";
 			}
-			else if(latestVersion.VersionAsString.CompareTo(currentVersion.ToString()) < 0)
+			else if(new System.Version(latestVersion.V1, latestVersion.V2, latestVersion.V3, latestVersion.V4).CompareTo(currentVersion) < 0)
 			{
 				this.lblDifferenceDescription.Text = "Your current version seems to be more recent then the most recent version available. Not sure how this happened.";
 			}
