@@ -88,6 +88,7 @@ namespace BrataTo.Version
 
             if (versionChangeObjList == null)
             {
+                dgvEntityList.Rows.Refresh(RefreshRow.ReloadData);
                 return;
             }
             
@@ -154,6 +155,9 @@ namespace BrataTo.Version
 
                 //Not dirty or for deletion
             });
+
+            VersionChangeObjectList.RemoveAll(versionChangeObject => versionChangeObject.Delete);
+            dgvEntityList.Rows.Refresh(RefreshRow.ReloadData);
         }
 
         private void btnLoadChanges_Click(object sender, EventArgs e)
