@@ -490,8 +490,13 @@ namespace BrataTo.Web
         public void ShowNewRecord(MultiWebsiteSetup newEntity)
         {
             FormMngt.OK(this, SelectedEntity, ListBindingSource, false);
+            SaveCurrentWebMenu();
             PassedEntity = newEntity;
             entityBindingSource.DataSource = newEntity;
+            this._multiWebsiteSetup = newEntity;
+            WebMenuList = new TList<MultiWebMenu>();
+            SetWebMenuFieldsReadOnly(true);
+            LoadData();
             SetText();
             this.BringToFront();
         }
@@ -617,6 +622,11 @@ namespace BrataTo.Web
         /// </summary>
         private void bgwWebMenuLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ErrorBox.Show(e.Error);
+                return;
+            }
             MultiWebMenu webMenu = e.Result as MultiWebMenu;
             if (webMenu == null)
             {
