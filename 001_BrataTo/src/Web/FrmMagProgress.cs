@@ -249,10 +249,10 @@ namespace BrataTo.Web
                 case MagentoUploadStatusArgs.ProgressUpdateTypeEnum.ErrorUpdate:
                     if (statusArgs.UploadError != null)
                     {
-                        // Adding through the property goes to the list the binding source holds.
+                        // Adding through the binding source goes to the list it holds and notifies the grid.
                         // That list is created in OnLoad, so errors can only be reported after
                         // load.
-                        UploadErrorList.Add(statusArgs.UploadError);
+                        magentoUploadErrorBindingSource.Add(statusArgs.UploadError);
                     }
                     break;
             }
