@@ -229,7 +229,7 @@ namespace BrataTo.Web
 
       TreeDataGenerator TreeDataGenerator = new BrataTo.Entities.App_Code.TreeDataGenerator();
       _magCatTreeDataList = multiWebmenuService.ConvertToTreeData(webMenuList);
-      // The tree is filled once here. Later changes update nodes in place.
+      // The tree is filled here for each record. Later changes update nodes in place.
       TreeMngt.PopulateTree(treeWebMenu, _magCatTreeDataList);
 
     }
@@ -541,7 +541,10 @@ namespace BrataTo.Web
       if (frmMagStoreViewList.ShowDialog() == System.Windows.Forms.DialogResult.OK)
       {
         if (frmMagStoreViewList.SelectedStoreView == null)
+        {
+          frmMagStoreViewList.Dispose();
           return;
+        }
 
         SelectedEntity.MagStoreId = frmMagStoreViewList.SelectedStoreView.StoreId;
       }
@@ -551,6 +554,7 @@ namespace BrataTo.Web
       {
         _magStoreViewList = frmMagStoreViewList.MagStoreViewList;
       }
+      frmMagStoreViewList.Dispose();
     }
 
     #endregion
@@ -670,7 +674,10 @@ namespace BrataTo.Web
         return;
 
       // The fetch runs on the worker thread. The result is applied in RunWorkerCompleted on the UI
-      // thread.
+      // thread, which reloads the active node if it changed while the worker was busy.
+      if (bgwWebMenuLoad.IsBusy)
+        return;
+
       bgwWebMenuLoad.RunWorkerAsync(id);
     }
 
@@ -690,6 +697,12 @@ namespace BrataTo.Web
 
     void bgwWebMenuLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+      if (e.Error != null)
+      {
+        ErrorBox.Show(e.Error);
+        return;
+      }
+
       MultiWebMenu webMenu = e.Result as MultiWebMenu;
       if (webMenu == null)
       {
@@ -881,8 +894,13 @@ namespace BrataTo.Web
     public void ShowNewRecord(BrataTo.Entities.MultiWebstoreSetup newEntity)
     {
       FormMngt.OK(this, SelectedEntity, ListBindingSource, false, AddingNew);
+      SaveCurrentWebMenu();
       this.PassedEntity = newEntity;
       entityBindingSource.DataSource = newEntity;
+      WebMenuList = new TList<MultiWebMenu>();
+      SetWebMenuFieldsReadOnly(true);
+      lastselectedNode = null;
+      LoadData();
       SetText();
       this.BringToFront();
     }
