@@ -505,8 +505,12 @@ namespace BrataTo.Web
         public void ShowNewRecord(MultiWebsiteSetup newEntity)
         {
             FormMngt.OK(this, SelectedEntity, ListBindingSource, false, false);
+            SaveCurrentWebMenu();
             PassedEntity = newEntity;
-            entityBindingSource.DataSource = newEntity;
+            _multiWebsiteSetup = newEntity;
+            WebMenuList = new TList<MultiWebMenu>();
+            SetWebMenuFieldsReadOnly(true);
+            LoadData();
             SetText();
             this.BringToFront();
         }
@@ -601,6 +605,7 @@ namespace BrataTo.Web
             SetWebMenuFieldsReadOnly(true);
             SaveCurrentWebMenu();
             if (string.IsNullOrEmpty(id)) return;
+            if (bgwWebMenuLoad.IsBusy) return;
             bgwWebMenuLoad.RunWorkerAsync(id);
         }
 
@@ -621,6 +626,11 @@ namespace BrataTo.Web
         }
         void bgwWebMenuLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ErrorBox.Show(e.Error);
+                return;
+            }
             MultiWebMenu magCat = e.Result as MultiWebMenu;
 
             if (magCat == null)
