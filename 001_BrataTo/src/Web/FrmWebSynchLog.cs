@@ -202,7 +202,7 @@ namespace BrataTo.Web
             ultraGridColumn10.Header.VisiblePosition = 3;
             ultraGridColumn10.Hidden = true;
             ultraGridColumn13.Header.VisiblePosition = 4;
-            ultraGridColumn14.Formula = "dd/MM/yyyy HH:mm:ss";
+            ultraGridColumn14.Format = "dd/MM/yyyy HH:mm:ss";
             ultraGridColumn14.Header.Caption = "Log DateTime";
             ultraGridColumn14.Header.VisiblePosition = 5;
             ultraGridColumn15.ExcludeFromColumnChooser = Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.True;
