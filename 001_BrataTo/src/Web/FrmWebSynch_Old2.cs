@@ -613,7 +613,12 @@ namespace BrataTo.Web
     {
       // The "as" cast gives null if DoWork threw. In that case e.Result itself throws
       // TargetInvocationException, because RunWorkerCompleted reports the failure through e.Error.
-      // Nothing here checks e.Error, so a failed count surfaces as an exception on the UI thread.
+      // e.Error is checked first, so a failed count is reported in a message and the boxes stay empty.
+      if (e.Error != null)
+      {
+        MessageBox.Show(e.Error.Message);
+        return;
+      }
       var result = e.Result as WebItemStatusReturnValue;
       // Runs on the UI thread, because the worker was started from it. This makes it legal to
       // write to the controls here but not in DoWork.
@@ -632,6 +637,11 @@ namespace BrataTo.Web
     /// </summary>
     private void bgwMagItemStatus_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
+      if (e.Error != null)
+      {
+        MessageBox.Show(e.Error.Message);
+        return;
+      }
       var result = e.Result as WebItemStatusReturnValue;
       tbxMagItemsToBeUploaded.Value = result.ToBeUploadedCount;
       tbxMagItemsToBeDeleted.Value = result.ToBeDeletedCount;
@@ -658,8 +668,13 @@ namespace BrataTo.Web
 
     private void bgwColoursStatus_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
-      // Same null and e.Error behaviour as the item handler. A failed colour count throws when
+      // Same e.Error handling as the item handler. A failed colour count is reported before
       // e.Result is read.
+      if (e.Error != null)
+      {
+        MessageBox.Show(e.Error.Message);
+        return;
+      }
       var result = e.Result as WebItemStatusReturnValue;
 
       tbxColoursToBeUploaded.Value = result.ToBeUploadedCount;
@@ -689,6 +704,11 @@ namespace BrataTo.Web
 
     private void bgwSizesStatus_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
+      if (e.Error != null)
+      {
+        MessageBox.Show(e.Error.Message);
+        return;
+      }
       var result = e.Result as WebItemStatusReturnValue;
 
       tbxSizesToBeUploaded.Value = result.ToBeUploadedCount;
