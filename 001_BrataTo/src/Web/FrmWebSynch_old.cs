@@ -402,10 +402,11 @@ namespace BrataTo.Web
 
 		/// <summary>
 		/// This runs on the thread that started the worker, the UI thread here, so writing to the
-		/// text boxes is allowed. If DoWork threw, reading e.Result rethrows that exception here.
+		/// text boxes is allowed. If DoWork threw, the boxes keep their earlier values.
 		/// </summary>
 		private void bgwItemsStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxItemsToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -416,6 +417,7 @@ namespace BrataTo.Web
 		//COLOURS
 		private void bgwColoursStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxColoursToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -436,6 +438,7 @@ namespace BrataTo.Web
 		//SIZES
 		private void bgwSizesStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxSizesToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -464,6 +467,7 @@ namespace BrataTo.Web
 		/// </summary>
 		private void bgwSizeRangesStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var itemStatusResult = e.Result as WebItemStatusReturnValue;
 		}
 
@@ -483,6 +487,7 @@ namespace BrataTo.Web
 		//BRANDS
 		private void bgwBrandsStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxBrandsToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -504,6 +509,7 @@ namespace BrataTo.Web
 		//WEB PRICE BREAKS
 		private void bgwWebItemPriceBreaksStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxWebItemPriceBreaksToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -525,6 +531,7 @@ namespace BrataTo.Web
 		//DECORATIONS
 		private void bgwDecorationStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxDecorationsToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -547,6 +554,7 @@ namespace BrataTo.Web
 
 		private void bgwDecTypeColourStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxDecTypeWebColoursToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -569,6 +577,7 @@ namespace BrataTo.Web
 
 		private void bgwDecTypeStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxDecTypesToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -591,6 +600,7 @@ namespace BrataTo.Web
 		//QUOTES
 		private void bgwQuoteStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			// The processed box is the one fed from ToBeUploadedCount.
@@ -615,6 +625,7 @@ namespace BrataTo.Web
 		//CUSTOMERS
 		private void bgwCustomerStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxCustomersToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -637,6 +648,7 @@ namespace BrataTo.Web
 		//DEC COLOUR SCHEMAS
 		private void bgwDecColourSchemaStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null) return;
 			var statusReturnValue = e.Result as WebItemStatusReturnValue;
 
 			this.tbxDecColourSchemasToBeUploaded.Value = statusReturnValue.ToBeUploadedCount;
@@ -674,6 +686,7 @@ namespace BrataTo.Web
 		{
 			// Menu tools with no matching case fall through silently, since the switch has no
 			// default.
+			if (this.frmProgressWindow != null && !this.frmProgressWindow.IsDisposed) return;
 			switch (e.Tool.Key)
 			{
 				case "Synch All":
@@ -727,18 +740,23 @@ namespace BrataTo.Web
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
 
-			this.webSynchDetailService.SynchItemDetails(progressBarMngt);
-			this.webSynchDetailService.SynchDecDetails(progressBarMngt);
-			// The counts are requeried after both phases so they reflect what was just sent. These
-			// start background workers and return at once, so the window below closes before the
-			// new numbers appear.
-			this.PopulateDecorationStuffStatus();
-			this.PopulateItemStuffStatus();
-
-			// Hide then Dispose. A new progress window is created on the next run, so none is
-			// reused after disposal.
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchItemDetails(progressBarMngt);
+				this.webSynchDetailService.SynchDecDetails(progressBarMngt);
+				// The counts are requeried after both phases so they reflect what was just sent. These
+				// start background workers and return at once, so the window below closes before the
+				// new numbers appear.
+				this.PopulateDecorationStuffStatus();
+				this.PopulateItemStuffStatus();
+			}
+			finally
+			{
+				// Hide then Dispose. A new progress window is created on the next run, so none is
+				// reused after disposal.
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 		}
 		#endregion
 
@@ -754,10 +772,15 @@ namespace BrataTo.Web
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
 
-			this.webSynchDetailService.SynchItemDetails(progressBarMngt);
-
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchItemDetails(progressBarMngt);
+			}
+			finally
+			{
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 
 			// The refresh starts after the progress window is gone, and each count updates on its
 			// own when its worker finishes.
@@ -841,9 +864,15 @@ namespace BrataTo.Web
 			this.progressBarMngt.ProgressUpdated += new ProgressBarMngt.ProgressBarUpdateHandler(progressBarMngt_ProgressUpdated);
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
-			this.webSynchDetailService.SynchDecorations(progressBarMngt);
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchDecorations(progressBarMngt);
+			}
+			finally
+			{
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 
 			this.PopulateDecorationStatus();
 		}
@@ -859,9 +888,15 @@ namespace BrataTo.Web
 			this.progressBarMngt.ProgressUpdated += new ProgressBarMngt.ProgressBarUpdateHandler(progressBarMngt_ProgressUpdated);
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
-			this.webSynchDetailService.SynchDecTypes(progressBarMngt);
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchDecTypes(progressBarMngt);
+			}
+			finally
+			{
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 
 			this.PopulateDecorationStuffStatus();
 		}
@@ -874,9 +909,15 @@ namespace BrataTo.Web
 			this.progressBarMngt.ProgressUpdated += new ProgressBarMngt.ProgressBarUpdateHandler(progressBarMngt_ProgressUpdated);
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
-			this.webSynchDetailService.SynchDecColourSchemas(progressBarMngt);
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchDecColourSchemas(progressBarMngt);
+			}
+			finally
+			{
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 
 			this.PopulateDecorationStuffStatus();
 		}
@@ -889,9 +930,15 @@ namespace BrataTo.Web
 			this.progressBarMngt.ProgressUpdated += new ProgressBarMngt.ProgressBarUpdateHandler(progressBarMngt_ProgressUpdated);
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
-			this.webSynchDetailService.SynchDecTypeColours(progressBarMngt);
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchDecTypeColours(progressBarMngt);
+			}
+			finally
+			{
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 			this.PopulateDecorationStuffStatus();
 		}
 		#endregion"Dec Type Colours"
@@ -907,9 +954,15 @@ namespace BrataTo.Web
 			this.progressBarMngt.ProgressUpdated += new ProgressBarMngt.ProgressBarUpdateHandler(progressBarMngt_ProgressUpdated);
 			this.frmProgressWindow = new FrmProgressWindow();
 			this.frmProgressWindow.Show();
-			this.webSynchDetailService.SynchDecPoses(progressBarMngt);
-			this.frmProgressWindow.Hide();
-			this.frmProgressWindow.Dispose();
+			try
+			{
+				this.webSynchDetailService.SynchDecPoses(progressBarMngt);
+			}
+			finally
+			{
+				this.frmProgressWindow.Hide();
+				this.frmProgressWindow.Dispose();
+			}
 
 			this.PopulateDecorationStuffStatus();
 		}
