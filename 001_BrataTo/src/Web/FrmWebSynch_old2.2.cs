@@ -45,6 +45,7 @@ namespace BrataTo.Web
         /// </summary>
         private void bgwBrandsStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             // The cast relies on DoWork always putting a WebItemStatusReturnValue in e.Result.
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxBrandsToBeUploaded.Value = result.ToBeUploadedCount;
@@ -67,6 +68,7 @@ namespace BrataTo.Web
 
         private void bgwWebItemPriceBreaksStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxWebItemPriceBreaksToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxWebItemPriceBreaksToBeDeleted.Value = result.ToBeDeletedCount;
@@ -86,6 +88,7 @@ namespace BrataTo.Web
 
         private void bgwDecorationStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxDecorationsToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxDecorationsToBeDeleted.Value = result.ToBeDeletedCount;
@@ -105,6 +108,7 @@ namespace BrataTo.Web
 
         private void bgwDecTypeColourStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxDecTypeWebColoursToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxDecTypeWebColoursToBeDeleted.Value = result.ToBeDeletedCount;
@@ -124,6 +128,7 @@ namespace BrataTo.Web
 
         private void bgwDecTypeStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxDecTypesToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxDecTypesToBeDeleted.Value = result.ToBeDeletedCount;
@@ -146,6 +151,7 @@ namespace BrataTo.Web
         /// </summary>
         private void bgwQuoteStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             // The three slots are reused for quote states. Processed is read from the uploaded
             // slot, rejected from the modified slot, and manual processing from the deleted slot.
@@ -160,9 +166,9 @@ namespace BrataTo.Web
             var toBeModifiedCount = 0;
             var toBeDeletedCount = 0;
             // Unlike the other summaries, the quote call passes its outs as uploaded, modified,
-            // deleted. The constructor below receives them in that same order.
+            // deleted. The constructor below receives them in its own uploaded, deleted, modified order.
             webSynchDetailService.GetQuoteSummaries(out toBeUploadedCount, out toBeModifiedCount, out toBeDeletedCount);
-            var returnResult = new WebItemStatusReturnValue(toBeUploadedCount, toBeModifiedCount, toBeDeletedCount);
+            var returnResult = new WebItemStatusReturnValue(toBeUploadedCount, toBeDeletedCount, toBeModifiedCount);
             e.Result = returnResult;
         }
 
@@ -172,6 +178,7 @@ namespace BrataTo.Web
         /// </summary>
         private void bgwCustomerStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxCustomersToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxCustomersToBeDeleted.Value = result.ToBeDeletedCount;
@@ -190,6 +197,7 @@ namespace BrataTo.Web
 
         private void bgwDecColourSchemaStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxDecColourSchemasToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxDecColourSchemasToBeDeleted.Value = result.ToBeDeletedCount;
@@ -209,6 +217,7 @@ namespace BrataTo.Web
 
         private void bgwItemWebIndexDataStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxItemWebIndexDataToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxItemWebIndexDataToBeDeleted.Value = result.ToBeDeletedCount;
@@ -233,6 +242,7 @@ namespace BrataTo.Web
 
         private void bgwWebIndexDataStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxWebIndexDataToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxWebIndexDataToBeDeleted.Value = result.ToBeDeletedCount;
@@ -255,6 +265,7 @@ namespace BrataTo.Web
 
         private void bgwWebSetupStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             var result = e.Result as WebItemStatusReturnValue;
             this.tbxWebIndexSetupToBeUploaded.Value = result.ToBeUploadedCount;
             this.tbxWebIndexSetupToBeModified.Value = result.ToBeModifiedCount;
@@ -278,6 +289,7 @@ namespace BrataTo.Web
 
         private void bgwQuoteToDownloadCount_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) return;
             // Unboxed as int. This depends on GetQuoteCountSinceLastDownloaded returning an int,
             // so the boxed value can be unboxed directly.
             var quoteCount = (int)e.Result;
@@ -297,6 +309,11 @@ namespace BrataTo.Web
         /// </summary>
         private void ultraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
         {
+            if (this.frmProgressWindow != null && !this.frmProgressWindow.IsDisposed && this.frmProgressWindow.Visible)
+            {
+                return;
+            }
+
             switch (e.Tool.Key)
             {
                 case "Synch All":
@@ -441,28 +458,33 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            // Read from the checkbox at the start of the run. Changing it mid-run has no effect on
-            // this sync.
-            webSynchDetailService.AppendBrandToItem = this.cbxPrefixBrandNameToItem.Checked;
+            try
+            {
+                // Read from the checkbox at the start of the run. Changing it mid-run has no effect on
+                // this sync.
+                webSynchDetailService.AppendBrandToItem = this.cbxPrefixBrandNameToItem.Checked;
 
-            // Items are sent first, then decorations, then setup. This order is kept in the other
-            // sync actions that include items.
-            webSynchDetailService.SynchItemDetails(this.progressBarMngt);
+                // Items are sent first, then decorations, then setup. This order is kept in the other
+                // sync actions that include items.
+                webSynchDetailService.SynchItemDetails(this.progressBarMngt);
 
-            webSynchDetailService.SynchDecDetails(this.progressBarMngt);
+                webSynchDetailService.SynchDecDetails(this.progressBarMngt);
 
-            webSynchDetailService.SynchWebSetup(this.progressBarMngt);
+                webSynchDetailService.SynchWebSetup(this.progressBarMngt);
 
-            // The status counts are refreshed after the send, so they reflect what is still
-            // outstanding on the site.
-            this.PopulateDecorationStuffStatus();
-            this.PopulateItemStuffStatus();
-            this.PopulateWebSetupStatus();
-
-            // The progress window is hidden and disposed before the error list is shown, so it
-            // does not sit above that child form.
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+                // The status counts are refreshed after the send, so they reflect what is still
+                // outstanding on the site.
+                this.PopulateDecorationStuffStatus();
+                this.PopulateItemStuffStatus();
+                this.PopulateWebSetupStatus();
+            }
+            finally
+            {
+                // The progress window is hidden and disposed before the error list is shown, so it
+                // does not sit above that child form.
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             // The error form opens only when at least one error was recorded. A clean run ends
             // silently.
@@ -493,12 +515,17 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.AppendBrandToItem = this.cbxPrefixBrandNameToItem.Checked;
+            try
+            {
+                webSynchDetailService.AppendBrandToItem = this.cbxPrefixBrandNameToItem.Checked;
 
-            webSynchDetailService.SynchItemDetails(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+                webSynchDetailService.SynchItemDetails(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             // The refresh happens after the progress window is gone, so the background workers
             // start with no progress window in the way.
@@ -535,12 +562,17 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchDecDetails(this.progressBarMngt);
+            try
+            {
+                webSynchDetailService.SynchDecDetails(this.progressBarMngt);
 
-            this.PopulateDecorationStuffStatus();
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+                this.PopulateDecorationStuffStatus();
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
 
             if (webSynchDetailService.WebUpdateErrorList.Count > 0)
@@ -562,10 +594,15 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchWebIndexData(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+            try
+            {
+                webSynchDetailService.SynchWebIndexData(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             if (webSynchDetailService.WebUpdateErrorList.Count > 0)
             {
@@ -628,10 +665,15 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchDecorations(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+            try
+            {
+                webSynchDetailService.SynchDecorations(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             // Only the decoration status is refreshed here. The other decoration senders refresh
             // the whole decoration group.
@@ -646,10 +688,15 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchDecTypes(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+            try
+            {
+                webSynchDetailService.SynchDecTypes(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             this.PopulateDecorationStuffStatus();
         }
@@ -662,10 +709,15 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchDecColourSchemas(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+            try
+            {
+                webSynchDetailService.SynchDecColourSchemas(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             this.PopulateDecorationStuffStatus();
         }
@@ -678,10 +730,15 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchDecTypeColours(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+            try
+            {
+                webSynchDetailService.SynchDecTypeColours(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             this.PopulateDecorationStuffStatus();
         }
@@ -694,10 +751,15 @@ namespace BrataTo.Web
             this.frmProgressWindow = new FrmProgressWindow();
             this.frmProgressWindow.Show();
 
-            webSynchDetailService.SynchDecPoses(this.progressBarMngt);
-
-            this.frmProgressWindow.Hide();
-            this.frmProgressWindow.Dispose();
+            try
+            {
+                webSynchDetailService.SynchDecPoses(this.progressBarMngt);
+            }
+            finally
+            {
+                this.frmProgressWindow.Hide();
+                this.frmProgressWindow.Dispose();
+            }
 
             this.PopulateDecorationStuffStatus();
         }
