@@ -33,6 +33,8 @@ namespace BrataTo.WebScraping
 										.ChildNodes.FirstOrDefault(n => n.Name == "ul")
 										.ChildNodes.Where(n => n.Name == "li").ToList();
 
+			try
+			{
 			foreach (var menuItem in menuItems)
 			{
 				// The "New Products" menu entry is skipped by its exact text; any other entry that
@@ -53,6 +55,11 @@ namespace BrataTo.WebScraping
 						.ChildNodes.Where(n => n.Name == "h3").ToList().ForEach(
 							h3Node =>
 							{
+								if (ShouldStopScraping())
+								{
+									return;
+								}
+
 								var categoryUrlPart = h3Node.ChildNodes
 															.FirstOrDefault(n => n.Name == "a")
 															.GetAttributeValue(@"href", string.Empty);
@@ -70,9 +77,13 @@ namespace BrataTo.WebScraping
 				}
 			}
 
-			// The browser is closed only after every category is done or the run is stopped; an
-			// exception thrown earlier bypasses this.
-			WebDriver.Close();
+			}
+			finally
+			{
+				// The browser is closed once every category is done, the run is stopped or an
+				// exception is thrown.
+				WebDriver.Close();
+			}
 		}
 
 		private void ScrapeCategory(string categoryUrl)
@@ -207,7 +218,7 @@ namespace BrataTo.WebScraping
 									.GetAttributeValue(@"href",string.Empty);
 
 			var largeItemImageUrl = htmlDoc.DocumentNode.CssSelect(".high-res").FirstOrDefault()
-											.ChildNodes.FirstOrDefault().GetAttributeValue(@"href", string.Empty);
+											.ChildNodes.FirstOrDefault(n => n.Name == "a").GetAttributeValue(@"href", string.Empty);
 
 			// The site prefix is added only to a non-empty path, so a missing link stays empty
 			// rather than becoming the bare site address.
