@@ -642,7 +642,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Set the Datasource for the BulkCopy and write to server.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			
 			foreach(MultiWebSynchLog entity in entities)
