@@ -714,7 +714,14 @@ namespace BrataTo.Data.SqlClient
             
             // Entities are accepted only after WriteToServer returns, so a failed copy leaves them
             // in the Added state and a retry includes them again.
-            bulkImport.WriteToServer(dt);
+            try
+            {
+                bulkImport.WriteToServer(dt);
+            }
+            finally
+            {
+                bulkImport.Close();
+            }
             
             foreach (SchedulingSetup entity in entities)
             {
