@@ -1332,7 +1332,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// An empty table still makes a server round trip, and no entity is touched. If the
 			// copy throws, the loop below never runs and the entities stay Added.
-			bc.WriteToServer(dt); 
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			// States are accepted only after the whole copy succeeds, so a failed copy leaves the
 			// entities retryable.
