@@ -846,7 +846,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All rows go to the server in one call. If it throws, no entity reaches AcceptChanges
 			// below, so every Added entity keeps its state.
-			copy.WriteToServer(schemaTable);
+			try
+			{
+				copy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 
 			foreach(BankAccRec entity in entities)
 			{
