@@ -575,7 +575,14 @@ namespace BrataTo.Data.SqlClient
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);			
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// accept the changes
 			foreach (BankAccount entity in entities)
