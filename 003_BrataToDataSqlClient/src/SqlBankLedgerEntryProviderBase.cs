@@ -804,7 +804,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All selected rows are sent in one call. If it throws, the loop below never runs and
 			// every entity stays in the Added state.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Only the entities that were copied, the Added ones, are marked unchanged, and only
 			// after the write has returned.
 			foreach(BankLedgerEntry entity in entities)
