@@ -686,7 +686,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// The whole table goes in one call; if it fails, the exception escapes before any
 			// entity has its changes accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The state is checked again so that only the rows that were copied are marked clean.
 			foreach(BankTransfer entity in entities)
