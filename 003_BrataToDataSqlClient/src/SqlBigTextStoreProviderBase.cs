@@ -573,7 +573,14 @@ namespace BrataTo.Data.SqlClient
 			}		
 			
 			// Write from the source (a DataTable in this case)to the destination (the database).
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		
 			// set entity to unchanged to fully exploit bulkinsert and prevent further inserts if save or transactionmanger.Commit is called
 			foreach (var entity in entities)
