@@ -1189,7 +1189,14 @@ namespace BrataTo.Data.SqlClient
             // If the copy throws, the loop below never runs and every entity stays Added, so a
             // retry sends the same rows again. An empty list or one with no Added entities writes
             // an empty table.
-            sqlBulkCopy.WriteToServer(schemaTable);
+            try
+            {
+                sqlBulkCopy.WriteToServer(schemaTable);
+            }
+            finally
+            {
+                sqlBulkCopy.Close();
+            }
 			//writeToServer doesn't Flush the entity
 			//so we do it ourselves
 			foreach (Brand entity in entities)
