@@ -584,6 +584,8 @@ namespace BrataTo.Data.SqlClient
 				s = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 		
+			try
+			{
 			// Timeout is in seconds, so a copy may run up to six minutes before failing.
 			s.BulkCopyTimeout = 360;
 			s.DestinationTableName = "CallstackLogHeader";
@@ -629,6 +631,11 @@ namespace BrataTo.Data.SqlClient
 			s.ColumnMappings.Add("Version", "Version");
 			s.ColumnMappings.Add("SQLUser", "SQLUser");
 			s.WriteToServer(dt);
+			}
+			finally
+			{
+				s.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns, so a failed copy leaves every
 			// entity still marked Added for a retry.
