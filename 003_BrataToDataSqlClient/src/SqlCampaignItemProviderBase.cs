@@ -736,7 +736,14 @@ namespace BrataTo.Data.SqlClient
 				    dt.Rows.Add(dr);
 			    }
 			}
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are reset only after WriteToServer returns; if the copy throws, the entities
 			// keep their Added state and can be retried.
