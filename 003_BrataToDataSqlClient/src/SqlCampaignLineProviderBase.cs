@@ -879,7 +879,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// Write To Database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept Changes
 			foreach(CampaignLine entity in entities)
