@@ -822,7 +822,14 @@ namespace BrataTo.Data.SqlClient
 			}
 		
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Mark all items in the TList as being clean.
 			foreach (Campaign entity in entities)
