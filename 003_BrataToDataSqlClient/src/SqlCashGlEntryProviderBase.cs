@@ -795,7 +795,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// One call sends every row; if it fails, no entity below is marked as saved.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (var entity in entities)
 			{
