@@ -1044,7 +1044,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All rows are sent in a single WriteToServer call; if it throws, no entity is marked
 			// accepted below.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are reset only after a successful write. Ids and timestamps produced by the
 			// server are not read back into the entities.
