@@ -725,7 +725,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows are sent in one call with a 360-second timeout. If it fails, no entity is
 			// accepted, because AcceptChanges runs only after it.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Added entities are marked unchanged only after the write succeeds.
 			foreach (CompanyEmployee entity in entities)
 			{
