@@ -64,6 +64,8 @@ namespace BrataTo.Data.SqlClient
 				// transaction of this method's making.
 				bulkCopy = new SqlBulkCopy(this._connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
+			try
+			{
 			
 			// The timeout is in seconds, so 360 allows six minutes for the whole write. A value of
 			// 0 would remove the limit.
@@ -951,6 +953,13 @@ namespace BrataTo.Data.SqlClient
 					// insert it a second time.
 					entity.AcceptChanges();
 				}
+			}
+			}
+			finally
+			{
+				// Close only closes a connection the bulk copy opened itself; a caller's
+				// transaction connection stays open.
+				bulkCopy.Close();
 			}
 		}
 		#endregion
