@@ -625,7 +625,14 @@ namespace BrataTo.Data.SqlClient
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (CustomFieldDef entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
