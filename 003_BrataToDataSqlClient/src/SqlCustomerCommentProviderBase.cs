@@ -835,7 +835,14 @@ namespace BrataTo.Data.SqlClient
             }
 			
 			// write it to the server
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// reset items
 			foreach (CustomerComment c in entities)
