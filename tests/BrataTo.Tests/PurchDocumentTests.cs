@@ -62,6 +62,23 @@ namespace BrataTo.Tests
 			Assert.Equal(2, report.Lines.Count);
 		}
 
+		// Purchase order history (P7): with today typed as the end date and Reload clicked, an order archived today
+		// after midnight is listed.
+		[Fact]
+		public void TheHistoryListsTheOrdersArchivedOnItsEndDay()
+		{
+			var headers = new PurchOrderHistoryHeaderService();
+			PurchOrderHistoryHeader header = headers.Save(headers.InitialiseValues(new PurchOrderHistoryHeader { VendorId = NewVendor().Id, Number = new Random().Next(100000, 999999), DateCreated = DateTime.Today.AddHours(9), DateOrdered = DateTime.Today }));
+			using (var list = TheProgram.Press<FrmPurchaseOrderHistoryList>("Purchase Order History"))
+			{
+				list.Show();
+				Application.DoEvents();
+				Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(list, "dteCreatedDateTo").Value = DateTime.Today;
+				Field<Infragistics.Win.Misc.UltraButton>(list, "btnReload").PerformClick();
+				Assert.Contains(list.EntityList, h => h.Id == header.Id);
+			}
+		}
+
 		// Posted purchase invoices (P10): the list shows a posted invoice; "Open Card" shows its lines, what was paid and
 		// what is still outstanding.
 		[Fact]
