@@ -588,7 +588,8 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// D1 designs: a design typed into a new design card of the customer's design list and OK'd is saved and listed.
+		// D1 designs: a design typed into a new design card of the customer's design list and OK'd is saved and listed;
+		// another customer's design saved meanwhile is not listed there.
 		[Fact]
 		public void DecorationCardSavesANewDesignOfTheCustomer()
 		{
@@ -605,6 +606,19 @@ namespace BrataTo.Tests
 					Assert.True(card.SaveEntity());
 					card.Close();
 				}
+				// A design of another customer saved meanwhile in that customer's list is not listed here.
+				Customer other = NewCustomer();
+				using (var otherList = new BrataTo.Dec.FrmDecorationList(other))
+				using (var card = new BrataTo.Dec.FrmDecorationCard(otherList.EntityBindingSource, otherList.DGVEntityList, true, other.Id))
+				{
+					otherList.Show();
+					card.Show();
+					Type(card, "tbxDescription", Unique("other-"));
+					Assert.True(card.SaveEntity());
+					card.Close();
+					otherList.Close();
+				}
+				Assert.All(list.EntityListF<Decoration>(), d => Assert.Equal(customer.Id, d.CustomerId));
 				list.Close();
 			}
 			Decoration saved = new DecorationService().GetByCustomerId(customer.Id).Single();
