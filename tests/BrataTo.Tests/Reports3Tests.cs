@@ -397,6 +397,9 @@ namespace BrataTo.Tests
 			Assert.Contains(rows, r => r.Contains(sale.Number.ToString()) && r.Contains("45") && r.Contains("49.5"));
 			Assert.Contains(rows, r => r.Contains(credit.JobReturnNo.ToString()) && r.Contains("15") && r.Contains("16.5"));
 			Assert.DoesNotContain(rows, r => r.Contains(jobSale.Number.ToString()));
+			// Not grouped by salesperson (the list is always grouped by payment method): the heading says all salespeople.
+			Assert.Contains(rows, r => r.Contains("All Salespeople"));
+			Assert.DoesNotContain(rows, r => r.Contains("Grouped by Salesperson"));
 		}
 
 		[Fact]
