@@ -119,7 +119,7 @@ namespace BrataTo.Company
 			// entityBindingSource
 			// 
 			this.entityBindingSource.DataSource = typeof(BrataTo.Entities.CompanyEmployee);
-			this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "help"), "BrataTo.chm");
+			this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
 			// 
 			// dgvEntityList
 			// 

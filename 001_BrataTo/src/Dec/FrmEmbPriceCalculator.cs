@@ -388,7 +388,7 @@ namespace BrataTo.Dec
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "help"), "BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // ugbMachineDetails
             // 

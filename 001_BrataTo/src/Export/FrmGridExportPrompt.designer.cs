@@ -74,7 +74,7 @@ namespace BrataTo.Export
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // cmbGridExportSchema
             // 

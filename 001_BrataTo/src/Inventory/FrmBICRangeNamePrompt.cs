@@ -162,7 +162,7 @@ namespace BrataTo.Inventory
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(Application.StartupPath, @"help\BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // tbxBrandItemCode
             // 

@@ -345,7 +345,7 @@ namespace BrataTo.Inventory
             this.SuspendLayout();
 
             this.entityBindingSource.DataSource = typeof(BrataTo.Entities.Item);
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             this.ultraTabPageControl1.Controls.Add(this.ugbCustomFields);
             this.ultraTabPageControl1.Controls.Add(this.tbxNotes);
             this.ultraTabPageControl1.Controls.Add(this.lblNotes);

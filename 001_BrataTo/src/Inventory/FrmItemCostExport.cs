@@ -875,7 +875,7 @@ namespace BrataTo.Inventory
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/BrataToA22NT/help/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // cmbVendorToExport
             // 

@@ -344,7 +344,7 @@ namespace BrataTo.Inventory
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/BrataToIXDAVIO/help/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // ultraTabPageControl1
             // 

@@ -83,7 +83,7 @@ namespace BrataTo.Inventory
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // dgvEntityList
             // 

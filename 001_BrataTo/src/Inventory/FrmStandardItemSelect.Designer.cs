@@ -136,7 +136,7 @@ namespace BrataTo.Inventory
 			// 
 			// helpProvider
 			// 
-			this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
+			this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
 			// 
 			// splitContainer1
 			// 

@@ -60,7 +60,7 @@ namespace BrataTo.Jobs
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "help/BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // dgvEntityList
             // 

@@ -139,7 +139,7 @@ namespace BrataTo.Pickup
             // 
             // CForm.HelpProvider
             // 
-            this.helpProvider.HelpNamespace = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "help"), "BrataTo.chm");
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // dgvPostedPickupLine
             // 

@@ -349,7 +349,7 @@ namespace BrataTo.Purch
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/PelriLor/help/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // dgvEntityList
             // 

@@ -362,7 +362,7 @@ namespace BrataTo.Sales {
       ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).BeginInit();
       this.CForm_Fill_Panel.SuspendLayout();
       this.SuspendLayout();
-      this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/BrataToA22NT/help/BrataTo.chm";
+      this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
       // 
       // dgvEntityList
       // 

@@ -374,8 +374,7 @@ namespace BrataTo.Sales
             this.tabCustomerDetails.SuspendLayout();
             this.SuspendLayout();
             base.entityBindingSource.DataSource = typeof(BrataTo.Entities.Customer);
-            this.helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE\\help\\BrataTo.ch" +
-                "m";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             this.ultraTabPageControl3.Controls.Add(this.dgvInvoiceList);
             this.ultraTabPageControl3.Location = new System.Drawing.Point(1, 23);
             this.ultraTabPageControl3.Name = "ultraTabPageControl3";

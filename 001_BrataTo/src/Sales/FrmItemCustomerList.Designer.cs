@@ -85,7 +85,7 @@ namespace BrataTo.Sales
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = @"D:/Docs/Development/BrataTo/BrataToA22NT/help/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // dgvEntityList
             // 

@@ -139,7 +139,7 @@ namespace BrataTo.Sales
             // 
             // helpProvider
             // 
-            helpProvider.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BrataTo.chm");
+            helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // ultraTabPageControl1
             // 

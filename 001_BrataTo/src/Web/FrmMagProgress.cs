@@ -490,7 +490,7 @@ namespace BrataTo.Web
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 10.0\\Common7\\IDE\\help\\BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // upbCreateProducts
             // 

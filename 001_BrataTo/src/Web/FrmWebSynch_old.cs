@@ -1199,7 +1199,7 @@ namespace BrataTo.Web
 			// 
 			// helpProvider
 			// 
-			this.helpProvider.HelpNamespace = "D:/Docs/Development/BrataTo/BrataToA22NT/help/BrataTo.chm";
+			this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
 			// 
 			// ultraTabPageControl1
 			// 

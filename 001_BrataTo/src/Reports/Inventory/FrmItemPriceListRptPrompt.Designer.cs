@@ -64,7 +64,7 @@ namespace BrataTo.Reports.Inventory {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(409, 124);
             this.Controls.Add(this.cbxShowAmountsIncTax);
-            this.helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             this.helpProvider.SetHelpKeyword(this, "Welcome_To_BrataTo.html");
             this.helpProvider.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
             this.MinimumSize = new System.Drawing.Size(0, 0);

@@ -54,7 +54,7 @@ namespace BrataTo.Reports.Jobs
             btnHelp.Location = new Point(12, 112);
             btnSaveAsPDF.Location = new Point(106, 112);
             btnEmailReport.Location = new Point(140, 112);
-            helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE/BrataTo.chm";
+            helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             cbxHideInternalNotes.Location = new Point(13, 13);
             cbxHideInternalNotes.Name = "cbxHideInternalNotes";
             cbxHideInternalNotes.Size = new Size(153, 20);

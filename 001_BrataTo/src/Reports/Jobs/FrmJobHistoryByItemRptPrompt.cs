@@ -139,7 +139,7 @@ namespace BrataTo.Reports.Jobs
             btnHelp.Location = new Point(12, 253);
             btnSaveAsPDF.Location = new Point(83, 253);
             btnEmailReport.Location = new Point(117, 253);
-            helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE/BrataTo.chm";
+            helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             cbxCombineItemDecPrices.Location = new Point(27, 38);
             cbxCombineItemDecPrices.Name = "cbxCombineItemDecPrices";
             cbxCombineItemDecPrices.Size = new Size(190, 20);

@@ -64,7 +64,7 @@ namespace BrataTo.Reports.Jobs
             btnHelp.Location = new Point(12, 74);
             btnSaveAsPDF.Location = new Point(86, 74);
             btnEmailReport.Location = new Point(120, 74);
-            helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE/BrataTo.chm";
+            helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             cbxAmountsIncludeTax.Location = new Point(13, 13);
             cbxAmountsIncludeTax.Name = "cbxAmountsIncludeTax";
             cbxAmountsIncludeTax.Size = new Size(163, 20);

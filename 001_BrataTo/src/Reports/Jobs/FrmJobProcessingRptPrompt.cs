@@ -59,7 +59,7 @@ namespace BrataTo.Reports.Jobs
             this.btnHelp.Location = new System.Drawing.Point(12, 90);
             this.btnSaveAsPDF.Location = new System.Drawing.Point(86, 90);
             this.btnEmailReport.Location = new System.Drawing.Point(120, 90);
-            this.helpProvider.HelpNamespace = @"C:\Program Files (x86)\Microsoft Visual Studio 9.0\Common7\IDE/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
 
             this.cbxHideJobDecIfNotApproved.Location = new System.Drawing.Point(13, 13);
             this.cbxHideJobDecIfNotApproved.Name = "cbxHideJobDecIfNotApproved";

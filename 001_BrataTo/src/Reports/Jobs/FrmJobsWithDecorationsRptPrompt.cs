@@ -76,7 +76,7 @@ namespace BrataTo.Reports.Jobs
             this.btnHelp.Location = new System.Drawing.Point(12, 137);
             this.btnSaveAsPDF.Location = new System.Drawing.Point(85, 137);
             this.btnEmailReport.Location = new System.Drawing.Point(119, 137);
-            this.helpProvider.HelpNamespace = @"C:\Program Files (x86)\Microsoft Visual Studio 9.0\Common7\IDE/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
 
             this.dteDateFrom.Location = new System.Drawing.Point(116, 22);
             this.dteDateFrom.Name = "dteDateFrom";

@@ -195,7 +195,7 @@ namespace BrataTo.Reports.Jobs
             // 
             // helpProvider
             // 
-            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // cbxCombineItemDecPrices
             // 

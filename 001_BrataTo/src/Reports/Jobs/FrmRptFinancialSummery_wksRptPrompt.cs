@@ -73,7 +73,7 @@ namespace BrataTo.Reports.Jobs
             this.btnHelp.Location = new System.Drawing.Point(12, 91);
             this.btnSaveAsPDF.Location = new System.Drawing.Point(82, 91);
             this.btnEmailReport.Location = new System.Drawing.Point(116, 91);
-            this.helpProvider.HelpNamespace = @"C:\Program Files (x86)\Microsoft Visual Studio 9.0\Common7\IDE/BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
 
             this.dteFromDate.Location = new System.Drawing.Point(128, 12);
             this.dteFromDate.Name = "dteFromDate";

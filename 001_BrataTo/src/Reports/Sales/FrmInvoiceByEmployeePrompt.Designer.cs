@@ -138,7 +138,7 @@ namespace BrataTo.Reports.Sales
             // 
             this.btnEmailReport.Location = new System.Drawing.Point(152, 197);
             this.btnEmailReport.TabIndex = 11;
-            this.helpProvider.HelpNamespace = "C:\\Program Files (x86)\\Microsoft Visual Studio 10.0\\Common7\\IDE\\help\\BrataTo.chm";
+            this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "/help/BrataTo.chm";
             // 
             // cbxShowTermsMessage
             // 
