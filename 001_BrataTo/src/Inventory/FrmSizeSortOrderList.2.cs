@@ -136,7 +136,13 @@ namespace BrataTo.Inventory
                 }
 
                 // The payload is the SelectedRowsCollection passed to DoDragDrop in SelectionDrag.
-                foreach (UltraGridRow item in (SelectedRowsCollection)e.Data.GetData(typeof(SelectedRowsCollection)))
+                SelectedRowsCollection draggedRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (draggedRows == null)
+                {
+                    return;
+                }
+
+                foreach (UltraGridRow item in draggedRows)
                 {
                     grid.Rows.Move(item, index);
                 }
