@@ -209,8 +209,8 @@ namespace BrataTo.Tests
 		public void StocktakeRefusesAnotherBrandsBarcodeAndASecondPosting()
 		{
 			Brand brand = NewBrand(), otherBrand = NewBrand();
-			string otherBarcode = Unique("98");
-			Item item = StockedItem(brand, 4m, Unique("99"), out Sizet size, out Colour red);
+			string otherBarcode = Unique("98"), barcode = Unique("99");
+			Item item = StockedItem(brand, 4m, barcode, out Sizet size, out Colour red);
 			Item otherItem = StockedItem(otherBrand, 1m, otherBarcode, out Sizet otherSize, out Colour otherRed);
 			FrmStocktakeList list = TheProgram.Press<FrmStocktakeList>("Stocktake");
 			FrmStocktakeCard card = null;
@@ -233,6 +233,14 @@ namespace BrataTo.Tests
 				new ItemService().AdjustInventoryLevel(item.Id, 6m, DateTime.Today, size.Id, red.Id);
 				List<string> boxes = MessageBoxes.AnswerYes(() => Tool(card, "Post Stocktake"));
 				Assert.Equal(new[] { BrataTo.ML.MLMsg.StocktakeStatusMustBeOpenToCarryOutThisAction }, boxes.ToArray());
+
+				// The posted stocktake's own item scanned afterwards is refused and counts nothing.
+				Tool(card, "Start Listening");
+				try { answer = InventoryTests.Scan(barcode, 2); }
+				finally { Tool(card, "Stop Listening"); }
+				Assert.False(answer.Stocktakebarcoderesponse.Validitem);
+				Assert.Equal(BrataTo.ML.MLMsg.StocktakeStatusMustBeOpenToCarryOutThisAction, answer.Stocktakebarcoderesponse.Errormessage);
+				Assert.All(new StocktakeLineService().GetByStocktakeHeaderId(card.CurrentEntity.Id), l => Assert.Equal(0m, l.QtyPhysical));
 			}
 			finally
 			{
