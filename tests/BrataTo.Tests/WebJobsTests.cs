@@ -727,7 +727,8 @@ namespace BrataTo.Tests
 
 		// X5: the pictures of a brand's two items are exported to an image package ("Export Item Images": brand and file
 		// typed in) and the package read back into a folder ("Import Item Images"), one file per item named by its code.
-		// Exporting with no brand chosen shows the error and writes no package.
+		// Exporting with no brand chosen shows the error and writes no package; importing a package that is not
+		// there shows the error too.
 		[Fact]
 		public void ItemImagesAreExportedForABrandAndImportedIntoAFolder()
 		{
@@ -755,8 +756,13 @@ namespace BrataTo.Tests
 			}
 			using (var form = TheProgram.Press<BrataTo.ItemExport.FrmItemImageImport>("Import Item Images"))
 			{
-				Type(Field<UltraTextEditor>(form, "tbxFile"), package);
+				Type(Field<UltraTextEditor>(form, "tbxFile"), package + ".missing");
 				Type(Field<UltraTextEditor>(form, "tbxSavePath"), folder);
+				List<string> refused = MessageBoxes.Answer(() => Field<Button>(form, "btnImport").PerformClick());
+				Assert.Single(refused);
+				Assert.NotEqual("Done", refused[0]);
+
+				Type(Field<UltraTextEditor>(form, "tbxFile"), package);
 				Assert.Equal(new[] { "Done" }, MessageBoxes.Answer(() => Field<Button>(form, "btnImport").PerformClick()));
 			}
 			Assert.Equal(poloPicture, System.IO.File.ReadAllBytes(System.IO.Path.Combine(folder, polo.BrandItemCode + ".png")));
