@@ -166,7 +166,7 @@ namespace BrataTo.Sales
 
 				ultraGridColumn6.ExcludeFromColumnChooser = Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.False;
 
-				ultraGridColumn6.Formula = "c";
+				ultraGridColumn6.Format = "c";
 
 				ultraGridColumn6.Header.VisiblePosition = 7;
 
