@@ -246,6 +246,36 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// W5: with the Shopify card open, opening another Shopify website from the list shows that website's store in
+		// the card; a company name typed there and saved goes to that website's store.
+		[Fact]
+		public void ShopifyCardOpenedAgainForAnotherWebsiteSavesThatWebsitesStore()
+		{
+			var websites = new MultiWebsiteSetupService();
+			MultiWebsiteSetup first = websites.Save(websites.InitialiseValues(new MultiWebsiteSetup { Name = Unique("shop-"), WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.Shopify }));
+			MultiWebsiteSetup second = websites.Save(websites.InitialiseValues(new MultiWebsiteSetup { Name = Unique("shop-"), WebsiteType = MultiWebsiteSetup.WebsiteTypeEnum.Shopify }));
+			string company = Unique("company-");
+			using (var list = TheProgram.Press<FrmMultiWebsiteList>("Websites"))
+			{
+				var opened = Application.OpenForms.Cast<Form>().ToList();
+				list.DGVEntityList.ActiveRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((MultiWebsiteSetup)r.ListObject).Id == first.Id);
+				Tool(list, "Open");
+				Application.DoEvents();
+				var card = Application.OpenForms.OfType<FrmShopifySetup>().Single(f => !opened.Contains(f));
+				// The store's company details are on their own tab.
+				var storeTab = Field<Infragistics.Win.UltraWinTabControl.UltraTabPageControl>(card, "ultraTabPageControl2").Tab;
+				storeTab.TabControl.SelectedTab = storeTab;
+				Application.DoEvents();
+				list.DGVEntityList.ActiveRow = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((MultiWebsiteSetup)r.ListObject).Id == second.Id);
+				Tool(list, "Open");
+				Application.DoEvents();
+				Type(Field<UltraTextEditor>(card, "tbxCompanyName"), company);
+				Assert.True(card.SaveEntity());
+				card.Close();
+			}
+			Assert.Equal(company, new MultiWebstoreSetupService().GetFirstOrCreateNew(second.Id).CompanyName);
+		}
+
 		// W10: "Fix Item Web Info" answered Yes copies the old web details of two items onto their empty web fields;
 		// answered No it changes nothing.
 		[Fact]
