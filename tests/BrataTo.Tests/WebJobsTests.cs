@@ -416,6 +416,7 @@ namespace BrataTo.Tests
 					// The run ends by closing the browser the colour pages would need (Selenium's Chrome, not on this machine):
 					// its message is the last status; the products read stay listed.
 					Assert.Equal(site + "/img/3802.jpg", listed[0].ImageList[0].NormalUrl);
+					Assert.Equal(site + "/img/3802-large.jpg", listed[0].ImageList[0].LargeUrl);
 				}
 			}
 			finally { listener.Stop(); }
@@ -425,7 +426,7 @@ namespace BrataTo.Tests
 		{
 			return "<html><body><div class=\"ProductDetailInfoArea\"><h2>" + name + "</h2><h4>Stock Code: " + code + "</h4><p><strong>Fabric:</strong> " + detail + "</p></div>"
 				+ "<div class=\"ProductGallery\"><div class=\"product-image\"><a href=\"/img/" + code + ".jpg\">img</a></div></div>"
-				+ "<div class=\"high-res\"><a href=\"/img/" + code + "-large.jpg\">large</a></div></body></html>";
+				+ "<div class=\"high-res\">\n<a href=\"/img/" + code + "-large.jpg\">large</a></div></body></html>";
 		}
 
 		// Q1: the accounting package synchronisation screen counts the customers not yet in QuickBooks (two typed here);
