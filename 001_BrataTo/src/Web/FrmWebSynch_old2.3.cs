@@ -375,22 +375,26 @@ namespace BrataTo.Web
             frmProgressWindow = new FrmProgressWindow();
             frmProgressWindow.Show();
 
-            // This flag has to be set before GenAllDetails runs, because the generated item data
-            // depends on it.
-            webSynchDetailService.AppendBrandToItem = cbxPrefixBrandNameToItem.Checked;
-            webSynchDetailService.GenAllDetails(progressBarMngt);
-            // The status panels are filled again only after generation finishes, so they show the
-            // counts from the data just built.
-            PopulateDecorationStuffStatus();
-            PopulateItemStuffStatus();
-            PopulateWebSetupStatus();
-
-
-            // Hide the progress window
-            frmProgressWindow.Hide();
-            // A new progress window is made on each click, so the old one is disposed here and not
-            // reused.
-            frmProgressWindow.Dispose();
+            try
+            {
+                // This flag has to be set before GenAllDetails runs, because the generated item data
+                // depends on it.
+                webSynchDetailService.AppendBrandToItem = cbxPrefixBrandNameToItem.Checked;
+                webSynchDetailService.GenAllDetails(progressBarMngt);
+                // The status panels are filled again only after generation finishes, so they show the
+                // counts from the data just built.
+                PopulateDecorationStuffStatus();
+                PopulateItemStuffStatus();
+                PopulateWebSetupStatus();
+            }
+            finally
+            {
+                // Hide the progress window
+                frmProgressWindow.Hide();
+                // A new progress window is made on each click, so the old one is disposed here and not
+                // reused.
+                frmProgressWindow.Dispose();
+            }
         }
 
         private void btnGenerate2_Click(object sender, EventArgs e)
