@@ -712,7 +712,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If this throws, the loop below never runs and the entities stay Added, so a retry
 			// would send them again.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(BrataTo.Entities.CampaignBrand entity in entities)
 			{
