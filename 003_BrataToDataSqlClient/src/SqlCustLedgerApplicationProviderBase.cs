@@ -500,7 +500,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach (CustLedgerApplication entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
