@@ -564,7 +564,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach (CustomFieldData entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
