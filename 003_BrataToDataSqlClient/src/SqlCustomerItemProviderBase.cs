@@ -847,7 +847,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the copy throws, the loop below never runs and the entities remain in the Added
 			// state.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// on success accept all changes
 			foreach (CustomerItem entity in entities)
