@@ -1385,7 +1385,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// All rows go in one WriteToServer call; if it throws, no entity is marked as saved.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// now call accept changes on the records used in the BulkCopy.
 			foreach(Customer entity in entities)
