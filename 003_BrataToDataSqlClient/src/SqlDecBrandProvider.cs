@@ -672,7 +672,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
             
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be sent again.
