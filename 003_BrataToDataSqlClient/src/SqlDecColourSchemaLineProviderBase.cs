@@ -870,7 +870,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// write data
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept changes on all
 			foreach (DecColourSchemaLine entity in entities)
