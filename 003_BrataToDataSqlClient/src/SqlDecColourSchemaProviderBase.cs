@@ -742,7 +742,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// push the rows from local data to db
-		    bulkCopy.WriteToServer(tbl);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(tbl);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 			
 			// Clean up
 			foreach (BrataTo.Entities.DecColourSchema entity in entities)
