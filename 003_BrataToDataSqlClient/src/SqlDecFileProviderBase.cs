@@ -737,7 +737,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// If WriteToServer throws, the loop below never runs and every entity stays in the
 			// Added state. The batch can then be sent again.
-			copy.WriteToServer(dt);
+			try
+			{
+				copy.WriteToServer(dt);
+			}
+			finally
+			{
+				copy.Close();
+			}
 
 			// Changes are accepted only after the server has taken the whole batch.
 			foreach (DecFile entity in entities)
