@@ -690,7 +690,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
         	
-        	bulkWriter.WriteToServer(dt);
+        	try
+        	{
+        		bulkWriter.WriteToServer(dt);
+        	}
+        	finally
+        	{
+        		bulkWriter.Close();
+        	}
         	
         	foreach (DecLineNote temp in entities)
         	{
