@@ -506,7 +506,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach (DecPosition entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
