@@ -899,7 +899,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			// One call sends every collected row; if it fails, no entity below is marked accepted.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 					
 			// Changes are accepted only after the write succeeds, so a failed copy leaves entities
 			// in the Added state for a retry.
