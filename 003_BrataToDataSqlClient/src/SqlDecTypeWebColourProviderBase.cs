@@ -723,7 +723,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// One WriteToServer call sends all gathered rows; if it throws, no entity has its
 			// changes accepted.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// Entity states are reset only after the copy succeeds, and only for the rows that
 			// were sent.
