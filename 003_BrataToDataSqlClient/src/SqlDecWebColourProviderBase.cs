@@ -469,7 +469,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach (DecWebColour entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
