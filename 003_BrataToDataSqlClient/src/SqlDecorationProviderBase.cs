@@ -1412,7 +1412,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// WriteToServer sends every row in a single operation. If it throws, no entity reaches
 			// AcceptChanges below.
-			myBulkCopy.WriteToServer(decorationTable);
+			try
+			{
+				myBulkCopy.WriteToServer(decorationTable);
+			}
+			finally
+			{
+				myBulkCopy.Close();
+			}
 			
 			// After a successful write, the Added entities are marked unchanged, so a later save
 			// will not insert them again.
