@@ -640,7 +640,14 @@ namespace BrataTo.Data.SqlClient
             }
             // All rows are written in one call; if it throws, the loop below does not run and
             // every entity keeps its Added state.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             // States are accepted only after the write succeeds, so a failed copy can be retried
             // with the same list.
             foreach (DelSynchDocDec entity in entities)
