@@ -579,7 +579,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (DelSynchDocHeader entity in entities)
 			{
