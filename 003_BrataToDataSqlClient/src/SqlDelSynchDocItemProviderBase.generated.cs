@@ -712,7 +712,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// reset
 			foreach (DelSynchDocItem entity in entities)
