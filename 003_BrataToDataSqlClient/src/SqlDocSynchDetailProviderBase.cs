@@ -592,7 +592,14 @@ namespace BrataTo.Data.SqlClient
             
             // If this throws, no entity has had AcceptChanges called, so they all remain marked
             // Added.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
             foreach( BrataTo.Entities.DocSynchDetail entity in entities )
             {
