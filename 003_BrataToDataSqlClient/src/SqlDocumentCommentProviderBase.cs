@@ -838,7 +838,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Changes are accepted only after a successful write. If WriteToServer throws, every
 			// entity keeps its Changed state and the batch can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(BrataTo.Entities.DocumentComment entity in entities)
 			{
