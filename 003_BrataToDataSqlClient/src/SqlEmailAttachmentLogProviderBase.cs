@@ -654,7 +654,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns, so on failure the entities
 			// stay Added and can be retried.
