@@ -835,7 +835,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Write from the source to the destination.
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only after the write returns, so a caller can retry the same
 			// list after an exception.
