@@ -767,7 +767,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All queued rows are sent in one call. If it throws, the loop below is never reached
 			// and every entity stays in the Added state.
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// States are accepted only after the write succeeds, so a repeat call does not insert
 			// the same entities again.
