@@ -798,7 +798,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All rows go to the server in one call; an exception here leaves every entity still
 			// marked Added.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are reset only after the write succeeds, so a retry after failure would send
 			// the same rows again.
