@@ -922,7 +922,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// Perform the BulkCopy
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// States are accepted only after the server has taken all rows, so they change
 			// together or not at all.
