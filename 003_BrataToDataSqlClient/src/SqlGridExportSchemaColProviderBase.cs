@@ -725,7 +725,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All rows go to the server in one call. If it throws, the loop below never runs, so
 			// no entity has its changes accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Changes are accepted only after a successful write, which marks the copied entities
 			// as unchanged.
