@@ -510,7 +510,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach (GridExportSchema entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
