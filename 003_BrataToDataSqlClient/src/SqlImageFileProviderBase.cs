@@ -633,7 +633,14 @@ namespace BrataTo.Data.SqlClient
                 dt.Rows.Add(dr);
 				}
             }
-            bulkCopy.WriteToServer(dt);
+            try
+            {
+                bulkCopy.WriteToServer(dt);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			foreach (ImageFile entity in entities)
 			{
