@@ -649,7 +649,14 @@ namespace BrataTo.Data.SqlClient
 			} // End iterator
 
 			// Do insert data
-			bulkCopy.WriteToServer( dataTable );
+			try
+			{
+				bulkCopy.WriteToServer( dataTable );
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept changes one by one
 			foreach (ImportMap entity in entities)
