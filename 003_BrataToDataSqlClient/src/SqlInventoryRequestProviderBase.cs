@@ -977,7 +977,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows go in one WriteToServer call. If it throws, no entity below is marked as
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Marks only the entities that were copied, and only after the write succeeded. Ids
 			// and TS values the server generated are not read back.
