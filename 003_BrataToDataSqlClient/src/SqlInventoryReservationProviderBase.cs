@@ -1098,7 +1098,14 @@ namespace BrataTo.Data.SqlClient
 			}
 		
 			// Perform the bulk copy
-			bulkCopy.WriteToServer(data);
+			try
+			{
+				bulkCopy.WriteToServer(data);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, every
 			// entity keeps its Added state and can be retried.
