@@ -858,7 +858,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the write throws, the loop below never runs and no entity has its changes
 			// accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (ItemBarcode entity in entities)
 			{
