@@ -1139,7 +1139,14 @@ namespace BrataTo.Data.SqlClient
 
 			// Nothing is accepted until the whole copy succeeds, so if WriteToServer throws, every
 			// entity is still marked Added.
-			sqlBulk.WriteToServer(__dataTable);
+			try
+			{
+				sqlBulk.WriteToServer(__dataTable);
+			}
+			finally
+			{
+				sqlBulk.Close();
+			}
 			foreach (ItemLedger entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
