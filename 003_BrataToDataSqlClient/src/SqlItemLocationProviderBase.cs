@@ -665,7 +665,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// write the data in the "dataTable"
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			// mark them as accepted afterwards
 			foreach (object entity in entities)
