@@ -910,7 +910,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the write throws, the loop below never runs, and the entities keep the Added
 			// state for a retry.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (ItemMultiWebAttributeValue entity in entities)
 			{
