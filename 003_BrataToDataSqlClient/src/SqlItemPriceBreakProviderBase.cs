@@ -587,7 +587,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (ItemPriceBreak entity in entities)
 			{
