@@ -734,7 +734,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept changes for added entities
 			foreach ( ItemPriceGroupBulkDiscount c in entities )
