@@ -710,7 +710,14 @@ namespace BrataTo.Data.SqlClient
 			}			
 			
 			// The copy is a single call for all rows; if it throws, no entity is accepted below.
-			bulkcopy.WriteToServer(bulkData);
+			try
+			{
+				bulkcopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// All good - accept the changes
 			foreach(ItemPriceLookup entity in entities)
