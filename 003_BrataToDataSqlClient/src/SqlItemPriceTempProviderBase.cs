@@ -870,7 +870,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All added rows go to the server in one call. If it throws, the entity states below
 			// are not reset.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the write succeeds, so after a failure the same
 			// entities are still marked Added and can be sent again.
