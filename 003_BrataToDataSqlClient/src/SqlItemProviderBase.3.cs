@@ -277,7 +277,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All collected rows go to the server in this one call. If it throws, the loop below
 			// is never reached, so every entity keeps its Added state and can be sent again.
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The state change is a separate pass after the write so entities are marked saved
 			// only once the server has taken the rows. Inside a joined transaction, a later
