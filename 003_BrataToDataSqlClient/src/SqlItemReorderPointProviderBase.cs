@@ -832,7 +832,14 @@ namespace BrataTo.Data.SqlClient
 
 			// If the write fails, the exception leaves every entity still in the Added state, so a
 			// retry copies the same rows again.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Changes are accepted only after the whole write succeeds, which moves the Added
 			// entities out of that state.
