@@ -927,7 +927,14 @@ namespace BrataTo.Data.SqlClient
             }
 
             // Write from the source to the destination.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
             // Clean up
             // Accept changes
