@@ -837,7 +837,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// The write covers all rows at once. If it throws, no entity reaches AcceptChanges
 			// below, so every entity stays Added.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the write succeeds, so a failed write leaves the
 			// entities able to be retried.
