@@ -604,7 +604,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If WriteToServer throws, no entity is marked accepted, so the collection still shows
 			// every row as Added.
-			bulkCopy.WriteToServer(myDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(myDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after the whole copy succeeded, and only for the rows that
 			// were actually sent.
 			foreach(BrataTo.Entities.ItemWebInfo entity in entities)
