@@ -648,7 +648,14 @@ namespace BrataTo.Data.SqlClient
 					dataTable.Rows.Add(tmp);
 				}
 			}
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			// State is accepted only after WriteToServer returns, so if the copy fails the
 			// entities stay Added and can be retried.
 			foreach (JobCostDiscount entity in entities)
