@@ -1698,7 +1698,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows go in one call. With an empty list, or no Added entities, an empty table is
 			// sent.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// reset
 			foreach (JobDecHistory entity in entities)
