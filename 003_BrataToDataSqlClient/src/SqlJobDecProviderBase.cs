@@ -2115,7 +2115,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			
 				// Perform the BulkInsert
-				bulkCopy.WriteToServer(row);
+				try
+				{
+					bulkCopy.WriteToServer(row);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 
 				// Clean up after ourselves
 				foreach (JobDec entity in entities)
