@@ -1369,7 +1369,6 @@ database.AddInParameter(commandWrapper, "@WebsiteSetupId", DbType.Int32, System.
 		/// <param name="entities"></param> 
 		public override void BulkInsert(TransactionManager transactionManager, BrataTo.Entities.TList<JobHistory> entities)
 		{		
-			// The copier is never disposed in this method.
 			SqlBulkCopy bulkCopy = null;
 					
 			// The open transaction is used only when the manager is open. Otherwise the copy runs
@@ -1606,7 +1605,14 @@ database.AddInParameter(commandWrapper, "@WebsiteSetupId", DbType.Int32, System.
 			
 			// All added rows go in one call. If it throws, no entity below is accepted and they
 			// all stay in the Added state.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The second pass runs only after a successful write, so the entity state changes only
 			// once the rows are on the server.
