@@ -1479,7 +1479,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer succeeds, so a failed copy leaves every
 			// entity still marked Added.
 			foreach (JobItemHistory entity in entities)
