@@ -1901,7 +1901,14 @@ namespace BrataTo.Data.SqlClient
 
 			// Sends every queued row. If this throws, no entity is marked accepted, because the
 			// loop below has not run.
-			sc.WriteToServer(dt);
+			try
+			{
+				sc.WriteToServer(dt);
+			}
+			finally
+			{
+				sc.Close();
+			}
 			
 			foreach(JobItem entity in entities)
 			{
