@@ -695,7 +695,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
             // Write from the source to the destination.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This is only executed if there's no exeption occured
 			foreach (JobProcessingLineHistory originalEntity in entities)
