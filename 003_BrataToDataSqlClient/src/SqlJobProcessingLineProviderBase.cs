@@ -1309,7 +1309,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the write throws, no entity is accepted and they all stay Added, so a retry sends
 			// them again.
-			bulkCopy.WriteToServer( table );
+			try
+			{
+				bulkCopy.WriteToServer( table );
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// here we need to mark the entities dirty = false
 			foreach(JobProcessingLine entity in entities)
 			{
