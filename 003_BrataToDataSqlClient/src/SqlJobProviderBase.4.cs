@@ -30,8 +30,7 @@ namespace BrataTo.Data.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, BrataTo.Entities.TList<Job> entities)
 		{
 			// Builds one SqlBulkCopy either on the caller's open transaction or on a fresh
-			// connection of its own; the copy is never closed or disposed here, so nothing
-			// releases it when this method returns.
+			// connection of its own; the copy is closed once the write ends.
 			SqlBulkCopy copy = null;
 			// The transactional path is taken only when a manager exists and is open; a null or
 			// closed manager falls through to an independent connection, so the rows commit or
@@ -389,7 +388,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All collected rows go to the server in one call; if it throws, the entities below
 			// keep their Added state, so a retry would try to insert the same rows again.
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			//reset entities
 			foreach (BrataTo.Entities.Job entity in entities)
