@@ -653,7 +653,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
             // write to server
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// now mark the objects as needing no update 
 			foreach (KeyMngt entity in entities)			
