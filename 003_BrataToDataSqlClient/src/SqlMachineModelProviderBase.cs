@@ -778,7 +778,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If this throws, the loop below never runs and the entities remain in the Added
 			// state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Reset the state Added
 			foreach(MachineModel entity in entities)
