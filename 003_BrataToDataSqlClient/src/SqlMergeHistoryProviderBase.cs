@@ -732,7 +732,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and the same list can be submitted again.
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			foreach (MergeHistory entity in entities)
 			{
 				// The state is checked again so that the same set of entities that was written is
