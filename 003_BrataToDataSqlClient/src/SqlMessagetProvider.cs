@@ -593,7 +593,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the write throws, nothing below runs, so every entity stays Added and can be
 			// tried again.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach(Messaget entity in entities)
 			{
