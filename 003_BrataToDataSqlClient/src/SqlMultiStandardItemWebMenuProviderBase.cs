@@ -650,7 +650,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Changes are accepted only after the whole write succeeds, so a failed copy leaves
 			// every entity still marked Added and able to be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (MultiStandardItemWebMenu entity in entities)
 			{
 				if (EntityState.Added == entity.EntityState)
