@@ -774,7 +774,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// load the DataTable to the destination table
-			bulkInsert.WriteToServer(bulkDataTable);
+			try
+			{
+				bulkInsert.WriteToServer(bulkDataTable);
+			}
+			finally
+			{
+				bulkInsert.Close();
+			}
 			
 		// Changes are accepted only after WriteToServer returns. If the copy throws, every entity
 		// keeps its Added state and can be retried.
