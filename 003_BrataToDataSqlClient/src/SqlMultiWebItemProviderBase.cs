@@ -794,7 +794,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If this throws, no entity has been accepted yet, so every Added entity stays Added
 			// and can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are only marked clean after the whole copy has been written.
 			foreach (MultiWebItem c in entities)
