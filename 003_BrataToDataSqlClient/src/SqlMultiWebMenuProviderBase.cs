@@ -732,7 +732,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 		    // One call sends all rows; if it throws, no entity below is marked as accepted.
-		    bulkCopy.WriteToServer(table);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(table);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 			
 			// State is reset only after the copy succeeds, so a failed copy leaves the entities in
 			// Added state for a retry; the identifiers and row versions are not read back.
