@@ -639,7 +639,14 @@ namespace BrataTo.Data.SqlClient
 
 			// Everything is sent in one write. If it throws, the loop below never runs, so the
 			// entities stay Added and a retry sends them again.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			//mark the entities to not dirty
 			foreach(BrataTo.Entities.MultiWebOrderDownloaded entity in entities)
