@@ -684,7 +684,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If WriteToServer throws, the state loop below never runs, so every entity stays
 			// Added and can be sent again.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept changes
 			foreach (MultiWebPartiallyUploadedItem entity in entities)
