@@ -839,7 +839,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// An empty list, or one with no Added entities, sends an empty table.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The entity states are accepted only after the write returns. If WriteToServer
 			// throws, every entity stays Added and the whole batch can be retried.
