@@ -877,7 +877,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows go in one WriteToServer call. Ids or versions set by the server are not
 			// read back into the entities.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after the copy returns. If WriteToServer throws, every
 			// entity keeps its Added state.
 			foreach (MultiWebRelatedItem entity in entities)
