@@ -711,7 +711,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Entities are marked as saved only after the copy succeeds. If WriteToServer throws,
 			// every entity stays Added, so the same list can be submitted again.
-			s.WriteToServer(schemaTable);
+			try
+			{
+				s.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				s.Close();
+			}
 			// This second pass uses the same Added test as the first, so exactly the entities that
 			// were copied get AcceptChanges.
 			foreach (MultiWebVariant entity in entities)
