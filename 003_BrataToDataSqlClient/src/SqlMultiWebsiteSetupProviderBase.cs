@@ -1259,7 +1259,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Writes all rows in one operation; if it throws, none of the entities below have
 			// their changes accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Accept changes
 			foreach (MultiWebsiteSetup entity in entities)
