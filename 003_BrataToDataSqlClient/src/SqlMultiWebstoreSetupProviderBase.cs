@@ -1482,7 +1482,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			//Save Changes to Database
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Accept the changes
 			foreach (MultiWebstoreSetup entity in entities)
