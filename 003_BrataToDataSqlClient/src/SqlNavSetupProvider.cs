@@ -666,7 +666,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// AcceptChanges runs only after the copy succeeds. If WriteToServer throws, the
 			// entities stay Added and can be sent again.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach(NavSetup entity in entities)
 			{
