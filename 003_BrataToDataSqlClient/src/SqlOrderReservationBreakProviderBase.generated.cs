@@ -1020,7 +1020,14 @@ namespace BrataTo.Data.SqlClient
 	
 			// Entities are marked accepted only after WriteToServer succeeds. If it throws, they
 			// stay in the Added state and can be retried.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Iterate through the TList for OrderReservationBreak objects that were in the Added state.
 			foreach (OrderReservationBreak entity in entities)
