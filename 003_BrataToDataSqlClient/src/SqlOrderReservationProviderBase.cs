@@ -1084,7 +1084,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			// AcceptChanges runs only after the whole copy succeeds, so entities stay Added and
