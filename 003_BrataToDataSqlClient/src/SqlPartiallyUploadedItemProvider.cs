@@ -723,7 +723,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// Entities are marked accepted only after this succeeds. If the copy throws, every
 			// entity stays Added and can be submitted again.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (PartiallyUploadedItem entity in entities)
 			{
