@@ -655,7 +655,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach (PaymentHistoryDetail entity in entities)
 			{
