@@ -716,7 +716,14 @@ namespace BrataTo.Data.SqlClient
                 }
             }
 
-            bulkCopy.WriteToServer(dt);
+            try
+            {
+                bulkCopy.WriteToServer(dt);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			foreach (PaymentHistory entity in entities)
 			{
