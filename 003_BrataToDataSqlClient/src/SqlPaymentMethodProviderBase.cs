@@ -955,7 +955,14 @@ namespace BrataTo.Data.SqlClient
 				// Everything goes in one WriteToServer call with CheckConstraints, so one
 				// constraint violation fails the whole batch. When there is no open transaction
 				// manager, no rows are rolled back on a failure.
-				bulkCopy.WriteToServer(dt);
+				try
+				{
+					bulkCopy.WriteToServer(dt);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			
 			#region AcceptChanges
 			
