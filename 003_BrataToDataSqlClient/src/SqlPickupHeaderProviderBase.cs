@@ -1262,7 +1262,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows are sent in one call. If it throws, AcceptChanges below is never reached
 			// and every entity stays Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after the whole copy succeeds, so a failure leaves the
 			// entities ready to try again.
 			foreach (PickupHeader entity in entities)
