@@ -169,7 +169,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			// If WriteToServer throws, no entity is accepted, so callers can retry the same list.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the whole write succeeds.
 			foreach (PickupLine entity in entities)
