@@ -692,7 +692,14 @@ namespace BrataTo.Data.SqlClient
 
 			// If the copy throws, the loop below is not reached and the entities stay in the Added
 			// state.
-			bulkCopy.WriteToServer(localDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(localDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// commit all changes for inserted items.
 			foreach (PosPrinterSetup entity in entities)
