@@ -636,7 +636,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			bulkCopy.WriteToServer(_dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(_dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The bulk insert is complete, mark all as Unchanged.
 			foreach (PosPrintingLine entity in entities)
