@@ -678,7 +678,14 @@ namespace BrataTo.Data.SqlClient
 
 			// The whole table is sent in one call. If it throws, no entity is accepted and all
 			// stay Added.
-			bulkCopy.WriteToServer(table); 
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Clean up after ourselves...this is needed, else the insert command will fail for those rows (if you persist the same collection).
 			foreach (PosPrintingSetup entity in entities)
