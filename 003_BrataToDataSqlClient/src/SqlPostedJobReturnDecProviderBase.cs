@@ -1067,7 +1067,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Perform the BulkInsert
-			sbc.WriteToServer(table);
+			try
+			{
+				sbc.WriteToServer(table);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// AcceptChanges runs only after WriteToServer returns, so a failed copy leaves
 			// entities still marked Added for a retry.
