@@ -1386,7 +1386,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (PostedJobReturnHeader entity in entities)
 			{
 				// The state test is repeated here, so the same Added items that were copied, and
