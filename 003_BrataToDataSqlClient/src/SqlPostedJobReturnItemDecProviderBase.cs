@@ -633,7 +633,14 @@ if (s.Trim().StartsWith("postedjobreturnitemid ") || s.Trim().StartsWith("posted
 			}
 			
 			// Add to the DataBase then clear the data table
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(PostedJobReturnItemDec row in entities)
 			{
