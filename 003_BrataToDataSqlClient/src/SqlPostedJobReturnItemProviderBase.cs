@@ -1253,7 +1253,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// This is a single WriteToServer call. If it fails, the exception propagates before
 			// any entity is marked as accepted, so every added entity remains in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The states are accepted only after the copy succeeds, and only for the same Added
 			// entities that were copied.
