@@ -1187,7 +1187,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// perform the BulkInsert
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// update the entities
 			foreach (PostedPickupHeader entity in entities)
