@@ -1045,7 +1045,14 @@ database.AddInParameter(commandWrapper, "@CustomerPo", DbType.String, System.DBN
 				}
 			}
 			// send it to the server for bulk execution
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// do cleanup of updates that were okay here
 			foreach (PostedPickupLine entity in entities)
