@@ -1188,7 +1188,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Everything is sent in one call. If it throws, no entity below has its changes
 			// accepted, so all of them stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (PostedPurchReturnDesignLine entity in entities)
 			{
 				// The same Added filter is used as when building rows, so exactly the copied
