@@ -1027,7 +1027,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Rows go to the server in one call; if it throws, no entity has its state changed
 			// below.
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 
 			//Set the state of these entities to indicate they are no longer new
 			foreach (PostedPurchReturnHeader entity in entities)
