@@ -1189,7 +1189,14 @@
 				
 				// All added rows go in one write. If it throws, no entity below has AcceptChanges
 				// called, so each keeps its Added state.
-				bulkCopy.WriteToServer(table);
+				try
+				{
+					bulkCopy.WriteToServer(table);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 				
 				// Changes are accepted only after the write succeeds, and only for the rows that
 				// were sent.
