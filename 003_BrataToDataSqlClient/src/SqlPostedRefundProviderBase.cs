@@ -780,7 +780,14 @@ namespace BrataTo.Data.SqlClient
 			bulkCopy.ColumnMappings.Add("EntryDateTime", "EntryDateTime");
 			bulkCopy.ColumnMappings.Add("TransactionRecId", "TransactionRecId");
 			
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// reset the EntityState for the entities as they will not be updated
 			foreach (PostedRefund entity in entities)
