@@ -1400,7 +1400,14 @@ namespace BrataTo.Data.SqlClient
 
 			//send it to the server for bulk execution
 
- 			bulkCopy.WriteToServer(dataTable);
+ 			try
+ 			{
+ 				bulkCopy.WriteToServer(dataTable);
+ 			}
+ 			finally
+ 			{
+ 				bulkCopy.Close();
+ 			}
  			
  			
  			// No exception so entities saved to database, go thru list of entities again and 
