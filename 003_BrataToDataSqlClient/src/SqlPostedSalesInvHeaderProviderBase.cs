@@ -1589,7 +1589,14 @@ namespace BrataTo.Data.SqlClient
 			}}
 
 			// Sends all collected rows in one operation; an empty table still makes the call.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// accept change after commit
 			foreach (BrataTo.Entities.PostedSalesInvHeader entity in entities)
