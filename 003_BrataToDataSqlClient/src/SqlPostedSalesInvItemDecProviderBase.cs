@@ -847,7 +847,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// With no Added entities, an empty table is written.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// The state is reset only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and a retry copies them again.
