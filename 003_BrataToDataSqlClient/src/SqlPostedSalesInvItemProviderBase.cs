@@ -1369,7 +1369,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All added rows go in one call. If it throws, the loop below never runs, and every
 			// entity stays in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			//mark all items saved
 			foreach(PostedSalesInvItem entity in entities)
