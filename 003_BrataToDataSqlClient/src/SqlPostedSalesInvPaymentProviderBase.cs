@@ -1237,7 +1237,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All the rows go in one call. If it throws, the loop below does not run and every
 			// entity stays in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after the write has succeeded, so a retry picks up the same
 			// entities.
 			foreach (PostedSalesInvPayment entity in entities)
