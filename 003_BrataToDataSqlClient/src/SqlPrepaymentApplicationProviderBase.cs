@@ -668,7 +668,14 @@ namespace BrataTo.Data.SqlClient
 
 			// If the write throws, the second loop never runs, so no entity is marked accepted and
 			// all stay Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// The Added state is re-checked after the write, so exactly the entities copied above
 			// are accepted.
 			foreach (PrepaymentApplication entity in entities)
