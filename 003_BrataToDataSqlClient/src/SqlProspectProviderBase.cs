@@ -1016,7 +1016,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// The whole table is sent in one call. If it throws, no entity below is marked
 			// unchanged, and all stay Added.
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// need to set the EntityStaet as UnChanged
 			foreach(Prospect entity in entities)
