@@ -1225,7 +1225,14 @@ namespace BrataTo.Data.SqlClient
 			//
 			// Perform the BulkCopy
 			//
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//
 			// Clean Up
