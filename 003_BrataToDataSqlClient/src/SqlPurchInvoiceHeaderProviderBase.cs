@@ -1218,7 +1218,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (PurchInvoiceHeader c in entities)
 			{
