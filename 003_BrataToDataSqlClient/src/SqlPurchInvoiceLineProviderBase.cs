@@ -1042,7 +1042,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows go in one WriteToServer call. If it throws, no entity is accepted below,
 			// and all of them stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
             // AcceptChanges runs only after the copy succeeds, so a retry after a failure sends
             // the same entities again.
             foreach( BrataTo.Entities.PurchInvoiceLine entity in entities)
