@@ -611,7 +611,14 @@ namespace BrataTo.Data.SqlClient
 					dt.Rows.Add(row);
 				}
 			}
-			bc.WriteToServer(dt);
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			foreach (PurchLineReqLine entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
