@@ -729,7 +729,14 @@ namespace BrataTo.Data.SqlClient
 		    }
 		        
 		    // An empty list still sends an empty table to the server.
-		    bulkCopy.WriteToServer(dt);        
+		    try
+		    {
+		    	bulkCopy.WriteToServer(dt);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
            
 		    // States are reset only after the whole write succeeds; if WriteToServer throws, every
 		    // entity stays Added and can be retried.
