@@ -1229,7 +1229,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// Finally write the in-memory data to the database
-			bulkCopy.WriteToServer(tableData);
+			try
+			{
+				bulkCopy.WriteToServer(tableData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
             // States are accepted only after WriteToServer returns. If the copy throws, every
             // entity stays Added and can be sent again.
             foreach (var entity in entities)
