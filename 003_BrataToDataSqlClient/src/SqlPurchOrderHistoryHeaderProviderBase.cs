@@ -1216,7 +1216,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// Write the data table in bulk to the datasource
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept changes - this determines if the rows are seen as 'Added' when attempting a Save()
 			foreach(PurchOrderHistoryHeader entity in entities)
