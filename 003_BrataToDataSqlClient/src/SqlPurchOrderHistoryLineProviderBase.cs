@@ -920,7 +920,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows go to the server in a single WriteToServer call; if it fails, nothing below
 			// runs and every entity stays Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Accept the changes for each inserted row.
 			foreach (PurchOrderHistoryLine entity in entities)
 			{
