@@ -1470,7 +1470,14 @@ namespace BrataTo.Data.SqlClient
 						
 			// Rows are sent only after the whole table is built; if this throws, no entity's state
 			// is accepted below.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// all good, accept changes
 			foreach(PurchReceiptDesignLine e in entities)
