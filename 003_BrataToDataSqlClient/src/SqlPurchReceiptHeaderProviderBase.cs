@@ -1040,7 +1040,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All Added rows go in one WriteToServer call. If it throws, no entity's state has
 			// changed yet, so the same list can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// State is accepted only after the copy succeeds. Each copied entity then counts as
 			// Unchanged and is skipped by a later BulkInsert of the same list.
 			foreach (PurchReceiptHeader entity in entities) 
