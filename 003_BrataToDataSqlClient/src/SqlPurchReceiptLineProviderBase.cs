@@ -1113,7 +1113,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			// Write the rows to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// This runs only after WriteToServer returns. If the copy throws, every entity keeps
 			// its Added state and can be sent again.
