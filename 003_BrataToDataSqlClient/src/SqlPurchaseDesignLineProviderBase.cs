@@ -1472,7 +1472,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// write the datatable to the database
-			sbc.WriteToServer(table);
+			try
+			{
+				sbc.WriteToServer(table);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// mark all items as processed
 			foreach (PurchaseDesignLine entity in entities)
