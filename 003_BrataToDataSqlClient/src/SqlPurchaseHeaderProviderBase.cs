@@ -1476,7 +1476,14 @@ namespace BrataTo.Data.SqlClient
 
 			// This is one WriteToServer call for all rows. If it throws, no entity below reaches
 			// AcceptChanges, so all stay Added and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The states are re-read after the write, so the set accepted here is the same set
 			// that was copied. Ids and versions on the entities are not refreshed.
