@@ -1231,7 +1231,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All collected rows go in one WriteToServer call. If it throws, the loop below does
 			// not run, so every entity keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The new ids and timestamps are not read back, so the Id and Ts of these entities may
 			// not match the stored rows after this call.
