@@ -662,7 +662,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All rows go to the server in one write. If this throws, no entity reaches
 			// AcceptChanges below.
-			sbc.WriteToServer(table);
+			try
+			{
+				sbc.WriteToServer(table);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			#endregion
 			// Entities are accepted only after the whole write has succeeded.
