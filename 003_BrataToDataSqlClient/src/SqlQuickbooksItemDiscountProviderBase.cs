@@ -638,7 +638,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// Entities are marked unchanged only after the write succeeds. If it throws, they stay
 			// Added and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach( QuickbooksItemDiscount entity in entities )
 			{
