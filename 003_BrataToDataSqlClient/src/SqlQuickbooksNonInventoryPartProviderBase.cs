@@ -718,7 +718,14 @@ namespace BrataTo.Data.SqlClient
             }
             
             // All added rows are sent in one call.
-            sbc.WriteToServer(workTable);
+            try
+            {
+                sbc.WriteToServer(workTable);
+            }
+            finally
+            {
+                sbc.Close();
+            }
             
             // States are reset only after the write succeeds. If WriteToServer throws, every
             // entity stays Added and can be sent again.
