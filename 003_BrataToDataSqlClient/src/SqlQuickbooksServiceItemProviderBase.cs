@@ -803,7 +803,14 @@ namespace BrataTo.Data.SqlClient
 
 			// If this throws, the loop below never runs, so every entity keeps its Added state and
 			// the batch can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// after the bulk insert has been executed successfully, change the EntityState for the entities to Unchanged
 			foreach (QuickbooksServiceItem entity in entities)
