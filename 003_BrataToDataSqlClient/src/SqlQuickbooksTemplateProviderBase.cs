@@ -788,7 +788,14 @@ namespace BrataTo.Data.SqlClient
     		
 			// If WriteToServer throws, the loop below never runs and every entity stays Added, so
 			// a later save would try to insert them again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
          
             // Once inserted accept all changes - turns all rows end states into UnChanged, instead of Added
             // This means there are no outstanding changes that would require a save, which would lead to inserts.           
