@@ -1426,7 +1426,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All rows are sent in one call. If it throws, no entity state has changed yet,
 			// because AcceptChanges only runs afterwards.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Added entities are marked unchanged only after the write succeeds. Their Id and TS
 			// are not read back from the server.
