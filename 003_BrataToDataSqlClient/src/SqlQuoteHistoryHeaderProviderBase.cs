@@ -1488,7 +1488,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All rows go in one call. If it throws, no entity has been accepted, and they stay in
 			// the Added state.
-			sbc.WriteToServer(bulkData);
+			try
+			{
+				sbc.WriteToServer(bulkData);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach(QuoteHistoryHeader entity in entities)
 			{
