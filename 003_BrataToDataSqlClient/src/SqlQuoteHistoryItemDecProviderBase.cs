@@ -724,7 +724,14 @@ namespace BrataTo.Data.SqlClient
             }
             
             // write DataTable to database
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
 			// The states are accepted only after WriteToServer returns, so if the copy throws the
 			// entities stay marked Added and can be sent again.
