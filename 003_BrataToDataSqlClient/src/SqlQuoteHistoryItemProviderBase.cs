@@ -1695,7 +1695,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be sent again.
