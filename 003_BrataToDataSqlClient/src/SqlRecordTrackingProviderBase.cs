@@ -707,7 +707,14 @@ namespace BrataTo.Data.SqlClient
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer has returned. If the copy throws, the
 			// entities stay Added, and a later call copies them again.
