@@ -908,7 +908,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// The entities are only marked as saved after the copy succeeds. If WriteToServer
 			// throws, every entity stays in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach ( Refund entity in entities )
 			{
