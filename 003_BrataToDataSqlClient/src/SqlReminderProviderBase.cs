@@ -956,7 +956,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the write throws, the loop below is never reached, so no entity has its changes
 			// accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//remove added status from entity collection
 			foreach (Reminder entity in entities)
