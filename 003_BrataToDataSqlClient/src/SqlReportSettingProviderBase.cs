@@ -711,7 +711,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// AcceptChanges runs only after WriteToServer has returned. If the copy throws, the
 			// entities keep their Added state and can be sent again.
