@@ -745,7 +745,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the write throws, the
 			// entities stay Added and can be sent again.
