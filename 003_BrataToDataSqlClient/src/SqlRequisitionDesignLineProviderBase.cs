@@ -805,7 +805,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All rows go in one WriteToServer call. If it throws, the loop below is never reached
 			// and every entity stays Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(RequisitionDesignLine entity in entities)
 			{	
