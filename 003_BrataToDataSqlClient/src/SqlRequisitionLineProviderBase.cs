@@ -1401,7 +1401,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			//Push data in the Database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Set the Entity State back to the state after the items was committed
 			foreach (BrataTo.Entities.RequisitionLine entity in entities)
