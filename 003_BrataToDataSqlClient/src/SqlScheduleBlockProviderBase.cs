@@ -916,7 +916,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// An empty list still calls WriteToServer, with a table that has no rows.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// Entities are accepted only after the copy succeeds; if WriteToServer throws they
 			// stay Added and can be sent again.
