@@ -662,7 +662,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If this throws, the loop below never runs, so the entities keep their Added state
 			// and can be sent again.
-			sqlBulkCopy.WriteToServer(workTable);	
+			try
+			{
+				sqlBulkCopy.WriteToServer(workTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Not sure if there is an "AcceptAllChanges" equivalent in the BulkCopy API...
 			foreach (ScheduleDateSetting entity in entities)
