@@ -962,7 +962,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			//Send it to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// loop through each entity and set its state
 			foreach (ScheduleWorkUnit entity in entities)
