@@ -1265,7 +1265,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All selected rows are sent in one call. If it throws, no entity below has its state
 			// changed.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Acceptance runs only after a successful write, so a failed copy leaves every entity
 			// in the Added state for a retry.
