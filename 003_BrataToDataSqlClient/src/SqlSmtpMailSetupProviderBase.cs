@@ -637,7 +637,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// write to the database
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Fire appropriate interface methods
 			foreach(SmtpMailSetup entity in entities)
