@@ -1021,7 +1021,14 @@ namespace BrataTo.Data.SqlClient
 
 			// Entities are accepted only after WriteToServer succeeds. If it throws, they stay
 			// Added and can be retried.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			foreach (StandardItemDesign entity in entities)
 			{
