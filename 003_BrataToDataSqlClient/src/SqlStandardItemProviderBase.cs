@@ -1063,7 +1063,14 @@ namespace BrataTo.Data.SqlClient
 
             // All rows go in a single WriteToServer call. If it throws, no entity below is marked
             // as accepted.
-            sbc.WriteToServer(DT_StandardItem);
+            try
+            {
+                sbc.WriteToServer(DT_StandardItem);
+            }
+            finally
+            {
+                sbc.Close();
+            }
 
             // Changes are accepted only after the copy succeeds, and only for the entities that
             // were copied.
