@@ -647,7 +647,14 @@ namespace BrataTo.Data.SqlClient
 			}
 		// If the write throws, no entity is accepted, so they all stay Added and can be sent
 		// again.
-		bulkcopy.WriteToServer(dataTable);
+		try
+		{
+			bulkcopy.WriteToServer(dataTable);
+		}
+		finally
+		{
+			bulkcopy.Close();
+		}
 			// Added entities are accepted only after the whole write succeeds, so none are marked
 			// saved early.
 			foreach (BrataTo.Entities.State entity in entities)
