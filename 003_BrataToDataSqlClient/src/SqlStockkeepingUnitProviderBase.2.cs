@@ -821,7 +821,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// write the data in the "dataTable"
-			bulkcoper.WriteToServer(dt);
+			try
+			{
+				bulkcoper.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkcoper.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the write throws, every
 			// entity keeps its Added state and can be retried.
