@@ -600,7 +600,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// When the list holds no added entities, an empty table is still sent to the server.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns, so a failed copy leaves every
 			// entity marked Added for a retry.
