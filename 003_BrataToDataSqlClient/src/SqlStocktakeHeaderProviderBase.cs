@@ -651,7 +651,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, no
 			// entity is marked unchanged. Inside a transaction, a later rollback still leaves
 			// these entities accepted.
