@@ -598,7 +598,14 @@ namespace BrataTo.Data.SqlClient
             
             // Write must come before AcceptChanges below: if it throws, the entities stay Added
             // and can be saved again.
-            bulkCopy.WriteToServer(dataTable); 
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // AcceptChanges runs only on the entities that were copied, again picked by the Added
             // state, after the write returns.
