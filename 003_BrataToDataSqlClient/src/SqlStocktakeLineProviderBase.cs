@@ -855,7 +855,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// WriteToServer sends all rows in one call. If it throws, no entity gets
 			// AcceptChanges, so they all stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after the write has succeeded. The Added check is made
 			// again, so a second pass cannot touch entities that were not sent.
