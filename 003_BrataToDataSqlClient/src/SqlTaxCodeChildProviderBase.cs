@@ -774,7 +774,14 @@ namespace BrataTo.Data.SqlClient
 			}
 						// WriteToServer runs once for the whole table. If it throws, no entity is
 						// accepted, so all of them stay Added and a retry sends them again.
-						bc.WriteToServer(dt);
+						try
+						{
+							bc.WriteToServer(dt);
+						}
+						finally
+						{
+							bc.Close();
+						}
 			foreach (TaxCodeChild entity in entities)
 			{
 				if (entity.EntityState == BrataTo.Entities.EntityState.Added)
