@@ -750,7 +750,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows go in one WriteToServer call. If it throws, no entity below is accepted,
 			// and the caller's list keeps its Added states.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are accepted only after the write succeeds, so each reaches the unchanged
 			// state only if its row was sent. The same Added test as above picks the same
 			// entities.
