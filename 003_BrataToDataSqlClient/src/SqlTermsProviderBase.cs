@@ -948,7 +948,14 @@ namespace BrataTo.Data.SqlClient
 
 			// One call writes every row. If it throws, the second loop never runs and no entity is
 			// marked as accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Ids and row versions are not read back from a bulk copy, so accepted entities keep
 			// whatever Id and Ts they already had.
 			foreach(var entity in entities)
