@@ -715,7 +715,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Write the DataTable to the server
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 		
 			// All inserted ToNameMapping is AcceptChanges
 			foreach(ToNameMapping Entity in entities)
