@@ -754,7 +754,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// AcceptChanges runs only after the whole copy succeeds, so a failed load leaves every
 			// entity still marked Added.
-			bulkCopy.WriteToServer(dataTable); 
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TransactionGlEntry entity in entities)
 			{
