@@ -806,7 +806,14 @@ namespace BrataTo.Data.SqlClient
 	
 			// All rows go in one WriteToServer call. If it throws, no entity below has its changes
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 	
 			// Changes are accepted only after the copy succeeds, and only for the same entities
 			// that were copied. Their Id and Ts are not read back from the server.
