@@ -754,7 +754,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All added rows go to the server in one write. If it throws, the loop below never
 			// runs.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after a successful write, so a failed copy leaves the
 			// entities in the Added state to be sent again. The timestamps that the server
 			// generates are not read back here.
