@@ -667,7 +667,14 @@ namespace BrataTo.Data.SqlClient
 				dataTable.Rows.Add(dataRow);
 			} // foreach
 			
-			sqlbulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlbulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlbulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns, so if the copy throws the
 			// entities keep their Added state and can be retried. An empty list still issues an
