@@ -640,7 +640,14 @@ namespace BrataTo.Data.SqlClient
 			}
 	
 			//Perform BulkCopy of data
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Accept all Changes
 			foreach (BrataTo.Entities.UnitCostMarkupSetup entity in entities)
