@@ -980,7 +980,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the whole copy succeeds. Their ids and
 			// timestamps are not read back from the server.
