@@ -831,7 +831,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// If the copy throws, the loop below is never reached and every entity keeps its Added
 			// state, so the batch can be retried.
-			bulkCopy.WriteToServer(data);
+			try
+			{
+				bulkCopy.WriteToServer(data);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after the whole batch was written, and only for the
 			// entities that were sent.
