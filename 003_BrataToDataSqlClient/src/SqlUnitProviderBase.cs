@@ -1061,7 +1061,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			//send it to the server for bulk execution
-			bulkCopy.WriteToServer( dataTable );
+			try
+			{
+				bulkCopy.WriteToServer( dataTable );
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This makes a second pass over the list with the same Added check, so exactly the
 			// entities that were copied get AcceptChanges.
