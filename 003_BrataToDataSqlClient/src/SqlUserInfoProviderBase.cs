@@ -766,7 +766,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All rows are sent in a single write. If it throws, no entity has its changes
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Iterate through list one final time
 			// and accept the changes
