@@ -881,7 +881,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			//commit hose changes to the database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// State is accepted only after WriteToServer returns, so if the copy throws, every
 			// entity stays Added and can be sent again.
