@@ -995,7 +995,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All rows go in one call; an empty table is still sent, and a failure here leaves
 			// every entity in its Added state because AcceptChanges has not run yet.
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			foreach(BrataTo.Entities.ValueEntry entity in entities)
 			{
