@@ -730,7 +730,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// If this throws, no entity's state is changed, so the same list can be retried.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// After the bulk insert has been completed, we need to loop through our underlying source
 			// and call "AcceptChanges" which changes the Entity's state to "NotChanged."
