@@ -1172,7 +1172,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All the rows go in one WriteToServer call. AcceptChanges runs only if it succeeds,
 			// so after a failure the entities stay Added and can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach(VendorLedgerEntry item in entities)
 			{
 				if (item.EntityState == EntityState.Added)
