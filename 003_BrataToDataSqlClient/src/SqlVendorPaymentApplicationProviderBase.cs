@@ -591,7 +591,14 @@ namespace BrataTo.Data.SqlClient
 
             }
             
-            sbc.WriteToServer(dt);
+            try
+            {
+                sbc.WriteToServer(dt);
+            }
+            finally
+            {
+                sbc.Close();
+            }
             
 			foreach (VendorPaymentApplication entity in entities)
 			{
