@@ -780,7 +780,14 @@ namespace BrataTo.Data.SqlClient
 			// write the data in our DataTable to the 
 			// database
 			// we write only the rows that have been added
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// reset the state of our entities since the values
 			// have now been saved to the database
