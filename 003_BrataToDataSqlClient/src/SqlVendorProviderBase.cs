@@ -1110,7 +1110,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// All rows are sent in one WriteToServer call. If it throws, the loop below never runs
 			// and every entity keeps its Added state.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			// States are accepted only after the server write succeeds. Running this loop first
 			// would mark unsaved entities as saved.
 			for (int i = 0; i < entities.Count; i++)
