@@ -716,7 +716,14 @@ namespace BrataTo.Data.SqlClient
 			}// for each
 			
 			// write the data to the database
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Reset entities in added state
 			foreach( WebAttributeSetup entity in entities )
