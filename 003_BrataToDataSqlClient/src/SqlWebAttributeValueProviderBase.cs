@@ -793,7 +793,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// The server-side ID column value is taken from c.Id as given, so callers must supply
 			// the keys themselves.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer succeeds, so a failed copy leaves the
 			// entities marked Added for a retry.
