@@ -621,7 +621,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			
-			sbc.WriteToServer(schemaTable);
+			try
+			{
+				sbc.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be sent again.
