@@ -782,7 +782,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			//bulk copy
-			bulkCopy.WriteToServer(dataSet);
+			try
+			{
+				bulkCopy.WriteToServer(dataSet);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//accept changes
 			foreach(WebMenu entity in entities) // only newly added entities.
