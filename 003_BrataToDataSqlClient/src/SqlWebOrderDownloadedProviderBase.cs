@@ -616,7 +616,14 @@ namespace BrataTo.Data.SqlClient
 
 			// All rows go in one WriteToServer call with a 360-second timeout and CheckConstraints
 			// on. Any failure throws before any entity state changes.
-			sbc.WriteToServer(tmp);
+			try
+			{
+				sbc.WriteToServer(tmp);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// Entities are accepted only after the copy succeeds, so a failed copy leaves them
 			// Added and they can be sent again.
