@@ -620,7 +620,14 @@ namespace BrataTo.Data.SqlClient
 			#endregion
    			// The whole table is sent in one call; if it throws, no entity below is marked as
    			// accepted and all stay Added.
-   			bulkCopy.WriteToServer(dataTable);
+   			try
+   			{
+   				bulkCopy.WriteToServer(dataTable);
+   			}
+   			finally
+   			{
+   				bulkCopy.Close();
+   			}
 			#region Update EntityTrackingKey and EntityState for added items
 			// Row versions are not read back, so the entities keep whatever Ts they held before
 			// the copy.
