@@ -892,7 +892,14 @@ namespace BrataTo.Data.SqlClient
 				}
 			}
 			// write collection to database and return the number of rows copied
-			bulkCopy.WriteToServer(dataTable);                                                       
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept changes on the rows
 			foreach ( WebRelatedItem entity in entities )
