@@ -1479,7 +1479,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// One call sends all the rows. If it throws, no entity has been accepted yet, and the
 			// Added states remain so that a retry sees the same set.
-			bulkcopy.WriteToServer(dataTable);
+			try
+			{
+				bulkcopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// States are accepted only after the write succeeds. No timestamp is read back here,
 			// so Ts keeps whatever the entity held.
