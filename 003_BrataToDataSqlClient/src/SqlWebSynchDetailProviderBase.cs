@@ -736,7 +736,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// All collected rows are sent in one call. An empty table still reaches the server but
 			// inserts nothing.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			// States are accepted only after WriteToServer returns. If it throws, every entity
