@@ -694,7 +694,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// sync the DataTable and the Bulk Import Table
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// since we're using bulk imports to persist our data, make sure we accept the changes.
 			foreach (BrataTo.Entities.WebSynchDetailTwoKey entity in entities)
