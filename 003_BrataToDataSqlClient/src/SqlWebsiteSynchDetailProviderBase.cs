@@ -709,7 +709,14 @@ namespace BrataTo.Data.SqlClient
 
 			// Every row is sent in one call. If it throws, no entity is marked as accepted, so the
 			// whole list can be retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after the server write succeeds. The same Added filter is
 			// applied, so exactly the copied entities change state.
