@@ -749,7 +749,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// A failure here throws before any entity is accepted, so none is marked saved.
 			// Without a transaction, rows the server already wrote are not undone.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// mark all saved entities as not dirty anymore without commiting (accepting the changes completely).
 			foreach (WebsiteSynchDetailTwoKey entity in entities)
