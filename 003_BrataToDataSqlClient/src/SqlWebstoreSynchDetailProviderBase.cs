@@ -728,7 +728,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			// Entity states are reset only after the whole table has been written. If
 			// WriteToServer throws, every entity keeps its Added state and can be retried.
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			foreach (WebstoreSynchDetail entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
