@@ -554,7 +554,14 @@ namespace BrataTo.Data.SqlClient
 			
 			// WriteToServer either loads all rows or throws, and on a throw no entity is marked
 			// clean, so the list can be retried.
-			bulkcopy.WriteToServer(dataTable);
+			try
+			{
+				bulkcopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// Mark TList items as clean
 			foreach (XtraReportData entity in entities)
