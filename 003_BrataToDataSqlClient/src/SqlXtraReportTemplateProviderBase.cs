@@ -631,7 +631,14 @@ namespace BrataTo.Data.SqlClient
 			}
 
 			// Note : row states must remain in entities
-            copy.WriteToServer(table);
+            try
+            {
+                copy.WriteToServer(table);
+            }
+            finally
+            {
+                copy.Close();
+            }
 
             // Accepts all changes
             foreach (XtraReportTemplate entity in entities)
