@@ -423,7 +423,7 @@ namespace BrataTo.Jobs
 
 		private void dgvJobProcLine_Enter(object sender, EventArgs e)
 		{
-			if (lastValidJobProcLineCellValue != null)
+			if (lastValidJobProcLineCellValue != null && dgvJobProcLine.ActiveRow != null && dgvJobProcLine.ActiveCell != null)
 			{
 				dgvJobProcLine.Rows[dgvJobProcLine.ActiveRow.Index].Cells[dgvJobProcLine.ActiveCell.Column.Index].Activate();
 				dgvJobProcLine.PerformAction(UltraGridAction.EnterEditMode);
