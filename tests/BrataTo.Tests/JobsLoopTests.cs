@@ -140,6 +140,28 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// The list's "Refresh" brings in a job saved elsewhere since the list loaded it (a new timestamp).
+		[Fact]
+		public void JobListRefreshShowsAJobChangedElsewhere()
+		{
+			Customer customer = NewCustomer();
+			JobItem line;
+			Job order = NewJob(Job.JobType.Job, customer, out line);
+			using (var frm = new BrataTo.Jobs.FrmJobList(Job.JobType.Job, customer))
+			{
+				frm.Show();
+				WaitFor(() => frm.EntityListF<Job>() != null && frm.EntityListF<Job>().Count > 0 && frm.EntityListF<Job>()[0].TotalOutstandingItemCountC != null);
+				var jobs = new JobService();
+				Job changed = jobs.GetById(order.Id);
+				changed.Description = Unique("jlp-changed-");
+				jobs.Save(changed);
+				((Button)frm.Controls.Find("btnRefresh", true)[0]).PerformClick();
+				WaitFor(() => frm.EntityListF<Job>()[0].Description == changed.Description);
+				Assert.Equal(changed.Description, Assert.Single(frm.EntityListF<Job>()).Description);
+				frm.Close();
+			}
+		}
+
 		// Item's "Sales Order Lines" (FrmJobItemList(Job, item)) and the line's "Item Status" (FrmJobItemStatus):
 		// the item's open order line, and what it still needs and has reserved from stock.
 		[Fact]
