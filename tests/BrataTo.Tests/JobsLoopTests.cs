@@ -162,6 +162,28 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// A "Required From" date typed into the list's filter keeps the jobs required after it and hides a job
+		// that has no required date.
+		[Fact]
+		public void JobListRequiredDateFilterPassesOverAJobWithNoRequiredDate()
+		{
+			Customer customer = NewCustomer();
+			JobItem line;
+			Job dated = NewJob(Job.JobType.Job, customer, out line), undated = NewJob(Job.JobType.Job, customer, out line);
+			var jobs = new JobService();
+			undated = jobs.GetById(undated.Id);
+			undated.RequiredDate = null;
+			jobs.Save(undated);
+			using (var frm = new BrataTo.Jobs.FrmJobList(Job.JobType.Job, customer))
+			{
+				frm.Show();
+				WaitFor(() => frm.EntityListF<Job>() != null && frm.EntityListF<Job>().Count == 2 && frm.EntityListF<Job>().All(j => j.TotalOutstandingItemCountC != null));
+				((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)frm.Controls.Find("dteRequiredDateFrom", true)[0]).Value = DateTime.Today;
+				Assert.Equal(dated.Id, Assert.Single(frm.EntityListF<Job>()).Id);
+				frm.Close();
+			}
+		}
+
 		// Item's "Sales Order Lines" (FrmJobItemList(Job, item)) and the line's "Item Status" (FrmJobItemStatus):
 		// the item's open order line, and what it still needs and has reserved from stock.
 		[Fact]
