@@ -140,32 +140,10 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// The list's "Refresh" brings in a job saved elsewhere since the list loaded it (a new timestamp).
+		// The list's "Refresh" brings in a job saved elsewhere since the list loaded it (a new timestamp); a "Required
+		// From" date typed into the list's filter then keeps the jobs required after it and hides a job with no required date.
 		[Fact]
-		public void JobListRefreshShowsAJobChangedElsewhere()
-		{
-			Customer customer = NewCustomer();
-			JobItem line;
-			Job order = NewJob(Job.JobType.Job, customer, out line);
-			using (var frm = new BrataTo.Jobs.FrmJobList(Job.JobType.Job, customer))
-			{
-				frm.Show();
-				WaitFor(() => frm.EntityListF<Job>() != null && frm.EntityListF<Job>().Count > 0 && frm.EntityListF<Job>()[0].TotalOutstandingItemCountC != null);
-				var jobs = new JobService();
-				Job changed = jobs.GetById(order.Id);
-				changed.Description = Unique("jlp-changed-");
-				jobs.Save(changed);
-				((Button)frm.Controls.Find("btnRefresh", true)[0]).PerformClick();
-				WaitFor(() => frm.EntityListF<Job>()[0].Description == changed.Description);
-				Assert.Equal(changed.Description, Assert.Single(frm.EntityListF<Job>()).Description);
-				frm.Close();
-			}
-		}
-
-		// A "Required From" date typed into the list's filter keeps the jobs required after it and hides a job
-		// that has no required date.
-		[Fact]
-		public void JobListRequiredDateFilterPassesOverAJobWithNoRequiredDate()
+		public void JobListRefreshShowsAJobChangedElsewhereAndTheRequiredDateFilterPassesOverAnUndatedJob()
 		{
 			Customer customer = NewCustomer();
 			JobItem line;
@@ -178,6 +156,12 @@ namespace BrataTo.Tests
 			{
 				frm.Show();
 				WaitFor(() => frm.EntityListF<Job>() != null && frm.EntityListF<Job>().Count == 2 && frm.EntityListF<Job>().All(j => j.TotalOutstandingItemCountC != null));
+				Job changed = jobs.GetById(dated.Id);
+				changed.Description = Unique("jlp-changed-");
+				jobs.Save(changed);
+				((Button)frm.Controls.Find("btnRefresh", true)[0]).PerformClick();
+				WaitFor(() => frm.EntityListF<Job>().Any(j => j.Description == changed.Description));
+				Assert.Equal(changed.Description, frm.EntityListF<Job>().Single(j => j.Id == dated.Id).Description);
 				((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)frm.Controls.Find("dteRequiredDateFrom", true)[0]).Value = DateTime.Today;
 				Assert.Equal(dated.Id, Assert.Single(frm.EntityListF<Job>()).Id);
 				frm.Close();
