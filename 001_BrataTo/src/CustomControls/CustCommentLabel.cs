@@ -172,26 +172,16 @@ namespace BrataTo.CustomControls
             if (_commentCount == 0)
             {
                 lblCommentCount.ForeColor = Color.Blue;
-                SetLabelFont(FontStyle.Regular);
+                ReminderLabel.SetLabelFont(lblCommentCount, ref _labelFont, FontStyle.Regular);
             }
             else
             {
                 lblCommentCount.ForeColor = Color.Red;
-                SetLabelFont(FontStyle.Bold);
+                ReminderLabel.SetLabelFont(lblCommentCount, ref _labelFont, FontStyle.Bold);
             }
 
         }
 
-        private void SetLabelFont(FontStyle style)
-        {
-            if (lblCommentCount.Font.Style == style)
-                return;
-            Font oldFont = _labelFont;
-            _labelFont = new Font(lblCommentCount.Font, style);
-            lblCommentCount.Font = _labelFont;
-            if (oldFont != null)
-                oldFont.Dispose();
-        }
 
         #endregion
 

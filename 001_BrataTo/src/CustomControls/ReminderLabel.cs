@@ -175,22 +175,22 @@ namespace BrataTo.CustomControls
             if (_reminderCount == 0)
             {
                 lblCommentCount.ForeColor = Color.Blue;
-                SetLabelFont(FontStyle.Regular);
+                SetLabelFont(lblCommentCount, ref _labelFont, FontStyle.Regular);
             }
             else
             {
                 lblCommentCount.ForeColor = Color.Red;
-                SetLabelFont(FontStyle.Bold);
+                SetLabelFont(lblCommentCount, ref _labelFont, FontStyle.Bold);
             }
         }
 
-        private void SetLabelFont(FontStyle style)
+        internal static void SetLabelFont(Label label, ref Font labelFont, FontStyle style)
         {
-            if (lblCommentCount.Font.Style == style)
+            if (label.Font.Style == style)
                 return;
-            Font oldFont = _labelFont;
-            _labelFont = new Font(lblCommentCount.Font, style);
-            lblCommentCount.Font = _labelFont;
+            Font oldFont = labelFont;
+            labelFont = new Font(label.Font, style);
+            label.Font = labelFont;
             if (oldFont != null)
                 oldFont.Dispose();
         }
