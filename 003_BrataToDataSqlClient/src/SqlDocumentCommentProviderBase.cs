@@ -811,9 +811,9 @@ namespace BrataTo.Data.SqlClient
 			
 			foreach(BrataTo.Entities.DocumentComment entity in entities)
 			{
-				// Only entities in the Changed state are copied. Entities in any other state are
+				// Only entities in the Added state are copied. Entities in any other state are
 				// skipped, both here and when accepting changes below.
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 					System.Data.DataRow dataRow = dataTable.NewRow();
 					
@@ -837,7 +837,7 @@ namespace BrataTo.Data.SqlClient
 			}
 			
 			// Changes are accepted only after a successful write. If WriteToServer throws, every
-			// entity keeps its Changed state and the batch can be retried.
+			// entity keeps its Added state and the batch can be retried.
 			try
 			{
 				bulkCopy.WriteToServer(dataTable);
@@ -849,7 +849,7 @@ namespace BrataTo.Data.SqlClient
 			
 			foreach(BrataTo.Entities.DocumentComment entity in entities)
 			{
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 					entity.AcceptChanges();
 				}
