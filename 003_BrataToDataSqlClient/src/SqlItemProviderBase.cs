@@ -266,7 +266,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if(filter.Trim().StartsWith("timestamp ") || filter.Trim().StartsWith("timestamp="))
 				{
-					_database.SetParameterValue(commandWrapper, "@Timestamp", filter.Trim().Remove(0,9).Trim().TrimStart(equalSign).Trim().Trim(singlequote));
+					_database.SetParameterValue(commandWrapper, "@Timestamp", StoredProcedureProvider.HexToBytes(filter.Trim().Remove(0,9).Trim().TrimStart(equalSign).Trim().Trim(singlequote)));
 				}
 				else if(filter.Trim().StartsWith("qbcogsaccountid ") || filter.Trim().StartsWith("qbcogsaccountid="))
 				{

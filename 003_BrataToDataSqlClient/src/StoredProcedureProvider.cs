@@ -112,5 +112,19 @@ namespace BrataTo.Data.SqlClient
 			if (columns.Count == 0) return "*";
 			return String.Join(", ", new List<string>(columns.Values).ToArray());
 		}
+
+		/// <summary>
+		/// The bytes of a timestamp written in a Find clause as hex, e.g. "0x00000000000007d1".
+		/// </summary>
+		internal static byte[] HexToBytes(string hex)
+		{
+			if (hex.StartsWith("0x")) { hex = hex.Substring(2); }
+			byte[] bytes = new byte[hex.Length / 2];
+			for (int i = 0; i < bytes.Length; i++)
+			{
+				bytes[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
+			}
+			return bytes;
+		}
 	}
 }
