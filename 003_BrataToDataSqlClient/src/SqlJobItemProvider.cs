@@ -115,13 +115,13 @@ namespace BrataTo.Data.SqlClient
 			{
 				return entity;
 			}
-			// Unlike the single-line PopulateForeignFields, this path never sets
-			// SuppressEntityEvents to true; it only restores the value read here, so the two brand
-			// assignments below still raise entity events.
+			// As in the single-line PopulateForeignFields, events are suppressed while the two
+			// brand assignments below are written, and the value read here is restored afterwards.
 			bool originalSuppress = entity.SuppressEntityEvents;
 			
 			try
 			{
+				entity.SuppressEntityEvents = true;
 				SqlItemProvider prov = new SqlItemProvider(this.ConnectionString, this.UseStoredProcedure, this.ProviderInvariantName);
 				int? _BrandIdC = null;
 				string _BrandItemCodeC = null;
