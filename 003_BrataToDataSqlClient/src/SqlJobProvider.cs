@@ -140,7 +140,7 @@ namespace BrataTo.Data.SqlClient
 			
 			GetDateDetails(entity.JobId.Value, ref resultJobDateCreatedC, ref resultJobRequiredDateC, ref resultJobRequiredDateFixedC);
 			
-			entity.JobReceivedDateC = resultJobRequiredDateC;
+			entity.JobReceivedDateC = resultJobDateCreatedC;
 			entity.JobRequiredDateC = resultJobRequiredDateC;
             // The fixed flag is only overwritten when the query returned one.
             if (resultJobRequiredDateFixedC != null )
