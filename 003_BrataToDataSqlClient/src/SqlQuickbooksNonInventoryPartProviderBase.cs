@@ -212,7 +212,8 @@ namespace BrataTo.Data.SqlClient
                 {
                     // The column name has 8 letters, so Remove(0, 8) strips exactly "inactive", as
                     // it does for "fullname".
-                    database.SetParameterValue(dbCommand, "@Inactive", whereClauseAtom.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
+                    string inactiveValue = whereClauseAtom.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\'');
+                    database.SetParameterValue(dbCommand, "@Inactive", inactiveValue == "1" ? (object)true : inactiveValue == "0" ? (object)false : inactiveValue);
                 }
 				else{ throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + whereClauseAtom); }
             }
