@@ -75,7 +75,7 @@ namespace BrataTo.Data.SqlClient
 		public override Sizet PopulateForeignFields(Sizet entity)
 		{
 			bool oldSuppress = entity.SuppressEntityEvents;
-			entity.SuppressEntityEvents = oldSuppress;
+			entity.SuppressEntityEvents = true;
 
 			try
 			{
