@@ -153,6 +153,8 @@ namespace BrataTo.Data.SqlClient
 		{
 			count = -1;
 			
+			if (whereClause == null) whereClause = string.Empty;
+			
 			if (whereClause.IndexOf(";") > -1)
 			{
 				return new BrataTo.Entities.TList<VendorPayment>();
@@ -179,7 +181,7 @@ namespace BrataTo.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@EntryDateTime", DbType.DateTime, System.DBNull.Value);
 
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
-			string[] items =  whereClause.ToLower().Split('|');
+			string[] items =  whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] paramSplit = {'='};
 			char[] trimChars = {'\''};
 			
