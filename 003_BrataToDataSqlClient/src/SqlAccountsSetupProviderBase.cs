@@ -327,7 +327,7 @@ namespace BrataTo.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@ReturnDueAfterPeriodDays", condition.Trim().Remove(0, 24).Trim().TrimStart(conditionSplitter).Trim().Trim(charsToTrim));
 				else
 				if (condition.Trim().StartsWith("ts ")||condition.Trim().StartsWith("ts="))
-					database.SetParameterValue(commandWrapper, "@Ts", condition.Trim().Remove(0, 2).Trim().TrimStart(conditionSplitter).Trim().Trim(charsToTrim));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(condition.Trim().Remove(0, 2).Trim().TrimStart(conditionSplitter).Trim().Trim(charsToTrim)));
 				else
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + condition);
 			}

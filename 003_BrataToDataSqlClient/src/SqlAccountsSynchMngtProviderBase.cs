@@ -238,7 +238,7 @@ namespace BrataTo.Data.SqlClient
 				
 				else if (arg.Trim().StartsWith("ts ") || arg.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", arg.Trim().Remove(0, 2).Trim().TrimStart(splitChars).Trim().Trim(splitChar));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(arg.Trim().Remove(0, 2).Trim().TrimStart(splitChars).Trim().Trim(splitChar)));
 				}			
 				
 				else

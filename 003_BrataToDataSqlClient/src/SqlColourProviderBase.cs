@@ -241,7 +241,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(splitter).Trim().Trim(charsToTrim));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(splitter).Trim().Trim(charsToTrim)));
 				}
 				else if (s.Trim().StartsWith("importid ") || s.Trim().StartsWith("importid="))
 				{

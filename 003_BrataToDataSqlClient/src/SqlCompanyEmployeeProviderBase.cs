@@ -259,7 +259,7 @@ namespace BrataTo.Data.SqlClient
 					}
 					else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 					{
-						database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0,2).Trim().TrimStart(equalChars).Trim().Trim(quoteChars));
+						database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0,2).Trim().TrimStart(equalChars).Trim().Trim(quoteChars)));
 					}
 					else if (item.Trim().StartsWith("inactive ") || item.Trim().StartsWith("inactive="))
 					{

@@ -753,9 +753,9 @@ namespace BrataTo.Data.SqlClient
                 }
                 else if (searchString.Trim().StartsWith("ts ") || searchString.Trim().StartsWith("ts="))
                 {
-                    // 2 is the length of "ts". The text after '=' is handed to a Binary parameter
-                    // unchanged.
-                    database.SetParameterValue(commandWrapper, "@Ts", searchString.Trim().Remove(0, 2).Trim().TrimStart(delimiter1).Trim().Trim(delimiter2));
+                    // 2 is the length of "ts". The hex text after '=' goes to the Binary parameter
+                    // as the bytes it stands for.
+                    database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(searchString.Trim().Remove(0, 2).Trim().TrimStart(delimiter1).Trim().Trim(delimiter2)));
                 }
                 else if (searchString.Trim().StartsWith("jobitemoutstandingdayswarning ") || searchString.Trim().StartsWith("jobitemoutstandingdayswarning="))
                 {

@@ -326,7 +326,7 @@ namespace BrataTo.Data.SqlClient
 				else if ( predicate.Trim().StartsWith("positive ") || predicate.Trim().StartsWith("positive=") )
 					database.SetParameterValue(commandWrapper, "@Positive", predicate.Trim().Remove(0,8).Trim().TrimStart(trimChars).Trim().Trim(trimChars2));
 				else if ( predicate.Trim().StartsWith("ts ") || predicate.Trim().StartsWith("ts=") )
-					database.SetParameterValue(commandWrapper, "@Ts", predicate.Trim().Remove(0,2).Trim().TrimStart(trimChars).Trim().Trim(trimChars2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(predicate.Trim().Remove(0,2).Trim().TrimStart(trimChars).Trim().Trim(trimChars2)));
 				else if ( predicate.Trim().StartsWith("isopen ") || predicate.Trim().StartsWith("isopen=") )
 					database.SetParameterValue(commandWrapper, "@IsOpen", predicate.Trim().Remove(0,6).Trim().TrimStart(trimChars).Trim().Trim(trimChars2));
 				else if ( predicate.Trim().StartsWith("date ") || predicate.Trim().StartsWith("date=") )

@@ -222,7 +222,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (searchItem.Trim().StartsWith("ts ") || searchItem.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts" , searchItem.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Ts" , StoredProcedureProvider.HexToBytes(searchItem.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\'')));
 				}
 				else if (searchItem.Trim().StartsWith("custfield1name ") || searchItem.Trim().StartsWith("custfield1name="))
 				{

@@ -238,7 +238,7 @@ namespace BrataTo.Data.SqlClient
 				// passed the 'ts' part of the where clause
 				else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts=")) 
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0,2).Trim().TrimStart(equalSignCollection).Trim().Trim(singleQuote));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0,2).Trim().TrimStart(equalSignCollection).Trim().Trim(singleQuote)));
 				}
 				// passed the 'unit price inctax' part of the where clause
 				else if (item.Trim().StartsWith("unitpriceinctax ") || item.Trim().StartsWith("unitpriceinctax=")) 

@@ -416,9 +416,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					// A Ts value arrives as text here although the parameter is declared Binary,
-					// so the conversion happens only when the command runs.
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(splitOn).Trim().Trim(splitOnChar));
+					// A Ts value arrives as hex text here, and the parameter, declared Binary,
+					// receives the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(splitOn).Trim().Trim(splitOnChar)));
 				}
 				else if (s.Trim().StartsWith("companyname ") || s.Trim().StartsWith("companyname="))
 				{

@@ -236,8 +236,8 @@ namespace BrataTo.Data.SqlClient
 				
 				else if (nvp.Trim().StartsWith("ts ") || nvp.Trim().StartsWith("ts="))
 				{
-					// The ts value is set as the text left after trimming, not as bytes.
-					_database.SetParameterValue(cmd, "@Ts", nvp.Trim().Remove(0, 2).Trim().TrimStart(split1).Trim().Trim(split2));		
+					// The ts value is the hex text left after trimming, set as its bytes.
+					_database.SetParameterValue(cmd, "@Ts", StoredProcedureProvider.HexToBytes(nvp.Trim().Remove(0, 2).Trim().TrimStart(split1).Trim().Trim(split2)));		
 				}
 				
 				else

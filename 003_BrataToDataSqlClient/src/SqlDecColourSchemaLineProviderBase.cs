@@ -225,9 +225,9 @@ namespace BrataTo.Data.SqlClient
 				else
 				if (word.Trim().StartsWith("ts ") || word.Trim().StartsWith("ts=")) 
 				{
-					// The timestamp arrives here as text, not as bytes, even though @Ts is
-					// declared as Binary.
-					database.SetParameterValue(cmd, "@Ts", word.Trim().Remove(0,2).Trim().TrimStart(c).Trim().Trim(cQuote));
+					// The timestamp arrives here as hex text and is set on @Ts, declared as Binary,
+					// as the bytes it stands for.
+					database.SetParameterValue(cmd, "@Ts", StoredProcedureProvider.HexToBytes(word.Trim().Remove(0,2).Trim().TrimStart(c).Trim().Trim(cQuote)));
 				}
 				else
 				{

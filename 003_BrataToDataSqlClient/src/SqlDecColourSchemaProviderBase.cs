@@ -491,8 +491,8 @@ namespace BrataTo.Data.SqlClient
 				// TS
 				else if ( word.Trim().StartsWith("ts ") || word.Trim().StartsWith("ts=") )   // IsByteArray
 				{
-					// The value stays a string even though @Ts was declared as binary.
-					database.SetParameterValue(commandWrapper, "@Ts", word.Trim().Remove(0,2).Trim().TrimStart(trim).Trim().Trim(trim2));
+					// The hex text is set as the bytes it stands for, as @Ts was declared as binary.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(word.Trim().Remove(0,2).Trim().TrimStart(trim).Trim().Trim(trim2)));
 				}
 				else
 				{

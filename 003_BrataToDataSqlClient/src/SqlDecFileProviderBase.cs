@@ -231,7 +231,7 @@ namespace BrataTo.Data.SqlClient
 				else if (param.Trim().StartsWith("dateadded ") || param.Trim().StartsWith("dateadded="))
 					database.SetParameterValue(commandWrapper, "@DateAdded", param.Trim().Remove(0,9).Trim().TrimStart(quote).Trim().Trim(tick));
 				else if (param.Trim().StartsWith("ts ") || param.Trim().StartsWith("ts="))
-					database.SetParameterValue(commandWrapper, "@Ts", param.Trim().Remove(0,2).Trim().TrimStart(quote).Trim().Trim(tick));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(param.Trim().Remove(0,2).Trim().TrimStart(quote).Trim().Trim(tick)));
 				else if (param.Trim().StartsWith("inactive ") || param.Trim().StartsWith("inactive="))
 					database.SetParameterValue(commandWrapper, "@Inactive", param.Trim().Remove(0,8).Trim().TrimStart(quote).Trim().Trim(tick));
 				else

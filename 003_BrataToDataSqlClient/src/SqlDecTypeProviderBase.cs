@@ -227,9 +227,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if(condition.Trim().StartsWith("ts ") || condition.Trim().StartsWith("ts="))
 				{
-					// The timestamp arrives as text and is stored as a string value in a binary
-					// parameter.
-					database.SetParameterValue(dbCommand, "@Ts", condition.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\''));				
+					// The timestamp arrives as hex text and is stored in a binary parameter as the
+					// bytes it stands for.
+					database.SetParameterValue(dbCommand, "@Ts", StoredProcedureProvider.HexToBytes(condition.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\'')));				
 				}
 				else if(condition.Trim().StartsWith("useforwebtextdec ") || condition.Trim().StartsWith("useforwebtextdec="))
 				{

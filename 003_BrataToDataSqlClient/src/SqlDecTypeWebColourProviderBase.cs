@@ -215,7 +215,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (conditions.Trim().StartsWith("ts ") || conditions.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", conditions.Trim().Remove(0, 2).Trim().TrimStart(splitChar).Trim().Trim(trimChars));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(conditions.Trim().Remove(0, 2).Trim().TrimStart(splitChar).Trim().Trim(trimChars)));
 				}
 				else
 				{

@@ -370,7 +370,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (clause.Trim().StartsWith("ts ") || clause.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", clause.Trim().Remove(0, 2).Trim().TrimStart(trimChars).Trim().Trim(trimChars2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(clause.Trim().Remove(0, 2).Trim().TrimStart(trimChars).Trim().Trim(trimChars2)));
 				}
 				else if (clause.Trim().StartsWith("webdecoration ") || clause.Trim().StartsWith("webdecoration="))
 				{

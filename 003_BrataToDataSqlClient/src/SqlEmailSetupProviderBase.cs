@@ -219,7 +219,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0,2).Trim().TrimStart(splitChar).Trim().Trim(splitChar1));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0,2).Trim().TrimStart(splitChar).Trim().Trim(splitChar1)));
 				}
 				else if (item.Trim().StartsWith("smtphost ") || item.Trim().StartsWith("smtphost="))
 				{

@@ -204,7 +204,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if( conditionItem.Trim().StartsWith("ts ") || conditionItem.Trim().StartsWith("ts=") )
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", conditionItem.Trim().Remove(0, 2).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(conditionItem.Trim().Remove(0, 2).Trim().TrimStart(splitter).Trim().Trim(splitter2)));
 				}
 				else if( conditionItem.Trim().StartsWith("filepath ") || conditionItem.Trim().StartsWith("filepath=") )
 				{

@@ -327,9 +327,9 @@ namespace BrataTo.Data.SqlClient
 				
 				if (parameter.Trim().StartsWith("ts ") || parameter.Trim().StartsWith("ts="))
 				{
-					// The TS value arrives as text from the clause and is set on a Binary
-					// parameter. Any conversion is left to the data layer.
-					database.SetParameterValue(commandWrapper, "@Ts", parameter.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(apostropheChar));
+					// The TS value arrives as hex text from the clause and is set on a Binary
+					// parameter as the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(parameter.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(apostropheChar)));
 					continue;
 				}
 				

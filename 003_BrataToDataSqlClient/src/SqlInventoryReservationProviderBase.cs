@@ -237,7 +237,7 @@ namespace BrataTo.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@ColourId", s.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
 				}				else if ((s.Trim().StartsWith("ts ")) || (s.Trim().StartsWith("ts=")))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 				}
 				else
 				{

@@ -223,7 +223,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if( expression.Trim().StartsWith("ts ") || expression.Trim().StartsWith("ts=") )
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", expression.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(apos));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(expression.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(apos)));
 				}
 				else
 				{

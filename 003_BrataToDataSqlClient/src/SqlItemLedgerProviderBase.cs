@@ -288,9 +288,9 @@ namespace BrataTo.Data.SqlClient
 				
 				if (arg.Trim().StartsWith("ts ") || arg.Trim().StartsWith("ts="))
 				{
-					// Two characters are removed for "ts"; the text that follows is passed
-					// unconverted to a Binary parameter.
-					database.SetParameterValue(commandWrapper, "@Ts", arg.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+					// Two characters are removed for "ts"; the hex text that follows is passed
+					// to a Binary parameter as the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(arg.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 					continue;
 				}
 				

@@ -214,7 +214,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if ( clause.Trim().ToLower().StartsWith("ts ") || clause.Trim().ToLower().StartsWith("ts="))
 				{
-				database.SetParameterValue(commandWrapper, "@Ts", clause.Trim().Remove(0,2).Trim().TrimStart(splitOnEquals).Trim().Trim(splitOnQuote));
+				database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(clause.Trim().Remove(0,2).Trim().TrimStart(splitOnEquals).Trim().Trim(splitOnQuote)));
 				}
 				else if ( clause.Trim().ToLower().StartsWith("textvalue ") || clause.Trim().ToLower().StartsWith("textvalue="))
 				{

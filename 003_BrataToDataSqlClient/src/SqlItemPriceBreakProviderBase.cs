@@ -168,7 +168,7 @@ namespace BrataTo.Data.SqlClient
 					else if (splitInput.Trim().StartsWith("id ") || splitInput.Trim().StartsWith("id="))
 						database.SetParameterValue(commandWrapper, "@Id", splitInput.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(quoteChar));
 					else if (splitInput.Trim().StartsWith("ts ") || splitInput.Trim().StartsWith("ts="))
-						database.SetParameterValue(commandWrapper, "@Ts", splitInput.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(quoteChar));
+						database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(splitInput.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(quoteChar)));
 					else if (splitInput.Trim().StartsWith("unitpriceinctax ") || splitInput.Trim().StartsWith("unitpriceinctax="))
 						database.SetParameterValue(commandWrapper, "@UnitPriceIncTax", splitInput.Trim().Remove(0, 15).Trim().TrimStart(equalsChar).Trim().Trim(quoteChar));
 					else if (splitInput.Trim().StartsWith("enteredinctax ") || splitInput.Trim().StartsWith("enteredinctax="))

@@ -244,7 +244,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (condition.Trim().StartsWith("ts " ) || condition.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(dbCommand, "@Ts",condition.Trim().Remove(0,2).Trim().TrimStart(equal).Trim().Trim(apos));
+					database.SetParameterValue(dbCommand, "@Ts",StoredProcedureProvider.HexToBytes(condition.Trim().Remove(0,2).Trim().TrimStart(equal).Trim().Trim(apos)));
 				}
 				else
 				{

@@ -94,8 +94,8 @@ namespace BrataTo.Data.SqlClient
 			_database.AddInParameter(commandWrapper, "@NonstockItem", DbType.Boolean, System.DBNull.Value);
 			_database.AddInParameter(commandWrapper, "@PurchTaxCodeId", DbType.Int32, System.DBNull.Value);
 			_database.AddInParameter(commandWrapper, "@SalesTaxCodeId", DbType.Int32, System.DBNull.Value);
-			// A timestamp term arrives as lowercased text, but this parameter is declared as
-			// Binary.
+			// A timestamp term arrives as lowercased hex text and is set on this Binary
+			// parameter as the bytes it stands for.
 			_database.AddInParameter(commandWrapper, "@Timestamp", DbType.Binary, System.DBNull.Value);
 			_database.AddInParameter(commandWrapper, "@QbCogsAccountId", DbType.Int64, System.DBNull.Value);
 			_database.AddInParameter(commandWrapper, "@QbIncomeAccountId", DbType.Int64, System.DBNull.Value);

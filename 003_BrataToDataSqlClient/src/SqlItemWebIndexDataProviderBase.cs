@@ -221,7 +221,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if(wherePart.Trim().StartsWith("ts ")|| wherePart.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", wherePart.Trim().Remove(0,2).Trim().TrimStart(ch0).Trim().Trim(ch1));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(wherePart.Trim().Remove(0,2).Trim().TrimStart(ch0).Trim().Trim(ch1)));
 				}
 				else if(wherePart.Trim().StartsWith("webindex3 ")|| wherePart.Trim().StartsWith("webindex3="))
 				{

@@ -192,9 +192,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (whereItem.Trim().StartsWith("ts ") || whereItem.Trim().StartsWith("ts="))
 				{
-					// The timestamp value arrives as plain text from the clause, not as bytes,
-					// even though the parameter is declared Binary.
-					database.SetParameterValue(commandWrapper, "@Ts", whereItem.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2));
+					// The timestamp value arrives as hex text from the clause, and the parameter,
+					// declared Binary, receives the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(whereItem.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)));
 				}
 				else if (whereItem.Trim().StartsWith("metatagdescription ") || whereItem.Trim().StartsWith("metatagdescription="))
 				{

@@ -222,9 +222,9 @@ namespace BrataTo.Data.SqlClient
 				
 				if (keyValue.Trim().StartsWith("ts ") || keyValue.Trim().StartsWith("ts="))
 				{
-					// Ts arrives as lowercased text with its quotes trimmed and is passed as-is
-					// into a Binary parameter.
-					database.SetParameterValue(commandWrapper, "@Ts", keyValue.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+					// Ts arrives as lowercased hex text with its quotes trimmed and is passed
+					// into a Binary parameter as the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(keyValue.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 					continue;
 				}
 				

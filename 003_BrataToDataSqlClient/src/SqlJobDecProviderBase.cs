@@ -621,12 +621,12 @@ namespace BrataTo.Data.SqlClient
 					continue;
 				}
 				
-				// The timestamp is matched like any other column. It is passed as text to a Binary
-				// parameter.
+				// The timestamp is matched like any other column. Its hex text is passed to a Binary
+				// parameter as the bytes it stands for.
 				if (part.Trim().StartsWith("ts ") || part.Trim().StartsWith("ts="))
 				{
 					// Strip off the column name
-					database.SetParameterValue(commandWrapper, "@Ts", part.Trim().Remove(0,2).Trim().TrimStart(delimiterChars).Trim().Trim(delimiterChars2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(part.Trim().Remove(0,2).Trim().TrimStart(delimiterChars).Trim().Trim(delimiterChars2)));
 					continue;
 				}
 				

@@ -400,9 +400,9 @@ database.AddInParameter(commandWrapper, "@WebsiteSetupId", DbType.Int32, System.
 				}
 				else if(s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					// The row version arrives as text for a Binary parameter. No hex decoding is
-					// done here.
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+					// The row version arrives as hex text for a Binary parameter and is decoded
+					// to the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 				}
 				else if(s.Trim().StartsWith("quoteno ") || s.Trim().StartsWith("quoteno="))
 				{

@@ -335,7 +335,7 @@ namespace BrataTo.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@CustomerSuppliedItem", DbType.Boolean, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@OriginalId", DbType.Int32, DBNull.Value);
 			// The timestamp takes part in filtering only if "ts" appears in the clause. Its value
-			// then arrives as text, not bytes.
+			// then arrives as hex text and is set as the bytes it stands for.
 			database.AddInParameter(commandWrapper, "@Ts", DbType.Binary, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@UnitPriceFromId", DbType.Int16, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@NonRoundedPriceSourceId", DbType.Int16, DBNull.Value);
@@ -603,8 +603,8 @@ namespace BrataTo.Data.SqlClient
 				
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					// "ts" is 2 characters. The value arrives as a string for a Binary parameter.
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\''));
+					// "ts" is 2 characters. The hex text goes to the Binary parameter as its bytes.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\'')));
 				}
 				
 				else if (s.Trim().StartsWith("unitpricefromid ") || s.Trim().StartsWith("unitpricefromid="))

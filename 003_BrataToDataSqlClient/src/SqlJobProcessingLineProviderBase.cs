@@ -313,9 +313,9 @@ namespace BrataTo.Data.SqlClient
 
 				else if (whereItem.Trim().StartsWith("ts ") || whereItem.Trim().StartsWith("ts="))
 				{
-					// The row version comes in as text, and the provider must convert it to the
-					// Binary parameter type.
-					database.SetParameterValue(commandWrapper, "@Ts", whereItem.Trim().Remove(0,2).Trim().TrimStart(symbols).Trim().Trim(values));
+					// The row version comes in as hex text and is set on the Binary parameter as
+					// the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(whereItem.Trim().Remove(0,2).Trim().TrimStart(symbols).Trim().Trim(values)));
 				}
 
 

@@ -420,9 +420,9 @@ namespace BrataTo.Data.SqlClient
 
 				else if (statement.Trim().StartsWith("ts ") || statement.Trim().StartsWith("ts="))
 				{
-					// "ts" is 2 characters, like "id". The value arrives as text although the
-					// parameter was declared Binary.
-					database.SetParameterValue(commandWrapper, "@Ts", statement.Trim().Remove(0, 2).Trim().TrimStart(parenths).Trim().Trim(quots));
+					// "ts" is 2 characters, like "id". The value arrives as hex text, and the
+					// parameter, declared Binary, receives the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(statement.Trim().Remove(0, 2).Trim().TrimStart(parenths).Trim().Trim(quots)));
 				}
 
 				else if (statement.Trim().StartsWith("validtodate ") || statement.Trim().StartsWith("validtodate="))

@@ -213,7 +213,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0,2).Trim().TrimStart(splitter).Trim().Trim(splitter1));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0,2).Trim().TrimStart(splitter).Trim().Trim(splitter1)));
 				}
 				else
 				{

@@ -251,7 +251,7 @@ namespace BrataTo.Data.SqlClient
 				}			
 				else if (clause.Trim().StartsWith("ts ") || clause.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", clause.Trim().Remove(0, 2).Trim().TrimStart(new Char[]{'='}).Trim().Trim(new Char[]{'\''}));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(clause.Trim().Remove(0, 2).Trim().TrimStart(new Char[]{'='}).Trim().Trim(new Char[]{'\''})));
 				}			
 				else if (clause.Trim().StartsWith("lastsalesinvoiceno ") || clause.Trim().StartsWith("lastsalesinvoiceno="))
 				{

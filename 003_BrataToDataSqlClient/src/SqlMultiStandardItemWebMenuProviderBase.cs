@@ -190,9 +190,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (sql.Trim().StartsWith("ts ") || sql.Trim().StartsWith("ts="))
 				{
-					// The timestamp value reaches the parameter as the text left after trimming,
-					// not as bytes.
-					database.SetParameterValue(commandWrapper, "@Ts", sql.Trim().Remove(0, 2).Trim().TrimStart(specialCharactersEquals).Trim().Trim(specialCharactersQuote));
+					// The timestamp value is the hex text left after trimming; the parameter
+					// receives the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(sql.Trim().Remove(0, 2).Trim().TrimStart(specialCharactersEquals).Trim().Trim(specialCharactersQuote)));
 				}
 				else
 				{

@@ -181,7 +181,7 @@ namespace BrataTo.Data.SqlClient
 				if (currentParameter.Trim().StartsWith("ts ")
 				 || currentParameter.Trim().StartsWith("ts="))
 				{
-					_database.SetParameterValue(commandWrapper, "@Ts", currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote));
+					_database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(currentParameter.Trim().Remove(0,2).Trim().TrimStart(operands).Trim().Trim(quote)));
 				}
 				else
 				if (currentParameter.Trim().StartsWith("inactive ")

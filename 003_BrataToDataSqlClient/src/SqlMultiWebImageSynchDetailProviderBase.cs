@@ -231,9 +231,9 @@ namespace BrataTo.Data.SqlClient
 				// columns are added.
 				if(s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts=") )
 				{
-					// A binary version column set from text is passed to the provider as a string.
-					// No hex or other decoding is done here.
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(trimChars).Trim().Trim(trimChars2)); continue;
+					// A binary version column set from hex text is passed to the provider as the
+					// bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(trimChars).Trim().Trim(trimChars2))); continue;
 				}
 
 				if(s.Trim().StartsWith("synchdate ") || s.Trim().StartsWith("synchdate=") )
@@ -243,7 +243,7 @@ namespace BrataTo.Data.SqlClient
 
 				if(s.Trim().StartsWith("recordts ") || s.Trim().StartsWith("recordts=") )
 				{
-					database.SetParameterValue(commandWrapper, "@RecordTs", s.Trim().Remove(0, 8).Trim().TrimStart(trimChars).Trim().Trim(trimChars2)); continue;
+					database.SetParameterValue(commandWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 8).Trim().TrimStart(trimChars).Trim().Trim(trimChars2))); continue;
 				}
 
 				if(s.Trim().StartsWith("lastactionid ") || s.Trim().StartsWith("lastactionid=") )

@@ -215,9 +215,9 @@ namespace BrataTo.Data.SqlClient
 			}
 			else if(item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 			{
-			// The row version arrives here as text, not as bytes, although the parameter was
-			// declared Binary.
-			database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0,2).Trim().TrimStart(delimiters).Trim().Trim(charsToTrim));
+			// The row version arrives here as hex text, and the parameter, declared Binary,
+			// receives the bytes it stands for.
+			database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0,2).Trim().TrimStart(delimiters).Trim().Trim(charsToTrim)));
 			}
 			else if(item.Trim().StartsWith("webid ") || item.Trim().StartsWith("webid="))
 			{

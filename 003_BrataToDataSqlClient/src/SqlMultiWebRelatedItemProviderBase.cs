@@ -234,9 +234,9 @@ namespace BrataTo.Data.SqlClient
 			    }
 			    else if (find.Trim().StartsWith("ts ")  || find.Trim().StartsWith("ts="))
 			    {
-			        // 2 is the length of "ts". The value is the lowered text of the version,
-			        // handed as a string to a Binary parameter.
-			        database.SetParameterValue(commandWrapper, "@Ts", find.Trim().Remove(0,2).Trim().TrimStart(new char[] {'='}).Trim().Trim(new char[] {'\''}));
+			        // 2 is the length of "ts". The value is the lowered hex text of the version,
+			        // handed to a Binary parameter as the bytes it stands for.
+			        database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(find.Trim().Remove(0,2).Trim().TrimStart(new char[] {'='}).Trim().Trim(new char[] {'\''})));
 			    }
 			    else if (find.Trim().StartsWith("websiteid ")  || find.Trim().StartsWith("websiteid="))
 			    {

@@ -428,9 +428,9 @@ namespace BrataTo.Data.SqlClient
                 }
                 else if (statement.Trim().StartsWith("ts ") || statement.Trim().StartsWith("ts="))
                 {
-                    // The value arrives as text; whatever binary value the @Ts parameter receives
-                    // from it is decided at execution, not here.
-                    database.SetParameterValue(commandWrapper, "@Ts", statement.Trim().Remove(0, 2).Trim().TrimStart(charArray1).Trim().Trim(charArray2));
+                    // The value arrives as hex text; the @Ts parameter receives the bytes it
+                    // stands for.
+                    database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(statement.Trim().Remove(0, 2).Trim().TrimStart(charArray1).Trim().Trim(charArray2)));
                 }
                 else if (statement.Trim().StartsWith("uploadconverttojpg ") || statement.Trim().StartsWith("uploadconverttojpg="))
                 {

@@ -466,11 +466,11 @@ namespace BrataTo.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@WebsiteSetupId", part.Trim().Remove(0, 14).Trim().TrimStart(equalSign).Trim().Trim(apostropheSign));
 					continue;
 				}
-				// The timestamp value arrives here as text from the clause, not as bytes. Its
-				// conversion to DbType.Binary is left to SetParameterValue and the provider.
+				// The timestamp value arrives here as hex text from the clause and is set on
+				// the DbType.Binary parameter as the bytes it stands for.
 				if(part.Trim().StartsWith("ts ") || part.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", part.Trim().Remove(0, 2).Trim().TrimStart(equalSign).Trim().Trim(apostropheSign));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(part.Trim().Remove(0, 2).Trim().TrimStart(equalSign).Trim().Trim(apostropheSign)));
 					continue;
 				}
 				if(part.Trim().StartsWith("companystate ") || part.Trim().StartsWith("companystate="))

@@ -277,9 +277,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (term.Trim().StartsWith("ts ") || term.Trim().StartsWith("ts="))
 				{
-					// The timestamp value goes through as text, so the value set on the binary @Ts
-					// parameter is a string.
-					database.SetParameterValue(commandWrapper, "@Ts", term.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(trimChars));
+					// The timestamp value arrives as hex text, so the value set on the binary @Ts
+					// parameter is the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(term.Trim().Remove(0, 2).Trim().TrimStart(equalsChar).Trim().Trim(trimChars)));
 				}
 				else if (term.Trim().StartsWith("qblistid ") || term.Trim().StartsWith("qblistid="))
 				{

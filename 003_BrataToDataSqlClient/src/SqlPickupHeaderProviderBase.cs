@@ -328,9 +328,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 				{			
-					// The timestamp is passed as text into a Binary parameter. Whether that
-					// converts depends on the provider, not on this method.
-					database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0, 2).Trim().TrimStart(equalsChars).Trim().Trim(quoteChars));	
+					// The timestamp arrives as hex text and is passed into a Binary parameter
+					// as the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0, 2).Trim().TrimStart(equalsChars).Trim().Trim(quoteChars)));	
 				}
 				else if (item.Trim().StartsWith("despatchmethodid ") || item.Trim().StartsWith("despatchmethodid="))
 				{			

@@ -394,7 +394,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(split1).Trim().Trim(split2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(split1).Trim().Trim(split2)));
 				}
 				else if (s.Trim().StartsWith("description ") || s.Trim().StartsWith("description="))
 				{

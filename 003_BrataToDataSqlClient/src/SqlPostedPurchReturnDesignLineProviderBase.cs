@@ -384,7 +384,7 @@ namespace BrataTo.Data.SqlClient
 					part.Trim().StartsWith ("ts=")
 					)
 				{
-					_database.SetParameterValue(commandWrapper, "@Ts", part.Trim().Remove(0, 2).Trim().TrimStart( '=' ).Trim().Trim('\''));
+					_database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(part.Trim().Remove(0, 2).Trim().TrimStart( '=' ).Trim().Trim('\'')));
 					continue;	
 				}
 				

@@ -195,7 +195,7 @@ namespace BrataTo.Data.SqlClient
 				{
 					// set the parameter in the database object.
 					// TrimStart will strip our spaces as well as our equals sign. We trim the apostraphe to make way for them, then finally trim the remainder
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(quoteToken).Trim().Trim(apostrapheToken));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(quoteToken).Trim().Trim(apostrapheToken)));
 				}
 				else if (s.Trim().StartsWith("paymentmethodid ") || s.Trim().StartsWith("paymentmethodid="))
 				{

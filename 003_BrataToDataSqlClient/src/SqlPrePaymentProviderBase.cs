@@ -467,7 +467,7 @@ namespace BrataTo.Data.SqlClient
 				else if (criterion.Trim().StartsWith("amountapplied ") || criterion.Trim().StartsWith("amountapplied=") )
 					database.SetParameterValue(commandWrapper, "@AmountApplied", criterion.Trim().Remove(0, 13).Trim().TrimStart(firstTrim).Trim().Trim(secondTrim));
 				else if (criterion.Trim().StartsWith("ts ") || criterion.Trim().StartsWith("ts=") )
-					database.SetParameterValue(commandWrapper, "@Ts", criterion.Trim().Remove(0, 2).Trim().TrimStart(firstTrim).Trim().Trim(secondTrim));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(criterion.Trim().Remove(0, 2).Trim().TrimStart(firstTrim).Trim().Trim(secondTrim)));
 				else if (criterion.Trim().StartsWith("qbtxnid ") || criterion.Trim().StartsWith("qbtxnid=") )
 					database.SetParameterValue(commandWrapper, "@QbTxnId", criterion.Trim().Remove(0, 7).Trim().TrimStart(firstTrim).Trim().Trim(secondTrim));
 				else if (criterion.Trim().StartsWith("paymentmethodid ") || criterion.Trim().StartsWith("paymentmethodid=") )

@@ -319,7 +319,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if(param.Trim().StartsWith("ts ") || param.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", param.Trim().Remove(0, 2).Trim().TrimStart(charToTrim).Trim().Trim(charToTrim1));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(param.Trim().Remove(0, 2).Trim().TrimStart(charToTrim).Trim().Trim(charToTrim1)));
 				}
 				else if(param.Trim().StartsWith("companyname ") || param.Trim().StartsWith("companyname="))
 				{

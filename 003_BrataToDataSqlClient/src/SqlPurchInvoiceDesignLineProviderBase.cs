@@ -770,9 +770,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					// The timestamp arrives as text. The Binary parameter receives a string, so
-					// the conversion happens when the command is executed.
-					database.SetParameterValue(commandWrapper, "@Ts", (object)s.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2));
+					// The timestamp arrives as hex text; the Binary parameter receives its bytes.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)));
 				}
 				else if (s.Trim().StartsWith("qtyinvoiced ") || s.Trim().StartsWith("qtyinvoiced="))
 				{

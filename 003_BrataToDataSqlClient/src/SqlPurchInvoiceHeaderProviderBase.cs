@@ -274,7 +274,7 @@ namespace BrataTo.Data.SqlClient
 				
 				else if (p.Trim().StartsWith("ts ") || p.Trim().StartsWith("ts="))
 				{
-					db.SetParameterValue(commandWrapper, "@Ts", p.Trim().Remove(0,2).Trim().TrimStart(split).Trim().Trim(trim));
+					db.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(p.Trim().Remove(0,2).Trim().TrimStart(split).Trim().Trim(trim)));
 				}
 				
 				else if (p.Trim().StartsWith("discountpercent ") || p.Trim().StartsWith("discountpercent="))

@@ -242,9 +242,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					// The value is passed as text, so the command has to convert it to the binary
-					// row version type.
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(delimiterChars).Trim().Trim(delimiterChars2));
+					// The value arrives as hex text and is passed as the bytes it stands for,
+					// which is the binary row version type.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(delimiterChars).Trim().Trim(delimiterChars2)));
 				}
 				else if (s.Trim().StartsWith("itemid ") || s.Trim().StartsWith("itemid="))
 				{

@@ -287,9 +287,8 @@ namespace BrataTo.Data.SqlClient
 			}
 			else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 			{
-				// The value is passed as a string to a Binary parameter. Converting it is left to
-				// the parameter layer when the command runs.
-				database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+				// The value is hex text, passed to a Binary parameter as the bytes it stands for.
+				database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 			}
 			else if (item.Trim().StartsWith("expectedreceiptdate ") || item.Trim().StartsWith("expectedreceiptdate="))
 			{

@@ -377,7 +377,7 @@ namespace BrataTo.Data.SqlClient
 				if( wherepair.Trim().StartsWith("ts ")||
 					wherepair.Trim().StartsWith("ts=") )
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", wherepair.Trim().Remove(0, 2).Trim().TrimStart(equalSplit).Trim().Trim(quoteSplit));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(wherepair.Trim().Remove(0, 2).Trim().TrimStart(equalSplit).Trim().Trim(quoteSplit)));
 				continue;
 				}
 

@@ -314,9 +314,9 @@ namespace BrataTo.Data.SqlClient
 					}
 					else if(field.Trim().StartsWith("ts ") || field.Trim().StartsWith("ts="))
 					{
-						// The timestamp is passed as the trimmed text after "ts=", not as bytes,
-						// although @Ts was declared as DbType.Binary above.
-						database.SetParameterValue(commandWrapper, "@Ts", field.Trim().Remove(0, 2).Trim().TrimStart(equalDelimiter).Trim().Trim(apostropheDelimiter));
+						// The timestamp is passed as the bytes the trimmed hex text after "ts="
+						// stands for, as @Ts was declared as DbType.Binary above.
+						database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(field.Trim().Remove(0, 2).Trim().TrimStart(equalDelimiter).Trim().Trim(apostropheDelimiter)));
 					}
 					else if(field.Trim().StartsWith("expectedreceiptdate ") || field.Trim().StartsWith("expectedreceiptdate="))
 					{

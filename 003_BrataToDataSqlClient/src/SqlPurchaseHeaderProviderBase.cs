@@ -361,10 +361,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (atom.Trim().StartsWith("ts ") || atom.Trim().StartsWith("ts="))
 				{
-					// The value is passed as the trimmed text of the atom, not as bytes. How that
-					// text converts to the binary @Ts parameter is left to the parameter's
-					// conversion.
-					database.SetParameterValue(commandWrapper, "@Ts", atom.Trim().Remove(0, 2).Trim().TrimStart(charArray).Trim().Trim(charArray2));
+					// The value is the trimmed hex text of the atom, and the binary @Ts parameter
+					// receives the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(atom.Trim().Remove(0, 2).Trim().TrimStart(charArray).Trim().Trim(charArray2)));
 				}
 				else if (atom.Trim().StartsWith("dateordered ") || atom.Trim().StartsWith("dateordered="))
 				{

@@ -334,7 +334,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (val.Trim().StartsWith("ts ") || val.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", val.Trim().Remove(0,2).Trim().TrimStart(equals).Trim().Trim(singleQuotes));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(val.Trim().Remove(0,2).Trim().TrimStart(equals).Trim().Trim(singleQuotes)));
 				}
 				else if (val.Trim().StartsWith("expectedreceiptdate ") || val.Trim().StartsWith("expectedreceiptdate="))
 				{

@@ -444,7 +444,7 @@ namespace BrataTo.Data.SqlClient
 				}	
 				else if ( s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts=") )
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrims)); 
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrims))); 
 				}	
 				else if ( s.Trim().StartsWith("taxable ") || s.Trim().StartsWith("taxable=") )
 				{

@@ -374,9 +374,9 @@ namespace BrataTo.Data.SqlClient
 
 				if ((condition.Trim().StartsWith("ts ") || condition.Trim().StartsWith("ts=")))
 				{
- 					// Ts is a binary parameter, but here it receives the trimmed text from the
- 					// clause.
- 					database.SetParameterValue(commandWrapper, "@Ts", condition.Trim().Remove(0, 2).Trim().TrimStart(delimiterEqual).Trim().Trim(delimiterQuote));
+ 					// Ts is a binary parameter; here it receives the bytes that the trimmed hex
+ 					// text from the clause stands for.
+ 					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(condition.Trim().Remove(0, 2).Trim().TrimStart(delimiterEqual).Trim().Trim(delimiterQuote)));
 					continue;
 				}
 

@@ -242,9 +242,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if ( wherePart.Trim().StartsWith("ts ") || wherePart.Trim().StartsWith("ts=") )
 				{
-					// The version value is set from text, not bytes, so the conversion to binary
-					// is left to the parameter.
-					database.SetParameterValue(commandWrapper, "@Ts", wherePart.Trim().Remove(0,2).Trim().TrimStart(splitter).Trim().Trim(charsToTrim) );
+					// The version value arrives as hex text and is set as the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(wherePart.Trim().Remove(0,2).Trim().TrimStart(splitter).Trim().Trim(charsToTrim) ));
 				}
 				else if ( wherePart.Trim().StartsWith("paymentmethodid ") || wherePart.Trim().StartsWith("paymentmethodid=") )
 				{

@@ -306,9 +306,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 				{
-					 // The row version arrives as text and is bound to a Binary parameter. Its
-					 // conversion happens when the command runs, not here.
-					 database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0,2).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
+					 // The row version arrives as hex text and is bound to a Binary parameter as
+					 // the bytes it stands for.
+					 database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0,2).Trim().TrimStart(equalSign).Trim().Trim(singleQuote)));
 				}
 				else if (item.Trim().StartsWith("jobreceiveddate ") || item.Trim().StartsWith("jobreceiveddate="))
 				{

@@ -362,7 +362,7 @@ namespace BrataTo.Data.SqlClient
 				
 				if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(paramList).Trim().Trim(charList));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(paramList).Trim().Trim(charList)));
 					continue;
 				}
 				

@@ -257,9 +257,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				if (token.Trim().StartsWith("ts ") || token.Trim().StartsWith("ts="))
 				{
-					// The timestamp arrives here as text from the clause. It is not converted to
+					// The timestamp arrives here as hex text from the clause. It is converted to
 					// bytes before being set on the Binary parameter.
-					database.SetParameterValue(commandWrapper, "@Ts", token.Trim().Remove(0, 2).Trim().TrimStart(charData).Trim().Trim(charData2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(token.Trim().Remove(0, 2).Trim().TrimStart(charData).Trim().Trim(charData2)));
 					continue;
 				}
 				if (token.Trim().StartsWith("importid ") || token.Trim().StartsWith("importid="))

@@ -293,7 +293,7 @@ namespace BrataTo.Data.SqlClient
 				
 				if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 					continue;
 				}
 				

@@ -540,7 +540,7 @@ namespace BrataTo.Data.SqlClient
 		    	else if (item.Trim().StartsWith("unitprice ") || item.Trim().StartsWith("unitprice="))
 		    		database.SetParameterValue(commandWrapper, "@UnitPrice", item.Trim().Remove(0, 9).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));      	
 		    	else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
-		    		database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0, 2).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));      	
+		    		database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0, 2).Trim().TrimStart(splitChar).Trim().Trim(splitChar2)));      	
 		    	else if (item.Trim().StartsWith("unitpriceinctax ") || item.Trim().StartsWith("unitpriceinctax="))
 		    		database.SetParameterValue(commandWrapper, "@UnitPriceIncTax", item.Trim().Remove(0, 15).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));      	
 		    	else if (item.Trim().StartsWith("enteredinctax ") || item.Trim().StartsWith("enteredinctax="))

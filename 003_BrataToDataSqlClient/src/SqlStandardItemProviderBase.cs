@@ -344,9 +344,9 @@ namespace BrataTo.Data.SqlClient
 						
 				if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					// The timestamp is set from the lower-cased text of the term and is not
-					// converted to bytes here.
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
+					// The timestamp is set from the lower-cased hex text of the term, converted
+					// to the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(equalSign).Trim().Trim(singleQuote)));
 					continue;
 				}
 						

@@ -223,7 +223,7 @@ namespace BrataTo.Data.SqlClient
 				else
 				if (pair.Trim().StartsWith("ts ") || pair.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", pair.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim(new Char[] {'\''}));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(pair.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim(new Char[] {'\''})));
 				}
 				else
 				if (pair.Trim().StartsWith("excludereservedstock ") || pair.Trim().StartsWith("excludereservedstock="))

@@ -230,9 +230,9 @@ namespace BrataTo.Data.SqlClient
 			
 				else if (parameterValue.Trim().StartsWith("ts " ) || parameterValue.Trim().StartsWith("ts="))
 				{
-					// The row version arrives here as text from the clause, not as bytes, while
-					// the parameter is declared as binary.
-					database.SetParameterValue(commandWrapper, "@Ts", parameterValue.Trim().Remove(0, 2).Trim().TrimStart(parameterValueSeperator).Trim().Trim(quoteSeperator));
+					// The row version arrives here as hex text from the clause and is set on the
+					// binary parameter as the bytes it stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(parameterValue.Trim().Remove(0, 2).Trim().TrimStart(parameterValueSeperator).Trim().Trim(quoteSeperator)));
 				}
 			
 				else if (parameterValue.Trim().StartsWith("unitcost " ) || parameterValue.Trim().StartsWith("unitcost="))

@@ -256,7 +256,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (part.Trim().StartsWith("ts ") || part.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", part.Trim().Remove(0,2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(part.Trim().Remove(0,2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)));
 				}
 				else 
 				{

@@ -216,7 +216,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (wclause.Trim().StartsWith("ts ") || wclause.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", wclause.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(wclause.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\'')));
 				}
 				else if (wclause.Trim().StartsWith("invoicemessage ") || wclause.Trim().StartsWith("invoicemessage="))
 				{

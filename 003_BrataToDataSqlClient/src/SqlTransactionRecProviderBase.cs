@@ -238,7 +238,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (parameter.Trim().StartsWith("ts ") || parameter.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", parameter.Trim().Remove(0,2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(parameter.Trim().Remove(0,2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)));
 				}
 				else if (parameter.Trim().StartsWith("docid ") || parameter.Trim().StartsWith("docid="))
 				{

@@ -267,7 +267,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (filter.Trim().StartsWith("ts ") || filter.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", filter.Trim().Remove(0, 2).Trim().TrimStart(sep).Trim().Trim(sep2));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(filter.Trim().Remove(0, 2).Trim().TrimStart(sep).Trim().Trim(sep2)));
 				}
 				else if (filter.Trim().StartsWith("baseamountremaining ") || filter.Trim().StartsWith("baseamountremaining="))
 				{

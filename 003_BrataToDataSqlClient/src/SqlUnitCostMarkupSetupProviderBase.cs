@@ -184,7 +184,7 @@ namespace BrataTo.Data.SqlClient
 				
                 else if ((condition.Trim().StartsWith("ts ") || condition.Trim().StartsWith("ts="))) 
                 {
-					database.SetParameterValue(commandWrapper, "@Ts", condition.Trim().Remove(0,2).Trim().TrimStart(eqDelimiter).Trim().Trim(quote));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(condition.Trim().Remove(0,2).Trim().TrimStart(eqDelimiter).Trim().Trim(quote)));
                 }
 				
                 else if ((condition.Trim().StartsWith("itempricegroupid ") || condition.Trim().StartsWith("itempricegroupid="))) 

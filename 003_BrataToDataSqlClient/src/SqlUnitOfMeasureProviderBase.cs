@@ -230,7 +230,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(equals).Trim().Trim(singlequote));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(equals).Trim().Trim(singlequote)));
 				}
 				else
 				{

@@ -220,9 +220,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (pair.Trim().StartsWith("ts ") || pair.Trim().StartsWith("ts="))
 				{
-					// The row version arrives here as text, not as a byte array, so the string
-					// form must be one the procedure can compare.
-					database.SetParameterValue(dbCommand, "@Ts", pair.Trim().Remove(0, 2).Trim().TrimStart(chrTrim).Trim().Trim(chrTrim2));
+					// The row version arrives here as hex text and is set as the byte array it
+					// stands for.
+					database.SetParameterValue(dbCommand, "@Ts", StoredProcedureProvider.HexToBytes(pair.Trim().Remove(0, 2).Trim().TrimStart(chrTrim).Trim().Trim(chrTrim2)));
 				}
 				else
 				{

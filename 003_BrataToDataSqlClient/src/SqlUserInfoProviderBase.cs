@@ -238,8 +238,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (param[i].Trim().StartsWith("ts ") || param[i].Trim().StartsWith("ts="))
 				{
-					// The timestamp value is passed as a string from the clause, not as bytes.
-					database.SetParameterValue(commandWrapper, "@Ts", param[i].Trim().Remove(0,2).Trim().TrimStart(tok).Trim().Trim(tok2));
+					// The timestamp's hex text from the clause is passed as its bytes.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(param[i].Trim().Remove(0,2).Trim().TrimStart(tok).Trim().Trim(tok2)));
 				}
 				else
 				{

@@ -427,7 +427,7 @@ namespace BrataTo.Data.SqlClient
 					part.Trim().StartsWith("ts ") || part.Trim().StartsWith("ts=")
 				)
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", part.Trim().Remove(0, 2).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(part.Trim().Remove(0, 2).Trim().TrimStart(equalSign).Trim().Trim(singleQuote)));
 				}
 				else if
 				(

@@ -312,8 +312,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if((parameter.Trim().StartsWith("ts ") || parameter.Trim().StartsWith("ts=")))
 				{
-					// The timestamp is set from text, even though @Ts is declared as Binary.
-					database.SetParameterValue(commandWrapper, "@Ts", parameter.Trim().Remove(0,2).Trim().TrimStart(charsToTrimStartWhereEqualCharacterAppear).Trim().Trim(charsToTrimStartWhereQuotationCharacterAppear));
+					// The timestamp is set from hex text as its bytes, as @Ts is declared Binary.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(parameter.Trim().Remove(0,2).Trim().TrimStart(charsToTrimStartWhereEqualCharacterAppear).Trim().Trim(charsToTrimStartWhereQuotationCharacterAppear)));
 				}
 				else if((parameter.Trim().StartsWith("leadtimedays ") || parameter.Trim().StartsWith("leadtimedays=")))
 				{

@@ -220,7 +220,7 @@ namespace BrataTo.Data.SqlClient
 				else if(word.Trim().StartsWith("typeid ") || word.Trim().StartsWith("typeid="))
 					database.SetParameterValue(commandWrapper, "@TypeId", word.Trim().Remove(0,6).Trim().TrimStart('=').Trim().Trim(new char[]{'\''}));
 				else if(word.Trim().StartsWith("ts ") || word.Trim().StartsWith("ts="))
-					database.SetParameterValue(commandWrapper, "@Ts", word.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim(new char[]{'\''}));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(word.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim(new char[]{'\''})));
 				else if(word.Trim().StartsWith("inactive ") || word.Trim().StartsWith("inactive="))
 					database.SetParameterValue(commandWrapper, "@Inactive", word.Trim().Remove(0,8).Trim().TrimStart('=').Trim().Trim(new char[]{'\''}));
 				else

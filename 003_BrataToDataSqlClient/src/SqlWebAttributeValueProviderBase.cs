@@ -224,7 +224,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(tokenArray).Trim().Trim(token2Array));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(tokenArray).Trim().Trim(token2Array)));
 				}
 				else if (s.Trim().StartsWith("notes ") || s.Trim().StartsWith("notes="))
 				{

@@ -214,11 +214,11 @@ namespace BrataTo.Data.SqlClient
 				else if (word.Trim().StartsWith("linkrecordid ") || word.Trim().StartsWith("linkrecordid="))
 					database.SetParameterValue(cmdWrapper, "@LinkRecordId", word.Trim().Remove(0, 12).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)); 
 				else if (word.Trim().StartsWith("ts ") || word.Trim().StartsWith("ts="))
-					database.SetParameterValue(cmdWrapper, "@Ts", word.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)); 
+					database.SetParameterValue(cmdWrapper, "@Ts", StoredProcedureProvider.HexToBytes(word.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2))); 
 				else if (word.Trim().StartsWith("synchdate ") || word.Trim().StartsWith("synchdate="))
 					database.SetParameterValue(cmdWrapper, "@SynchDate", word.Trim().Remove(0, 9).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)); 
 				else if (word.Trim().StartsWith("recordts ") || word.Trim().StartsWith("recordts="))
-					database.SetParameterValue(cmdWrapper, "@RecordTs", word.Trim().Remove(0, 8).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)); 
+					database.SetParameterValue(cmdWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(word.Trim().Remove(0, 8).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2))); 
 				else if (word.Trim().StartsWith("lastactionid ") || word.Trim().StartsWith("lastactionid="))
 					database.SetParameterValue(cmdWrapper, "@LastActionId", word.Trim().Remove(0, 12).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim2)); 
 				 else

@@ -233,7 +233,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (item.Trim().StartsWith("ts ") || item.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", item.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim1));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(item.Trim().Remove(0, 2).Trim().TrimStart(charsToTrim).Trim().Trim(charsToTrim1)));
 				}
 				else if (item.Trim().StartsWith("webid ") || item.Trim().StartsWith("webid="))
 				{

@@ -200,8 +200,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if(pair.Trim().StartsWith("ts ") || pair.Trim().StartsWith("ts="))
 				{ 
-					// The Ts value is passed on as the trimmed, lowercased text, not as bytes.
-					database.SetParameterValue(commandWrapper, "@Ts", pair.Trim().Remove(0,2).Trim().TrimStart(wordSplitter).Trim().Trim(trimChars));
+					// The Ts value, the trimmed, lowercased hex text, is passed on as its bytes.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(pair.Trim().Remove(0,2).Trim().TrimStart(wordSplitter).Trim().Trim(trimChars)));
 				}
 				else
 				{ 

@@ -239,7 +239,7 @@ namespace BrataTo.Data.SqlClient
 				} 
 				else if ( comparison.Trim().StartsWith("ts ") || comparison.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts",   comparison.Trim().Remove(0, 2).Trim().TrimStart(begining).Trim().Trim(ending)); 
+					database.SetParameterValue(commandWrapper, "@Ts",   StoredProcedureProvider.HexToBytes(comparison.Trim().Remove(0, 2).Trim().TrimStart(begining).Trim().Trim(ending))); 
 				} 
 				
 				else

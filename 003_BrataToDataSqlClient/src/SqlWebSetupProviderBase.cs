@@ -339,9 +339,9 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (parameter.Trim().StartsWith("ts ") || parameter.Trim().StartsWith("ts=")) 
 				{
-					// The timestamp comes in as text but the parameter is declared Binary, so the
-					// conversion is left to the provider at execution.
-					database.SetParameterValue(commandWrapper, "@Ts", parameter.Trim().Remove(0,2).Trim().TrimStart(eqsignSplit).Trim().Trim(singleQuoteSplit));
+					// The timestamp comes in as hex text and the parameter is declared Binary, so
+					// it is set as the bytes the text stands for.
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(parameter.Trim().Remove(0,2).Trim().TrimStart(eqsignSplit).Trim().Trim(singleQuoteSplit)));
 				}
 				else if (parameter.Trim().StartsWith("usewebcompanydetails ") || parameter.Trim().StartsWith("usewebcompanydetails=")) // is boolean
 				{

@@ -226,7 +226,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (token.Trim().StartsWith("recordts ") || token.Trim().StartsWith("recordts="))
 				{
-					database.SetParameterValue(commandWrapper, "@RecordTs", token.Trim().Remove(0,8).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+					database.SetParameterValue(commandWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(token.Trim().Remove(0,8).Trim().TrimStart(splitter).Trim().Trim(trimmer)));
 				}
 				else if (token.Trim().StartsWith("lastactionid ") || token.Trim().StartsWith("lastactionid="))
 				{
@@ -234,7 +234,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (token.Trim().StartsWith("ts ") || token.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", token.Trim().Remove(0,2).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(token.Trim().Remove(0,2).Trim().TrimStart(splitter).Trim().Trim(trimmer)));
 				}
 				else if (token.Trim().StartsWith("unitprice ") || token.Trim().StartsWith("unitprice="))
 				{

@@ -262,7 +262,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("recordts ") || s.Trim().StartsWith("recordts="))
 				{
-				    database.SetParameterValue(commandWrapper, "@RecordTs", s.Trim().Remove(0, 8).Trim().TrimStart(parameterIndicator).Trim().Trim(trimBrackets));
+				    database.SetParameterValue(commandWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 8).Trim().TrimStart(parameterIndicator).Trim().Trim(trimBrackets)));
 				}
 				else if (s.Trim().StartsWith("lastactionid ") || s.Trim().StartsWith("lastactionid="))
 				{
@@ -270,7 +270,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-				    database.SetParameterValue(commandWrapper, "@Ts", s.Trim().Remove(0, 2).Trim().TrimStart(parameterIndicator).Trim().Trim(trimBrackets));
+				    database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(parameterIndicator).Trim().Trim(trimBrackets)));
 				}
 				else if (s.Trim().StartsWith("recordtypeid ") || s.Trim().StartsWith("recordtypeid="))
 				{

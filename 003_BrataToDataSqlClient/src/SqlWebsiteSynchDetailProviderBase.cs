@@ -210,7 +210,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (subClause.Trim().StartsWith("recordts ") || subClause.Trim().StartsWith("recordts="))
 				{
-					database.SetParameterValue(commandWrapper, "@RecordTs", subClause.Trim().Remove(0, 8).Trim().TrimStart(trimParams).Trim().Trim(trimQuotes));
+					database.SetParameterValue(commandWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(subClause.Trim().Remove(0, 8).Trim().TrimStart(trimParams).Trim().Trim(trimQuotes)));
 				}
 				else if (subClause.Trim().StartsWith("lastactionid ") || subClause.Trim().StartsWith("lastactionid="))
 				{
@@ -218,7 +218,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (subClause.Trim().StartsWith("ts ") || subClause.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", subClause.Trim().Remove(0, 2).Trim().TrimStart(trimParams).Trim().Trim(trimQuotes));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(subClause.Trim().Remove(0, 2).Trim().TrimStart(trimParams).Trim().Trim(trimQuotes)));
 				}
 				else if (subClause.Trim().StartsWith("parentrecordid ") || subClause.Trim().StartsWith("parentrecordid="))
 				{

@@ -232,7 +232,7 @@ namespace BrataTo.Data.SqlClient
                 } 
                 else if ( currentCriteria.Trim().StartsWith("recordts ") || currentCriteria.Trim().StartsWith("recordts=") )
 				{
-								                        database.SetParameterValue(commandWrapper, "@RecordTs", currentCriteria.Trim().Remove(0,8).Trim().TrimStart('=').Trim().Trim('\''));
+								                        database.SetParameterValue(commandWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(currentCriteria.Trim().Remove(0,8).Trim().TrimStart('=').Trim().Trim('\'')));
                 } 
                 else if ( currentCriteria.Trim().StartsWith("lastactionid ") || currentCriteria.Trim().StartsWith("lastactionid=") )
 				{
@@ -240,7 +240,7 @@ namespace BrataTo.Data.SqlClient
                 } 
                 else if ( currentCriteria.Trim().StartsWith("ts ") || currentCriteria.Trim().StartsWith("ts=") )
 				{
-								                        database.SetParameterValue(commandWrapper, "@Ts", currentCriteria.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\''));
+								                        database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(currentCriteria.Trim().Remove(0,2).Trim().TrimStart('=').Trim().Trim('\'')));
                 } 
                 else if ( currentCriteria.Trim().StartsWith("recordtypeid ") || currentCriteria.Trim().StartsWith("recordtypeid=") )
 				{

@@ -208,11 +208,11 @@ namespace BrataTo.Data.SqlClient
 				else if (sqlClause.Trim().StartsWith("recordid ") || sqlClause.Trim().StartsWith("recordid="))
 					database.SetParameterValue(commandWrapper, "@RecordId", sqlClause.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
 				else if (sqlClause.Trim().StartsWith("recordts ") || sqlClause.Trim().StartsWith("recordts="))
-					database.SetParameterValue(commandWrapper, "@RecordTs", sqlClause.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@RecordTs", StoredProcedureProvider.HexToBytes(sqlClause.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\'')));
 				else if (sqlClause.Trim().StartsWith("lastactionid ") || sqlClause.Trim().StartsWith("lastactionid="))
 					database.SetParameterValue(commandWrapper, "@LastActionId", sqlClause.Trim().Remove(0, 12).Trim().TrimStart('=').Trim().Trim('\''));
 				else if (sqlClause.Trim().StartsWith("ts ") || sqlClause.Trim().StartsWith("ts="))
-					database.SetParameterValue(commandWrapper, "@Ts", sqlClause.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(sqlClause.Trim().Remove(0, 2).Trim().TrimStart('=').Trim().Trim('\'')));
 				else if (sqlClause.Trim().StartsWith("parentrecordid ") || sqlClause.Trim().StartsWith("parentrecordid="))
 					database.SetParameterValue(commandWrapper, "@ParentRecordId", sqlClause.Trim().Remove(0, 14).Trim().TrimStart('=').Trim().Trim('\''));
 				else if (sqlClause.Trim().StartsWith("recordtypeid ") || sqlClause.Trim().StartsWith("recordtypeid="))
