@@ -652,7 +652,8 @@ namespace BrataTo.Data.SqlClient
                 }
                 else if (statement.Trim().StartsWith("inactive ") || statement.Trim().StartsWith("inactive="))
                 {
-                    database.SetParameterValue(commandWrapper, "@Inactive", statement.Trim().Remove(0, 8).Trim().TrimStart(charArray1).Trim().Trim(charArray2));
+                    string inactiveValue = statement.Trim().Remove(0, 8).Trim().TrimStart(charArray1).Trim().Trim(charArray2);
+                    database.SetParameterValue(commandWrapper, "@Inactive", inactiveValue == "1" ? (object)true : inactiveValue == "0" ? (object)false : inactiveValue);
                 }
                 else if (statement.Trim().StartsWith("websitetypeid ") || statement.Trim().StartsWith("websitetypeid="))
                 {

@@ -323,7 +323,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (element.Trim().StartsWith("taxable ") || element.Trim().StartsWith("taxable=") )
 				{
-					database.SetParameterValue(commandWrapper, "@Taxable", element.Trim().Remove(0, 7).Trim().TrimStart(paramSplit).Trim().Trim(valueTrimChars));
+					string taxableValue = element.Trim().Remove(0, 7).Trim().TrimStart(paramSplit).Trim().Trim(valueTrimChars);
+					database.SetParameterValue(commandWrapper, "@Taxable", taxableValue == "1" ? (object)true : taxableValue == "0" ? (object)false : taxableValue);
 				}
 				else
 				{

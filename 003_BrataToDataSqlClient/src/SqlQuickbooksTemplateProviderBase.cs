@@ -217,7 +217,8 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("inactive ") || s.Trim().StartsWith("inactive="))
 				{
-					database.SetParameterValue(dbCommand, "@Inactive", s.Trim().Remove(0,8).Trim().TrimStart(equalSign).Trim().Trim(squote));
+					string inactiveValue = s.Trim().Remove(0,8).Trim().TrimStart(equalSign).Trim().Trim(squote);
+					database.SetParameterValue(dbCommand, "@Inactive", inactiveValue == "1" ? (object)true : inactiveValue == "0" ? (object)false : inactiveValue);
 				}
 				else
 				{
