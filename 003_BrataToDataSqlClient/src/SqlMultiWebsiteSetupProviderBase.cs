@@ -652,8 +652,7 @@ namespace BrataTo.Data.SqlClient
                 }
                 else if (statement.Trim().StartsWith("inactive ") || statement.Trim().StartsWith("inactive="))
                 {
-                    string inactiveValue = statement.Trim().Remove(0, 8).Trim().TrimStart(charArray1).Trim().Trim(charArray2);
-                    database.SetParameterValue(commandWrapper, "@Inactive", inactiveValue == "1" ? (object)true : inactiveValue == "0" ? (object)false : inactiveValue);
+                    database.SetParameterValue(commandWrapper, "@Inactive", StoredProcedureProvider.BooleanValue(statement.Trim().Remove(0, 8).Trim().TrimStart(charArray1).Trim().Trim(charArray2)));
                 }
                 else if (statement.Trim().StartsWith("websitetypeid ") || statement.Trim().StartsWith("websitetypeid="))
                 {

@@ -323,8 +323,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (element.Trim().StartsWith("taxable ") || element.Trim().StartsWith("taxable=") )
 				{
-					string taxableValue = element.Trim().Remove(0, 7).Trim().TrimStart(paramSplit).Trim().Trim(valueTrimChars);
-					database.SetParameterValue(commandWrapper, "@Taxable", taxableValue == "1" ? (object)true : taxableValue == "0" ? (object)false : taxableValue);
+					database.SetParameterValue(commandWrapper, "@Taxable", StoredProcedureProvider.BooleanValue(element.Trim().Remove(0, 7).Trim().TrimStart(paramSplit).Trim().Trim(valueTrimChars)));
 				}
 				else
 				{

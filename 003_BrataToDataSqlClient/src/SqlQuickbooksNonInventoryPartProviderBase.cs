@@ -212,8 +212,7 @@ namespace BrataTo.Data.SqlClient
                 {
                     // The column name has 8 letters, so Remove(0, 8) strips exactly "inactive", as
                     // it does for "fullname".
-                    string inactiveValue = whereClauseAtom.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\'');
-                    database.SetParameterValue(dbCommand, "@Inactive", inactiveValue == "1" ? (object)true : inactiveValue == "0" ? (object)false : inactiveValue);
+                    database.SetParameterValue(dbCommand, "@Inactive", StoredProcedureProvider.BooleanValue(whereClauseAtom.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\'')));
                 }
 				else{ throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + whereClauseAtom); }
             }

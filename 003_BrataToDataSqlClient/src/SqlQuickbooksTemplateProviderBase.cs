@@ -217,8 +217,7 @@ namespace BrataTo.Data.SqlClient
 				}
 				else if (s.Trim().StartsWith("inactive ") || s.Trim().StartsWith("inactive="))
 				{
-					string inactiveValue = s.Trim().Remove(0,8).Trim().TrimStart(equalSign).Trim().Trim(squote);
-					database.SetParameterValue(dbCommand, "@Inactive", inactiveValue == "1" ? (object)true : inactiveValue == "0" ? (object)false : inactiveValue);
+					database.SetParameterValue(dbCommand, "@Inactive", StoredProcedureProvider.BooleanValue(s.Trim().Remove(0,8).Trim().TrimStart(equalSign).Trim().Trim(squote)));
 				}
 				else
 				{

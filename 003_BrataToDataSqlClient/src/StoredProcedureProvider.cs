@@ -126,5 +126,14 @@ namespace BrataTo.Data.SqlClient
 			}
 			return bytes;
 		}
+
+		/// <summary>
+		/// The value of a Boolean term written in a Find clause: "1" and "0" as true and false, any
+		/// other text ("true", "false") as it stands.
+		/// </summary>
+		internal static object BooleanValue(string text)
+		{
+			return text == "1" ? (object)true : text == "0" ? (object)false : text;
+		}
 	}
 }
