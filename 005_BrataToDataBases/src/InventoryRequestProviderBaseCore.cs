@@ -521,7 +521,7 @@ namespace BrataTo.Data.Bases
 				
 				// is the entity marked as dirty, ie. do we want to update from db
 				if (!enableEntityTracking ||
-					c.EntityState == EntityState.Changed ||
+					c.EntityState == EntityState.Added ||
 					(
 					enableEntityTracking &&
 					(
