@@ -120,7 +120,7 @@ namespace BrataTo.Data.Bases
 		{
 			// The child item lines are found through key.Entity.Id, so the key must carry its
 			// entity or a NullReferenceException follows.
-			TList<JobItemDec> items = DataRepository.JobItemDecProvider.GetByJobDecId(key.Entity.Id);
+			TList<JobItemDec> items = DataRepository.JobItemDecProvider.GetByJobDecId(transactionManager, key.Entity.Id);
 			// Item lines are deleted before the job declaration, so rows that refer to it are gone
 			// before the parent row is removed.
 			DataRepository.JobItemDecProvider.Delete( transactionManager, items);
