@@ -37,7 +37,7 @@ namespace BrataTo.Data.Bases
 		public override bool Delete(TransactionManager transactionManager, JobItemKey key)
 		{
 			// The rows are read through key.Entity, so the key must carry its entity.
-			BrataTo.Entities.TList<BrataTo.Entities.JobItemDec> jobItem = DataRepository.JobItemDecProvider.GetByJobItemId(key.Entity.Id);
+			BrataTo.Entities.TList<BrataTo.Entities.JobItemDec> jobItem = DataRepository.JobItemDecProvider.GetByJobItemId(transactionManager, key.Entity.Id);
 			// Runs in the caller's transaction.
 			DataRepository.JobItemDecProvider.Delete(transactionManager, jobItem);
 
