@@ -232,8 +232,8 @@ namespace BrataTo.Data.Bases
 				
 				//if the row is not modified or we allow to overwrite
 				if (!enableEntityTracking || 
-					c.EntityState == EntityState.Unchanged ||
-				   (enableEntityTracking  && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Changed) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Changed))))
+					c.EntityState == EntityState.Added ||
+				   (enableEntityTracking  && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged))))
 				{
       				// Events are suppressed so the assignments below raise no change
       				// notifications.
