@@ -5,8 +5,8 @@ using System.Collections.Generic;
 namespace BrataTo.AppWide.Shopify
 {
     /// <summary>
-    /// Full product record as downloaded. Timestamps are non-nullable DateTime, so a JSON null such
-    /// as published_at on an unpublished product will not deserialize into them.
+    /// Full product record as downloaded. Timestamps are non-nullable DateTime; a JSON null
+    /// published_at on an unpublished product is skipped and leaves the default value.
     /// </summary>
     public class Product
     {
@@ -38,7 +38,7 @@ namespace BrataTo.AppWide.Shopify
         [JsonProperty("product_type")]
         public string product_type { get; set; }
 
-        [JsonProperty("published_at")]
+        [JsonProperty("published_at", NullValueHandling = NullValueHandling.Ignore)]
         public DateTime published_at { get; set; }
 
         [JsonProperty("published_scope")]
