@@ -116,7 +116,7 @@ namespace BrataTo.AppWide.Shopify
             }
             catch (Exception e)
             {
-                if (e.Message.Equals("The remote server returned an error: (404) Not Found"))
+                if (e.Message.Contains("(404)"))
                 {
                     return true;
                 }
@@ -170,6 +170,7 @@ namespace BrataTo.AppWide.Shopify
                 else
                 {
                     Console.WriteLine(exception.ToString());
+                    throw;
                 }
             }
               
@@ -378,6 +379,12 @@ namespace BrataTo.AppWide.Shopify
             string resource = string.Format(constSpecificVariantJson, variant.variant.id);
 
             var webResponse = CallShopifyPut(resource, serializedProductVariantCreationObject);
+
+            if (webResponse == null)
+            {
+                return null;
+            }
+
             var resultProductVariant = JsonConvert.DeserializeObject<ProductVariantDownloadSingle>(webResponse);
 
             if (resultProductVariant == null)
@@ -908,7 +915,7 @@ namespace BrataTo.AppWide.Shopify
             {
                 if (!collectionIdList.Exists((searchCollectionId) =>
                 {
-                    return searchCollectionId.Equals(existingProdCollect.id);
+                    return searchCollectionId.Equals(existingProdCollect.collection_id);
                 }))
                 {
                     // delete collect from shopify
@@ -923,7 +930,7 @@ namespace BrataTo.AppWide.Shopify
             {
                 if (!existingCollectsForProductList.collects.Exists((searchCollect) =>
                 {
-                    return searchCollect.id.Equals(collectionId);
+                    return searchCollect.collection_id.Equals(collectionId);
                 }))
                 {
                     // Create a new collect association because it does not exist yet
@@ -1120,7 +1127,7 @@ namespace BrataTo.AppWide.Shopify
                 // Check if same data type and value
                 if (metafield.value_type.Equals(valueType, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    if (metafield.value.Equals(value, StringComparison.CurrentCultureIgnoreCase))
+                    if (metafield.value.Equals(value, StringComparison.Ordinal))
                     {
                         // Metafield is already present and is unchanged
                         return metafield.id;
