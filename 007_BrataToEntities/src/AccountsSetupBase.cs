@@ -822,7 +822,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.Id  == value && (object)value == this.GetLastValidValueColumnValue(ColumnId)) 
+					if(entityData.Id  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
