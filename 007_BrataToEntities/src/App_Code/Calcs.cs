@@ -122,8 +122,8 @@ namespace BrataTo.Entities.App_Code
 
 				int columnLength = GetColumnLength(dataObject, columnName);
 
-				// A length of 0 from a missing property or attribute truncates any text to empty.
-				if (textToGetSubstringOf.Length <= columnLength || columnLength == -1)
+				// A length of 0 from a missing property or attribute, like -1, leaves the text whole.
+				if (textToGetSubstringOf.Length <= columnLength || columnLength <= 0)
 				{
 					return textToGetSubstringOf;
 				}
@@ -348,9 +348,9 @@ namespace BrataTo.Entities.App_Code
 
 			if (string2 == null || string1 == null)
 			{
-				// Null against a non-null string, including a non-empty one, returns the flag
-				// rather than comparing.
-				return nullAndBlankAreEqual;
+				// Null against a non-null string matches only when the flag is set and the other
+				// string is blank.
+				return nullAndBlankAreEqual && (string1 ?? string2).Length == 0;
 			}
 
 			// The comparison ignores case under the current culture.
@@ -536,11 +536,10 @@ namespace BrataTo.Entities.App_Code
 
 		public static string ReturnSavePath(string targetPath, string fileName)
 		{
-			var fileExtension = ReturnFileExtension(fileName);
+			var fileExtension = fileName.IndexOf('.') >= 0 ? ReturnFileExtension(fileName) : "";
 			var fileNameWithoutExtension = fileName;
 
-			// A name with no dot yields an extension equal to the name, leaving the base name
-			// empty.
+			// A name with no dot has no extension, so the base name is the whole name.
 			if (!String.IsNullOrEmpty(fileExtension))
 			{
 				// Strips ".ext" so the counter goes before it, e.g. a.txt becomes a_1.txt, a_2.txt
@@ -568,7 +567,7 @@ namespace BrataTo.Entities.App_Code
 					incrementor++;
 					// Taking a name is not atomic; another writer can create the file between this
 					// check and its use.
-					resultPath = targetPath + fileNameWithoutExtension + "_" + incrementor.ToString() + "." + fileExtension;
+					resultPath = targetPath + fileNameWithoutExtension + "_" + incrementor.ToString() + (String.IsNullOrEmpty(fileExtension) ? "" : "." + fileExtension);
 				} while (System.IO.File.Exists(resultPath));
 			}
 
@@ -584,17 +583,17 @@ namespace BrataTo.Entities.App_Code
 				return resultPath;
 			}
 
-			var fileExtension = ReturnFileExtension(resultPath);
+			var fileExtension = System.IO.Path.HasExtension(resultPath) ? ReturnFileExtension(resultPath) : "";
 			// Removes ".ext" from the full path, so the counter is inserted between base name and
 			// extension.
-			var pathToDirectory = targetFileAndPath.Substring(0, targetFileAndPath.Length - (fileExtension.Length + 1));
+			var pathToDirectory = String.IsNullOrEmpty(fileExtension) ? targetFileAndPath : targetFileAndPath.Substring(0, targetFileAndPath.Length - (fileExtension.Length + 1));
 
 			// keep inserting an incrementor on the end of the file name to be directly before the extension
 			int incrementor = 0;
 			do
 			{
 				incrementor++;
-				resultPath = pathToDirectory + "_" + incrementor.ToString() + "." + fileExtension;
+				resultPath = pathToDirectory + "_" + incrementor.ToString() + (String.IsNullOrEmpty(fileExtension) ? "" : "." + fileExtension);
 			} while (System.IO.File.Exists(resultPath));
 
 			return resultPath;
@@ -1022,7 +1021,7 @@ namespace BrataTo.Entities.App_Code
 					}
 
 					// continue searching at the next index for the line break string
-					searchStartIndex = lineBreakIndex + 1;
+					searchStartIndex = (bulletPointFound ? bulletPointIndex : lineBreakIndex) + 1;
 				}
 				else
 				{
@@ -1074,6 +1073,7 @@ namespace BrataTo.Entities.App_Code
 
 			// Quotes are escaped with backslashes so the text can sit inside a quoted script
 			// string.
+			htmlText = htmlText.Replace("\\", "\\\\");
 			htmlText = htmlText.Replace("\"", "\\\"");
 
 			return htmlText.Replace("'", "\\'");
