@@ -89,7 +89,7 @@ namespace BrataTo.Entities.App_Code
                     string sNextPart = _to;
                     do
                     {
-                        // Stops when the remaining text has no semicolon or starts with one.
+                        // Stops when the remaining text has no semicolon.
                         iCounter = sNextPart.IndexOf(";");
                         if (iCounter == -1)  //final address
                         {
@@ -107,7 +107,7 @@ namespace BrataTo.Entities.App_Code
                             sNextPart = sNextPart.Substring(iCounter + 1);
                         }
                     }
-                    while (iCounter > 0);
+                    while (iCounter != -1);
                     return oAddresses;
                 }
                 catch (Exception)
