@@ -253,7 +253,7 @@ namespace BrataTo.Entities.App_Code
 						// The conversion factor depends only on the rate, e.g. a 10% rate gives -1
 						// * (1000 / 110) = about -9.09; its sign and meaning are handled inside
 						// Calcs.ReturnUnitPrice.
-						decimal conversion = -1 * ( 1000 / ( 100 + TaxRate.Value ) );
+						decimal conversion = -1 * ( 100 * TaxRate.Value / ( 100 + TaxRate.Value ) );
 						result = Calcs.ReturnUnitPrice( _unitPriceIncTax, conversion );
 					}
 				}
