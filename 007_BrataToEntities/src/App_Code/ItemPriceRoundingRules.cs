@@ -192,8 +192,8 @@ namespace BrataTo.Entities.App_Code
       /// <summary>
       /// Exactly one of the four prices is rounded, chosen by IncTax and IncDiscount, and the other
       /// three are derived from it so they agree with the rounded one. Tax rate is a percentage,
-      /// e.g. 10 gives a multiplier of 1.1. A discount factor of zero makes the divisions back from
-      /// the discounted price throw.
+      /// e.g. 10 gives a multiplier of 1.1. With a discount factor of zero the undiscounted prices
+      /// are rounded directly, as they cannot be divided back out of the discounted price.
       /// </summary>
       private void PopulateNewPriceFields( decimal  calcUnitPriceExTax )
       {
@@ -215,7 +215,10 @@ namespace BrataTo.Entities.App_Code
                                             ( ( 100 + this.TaxRate ) / 100 );
 
                //calc the unit price ex tax so that it is consistent with the rounded unit price inc tax inc discount
-               this.ExTaxNewPrice         = this.ExTaxIncDiscNewPrice / 
+               this.ExTaxNewPrice         = this.DiscountFactor == 0 ?
+                                            CalcNewUnitPrice( calcUnitPriceExTax * ( ( 100 + this.TaxRate ) / 100 ) ) /
+                                            ( ( 100 + this.TaxRate ) / 100 ) :
+                                            this.ExTaxIncDiscNewPrice / 
                                              this.DiscountFactor;
 
                //calc the unit price inc tax so that it is consistent with the rounded unit price ex tax
@@ -256,7 +259,9 @@ namespace BrataTo.Entities.App_Code
                                             ( ( 100 + this.TaxRate ) / 100 );
 
                //calc the unit price ex tax so that it is consistent with the rounded unit price ex tax inc discount
-               this.ExTaxNewPrice         = this.ExTaxIncDiscNewPrice / 
+               this.ExTaxNewPrice         = this.DiscountFactor == 0 ?
+                                            CalcNewUnitPrice( calcUnitPriceExTax ) :
+                                            this.ExTaxIncDiscNewPrice / 
                                             this.DiscountFactor;
 
                //calc the unit price inc tax so that it is consistent with the rounded unit price ex tax inc discount
