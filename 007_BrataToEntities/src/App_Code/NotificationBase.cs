@@ -75,7 +75,7 @@ namespace BrataTo.Entities.App_Code
             VendorName = userAvailItemData.VendorName;
             BrandName = userAvailItemData.BrandName;
             ValidAtDate = userAvailItemData.ValidAtDate;
-            ItemCostFileId = ItemCostFileId;
+            ItemCostFileId = userAvailItemData.ItemCostFileId;
         }
 
         public override string Key
