@@ -195,25 +195,37 @@ namespace BrataTo.Entities.App_Code
         }
 
         /// <summary>
-        /// Calling this again replaces the earlier stream without closing it.
+        /// Calling this again disposes the earlier logo and closes its stream before replacing them.
         /// </summary>
         public void PopulateLogo(byte[] byteArray)
         {
+            if (_logo != null)
+                _logo.Dispose();
+            if (msLogo != null)
+                msLogo.Dispose();
             msLogo = new MemoryStream(byteArray);
             Logo = Image.FromStream(msLogo);
         }
 
         public void PopulateUnpaddedLogo(byte[] byteArray)
         {
+            if (_unpaddedLogo != null)
+                _unpaddedLogo.Dispose();
+            if (msUnpaddedLogo != null)
+                msUnpaddedLogo.Dispose();
             msUnpaddedLogo = new MemoryStream(byteArray);
             UnpaddedLogo = Image.FromStream(msUnpaddedLogo);
         }
 
         protected override void Dispose(bool disposing)
         {
-            // Streams are closed only on an explicit dispose; the images are not disposed here.
+            // Images and streams are released only on an explicit dispose.
             if (!Disposed & disposing)
             {
+                if (_logo != null)
+                    _logo.Dispose();
+                if (_unpaddedLogo != null)
+                    _unpaddedLogo.Dispose();
                 if (msLogo != null)
                 {
                     msLogo.Close();
