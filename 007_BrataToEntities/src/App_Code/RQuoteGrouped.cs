@@ -331,12 +331,17 @@ namespace BrataTo.Entities.App_Code
                 }
                 ItemLinesWithDesigns.ForEach(itemLine =>
                 {
-                    amount += itemLine.PreDiscountLineAmountExTax;
+                    amount += itemLine.CombinedPreDiscountLineAmountExTax;
                 }
                 );
                 ItemLinesWithoutDesigns.ForEach(itemLine =>
                 {
                     amount += itemLine.PreDiscountLineAmountExTax;
+                }
+                );
+                UnlinkedDesignLines.ForEach(decLine =>
+                {
+                    amount += decLine.LineAmountExTax;
                 }
                 );
                 return amount;
@@ -361,12 +366,17 @@ namespace BrataTo.Entities.App_Code
                 }
                 ItemLinesWithDesigns.ForEach(itemLine =>
                 {
-                    amount += itemLine.PreDiscountLineAmountIncTax;
+                    amount += itemLine.CombinedPreDiscountLineAmountIncTax;
                 }
                 );
                 ItemLinesWithoutDesigns.ForEach(itemLine =>
                 {
                     amount += itemLine.PreDiscountLineAmountIncTax;
+                }
+                );
+                UnlinkedDesignLines.ForEach(decLine =>
+                {
+                    amount += decLine.LineAmountIncTax;
                 }
                 );
                 return amount;
