@@ -240,7 +240,7 @@ namespace BrataTo.Entities.App_Code
                     return 0;
                 }
 
-                return (DiscountedUnitPriceIncTax * Quantity) - LineAmountExTax;
+                return (DiscountedUnitPriceIncTax * Quantity) - LineAmountIncTax;
             }
         }
 
