@@ -1177,9 +1177,18 @@ namespace BrataTo.Entities.App_Code
             if (quantOnLine != null)
             {
                 rJobDec.Quantity = quantOnLine.Value;
-                rJobDec.LineAmountExTax = jobDec.LineAmountExTax * (quantOnLine.Value / jobDec.Quantity);
-                rJobDec.LineAmountIncTax = jobDec.LineAmountIncTax * (quantOnLine.Value / jobDec.Quantity);
-                rJobDec.LineTaxAmount = jobDec.LineTaxAmount * (quantOnLine.Value / jobDec.Quantity);
+                if (jobDec.Quantity != 0)
+                {
+                    rJobDec.LineAmountExTax = jobDec.LineAmountExTax * (quantOnLine.Value / jobDec.Quantity);
+                    rJobDec.LineAmountIncTax = jobDec.LineAmountIncTax * (quantOnLine.Value / jobDec.Quantity);
+                    rJobDec.LineTaxAmount = jobDec.LineTaxAmount * (quantOnLine.Value / jobDec.Quantity);
+                }
+                else
+                {
+                    rJobDec.LineAmountExTax = 0;
+                    rJobDec.LineAmountIncTax = 0;
+                    rJobDec.LineTaxAmount = 0;
+                }
             }
             else
             {
