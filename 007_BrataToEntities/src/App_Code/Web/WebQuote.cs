@@ -243,9 +243,11 @@ namespace BrataTo.Entities.App_Code.Web
                 {
                     this.ValidToDate = Convert.ToDateTime(datarow["ValidToDate"]);
                 }
-                // ProcessedDate has no null check, so a DBNull here throws and stops the reading
-                // of QuoteNumber and every later column.
-                this.ProcessedDate = Convert.ToDateTime(datarow["ProcessedDate"]);
+                // An empty or DBNull value leaves ProcessedDate at its current value.
+                if (!string.IsNullOrEmpty(datarow["ProcessedDate"].ToString()))
+                {
+                    this.ProcessedDate = Convert.ToDateTime(datarow["ProcessedDate"]);
+                }
                 this.QuoteNumber = Convert.ToInt64(datarow["QuoteNumber"]);
                 if (!string.IsNullOrEmpty(datarow["FreightAmountExTax"].ToString()))
                 {
