@@ -189,13 +189,13 @@ namespace BrataTo.Entities.App_Code.Web
 
 
                 // Stored as byte values joined by '#' with a trailing separator. For example,
-                // "12#34#" splits into {"12","34",""} and gives a 3-byte array {12,34,0}.
+                // "12#34#" splits into {"12","34",""} and gives a 2-byte array {12,34}.
                 if (!string.IsNullOrEmpty(datarow["FromImage"].ToString()))
                 {
                     string[] vSplit = datarow["FromImage"].ToString().Split('#');
-                    Byte[] bytes = new Byte[vSplit.Length];
+                    Byte[] bytes = new Byte[vSplit.Length - 1];
                     // The loop stops one short of the end to skip the empty piece after the
-                    // trailing '#', so the last array slot stays zero.
+                    // trailing '#'.
                     for (long c = 0; c < vSplit.Length - 1; c++)
                     {
                         // Convert.ToByte throws on a piece that is not 0 to 255, which ends the
@@ -211,7 +211,7 @@ namespace BrataTo.Entities.App_Code.Web
                 if (!string.IsNullOrEmpty(datarow["FromFile"].ToString()))
                 {
                     string[] vSplit = datarow["FromFile"].ToString().Split('#');
-                    Byte[] bytes = new Byte[vSplit.Length];
+                    Byte[] bytes = new Byte[vSplit.Length - 1];
                     for (long c = 0; c < vSplit.Length - 1; c++)
                     {
                         bytes[c] = Convert.ToByte(vSplit[c].ToString());
