@@ -410,6 +410,8 @@ namespace BrataTo.Entities.App_Code
 			XmlDocument doc = new XmlDocument();
 			XmlNode docNode = doc.CreateXmlDeclaration("1.0", "UTF-8", null);
 			doc.AppendChild(docNode);//append <?xml version="1.0" encoding="UTF-8"?>
+			XmlNode rootNode = doc.CreateElement("WebMaster");
+			doc.AppendChild(rootNode);
 
 			//loop through to make the full list of elements
 
@@ -421,7 +423,7 @@ namespace BrataTo.Entities.App_Code
 				innerNode.Attributes.Append(MakeAtt(doc, "Code", webBrand.Code));
 				// Adds the UpdateType attribute as its text name.
 				innerNode.Attributes.Append(MakeAtt(doc, webBrand.UpdateType));
-				docNode.AppendChild(innerNode);
+				rootNode.AppendChild(innerNode);
 			});
 
 			this.WebItemList.ForEach(delegate(WebItem webItem)
@@ -439,7 +441,7 @@ namespace BrataTo.Entities.App_Code
 				});
 
 
-				docNode.AppendChild(innerNode);
+				rootNode.AppendChild(innerNode);
 			});
 
 			return doc;
