@@ -466,8 +466,9 @@ namespace BrataTo.Entities.App_Code
         public static void Encrypt(string fileIn, string fileOut, string Password)
         {
 
-            FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+            using (FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+            using (FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
+            {
 
             System.Security.Cryptography.PasswordDeriveBytes pdb = new System.Security.Cryptography.PasswordDeriveBytes(Password,
                 System.Text.Encoding.ASCII.GetBytes("<salt-placeholder>"));
@@ -493,6 +494,7 @@ namespace BrataTo.Entities.App_Code
 
             cs.Close();
             fsIn.Close();
+            }
         }
 
 
@@ -540,8 +542,9 @@ namespace BrataTo.Entities.App_Code
 
         public static void Decrypt(string fileIn, string fileOut, string Password)
         {
-            FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+            using (FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+            using (FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
+            {
 
             System.Security.Cryptography.PasswordDeriveBytes pdb = new System.Security.Cryptography.PasswordDeriveBytes(Password,
                 System.Text.Encoding.ASCII.GetBytes("<salt-placeholder>"));
@@ -565,6 +568,7 @@ namespace BrataTo.Entities.App_Code
 
             cs.Close();
             fsIn.Close();
+            }
         }
     }
 
@@ -613,7 +617,7 @@ namespace BrataTo.Entities.App_Code
                 return false;
             }
 
-            FreeImageAPI.FreeImage.Save(FreeImageAPI.FREE_IMAGE_FORMAT.FIF_PNG, dib,
+            bool saved = FreeImageAPI.FreeImage.Save(FreeImageAPI.FREE_IMAGE_FORMAT.FIF_PNG, dib,
                 outFileName,
                 FreeImageAPI.FREE_IMAGE_SAVE_FLAGS.PNG_Z_BEST_COMPRESSION);
 
@@ -624,7 +628,7 @@ namespace BrataTo.Entities.App_Code
 
             dib.SetNull();
 
-            return true;
+            return saved;
         }
 
         public bool SaveAsCertainSize(string fileName, int size)
