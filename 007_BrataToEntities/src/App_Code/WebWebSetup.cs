@@ -22,13 +22,14 @@ namespace BrataTo.Entities.App_Code
         }
 
         /// <summary>
-        /// UpdateType is not set from the argument here, so it stays at the default enum value.
+        /// UpdateType is taken from the updateType argument.
         /// Both images are taken together, and only when WebUpdateImageC is set.
         /// </summary>
         public WebWebSetup(WebSetup webSetup, WebUpdateTypeEnum updateType)
         {
             WebIndex1Name = webSetup.WebIndex1Name;
             WebIndex2Name = webSetup.WebIndex2Name;
+            UpdateType = updateType;
             if (webSetup.WebUpdateImageC)
             {
                 WebIndex1Image = webSetup.WebIndex1ImageC;
