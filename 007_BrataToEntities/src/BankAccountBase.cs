@@ -159,7 +159,7 @@ namespace BrataTo.Entities
 						
 					// Setting the same value again, when it also matches the recorded last valid
 					// value, clears any earlier failure flag for this column.
-					if ( entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) )
+					if ( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
