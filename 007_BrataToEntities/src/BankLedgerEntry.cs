@@ -80,14 +80,13 @@ namespace BrataTo.Entities
 		{
 			// An entry counts as reconciled whenever it is linked to a reconciliation record.
 			get { return BankAccRecId != null; }
-			// The assigned value is ignored; every set toggles the state. A linked entry is
-			// unlinked. Otherwise it takes _potentialBankRecId, and stays unreconciled if that is
-			// null.
+			// Setting false unlinks the entry. Setting true on an unlinked entry links it to
+			// _potentialBankRecId, and it stays unreconciled if that is null.
 			set
 			{
-				if (BankAccRecId != null)
+				if (!value)
 					BankAccRecId = null;
-				else
+				else if (BankAccRecId == null)
 					BankAccRecId = _potentialBankRecId;
 			}
 		}
@@ -117,9 +116,9 @@ namespace BrataTo.Entities
 
 		public void UpdateIsOpen()
 		{
-			// Open whenever some of the amount has been applied, for example Amount 100 with
-			// RemainingAmount 40 gives true, and 100 with 100 gives false.
-			IsOpen = (Amount != RemainingAmount);
+			// Open whenever some of the amount remains to be applied, for example Amount 100 with
+			// RemainingAmount 40 gives true, and 100 with 0 gives false.
+			IsOpen = (RemainingAmount != 0);
 		}
 		#endregion
 
