@@ -269,7 +269,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnId))
+					if(entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -368,7 +368,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.BankAccountId == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBankAccountId))
+					if(entityData.BankAccountId == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBankAccountId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -454,7 +454,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.PostingDate == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnPostingDate))
+					if(entityData.PostingDate == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnPostingDate)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.TransactionTypeId == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnTransactionTypeId))
+					if(entityData.TransactionTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnTransactionTypeId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -626,7 +626,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.TransactionId == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnTransactionId))
+					if(entityData.TransactionId == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnTransactionId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -712,7 +712,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnDescription))
+					if(entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnDescription)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -804,7 +804,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.Amount == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnAmount))
+					if(entityData.Amount == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnAmount)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -892,7 +892,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.RemainingAmount == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnRemainingAmount))
+					if(entityData.RemainingAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnRemainingAmount)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -978,7 +978,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.IsOpen == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnIsOpen))
+					if(entityData.IsOpen == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnIsOpen)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -1064,7 +1064,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.Positive == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnPositive))
+					if(entityData.Positive == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnPositive)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -1151,7 +1151,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.DebitAmount == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnDebitAmount))
+					if(entityData.DebitAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnDebitAmount)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -1238,7 +1238,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.CreditAmount == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnCreditAmount))
+					if(entityData.CreditAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnCreditAmount)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -1324,7 +1324,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.BalAccountTypeId == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBalAccountTypeId))
+					if(entityData.BalAccountTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBalAccountTypeId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -1410,7 +1410,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.BalAccountId == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBalAccountId))
+					if(entityData.BalAccountId == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBalAccountId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
@@ -1496,7 +1496,7 @@ namespace BrataTo.Entities
 					}
 					
 					
-					if(entityData.BankAccRecId == value && (object)value == this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBankAccRecId))
+					if(entityData.BankAccRecId == value && object.Equals(value, this.GetLastValidValueColumnValue(BankLedgerEntryBase.ColumnBankAccRecId)))
 					{
 						LastCellUpdateFailedName=null;
 						this.LastCellUpdateFailed=false;
