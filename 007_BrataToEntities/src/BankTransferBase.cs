@@ -189,7 +189,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(BankTransferColumn.Id.ToString(), value);
                     }
 
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
