@@ -22,10 +22,8 @@ namespace BrataTo.Entities
 		#region Private Members
 
 		/// <summary>
-		/// entityData is not serialized, so a deserialized Brand has no data holder until one is
-		/// assigned.
+		/// entityData holds the current column values and is serialized with the entity.
 		/// </summary>
-		[NonSerialized]
 		private BrandEntityData entityData;
 		private BrandEntityData _originalData;
 		private BrandEntityData backupData;
@@ -116,7 +114,7 @@ namespace BrataTo.Entities
 				CColumnChanging("BrandId", entityData.BrandId);
 				// Change notifications fire even for an unchanged value.
 				if (entityData.BrandId == value) CColumnChanged("BrandId", value); 
-				if (entityData.BrandId == value && (object)value == GetLastValidValueColumnValue("BrandId")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("BrandId");}
+				if (entityData.BrandId == value && object.Equals(value, GetLastValidValueColumnValue("BrandId"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("BrandId");}
 				// value has not changed
 				if (entityData.BrandId == value)
 					return;
@@ -1100,11 +1098,11 @@ namespace BrataTo.Entities
         public virtual void OnColumnChanging(BrandColumn column, object value, object newValue)
         {
 			// Stops entity-manager tracking only for a tracked, non-Added entity whose column
-			// still matches the snapshot, when the manager tracks changed entities. This needs the
+			// still matches the snapshot, when the manager does not track changed entities. This needs the
 			// AcceptChanges snapshot to exist, because IsPropertyChanged reads it.
 			if (this.IsEntityTracked 
 				&& EntityState != EntityState.Added 
-				&& EntityManager.TrackChangedEntities && 
+				&& !EntityManager.TrackChangedEntities && 
 				!this.IsPropertyChanged(column))
 				EntityManager.StopTracking(this.EntityTrackingKey);
 			
