@@ -387,7 +387,7 @@ namespace BrataTo.Entities
             
             if (Object1.Ts != null && Object2.Ts != null)
 			{
-				Equal = (Equal && (Object1.Ts == Object2.Ts));
+				Equal = (Equal && System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts));
 			}
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null))
 			{
