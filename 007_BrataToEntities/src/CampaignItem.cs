@@ -96,7 +96,7 @@ namespace BrataTo.Entities
 
                     // The failure state is cleared only when the value is unchanged and also
                     // matches the cached last valid value.
-                    if (_brandIDC == value && (object)value == GetLastValidValueColumnValue(PropBrandIdC))//Check if both are same
+                    if (_brandIDC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandIdC)))//Check if both are same
                     {
                         //set these variables only for cascading validations
                         this.LastCellUpdateFailed = false;
@@ -168,7 +168,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PropBrandItemCodeC, value); //Just raise the change event, since the values are already same.
                     }
 
-                    if (_brandItemCodeC == value && (object)value == GetLastValidValueColumnValue(PropBrandItemCodeC))//Check if both are same
+                    if (_brandItemCodeC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandItemCodeC)))//Check if both are same
                     {
                         //set these variables only for cascading validations
                         this.LastCellUpdateFailed = false;
