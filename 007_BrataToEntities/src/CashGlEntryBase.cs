@@ -296,7 +296,7 @@ namespace BrataTo.Entities
 					if ( entityData.Id == value ){ CColumnChanged(CashGlEntryColumn.Id.ToString(), value); }
 					// Clears the failure flags on the no-op path only when the value also matches
 					// the recorded last valid value.
-					if ( (entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId) ) )
+					if ( (entityData.Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -402,7 +402,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.RecTypeId.ToString(), entityData.RecTypeId);
 					if ( entityData.RecTypeId == value ){ CColumnChanged(CashGlEntryColumn.RecTypeId.ToString(), value); }
-					if ( (entityData.RecTypeId == value) && ((object)value == GetLastValidValueColumnValue(ColumnRecTypeId) ) )
+					if ( (entityData.RecTypeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnRecTypeId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -492,7 +492,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.RecId.ToString(), entityData.RecId);
 					if ( entityData.RecId == value ){ CColumnChanged(CashGlEntryColumn.RecId.ToString(), value); }
-					if ( (entityData.RecId == value) && ((object)value == GetLastValidValueColumnValue(ColumnRecId) ) )
+					if ( (entityData.RecId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnRecId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -674,7 +674,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.GlAccountId.ToString(), entityData.GlAccountId);
 					if ( entityData.GlAccountId == value ){ CColumnChanged(CashGlEntryColumn.GlAccountId.ToString(), value); }
-					if ( (entityData.GlAccountId == value) && ((object)value == GetLastValidValueColumnValue(ColumnGlAccountId) ) )
+					if ( (entityData.GlAccountId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnGlAccountId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -769,7 +769,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.Amount.ToString(), entityData.Amount);
 					if ( entityData.Amount == value ){ CColumnChanged(CashGlEntryColumn.Amount.ToString(), value); }
-					if ( (entityData.Amount == value) && ((object)value == GetLastValidValueColumnValue(ColumnAmount) ) )
+					if ( (entityData.Amount == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -860,7 +860,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.Positive.ToString(), entityData.Positive);
 					if ( entityData.Positive == value ){ CColumnChanged(CashGlEntryColumn.Positive.ToString(), value); }
-					if ( (entityData.Positive == value) && ((object)value == GetLastValidValueColumnValue(ColumnPositive) ) )
+					if ( (entityData.Positive == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnPositive) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -951,7 +951,7 @@ namespace BrataTo.Entities
 					// DateTime equality compares ticks only, so two values differing only in Kind
 					// count as equal and the second assignment is a no-op.
 					if ( entityData.PostingDate == value ){ CColumnChanged(CashGlEntryColumn.PostingDate.ToString(), value); }
-					if ( (entityData.PostingDate == value) && ((object)value == GetLastValidValueColumnValue(ColumnPostingDate) ) )
+					if ( (entityData.PostingDate == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnPostingDate) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1041,7 +1041,7 @@ namespace BrataTo.Entities
 					CColumnChanging(CashGlEntryColumn.ItemBrandId.ToString(), entityData.ItemBrandId);
 					// Nullable equality: null equals null, and null never equals a number.
 					if ( entityData.ItemBrandId == value ){ CColumnChanged(CashGlEntryColumn.ItemBrandId.ToString(), value); }
-					if ( (entityData.ItemBrandId == value) && ((object)value == GetLastValidValueColumnValue(ColumnItemBrandId) ) )
+					if ( (entityData.ItemBrandId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemBrandId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1130,7 +1130,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.ItemCustField1Id.ToString(), entityData.ItemCustField1Id);
 					if ( entityData.ItemCustField1Id == value ){ CColumnChanged(CashGlEntryColumn.ItemCustField1Id.ToString(), value); }
-					if ( (entityData.ItemCustField1Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnItemCustField1Id) ) )
+					if ( (entityData.ItemCustField1Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField1Id) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1219,7 +1219,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.ItemCustField2Id.ToString(), entityData.ItemCustField2Id);
 					if ( entityData.ItemCustField2Id == value ){ CColumnChanged(CashGlEntryColumn.ItemCustField2Id.ToString(), value); }
-					if ( (entityData.ItemCustField2Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnItemCustField2Id) ) )
+					if ( (entityData.ItemCustField2Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField2Id) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1308,7 +1308,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.ItemCustField3Id.ToString(), entityData.ItemCustField3Id);
 					if ( entityData.ItemCustField3Id == value ){ CColumnChanged(CashGlEntryColumn.ItemCustField3Id.ToString(), value); }
-					if ( (entityData.ItemCustField3Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnItemCustField3Id) ) )
+					if ( (entityData.ItemCustField3Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField3Id) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1397,7 +1397,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.ItemCustField4Id.ToString(), entityData.ItemCustField4Id);
 					if ( entityData.ItemCustField4Id == value ){ CColumnChanged(CashGlEntryColumn.ItemCustField4Id.ToString(), value); }
-					if ( (entityData.ItemCustField4Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnItemCustField4Id) ) )
+					if ( (entityData.ItemCustField4Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField4Id) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1486,7 +1486,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.DesignTypeId.ToString(), entityData.DesignTypeId);
 					if ( entityData.DesignTypeId == value ){ CColumnChanged(CashGlEntryColumn.DesignTypeId.ToString(), value); }
-					if ( (entityData.DesignTypeId == value) && ((object)value == GetLastValidValueColumnValue(ColumnDesignTypeId) ) )
+					if ( (entityData.DesignTypeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignTypeId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1579,7 +1579,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.DebitAmount.ToString(), entityData.DebitAmount);
 					if ( entityData.DebitAmount == value ){ CColumnChanged(CashGlEntryColumn.DebitAmount.ToString(), value); }
-					if ( (entityData.DebitAmount == value) && ((object)value == GetLastValidValueColumnValue(ColumnDebitAmount) ) )
+					if ( (entityData.DebitAmount == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDebitAmount) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1671,7 +1671,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.CreditAmount.ToString(), entityData.CreditAmount);
 					if ( entityData.CreditAmount == value ){ CColumnChanged(CashGlEntryColumn.CreditAmount.ToString(), value); }
-					if ( (entityData.CreditAmount == value) && ((object)value == GetLastValidValueColumnValue(ColumnCreditAmount) ) )
+					if ( (entityData.CreditAmount == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditAmount) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1760,7 +1760,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.CustLevelId.ToString(), entityData.CustLevelId);
 					if ( entityData.CustLevelId == value ){ CColumnChanged(CashGlEntryColumn.CustLevelId.ToString(), value); }
-					if ( (entityData.CustLevelId == value) && ((object)value == GetLastValidValueColumnValue(ColumnCustLevelId) ) )
+					if ( (entityData.CustLevelId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustLevelId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1849,7 +1849,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.FromDocTypeId.ToString(), entityData.FromDocTypeId);
 					if ( entityData.FromDocTypeId == value ){ CColumnChanged(CashGlEntryColumn.FromDocTypeId.ToString(), value); }
-					if ( (entityData.FromDocTypeId == value) && ((object)value == GetLastValidValueColumnValue(ColumnFromDocTypeId) ) )
+					if ( (entityData.FromDocTypeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnFromDocTypeId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1938,7 +1938,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(CashGlEntryColumn.FromDocId.ToString(), entityData.FromDocId);
 					if ( entityData.FromDocId == value ){ CColumnChanged(CashGlEntryColumn.FromDocId.ToString(), value); }
-					if ( (entityData.FromDocId == value) && ((object)value == GetLastValidValueColumnValue(ColumnFromDocId) ) )
+					if ( (entityData.FromDocId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnFromDocId) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
