@@ -2634,7 +2634,7 @@ namespace BrataTo.Entities
 				// versions are unequal.
 				if (Object1.Ts != null && Object2.Ts != null)
 				{
-					if ( Object1.Ts != Object2.Ts )
+					if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) )
 					{
 						equalSoFar = false;
 					}
