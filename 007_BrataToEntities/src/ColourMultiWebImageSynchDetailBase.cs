@@ -283,7 +283,7 @@ namespace BrataTo.Entities
             if (Object1.WebsiteId != Object2.WebsiteId) { equals = false; }
             // A null array equals only another null array.
             if (Object1.RecordTs != null && Object2.RecordTs != null) {
-                if (Object1.RecordTs != Object2.RecordTs) { equals = false; }
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs)) { equals = false; }
             } else if (Object1.RecordTs == null ^ Object2.RecordTs == null) { equals = false; }
             // All fields are checked even after a mismatch; the result is true only if every
             // comparison matched.
