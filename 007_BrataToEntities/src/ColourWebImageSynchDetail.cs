@@ -265,7 +265,7 @@ namespace BrataTo.Entities
             if (Object1.LinkRecordId != Object2.LinkRecordId) { equals = false; }
             // A null array equals only another null array.
             if (Object1.RecordTs != null && Object2.RecordTs != null) {
-                if (Object1.RecordTs != Object2.RecordTs) { equals = false; }
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs)) { equals = false; }
             } else if (Object1.RecordTs == null ^ Object2.RecordTs == null) { equals = false; }
             if (Object1.LastActionId != Object2.LastActionId) { equals = false; }
             // The result is true only if every field comparison matched.
