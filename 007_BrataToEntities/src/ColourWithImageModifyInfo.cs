@@ -407,12 +407,12 @@ namespace BrataTo.Entities
             bool equals = true;
             // For each array, null equals only null.
             if (Object1.ImageTs != null && Object2.ImageTs != null) {
-                if (Object1.ImageTs != Object2.ImageTs) { equals = false; }
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs)) { equals = false; }
             } else if (Object1.ImageTs == null ^ Object2.ImageTs == null) { equals = false; }
             // String inequality here compares the contents, ordinally and case-sensitively.
             if (Object1.ImageChanged != Object2.ImageChanged) { equals = false; }
             if (Object1.WebSynchTs != null && Object2.WebSynchTs != null) {
-                if (Object1.WebSynchTs != Object2.WebSynchTs) { equals = false; }
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.WebSynchTs, Object2.WebSynchTs)) { equals = false; }
             } else if (Object1.WebSynchTs == null ^ Object2.WebSynchTs == null) { equals = false; }
             if (Object1.WebstoreId != Object2.WebstoreId) { equals = false; }
             if (Object1.WebItem != Object2.WebItem) { equals = false; }
