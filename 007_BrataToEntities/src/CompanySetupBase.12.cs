@@ -54,7 +54,7 @@ namespace BrataTo.Entities
 					// Assigning a value equal to both the stored value and the saved last valid
 					// value clears this column's failure record. This lets a user undo a failed
 					// edit by re-entering the old value.
-					if (this.entityData.JobMarkupFactorOmmitsUnitCostMarkupLines == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobMarkupFactorOmmitsUnitCostMarkupLines))
+					if (this.entityData.JobMarkupFactorOmmitsUnitCostMarkupLines == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobMarkupFactorOmmitsUnitCostMarkupLines)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
