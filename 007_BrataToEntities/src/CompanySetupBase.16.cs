@@ -55,7 +55,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.UsePostcodeLookup == value) && (object)value == GetLastValidValueColumnValue(ColumnUsePostcodeLookup))
+					if ((entityData.UsePostcodeLookup == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUsePostcodeLookup)))
 					{
 						// This only clears failure state that was recorded against the entity; it
 						// does not change the stored value.
