@@ -59,7 +59,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.ItemImagesCount.ToString(),value);
 					}
-					if ( entityData.ItemImagesCount == value && (object)value == GetLastValidValueColumnValue(ColumnItemImagesCount) )
+					if ( entityData.ItemImagesCount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemImagesCount)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
