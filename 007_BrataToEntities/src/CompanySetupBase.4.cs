@@ -65,7 +65,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.MarkupUsesInterpolation == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnMarkupUsesInterpolation))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnMarkupUsesInterpolation)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -165,7 +165,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.MinDecimalPlaces == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnMinDecimalPlaces))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnMinDecimalPlaces)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -253,7 +253,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.MaxDecimalPlaces == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnMaxDecimalPlaces))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnMaxDecimalPlaces)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -339,7 +339,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.JobItemCalcUnitCostDiscount == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnJobItemCalcUnitCostDiscount))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemCalcUnitCostDiscount)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -425,7 +425,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.DefaultJobTurnaround == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnDefaultJobTurnaround))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultJobTurnaround)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -511,7 +511,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.ReqCreateOrderForAllUnreserved == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnReqCreateOrderForAllUnreserved))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnReqCreateOrderForAllUnreserved)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -595,7 +595,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.ReqCreateNewOrders == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnReqCreateNewOrders))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnReqCreateNewOrders)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -852,7 +852,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.QbCustChangesOverrule == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnQbCustChangesOverrule))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnQbCustChangesOverrule)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
