@@ -70,7 +70,7 @@ virtual
 	                // value, a failed cell counts as recovered. Its failure flags and failed-value
 	                // entry are cleared without going through the change path.
 	                if (this.entityData.CreatePickupDuringInvoice == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCreatePickupDuringInvoice))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCreatePickupDuringInvoice)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -169,7 +169,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.JobMarginAdjustMethod.ToString(), value);
                     }
 	                if (this.entityData.JobMarginAdjustMethod == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnJobMarginAdjustMethod))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnJobMarginAdjustMethod)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -745,7 +745,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.DirectSaleTaxCodeId.ToString(), value);
                     }
 	                if (this.entityData.DirectSaleTaxCodeId == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnDirectSaleTaxCodeId))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnDirectSaleTaxCodeId)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -909,7 +909,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.WorkflowMode.ToString(), value);
                     }
 	                if (this.entityData.WorkflowMode == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnWorkflowMode))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnWorkflowMode)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -991,7 +991,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.EcMachineNoHeads.ToString(), value);
                     }
 	                if (this.entityData.EcMachineNoHeads == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnEcMachineNoHeads))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnEcMachineNoHeads)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
