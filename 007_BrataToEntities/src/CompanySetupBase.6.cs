@@ -63,7 +63,7 @@
 						// the stored value and the recorded last valid value, so re-entering the
 						// accepted value ends a failed-edit state without raising the change
 						// events below.
-						if(entityData.EcMachineRatePerHead == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcMachineRatePerHead))
+						if(entityData.EcMachineRatePerHead == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcMachineRatePerHead)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -147,7 +147,7 @@
 					}
 						// When the same value is set again and it matches the recorded last valid
 						// value, the failed-edit flags are cleared without raising events.
-						if(entityData.EcMachineStichesPerMinute == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcMachineStichesPerMinute))
+						if(entityData.EcMachineStichesPerMinute == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcMachineStichesPerMinute)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -216,7 +216,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcEmbNoStiches.ToString(), value);
 					}
-						if(entityData.EcEmbNoStiches == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcEmbNoStiches))
+						if(entityData.EcEmbNoStiches == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcEmbNoStiches)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -287,7 +287,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcDesignSetupCost.ToString(), value);
 					}
-						if(entityData.EcDesignSetupCost == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcDesignSetupCost))
+						if(entityData.EcDesignSetupCost == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcDesignSetupCost)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -356,7 +356,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcDelayPerRunMin.ToString(), value);
 					}
-						if(entityData.EcDelayPerRunMin == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcDelayPerRunMin))
+						if(entityData.EcDelayPerRunMin == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcDelayPerRunMin)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -425,7 +425,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcDecQty.ToString(), value);
 					}
-						if(entityData.EcDecQty == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcDecQty))
+						if(entityData.EcDecQty == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcDecQty)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -494,7 +494,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcHeadSetupMins.ToString(), value);
 					}
-						if(entityData.EcHeadSetupMins == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcHeadSetupMins))
+						if(entityData.EcHeadSetupMins == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcHeadSetupMins)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -563,7 +563,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcHoopTimeMins.ToString(), value);
 					}
-						if(entityData.EcHoopTimeMins == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcHoopTimeMins))
+						if(entityData.EcHoopTimeMins == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcHoopTimeMins)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -631,7 +631,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.EcDefaultMarginAdjustPercent.ToString(), value);
 					}
-						if(entityData.EcDefaultMarginAdjustPercent == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnEcDefaultMarginAdjustPercent))
+						if(entityData.EcDefaultMarginAdjustPercent == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnEcDefaultMarginAdjustPercent)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -703,7 +703,7 @@
 					{
 					this.CColumnChanged(CompanySetupColumn.DefaultSalesTaxCodeId.ToString(), value);
 					}
-						if(entityData.DefaultSalesTaxCodeId == value && (object)value == GetLastValidValueColumnValue(CompanySetup.ColumnDefaultSalesTaxCodeId))
+						if(entityData.DefaultSalesTaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetup.ColumnDefaultSalesTaxCodeId)))
 						{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
