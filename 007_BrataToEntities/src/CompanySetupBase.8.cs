@@ -62,7 +62,7 @@ namespace BrataTo.Entities
 					// Failure flags are cleared on a no-op only when the value also matches the
 					// remembered last valid value for this column. Re-entering that value is how a
 					// column leaves the failed state without a real change.
-					if (entityData.QbDefaultNonStockItemIncomeAccount == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultNonStockItemIncomeAccount))
+					if (entityData.QbDefaultNonStockItemIncomeAccount == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultNonStockItemIncomeAccount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
