@@ -44,7 +44,7 @@ namespace BrataTo.Entities
 				// and the setter returns early, so no notice fires later in that call.
 				if (entityData.DefaultSalesTerms == value) {
 				CColumnChanged(CompanySetupColumn.DefaultSalesTerms.ToString(), value);}
-				if (entityData.DefaultSalesTerms == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultSalesTerms))
+				if (entityData.DefaultSalesTerms == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultSalesTerms)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
