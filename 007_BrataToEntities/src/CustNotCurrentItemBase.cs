@@ -289,11 +289,10 @@ namespace BrataTo.Entities
 				#endregion Col Changing
 				
 				#region Last Col Update Failed Check
-				// The second test compares by reference after boxing the value, so it matches only
-				// when the stored object is the same instance; a freshly boxed equal number does
-				// not count.
+				// The second test compares the boxed value with the stored one by value, so an
+				// equal number counts even when it is a different instance.
 				if (entityData.Id == value           &&
-					(object)value == GetLastValidValueColumnValue(ColumnId)
+					object.Equals(value, GetLastValidValueColumnValue(ColumnId))
                    )
 				{
 					LastCellUpdateFailed = false;
