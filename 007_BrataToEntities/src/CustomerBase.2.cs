@@ -51,9 +51,9 @@ namespace BrataTo.Entities
             CColumnChanged(CustomerColumn.LevelId.ToString(), value);
 
           // Setting a column back to the value remembered as its last valid one clears that
-          // column's failure flag, even though nothing is stored. The second test is a reference
-          // comparison on boxed values.
-          if (entityData.LevelId == value && (object)value == GetLastValidValueColumnValue(ColumnLevelId))
+          // column's failure flag, even though nothing is stored. The second test compares the
+          // boxed values by value.
+          if (entityData.LevelId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLevelId)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
