@@ -49,7 +49,7 @@ namespace BrataTo.Entities
 					// An unchanged value that also matches the remembered last valid value clears
 					// the failure flags for this column. Reassigning the good value is how a
 					// failed cell is reset.
-					if(entityData.ItemMarginDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnItemMarginDiscountPercent))
+					if(entityData.ItemMarginDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemMarginDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -123,7 +123,7 @@ namespace BrataTo.Entities
 					// treated as a change.
 					if(entityData.TermsId == value)
 						CColumnChanged(CustomerColumn.TermsId.ToString(), value);
-					if(entityData.TermsId == value && (object)value == GetLastValidValueColumnValue(ColumnTermsId))
+					if(entityData.TermsId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTermsId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -306,7 +306,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerColumn.SynchWithWeb.ToString(), value);
 					// The check against the last valid value follows the same rule as the other
 					// columns, so any cleanup of a failed cell depends on the helper's result.
-					if(entityData.SynchWithWeb == value && (object)value == GetLastValidValueColumnValue(ColumnSynchWithWeb))
+					if(entityData.SynchWithWeb == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchWithWeb)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -364,7 +364,7 @@ namespace BrataTo.Entities
 					CColumnChanging(CustomerColumn.OriginatedFromWeb.ToString(), entityData.OriginatedFromWeb);
 					if(entityData.OriginatedFromWeb == value)
 						CColumnChanged(CustomerColumn.OriginatedFromWeb.ToString(), value);
-					if(entityData.OriginatedFromWeb == value && (object)value == GetLastValidValueColumnValue(ColumnOriginatedFromWeb))
+					if(entityData.OriginatedFromWeb == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOriginatedFromWeb)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -488,7 +488,7 @@ namespace BrataTo.Entities
 					CColumnChanging(CustomerColumn.CreditAmount.ToString(), entityData.CreditAmount);
 					if(entityData.CreditAmount == value)
 						CColumnChanged(CustomerColumn.CreditAmount.ToString(), value);
-					if(entityData.CreditAmount == value && (object)value == GetLastValidValueColumnValue(ColumnCreditAmount))
+					if(entityData.CreditAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
