@@ -69,7 +69,7 @@ namespace BrataTo.Entities
 				// When the incoming value equals the stored one and the recorded last valid value,
 				// the edit counts as a successful re-entry, so any failure flagged for this column
 				// is cleared before the early return.
-				if (entityData.DefaultSalespersonId == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnDefaultSalespersonId))
+				if (entityData.DefaultSalespersonId == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnDefaultSalespersonId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -162,7 +162,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.EmailMarketingOptOut.ToString(), value);
 				}
 				
-				if (entityData.EmailMarketingOptOut == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnEmailMarketingOptOut))
+				if (entityData.EmailMarketingOptOut == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnEmailMarketingOptOut)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -238,7 +238,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.MarketingGroupId.ToString(), value);
 				}
 				
-				if (entityData.MarketingGroupId == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnMarketingGroupId))
+				if (entityData.MarketingGroupId == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnMarketingGroupId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -314,7 +314,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.EmailDocsToBranch.ToString(), value);
 				}
 				
-				if (entityData.EmailDocsToBranch == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnEmailDocsToBranch))
+				if (entityData.EmailDocsToBranch == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnEmailDocsToBranch)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -545,7 +545,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.MagCustGroupId.ToString(), value);
 				}
 				
-				if (entityData.MagCustGroupId == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnMagCustGroupId))
+				if (entityData.MagCustGroupId == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnMagCustGroupId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -621,7 +621,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.UploadPricesToWeb.ToString(), value);
 				}
 				
-				if (entityData.UploadPricesToWeb == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnUploadPricesToWeb))
+				if (entityData.UploadPricesToWeb == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnUploadPricesToWeb)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.BirthDate.ToString(), value);
 				}
 				
-				if (entityData.BirthDate == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnBirthDate))
+				if (entityData.BirthDate == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnBirthDate)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -774,7 +774,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.AutoAcceptWebAccountPayment.ToString(), value);
 				}
 				
-				if (entityData.AutoAcceptWebAccountPayment == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnAutoAcceptWebAccountPayment))
+				if (entityData.AutoAcceptWebAccountPayment == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnAutoAcceptWebAccountPayment)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
