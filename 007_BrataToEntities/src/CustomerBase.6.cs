@@ -301,11 +301,10 @@ namespace BrataTo.Entities
 				equal = false;
 			}
 			
-			// Ts is held as a byte array, so != here works on the operands as given and does not
-			// compare the bytes one by one.
+			// Ts is held as a byte array, so its contents are compared byte by byte.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}
