@@ -137,7 +137,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.CombItemDesPricesDefaultId.ToString(), value);
 				}
-				if (entityData.CombItemDesPricesDefaultId == value && (object)value == this.GetLastValidValueColumnValue(ColumnCombItemDesPricesDefaultId))
+				if (entityData.CombItemDesPricesDefaultId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCombItemDesPricesDefaultId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -192,7 +192,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.PricesIncludeTax.ToString(), value);
 				}
-				if (entityData.PricesIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnPricesIncludeTax))
+				if (entityData.PricesIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPricesIncludeTax)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -632,7 +632,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.IndustryId.ToString(), value);
 				}
-				if (entityData.IndustryId == value && (object)value == this.GetLastValidValueColumnValue(ColumnIndustryId))
+				if (entityData.IndustryId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnIndustryId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -687,7 +687,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.FromWeb.ToString(), value);
 				}
-				if (entityData.FromWeb == value && (object)value == this.GetLastValidValueColumnValue(ColumnFromWeb))
+				if (entityData.FromWeb == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnFromWeb)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
