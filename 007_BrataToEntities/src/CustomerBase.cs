@@ -460,7 +460,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if ((entityData.Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						// This is the only place where failure state is cleared for an equal
 						// value, because the method returns before the clearing at the end.
@@ -993,7 +993,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.Inactive == value) && ((object)value == GetLastValidValueColumnValue(ColumnInactive)))
+					if ((entityData.Inactive == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1077,7 +1077,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.ItemPriceDiscountPercent == value) && ((object)value == GetLastValidValueColumnValue(ColumnItemPriceDiscountPercent)))
+					if ((entityData.ItemPriceDiscountPercent == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
