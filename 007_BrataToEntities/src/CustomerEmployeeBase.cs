@@ -249,8 +249,8 @@ namespace BrataTo.Entities
 					}
 
 					// Clears the failure flags only when the value also matches the stored last
-					// valid value; the comparison is between object references.
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					// valid value; the comparison is by value.
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
