@@ -217,7 +217,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.Id.ToString(), value );
                     }
-                    if( entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+                    if( entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
