@@ -232,7 +232,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Id == value)
 					{
 						CColumnChanged(DecFileColumn.Id.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnId))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							ResetCellUpdateFailure(ColumnId);
 						}
@@ -463,7 +463,7 @@ namespace BrataTo.Entities
 					if (this.entityData.DecId == value)
 					{
 						CColumnChanged(DecFileColumn.DecId.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnDecId))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 						{
 							ResetCellUpdateFailure(ColumnDecId);
 						}
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 					if (this.entityData.DateAdded == value)
 					{
 						CColumnChanged(DecFileColumn.DateAdded.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnDateAdded))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnDateAdded)))
 						{
 							ResetCellUpdateFailure(ColumnDateAdded);
 						}
@@ -600,7 +600,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Inactive == value)
 					{
 						CColumnChanged(DecFileColumn.Inactive.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnInactive))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 						{
 							ResetCellUpdateFailure(ColumnInactive);
 						}
