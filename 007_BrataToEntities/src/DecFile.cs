@@ -58,7 +58,7 @@ namespace BrataTo.Entities
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
     }
