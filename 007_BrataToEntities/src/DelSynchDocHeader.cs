@@ -48,9 +48,8 @@ namespace BrataTo.Entities
             {
                 this.PostingDate = invHeader.InvoiceDate.Value;
             }
-            // Id is this new record's own Id, not the invoice's, so PostedDocId is whatever Id
-            // holds at construction.
-            this.PostedDocId = Id;
+            // PostedDocId links to the invoice's own Id.
+            this.PostedDocId = invHeader.Id;
         }
 
         public DelSynchDocHeader(PostedJobReturnHeader invHeader, TypeEnum type)
@@ -64,7 +63,7 @@ namespace BrataTo.Entities
             {
                 this.PostingDate = invHeader.CreditDate.Value;
             }
-            this.PostedDocId = Id;
+            this.PostedDocId = invHeader.Id;
         }
 
         public TypeEnum Type
