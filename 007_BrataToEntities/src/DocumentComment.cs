@@ -196,6 +196,8 @@ namespace BrataTo.Entities
 					return MLRec.PurchOrderHistory;
 				case DocTypeEnum.PurchReceipt:
 					return MLRec.PurchReceiptHeader;
+				case DocTypeEnum.QuoteHistory:
+					return MLRec.QuoteHistoryHeader;
 				case DocTypeEnum.PostedPurchInv:
 					return MLRec.PostedPurchaseInvoice;
 			// Any value without a case, including undefined numeric values, returns null, so
