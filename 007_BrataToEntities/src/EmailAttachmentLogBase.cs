@@ -159,7 +159,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(EmailAttachmentLogColumn.Id.ToString(), value);
 				}
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
