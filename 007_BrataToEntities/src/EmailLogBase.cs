@@ -273,7 +273,7 @@ namespace BrataTo.Entities
 					// When the value is unchanged and matches the saved last valid value, any
 					// failure recorded for this column is cleared, even though nothing else
 					// happens.
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
