@@ -202,7 +202,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Id == value) {
 						this.CColumnChanged(FromNameMappingColumn.Id.ToString(), value);
 					} 
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
