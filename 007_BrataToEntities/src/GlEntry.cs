@@ -125,6 +125,8 @@ namespace BrataTo.Entities {
                 return false;
             if (entity.CustLevelId != CustLevelId)
                 return false;
+            if (entity.SalespersonId != SalespersonId)
+                return false;
             // Compares the enum values, which matches comparing the raw FromDocTypeId bytes.
             if (entity.FromDocType != FromDocType)
                 return false;
