@@ -203,9 +203,9 @@ namespace BrataTo.Entities
 					}
 					
 					// A repeated assignment of the current value clears the failure flags only
-					// when it also matches the recorded last valid value. The comparison casts to
-					// object, so the value is boxed before it is compared with the stored one.
-					if(this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					// when it also matches the recorded last valid value; the two are compared by
+					// value.
+					if(this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -286,7 +286,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.GlAccountId.ToString(), value);
 					}
 					
-					if(this.entityData.GlAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnGlAccountId))
+					if(this.entityData.GlAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnGlAccountId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -357,7 +357,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.Amount.ToString(), value);
 					}
 					
-					if(this.entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+					if(this.entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.Positive.ToString(), value);
 					}
 					
-					if(this.entityData.Positive == value && (object)value == GetLastValidValueColumnValue(ColumnPositive))
+					if(this.entityData.Positive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPositive)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -487,7 +487,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.PostingDate.ToString(), value);
 					}
 					
-					if(this.entityData.PostingDate == value && (object)value == GetLastValidValueColumnValue(ColumnPostingDate))
+					if(this.entityData.PostingDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostingDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -570,7 +570,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.ItemBrandId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnItemBrandId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnItemBrandId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -656,7 +656,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.ItemCustField1Id.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnItemCustField1Id)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField1Id))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -740,7 +740,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.ItemCustField2Id.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnItemCustField2Id)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField2Id))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -824,7 +824,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.ItemCustField3Id.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnItemCustField3Id)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField3Id))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -908,7 +908,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.ItemCustField4Id.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnItemCustField4Id)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnItemCustField4Id))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -992,7 +992,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.DesignTypeId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnDesignTypeId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnDesignTypeId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1067,7 +1067,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.DebitAmount.ToString(), value);
 					}
 					
-					if(this.entityData.DebitAmount == value && (object)value == GetLastValidValueColumnValue(ColumnDebitAmount))
+					if(this.entityData.DebitAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDebitAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1135,7 +1135,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.CreditAmount.ToString(), value);
 					}
 					
-					if(this.entityData.CreditAmount == value && (object)value == GetLastValidValueColumnValue(ColumnCreditAmount))
+					if(this.entityData.CreditAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1213,7 +1213,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.CustLevelId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnCustLevelId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnCustLevelId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1284,7 +1284,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.FromDocTypeId.ToString(), value);
 					}
 					
-					if(this.entityData.FromDocTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnFromDocTypeId))
+					if(this.entityData.FromDocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromDocTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1362,7 +1362,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.FromDocId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnFromDocId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnFromDocId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1433,7 +1433,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.Description.ToString(), value);
 					}
 					
-					if(this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if(this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1498,7 +1498,7 @@ namespace BrataTo.Entities
 						CColumnChanged(GlEntryColumn.VoidEntry.ToString(), value);
 					}
 					
-					if(this.entityData.VoidEntry == value && (object)value == GetLastValidValueColumnValue(ColumnVoidEntry))
+					if(this.entityData.VoidEntry == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVoidEntry)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1576,7 +1576,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.CashGlEntryId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnCashGlEntryId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnCashGlEntryId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1660,7 +1660,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.SalespersonId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnSalespersonId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnSalespersonId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1744,7 +1744,7 @@ namespace BrataTo.Entities
 							&&
 							(this.entityData.TransactionId.HasValue == value.HasValue)
 						)) &&
-						((object)value == GetLastValidValueColumnValue(ColumnTransactionId)))
+						(object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
