@@ -48,13 +48,15 @@ namespace BrataTo.Entities
 
         public bool PopulateImage(string fileName)
         {
-            // Neither the reader nor its FileStream is disposed, so the file handle stays open
-            // until finalisation. The length is cast to int, so files of 2 GB or more cannot be
+            // The reader and its FileStream are disposed once the bytes are read. The length is
+            // cast to int, so files of 2 GB or more cannot be
             // read whole.
-            BinaryReader b = new BinaryReader(new FileStream(fileName, FileMode.Open, FileAccess.Read));
-            long numOfBytes = new FileInfo(fileName).Length;
+            using (BinaryReader b = new BinaryReader(new FileStream(fileName, FileMode.Open, FileAccess.Read)))
+            {
+                long numOfBytes = new FileInfo(fileName).Length;
 
-            Image = b.ReadBytes((int)numOfBytes);
+                Image = b.ReadBytes((int)numOfBytes);
+            }
 
             return true;
         }
@@ -199,10 +201,10 @@ namespace BrataTo.Entities
                 //Check the Image Binary Source - First
                 if (Image != null && !showWebImage)
                 {
-                    // Closing the stream after FromStream can leave the returned Image unusable
-                    // for some formats, since GDI+ may read the stream lazily.
+                    // The returned Image reads from its own copy of the bytes, since GDI+ may read
+                    // the stream lazily and this stream is closed.
                     MemoryStream stream = new MemoryStream(Image);
-                    returnImage = System.Drawing.Image.FromStream(stream);
+                    returnImage = System.Drawing.Image.FromStream(new MemoryStream(ReadFully(stream)));
                     stream.Close();
                     stream.Dispose();
                     DisplayedImageSource = ImageSourcEnum.Internal;
@@ -227,7 +229,7 @@ namespace BrataTo.Entities
                     if (File.Exists(FilePath))
                     {
                         FileStream fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read);
-                        returnImage = System.Drawing.Image.FromStream(fs);
+                        returnImage = System.Drawing.Image.FromStream(new MemoryStream(ReadFully(fs)));
                         
                         CalculatedBytes = fs.Length;
                         fs.Close();
@@ -251,22 +253,23 @@ namespace BrataTo.Entities
                     // throwing, so a dead SmallUrl falls through to FullUrl.
                     WebRequest rqst = WebRequest.Create(SmallUrl);
                             
-                    WebResponse response = RequestUrl(SmallUrl);
-
-                    // A missing Content-Length reports -1, which fails this test and is treated as
-                    // no image.
-                    if ((response != null) && (response.ContentLength > 0))
+                    using (WebResponse response = RequestUrl(SmallUrl))
                     {
-                        Stream stream = response.GetResponseStream();
-
-                        if (stream != null)
+                        // A missing Content-Length reports -1, which fails this test and is treated as
+                        // no image.
+                        if ((response != null) && (response.ContentLength > 0))
                         {
-                            CalculatedBytes = response.ContentLength;
-                            returnImage = System.Drawing.Image.FromStream(stream);
-                            _pathUsedForWindwowsImage = SmallUrl;
-                            DisplayedImageSource = ImageSourcEnum.SmallUrl;
-                            UrlIsValid = true;
-                            return returnImage;
+                            Stream stream = response.GetResponseStream();
+
+                            if (stream != null)
+                            {
+                                CalculatedBytes = response.ContentLength;
+                                returnImage = System.Drawing.Image.FromStream(new MemoryStream(ReadFully(stream)));
+                                _pathUsedForWindwowsImage = SmallUrl;
+                                DisplayedImageSource = ImageSourcEnum.SmallUrl;
+                                UrlIsValid = true;
+                                return returnImage;
+                            }
                         }
                     }
                 }
@@ -277,20 +280,21 @@ namespace BrataTo.Entities
                 {
                     WebRequest rqst = WebRequest.Create(FullUrl);
 
-                    WebResponse response = rqst.GetResponse();
-
-                    if (response.ContentLength > 0)
+                    using (WebResponse response = rqst.GetResponse())
                     {
-                        Stream stream = response.GetResponseStream();
-
-                        if (stream != null)
+                        if (response.ContentLength > 0)
                         {
-                            CalculatedBytes = response.ContentLength;
-                            returnImage = System.Drawing.Image.FromStream(stream);
-                            _pathUsedForWindwowsImage = FullUrl;
-                            DisplayedImageSource = ImageSourcEnum.FullUrl;
-                            UrlIsValid = true;
-                            return returnImage;
+                            Stream stream = response.GetResponseStream();
+
+                            if (stream != null)
+                            {
+                                CalculatedBytes = response.ContentLength;
+                                returnImage = System.Drawing.Image.FromStream(new MemoryStream(ReadFully(stream)));
+                                _pathUsedForWindwowsImage = FullUrl;
+                                DisplayedImageSource = ImageSourcEnum.FullUrl;
+                                UrlIsValid = true;
+                                return returnImage;
+                            }
                         }
                     }
                 }
@@ -714,7 +718,10 @@ namespace BrataTo.Entities
 
             if (!string.IsNullOrEmpty(FileExtension))
             {
-                SaveImage(tempFilePath);
+                if (!SaveImage(tempFilePath))
+                {
+                    return null;
+                }
                 return tempFilePath;
             }
             else
@@ -853,9 +860,9 @@ namespace BrataTo.Entities
                 //If it is not a jpg convert and re-save
                 if (!resize)
                 {
-                    // FileExtension must be non-null on this path or Equals throws. The catch then
-                    // turns the failure into a null result.
-                    if ((FileExtension.Equals("jpg", StringComparison.CurrentCultureIgnoreCase) ||
+                    // A null or empty FileExtension is treated as not JPEG, so the picture is
+                    // converted.
+                    if (!string.IsNullOrEmpty(FileExtension) && (FileExtension.Equals("jpg", StringComparison.CurrentCultureIgnoreCase) ||
                         (FileExtension.Equals("jpeg", StringComparison.CurrentCultureIgnoreCase))))
                     {
                         if (!String.IsNullOrEmpty(FilePath))
@@ -1224,11 +1231,11 @@ namespace BrataTo.Entities
                 //If it is not a jpg convert and re-save
                 if (!resize)
                 {
-                    // FileExtUsed comes from FileExtension or from the downloaded URL; a null
-                    // value here throws. The downloaded URL extension keeps its leading dot
+                    // FileExtUsed comes from FileExtension or from the downloaded URL; a null or
+                    // empty value is treated as not JPEG. The downloaded URL extension keeps its leading dot
                     // (".jpg"), so for web images this test fails and the non-JPEG branch is
                     // taken.
-                    if ((FileExtUsed.Equals("jpg", StringComparison.CurrentCultureIgnoreCase) ||
+                    if (!string.IsNullOrEmpty(FileExtUsed) && (FileExtUsed.Equals("jpg", StringComparison.CurrentCultureIgnoreCase) ||
                         (FileExtUsed.Equals("jpeg", StringComparison.CurrentCultureIgnoreCase))))
                     {
                         if (!String.IsNullOrEmpty(FilePathUsed))
@@ -1351,6 +1358,8 @@ namespace BrataTo.Entities
                 // and the MemoryStream over Image are always released.
                 FreeImage.UnloadEx(ref imageSorce);
 
+                CloseStreams();
+
                 if (stream != null)
                 {
                     stream.Dispose();
@@ -1458,55 +1467,57 @@ namespace BrataTo.Entities
                 {
                     if (!String.IsNullOrEmpty(SmallUrl))
                     {
-                        WebResponse response = WebRequest.Create(SmallUrl).GetResponse();
-
-                        if (response.ContentLength > 0)
+                        using (WebResponse response = WebRequest.Create(SmallUrl).GetResponse())
                         {
-                            Stream stream = response.GetResponseStream();
-
-                            if (stream != null)
+                            if (response.ContentLength > 0)
                             {
-                                CalculatedBytes = response.ContentLength;
+                                Stream stream = response.GetResponseStream();
 
-                                string savedFileName = SaveWebImageToDisk(stream, SmallUrl);
-                                // Reads back from the downloaded temp file, and this file stream
-                                // is kept in the field. closeStream then closes only the response
-                                // stream, not the file.
-                                fileStream = new FileStream(savedFileName, FileMode.Open, FileAccess.Read);
-                                Image returnImage = System.Drawing.Image.FromStream(fileStream);
-                                _pathUsedForWindwowsImage = SmallUrl;
-                                if (closeStream)
+                                if (stream != null)
                                 {
-                                    stream.Close();
-                                    stream.Dispose();
+                                    CalculatedBytes = response.ContentLength;
+
+                                    string savedFileName = SaveWebImageToDisk(stream, SmallUrl);
+                                    // Reads back from the downloaded temp file, and this file stream
+                                    // is kept in the field. closeStream then closes only the response
+                                    // stream, not the file.
+                                    fileStream = new FileStream(savedFileName, FileMode.Open, FileAccess.Read);
+                                    Image returnImage = System.Drawing.Image.FromStream(fileStream);
+                                    _pathUsedForWindwowsImage = SmallUrl;
+                                    if (closeStream)
+                                    {
+                                        stream.Close();
+                                        stream.Dispose();
+                                    }
+                                    return returnImage;
                                 }
-                                return returnImage;
                             }
                         }
                     }
 
                     if (!String.IsNullOrEmpty(FullUrl))
                     {
-                        WebResponse response = WebRequest.Create(FullUrl).GetResponse();
-
-                        if (response.ContentLength > 0)
+                        using (WebResponse response = WebRequest.Create(FullUrl).GetResponse())
                         {
-                            Stream stream = response.GetResponseStream();
-
-                            if (stream != null)
+                            if (response.ContentLength > 0)
                             {
-                                CalculatedBytes = response.ContentLength;
+                                Stream stream = response.GetResponseStream();
 
-                                string savedFileName = SaveWebImageToDisk(stream, FullUrl);
-                                fileStream = new FileStream(savedFileName, FileMode.Open, FileAccess.Read);
-                                Image returnImage = System.Drawing.Image.FromStream(fileStream);
-                                _pathUsedForWindwowsImage = FullUrl;
-                                if (closeStream)
+                                if (stream != null)
                                 {
-                                    stream.Close();
-                                    stream.Dispose();
+                                    CalculatedBytes = response.ContentLength;
+
+                                    string savedFileName = SaveWebImageToDisk(stream, FullUrl);
+                                    fileStream = new FileStream(savedFileName, FileMode.Open, FileAccess.Read);
+                                    Image returnImage = System.Drawing.Image.FromStream(fileStream);
+                                    _pathUsedForWindwowsImage = FullUrl;
+                                    if (closeStream)
+                                    {
+                                        stream.Close();
+                                        stream.Dispose();
+                                    }
+                                    return returnImage;
                                 }
-                                return returnImage;
                             }
                         }
                     }
@@ -1515,46 +1526,48 @@ namespace BrataTo.Entities
                 {
                     if (!String.IsNullOrEmpty(SmallUrl))
                     {
-                        WebResponse response = WebRequest.Create(SmallUrl).GetResponse();
-
-                        if (response.ContentLength > 0)
+                        using (WebResponse response = WebRequest.Create(SmallUrl).GetResponse())
                         {
-                            Stream stream = response.GetResponseStream();
-
-                            if (stream != null)
+                            if (response.ContentLength > 0)
                             {
-                                CalculatedBytes = response.ContentLength;
-                                Image returnImage = System.Drawing.Image.FromStream(stream);
-                                _pathUsedForWindwowsImage = SmallUrl;
-                                if (closeStream)
+                                Stream stream = response.GetResponseStream();
+
+                                if (stream != null)
                                 {
-                                    stream.Close();
-                                    stream.Dispose();
+                                    CalculatedBytes = response.ContentLength;
+                                    Image returnImage = System.Drawing.Image.FromStream(new MemoryStream(ReadFully(stream)));
+                                    _pathUsedForWindwowsImage = SmallUrl;
+                                    if (closeStream)
+                                    {
+                                        stream.Close();
+                                        stream.Dispose();
+                                    }
+                                    return returnImage;
                                 }
-                                return returnImage;
                             }
                         }
                     }
 
                     if (!String.IsNullOrEmpty(FullUrl))
                     {
-                        WebResponse response = WebRequest.Create(FullUrl).GetResponse();
-
-                        if (response.ContentLength > 0)
+                        using (WebResponse response = WebRequest.Create(FullUrl).GetResponse())
                         {
-                            Stream stream = response.GetResponseStream();
-                            CalculatedBytes = response.ContentLength;
-                            if (stream != null)
+                            if (response.ContentLength > 0)
                             {
-                                Image returnImage = System.Drawing.Image.FromStream(stream);
-                                _pathUsedForWindwowsImage = FullUrl;
-
-                                if (closeStream)
+                                Stream stream = response.GetResponseStream();
+                                CalculatedBytes = response.ContentLength;
+                                if (stream != null)
                                 {
-                                    stream.Close();
-                                    stream.Dispose();
+                                    Image returnImage = System.Drawing.Image.FromStream(new MemoryStream(ReadFully(stream)));
+                                    _pathUsedForWindwowsImage = FullUrl;
+
+                                    if (closeStream)
+                                    {
+                                        stream.Close();
+                                        stream.Dispose();
+                                    }
+                                    return returnImage;
                                 }
-                                return returnImage;
                             }
                         }
                     }
@@ -1678,12 +1691,13 @@ namespace BrataTo.Entities
             decimal widthInches = 5m / constCMPerInch;
             decimal heightInches = 3m / constCMPerInch;
 
-            // Note the axes: the horizontal value comes from the height and the vertical value
-            // from the width.
-            float horizontalRes = (float)(heightPixels / heightInches);
-            float verticalRes = (float)(widthPixels / widthInches);
+            // Each resolution comes from the pixels and inches of its own axis.
+            float horizontalRes = (float)(widthPixels / widthInches);
+            float verticalRes = (float)(heightPixels / heightInches);
 
-            return ImageFile.FixedSize(returnImage, widthPixels, heightPixels, horizontalRes, verticalRes);
+            Image fixedImage = ImageFile.FixedSize(returnImage, widthPixels, heightPixels, horizontalRes, verticalRes);
+            returnImage.Dispose();
+            return fixedImage;
         }
 
         public static Image FixedSize(Image imgPhoto, int widthPixels, int heightPixels)
@@ -1691,9 +1705,9 @@ namespace BrataTo.Entities
             decimal heightInches = 3m / constCMPerInch;
 
             float horizontalRes = (float)(heightPixels / heightInches);
-            // This is integer division, so the value is truncated before the cast to float. For
-            // example, 1/22 gives 0.
-            float verticalRes = widthPixels / heightPixels;
+            // This is floating-point division, so the value is not truncated. For
+            // example, 1/22 gives about 0.045.
+            float verticalRes = (float)widthPixels / heightPixels;
 
             return FixedSize(imgPhoto, widthPixels, heightPixels, horizontalRes, verticalRes);
         }
