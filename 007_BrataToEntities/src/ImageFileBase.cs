@@ -234,7 +234,7 @@ namespace BrataTo.Entities
 					
 				
 					
-					if (entityData.LinkTableId == value && (object)value == GetLastValidValueColumnValue(ColumnLinkTableId))
+					if (entityData.LinkTableId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkTableId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1203,9 +1203,9 @@ namespace BrataTo.Entities
 		public override int GetHashCode()
 		{
 			// The byte-array parts hash the result of ToString, which is the type name, so they
-			// add the same value whatever the contents. LinkTableName is not null-guarded, so a
-			// null name throws.
-			return this.LinkTableName.GetHashCode() ^ this.LinkTableId.GetHashCode() ^ (this.Image == null ? String.Empty : this.Image.ToString()).GetHashCode() ^ (this.FileExtension == null ? String.Empty : this.FileExtension.ToString()).GetHashCode() ^ (this.Ts == null ? String.Empty : this.Ts.ToString()).GetHashCode() ^ (this.FilePath == null ? String.Empty : this.FilePath.ToString()).GetHashCode() ^ (this.FullUrl == null ? String.Empty : this.FullUrl.ToString()).GetHashCode() ^ (this.SmallUrl == null ? String.Empty : this.SmallUrl.ToString()).GetHashCode() ^ (this.ThumbnailUrl == null ? String.Empty : this.ThumbnailUrl.ToString()).GetHashCode();
+			// add the same value whatever the contents. A null LinkTableName hashes as an empty
+			// string.
+			return (this.LinkTableName == null ? String.Empty : this.LinkTableName).GetHashCode() ^ this.LinkTableId.GetHashCode() ^ (this.Image == null ? String.Empty : this.Image.ToString()).GetHashCode() ^ (this.FileExtension == null ? String.Empty : this.FileExtension.ToString()).GetHashCode() ^ (this.Ts == null ? String.Empty : this.Ts.ToString()).GetHashCode() ^ (this.FilePath == null ? String.Empty : this.FilePath.ToString()).GetHashCode() ^ (this.FullUrl == null ? String.Empty : this.FullUrl.ToString()).GetHashCode() ^ (this.SmallUrl == null ? String.Empty : this.SmallUrl.ToString()).GetHashCode() ^ (this.ThumbnailUrl == null ? String.Empty : this.ThumbnailUrl.ToString()).GetHashCode();
 		}
 
 		/// <summary>
