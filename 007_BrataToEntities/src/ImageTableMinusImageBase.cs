@@ -280,7 +280,7 @@ namespace BrataTo.Entities
                 true
 
 
-                && Equals(Object1.Ts, Object2.Ts) //Byte array
+                && System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) //Byte array
 
 
                 && Equals(Object1.FileExtension, Object2.FileExtension)
