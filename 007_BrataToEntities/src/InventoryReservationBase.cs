@@ -382,7 +382,7 @@ namespace BrataTo.Entities
 					}
 					// Re-entering the last valid value clears the failure flags for this column,
 					// which undoes an earlier failed edit.
-					if (entityData.Id == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnId)))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -460,7 +460,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.ItemId.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.ItemId == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnItemId)))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -525,7 +525,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.JobItemId.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.JobItemId == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnJobItemId)))
+					if (entityData.JobItemId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnJobItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -590,7 +590,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.ItemLedgerId.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.ItemLedgerId == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnItemLedgerId)))
+					if (entityData.ItemLedgerId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnItemLedgerId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -655,7 +655,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.JobId.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.JobId == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnJobId)))
+					if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -720,7 +720,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.BaseQty.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.BaseQty == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnBaseQty)))
+					if (entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnBaseQty)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.SizeId.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.SizeId == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnSizeId)))
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnSizeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -852,7 +852,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(InventoryReservationColumn.ColourId.ToString(), ((System.ValueType)(value)));
 					}
-					if (entityData.ColourId == value && ((System.ValueType)(value)) == (GetLastValidValueColumnValue(InventoryReservation.ColumnColourId)))
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryReservation.ColumnColourId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
