@@ -35,7 +35,7 @@ namespace BrataTo.Entities
 
         public ItemBarcodeForMultiWeb(Int64 id, Int64? itemID)
         {
-            Id = (int)id;
+            Id = id;
             // A null itemID leaves ItemId at whatever the base class starts it with.
             if(itemID != null)
             ItemId = (int)itemID;
