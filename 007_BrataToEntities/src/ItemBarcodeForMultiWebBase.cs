@@ -454,7 +454,7 @@ namespace BrataTo.Entities
 
             if (Object1.Ts != null && Object2.Ts != null)
             {
-                if (Object1.Ts != Object2.Ts) result = false;
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) result = false;
             }
             else if (Object1.Ts == null ^ Object2.Ts == null) result = false;
 
