@@ -57,7 +57,7 @@ namespace BrataTo.Entities
 				// A value that matches both the stored value and the remembered last-good value
 				// counts as a successful re-entry. It clears a failure flag that an earlier
 				// rejected edit left on this column.
-				if ( entityData.QbIncomeAccountId == (Nullable<long>) value  && (object)value == GetLastValidValueColumnValue(ColumnQbIncomeAccountId)) 
+				if ( entityData.QbIncomeAccountId == (Nullable<long>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnQbIncomeAccountId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
