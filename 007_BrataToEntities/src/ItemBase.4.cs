@@ -464,7 +464,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemColumn.UnitPriceIncTax.ToString(), setValue);
 					}	
-					if (entityData.UnitPriceIncTax == setValue && (object)setValue == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+					if (entityData.UnitPriceIncTax == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -543,7 +543,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemColumn.UnitPriceModifiedDatetime.ToString(), setValue);
 					}	
-					if (entityData.UnitPriceModifiedDatetime == setValue && (object)setValue == GetLastValidValueColumnValue(ColumnUnitPriceModifiedDatetime))
+					if (entityData.UnitPriceModifiedDatetime == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnUnitPriceModifiedDatetime)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -625,7 +625,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.UnitPriceEnteredIncTax.ToString(), setValue);
 					}	
 
-					if (entityData.UnitPriceEnteredIncTax == setValue && (object)setValue == GetLastValidValueColumnValue(ColumnUnitPriceEnteredIncTax))
+					if (entityData.UnitPriceEnteredIncTax == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnUnitPriceEnteredIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -708,7 +708,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemColumn.Rrp.ToString(), setValue);
 					}	
-					if (entityData.Rrp == setValue && (object)setValue == GetLastValidValueColumnValue(ColumnRrp))
+					if (entityData.Rrp == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnRrp)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
