@@ -65,7 +65,7 @@ namespace BrataTo.Entities
                 // This branch clears the failure state only when the value also matches the stored
                 // last valid value for this column. Assigning the same value again otherwise
                 // leaves an earlier failure flag in place.
-                if (entityData.CustomField2 == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnCustomField2))
+                if (entityData.CustomField2 == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnCustomField2)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -160,7 +160,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.CustomField3.ToString(), value);
                 }
 
-                if (entityData.CustomField3 == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnCustomField3))
+                if (entityData.CustomField3 == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnCustomField3)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -235,7 +235,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.CustomField4.ToString(), value);
                 }
 
-                if (entityData.CustomField4 == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnCustomField4))
+                if (entityData.CustomField4 == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnCustomField4)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -311,7 +311,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.PriceCalcMethodId.ToString(), value);
                 }
 
-                if (entityData.PriceCalcMethodId == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnPriceCalcMethodId))
+                if (entityData.PriceCalcMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnPriceCalcMethodId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -390,7 +390,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.WebItem.ToString(), value);
                 }
 
-                if (entityData.WebItem == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWebItem))
+                if (entityData.WebItem == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWebItem)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -468,7 +468,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.WebIndex1.ToString(), value);
                 }
 
-                if (entityData.WebIndex1 == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWebIndex1))
+                if (entityData.WebIndex1 == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWebIndex1)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -544,7 +544,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.WebIndex2.ToString(), value);
                 }
 
-                if (entityData.WebIndex2 == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWebIndex2))
+                if (entityData.WebIndex2 == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWebIndex2)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -620,7 +620,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.PosItemPriceGroupId.ToString(), value);
                 }
 
-                if (entityData.PosItemPriceGroupId == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnPosItemPriceGroupId))
+                if (entityData.PosItemPriceGroupId == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnPosItemPriceGroupId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.WebShowcase.ToString(), value);
                 }
 
-                if (entityData.WebShowcase == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWebShowcase))
+                if (entityData.WebShowcase == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWebShowcase)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -777,7 +777,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.WebMetaTitle.ToString(), value);
                 }
 
-                if (entityData.WebMetaTitle == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWebMetaTitle))
+                if (entityData.WebMetaTitle == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWebMetaTitle)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -856,7 +856,7 @@ namespace BrataTo.Entities
                     this.CColumnChanged(BrataTo.Entities.ItemColumn.WebDescription.ToString(), value);
                 }
 
-                if (entityData.WebDescription == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWebDescription))
+                if (entityData.WebDescription == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWebDescription)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
