@@ -367,7 +367,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.Id.ToString(), value);
 					}
 
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
