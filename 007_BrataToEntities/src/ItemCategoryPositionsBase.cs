@@ -136,9 +136,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemCategoryPositionsColumn.ItemCategoryId.ToString(), value);
 					}
-					// The value is boxed, so this reference comparison with the stored object is
-					// not a value comparison.
-					if (entityData.ItemCategoryId == value && (object)value == GetLastValidValueColumnValue(ColumnItemCategoryId))
+					// The value is compared with the stored object by value, not by reference.
+					if (entityData.ItemCategoryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemCategoryId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
