@@ -311,7 +311,7 @@ namespace BrataTo.Entities
 					
 					// Assigning the same value that was last known valid clears any pending
 					// failure marker for this column.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -403,7 +403,7 @@ namespace BrataTo.Entities
 					
 					
 					
-					if (entityData.ItemPriceGroupId == value && (object)value == GetLastValidValueColumnValue(ColumnItemPriceGroupId))
+					if (entityData.ItemPriceGroupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceGroupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -487,7 +487,7 @@ namespace BrataTo.Entities
 						}
 					
 					
-					if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -569,7 +569,7 @@ namespace BrataTo.Entities
 						}
 					
 					
-					if (entityData.DiscountPercentage == value && (object)value == GetLastValidValueColumnValue(ColumnDiscountPercentage))
+					if (entityData.DiscountPercentage == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountPercentage)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
