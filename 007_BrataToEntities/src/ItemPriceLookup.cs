@@ -50,7 +50,7 @@ namespace BrataTo.Entities
 					}
 					//This is written to only execute when the value has changed and NOT
 					//because of some validation number fixing or anything else
-                    if( _brandIDC == value && (object)value == GetLastValidValueColumnValue(ItemPriceLookup.PropBrandIdC) ){
+                    if( _brandIDC == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceLookup.PropBrandIdC)) ){
 						//Since the new value is now EQUAL to the last valid value, this columns value no longer has to be cached as
 						//the last valid value.
 						this.LastCellUpdateFailed = false;
@@ -114,7 +114,7 @@ namespace BrataTo.Entities
 					}
 					//This is written to only execute when the value has changed and NOT
 					//because of some validation number fixing or anything else
-                    if( _brandItemCodeC == value && (object)value == GetLastValidValueColumnValue(ItemPriceLookup.PropBrandItemCodeC) ){
+                    if( _brandItemCodeC == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceLookup.PropBrandItemCodeC)) ){
 						//Since the new value is now EQUAL to the last valid value, this columns value no longer has to be cached as
 						//the last valid value.
 						this.LastCellUpdateFailed = false;
