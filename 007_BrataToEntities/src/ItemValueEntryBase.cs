@@ -522,7 +522,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.Id.ToString(), value);
 				        }
-						if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
