@@ -188,7 +188,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.Id.ToString(), value);
 					}
 
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
