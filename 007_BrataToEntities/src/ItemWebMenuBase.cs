@@ -186,7 +186,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(ItemWebMenuColumn.ItemId.ToString(), value);
 		            }
 
-                    if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ItemWebMenuBase.ColumnItemId))
+                    if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ItemWebMenuBase.ColumnItemId)))
                     {
 		                this.LastCellUpdateFailed = false;
 		                this.LastCellUpdateFailedName = null;
