@@ -1724,10 +1724,8 @@ namespace BrataTo.Entities
             DontPopulateCreditFields = true;
             CustomerId = invHeader.CustomerId;
             // CustomerId is assigned with DontPopulateCreditFields set to true, and the flag is
-            // set to true again after it, so it stays true once this method returns. Any
-            // credit-field population that tests the flag is skipped for the rest of this object's
-            // life until something clears it.
-            DontPopulateCreditFields = true;
+            // cleared straight after it, so only that one assignment sees it as true.
+            DontPopulateCreditFields = false;
             CustomerBranchId = invHeader.CustomerBranchId;
             Description = invHeader.Description;
             AmountsIncludeTax = invHeader.AmountsIncludeTax;
@@ -1770,10 +1768,8 @@ namespace BrataTo.Entities
             DontPopulateCreditFields = true;
             CustomerId = invHeader.CustomerId;
             // CustomerId is assigned with DontPopulateCreditFields set to true, and the flag is
-            // set to true again after it, so it stays true once this method returns. Any
-            // credit-field population that tests the flag is skipped for the rest of this object's
-            // life until something clears it.
-            DontPopulateCreditFields = true;
+            // cleared straight after it, so only that one assignment sees it as true.
+            DontPopulateCreditFields = false;
             CustomerBranchId = invHeader.CustomerBranchId;
             Description = invHeader.Description;
             AmountsIncludeTax = invHeader.AmountsIncludeTax;
