@@ -55,7 +55,7 @@ namespace BrataTo.Entities
                     // The failure flags are cleared only when the value is unchanged and also
                     // matches the column's recorded last valid value, as compared by this object
                     // comparison.
-                    if (entityData.CompleteDate == value && (object)value == GetLastValidValueColumnValue(ColumnCompleteDate))
+                    if (entityData.CompleteDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompleteDate)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
