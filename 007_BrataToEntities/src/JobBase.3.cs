@@ -60,7 +60,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.AmountsIncludeTax == value && ((object)value == this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
+                    if (this.entityData.AmountsIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -159,7 +159,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.ItemPriceDiscountPercent == value && ((object)value == this.GetLastValidValueColumnValue(ColumnItemPriceDiscountPercent)))
+                    if (this.entityData.ItemPriceDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemPriceDiscountPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -246,7 +246,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.ItemMarginDiscountPercent == value && ((object)value == this.GetLastValidValueColumnValue(ColumnItemMarginDiscountPercent)))
+                    if (this.entityData.ItemMarginDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemMarginDiscountPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
