@@ -50,7 +50,7 @@ namespace BrataTo.Entities
                 // CColumnChanged.
                 if (entityData.OperatorId == value)
                     CColumnChanged(JobColumn.OperatorId.ToString(), value);
-                if (entityData.OperatorId == value && (object)value == GetLastValidValueColumnValue(ColumnOperatorId))
+                if (entityData.OperatorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOperatorId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
