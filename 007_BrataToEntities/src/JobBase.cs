@@ -658,7 +658,7 @@ namespace BrataTo.Entities
 						// Even an unchanged value raises the custom changed notification, so its
 						// listeners see every assignment.
 						CColumnChanged(JobColumn.Id.ToString(), value);
-						if ( this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnId); }
+						if ( this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnId); }
 						return;
 					}
 
@@ -730,7 +730,7 @@ namespace BrataTo.Entities
 					if ( this.entityData.CustomerId == value )
 					{                        
 						CColumnChanged(JobColumn.CustomerId.ToString(), value);
-						if ( this.entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnCustomerId); }
+						if ( this.entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnCustomerId); }
 						return;
 					}
 
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 					if ( this.entityData.CustomerBranchId == value )
 					{                        
 						CColumnChanged(JobColumn.CustomerBranchId.ToString(), value);
-						if ( this.entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnCustomerBranchId); }
+						if ( this.entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnCustomerBranchId); }
 						return;
 					}
 
@@ -900,7 +900,7 @@ namespace BrataTo.Entities
 					if ( this.entityData.ReceivedDate == value )
 					{                        
 						CColumnChanged(JobColumn.ReceivedDate.ToString(), value);
-						if ( this.entityData.ReceivedDate == value && (object)value == GetLastValidValueColumnValue(ColumnReceivedDate) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnReceivedDate); }
+						if ( this.entityData.ReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReceivedDate)) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnReceivedDate); }
 						return;
 					}
 
@@ -955,7 +955,7 @@ namespace BrataTo.Entities
 					if ( this.entityData.RequiredDate == value )
 					{                        
 						CColumnChanged(JobColumn.RequiredDate.ToString(), value);
-						if ( this.entityData.RequiredDate == value && (object)value == GetLastValidValueColumnValue(ColumnRequiredDate) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnRequiredDate); }
+						if ( this.entityData.RequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequiredDate)) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnRequiredDate); }
 						return;
 					}
 
