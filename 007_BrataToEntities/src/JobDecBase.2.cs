@@ -65,7 +65,7 @@ namespace BrataTo.Entities
 					// When the value is unchanged, the failure state for this column is cleared
 					// before the early return. This applies only when the value also matches the
 					// recorded last valid value.
-					if(entityData.UnitPrice == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPrice))
+					if(entityData.UnitPrice == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPrice)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
