@@ -63,7 +63,7 @@ namespace BrataTo.Entities
 					// This branch only clears failure state. When the stored value already equals
 					// the incoming one and matches the recorded last valid value, it takes no
 					// snapshot and raises no events.
-					if((entityData.WebQuoteStatusId==value) && ((object)value==GetLastValidValueColumnValue(ColumnWebQuoteStatusId)))
+					if((entityData.WebQuoteStatusId==value) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebQuoteStatusId)))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
