@@ -406,7 +406,7 @@ public abstract partial class JobDecBase
 				if(entityData.Id == value) {
 					CColumnChanged(JobDecColumn.Id.ToString(), value);
 				}
-				if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
