@@ -47,7 +47,7 @@ namespace BrataTo.Entities
             // Keeps the identity of the line's original record, so every history row for one line
             // carries the same JobDecId.
             JobDecId = jobDec.OriginalIDOrCurrentID;
-            JobId = BrataTo.Entities.App_Code.Calcs.ReturnZeroIfNull(JobId);
+            JobId = BrataTo.Entities.App_Code.Calcs.ReturnZeroIfNull(jobDec.JobId);
             SortOrder = jobDec.SortOrder;
             DecId = jobDec.DecId;
             Description = jobDec.Description;
