@@ -59,7 +59,7 @@ namespace BrataTo.Entities
                     // When the incoming value matches both the stored value and the recorded last
                     // valid value, the failure flags for this column are cleared here, before the
                     // early return below skips the reset at the end.
-                    if (entityData.Factor == value && (object)value == GetLastValidValueColumnValue(ColumnFactor))
+                    if (entityData.Factor == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFactor)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -225,7 +225,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.Type.ToString(), value);
                     }
-                    if (entityData.Type == value && (object)value == GetLastValidValueColumnValue(ColumnType))
+                    if (entityData.Type == value && object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -297,7 +297,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.JobNumber.ToString(), value);
                     }
-                    if (entityData.JobNumber == value && (object)value == GetLastValidValueColumnValue(ColumnJobNumber))
+                    if (entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobNumber)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -370,7 +370,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.RequiredDateFixed.ToString(), value);
                     }
-                    if (entityData.RequiredDateFixed == value && (object)value == GetLastValidValueColumnValue(ColumnRequiredDateFixed))
+                    if (entityData.RequiredDateFixed == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequiredDateFixed)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -441,7 +441,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.CustomerTaxCodeId.ToString(), value);
                     }
-                    if (entityData.CustomerTaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerTaxCodeId))
+                    if (entityData.CustomerTaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerTaxCodeId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -513,7 +513,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.AmountsIncludeTax.ToString(), value);
                     }
-                    if (entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+                    if (entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -587,7 +587,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.ItemPriceDiscountPercent.ToString(), value);
                     }
-                    if (entityData.ItemPriceDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnItemPriceDiscountPercent))
+                    if (entityData.ItemPriceDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceDiscountPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -733,7 +733,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.ItemMarginDiscountPercent.ToString(), value);
                     }
-                    if (entityData.ItemMarginDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnItemMarginDiscountPercent))
+                    if (entityData.ItemMarginDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemMarginDiscountPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
