@@ -65,7 +65,7 @@ public abstract partial class JobHistoryBase
 
                 // The failure flags are cleared only when the incoming value equals both the
                 // stored value and the per-column last valid value.
-                if (entityData.PackerId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPackerId))
+                if (entityData.PackerId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPackerId)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -152,7 +152,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.OperatorId.ToString(), value);
                 }
 
-                if (entityData.OperatorId == value && (object)value == this.GetLastValidValueColumnValue(ColumnOperatorId))
+                if (entityData.OperatorId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOperatorId)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -229,7 +229,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.MessageId.ToString(), value);
                 }
 
-                if (entityData.MessageId == value && (object)value == this.GetLastValidValueColumnValue(ColumnMessageId))
+                if (entityData.MessageId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMessageId)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -305,7 +305,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.Sample.ToString(), value);
                 }
 
-                if (entityData.Sample == value && (object)value == this.GetLastValidValueColumnValue(ColumnSample))
+                if (entityData.Sample == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSample)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -381,7 +381,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.HistoryTypeId.ToString(), value);
                 }
 
-                if (entityData.HistoryTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnHistoryTypeId))
+                if (entityData.HistoryTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnHistoryTypeId)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -682,7 +682,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.EnteredById.ToString(), value);
                 }
 
-                if (entityData.EnteredById == value && (object)value == this.GetLastValidValueColumnValue(ColumnEnteredById))
+                if (entityData.EnteredById == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnEnteredById)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -755,7 +755,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.CampaignId.ToString(), value);
                 }
 
-                if (entityData.CampaignId == value && (object)value == this.GetLastValidValueColumnValue(ColumnCampaignId))
+                if (entityData.CampaignId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCampaignId)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
