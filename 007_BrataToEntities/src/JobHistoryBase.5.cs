@@ -65,7 +65,7 @@ namespace BrataTo.Entities
 
 					// if the value we wish to set is already the original value, then we want to remove from failed update
 					// record but we don't need to set the value of WebstoreSetupId since its already set
-					if ( entityData.WebstoreSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebstoreSetupId) )
+					if ( entityData.WebstoreSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreSetupId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -157,7 +157,7 @@ namespace BrataTo.Entities
 
 					// if the value we wish to set is already the original value, then we want to remove from failed update
 					// record but we don't need to set the value of WebsiteSetupId since its already set
-					if ( entityData.WebsiteSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteSetupId) )
+					if ( entityData.WebsiteSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteSetupId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
