@@ -296,7 +296,7 @@ namespace BrataTo.Entities
 				// The failure markers are cleared only when the value is equal and also matches
 				// the stored last valid value for this column. Re-entering the remembered good
 				// value then clears a shown cell error.
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.JobId.ToString(), value);
 				}
 
-				if (entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+				if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -439,7 +439,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.CustomerId.ToString(), value);
 				}
 
-				if (entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+				if (entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -624,7 +624,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.ReceivedDate.ToString(), value);
 				}
 
-				if (entityData.ReceivedDate == value && (object)value == GetLastValidValueColumnValue(ColumnReceivedDate))
+				if (entityData.ReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReceivedDate)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -683,7 +683,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.RequiredDate.ToString(), value);
 				}
 
-				if (entityData.RequiredDate == value && (object)value == GetLastValidValueColumnValue(ColumnRequiredDate))
+				if (entityData.RequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequiredDate)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -744,7 +744,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.CompleteDate.ToString(), value);
 				}
 
-				if (entityData.CompleteDate == value && (object)value == GetLastValidValueColumnValue(ColumnCompleteDate))
+				if (entityData.CompleteDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompleteDate)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
