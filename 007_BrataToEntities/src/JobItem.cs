@@ -191,7 +191,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PropBrandIdC, value);
 					if ( _brandIDC == value)
 					{
-						if ( (object)value == GetLastValidValueColumnValue(PropBrandIdC) )
+						if ( object.Equals(value, GetLastValidValueColumnValue(PropBrandIdC)) )
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -593,7 +593,7 @@ namespace BrataTo.Entities
 				{
 					SuppressQtyToInvoiceConfirm = true;
 					QtyToInvoice = value;
-					SuppressQtyToInvoiceConfirm = false;
+					SuppressQtyToInvoiceConfirm = suppress;
 				}
 				catch (Exception)
 				{
