@@ -70,7 +70,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.SizeId == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnSizeId))
+                    if (this.entityData.SizeId == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnSizeId)))
                     {
                         // Clears the shared error flags, not only those for this column. Any
                         // recorded failed-cell state on the entity is reset here.
@@ -185,7 +185,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.UnitCost == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnUnitCost))
+                    if (this.entityData.UnitCost == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnUnitCost)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -283,7 +283,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.UnitPrice == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnUnitPrice))
+                    if (this.entityData.UnitPrice == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnUnitPrice)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -375,7 +375,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.TaxRatep == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnTaxRatep))
+                    if (this.entityData.TaxRatep == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnTaxRatep)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.LineDiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnLineDiscountPercent))
+                    if (this.entityData.LineDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnLineDiscountPercent)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.LineAmount == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnLineAmount))
+                    if (this.entityData.LineAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnLineAmount)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -650,7 +650,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.CustomerEmployeeId == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnCustomerEmployeeId))
+                    if (this.entityData.CustomerEmployeeId == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnCustomerEmployeeId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -740,7 +740,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.TaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnTaxCodeId))
+                    if (this.entityData.TaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnTaxCodeId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -840,7 +840,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.LineTaxAmount == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnLineTaxAmount))
+                    if (this.entityData.LineTaxAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnLineTaxAmount)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -931,7 +931,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.UnitOfMeasureId == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnUnitOfMeasureId))
+                    if (this.entityData.UnitOfMeasureId == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnUnitOfMeasureId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1022,7 +1022,7 @@ namespace BrataTo.Entities
 
                     //last cell with error exists
                     //check if new value same as last cell with error, if so fix the cell
-                    if (this.entityData.BaseQty == value && (object)value == this.GetLastValidValueColumnValue(JobItemBase.ColumnBaseQty))
+                    if (this.entityData.BaseQty == value && object.Equals(value, this.GetLastValidValueColumnValue(JobItemBase.ColumnBaseQty)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
