@@ -68,7 +68,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 					// This block clears the failure flags for this column on an unchanged set, but
 					// only when both of its conditions hold.
-					if (this.entityData.BaseQtyComplete == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyComplete))
+					if (this.entityData.BaseQtyComplete == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyComplete)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -173,7 +173,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.BaseQtyPerUom.ToString(), value);
 					}
 
-					if (this.entityData.BaseQtyPerUom == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+					if (this.entityData.BaseQtyPerUom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -260,7 +260,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.QtyInvoiced.ToString(), value);
 					}
 
-					if (this.entityData.QtyInvoiced == value && (object)value == GetLastValidValueColumnValue(ColumnQtyInvoiced))
+					if (this.entityData.QtyInvoiced == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyInvoiced)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -346,7 +346,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.BaseQtyInvoiced.ToString(), value);
 					}
 
-					if (this.entityData.BaseQtyInvoiced == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyInvoiced))
+					if (this.entityData.BaseQtyInvoiced == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyInvoiced)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -430,7 +430,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.QtyToInvoice.ToString(), value);
 					}
 
-					if (this.entityData.QtyToInvoice == value && (object)value == GetLastValidValueColumnValue(ColumnQtyToInvoice))
+					if (this.entityData.QtyToInvoice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyToInvoice)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -513,7 +513,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.BaseQtyToInvoice.ToString(), value);
 					}
 
-					if (this.entityData.BaseQtyToInvoice == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyToInvoice))
+					if (this.entityData.BaseQtyToInvoice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyToInvoice)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -601,7 +601,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.LineInvoiceAmount.ToString(), value);
 					}
 
-					if (this.entityData.LineInvoiceAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineInvoiceAmount))
+					if (this.entityData.LineInvoiceAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineInvoiceAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -688,7 +688,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.LineInvoiceTaxAmount.ToString(), value);
 					}
 
-					if (this.entityData.LineInvoiceTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineInvoiceTaxAmount))
+					if (this.entityData.LineInvoiceTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineInvoiceTaxAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -772,7 +772,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.QtyToPickUp.ToString(), value);
 					}
 
-					if (this.entityData.QtyToPickUp == value && (object)value == GetLastValidValueColumnValue(ColumnQtyToPickUp))
+					if (this.entityData.QtyToPickUp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyToPickUp)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -855,7 +855,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.BaseQtyToPickUp.ToString(), value);
 					}
 
-					if (this.entityData.BaseQtyToPickUp == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyToPickUp))
+					if (this.entityData.BaseQtyToPickUp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyToPickUp)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -938,7 +938,7 @@ using Microsoft.Practices.EnterpriseLibrary.Caching;
 					CColumnChanged(JobItemColumn.QtyPickedUp.ToString(), value);
 					}
 
-					if (this.entityData.QtyPickedUp == value && (object)value == GetLastValidValueColumnValue(ColumnQtyPickedUp))
+					if (this.entityData.QtyPickedUp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyPickedUp)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
