@@ -54,7 +54,7 @@ namespace BrataTo.Entities
 					if( entityData.JobType == value) CColumnChanged("JobType", value);
 					// A same-value assignment can still clear a recorded failure, but only when
 					// the value also matches the last valid value stored for this column.
-					if( entityData.JobType == value && (object)value == GetLastValidValueColumnValue(ColumnJobType)) 
+					if( entityData.JobType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobType))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
