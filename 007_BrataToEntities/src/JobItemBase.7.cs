@@ -48,7 +48,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.CampaignIdDiscountFrom.ToString(), value);		
 					}
 
-					if (entityData.CampaignIdDiscountFrom == value && (object)value == GetLastValidValueColumnValue(ColumnCampaignIdDiscountFrom))
+					if (entityData.CampaignIdDiscountFrom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignIdDiscountFrom)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
