@@ -247,12 +247,11 @@ namespace BrataTo.Entities
 			{
 				equalSoFar = false;
 			}
-			// Ts is a byte array, so != compares references, not contents. Two separately loaded
-			// rows with identical timestamp bytes therefore count as unequal unless they share the
-			// same array instance.
+			// Ts is a byte array, so its contents are compared element by element. Two separately
+			// loaded rows with identical timestamp bytes therefore count as equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) 
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
 				{
 					equalSoFar = false;
 				}
