@@ -261,7 +261,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.Id.ToString(), value);
 					}
 					
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -351,7 +351,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.JobId.ToString(), value);
 					}
 					
-					if (this.entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+					if (this.entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -428,7 +428,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.ItemId.ToString(), value);
 					}
 					
-					if (this.entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (this.entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -504,7 +504,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.Quantity.ToString(), value);
 					}
 					
-					if (this.entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (this.entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -581,7 +581,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.QtyComplete.ToString(), value);
 					}
 					
-					if (this.entityData.QtyComplete == value && (object)value == GetLastValidValueColumnValue(ColumnQtyComplete))
+					if (this.entityData.QtyComplete == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyComplete)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -657,7 +657,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemColumn.ColourId.ToString(), value);
 					}
 					
-					if (this.entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if (this.entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
