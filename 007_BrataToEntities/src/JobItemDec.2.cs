@@ -133,10 +133,9 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(JobItemDecColumn.JobItemId.ToString(), value);
 					}
-					// The cast boxes value into a new object, so this reference comparison with
-					// the stored last-valid value is false for any boxed Int32 held there. This
-					// branch can clear the failure flags only in that narrow case.
-					if (entityData.JobItemId == value && (object)value == GetLastValidValueColumnValue(JobItemDecBase.ColumnJobItemId))
+					// Compares by value with the stored last-valid value, so re-assigning that
+					// value clears the failure flags.
+					if (entityData.JobItemId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemDecBase.ColumnJobItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
