@@ -137,10 +137,10 @@ namespace BrataTo.Entities
 					if (entityData.JobItemHistoryId == value)
 						CColumnChanged(JobItemDecHistoryColumn.JobItemHistoryId.ToString(), value);
 
-					// The (object) casts box both sides, so == compares references and is false
-					// for two separately boxed ints. This block clears the failure state only in
-					// that narrow case.
-					if (entityData.JobItemHistoryId == value && (object)value == GetLastValidValueColumnValue(ColumnJobItemHistoryId))
+					// The value is compared with the stored last valid value by Equals, so boxed
+					// ints match by value. This block clears the failure state when the value is
+					// set back to it.
+					if (entityData.JobItemHistoryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemHistoryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
