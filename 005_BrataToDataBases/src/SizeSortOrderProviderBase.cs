@@ -409,7 +409,7 @@ namespace BrataTo.Data.Bases
 				//if the row is not modified or we allow to overwrite
 				if (!enableEntityTracking || 
 					c.EntityState == EntityState.Added ||
-				   (enableEntityTracking  && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Changed))))
+				   (enableEntityTracking  && ((currentLoadPolicy == LoadPolicy.PreserveChanges && c.EntityState == EntityState.Unchanged) || (currentLoadPolicy == LoadPolicy.DiscardChanges && c.EntityState != EntityState.Unchanged))))
 				{
       				// Events are suppressed while columns are set, so the field-by-field
       				// assignments raise no change notifications.
