@@ -53,6 +53,7 @@ namespace BrataTo.Entities
             if (entity.ItemCustField4Id != this.ItemCustField4Id) return false;
             if (entity.DesignTypeId != this.DesignTypeId) return false;
             if (entity.CustLevelId != this.CustLevelId) return false;
+            if (entity.SalespersonId != this.SalespersonId) return false;
             if (entity.FromDocType != this.FromDocType) return false;
             if (entity.FromDocId != this.FromDocId) return false;
 
