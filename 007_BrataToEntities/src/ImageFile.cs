@@ -726,7 +726,10 @@ namespace BrataTo.Entities
             }
             else
             {
-                SaveImage(tempFilePath, ImageFormat.Jpeg);
+                if (!SaveImage(tempFilePath, ImageFormat.Jpeg))
+                {
+                    return null;
+                }
                 return tempFilePath;
             }
         }
@@ -738,12 +741,18 @@ namespace BrataTo.Entities
 
             if (!string.IsNullOrEmpty(FileExtension))
             {
-                SaveImage(tempFilePath);
+                if (!SaveImage(tempFilePath))
+                {
+                    return null;
+                }
                 return tempFilePath;
             }
             else
             {
-                SaveImage(tempFilePath, ImageFormat.Jpeg);
+                if (!SaveImage(tempFilePath, ImageFormat.Jpeg))
+                {
+                    return null;
+                }
                 return tempFilePath;
             }
         }
@@ -770,7 +779,10 @@ namespace BrataTo.Entities
         public string SaveToTempPathAsPng()
         {
             string tempFilePath = Path.GetTempPath() + TempFileName;
-            SaveImage(tempFilePath, ImageFormat.Png);
+            if (!SaveImage(tempFilePath, ImageFormat.Png))
+            {
+                return null;
+            }
             return tempFilePath;
         }
 
