@@ -687,9 +687,9 @@ namespace BrataTo.Entities
 		/// <returns>The hash code for the instance.</returns>
 		public override int GetHashCode()
 		{
-			// This throws when Hid is null. Description null hashes as an empty string, matching
+			// A null Hid or Description hashes as an empty string, matching
 			// how ValueEquals treats it.
-			return Hid.GetHashCode() ^
+			return (Hid == null ? string.Empty : Hid).GetHashCode() ^
 				   (Description == null ? string.Empty : Description.ToString()).GetHashCode() ^
 				   Inactive.GetHashCode();
 		}

@@ -2565,12 +2565,12 @@ namespace BrataTo.Entities
 		public override int GetHashCode()
 		{
 			// Each nullable value is hashed through its text form, with null mapped to the empty
-			// string, so null and a missing value hash alike. Name is hashed directly and throws
-			// if it is null. The hash changes whenever a column changes, so a colour must not be
+			// string, so null and a missing value hash alike; a null Name hashes as the empty string.
+			// The hash changes whenever a column changes, so a colour must not be
 			// edited while it is a key in a hash-based collection.
 			return 		
 		Id.GetHashCode() ^ 
-		Name.GetHashCode() ^ 
+		(Name == null ? string.Empty : Name).GetHashCode() ^ 
 		(!ItemId.HasValue ? string.Empty : ItemId.ToString()).GetHashCode() ^ 
 		Inactive.GetHashCode() ^ 
 		(!UnitPrice.HasValue ? string.Empty : UnitPrice.ToString()).GetHashCode() ^ 

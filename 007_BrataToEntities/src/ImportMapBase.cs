@@ -925,10 +925,10 @@ namespace BrataTo.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-		    // Throws if BrataToValue is null; a null ImportValue hashes as an empty string.
+		    // A null BrataToValue or ImportValue hashes as an empty string.
 		    // Changing any column changes the hash, so do not mutate an entity while it is a key
 		    // in a hashed collection.
-		    return this.TypeId.GetHashCode() ^ this.BrataToValue.GetHashCode() ^ (this.ImportValue == null ? String.Empty : this.ImportValue.ToString()).GetHashCode() ^ this.BrandId.GetHashCode();
+		    return this.TypeId.GetHashCode() ^ (this.BrataToValue == null ? String.Empty : this.BrataToValue).GetHashCode() ^ (this.ImportValue == null ? String.Empty : this.ImportValue.ToString()).GetHashCode() ^ this.BrandId.GetHashCode();
 		}
 		
 		/// <summary>

@@ -1450,7 +1450,7 @@ namespace BrataTo.Entities
 			return (
 				WebsiteId.GetHashCode()
 				^ WebstoreId.GetHashCode()
-				^ WebOrderId.GetHashCode()
+				^ (WebOrderId == null ? string.Empty : WebOrderId).GetHashCode()
 				^ (BrataToOrderId == null ? string.Empty : BrataToOrderId.ToString()).GetHashCode()
 				^ (BrataToOrderNumber == null ? string.Empty : BrataToOrderNumber.ToString()).GetHashCode()
 				^ (Message == null ? string.Empty : Message.ToString()).GetHashCode()

@@ -1363,7 +1363,7 @@ namespace BrataTo.Entities
 			// Cash=false hashes the same as Inactive=false with Cash=true, because 1^0 == 0^1.
 			return
 				Id.GetHashCode()^
-				Name.GetHashCode()^
+				(Name == null ? string.Empty : Name).GetHashCode()^
 				(Ts == null ? string.Empty : Ts.ToString()).GetHashCode()^
 				(QbListId == null ? string.Empty : QbListId.ToString()).GetHashCode()^
 				(QbFullName == null ? string.Empty : QbFullName.ToString()).GetHashCode()^

@@ -999,10 +999,10 @@ namespace BrataTo.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException if Name is null. Null ListId and FullName hash like
+			// Null Name, ListId and FullName hash like
 			// empty strings. Equal values give equal hashes, but the hash changes when a field is
 			// edited, so do not change an entity while it is a key in a hash table.
-			return Id.GetHashCode() ^ Name.GetHashCode() ^ (ListId == null ? string.Empty : ListId.ToString()).GetHashCode() ^ (FullName == null ? string.Empty : FullName.ToString()).GetHashCode() ^ Inactive.GetHashCode();
+			return Id.GetHashCode() ^ (Name == null ? string.Empty : Name).GetHashCode() ^ (ListId == null ? string.Empty : ListId.ToString()).GetHashCode() ^ (FullName == null ? string.Empty : FullName.ToString()).GetHashCode() ^ Inactive.GetHashCode();
 		}
 		
 		/// <summary>

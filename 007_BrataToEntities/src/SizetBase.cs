@@ -2731,7 +2731,7 @@ namespace BrataTo.Entities
 			// ValueEquals.
 			return (
 				    this.Id.GetHashCode()
-				^ this.Name.GetHashCode()
+				^ (this.Name == null ? string.Empty : this.Name).GetHashCode()
 				^ (this.ItemId == null ? string.Empty : this.ItemId.ToString()).GetHashCode()
 				^ this.Inactive.GetHashCode()
 				^ (this.UnitPrice == null ? string.Empty : this.UnitPrice.ToString()).GetHashCode()

@@ -707,7 +707,7 @@ namespace BrataTo.Entities
 		{
 			// The three hashes are combined by XOR. A null Name or Description hashes as the empty
 			// string.
-			return Id.GetHashCode() ^
+			return (Id == null ? string.Empty : Id).GetHashCode() ^
 				((Name != null ? (Name).ToString() : string.Empty).GetHashCode())
 				 ^
 				((Description != null ? (Description).ToString() : string.Empty).GetHashCode())

@@ -1654,8 +1654,8 @@ namespace BrataTo.Entities
 			return 
 				Id.GetHashCode() ^
 				SetId.GetHashCode() ^
-				Name.GetHashCode() ^
-				Abbreviation.GetHashCode() ^
+				(Name == null ? String.Empty : Name).GetHashCode() ^
+				(Abbreviation == null ? String.Empty : Abbreviation).GetHashCode() ^
 				QtyOfBaseUom.GetHashCode() ^
 				IsBase.GetHashCode() ^
 				(Ts == null ? String.Empty : Ts.ToString()).GetHashCode();

@@ -1197,7 +1197,7 @@ namespace BrataTo.Entities
 		{
 			// The hash XORs one hash per field, so it changes whenever any field changes. An
 			// entity used as a dictionary key must not be edited while it is stored there.
-			return this.Id.GetHashCode() ^ this.Name.GetHashCode() ^ (this.BaseUomName == null ? string.Empty : this.BaseUomName.ToString()).GetHashCode() ^ (this.BaseUomAbrev == null ? string.Empty : this.BaseUomAbrev.ToString()).GetHashCode() ^ (!this.DefaultPurchUom.HasValue ? string.Empty : this.DefaultPurchUom.ToString()).GetHashCode() ^ (!this.DefaultSalesUom.HasValue ? string.Empty : this.DefaultSalesUom.ToString()).GetHashCode() ^ (this.Ts == null ? string.Empty : this.Ts.ToString()).GetHashCode();
+			return this.Id.GetHashCode() ^ (this.Name == null ? string.Empty : this.Name).GetHashCode() ^ (this.BaseUomName == null ? string.Empty : this.BaseUomName.ToString()).GetHashCode() ^ (this.BaseUomAbrev == null ? string.Empty : this.BaseUomAbrev.ToString()).GetHashCode() ^ (!this.DefaultPurchUom.HasValue ? string.Empty : this.DefaultPurchUom.ToString()).GetHashCode() ^ (!this.DefaultSalesUom.HasValue ? string.Empty : this.DefaultSalesUom.ToString()).GetHashCode() ^ (this.Ts == null ? string.Empty : this.Ts.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -967,7 +967,7 @@ namespace BrataTo.Entities
         {
 			// Ts adds to the hash through its ToString text, which is the same for every byte
 			// array, so Ts content never changes the hash.
-			return this.UserName.GetHashCode() ^ this.MachineName.GetHashCode() ^ this.MachineIp.GetHashCode() ^ this.Pid.GetHashCode() ^ this.ConnectionTime.GetHashCode() ^ this.LastActiveTime.GetHashCode() ^ (this.Ts == null ? string.Empty : this.Ts.ToString()).GetHashCode();
+			return (this.UserName == null ? string.Empty : this.UserName).GetHashCode() ^ (this.MachineName == null ? string.Empty : this.MachineName).GetHashCode() ^ (this.MachineIp == null ? string.Empty : this.MachineIp).GetHashCode() ^ this.Pid.GetHashCode() ^ this.ConnectionTime.GetHashCode() ^ this.LastActiveTime.GetHashCode() ^ (this.Ts == null ? string.Empty : this.Ts.ToString()).GetHashCode();
         }
 
 		public virtual bool Equals(UserInfoBase toObject)

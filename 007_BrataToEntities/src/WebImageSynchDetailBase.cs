@@ -1202,7 +1202,7 @@ namespace BrataTo.Entities
 			// The hash mixes every field, so it changes whenever any property changes. A record
 			// keyed in a hash table must not be edited while it sits there. Arrays and the
 			// nullable date go through ToString here, and a null one hashes as the empty string.
-			return 				this.LinkTableName.GetHashCode() ^ 				this.LinkRecordId.GetHashCode() ^ 				(this.Ts == null ? string.Empty : this.Ts.ToString()).GetHashCode() ^ 				(this.SynchDate == null ? string.Empty : this.SynchDate.ToString()).GetHashCode() ^ 				(this.RecordTs == null ? string.Empty : this.RecordTs.ToString()).GetHashCode() ^ 				this.LastActionId.GetHashCode();
+			return 				(this.LinkTableName == null ? string.Empty : this.LinkTableName).GetHashCode() ^ 				this.LinkRecordId.GetHashCode() ^ 				(this.Ts == null ? string.Empty : this.Ts.ToString()).GetHashCode() ^ 				(this.SynchDate == null ? string.Empty : this.SynchDate.ToString()).GetHashCode() ^ 				(this.RecordTs == null ? string.Empty : this.RecordTs.ToString()).GetHashCode() ^ 				this.LastActionId.GetHashCode();
 		}
 
 

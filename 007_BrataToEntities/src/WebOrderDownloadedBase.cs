@@ -1241,10 +1241,10 @@ namespace BrataTo.Entities
 		
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when WebOrderId is null. The hash mixes every column,
+			// A null WebOrderId hashes as the empty string. The hash mixes every column,
 			// so changing any property changes the hash of an entity stored in a hash-based
 			// collection.
-			return WebOrderId.GetHashCode() ^
+			return (WebOrderId == null ? string.Empty : WebOrderId).GetHashCode() ^
 			(!BrataToOrderId.HasValue ? string.Empty : BrataToOrderId.ToString()).GetHashCode() ^
 			(!BrataToOrderNumber.HasValue ? string.Empty : BrataToOrderNumber.ToString()).GetHashCode() ^
 			(Message == null ? string.Empty : Message.ToString()).GetHashCode() ^
