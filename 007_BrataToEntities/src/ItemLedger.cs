@@ -253,13 +253,15 @@ namespace BrataTo.Entities
                     return MLRec.PostedJobReturn;
                 case DocTypeEnum.PostedPurchaseInvoice:
                     return MLRec.PostedPurchaseInvoice;
+                case DocTypeEnum.PostedPurchaseReturn:
+                    return MLRec.PostedPurchaseReturn;
                 case DocTypeEnum.PostedSalesInvoice:
                     return MLRec.PostedSalesInvHeader;
                 case DocTypeEnum.PurchaseReceipt:
                     return MLRec.PurchaseReceipt;
                 case DocTypeEnum.Stocktake:
                     return MLRec.StocktakeHeader;
-                // PostedPurchaseReturn and any number with no member end up here and give null.
+                // Any number with no member ends up here and gives null.
                 default:
                     return null;
             }
