@@ -924,7 +924,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemIncomeAccId)) 
+					if(entityData.ItemIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1006,7 +1006,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DesignIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignIncomeAccId)) 
+					if(entityData.DesignIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1088,7 +1088,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefNonstockItemIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefNonstockItemIncomeAccId)) 
+					if(entityData.DefNonstockItemIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefNonstockItemIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1170,7 +1170,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemCogsAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemCogsAccId)) 
+					if(entityData.ItemCogsAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemCogsAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1252,7 +1252,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemAssetAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemAssetAccId)) 
+					if(entityData.ItemAssetAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemAssetAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1334,7 +1334,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefAccRecAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefAccRecAccId)) 
+					if(entityData.DefAccRecAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefAccRecAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1416,7 +1416,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefAccPayAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefAccPayAccId)) 
+					if(entityData.DefAccPayAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefAccPayAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1498,7 +1498,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefBankAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefBankAccId)) 
+					if(entityData.DefBankAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefBankAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1580,7 +1580,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.UseAccounts  == value && (object)value == this.GetLastValidValueColumnValue(ColumnUseAccounts)) 
+					if(entityData.UseAccounts  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUseAccounts))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1662,7 +1662,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefTaxLiabilityAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefTaxLiabilityAccId)) 
+					if(entityData.DefTaxLiabilityAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefTaxLiabilityAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1744,7 +1744,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.PaymentDiscountAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentDiscountAccId)) 
+					if(entityData.PaymentDiscountAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentDiscountAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1826,7 +1826,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemAdjustmentAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemAdjustmentAccId)) 
+					if(entityData.ItemAdjustmentAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemAdjustmentAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1908,7 +1908,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.AccountingBasisId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnAccountingBasisId)) 
+					if(entityData.AccountingBasisId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAccountingBasisId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1990,7 +1990,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemExpectedIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemExpectedIncomeAccId)) 
+					if(entityData.ItemExpectedIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemExpectedIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2072,7 +2072,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DesignExpectedIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignExpectedIncomeAccId)) 
+					if(entityData.DesignExpectedIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignExpectedIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2154,7 +2154,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemWrittenOffIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemWrittenOffIncomeAccId)) 
+					if(entityData.ItemWrittenOffIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemWrittenOffIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2236,7 +2236,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DesignWrittenOffIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignWrittenOffIncomeAccId)) 
+					if(entityData.DesignWrittenOffIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignWrittenOffIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2318,7 +2318,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefNonstockItemExpectedIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefNonstockItemExpectedIncomeAccId)) 
+					if(entityData.DefNonstockItemExpectedIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefNonstockItemExpectedIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2400,7 +2400,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefNonstockItemWrittenOffIncomeAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefNonstockItemWrittenOffIncomeAccId)) 
+					if(entityData.DefNonstockItemWrittenOffIncomeAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefNonstockItemWrittenOffIncomeAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2482,7 +2482,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ItemPurchaseAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemPurchaseAccId)) 
+					if(entityData.ItemPurchaseAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemPurchaseAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2564,7 +2564,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DesignPurchaseAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignPurchaseAccId)) 
+					if(entityData.DesignPurchaseAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignPurchaseAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2646,7 +2646,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefNonstockItemPurchaseAccId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefNonstockItemPurchaseAccId)) 
+					if(entityData.DefNonstockItemPurchaseAccId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefNonstockItemPurchaseAccId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2728,7 +2728,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.TrackTax  == value && (object)value == this.GetLastValidValueColumnValue(ColumnTrackTax)) 
+					if(entityData.TrackTax  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTrackTax))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2810,7 +2810,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.EditTaxAmounts  == value && (object)value == this.GetLastValidValueColumnValue(ColumnEditTaxAmounts)) 
+					if(entityData.EditTaxAmounts  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnEditTaxAmounts))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2892,7 +2892,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.DefaultTaxAgencyId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefaultTaxAgencyId)) 
+					if(entityData.DefaultTaxAgencyId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefaultTaxAgencyId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2974,7 +2974,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.TaxReportingBasisId  == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxReportingBasisId)) 
+					if(entityData.TaxReportingBasisId  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxReportingBasisId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -3056,7 +3056,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ShowSalesExclTax  == value && (object)value == this.GetLastValidValueColumnValue(ColumnShowSalesExclTax)) 
+					if(entityData.ShowSalesExclTax  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShowSalesExclTax))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -3138,7 +3138,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Here we check if the property changed validation error is solved and we clear the error.
-					if(entityData.ReturnDueAfterPeriodDays  == value && (object)value == this.GetLastValidValueColumnValue(ColumnReturnDueAfterPeriodDays)) 
+					if(entityData.ReturnDueAfterPeriodDays  == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReturnDueAfterPeriodDays))) 
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

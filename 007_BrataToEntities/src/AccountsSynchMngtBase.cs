@@ -176,7 +176,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(AccountsSynchMngtColumn.Id.ToString(), value); // don't change just because ToString() value is the same
 						}
-						if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(AccountsSynchMngt.ColumnId))
+						if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(AccountsSynchMngt.ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;
 							base.LastCellUpdateFailedName = null;
@@ -263,7 +263,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(AccountsSynchMngtColumn.SalesLastSynchDate.ToString(), value); // don't change just because ToString() value is the same
 						}
-						if(entityData.SalesLastSynchDate == value && (object)value == GetLastValidValueColumnValue(AccountsSynchMngt.ColumnSalesLastSynchDate))
+						if(entityData.SalesLastSynchDate == value && object.Equals(value, GetLastValidValueColumnValue(AccountsSynchMngt.ColumnSalesLastSynchDate)))
 						{
 							this.LastCellUpdateFailed = false;
 							base.LastCellUpdateFailedName = null;
@@ -337,7 +337,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(AccountsSynchMngtColumn.PaymentsLastSynchDate.ToString(), value); // don't change just because ToString() value is the same
 						}
-						if(entityData.PaymentsLastSynchDate == value && (object)value == GetLastValidValueColumnValue(AccountsSynchMngt.ColumnPaymentsLastSynchDate))
+						if(entityData.PaymentsLastSynchDate == value && object.Equals(value, GetLastValidValueColumnValue(AccountsSynchMngt.ColumnPaymentsLastSynchDate)))
 						{
 							this.LastCellUpdateFailed = false;
 							base.LastCellUpdateFailedName = null;
@@ -407,7 +407,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(AccountsSynchMngtColumn.RestrictSalesAfterSynch.ToString(), value); // don't change just because ToString() value is the same
 						}
-						if(entityData.RestrictSalesAfterSynch == value && (object)value == GetLastValidValueColumnValue(AccountsSynchMngt.ColumnRestrictSalesAfterSynch))
+						if(entityData.RestrictSalesAfterSynch == value && object.Equals(value, GetLastValidValueColumnValue(AccountsSynchMngt.ColumnRestrictSalesAfterSynch)))
 						{
 							this.LastCellUpdateFailed = false;
 							base.LastCellUpdateFailedName = null;
@@ -474,7 +474,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(AccountsSynchMngtColumn.RestrictPaymentsAfterSynch.ToString(), value); // don't change just because ToString() value is the same
 						}
-						if(entityData.RestrictPaymentsAfterSynch == value && (object)value == GetLastValidValueColumnValue(AccountsSynchMngt.ColumnRestrictPaymentsAfterSynch))
+						if(entityData.RestrictPaymentsAfterSynch == value && object.Equals(value, GetLastValidValueColumnValue(AccountsSynchMngt.ColumnRestrictPaymentsAfterSynch)))
 						{
 							this.LastCellUpdateFailed = false;
 							base.LastCellUpdateFailedName = null;
@@ -543,7 +543,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(AccountsSynchMngtColumn.ReportingBasisId.ToString(), value); // don't change just because ToString() value is the same
 						}
-						if(entityData.ReportingBasisId == value && (object)value == GetLastValidValueColumnValue(AccountsSynchMngt.ColumnReportingBasisId))
+						if(entityData.ReportingBasisId == value && object.Equals(value, GetLastValidValueColumnValue(AccountsSynchMngt.ColumnReportingBasisId)))
 						{
 							this.LastCellUpdateFailed = false;
 							base.LastCellUpdateFailedName = null;

@@ -273,7 +273,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(BankTransferColumn.Date.ToString(), value);
                     }
 
-					if (entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if (entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -348,7 +348,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(BankTransferColumn.FromBankAccountId.ToString(), value);
                     }
 
-					if (entityData.FromBankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnFromBankAccountId))
+					if (entityData.FromBankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromBankAccountId)))
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -423,7 +423,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(BankTransferColumn.ToBankAccount.ToString(), value);
                     }
 
-					if (entityData.ToBankAccount == value && (object)value == GetLastValidValueColumnValue(ColumnToBankAccount))
+					if (entityData.ToBankAccount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnToBankAccount)))
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(BankTransferColumn.Posted.ToString(), value);
                     }
 
-					if (entityData.Posted == value && (object)value == GetLastValidValueColumnValue(ColumnPosted))
+					if (entityData.Posted == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPosted)))
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -125,7 +125,7 @@ namespace BrataTo.Entities
 					}	
 					// This compares references, so the failure flags are cleared only when the
 					// same instance is re-assigned that was stored as last valid.
-					if(entityData.Hid == value && (object)value == GetLastValidValueColumnValue(ColumnHid))				
+					if(entityData.Hid == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHid)))				
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -212,7 +212,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(BarcodeScannerColumn.Description.ToString(), value);
 					}	
-					if(entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))				
+					if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))				
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -286,7 +286,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(BarcodeScannerColumn.Inactive.ToString(), value);
 					}	
-					if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))				
+					if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))				
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -113,7 +113,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 					{this.CColumnChanged(BigTextDataColumn.Id.ToString(), value);}
 
-					if (entityData.Id == value && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if (entityData.Id == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -179,7 +179,7 @@ namespace BrataTo.Entities
 					if (entityData.BigText == value)
 					{this.CColumnChanged(BigTextDataColumn.BigText.ToString(), value);}
 
-					if (entityData.BigText == value && ((object)value == GetLastValidValueColumnValue(ColumnBigText)))
+					if (entityData.BigText == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnBigText))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

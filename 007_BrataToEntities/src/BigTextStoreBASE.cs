@@ -125,7 +125,7 @@ namespace BrataTo.Entities
 				// When the same value is assigned again and it matches the recorded last valid
 				// value, any earlier failure flag for this column is cleared without marking the
 				// entity changed.
-				if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue("TypeId")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("TypeId");}
+				if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue("TypeId"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("TypeId");}
 				// value has not changed
 				if (entityData.TypeId == value)
 					return;
@@ -213,7 +213,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 				CColumnChanging("RecId", entityData.RecId);
 				if (entityData.RecId == value) CColumnChanged("RecId", value); 
-				if (entityData.RecId == value && (object)value == GetLastValidValueColumnValue("RecId")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("RecId");}
+				if (entityData.RecId == value && object.Equals(value, GetLastValidValueColumnValue("RecId"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("RecId");}
 				// value has not changed
 				if (entityData.RecId == value)
 					return;
@@ -291,7 +291,7 @@ namespace BrataTo.Entities
 				// String equality here is by value; assigning null over null, or equal text,
 				// counts as no change.
 				if (entityData.BigText == value) CColumnChanged("BigText", value); 
-				if (entityData.BigText == value && (object)value == GetLastValidValueColumnValue("BigText")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("BigText");}
+				if (entityData.BigText == value && object.Equals(value, GetLastValidValueColumnValue("BigText"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("BigText");}
 				// value has not changed
 				if (entityData.BigText == value)
 					return;

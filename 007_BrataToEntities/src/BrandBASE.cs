@@ -197,7 +197,7 @@ namespace BrataTo.Entities
 				// Null and an empty code are different values here, so switching between them
 				// counts as a change.
 				if (entityData.Code == value) CColumnChanged("Code", value); 
-				if (entityData.Code == value && (object)value == GetLastValidValueColumnValue("Code")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("Code");}
+				if (entityData.Code == value && object.Equals(value, GetLastValidValueColumnValue("Code"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("Code");}
 				// value has not changed
 				if (entityData.Code == value)
 					return;
@@ -257,7 +257,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 				CColumnChanging("Name", entityData.Name);
 				if (entityData.Name == value) CColumnChanged("Name", value); 
-				if (entityData.Name == value && (object)value == GetLastValidValueColumnValue("Name")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("Name");}
+				if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue("Name"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("Name");}
 				// value has not changed
 				if (entityData.Name == value)
 					return;
@@ -322,7 +322,7 @@ namespace BrataTo.Entities
 				// Nullable comparison: null equals null, and null never equals a number, so
 				// clearing a set account is a change.
 				if (entityData.DefQbIncomeAccountId == value) CColumnChanged("DefQBIncomeAccountId", value); 
-				if (entityData.DefQbIncomeAccountId == value && (object)value == GetLastValidValueColumnValue("DefQBIncomeAccountId")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("DefQBIncomeAccountId");}
+				if (entityData.DefQbIncomeAccountId == value && object.Equals(value, GetLastValidValueColumnValue("DefQBIncomeAccountId"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("DefQBIncomeAccountId");}
 				// value has not changed
 				if (entityData.DefQbIncomeAccountId == value)
 					return;
@@ -383,7 +383,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 				CColumnChanging("DefQBCogsAccountId", entityData.DefQbCogsAccountId);
 				if (entityData.DefQbCogsAccountId == value) CColumnChanged("DefQBCogsAccountId", value); 
-				if (entityData.DefQbCogsAccountId == value && (object)value == GetLastValidValueColumnValue("DefQBCogsAccountId")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("DefQBCogsAccountId");}
+				if (entityData.DefQbCogsAccountId == value && object.Equals(value, GetLastValidValueColumnValue("DefQBCogsAccountId"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("DefQBCogsAccountId");}
 				// value has not changed
 				if (entityData.DefQbCogsAccountId == value)
 					return;
@@ -444,7 +444,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 				CColumnChanging("DefQBAssetAccountId", entityData.DefQbAssetAccountId);
 				if (entityData.DefQbAssetAccountId == value) CColumnChanged("DefQBAssetAccountId", value); 
-				if (entityData.DefQbAssetAccountId == value && (object)value == GetLastValidValueColumnValue("DefQBAssetAccountId")){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("DefQBAssetAccountId");}
+				if (entityData.DefQbAssetAccountId == value && object.Equals(value, GetLastValidValueColumnValue("DefQBAssetAccountId"))){this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue("DefQBAssetAccountId");}
 				// value has not changed
 				if (entityData.DefQbAssetAccountId == value)
 					return;

@@ -214,7 +214,7 @@ namespace BrataTo.Entities
 					// checks reference identity and not value equality. For value types two
 					// separate boxes are never the same reference, so for this int column this
 					// branch can only run if the stored object is the very same box.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -295,7 +295,7 @@ namespace BrataTo.Entities
 					// For strings, (object)value == the stored object is a reference comparison,
 					// so an equal string held in a different instance does not clear the failure
 					// flags here.
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -361,7 +361,7 @@ namespace BrataTo.Entities
 					}
 					// Inactive is a bool boxed on both sides, so this reference comparison is true
 					// only if the stored object is the same box.
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -425,7 +425,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.DefaultVendorId.ToString(), value);
 					}
-					if (entityData.DefaultVendorId == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultVendorId))
+					if (entityData.DefaultVendorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultVendorId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -490,7 +490,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.SalesDiscountPercent.ToString(), value);
 					}
-					if (entityData.SalesDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnSalesDiscountPercent))
+					if (entityData.SalesDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSalesDiscountPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -553,7 +553,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.Code.ToString(), value);
 					}
-					if (entityData.Code == value && (object)value == GetLastValidValueColumnValue(ColumnCode))
+					if (entityData.Code == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCode)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -617,7 +617,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.DefQbCogsAccountId.ToString(), value);
 					}
-					if (entityData.DefQbCogsAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnDefQbCogsAccountId))
+					if (entityData.DefQbCogsAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefQbCogsAccountId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -679,7 +679,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.DefQbIncomeAccountId.ToString(), value);
 					}
-					if (entityData.DefQbIncomeAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnDefQbIncomeAccountId))
+					if (entityData.DefQbIncomeAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefQbIncomeAccountId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -741,7 +741,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.DefQbAssetAccountId.ToString(), value);
 					}
-					if (entityData.DefQbAssetAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnDefQbAssetAccountId))
+					if (entityData.DefQbAssetAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefQbAssetAccountId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -806,7 +806,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.Ts.ToString(), value);
 					}
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -870,7 +870,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.DefQbItemDiscountId.ToString(), value);
 					}
-					if (entityData.DefQbItemDiscountId == value && (object)value == GetLastValidValueColumnValue(ColumnDefQbItemDiscountId))
+					if (entityData.DefQbItemDiscountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefQbItemDiscountId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -932,7 +932,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.ImportId.ToString(), value);
 					}
-					if (entityData.ImportId == value && (object)value == GetLastValidValueColumnValue(ColumnImportId))
+					if (entityData.ImportId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImportId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -994,7 +994,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.UseColourCodes.ToString(), value);
 					}
-					if (entityData.UseColourCodes == value && (object)value == GetLastValidValueColumnValue(ColumnUseColourCodes))
+					if (entityData.UseColourCodes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseColourCodes)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1056,7 +1056,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.PurchaseDiscountPercent.ToString(), value);
 					}
-					if (entityData.PurchaseDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseDiscountPercent))
+					if (entityData.PurchaseDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseDiscountPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1118,7 +1118,7 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.PurchDiscountPassedOnPercent.ToString(), value);
 					}
-					if (entityData.PurchDiscountPassedOnPercent == value && (object)value == GetLastValidValueColumnValue(ColumnPurchDiscountPassedOnPercent))
+					if (entityData.PurchDiscountPassedOnPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchDiscountPassedOnPercent)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -310,7 +310,7 @@ namespace BrataTo.Entities
 					if( this.entityData.Id == value ) 
 						this.CColumnChanged( PickupHeaderColumn.Id.ToString(), value);
 			
-					if( this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) )
+					if( this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -396,7 +396,7 @@ namespace BrataTo.Entities
 					if( this.entityData.JobId == value ) 
 						this.CColumnChanged( PickupHeaderColumn.JobId.ToString(), value);
 			
-					if( this.entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId) )
+					if( this.entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -468,7 +468,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustomerId == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustomerId.ToString(), value);
 			
-					if( this.entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId) )
+					if( this.entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustomerBranchId == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustomerBranchId.ToString(), value);
 			
-					if( this.entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId) )
+					if( this.entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -627,7 +627,7 @@ namespace BrataTo.Entities
 					if( this.entityData.Description == value ) 
 						this.CColumnChanged( PickupHeaderColumn.Description.ToString(), value);
 			
-					if( this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription) )
+					if( this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -711,7 +711,7 @@ namespace BrataTo.Entities
 					if( this.entityData.ReceivedDate == value ) 
 						this.CColumnChanged( PickupHeaderColumn.ReceivedDate.ToString(), value);
 			
-					if( this.entityData.ReceivedDate == value && (object)value == GetLastValidValueColumnValue(ColumnReceivedDate) )
+					if( this.entityData.ReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReceivedDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -795,7 +795,7 @@ namespace BrataTo.Entities
 					if( this.entityData.RequiredDate == value ) 
 						this.CColumnChanged( PickupHeaderColumn.RequiredDate.ToString(), value);
 			
-					if( this.entityData.RequiredDate == value && (object)value == GetLastValidValueColumnValue(ColumnRequiredDate) )
+					if( this.entityData.RequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequiredDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -879,7 +879,7 @@ namespace BrataTo.Entities
 					if( this.entityData.InvoicedDate == value ) 
 						this.CColumnChanged( PickupHeaderColumn.InvoicedDate.ToString(), value);
 			
-					if( this.entityData.InvoicedDate == value && (object)value == GetLastValidValueColumnValue(ColumnInvoicedDate) )
+					if( this.entityData.InvoicedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoicedDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -963,7 +963,7 @@ namespace BrataTo.Entities
 					if( this.entityData.PickUpDate == value ) 
 						this.CColumnChanged( PickupHeaderColumn.PickUpDate.ToString(), value);
 			
-					if( this.entityData.PickUpDate == value && (object)value == GetLastValidValueColumnValue(ColumnPickUpDate) )
+					if( this.entityData.PickUpDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPickUpDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1050,7 +1050,7 @@ namespace BrataTo.Entities
 					if( this.entityData.Notes == value ) 
 						this.CColumnChanged( PickupHeaderColumn.Notes.ToString(), value);
 			
-					if( this.entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes) )
+					if( this.entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1134,7 +1134,7 @@ namespace BrataTo.Entities
 					if( this.entityData.JobNumber == value ) 
 						this.CColumnChanged( PickupHeaderColumn.JobNumber.ToString(), value);
 			
-					if( this.entityData.JobNumber == value && (object)value == GetLastValidValueColumnValue(ColumnJobNumber) )
+					if( this.entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobNumber)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1218,7 +1218,7 @@ namespace BrataTo.Entities
 					if( this.entityData.Ts == value ) 
 						this.CColumnChanged( PickupHeaderColumn.Ts.ToString(), value);
 			
-					if( this.entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs) )
+					if( this.entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1290,7 +1290,7 @@ namespace BrataTo.Entities
 					if( this.entityData.DespatchMethodId == value ) 
 						this.CColumnChanged( PickupHeaderColumn.DespatchMethodId.ToString(), value);
 			
-					if( this.entityData.DespatchMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnDespatchMethodId) )
+					if( this.entityData.DespatchMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDespatchMethodId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1362,7 +1362,7 @@ namespace BrataTo.Entities
 					if( this.entityData.InvoiceId == value ) 
 						this.CColumnChanged( PickupHeaderColumn.InvoiceId.ToString(), value);
 			
-					if( this.entityData.InvoiceId == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceId) )
+					if( this.entityData.InvoiceId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1449,7 +1449,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustMobPhone == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustMobPhone.ToString(), value);
 			
-					if( this.entityData.CustMobPhone == value && (object)value == GetLastValidValueColumnValue(ColumnCustMobPhone) )
+					if( this.entityData.CustMobPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustMobPhone)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1536,7 +1536,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustomerPo == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustomerPo.ToString(), value);
 			
-					if( this.entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerPo) )
+					if( this.entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1623,7 +1623,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustContactName == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustContactName.ToString(), value);
 			
-					if( this.entityData.CustContactName == value && (object)value == GetLastValidValueColumnValue(ColumnCustContactName) )
+					if( this.entityData.CustContactName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactName)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1710,7 +1710,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustAddress1 == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustAddress1.ToString(), value);
 			
-					if( this.entityData.CustAddress1 == value && (object)value == GetLastValidValueColumnValue(ColumnCustAddress1) )
+					if( this.entityData.CustAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress1)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1797,7 +1797,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustAddress2 == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustAddress2.ToString(), value);
 			
-					if( this.entityData.CustAddress2 == value && (object)value == GetLastValidValueColumnValue(ColumnCustAddress2) )
+					if( this.entityData.CustAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress2)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1884,7 +1884,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustAddress3 == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustAddress3.ToString(), value);
 			
-					if( this.entityData.CustAddress3 == value && (object)value == GetLastValidValueColumnValue(ColumnCustAddress3) )
+					if( this.entityData.CustAddress3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress3)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1971,7 +1971,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustContactTitle == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustContactTitle.ToString(), value);
 			
-					if( this.entityData.CustContactTitle == value && (object)value == GetLastValidValueColumnValue(ColumnCustContactTitle) )
+					if( this.entityData.CustContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactTitle)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2058,7 +2058,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustPhone == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustPhone.ToString(), value);
 			
-					if( this.entityData.CustPhone == value && (object)value == GetLastValidValueColumnValue(ColumnCustPhone) )
+					if( this.entityData.CustPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPhone)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2145,7 +2145,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustFax == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustFax.ToString(), value);
 			
-					if( this.entityData.CustFax == value && (object)value == GetLastValidValueColumnValue(ColumnCustFax) )
+					if( this.entityData.CustFax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustFax)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2217,7 +2217,7 @@ namespace BrataTo.Entities
 					if( this.entityData.PaymentMethodId == value ) 
 						this.CColumnChanged( PickupHeaderColumn.PaymentMethodId.ToString(), value);
 			
-					if( this.entityData.PaymentMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId) )
+					if( this.entityData.PaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2308,7 +2308,7 @@ namespace BrataTo.Entities
 					if( this.entityData.PaymentAmount == value ) 
 						this.CColumnChanged( PickupHeaderColumn.PaymentAmount.ToString(), value);
 			
-					if( this.entityData.PaymentAmount == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentAmount) )
+					if( this.entityData.PaymentAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentAmount)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2395,7 +2395,7 @@ namespace BrataTo.Entities
 					if( this.entityData.ConNoteNumber == value ) 
 						this.CColumnChanged( PickupHeaderColumn.ConNoteNumber.ToString(), value);
 			
-					if( this.entityData.ConNoteNumber == value && (object)value == GetLastValidValueColumnValue(ColumnConNoteNumber) )
+					if( this.entityData.ConNoteNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnConNoteNumber)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2479,7 +2479,7 @@ namespace BrataTo.Entities
 					if( this.entityData.InvoiceNumber == value ) 
 						this.CColumnChanged( PickupHeaderColumn.InvoiceNumber.ToString(), value);
 			
-					if( this.entityData.InvoiceNumber == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceNumber) )
+					if( this.entityData.InvoiceNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceNumber)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2566,7 +2566,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustCity == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustCity.ToString(), value);
 			
-					if( this.entityData.CustCity == value && (object)value == GetLastValidValueColumnValue(ColumnCustCity) )
+					if( this.entityData.CustCity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustCity)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2653,7 +2653,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustPostCode == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustPostCode.ToString(), value);
 			
-					if( this.entityData.CustPostCode == value && (object)value == GetLastValidValueColumnValue(ColumnCustPostCode) )
+					if( this.entityData.CustPostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPostCode)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2740,7 +2740,7 @@ namespace BrataTo.Entities
 					if( this.entityData.CustState == value ) 
 						this.CColumnChanged( PickupHeaderColumn.CustState.ToString(), value);
 			
-					if( this.entityData.CustState == value && (object)value == GetLastValidValueColumnValue(ColumnCustState) )
+					if( this.entityData.CustState == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustState)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -489,7 +489,7 @@ public class DocSynchDetail : DocSynchDetailBase
 					// This test uses reference equality on two boxed objects. A boxed byte seldom
 					// shares a reference with the stored value, so this branch may not clear the
 					// failure flags when the value is merely equal.
-					if(this.entityData.DocTypeId == value && (object)value == this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnDocTypeId))
+					if(this.entityData.DocTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnDocTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -586,7 +586,7 @@ public class DocSynchDetail : DocSynchDetailBase
 						CColumnChanged(DocSynchDetailColumn.DocId.ToString(), value);
 					}
 					
-					if(this.entityData.DocId == value && (object)value == this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnDocId))
+					if(this.entityData.DocId == value && object.Equals(value, this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnDocId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -674,7 +674,7 @@ public class DocSynchDetail : DocSynchDetailBase
 						CColumnChanged(DocSynchDetailColumn.ErpDocNo.ToString(), value);
 					}
 					
-					if(this.entityData.ErpDocNo == value && (object)value == this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnErpDocNo))
+					if(this.entityData.ErpDocNo == value && object.Equals(value, this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnErpDocNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -750,7 +750,7 @@ public class DocSynchDetail : DocSynchDetailBase
 						CColumnChanged(DocSynchDetailColumn.SynchDatetime.ToString(), value);
 					}
 					
-					if(((this.entityData.SynchDatetime == null && value == null) || (this.entityData.SynchDatetime != null && this.entityData.SynchDatetime.Equals(value))) && (object)value == this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnSynchDatetime))
+					if(((this.entityData.SynchDatetime == null && value == null) || (this.entityData.SynchDatetime != null && this.entityData.SynchDatetime.Equals(value))) && object.Equals(value, this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnSynchDatetime)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -270,7 +270,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.Id == value && (object) value == GetLastValidValueColumnValue(ColumnId) )
+					if ( this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -347,7 +347,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.Type == value && (object) value == GetLastValidValueColumnValue(ColumnType) )
+					if ( this.entityData.Type == value && object.Equals(value, GetLastValidValueColumnValue(ColumnType)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -416,7 +416,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.InternalId == value && (object) value == GetLastValidValueColumnValue(ColumnInternalId) )
+					if ( this.entityData.InternalId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInternalId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -485,7 +485,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.ExternalId == value && (object) value == GetLastValidValueColumnValue(ColumnExternalId) )
+					if ( this.entityData.ExternalId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExternalId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -554,7 +554,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.DateTime == value && (object) value == GetLastValidValueColumnValue(ColumnDateTime) )
+					if ( this.entityData.DateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDateTime)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -623,7 +623,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.Version == value && (object) value == GetLastValidValueColumnValue(ColumnVersion) )
+					if ( this.entityData.Version == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVersion)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -692,7 +692,7 @@ namespace BrataTo.Entities
 					// if a previous Inline Edit/Update Failed & 
 					// the cell has been filled back in with the last value
 					// then clear the Validation error.
-					if ( this.entityData.SqlUser == value && (object) value == GetLastValidValueColumnValue(ColumnSqlUser) )
+					if ( this.entityData.SqlUser == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSqlUser)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -134,7 +134,7 @@ namespace BrataTo.Entities
 				}
 				// The reference comparison on a boxed value is never true for a long, so this
 				// clear only happens through the success path below.
-				if (this.entityData.Id == (System.Int64)value && (object)value == GetLastValidValueColumnValue(CallstackLogLineBase.ColumnId))
+				if (this.entityData.Id == (System.Int64)value && object.Equals(value, GetLastValidValueColumnValue(CallstackLogLineBase.ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -210,7 +210,7 @@ namespace BrataTo.Entities
 				{
 					this.CColumnChanged(CallstackLogLineColumn.HeaderId.ToString(), (System.Int64)value);
 				}
-				if (this.entityData.HeaderId == (System.Int64)value && (object)value == GetLastValidValueColumnValue(CallstackLogLineBase.ColumnHeaderId))
+				if (this.entityData.HeaderId == (System.Int64)value && object.Equals(value, GetLastValidValueColumnValue(CallstackLogLineBase.ColumnHeaderId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -281,7 +281,7 @@ namespace BrataTo.Entities
 				{
 					this.CColumnChanged(CallstackLogLineColumn.Classf.ToString(), (System.String)value);
 				}
-				if (this.entityData.Classf == (System.String)value && (object)value == GetLastValidValueColumnValue(CallstackLogLineBase.ColumnClassf))
+				if (this.entityData.Classf == (System.String)value && object.Equals(value, GetLastValidValueColumnValue(CallstackLogLineBase.ColumnClassf)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -349,7 +349,7 @@ namespace BrataTo.Entities
 				{
 					this.CColumnChanged(CallstackLogLineColumn.Method.ToString(), (System.String)value);
 				}
-				if (this.entityData.Method == (System.String)value && (object)value == GetLastValidValueColumnValue(CallstackLogLineBase.ColumnMethod))
+				if (this.entityData.Method == (System.String)value && object.Equals(value, GetLastValidValueColumnValue(CallstackLogLineBase.ColumnMethod)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -417,7 +417,7 @@ namespace BrataTo.Entities
 				{
 					this.CColumnChanged(CallstackLogLineColumn.Parameters.ToString(), (System.String)value);
 				}
-				if (this.entityData.Parameters == (System.String)value && (object)value == GetLastValidValueColumnValue(CallstackLogLineBase.ColumnParameters))
+				if (this.entityData.Parameters == (System.String)value && object.Equals(value, GetLastValidValueColumnValue(CallstackLogLineBase.ColumnParameters)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

@@ -227,7 +227,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.Id.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -310,7 +310,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.Description.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnDescription)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -378,7 +378,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.StartingDate.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnStartingDate)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnStartingDate))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -446,7 +446,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.EndingDate.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnEndingDate)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnEndingDate))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -514,7 +514,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.SalespersonId.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnSalespersonId)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnSalespersonId))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -582,7 +582,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.LastDateModified.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnLastDateModified)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnLastDateModified))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -650,7 +650,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.StatusId.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnStatusId)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnStatusId))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -718,7 +718,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.TypeId.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnTypeId)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -786,7 +786,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.AllCustomers.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnAllCustomers)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnAllCustomers))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -854,7 +854,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.LevelId.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnLevelId)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnLevelId))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -922,7 +922,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.IndustryId.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnIndustryId)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnIndustryId))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -990,7 +990,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.DiscountPercent.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnDiscountPercent)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountPercent))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -1058,7 +1058,7 @@ public static Campaign CreateCampaign(string _description, DateTime? _startingDa
                 {
                     CColumnChanged(CampaignColumn.PricesIncludeTax.ToString(), value);
                 }
-                if (isSameValue && ((object)value == GetLastValidValueColumnValue(ColumnPricesIncludeTax)))
+                if (isSameValue && (object.Equals(value, GetLastValidValueColumnValue(ColumnPricesIncludeTax))))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;

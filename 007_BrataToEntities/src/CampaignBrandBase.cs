@@ -272,7 +272,7 @@ namespace BrataTo.Entities
 					}
 						
 					if (entityData.Id == value
-						&& (object)value == this.GetLastValidValueColumnValue(ColumnId)
+						&& object.Equals(value, this.GetLastValidValueColumnValue(ColumnId))
 						)
 					{
 						// The record is being restored to the last valid value...
@@ -353,7 +353,7 @@ namespace BrataTo.Entities
 					}
 						
 					if (entityData.CampaignId == value
-						&& (object)value == this.GetLastValidValueColumnValue(ColumnCampaignId)
+						&& object.Equals(value, this.GetLastValidValueColumnValue(ColumnCampaignId))
 						)
 					{
 						// The record is being restored to the last valid value...
@@ -427,7 +427,7 @@ namespace BrataTo.Entities
 					}
 						
 					if (entityData.BrandId == value
-						&& (object)value == this.GetLastValidValueColumnValue(ColumnBrandId)
+						&& object.Equals(value, this.GetLastValidValueColumnValue(ColumnBrandId))
 						)
 					{
 						// The record is being restored to the last valid value...
@@ -501,7 +501,7 @@ namespace BrataTo.Entities
 					}
 						
 					if (entityData.DiscountPercent == value
-						&& (object)value == this.GetLastValidValueColumnValue(ColumnDiscountPercent)
+						&& object.Equals(value, this.GetLastValidValueColumnValue(ColumnDiscountPercent))
 						)
 					{
 						// The record is being restored to the last valid value...

@@ -184,7 +184,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.Id.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnId)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnId))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated
@@ -267,7 +267,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.CampaignId.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnCampaignId)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignId))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated
@@ -338,7 +338,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.ItemId.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnItemId)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnItemId))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated
@@ -409,7 +409,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.Quantity.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnQuantity)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated
@@ -488,7 +488,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.UnitPrice.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnUnitPrice)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.DiscountPercent.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnDiscountPercent)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountPercent))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated
@@ -630,7 +630,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignItemColumn.Description.ToString(), value);
 						// No Changes since the new value and current value are equal
 						// Check to see if the cell had updated and failed, in this case clear the failure flags
-						if (((object)value == GetLastValidValueColumnValue(ColumnDescription)))		
+						if ((object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))		
 						{
 							// This Cell has been updated, the call to the Setter Method failed (such as when the underlying column type is numeric)
 							// so the underlying variable got changed even though the cell was not updated

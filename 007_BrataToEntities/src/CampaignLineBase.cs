@@ -186,7 +186,7 @@ namespace BrataTo.Entities
 				// The cast boxes the value into a new object, so a reference comparison against
 				// the stored last valid value finds no match for value types. Failure flags are
 				// still cleared on every path that reaches the end of the setter.
-				if(this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+				if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 				{
 				    LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -265,7 +265,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CampaignLineColumn.CampaignId.ToString(), value);
 				}
-				if(this.entityData.CampaignId == value && (object)value == this.GetLastValidValueColumnValue(ColumnCampaignId))
+				if(this.entityData.CampaignId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCampaignId)))
 				{
 				    LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -333,7 +333,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CampaignLineColumn.TargetTypeId.ToString(), value);
 				}
-				if(this.entityData.TargetTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTargetTypeId))
+				if(this.entityData.TargetTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTargetTypeId)))
 				{
 				    LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -401,7 +401,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CampaignLineColumn.TargetId.ToString(), value);
 				}
-				if(this.entityData.TargetId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTargetId))
+				if(this.entityData.TargetId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTargetId)))
 				{
 				    LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -469,7 +469,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CampaignLineColumn.ResultId.ToString(), value);
 				}
-				if(this.entityData.ResultId == value && (object)value == this.GetLastValidValueColumnValue(ColumnResultId))
+				if(this.entityData.ResultId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnResultId)))
 				{
 				    LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -537,7 +537,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CampaignLineColumn.Notes.ToString(), value);
 				}
-				if(this.entityData.Notes == value && (object)value == this.GetLastValidValueColumnValue(ColumnNotes))
+				if(this.entityData.Notes == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnNotes)))
 				{
 				    LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

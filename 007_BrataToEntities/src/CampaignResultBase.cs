@@ -144,7 +144,7 @@ namespace BrataTo.Entities
 					
 					// Boxing value gives a new object, so this reference comparison holds only if
 					// the stored object is that same reference.
-					if ( entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) ) {
+					if ( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) ) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -219,7 +219,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignResultColumn.Name.ToString(), value);
 					}
 					
-					if ( entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName) ) {
+					if ( entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)) ) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

@@ -584,7 +584,7 @@ namespace BrataTo.Entities
 					// Uses string value equality, so assigning an equal string from another
 					// instance is a no-op. Null and null also compare equal.
 					if ( entityData.Description == value ){ CColumnChanged(CashGlEntryColumn.Description.ToString(), value); }
-					if ( (entityData.Description == value) && ((object)value == GetLastValidValueColumnValue(ColumnDescription) ) )
+					if ( (entityData.Description == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)) ) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

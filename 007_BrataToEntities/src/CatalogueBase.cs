@@ -113,7 +113,7 @@ namespace BrataTo.Entities
 					}
 					// This check compares boxed values by reference (object ==). It clears the
 					// failure flags only when the stored value is that same object.
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(CatalogueBase.ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnId)))
                     {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -193,7 +193,7 @@ namespace BrataTo.Entities
 					}
 					// The boxed reference comparison here means strings that are equal but are
 					// distinct instances do not clear the failure flags.
-					if(entityData.Name == value && (object)value == GetLastValidValueColumnValue(CatalogueBase.ColumnName))
+					if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnName)))
                     {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -267,7 +267,7 @@ namespace BrataTo.Entities
 					{
                         CColumnChanged(CatalogueColumn.BrandId.ToString(), value);
 					}
-					if(entityData.BrandId == value && (object)value == GetLastValidValueColumnValue(CatalogueBase.ColumnBrandId))
+					if(entityData.BrandId == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnBrandId)))
                     {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -336,7 +336,7 @@ namespace BrataTo.Entities
 					{
                         CColumnChanged(CatalogueColumn.DateCostsUpdated.ToString(), value);
 					}
-					if(entityData.DateCostsUpdated == value && (object)value == GetLastValidValueColumnValue(CatalogueBase.ColumnDateCostsUpdated))
+					if(entityData.DateCostsUpdated == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnDateCostsUpdated)))
                     {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -478,7 +478,7 @@ namespace BrataTo.Entities
 					{
                         CColumnChanged(CatalogueColumn.ImportId.ToString(), value);
 					}
-					if(entityData.ImportId == value && (object)value == GetLastValidValueColumnValue(CatalogueBase.ColumnImportId))
+					if(entityData.ImportId == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnImportId)))
                     {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

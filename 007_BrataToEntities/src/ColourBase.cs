@@ -217,7 +217,7 @@ namespace BrataTo.Entities
 					// The value is boxed here, so this is a reference comparison with the stored
 					// last valid value. For value types it is normally false, and the clearing
 					// below then happens only on a real change.
-					if (this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -302,7 +302,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.Name.ToString(), value);
 					}
 
-					if (this.entityData.Name == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnName))
+					if (this.entityData.Name == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -376,7 +376,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.ItemId.ToString(), value);
 					}
 
-					if (this.entityData.ItemId == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnItemId))
+					if (this.entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -449,7 +449,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.Inactive.ToString(), value);
 					}
 
-					if (this.entityData.Inactive == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnInactive))
+					if (this.entityData.Inactive == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -535,7 +535,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.UnitPrice.ToString(), value);
 					}
 
-					if (this.entityData.UnitPrice == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnUnitPrice))
+					if (this.entityData.UnitPrice == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnUnitPrice)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -683,7 +683,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.ImportId.ToString(), value);
 					}
 
-					if (this.entityData.ImportId == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnImportId))
+					if (this.entityData.ImportId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnImportId)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -756,7 +756,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.Code.ToString(), value);
 					}
 
-					if (this.entityData.Code == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnCode))
+					if (this.entityData.Code == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnCode)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -830,7 +830,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.PrimWebAttributeId.ToString(), value);
 					}
 
-					if (this.entityData.PrimWebAttributeId == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnPrimWebAttributeId))
+					if (this.entityData.PrimWebAttributeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnPrimWebAttributeId)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -905,7 +905,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.SecWebAttributeId.ToString(), value);
 					}
 
-					if (this.entityData.SecWebAttributeId == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnSecWebAttributeId))
+					if (this.entityData.SecWebAttributeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnSecWebAttributeId)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -979,7 +979,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.OmitFromWeb.ToString(), value);
 					}
 
-					if (this.entityData.OmitFromWeb == value && (object)value == this.GetLastValidValueColumnValue(ColourBase.ColumnOmitFromWeb))
+					if (this.entityData.OmitFromWeb == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnOmitFromWeb)))
 					{
 						this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;

@@ -179,7 +179,7 @@ namespace BrataTo.Entities
 					// good value clears a pending failure for this column. This lets a grid cell
 					// recover by putting the old value back. The comparison here is made on boxed
 					// objects.
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -550,7 +550,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.IsSalesPerson.ToString(), value);
 					}
 
-					if (this.entityData.IsSalesPerson == value && (object)value == GetLastValidValueColumnValue(ColumnIsSalesPerson))
+					if (this.entityData.IsSalesPerson == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsSalesPerson)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.IsPurchaser.ToString(), value);
 					}
 
-					if (this.entityData.IsPurchaser == value && (object)value == GetLastValidValueColumnValue(ColumnIsPurchaser))
+					if (this.entityData.IsPurchaser == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsPurchaser)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -688,7 +688,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.IsProduction.ToString(), value);
 					}
 
-					if (this.entityData.IsProduction == value && (object)value == GetLastValidValueColumnValue(ColumnIsProduction))
+					if (this.entityData.IsProduction == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsProduction)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -829,7 +829,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.Inactive.ToString(), value);
 					}
 
-					if (this.entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (this.entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -52,7 +52,7 @@ namespace BrataTo.Entities
 			// The second test compares by reference after boxing, so this reset of the failure
 			// flags runs only when that comparison holds. Otherwise an unchanged assignment leaves
 			// any earlier failure recorded.
-			if(entityData.UsePermissions == value &&((object)value == GetLastValidValueColumnValue(ColumnUsePermissions)))
+			if(entityData.UsePermissions == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnUsePermissions))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -138,7 +138,7 @@ catch (Exception initCauseException) {
             if (entityData.JobReadyForInvoicingIndicatorId == value) { CColumnChanged(CompanySetupColumn.JobReadyForInvoicingIndicatorId.ToString(),value); }
 			
 			// Clears an earlier failure only when the reference test on the boxed value holds.
-			if(entityData.JobReadyForInvoicingIndicatorId == value &&((object)value == GetLastValidValueColumnValue(ColumnJobReadyForInvoicingIndicatorId)))
+			if(entityData.JobReadyForInvoicingIndicatorId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnJobReadyForInvoicingIndicatorId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -213,7 +213,7 @@ catch (Exception initCauseException) {
 			
 			// A boxed null long? is a null reference, so when both the value and the stored last
 			// valid value are null this test can hold and the failure state is cleared.
-			if(entityData.DefaultQuoteMessageId == value &&((object)value == GetLastValidValueColumnValue(ColumnDefaultQuoteMessageId)))
+			if(entityData.DefaultQuoteMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultQuoteMessageId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -285,7 +285,7 @@ catch (Exception initCauseException) {
 			
 			// Clears an earlier failure only when the reference test holds, which includes the
 			// case where both sides are null.
-			if(entityData.DefaultJobMessageId == value &&((object)value == GetLastValidValueColumnValue(ColumnDefaultJobMessageId)))
+			if(entityData.DefaultJobMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultJobMessageId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -355,7 +355,7 @@ catch (Exception initCauseException) {
 			
 			// Clears an earlier failure only when the reference test holds, which includes the
 			// case where both sides are null.
-			if(entityData.DefaultPosSaleMessageId == value &&((object)value == GetLastValidValueColumnValue(ColumnDefaultPosSaleMessageId)))
+			if(entityData.DefaultPosSaleMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultPosSaleMessageId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -424,7 +424,7 @@ catch (Exception initCauseException) {
 			
 			// Clears an earlier failure only when the reference test holds, which includes the
 			// case where both sides are null.
-			if(entityData.DefaultSaleReturnMessageId == value &&((object)value == GetLastValidValueColumnValue(ColumnDefaultSaleReturnMessageId)))
+			if(entityData.DefaultSaleReturnMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultSaleReturnMessageId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -492,7 +492,7 @@ catch (Exception initCauseException) {
 			// Here the cast makes the comparison a reference comparison. Equal text held in two
 			// separate string instances does not satisfy this test, so the failure state is not
 			// cleared in that case.
-			if(entityData.CompanyWebsite == value &&((object)value == GetLastValidValueColumnValue(ColumnCompanyWebsite)))
+			if(entityData.CompanyWebsite == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyWebsite))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -565,7 +565,7 @@ catch (Exception initCauseException) {
             if (entityData.AutoCalcSalesDiscounts == value) { CColumnChanged(CompanySetupColumn.AutoCalcSalesDiscounts.ToString(),value); }
 			
 			// Clears an earlier failure only when the reference test on the boxed value holds.
-			if(entityData.AutoCalcSalesDiscounts == value &&((object)value == GetLastValidValueColumnValue(ColumnAutoCalcSalesDiscounts)))
+			if(entityData.AutoCalcSalesDiscounts == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnAutoCalcSalesDiscounts))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -634,7 +634,7 @@ catch (Exception initCauseException) {
             if (entityData.DefaultInvoiceFormatId == value) { CColumnChanged(CompanySetupColumn.DefaultInvoiceFormatId.ToString(),value); }
 			
 			// Clears an earlier failure only when the reference test on the boxed value holds.
-			if(entityData.DefaultInvoiceFormatId == value &&((object)value == GetLastValidValueColumnValue(ColumnDefaultInvoiceFormatId)))
+			if(entityData.DefaultInvoiceFormatId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultInvoiceFormatId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;
@@ -703,7 +703,7 @@ catch (Exception initCauseException) {
             if (entityData.ProcessingMethodId == value) { CColumnChanged(CompanySetupColumn.ProcessingMethodId.ToString(),value); }
 			
 			// Clears an earlier failure only when the reference test on the boxed value holds.
-			if(entityData.ProcessingMethodId == value &&((object)value == GetLastValidValueColumnValue(ColumnProcessingMethodId)))
+			if(entityData.ProcessingMethodId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnProcessingMethodId))))
             {
             	LastCellUpdateFailed=false;
             		LastCellUpdateFailedName=null;

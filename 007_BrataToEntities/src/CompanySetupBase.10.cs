@@ -52,7 +52,7 @@ namespace BrataTo.Entities
 					}
 					// This clears the failure state on the no-change path. The second test
 					// compares boxed objects by reference, not by value.
-					if(entityData.CountryId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnCountryId))
+					if(entityData.CountryId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCountryId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -138,7 +138,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.ItemPriceCalcMethodId.ToString(), value);
 					}
-					if(entityData.ItemPriceCalcMethodId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnItemPriceCalcMethodId))
+					if(entityData.ItemPriceCalcMethodId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceCalcMethodId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -214,7 +214,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.LineCostMarkupMethodId.ToString(), value);
 					}
-					if(entityData.LineCostMarkupMethodId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnLineCostMarkupMethodId))
+					if(entityData.LineCostMarkupMethodId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostMarkupMethodId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -284,7 +284,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.UseLineCostMarkup.ToString(), value);
 					}
-					if(entityData.UseLineCostMarkup.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnUseLineCostMarkup))
+					if(entityData.UseLineCostMarkup.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUseLineCostMarkup)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -353,7 +353,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbTrackItems.ToString(), value);
 					}
-					if(entityData.QbTrackItems.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbTrackItems))
+					if(entityData.QbTrackItems.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbTrackItems)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -424,7 +424,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbItemSalesNonInvPartId.ToString(), value);
 					}
-					if(entityData.QbItemSalesNonInvPartId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbItemSalesNonInvPartId))
+					if(entityData.QbItemSalesNonInvPartId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbItemSalesNonInvPartId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -493,7 +493,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbItemPurchaseNonInvPartId.ToString(), value);
 					}
-					if(entityData.QbItemPurchaseNonInvPartId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbItemPurchaseNonInvPartId))
+					if(entityData.QbItemPurchaseNonInvPartId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbItemPurchaseNonInvPartId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -562,7 +562,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbSynchPurchases.ToString(), value);
 					}
-					if(entityData.QbSynchPurchases.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbSynchPurchases))
+					if(entityData.QbSynchPurchases.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbSynchPurchases)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -629,7 +629,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbSynchPrepayments.ToString(), value);
 					}
-					if(entityData.QbSynchPrepayments.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbSynchPrepayments))
+					if(entityData.QbSynchPrepayments.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbSynchPrepayments)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -696,7 +696,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbAllowTaxInclusive.ToString(), value);
 					}
-					if(entityData.QbAllowTaxInclusive.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbAllowTaxInclusive))
+					if(entityData.QbAllowTaxInclusive.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbAllowTaxInclusive)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -764,7 +764,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.QbSalesFiguresId.ToString(), value);
 					}
-					if(entityData.QbSalesFiguresId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQbSalesFiguresId))
+					if(entityData.QbSalesFiguresId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQbSalesFiguresId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

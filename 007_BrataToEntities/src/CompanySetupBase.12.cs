@@ -137,7 +137,7 @@ namespace BrataTo.Entities
 					if(entityData.QbSynchPosInvoices == value)
 						this.CColumnChanged(CompanySetupColumn.QbSynchPosInvoices.ToString(), value);
 					
-					if (this.entityData.QbSynchPosInvoices == value && (object)value == this.GetLastValidValueColumnValue(ColumnQbSynchPosInvoices))
+					if (this.entityData.QbSynchPosInvoices == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQbSynchPosInvoices)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -210,7 +210,7 @@ namespace BrataTo.Entities
 					
 					// Null against null counts as equal, so clearing the column twice still clears
 					// its failure record when the saved last valid value matches.
-					if (((this.entityData.QbSalesRefundBankAccount == null && value == null) || this.entityData.QbSalesRefundBankAccount == value) && (object)value == this.GetLastValidValueColumnValue(ColumnQbSalesRefundBankAccount))
+					if (((this.entityData.QbSalesRefundBankAccount == null && value == null) || this.entityData.QbSalesRefundBankAccount == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQbSalesRefundBankAccount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -283,7 +283,7 @@ namespace BrataTo.Entities
 					if((entityData.QbAccountsReceivableAccount == null && value == null) || entityData.QbAccountsReceivableAccount == value)
 						this.CColumnChanged(CompanySetupColumn.QbAccountsReceivableAccount.ToString(), value);
 					
-					if (((this.entityData.QbAccountsReceivableAccount == null && value == null) || this.entityData.QbAccountsReceivableAccount == value) && (object)value == this.GetLastValidValueColumnValue(ColumnQbAccountsReceivableAccount))
+					if (((this.entityData.QbAccountsReceivableAccount == null && value == null) || this.entityData.QbAccountsReceivableAccount == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQbAccountsReceivableAccount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -353,7 +353,7 @@ namespace BrataTo.Entities
 					if(entityData.StoreImagesInDatabase == value)
 						this.CColumnChanged(CompanySetupColumn.StoreImagesInDatabase.ToString(), value);
 					
-					if (this.entityData.StoreImagesInDatabase == value && (object)value == this.GetLastValidValueColumnValue(ColumnStoreImagesInDatabase))
+					if (this.entityData.StoreImagesInDatabase == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStoreImagesInDatabase)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -421,7 +421,7 @@ namespace BrataTo.Entities
 					if(entityData.TrackInvLevels == value)
 						this.CColumnChanged(CompanySetupColumn.TrackInvLevels.ToString(), value);
 					
-					if (this.entityData.TrackInvLevels == value && (object)value == this.GetLastValidValueColumnValue(ColumnTrackInvLevels))
+					if (this.entityData.TrackInvLevels == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTrackInvLevels)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -488,7 +488,7 @@ namespace BrataTo.Entities
 					if(entityData.QbSynchTransactionDetails == value)
 						this.CColumnChanged(CompanySetupColumn.QbSynchTransactionDetails.ToString(), value);
 					
-					if (this.entityData.QbSynchTransactionDetails == value && (object)value == this.GetLastValidValueColumnValue(ColumnQbSynchTransactionDetails))
+					if (this.entityData.QbSynchTransactionDetails == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQbSynchTransactionDetails)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -558,7 +558,7 @@ namespace BrataTo.Entities
 					if(entityData.JobSignoffText == value)
 						this.CColumnChanged(CompanySetupColumn.JobSignoffText.ToString(), value);
 					
-					if (this.entityData.JobSignoffText == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobSignoffText))
+					if (this.entityData.JobSignoffText == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobSignoffText)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -627,7 +627,7 @@ namespace BrataTo.Entities
 					if((entityData.BankAccountId == null && value == null) || entityData.BankAccountId == value)
 						this.CColumnChanged(CompanySetupColumn.BankAccountId.ToString(), value);
 					
-					if (((this.entityData.BankAccountId == null && value == null) || this.entityData.BankAccountId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnBankAccountId))
+					if (((this.entityData.BankAccountId == null && value == null) || this.entityData.BankAccountId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -697,7 +697,7 @@ namespace BrataTo.Entities
 					if(entityData.DefaultJobReportId == value)
 						this.CColumnChanged(CompanySetupColumn.DefaultJobReportId.ToString(), value);
 					
-					if (this.entityData.DefaultJobReportId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefaultJobReportId))
+					if (this.entityData.DefaultJobReportId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefaultJobReportId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -74,7 +74,7 @@ namespace BrataTo.Entities
 					// When the value is unchanged and matches the recorded last valid value, any
 					// earlier failure flag for this column is cleared, so that setting a cell back
 					// to its good value resets its error state.
-					if (entityData.DefaultQuoteReportId == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultQuoteReportId))
+					if (entityData.DefaultQuoteReportId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultQuoteReportId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -170,7 +170,7 @@ namespace BrataTo.Entities
 						
 					// Setting the column back to its recorded valid value clears its failure
 					// markers, even though nothing is stored.
-					if (entityData.CustomerSelectMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerSelectMethodId))
+					if (entityData.CustomerSelectMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerSelectMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -253,7 +253,7 @@ namespace BrataTo.Entities
 						
 					// When the assigned value equals the current one and the recorded valid value,
 					// earlier failure markers are cleared.
-					if (entityData.CustPriceBreaksPriorityId == value && (object)value == GetLastValidValueColumnValue(ColumnCustPriceBreaksPriorityId))
+					if (entityData.CustPriceBreaksPriorityId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPriceBreaksPriorityId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -334,7 +334,7 @@ namespace BrataTo.Entities
 						
 					// Assigning the same flag value that was last known valid resets this column's
 					// error state.
-					if (entityData.ShowCustOnPos == value && (object)value == GetLastValidValueColumnValue(ColumnShowCustOnPos))
+					if (entityData.ShowCustOnPos == value && object.Equals(value, GetLastValidValueColumnValue(ColumnShowCustOnPos)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -415,7 +415,7 @@ namespace BrataTo.Entities
 						
 					// Re-assigning the recorded valid value clears any failure markers left on
 					// this column.
-					if (entityData.RtcDeleteSalesQuote == value && (object)value == GetLastValidValueColumnValue(ColumnRtcDeleteSalesQuote))
+					if (entityData.RtcDeleteSalesQuote == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcDeleteSalesQuote)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -494,7 +494,7 @@ namespace BrataTo.Entities
 						
 					// An assignment equal to both the current value and the recorded valid value
 					// clears the column's failure state.
-					if (entityData.RtcSendSalesQuoteToHistory == value && (object)value == GetLastValidValueColumnValue(ColumnRtcSendSalesQuoteToHistory))
+					if (entityData.RtcSendSalesQuoteToHistory == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcSendSalesQuoteToHistory)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -574,7 +574,7 @@ namespace BrataTo.Entities
 						
 					// Restoring the recorded valid value resets the failure markers for this
 					// column.
-					if (entityData.RtcDeleteSalesOrder == value && (object)value == GetLastValidValueColumnValue(ColumnRtcDeleteSalesOrder))
+					if (entityData.RtcDeleteSalesOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcDeleteSalesOrder)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -653,7 +653,7 @@ namespace BrataTo.Entities
 						
 					// Equality with the current value and the recorded valid value clears the
 					// failure state.
-					if (entityData.RtcSendSalesOrderToHistory == value && (object)value == GetLastValidValueColumnValue(ColumnRtcSendSalesOrderToHistory))
+					if (entityData.RtcSendSalesOrderToHistory == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcSendSalesOrderToHistory)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -731,7 +731,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanySetupColumn.RtcDeleteSalesInvoice.ToString(), value);
 						
 					// Assigning the recorded valid value again clears this column's error state.
-					if (entityData.RtcDeleteSalesInvoice == value && (object)value == GetLastValidValueColumnValue(ColumnRtcDeleteSalesInvoice))
+					if (entityData.RtcDeleteSalesInvoice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcDeleteSalesInvoice)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -810,7 +810,7 @@ namespace BrataTo.Entities
 						
 					// Matching both the current value and the recorded valid value resets the
 					// failure markers.
-					if (entityData.RtcUndoSalesInvoice == value && (object)value == GetLastValidValueColumnValue(ColumnRtcUndoSalesInvoice))
+					if (entityData.RtcUndoSalesInvoice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcUndoSalesInvoice)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -889,7 +889,7 @@ namespace BrataTo.Entities
 						
 					// Setting the recorded valid value again clears the failure state for this
 					// column.
-					if (entityData.RtcDeletePurchaseOrder == value && (object)value == GetLastValidValueColumnValue(ColumnRtcDeletePurchaseOrder))
+					if (entityData.RtcDeletePurchaseOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRtcDeletePurchaseOrder)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -58,7 +58,7 @@ namespace BrataTo.Entities
 			            // The failure state is reset only when the value is unchanged and the
 			            // check against the saved last valid value also passes. The casts make
 			            // this an object comparison, not a comparison of bool values.
-			            if (entityData.PosRoundingIncTax == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnPosRoundingIncTax))
+			            if (entityData.PosRoundingIncTax == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnPosRoundingIncTax)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -145,7 +145,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.PosRoundingIncDisc.ToString(), value);
 				        }
 			
-			            if (entityData.PosRoundingIncDisc == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnPosRoundingIncDisc))
+			            if (entityData.PosRoundingIncDisc == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnPosRoundingIncDisc)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -219,7 +219,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.UnitPricesSetUpIncTax.ToString(), value);
 				        }
 			
-			            if (entityData.UnitPricesSetUpIncTax == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnUnitPricesSetUpIncTax))
+			            if (entityData.UnitPricesSetUpIncTax == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnUnitPricesSetUpIncTax)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -295,7 +295,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.DefaultDesignApproved.ToString(), value);
 				        }
 			
-			            if (entityData.DefaultDesignApproved == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnDefaultDesignApproved))
+			            if (entityData.DefaultDesignApproved == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnDefaultDesignApproved)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.ApplicationMethodId.ToString(), value);
 				        }
 			
-			            if (entityData.ApplicationMethodId == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnApplicationMethodId))
+			            if (entityData.ApplicationMethodId == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnApplicationMethodId)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -447,7 +447,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.NonCalcPricesIncTax.ToString(), value);
 				        }
 			
-			            if (entityData.NonCalcPricesIncTax == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnNonCalcPricesIncTax))
+			            if (entityData.NonCalcPricesIncTax == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnNonCalcPricesIncTax)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -521,7 +521,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.PosOpensInScanMode.ToString(), value);
 				        }
 			
-			            if (entityData.PosOpensInScanMode == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnPosOpensInScanMode))
+			            if (entityData.PosOpensInScanMode == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnPosOpensInScanMode)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -600,7 +600,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.CompanyCity.ToString(), value);
 				        }
 			
-			            if (entityData.CompanyCity == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyCity))
+			            if (entityData.CompanyCity == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyCity)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -680,7 +680,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.CompanyPostCode.ToString(), value);
 				        }
 			
-			            if (entityData.CompanyPostCode == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyPostCode))
+			            if (entityData.CompanyPostCode == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyPostCode)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -756,7 +756,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.CompanyState.ToString(), value);
 				        }
 			
-			            if (entityData.CompanyState == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyState))
+			            if (entityData.CompanyState == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyState)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;
@@ -829,7 +829,7 @@ namespace BrataTo.Entities
 				            CColumnChanged(CompanySetupColumn.PaymentMethodMandatory.ToString(), value);
 				        }
 			
-			            if (entityData.PaymentMethodMandatory == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnPaymentMethodMandatory))
+			            if (entityData.PaymentMethodMandatory == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnPaymentMethodMandatory)))
 			            {
 			                LastCellUpdateFailed = false;
 			                LastCellUpdateFailedName = null;

@@ -167,7 +167,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.DefaultState == value) && (object)value == GetLastValidValueColumnValue(ColumnDefaultState))
+					if ((entityData.DefaultState == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultState)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -272,7 +272,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.DefaultCreditLimit == value) && (object)value == GetLastValidValueColumnValue(ColumnDefaultCreditLimit))
+					if ((entityData.DefaultCreditLimit == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultCreditLimit)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -361,7 +361,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.DefaultCustomerLevel == value) && (object)value == GetLastValidValueColumnValue(ColumnDefaultCustomerLevel))
+					if ((entityData.DefaultCustomerLevel == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultCustomerLevel)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -452,7 +452,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.DefaultPricesIncTax == value) && (object)value == GetLastValidValueColumnValue(ColumnDefaultPricesIncTax))
+					if ((entityData.DefaultPricesIncTax == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultPricesIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -545,7 +545,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.SalespersonMandatoryPos == value) && (object)value == GetLastValidValueColumnValue(ColumnSalespersonMandatoryPos))
+					if ((entityData.SalespersonMandatoryPos == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnSalespersonMandatoryPos)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -638,7 +638,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.SalespersonMandatoryNonPos == value) && (object)value == GetLastValidValueColumnValue(ColumnSalespersonMandatoryNonPos))
+					if ((entityData.SalespersonMandatoryNonPos == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnSalespersonMandatoryNonPos)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -731,7 +731,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.ItemEditPolicyId == value) && (object)value == GetLastValidValueColumnValue(ColumnItemEditPolicyId))
+					if ((entityData.ItemEditPolicyId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemEditPolicyId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -824,7 +824,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.AutoDelCompInvReq == value) && (object)value == GetLastValidValueColumnValue(ColumnAutoDelCompInvReq))
+					if ((entityData.AutoDelCompInvReq == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoDelCompInvReq)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -916,7 +916,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.StoreUserSettingsInDb == value) && (object)value == GetLastValidValueColumnValue(ColumnStoreUserSettingsInDb))
+					if ((entityData.StoreUserSettingsInDb == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnStoreUserSettingsInDb)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1010,7 +1010,7 @@ namespace BrataTo.Entities
 
 					
 					// check for resolved update failed 
-					if ((entityData.CustPaymentAppMethId == value) && (object)value == GetLastValidValueColumnValue(ColumnCustPaymentAppMethId))
+					if ((entityData.CustPaymentAppMethId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPaymentAppMethId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

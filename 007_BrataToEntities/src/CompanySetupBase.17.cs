@@ -152,7 +152,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.CreditLimitEnforcedId.ToString(),value);
 					}
-					if ( entityData.CreditLimitEnforcedId == value && (object)value == GetLastValidValueColumnValue(ColumnCreditLimitEnforcedId) )
+					if ( entityData.CreditLimitEnforcedId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditLimitEnforcedId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -224,7 +224,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.AllowEditImportedData.ToString(),value);
 					}
-					if ( entityData.AllowEditImportedData == value && (object)value == GetLastValidValueColumnValue(ColumnAllowEditImportedData) )
+					if ( entityData.AllowEditImportedData == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAllowEditImportedData)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -294,7 +294,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.ShowAutoReservedItems.ToString(),value);
 					}
-					if ( entityData.ShowAutoReservedItems == value && (object)value == GetLastValidValueColumnValue(ColumnShowAutoReservedItems) )
+					if ( entityData.ShowAutoReservedItems == value && object.Equals(value, GetLastValidValueColumnValue(ColumnShowAutoReservedItems)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -363,7 +363,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.NotifyAvailStockDuringOrderEntry.ToString(),value);
 					}
-					if ( entityData.NotifyAvailStockDuringOrderEntry == value && (object)value == GetLastValidValueColumnValue(ColumnNotifyAvailStockDuringOrderEntry) )
+					if ( entityData.NotifyAvailStockDuringOrderEntry == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotifyAvailStockDuringOrderEntry)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -432,7 +432,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.SerialTypeId.ToString(),value);
 					}
-					if ( entityData.SerialTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnSerialTypeId) )
+					if ( entityData.SerialTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSerialTypeId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -501,7 +501,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.ExcludeResInvDuringReq.ToString(),value);
 					}
-					if ( entityData.ExcludeResInvDuringReq == value && (object)value == GetLastValidValueColumnValue(ColumnExcludeResInvDuringReq) )
+					if ( entityData.ExcludeResInvDuringReq == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExcludeResInvDuringReq)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -570,7 +570,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.VersionNotifyOptionId.ToString(),value);
 					}
-					if ( entityData.VersionNotifyOptionId == value && (object)value == GetLastValidValueColumnValue(ColumnVersionNotifyOptionId) )
+					if ( entityData.VersionNotifyOptionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVersionNotifyOptionId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -639,7 +639,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.AutoUpdateLicence.ToString(),value);
 					}
-					if ( entityData.AutoUpdateLicence == value && (object)value == GetLastValidValueColumnValue(ColumnAutoUpdateLicence) )
+					if ( entityData.AutoUpdateLicence == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUpdateLicence)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -710,7 +710,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CompanySetupColumn.ItemPriceSetupTaxCodeId.ToString(),value);
 					}
-					if ( entityData.ItemPriceSetupTaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnItemPriceSetupTaxCodeId) )
+					if ( entityData.ItemPriceSetupTaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceSetupTaxCodeId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -233,7 +233,7 @@ namespace BrataTo.Entities
 					// no-op path.
 					CColumnChanged(BrataTo.Entities.CompanySetupColumn.Id.ToString(), value);
 				}
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(BrataTo.Entities.CompanySetupColumn.Language.ToString(), value);
 				}
-				if (entityData.Language == value && (object)value == GetLastValidValueColumnValue(ColumnLanguage))
+				if (entityData.Language == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLanguage)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -414,7 +414,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(BrataTo.Entities.CompanySetupColumn.CompanyName.ToString(), value);
 				}
-				if (entityData.CompanyName == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyName))
+				if (entityData.CompanyName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyName)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -481,7 +481,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(BrataTo.Entities.CompanySetupColumn.Country.ToString(), value);
 				}
-				if (entityData.Country == value && (object)value == GetLastValidValueColumnValue(ColumnCountry))
+				if (entityData.Country == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCountry)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -549,7 +549,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(BrataTo.Entities.CompanySetupColumn.DefaultMarkupPercent.ToString(), value);
 				}
-				if (entityData.DefaultMarkupPercent == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultMarkupPercent))
+				if (entityData.DefaultMarkupPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultMarkupPercent)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -616,7 +616,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(BrataTo.Entities.CompanySetupColumn.MarkupMethod.ToString(), value);
 				}
-				if (entityData.MarkupMethod == value && (object)value == GetLastValidValueColumnValue(ColumnMarkupMethod))
+				if (entityData.MarkupMethod == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMarkupMethod)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

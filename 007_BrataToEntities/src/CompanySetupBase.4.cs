@@ -682,7 +682,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.QbCompanyName == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnQbCompanyName))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnQbCompanyName)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -767,7 +767,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.QbCompanyPath == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnQbCompanyPath))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnQbCompanyPath)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -938,7 +938,7 @@ namespace BrataTo.Entities
 					//--> Setting Last Valid Value <-- 
 					if (this.entityData.QbLastSynchronisedDate == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(ColumnQbLastSynchronisedDate))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnQbLastSynchronisedDate)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;

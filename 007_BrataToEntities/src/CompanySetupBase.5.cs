@@ -253,7 +253,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.CompanyAddress1.ToString(), value);
                     }
 	                if (this.entityData.CompanyAddress1 == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyAddress1))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyAddress1)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -337,7 +337,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.CompanyAddress2.ToString(), value);
                     }
 	                if (this.entityData.CompanyAddress2 == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyAddress2))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyAddress2)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -419,7 +419,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.CompanyAddress3.ToString(), value);
                     }
 	                if (this.entityData.CompanyAddress3 == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyAddress3))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyAddress3)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -500,7 +500,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.CompanyPhone.ToString(), value);
                     }
 	                if (this.entityData.CompanyPhone == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyPhone))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyPhone)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -581,7 +581,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.CompanyFax.ToString(), value);
                     }
 	                if (this.entityData.CompanyFax == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyFax))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyFax)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -662,7 +662,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.TaxRegoId.ToString(), value);
                     }
 	                if (this.entityData.TaxRegoId == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnTaxRegoId))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnTaxRegoId)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -827,7 +827,7 @@ virtual
                         base.CColumnChanged(CompanySetupColumn.CompanyEmail.ToString(), value);
                     }
 	                if (this.entityData.CompanyEmail == value
-	                    && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyEmail))
+	                    && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnCompanyEmail)))
 	                {
 	                    LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;

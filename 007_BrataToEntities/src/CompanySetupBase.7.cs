@@ -66,7 +66,7 @@ namespace BrataTo.Entities
 				    // A no-op set clears the column's failure state only when the value also
 				    // matches the recorded last valid value. Re-entering a previously rejected
 				    // value that equals the current one leaves the failure flag in place.
-				    if(this.entityData.DefaultPurchaseTaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultPurchaseTaxCodeId))
+				    if(this.entityData.DefaultPurchaseTaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultPurchaseTaxCodeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.QbVendorChangesOverrule.ToString(), value);
 			    	}
-				    if(this.entityData.QbVendorChangesOverrule == value && (object)value == GetLastValidValueColumnValue(ColumnQbVendorChangesOverrule))
+				    if(this.entityData.QbVendorChangesOverrule == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbVendorChangesOverrule)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -530,7 +530,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.QbDefaultItemCogsAccount.ToString(), value);
 			    	}
-				    if(this.entityData.QbDefaultItemCogsAccount == value && (object)value == GetLastValidValueColumnValue(ColumnQbDefaultItemCogsAccount))
+				    if(this.entityData.QbDefaultItemCogsAccount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbDefaultItemCogsAccount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -592,7 +592,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.QbDefaultItemIncomeAccount.ToString(), value);
 			    	}
-				    if(this.entityData.QbDefaultItemIncomeAccount == value && (object)value == GetLastValidValueColumnValue(ColumnQbDefaultItemIncomeAccount))
+				    if(this.entityData.QbDefaultItemIncomeAccount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbDefaultItemIncomeAccount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -656,7 +656,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.QbDefaultItemAssetAccount.ToString(), value);
 			    	}
-				    if(this.entityData.QbDefaultItemAssetAccount == value && (object)value == GetLastValidValueColumnValue(ColumnQbDefaultItemAssetAccount))
+				    if(this.entityData.QbDefaultItemAssetAccount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbDefaultItemAssetAccount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -171,7 +171,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.QbDefaultDecAccount.ToString(), value);
 					}
 					
-					if (entityData.QbDefaultDecAccount == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultDecAccount))
+					if (entityData.QbDefaultDecAccount == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultDecAccount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -252,7 +252,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.QbDefaultNonStockItemExpenseAccount.ToString(), value);
 					}
 					
-					if (entityData.QbDefaultNonStockItemExpenseAccount == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultNonStockItemExpenseAccount))
+					if (entityData.QbDefaultNonStockItemExpenseAccount == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultNonStockItemExpenseAccount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -332,7 +332,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.QbDefaultDecServiceId.ToString(), value);
 					}
 					
-					if (entityData.QbDefaultDecServiceId == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultDecServiceId))
+					if (entityData.QbDefaultDecServiceId == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbDefaultDecServiceId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -415,7 +415,7 @@ namespace BrataTo.Entities
 					
 					// For strings, the first comparison here uses string equality, which compares
 					// content ordinally and treats two nulls as equal.
-					if (entityData.QbInvoiceRefPrefix == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbInvoiceRefPrefix))
+					if (entityData.QbInvoiceRefPrefix == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbInvoiceRefPrefix)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.QbReceiptRefPrefix.ToString(), value);
 					}
 					
-					if (entityData.QbReceiptRefPrefix == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbReceiptRefPrefix))
+					if (entityData.QbReceiptRefPrefix == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbReceiptRefPrefix)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -579,7 +579,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.QbPurchReturnRefPrefix.ToString(), value);
 					}
 					
-					if (entityData.QbPurchReturnRefPrefix == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbPurchReturnRefPrefix))
+					if (entityData.QbPurchReturnRefPrefix == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbPurchReturnRefPrefix)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -660,7 +660,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.QbSalesReturnRefPrefix.ToString(), value);
 					}
 					
-					if (entityData.QbSalesReturnRefPrefix == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnQbSalesReturnRefPrefix))
+					if (entityData.QbSalesReturnRefPrefix == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnQbSalesReturnRefPrefix)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -742,7 +742,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CompanySetupColumn.DirectSaleDefaultPaymentMethodId.ToString(), value);
 					}
 					
-					if (entityData.DirectSaleDefaultPaymentMethodId == value && (object)value == GetLastValidValueColumnValue(CompanySetupBase.ColumnDirectSaleDefaultPaymentMethodId))
+					if (entityData.DirectSaleDefaultPaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnDirectSaleDefaultPaymentMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -150,7 +150,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.JobItemOutstandingDaysWarning.ToString(), entityData.JobItemOutstandingDaysWarning);
 				if (entityData.JobItemOutstandingDaysWarning == value) {
 				CColumnChanged(CompanySetupColumn.JobItemOutstandingDaysWarning.ToString(), value);}
-				if (entityData.JobItemOutstandingDaysWarning == value && (object)value == GetLastValidValueColumnValue(ColumnJobItemOutstandingDaysWarning))
+				if (entityData.JobItemOutstandingDaysWarning == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemOutstandingDaysWarning)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -198,7 +198,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.JobItemRequiredDaysWarning.ToString(), entityData.JobItemRequiredDaysWarning);
 				if (entityData.JobItemRequiredDaysWarning == value) {
 				CColumnChanged(CompanySetupColumn.JobItemRequiredDaysWarning.ToString(), value);}
-				if (entityData.JobItemRequiredDaysWarning == value && (object)value == GetLastValidValueColumnValue(ColumnJobItemRequiredDaysWarning))
+				if (entityData.JobItemRequiredDaysWarning == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemRequiredDaysWarning)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -249,7 +249,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.DefaultPurchaseLeadTimeDays.ToString(), entityData.DefaultPurchaseLeadTimeDays);
 				if (entityData.DefaultPurchaseLeadTimeDays == value) {
 				CColumnChanged(CompanySetupColumn.DefaultPurchaseLeadTimeDays.ToString(), value);}
-				if (entityData.DefaultPurchaseLeadTimeDays == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultPurchaseLeadTimeDays))
+				if (entityData.DefaultPurchaseLeadTimeDays == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultPurchaseLeadTimeDays)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -296,7 +296,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.QuotesValidForDays.ToString(), entityData.QuotesValidForDays);
 				if (entityData.QuotesValidForDays == value) {
 				CColumnChanged(CompanySetupColumn.QuotesValidForDays.ToString(), value);}
-				if (entityData.QuotesValidForDays == value && (object)value == GetLastValidValueColumnValue(ColumnQuotesValidForDays))
+				if (entityData.QuotesValidForDays == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuotesValidForDays)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -345,7 +345,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.PoDateOrderedDefaultsToDateCreated.ToString(), entityData.PoDateOrderedDefaultsToDateCreated);
 				if (entityData.PoDateOrderedDefaultsToDateCreated == value) {
 				CColumnChanged(CompanySetupColumn.PoDateOrderedDefaultsToDateCreated.ToString(), value);}
-				if (entityData.PoDateOrderedDefaultsToDateCreated == value && (object)value == GetLastValidValueColumnValue(ColumnPoDateOrderedDefaultsToDateCreated))
+				if (entityData.PoDateOrderedDefaultsToDateCreated == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPoDateOrderedDefaultsToDateCreated)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -393,7 +393,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.QbDefaultItemDiscountId.ToString(), entityData.QbDefaultItemDiscountId);
 				if (entityData.QbDefaultItemDiscountId == value) {
 				CColumnChanged(CompanySetupColumn.QbDefaultItemDiscountId.ToString(), value);}
-				if (entityData.QbDefaultItemDiscountId == value && (object)value == GetLastValidValueColumnValue(ColumnQbDefaultItemDiscountId))
+				if (entityData.QbDefaultItemDiscountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbDefaultItemDiscountId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -442,7 +442,7 @@ namespace BrataTo.Entities
 				CColumnChanging(CompanySetupColumn.QbPurchaseDiscountQbNonInventoryPartId.ToString(), entityData.QbPurchaseDiscountQbNonInventoryPartId);
 				if (entityData.QbPurchaseDiscountQbNonInventoryPartId == value) {
 				CColumnChanged(CompanySetupColumn.QbPurchaseDiscountQbNonInventoryPartId.ToString(), value);}
-				if (entityData.QbPurchaseDiscountQbNonInventoryPartId == value && (object)value == GetLastValidValueColumnValue(ColumnQbPurchaseDiscountQbNonInventoryPartId))
+				if (entityData.QbPurchaseDiscountQbNonInventoryPartId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbPurchaseDiscountQbNonInventoryPartId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -231,7 +231,7 @@ namespace BrataTo.Entities
 					// when GetLastValidValueColumnValue returns that very boxed object. In the
 					// shown code, two separately boxed longs are never the same reference, so
 					// matching values alone do not satisfy it.
-					if (entityData.PosCustLedgerEntryId == value && (object)value == GetLastValidValueColumnValue(ColumnPosCustLedgerEntryId))
+					if (entityData.PosCustLedgerEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPosCustLedgerEntryId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustLedgerApplicationColumn.NegCustLedgEntryId.ToString(), value);
 					}
-					if (entityData.NegCustLedgEntryId == value && (object)value == GetLastValidValueColumnValue(ColumnNegCustLedgEntryId))
+					if (entityData.NegCustLedgEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNegCustLedgEntryId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -425,7 +425,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustLedgerApplicationColumn.Amount.ToString(), value);
 					}
-					if (entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+					if (entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -503,7 +503,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustLedgerApplicationColumn.Date.ToString(), value);
 					}
-					if (entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if (entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -173,7 +173,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.Id.ToString(), value);
 					}
 
-					if( entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)) 
+					if( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -259,7 +259,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.CustomerId.ToString(), value);
 					}
 
-					if( entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId)) 
+					if( entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -338,7 +338,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.TransactionTypeId.ToString(), value);
 					}
 
-					if( entityData.TransactionTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionTypeId)) 
+					if( entityData.TransactionTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionTypeId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -417,7 +417,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.TransactionId.ToString(), value);
 					}
 
-					if( entityData.TransactionId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionId)) 
+					if( entityData.TransactionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -582,7 +582,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.Amount.ToString(), value);
 					}
 
-					if( entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount)) 
+					if( entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -665,7 +665,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.RemainingAmount.ToString(), value);
 					}
 
-					if( entityData.RemainingAmount == value && (object)value == GetLastValidValueColumnValue(ColumnRemainingAmount)) 
+					if( entityData.RemainingAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRemainingAmount))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -744,7 +744,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.DueDate.ToString(), value);
 					}
 
-					if( Nullable.Equals(entityData.DueDate, value) && (object)value == GetLastValidValueColumnValue(ColumnDueDate)) 
+					if( Nullable.Equals(entityData.DueDate, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDueDate))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -825,7 +825,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.Positive.ToString(), value);
 					}
 
-					if( entityData.Positive == value && (object)value == GetLastValidValueColumnValue(ColumnPositive)) 
+					if( entityData.Positive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPositive))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -983,7 +983,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.IsOpen.ToString(), value);
 					}
 
-					if( entityData.IsOpen == value && (object)value == GetLastValidValueColumnValue(ColumnIsOpen)) 
+					if( entityData.IsOpen == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsOpen))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -1062,7 +1062,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.Date.ToString(), value);
 					}
 
-					if( Nullable.Equals(entityData.Date, value) && (object)value == GetLastValidValueColumnValue(ColumnDate)) 
+					if( Nullable.Equals(entityData.Date, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDate))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;
@@ -1141,7 +1141,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.TransactionRecId.ToString(), value);
 					}
 
-					if( Nullable.Equals(entityData.TransactionRecId, value) && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId)) 
+					if( Nullable.Equals(entityData.TransactionRecId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;

@@ -401,7 +401,7 @@ namespace BrataTo.Entities
 				
 				#region Last Col Update Failed Check
 				if (entityData.CustomerId == value           &&
-					(object)value == GetLastValidValueColumnValue(ColumnCustomerId)
+					object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId))
                    )
 				{
 					LastCellUpdateFailed = false;
@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 				
 				#region Last Col Update Failed Check
 				if (entityData.ItemId == value           &&
-					(object)value == GetLastValidValueColumnValue(ColumnItemId)
+					object.Equals(value, GetLastValidValueColumnValue(ColumnItemId))
                    )
 				{
 					LastCellUpdateFailed = false;
@@ -596,7 +596,7 @@ namespace BrataTo.Entities
 				// With both values null the boxed forms are both null references, so this test
 				// passes for an unset colour, unlike the value-typed columns.
 				if (entityData.ColourId == value           &&
-					(object)value == GetLastValidValueColumnValue(ColumnColourId)
+					object.Equals(value, GetLastValidValueColumnValue(ColumnColourId))
                    )
 				{
 					LastCellUpdateFailed = false;

@@ -379,7 +379,7 @@ namespace BrataTo.Entities
 					    CColumnChanged(CustomFieldDataColumn.Id.ToString(), value);
 					}
 
-					if (this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -454,7 +454,7 @@ namespace BrataTo.Entities
 					    CColumnChanged(CustomFieldDataColumn.FieldTypeId.ToString(), value);
 					}
 
-					if (this.entityData.FieldTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnFieldTypeId))
+					if (this.entityData.FieldTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnFieldTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -517,7 +517,7 @@ namespace BrataTo.Entities
 					    CColumnChanged(CustomFieldDataColumn.Name.ToString(), value);
 					}
 
-					if (this.entityData.Name == value && (object)value == this.GetLastValidValueColumnValue(ColumnName))
+					if (this.entityData.Name == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -580,7 +580,7 @@ namespace BrataTo.Entities
 					    CColumnChanged(CustomFieldDataColumn.LinkedTo.ToString(), value);
 					}
 
-					if (this.entityData.LinkedTo == value && (object)value == this.GetLastValidValueColumnValue(ColumnLinkedTo))
+					if (this.entityData.LinkedTo == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLinkedTo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -641,7 +641,7 @@ namespace BrataTo.Entities
 					    CColumnChanged(CustomFieldDataColumn.Ts.ToString(), value);
 					}
 
-					if (this.entityData.Ts == value && (object)value == this.GetLastValidValueColumnValue(ColumnTs))
+					if (this.entityData.Ts == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -129,7 +129,7 @@ namespace BrataTo.Entities
 
 				// Comparing a boxed byte with == compares references, so this test is true only
 				// when GetLastValidValueColumnValue returns the very same boxed instance.
-				if(entityData.Id == value && ((object)value == this.GetLastValidValueColumnValue(ColumnId)))      
+				if(entityData.Id == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnId))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -272,7 +272,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField1DepOn.ToString(), value);
 				}
 
-				if(entityData.ItemField1DepOn == value && ((object)value == this.GetLastValidValueColumnValue(ColumnItemField1DepOn)))      
+				if(entityData.ItemField1DepOn == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField1DepOn))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -398,7 +398,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField2DepOn.ToString(), value);
 				}
 
-				if(entityData.ItemField2DepOn == value && ((object)value == this.GetLastValidValueColumnValue(ColumnItemField2DepOn)))      
+				if(entityData.ItemField2DepOn == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField2DepOn))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -524,7 +524,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField3DepOn.ToString(), value);
 				}
 
-				if(entityData.ItemField3DepOn == value && ((object)value == this.GetLastValidValueColumnValue(ColumnItemField3DepOn)))      
+				if(entityData.ItemField3DepOn == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField3DepOn))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -650,7 +650,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField4DepOn.ToString(), value);
 				}
 
-				if(entityData.ItemField4DepOn == value && ((object)value == this.GetLastValidValueColumnValue(ColumnItemField4DepOn)))      
+				if(entityData.ItemField4DepOn == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField4DepOn))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

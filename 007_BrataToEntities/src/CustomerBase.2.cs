@@ -140,7 +140,7 @@ namespace BrataTo.Entities
 
           // Re-entering the remembered valid text clears the failure flag only when the boxed
           // reference test also holds.
-          if (entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes))
+          if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -213,7 +213,7 @@ namespace BrataTo.Entities
           if(entityData.QbListId == value)
             CColumnChanged(CustomerColumn.QbListId.ToString(), value);
 
-          if (entityData.QbListId == value && (object)value == GetLastValidValueColumnValue(ColumnQbListId))
+          if (entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -283,7 +283,7 @@ namespace BrataTo.Entities
           if(entityData.Email == value)
             CColumnChanged(CustomerColumn.Email.ToString(), value);
 
-          if (entityData.Email == value && (object)value == GetLastValidValueColumnValue(ColumnEmail))
+          if (entityData.Email == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmail)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -352,7 +352,7 @@ namespace BrataTo.Entities
           if(entityData.Phone == value)
             CColumnChanged(CustomerColumn.Phone.ToString(), value);
 
-          if (entityData.Phone == value && (object)value == GetLastValidValueColumnValue(ColumnPhone))
+          if (entityData.Phone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPhone)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -421,7 +421,7 @@ namespace BrataTo.Entities
           if(entityData.Fax == value)
             CColumnChanged(CustomerColumn.Fax.ToString(), value);
 
-          if (entityData.Fax == value && (object)value == GetLastValidValueColumnValue(ColumnFax))
+          if (entityData.Fax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFax)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -503,7 +503,7 @@ namespace BrataTo.Entities
             CColumnChanged(CustomerColumn.CreditLimit.ToString(), value);
 
           // A reference test on a boxed decimal against the remembered value.
-          if (entityData.CreditLimit == value && (object)value == GetLastValidValueColumnValue(ColumnCreditLimit))
+          if (entityData.CreditLimit == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditLimit)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -574,7 +574,7 @@ namespace BrataTo.Entities
           if(entityData.TaxCodeId == value)
             CColumnChanged(CustomerColumn.TaxCodeId.ToString(), value);
 
-          if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+          if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -643,7 +643,7 @@ namespace BrataTo.Entities
           if(entityData.MobPhone == value)
             CColumnChanged(CustomerColumn.MobPhone.ToString(), value);
 
-          if (entityData.MobPhone == value && (object)value == GetLastValidValueColumnValue(ColumnMobPhone))
+          if (entityData.MobPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMobPhone)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -712,7 +712,7 @@ namespace BrataTo.Entities
           if(entityData.HomePhone == value)
             CColumnChanged(CustomerColumn.HomePhone.ToString(), value);
 
-          if (entityData.HomePhone == value && (object)value == GetLastValidValueColumnValue(ColumnHomePhone))
+          if (entityData.HomePhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHomePhone)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -782,7 +782,7 @@ namespace BrataTo.Entities
           if(entityData.Website == value)
             CColumnChanged(CustomerColumn.Website.ToString(), value);
 
-          if (entityData.Website == value && (object)value == GetLastValidValueColumnValue(ColumnWebsite))
+          if (entityData.Website == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsite)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -852,7 +852,7 @@ namespace BrataTo.Entities
           if(entityData.ContactTitle == value)
             CColumnChanged(CustomerColumn.ContactTitle.ToString(), value);
 
-          if (entityData.ContactTitle == value && (object)value == GetLastValidValueColumnValue(ColumnContactTitle))
+          if (entityData.ContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnContactTitle)))
           {
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;

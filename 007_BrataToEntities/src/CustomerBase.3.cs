@@ -184,7 +184,7 @@ namespace BrataTo.Entities
 					// assigning it back is not.
 					if(entityData.Ts == value)
 						CColumnChanged(CustomerColumn.Ts.ToString(), value);
-					if(entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if(entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -244,7 +244,7 @@ namespace BrataTo.Entities
 					// string are different, so switching between them counts as a change.
 					if(entityData.CompanyName == value)
 						CColumnChanged(CustomerColumn.CompanyName.ToString(), value);
-					if(entityData.CompanyName == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyName))
+					if(entityData.CompanyName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 					CColumnChanging(CustomerColumn.WebsiteId.ToString(), entityData.WebsiteId);
 					if(entityData.WebsiteId == value)
 						CColumnChanged(CustomerColumn.WebsiteId.ToString(), value);
-					if(entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+					if(entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -548,7 +548,7 @@ namespace BrataTo.Entities
 					CColumnChanging(CustomerColumn.AccountNumber.ToString(), entityData.AccountNumber);
 					if(entityData.AccountNumber == value)
 						CColumnChanged(CustomerColumn.AccountNumber.ToString(), value);
-					if(entityData.AccountNumber == value && (object)value == GetLastValidValueColumnValue(ColumnAccountNumber))
+					if(entityData.AccountNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -610,7 +610,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerColumn.CustomField1.ToString(), value);
 					// Clearing here affects only this column's failed-value entry. The shared
 					// failure fields are also reset, whichever column set them.
-					if(entityData.CustomField1 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField1))
+					if(entityData.CustomField1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField1)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -668,7 +668,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerColumn.CustomField2.ToString(), value);
 					// The behaviour is the same as CustomField1: an unchanged value that matches
 					// the last valid value clears this column's failure.
-					if(entityData.CustomField2 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField2))
+					if(entityData.CustomField2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField2)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -726,7 +726,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerColumn.CustomField3.ToString(), value);
 					// The behaviour is the same as the other custom fields. Each column is tracked
 					// independently through its own column name key.
-					if(entityData.CustomField3 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField3))
+					if(entityData.CustomField3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField3)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

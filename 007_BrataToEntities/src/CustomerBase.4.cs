@@ -393,7 +393,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.DefIntlNotes.ToString(), value);
 				}
 				
-				if (entityData.DefIntlNotes == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnDefIntlNotes))
+				if (entityData.DefIntlNotes == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnDefIntlNotes)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -469,7 +469,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(CustomerColumn.DefExNotes.ToString(), value);
 				}
 				
-				if (entityData.DefExNotes == value && (object)value == GetLastValidValueColumnValue(Customer.ColumnDefExNotes))
+				if (entityData.DefExNotes == value && object.Equals(value, GetLastValidValueColumnValue(Customer.ColumnDefExNotes)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

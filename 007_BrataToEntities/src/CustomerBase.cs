@@ -572,7 +572,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.Name == value) && ((object)value == GetLastValidValueColumnValue(ColumnName)))
+					if ((entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						// Reached only when the incoming string is the very object saved as the
 						// last valid value. An equal string built elsewhere does not pass the
@@ -661,7 +661,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.ContactName == value) && ((object)value == GetLastValidValueColumnValue(ColumnContactName)))
+					if ((entityData.ContactName == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnContactName))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -746,7 +746,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.Address1 == value) && ((object)value == GetLastValidValueColumnValue(ColumnAddress1)))
+					if ((entityData.Address1 == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnAddress1))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -828,7 +828,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.Address2 == value) && ((object)value == GetLastValidValueColumnValue(ColumnAddress2)))
+					if ((entityData.Address2 == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnAddress2))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -910,7 +910,7 @@ namespace BrataTo.Entities
 					}
 					
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
-					if ((entityData.Address3 == value) && ((object)value == GetLastValidValueColumnValue(ColumnAddress3)))
+					if ((entityData.Address3 == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnAddress3))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

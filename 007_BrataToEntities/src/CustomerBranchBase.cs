@@ -258,7 +258,7 @@ namespace BrataTo.Entities
 						// The boxed value is compared to the stored last valid value by reference.
 						// For value types a fresh box never matches, so this branch does not clear
 						// the failure state for them.
-						if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -343,7 +343,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.CustomerId.ToString(), value);
 						}
 													
-						if (entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+						if (entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -417,7 +417,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.ContactName.ToString(), value);
 						}
 													
-						if (entityData.ContactName == value && (object)value == GetLastValidValueColumnValue(ColumnContactName))
+						if (entityData.ContactName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnContactName)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -491,7 +491,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Address1.ToString(), value);
 						}
 													
-						if (entityData.Address1 == value && (object)value == GetLastValidValueColumnValue(ColumnAddress1))
+						if (entityData.Address1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAddress1)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -565,7 +565,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Address2.ToString(), value);
 						}
 													
-						if (entityData.Address2 == value && (object)value == GetLastValidValueColumnValue(ColumnAddress2))
+						if (entityData.Address2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAddress2)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -639,7 +639,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Address3.ToString(), value);
 						}
 													
-						if (entityData.Address3 == value && (object)value == GetLastValidValueColumnValue(ColumnAddress3))
+						if (entityData.Address3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAddress3)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -713,7 +713,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Name.ToString(), value);
 						}
 													
-						if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+						if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Inactive.ToString(), value);
 						}
 													
-						if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+						if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -861,7 +861,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Notes.ToString(), value);
 						}
 													
-						if (entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes))
+						if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -935,7 +935,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.ContactTitle.ToString(), value);
 						}
 													
-						if (entityData.ContactTitle == value && (object)value == GetLastValidValueColumnValue(ColumnContactTitle))
+						if (entityData.ContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnContactTitle)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1009,7 +1009,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Phone.ToString(), value);
 						}
 													
-						if (entityData.Phone == value && (object)value == GetLastValidValueColumnValue(ColumnPhone))
+						if (entityData.Phone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPhone)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1083,7 +1083,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Fax.ToString(), value);
 						}
 													
-						if (entityData.Fax == value && (object)value == GetLastValidValueColumnValue(ColumnFax))
+						if (entityData.Fax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFax)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1157,7 +1157,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Email.ToString(), value);
 						}
 													
-						if (entityData.Email == value && (object)value == GetLastValidValueColumnValue(ColumnEmail))
+						if (entityData.Email == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmail)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1231,7 +1231,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.MobPhone.ToString(), value);
 						}
 													
-						if (entityData.MobPhone == value && (object)value == GetLastValidValueColumnValue(ColumnMobPhone))
+						if (entityData.MobPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMobPhone)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1382,7 +1382,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.State.ToString(), value);
 						}
 													
-						if (entityData.State == value && (object)value == GetLastValidValueColumnValue(ColumnState))
+						if (entityData.State == value && object.Equals(value, GetLastValidValueColumnValue(ColumnState)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1456,7 +1456,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.City.ToString(), value);
 						}
 													
-						if (entityData.City == value && (object)value == GetLastValidValueColumnValue(ColumnCity))
+						if (entityData.City == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCity)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1530,7 +1530,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.PostCode.ToString(), value);
 						}
 													
-						if (entityData.PostCode == value && (object)value == GetLastValidValueColumnValue(ColumnPostCode))
+						if (entityData.PostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostCode)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1604,7 +1604,7 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.WebsiteId.ToString(), value);
 						}
 													
-						if (entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+						if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 						{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;

@@ -220,7 +220,7 @@ namespace BrataTo.Entities
 					// The cast boxes the value, so this reference comparison with the stored last
 					// valid value is false even when the numbers match; the failure flags are
 					// still cleared after a real change further down.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -299,7 +299,7 @@ namespace BrataTo.Entities
 					}
 					// Same pattern as the Id setter: the reference comparison of boxed values
 					// decides whether the failure state for this column is cleared early.
-					if (entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+					if (entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -369,7 +369,7 @@ namespace BrataTo.Entities
 					}
 					// Nullable comparison: null equals null and skips the change, while null
 					// against a value counts as a change.
-					if (entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId))
+					if (entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -439,7 +439,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustomerCommentColumn.Date.ToString(), value);
 					}
-					if (entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if (entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustomerCommentColumn.Comment.ToString(), value);
 					}
-					if (entityData.Comment == value && (object)value == GetLastValidValueColumnValue(ColumnComment))
+					if (entityData.Comment == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComment)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -577,7 +577,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustomerCommentColumn.CustomerEmployeeId.ToString(), value);
 					}
-					if (entityData.CustomerEmployeeId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerEmployeeId))
+					if (entityData.CustomerEmployeeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -645,7 +645,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustomerCommentColumn.CustomerTypeId.ToString(), value);
 					}
-					if (entityData.CustomerTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerTypeId))
+					if (entityData.CustomerTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -135,7 +135,7 @@ namespace BrataTo.Entities
 					}
 					
 					// if value of column hasn't changed, and we are going from invalid -> valid, then clear failure
-					if (this.entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+					if (this.entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -237,7 +237,7 @@ namespace BrataTo.Entities
 					}
 					
 					// if value of column hasn't changed, and we are going from invalid -> valid, then clear failure
-					if (this.entityData.DecorationId == value && (object)value == GetLastValidValueColumnValue(ColumnDecorationId))
+					if (this.entityData.DecorationId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecorationId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -335,7 +335,7 @@ namespace BrataTo.Entities
 					}
 					
 					// if value of column hasn't changed, and we are going from invalid -> valid, then clear failure
-					if ((this.entityData.DecorationInactive == value || (this.entityData.DecorationInactive != null && this.entityData.DecorationInactive.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDecorationInactive))
+					if ((this.entityData.DecorationInactive == value || (this.entityData.DecorationInactive != null && this.entityData.DecorationInactive.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecorationInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -339,7 +339,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.Name.ToString(), value);
 					}
 
-					if(entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -412,7 +412,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.CustomerId.ToString(), value);
 					}
 
-					if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -484,7 +484,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.CustomerBranchId.ToString(), value);
 					}
 
-					if(entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId))
+					if(entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -556,7 +556,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.Inactive.ToString(), value);
 					}
 
-					if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -627,7 +627,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.HomePhone.ToString(), value);
 					}
 
-					if(entityData.HomePhone == value && (object)value == GetLastValidValueColumnValue(ColumnHomePhone))
+					if(entityData.HomePhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHomePhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.MobilePhone.ToString(), value);
 					}
 
-					if(entityData.MobilePhone == value && (object)value == GetLastValidValueColumnValue(ColumnMobilePhone))
+					if(entityData.MobilePhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMobilePhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -769,7 +769,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.WorkPhone.ToString(), value);
 					}
 
-					if(entityData.WorkPhone == value && (object)value == GetLastValidValueColumnValue(ColumnWorkPhone))
+					if(entityData.WorkPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWorkPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -840,7 +840,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.Email.ToString(), value);
 					}
 
-					if(entityData.Email == value && (object)value == GetLastValidValueColumnValue(ColumnEmail))
+					if(entityData.Email == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmail)))
 					{
 						this.LastCellUpdateFailed = false;
 						// The maximum length of 100 is checked only by the validation rule.
@@ -912,7 +912,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.Ts.ToString(), value);
 					}
 
-					if(entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if(entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -985,7 +985,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CustomerEmployeeColumn.BirthDate.ToString(), value);
 					}
 
-					if(entityData.BirthDate == value && (object)value == GetLastValidValueColumnValue(ColumnBirthDate))
+					if(entityData.BirthDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBirthDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

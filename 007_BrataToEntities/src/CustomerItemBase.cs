@@ -364,7 +364,7 @@ namespace BrataTo.Entities{
 					// reference, so for value types this is true only if
 					// GetLastValidValueColumnValue hands back that same object; in practice the
 					// failure state is mostly cleared at the end of a real change.
-					if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -431,7 +431,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.ItemId.ToString(), value);
 					
 						
-					if(entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if(entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -499,7 +499,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.UnitPrice.ToString(), value);
 					
 						
-					if(entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+					if(entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -558,7 +558,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.Id.ToString(), value);
 					
 						
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -620,7 +620,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.Quantity.ToString(), value);
 					
 						
-					if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -747,7 +747,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.UnitPriceIncTax.ToString(), value);
 					
 						
-					if(entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+					if(entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -809,7 +809,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.EnteredIncTax.ToString(), value);
 					
 						
-					if(entityData.EnteredIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnEnteredIncTax))
+					if(entityData.EnteredIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEnteredIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -868,7 +868,7 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.ModifiedDatetime.ToString(), value);
 					
 						
-					if(entityData.ModifiedDatetime == value && (object)value == GetLastValidValueColumnValue(ColumnModifiedDatetime))
+					if(entityData.ModifiedDatetime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnModifiedDatetime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

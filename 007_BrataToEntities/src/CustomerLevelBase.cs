@@ -171,7 +171,7 @@ namespace BrataTo.Entities
 						}
 						// Boxing the int creates a new object, so this reference comparison with
 						// the stored value is not a value comparison.
-						if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 								this.LastCellUpdateFailed = false;
 								this.LastCellUpdateFailedName = null;
@@ -243,7 +243,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(CustomerLevelColumn.Name.ToString(), value);
 						}
-						if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+						if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 						{
 								this.LastCellUpdateFailed = false;
 								this.LastCellUpdateFailedName = null;
@@ -305,7 +305,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(CustomerLevelColumn.DiscountPercent.ToString(), value);
 						}
-						if (entityData.DiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnDiscountPercent))
+						if (entityData.DiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountPercent)))
 						{
 								this.LastCellUpdateFailed = false;
 								this.LastCellUpdateFailedName = null;

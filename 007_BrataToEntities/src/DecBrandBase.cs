@@ -136,7 +136,7 @@ namespace BrataTo.Entities
 				}
 				// The reference comparison against the boxed last valid value succeeds only when
 				// it is the same object, so this clearing branch seldom runs for value types.
-				if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -194,7 +194,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(DecBrandColumn.Name.ToString(), value);
 				}
-				if (this.entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+				if (this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -247,7 +247,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(DecBrandColumn.Ts.ToString(), value);
 				}
-				if (this.entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+				if (this.entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

@@ -151,7 +151,7 @@ namespace BrataTo.Entities
 			
 					// Value and the LastValidValue is the same, means the user fixed the cell value
 					if(entityData.Id == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnId))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -234,7 +234,7 @@ namespace BrataTo.Entities
 			
 					// Value and the LastValidValue is the same, means the user fixed the cell value
 					if(entityData.DecId == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnDecId))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -310,7 +310,7 @@ namespace BrataTo.Entities
 			
 					// Value and the LastValidValue is the same, means the user fixed the cell value
 					if(entityData.Description == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnDescription))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -385,7 +385,7 @@ namespace BrataTo.Entities
 			
 					// Value and the LastValidValue is the same, means the user fixed the cell value
 					if(entityData.Notes == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnNotes))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

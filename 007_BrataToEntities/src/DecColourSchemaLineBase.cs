@@ -293,7 +293,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.SchemaId.ToString(), value );
                     }
-                    if( entityData.SchemaId == value && (object)value == this.GetLastValidValueColumnValue(ColumnSchemaId))
+                    if( entityData.SchemaId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSchemaId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -357,7 +357,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.DecId.ToString(), value );
                     }
-                    if( entityData.DecId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDecId))
+                    if( entityData.DecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -421,7 +421,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.DecBrandId.ToString(), value );
                     }
-                    if( entityData.DecBrandId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDecBrandId))
+                    if( entityData.DecBrandId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecBrandId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -485,7 +485,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.Colour.ToString(), value );
                     }
-                    if( entityData.Colour == value && (object)value == this.GetLastValidValueColumnValue(ColumnColour))
+                    if( entityData.Colour == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnColour)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -549,7 +549,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.Code.ToString(), value );
                     }
-                    if( entityData.Code == value && (object)value == this.GetLastValidValueColumnValue(ColumnCode))
+                    if( entityData.Code == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCode)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -613,7 +613,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.PantoneEquiv.ToString(), value );
                     }
-                    if( entityData.PantoneEquiv == value && (object)value == this.GetLastValidValueColumnValue(ColumnPantoneEquiv))
+                    if( entityData.PantoneEquiv == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPantoneEquiv)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -677,7 +677,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.SequenceNumber.ToString(), value );
                     }
-                    if( entityData.SequenceNumber == value && (object)value == this.GetLastValidValueColumnValue(ColumnSequenceNumber))
+                    if( entityData.SequenceNumber == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSequenceNumber)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -741,7 +741,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(DecColourSchemaLineColumn.Section.ToString(), value );
                     }
-                    if( entityData.Section == value && (object)value == this.GetLastValidValueColumnValue(ColumnSection))
+                    if( entityData.Section == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSection)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;

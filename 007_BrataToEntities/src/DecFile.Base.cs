@@ -287,7 +287,7 @@ namespace BrataTo.Entities
 					if (this.entityData.FilePath == value)
 					{
 						CColumnChanged(DecFileColumn.FilePath.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnFilePath))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnFilePath)))
 						{
 							ResetCellUpdateFailure(ColumnFilePath);
 						}
@@ -331,7 +331,7 @@ namespace BrataTo.Entities
 					if (this.entityData.FileName == value)
 					{
 						CColumnChanged(DecFileColumn.FileName.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnFileName))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnFileName)))
 						{
 							ResetCellUpdateFailure(ColumnFileName);
 						}
@@ -375,7 +375,7 @@ namespace BrataTo.Entities
 					if (this.entityData.FileExtension == value)
 					{
 						CColumnChanged(DecFileColumn.FileExtension.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnFileExtension))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnFileExtension)))
 						{
 							ResetCellUpdateFailure(ColumnFileExtension);
 						}
@@ -419,7 +419,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Description == value)
 					{
 						CColumnChanged(DecFileColumn.Description.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnDescription))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 						{
 							ResetCellUpdateFailure(ColumnDescription);
 						}
@@ -556,7 +556,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Ts == value)
 					{
 						CColumnChanged(DecFileColumn.Ts.ToString(), value);
-						if ((object)value == GetLastValidValueColumnValue(ColumnTs))
+						if (object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 						{
 							ResetCellUpdateFailure(ColumnTs);
 						}

@@ -185,7 +185,7 @@ namespace BrataTo.Entities
 					// The object casts box the values, so this reference comparison is false for
 					// the value-type columns; only the Text column can match here.
 					if (entityData.Id == value 
-						&& ((object)value == GetLastValidValueColumnValue(ColumnId)))
+						&& (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -284,7 +284,7 @@ namespace BrataTo.Entities
 					}
 			
 					if (entityData.DocTypeId == value 
-						&& ((object)value == GetLastValidValueColumnValue(ColumnDocTypeId)))
+						&& (object.Equals(value, GetLastValidValueColumnValue(ColumnDocTypeId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -372,7 +372,7 @@ namespace BrataTo.Entities
 					}
 			
 					if (entityData.LineId == value 
-						&& ((object)value == GetLastValidValueColumnValue(ColumnLineId)))
+						&& (object.Equals(value, GetLastValidValueColumnValue(ColumnLineId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -462,7 +462,7 @@ namespace BrataTo.Entities
 					// A reference comparison on strings: it holds only when the same string
 					// instance was stored as the last valid value.
 					if (entityData.Text == value 
-						&& ((object)value == GetLastValidValueColumnValue(ColumnText)))
+						&& (object.Equals(value, GetLastValidValueColumnValue(ColumnText))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -122,7 +122,7 @@ namespace BrataTo.Entities
 					// Equal values count as a recovered cell only when the stored last-valid value
 					// is this same boxed object. Boxing value makes a new object each time, so for
 					// Id this reference test does not hold.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -201,7 +201,7 @@ namespace BrataTo.Entities
 					// For strings this is a reference test: an equal string built elsewhere does
 					// not match the saved last-valid object, so the flags are not cleared here.
 					// They are cleared only after a real change further down.
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -199,7 +199,7 @@ namespace BrataTo.Entities
 					
 					// When the value equals both the stored value and the last valid value, the
 					// failure flags from an earlier attempt are cleared.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)) {
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -283,7 +283,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.Description.ToString(),value);
 					}
 					
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription)) {
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -353,7 +353,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.Inactive.ToString(),value);
 					}
 					
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive)) {
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -420,7 +420,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.PriceCalcType.ToString(),value);
 					}
 					
-					if (entityData.PriceCalcType == value && (object)value == GetLastValidValueColumnValue(ColumnPriceCalcType)) {
+					if (entityData.PriceCalcType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPriceCalcType))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -488,7 +488,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefQbAccountId.ToString(),value);
 					}
 					
-					if (entityData.DefQbAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnDefQbAccountId)) {
+					if (entityData.DefQbAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefQbAccountId))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -555,7 +555,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefQbServiceItem.ToString(),value);
 					}
 					
-					if (entityData.DefQbServiceItem == value && (object)value == GetLastValidValueColumnValue(ColumnDefQbServiceItem)) {
+					if (entityData.DefQbServiceItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefQbServiceItem))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -694,7 +694,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.UseForWebTextDec.ToString(),value);
 					}
 					
-					if (entityData.UseForWebTextDec == value && (object)value == GetLastValidValueColumnValue(ColumnUseForWebTextDec)) {
+					if (entityData.UseForWebTextDec == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseForWebTextDec))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -760,7 +760,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.UseForWebImageDec.ToString(),value);
 					}
 					
-					if (entityData.UseForWebImageDec == value && (object)value == GetLastValidValueColumnValue(ColumnUseForWebImageDec)) {
+					if (entityData.UseForWebImageDec == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseForWebImageDec))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -828,7 +828,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefaultProductionMins.ToString(),value);
 					}
 					
-					if (entityData.DefaultProductionMins == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultProductionMins)) {
+					if (entityData.DefaultProductionMins == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultProductionMins))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -894,7 +894,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.Setup.ToString(),value);
 					}
 					
-					if (entityData.Setup == value && (object)value == GetLastValidValueColumnValue(ColumnSetup)) {
+					if (entityData.Setup == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSetup))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -967,7 +967,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefaultUnitCostExTax.ToString(),value);
 					}
 					
-					if (entityData.DefaultUnitCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultUnitCostExTax)) {
+					if (entityData.DefaultUnitCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultUnitCostExTax))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -1039,7 +1039,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefaultUnitPriceExTax.ToString(),value);
 					}
 					
-					if (entityData.DefaultUnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultUnitPriceExTax)) {
+					if (entityData.DefaultUnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultUnitPriceExTax))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -1109,7 +1109,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefaultFixedCostExTax.ToString(),value);
 					}
 					
-					if (entityData.DefaultFixedCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultFixedCostExTax)) {
+					if (entityData.DefaultFixedCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultFixedCostExTax))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -1180,7 +1180,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecTypeColumn.DefaultFixedPriceExTax.ToString(),value);
 					}
 					
-					if (entityData.DefaultFixedPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultFixedPriceExTax)) {
+					if (entityData.DefaultFixedPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultFixedPriceExTax))) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;

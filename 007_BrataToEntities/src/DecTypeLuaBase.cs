@@ -142,7 +142,7 @@ namespace BrataTo.Entities
 					
 					// This is here just incase the value didn't actually change, but the last Save/Update of this entity failed (set back to last-valid-value)
 					// this now resets the last-valid-value due to it being set (and the update working this time)
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -231,7 +231,7 @@ namespace BrataTo.Entities
 					
 					// This is here just incase the value didn't actually change, but the last Save/Update of this entity failed (set back to last-valid-value)
 					// this now resets the last-valid-value due to it being set (and the update working this time)
-					if (entityData.DecTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDecTypeId))
+					if (entityData.DecTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -310,7 +310,7 @@ namespace BrataTo.Entities
 					
 					// This is here just incase the value didn't actually change, but the last Save/Update of this entity failed (set back to last-valid-value)
 					// this now resets the last-valid-value due to it being set (and the update working this time)
-					if (entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -120,7 +120,7 @@ namespace BrataTo.Entities
 					}
 					// The cast boxes a fresh long, so this reference comparison is false for a
 					// boxed value from the lookup and the block is skipped.
-					if ((entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if ((entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -192,7 +192,7 @@ namespace BrataTo.Entities
 					}
 					// The cast boxes a fresh int, so this reference comparison is false for a
 					// boxed value from the lookup and the block is skipped.
-					if ((entityData.DecId == value) && ((object)value == GetLastValidValueColumnValue(ColumnDecId)))
+					if ((entityData.DecId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -256,7 +256,7 @@ namespace BrataTo.Entities
 					}
 					// A reference comparison, so it holds only for the very string instance stored
 					// as the last valid value.
-					if ((entityData.Description == value) && ((object)value == GetLastValidValueColumnValue(ColumnDescription)))
+					if ((entityData.Description == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -320,7 +320,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DecWebColourColumn.Ts.ToString(), value);
 					}
-					if ((entityData.Ts == value) && ((object)value == GetLastValidValueColumnValue(ColumnTs)))
+					if ((entityData.Ts == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnTs))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -715,7 +715,7 @@ namespace BrataTo.Entities
 					// the one recorded as last valid. Returning to that value after a failed edit
 					// clears the error state.
 					if (   (entityData.Id == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -790,7 +790,7 @@ namespace BrataTo.Entities
 					if ( entityData.Description == value ) { CColumnChanged(DecorationColumn.Description.ToString(), value); }
 
 					if (   (entityData.Description == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnDescription) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -856,7 +856,7 @@ namespace BrataTo.Entities
 					if ( entityData.FilePath == value ) { CColumnChanged(DecorationColumn.FilePath.ToString(), value); }
 
 					if (   (entityData.FilePath == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnFilePath) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnFilePath)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -922,7 +922,7 @@ namespace BrataTo.Entities
 					if ( entityData.FileName == value ) { CColumnChanged(DecorationColumn.FileName.ToString(), value); }
 
 					if (   (entityData.FileName == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnFileName) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnFileName)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -988,7 +988,7 @@ namespace BrataTo.Entities
 					if ( entityData.FileExtension == value ) { CColumnChanged(DecorationColumn.FileExtension.ToString(), value); }
 
 					if (   (entityData.FileExtension == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnFileExtension) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnFileExtension)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1054,7 +1054,7 @@ namespace BrataTo.Entities
 					if ( entityData.DateCreated == value ) { CColumnChanged(DecorationColumn.DateCreated.ToString(), value); }
 
 					if (   (entityData.DateCreated == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnDateCreated) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnDateCreated)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1120,7 +1120,7 @@ namespace BrataTo.Entities
 					if ( entityData.StitchCount == value ) { CColumnChanged(DecorationColumn.StitchCount.ToString(), value); }
 
 					if (   (entityData.StitchCount == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnStitchCount) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnStitchCount)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1186,7 +1186,7 @@ namespace BrataTo.Entities
 					if ( entityData.ColourCount == value ) { CColumnChanged(DecorationColumn.ColourCount.ToString(), value); }
 
 					if (   (entityData.ColourCount == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnColourCount) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnColourCount)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1252,7 +1252,7 @@ namespace BrataTo.Entities
 					if ( entityData.Width == value ) { CColumnChanged(DecorationColumn.Width.ToString(), value); }
 
 					if (   (entityData.Width == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnWidth) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnWidth)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1318,7 +1318,7 @@ namespace BrataTo.Entities
 					if ( entityData.Height == value ) { CColumnChanged(DecorationColumn.Height.ToString(), value); }
 
 					if (   (entityData.Height == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnHeight) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnHeight)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1384,7 +1384,7 @@ namespace BrataTo.Entities
 					if ( entityData.Notes == value ) { CColumnChanged(DecorationColumn.Notes.ToString(), value); }
 
 					if (   (entityData.Notes == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnNotes) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1450,7 +1450,7 @@ namespace BrataTo.Entities
 					if ( entityData.Inactive == value ) { CColumnChanged(DecorationColumn.Inactive.ToString(), value); }
 
 					if (   (entityData.Inactive == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnInactive) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1516,7 +1516,7 @@ namespace BrataTo.Entities
 					if ( entityData.Type == value ) { CColumnChanged(DecorationColumn.Type.ToString(), value); }
 
 					if (   (entityData.Type == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnType) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnType)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1589,7 +1589,7 @@ namespace BrataTo.Entities
 					if ( entityData.UnitPrice == value ) { CColumnChanged(DecorationColumn.UnitPrice.ToString(), value); }
 
 					if (   (entityData.UnitPrice == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnUnitPrice) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1660,7 +1660,7 @@ namespace BrataTo.Entities
 					if ( entityData.SetupPrice == value ) { CColumnChanged(DecorationColumn.SetupPrice.ToString(), value); }
 
 					if (   (entityData.SetupPrice == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnSetupPrice) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnSetupPrice)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1726,7 +1726,7 @@ namespace BrataTo.Entities
 					if ( entityData.DateAdded == value ) { CColumnChanged(DecorationColumn.DateAdded.ToString(), value); }
 
 					if (   (entityData.DateAdded == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnDateAdded) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnDateAdded)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1792,7 +1792,7 @@ namespace BrataTo.Entities
 					if ( entityData.CustomerId == value ) { CColumnChanged(DecorationColumn.CustomerId.ToString(), value); }
 
 					if (   (entityData.CustomerId == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnCustomerId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1858,7 +1858,7 @@ namespace BrataTo.Entities
 					if ( entityData.SalesTaxCodeId == value ) { CColumnChanged(DecorationColumn.SalesTaxCodeId.ToString(), value); }
 
 					if (   (entityData.SalesTaxCodeId == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnSalesTaxCodeId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnSalesTaxCodeId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1924,7 +1924,7 @@ namespace BrataTo.Entities
 					if ( entityData.PurchaseTaxCodeId == value ) { CColumnChanged(DecorationColumn.PurchaseTaxCodeId.ToString(), value); }
 
 					if (   (entityData.PurchaseTaxCodeId == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnPurchaseTaxCodeId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseTaxCodeId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1990,7 +1990,7 @@ namespace BrataTo.Entities
 					if ( entityData.QbAccountId == value ) { CColumnChanged(DecorationColumn.QbAccountId.ToString(), value); }
 
 					if (   (entityData.QbAccountId == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnQbAccountId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnQbAccountId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2056,7 +2056,7 @@ namespace BrataTo.Entities
 					if ( entityData.QbListId == value ) { CColumnChanged(DecorationColumn.QbListId.ToString(), value); }
 
 					if (   (entityData.QbListId == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnQbListId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2122,7 +2122,7 @@ namespace BrataTo.Entities
 					if ( entityData.QbServiceItem == value ) { CColumnChanged(DecorationColumn.QbServiceItem.ToString(), value); }
 
 					if (   (entityData.QbServiceItem == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnQbServiceItem) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnQbServiceItem)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2188,7 +2188,7 @@ namespace BrataTo.Entities
 					if ( entityData.Keywords == value ) { CColumnChanged(DecorationColumn.Keywords.ToString(), value); }
 
 					if (   (entityData.Keywords == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnKeywords) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnKeywords)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2254,7 +2254,7 @@ namespace BrataTo.Entities
 					if ( entityData.Ts == value ) { CColumnChanged(DecorationColumn.Ts.ToString(), value); }
 
 					if (   (entityData.Ts == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnTs) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnTs)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2320,7 +2320,7 @@ namespace BrataTo.Entities
 					if ( entityData.WebDecoration == value ) { CColumnChanged(DecorationColumn.WebDecoration.ToString(), value); }
 
 					if (   (entityData.WebDecoration == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnWebDecoration) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnWebDecoration)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2386,7 +2386,7 @@ namespace BrataTo.Entities
 					if ( entityData.ApprovedByName == value ) { CColumnChanged(DecorationColumn.ApprovedByName.ToString(), value); }
 
 					if (   (entityData.ApprovedByName == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnApprovedByName) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnApprovedByName)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2452,7 +2452,7 @@ namespace BrataTo.Entities
 					if ( entityData.ApprovedDate == value ) { CColumnChanged(DecorationColumn.ApprovedDate.ToString(), value); }
 
 					if (   (entityData.ApprovedDate == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnApprovedDate) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnApprovedDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2518,7 +2518,7 @@ namespace BrataTo.Entities
 					if ( entityData.ApprovalMethodId == value ) { CColumnChanged(DecorationColumn.ApprovalMethodId.ToString(), value); }
 
 					if (   (entityData.ApprovalMethodId == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnApprovalMethodId) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnApprovalMethodId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2584,7 +2584,7 @@ namespace BrataTo.Entities
 					if ( entityData.ProductionMins == value ) { CColumnChanged(DecorationColumn.ProductionMins.ToString(), value); }
 
 					if (   (entityData.ProductionMins == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnProductionMins) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnProductionMins)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2656,7 +2656,7 @@ namespace BrataTo.Entities
 					if ( entityData.UnitCostExTax == value ) { CColumnChanged(DecorationColumn.UnitCostExTax.ToString(), value); }
 
 					if (   (entityData.UnitCostExTax == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2727,7 +2727,7 @@ namespace BrataTo.Entities
 					if ( entityData.SetupCostExTax == value ) { CColumnChanged(DecorationColumn.SetupCostExTax.ToString(), value); }
 
 					if (   (entityData.SetupCostExTax == value) // Going back to Last Valid Value when IsValid was false causes IsDirty to equal false 
-						&& (object)value == GetLastValidValueColumnValue(ColumnSetupCostExTax) )
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnSetupCostExTax)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

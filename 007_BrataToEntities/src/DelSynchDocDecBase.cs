@@ -262,7 +262,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.Id.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+		if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -366,7 +366,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.HeaderId.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.HeaderId == value && (object)value == this.GetLastValidValueColumnValue(ColumnHeaderId))
+		if (entityData.HeaderId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnHeaderId)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -462,7 +462,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.DecTypeId.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.DecTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDecTypeId))
+		if (entityData.DecTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecTypeId)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -558,7 +558,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.Description.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(ColumnDescription))
+		if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDescription)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -654,7 +654,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.Quantity.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.Quantity == value && (object)value == this.GetLastValidValueColumnValue(ColumnQuantity))
+		if (entityData.Quantity == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuantity)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -758,7 +758,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.UnitPriceIncTax.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.UnitPriceIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+		if (entityData.UnitPriceIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -860,7 +860,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.UnitPriceExTax.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.UnitPriceExTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+		if (entityData.UnitPriceExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -962,7 +962,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.LineAmountExTax.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.LineAmountExTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineAmountExTax))
+		if (entityData.LineAmountExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -1064,7 +1064,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.LineAmountIncTax.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.LineAmountIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+		if (entityData.LineAmountIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;
@@ -1160,7 +1160,7 @@ namespace BrataTo.Entities
 			this.CColumnChanged(DelSynchDocDecColumn.TaxCodeId.ToString(), value);
 		}			
 		// clean up any validation errors
-		if (entityData.TaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxCodeId))
+		if (entityData.TaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxCodeId)))
 		{
 			this.LastCellUpdateFailed = false;
 			this.LastCellUpdateFailedName = null;

@@ -220,7 +220,7 @@ namespace BrataTo.Entities
 					// EntityState.
 					if (this.entityData.Id == value)
 						CColumnChanged(DelSynchDocHeaderColumn.Id.ToString(),value);
-					if (this.entityData.Id == value && (object) value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -296,7 +296,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.TypeId.ToString(),this.entityData.TypeId);
 					if (this.entityData.TypeId == value)
 						CColumnChanged(DelSynchDocHeaderColumn.TypeId.ToString(),value);
-					if (this.entityData.TypeId == value && (object) value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (this.entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -361,7 +361,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.CompanyId.ToString(),this.entityData.CompanyId);
 					if (this.entityData.CompanyId == value)
 						CColumnChanged(DelSynchDocHeaderColumn.CompanyId.ToString(),value);
-					if (this.entityData.CompanyId == value && (object) value == GetLastValidValueColumnValue(ColumnCompanyId))
+					if (this.entityData.CompanyId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -424,7 +424,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.CustomerBranchId.ToString(),this.entityData.CustomerBranchId);
 					if (this.entityData.CustomerBranchId == value)
 						CColumnChanged(DelSynchDocHeaderColumn.CustomerBranchId.ToString(),value);
-					if (this.entityData.CustomerBranchId == value && (object) value == GetLastValidValueColumnValue(ColumnCustomerBranchId))
+					if (this.entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -491,7 +491,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.ExtDocNo.ToString(),this.entityData.ExtDocNo);
 					if (this.entityData.ExtDocNo == value)
 						CColumnChanged(DelSynchDocHeaderColumn.ExtDocNo.ToString(),value);
-					if (this.entityData.ExtDocNo == value && (object) value == GetLastValidValueColumnValue(ColumnExtDocNo))
+					if (this.entityData.ExtDocNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExtDocNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -554,7 +554,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.JobId.ToString(),this.entityData.JobId);
 					if (this.entityData.JobId == value)
 						CColumnChanged(DelSynchDocHeaderColumn.JobId.ToString(),value);
-					if (this.entityData.JobId == value && (object) value == GetLastValidValueColumnValue(ColumnJobId))
+					if (this.entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.PostingDate.ToString(), this.entityData.PostingDate);
 					if (this.entityData.PostingDate == value)
 						CColumnChanged(DelSynchDocHeaderColumn.PostingDate.ToString(), value);
-					if (this.entityData.PostingDate == value  && (object) value == GetLastValidValueColumnValue(ColumnPostingDate))
+					if (this.entityData.PostingDate == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnPostingDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -682,7 +682,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.PostedDocId.ToString(),this.entityData.PostedDocId);
 					if (this.entityData.PostedDocId == value)
 						CColumnChanged(DelSynchDocHeaderColumn.PostedDocId.ToString(),value);
-					if (this.entityData.PostedDocId == value && (object) value == GetLastValidValueColumnValue(ColumnPostedDocId))
+					if (this.entityData.PostedDocId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedDocId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -745,7 +745,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.SynchDateTime.ToString(),this.entityData.SynchDateTime);
 					if (this.entityData.SynchDateTime == value)
 						CColumnChanged(DelSynchDocHeaderColumn.SynchDateTime.ToString(),value);
-					if (this.entityData.SynchDateTime == value  && (object) value == GetLastValidValueColumnValue(ColumnSynchDateTime))
+					if (this.entityData.SynchDateTime == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchDateTime)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -808,7 +808,7 @@ namespace BrataTo.Entities
 					CColumnChanging(DelSynchDocHeaderColumn.ItemsNotReturned.ToString(),this.entityData.ItemsNotReturned);
 					if (this.entityData.ItemsNotReturned == value)
 						CColumnChanged(DelSynchDocHeaderColumn.ItemsNotReturned.ToString(),value);
-					if (this.entityData.ItemsNotReturned == value && (object) value == GetLastValidValueColumnValue(ColumnItemsNotReturned))
+					if (this.entityData.ItemsNotReturned == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemsNotReturned)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

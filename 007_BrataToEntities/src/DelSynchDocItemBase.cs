@@ -228,7 +228,7 @@ namespace BrataTo.Entities
 
 					// This path clears a recorded failure for the column when the same value is
 					// assigned again, so the failure flag does not linger after a retry.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.HeaderId.ToString(), value );
 					}
 
-					if (entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+					if (entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -412,7 +412,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.ItemId.ToString(), value );
 					}
 
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -497,7 +497,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.SizeId.ToString(), value );
 					}
 
-					if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -582,7 +582,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.ColourId.ToString(), value );
 					}
 
-					if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -668,7 +668,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.Quantity.ToString(), value );
 					}
 
-					if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -759,7 +759,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.UnitCost.ToString(), value );
 					}
 
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -849,7 +849,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.UnitPriceExTax.ToString(), value );
 					}
 
-					if (entityData.UnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+					if (entityData.UnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -939,7 +939,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.LineAmountExTax.ToString(), value );
 					}
 
-					if (entityData.LineAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountExTax))
+					if (entityData.LineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1029,7 +1029,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.LineAmountIncTax.ToString(), value );
 					}
 
-					if (entityData.LineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+					if (entityData.LineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1119,7 +1119,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.UnitPriceIncTax.ToString(), value );
 					}
 
-					if (entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+					if (entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1206,7 +1206,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.TaxCodeId.ToString(), value );
 					}
 
-					if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1292,7 +1292,7 @@ namespace BrataTo.Entities
 						CColumnChanged( DelSynchDocItemColumn.Description.ToString(), value );
 					}
 
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

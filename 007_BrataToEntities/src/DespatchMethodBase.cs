@@ -156,7 +156,7 @@ namespace BrataTo.Entities
 					// Setting a column back to its last valid value clears the failure flags for
 					// that column, even though no change is stored.
 					if (this.entityData.Id == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnId as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnId as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -946,7 +946,7 @@ namespace BrataTo.Entities
 					// Nullable comparison treats two empty values as equal. Assigning null over
 					// null is a no-op.
 					if (this.entityData.VendorId == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnVendorId as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

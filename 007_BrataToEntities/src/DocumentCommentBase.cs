@@ -170,7 +170,7 @@ namespace BrataTo.Entities
 				    // The boxed value is compared with the stored last valid value by reference.
 				    // Two separately boxed Int64s are different objects, so this branch clears the
 				    // failure flags only when the same box is returned.
-				    if (entityData.Id == value && (object)value ==  GetLastValidValueColumnValue(ColumnId))
+				    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -255,7 +255,7 @@ namespace BrataTo.Entities
 					}
 				    // Same reference comparison of the boxed value as for Id; a repeated identical
 				    // byte reaches this branch only when the same box is returned.
-				    if (entityData.DocType == value && (object)value ==  GetLastValidValueColumnValue(ColumnDocType))
+				    if (entityData.DocType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocType)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.DocId.ToString(), value);
 					}
-				    if (entityData.DocId == value && (object)value ==  GetLastValidValueColumnValue(ColumnDocId))
+				    if (entityData.DocId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocId)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -397,7 +397,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.CustomerEmployeeId.ToString(), value);
 					}
-				    if ((entityData.CustomerEmployeeId == value) && (object)value ==  GetLastValidValueColumnValue(ColumnCustomerEmployeeId))
+				    if ((entityData.CustomerEmployeeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.Date.ToString(), value);
 					}
-				    if ((entityData.Date == value) && (object)value ==  GetLastValidValueColumnValue(ColumnDate))
+				    if ((entityData.Date == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 				    // For strings the reference check passes when the very same string instance
 				    // was stored as last valid; equal text in a different instance does not clear
 				    // the failure here.
-				    if (entityData.Comment == value && (object)value ==  GetLastValidValueColumnValue(ColumnComment))
+				    if (entityData.Comment == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComment)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -610,7 +610,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.CustomerId.ToString(), value);
 					}
-				    if ((entityData.CustomerId == value) && (object)value ==  GetLastValidValueColumnValue(ColumnCustomerId))
+				    if ((entityData.CustomerId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -680,7 +680,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.CustomerBranchId.ToString(), value);
 					}
-				    if ((entityData.CustomerBranchId == value) && (object)value ==  GetLastValidValueColumnValue(ColumnCustomerBranchId))
+				    if ((entityData.CustomerBranchId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;

@@ -220,7 +220,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(EmailAttachmentLogColumn.EmailLogId.ToString(), value);
 				}
-				if (entityData.EmailLogId == value && (object)value == GetLastValidValueColumnValue(ColumnEmailLogId))
+				if (entityData.EmailLogId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmailLogId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -278,7 +278,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(EmailAttachmentLogColumn.Filename.ToString(), value);
 				}
-				if (entityData.Filename == value && (object)value == GetLastValidValueColumnValue(ColumnFilename))
+				if (entityData.Filename == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFilename)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -394,7 +394,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(EmailAttachmentLogColumn.FileBytes.ToString(), value);
 				}
-				if (entityData.FileBytes == value && (object)value == GetLastValidValueColumnValue(ColumnFileBytes))
+				if (entityData.FileBytes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFileBytes)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

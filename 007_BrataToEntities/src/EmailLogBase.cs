@@ -347,7 +347,7 @@ namespace BrataTo.Entities
 					if(this.entityData.PartnerTypeId == value)
 						this.CColumnChanged(EmailLogColumn.PartnerTypeId.ToString(), value);
 
-					if (this.entityData.PartnerTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnPartnerTypeId))
+					if (this.entityData.PartnerTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPartnerTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -409,7 +409,7 @@ namespace BrataTo.Entities
 					if(this.entityData.PartnerId == value)
 						this.CColumnChanged(EmailLogColumn.PartnerId.ToString(), value);
 
-					if (this.entityData.PartnerId == value && (object)value == GetLastValidValueColumnValue(ColumnPartnerId))
+					if (this.entityData.PartnerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPartnerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -471,7 +471,7 @@ namespace BrataTo.Entities
 					if(this.entityData.SentDatetime == value)
 						this.CColumnChanged(EmailLogColumn.SentDatetime.ToString(), value);
 
-					if (this.entityData.SentDatetime == value && (object)value == GetLastValidValueColumnValue(ColumnSentDatetime))
+					if (this.entityData.SentDatetime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSentDatetime)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -533,7 +533,7 @@ namespace BrataTo.Entities
 					if(this.entityData.ToAddress == value)
 						this.CColumnChanged(EmailLogColumn.ToAddress.ToString(), value);
 
-					if (this.entityData.ToAddress == value && (object)value == GetLastValidValueColumnValue(ColumnToAddress))
+					if (this.entityData.ToAddress == value && object.Equals(value, GetLastValidValueColumnValue(ColumnToAddress)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -595,7 +595,7 @@ namespace BrataTo.Entities
 					if(this.entityData.FromAddress == value)
 						this.CColumnChanged(EmailLogColumn.FromAddress.ToString(), value);
 
-					if (this.entityData.FromAddress == value && (object)value == GetLastValidValueColumnValue(ColumnFromAddress))
+					if (this.entityData.FromAddress == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromAddress)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -657,7 +657,7 @@ namespace BrataTo.Entities
 					if(this.entityData.CcAddress == value)
 						this.CColumnChanged(EmailLogColumn.CcAddress.ToString(), value);
 
-					if (this.entityData.CcAddress == value && (object)value == GetLastValidValueColumnValue(ColumnCcAddress))
+					if (this.entityData.CcAddress == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCcAddress)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -719,7 +719,7 @@ namespace BrataTo.Entities
 					if(this.entityData.BccAddress == value)
 						this.CColumnChanged(EmailLogColumn.BccAddress.ToString(), value);
 
-					if (this.entityData.BccAddress == value && (object)value == GetLastValidValueColumnValue(ColumnBccAddress))
+					if (this.entityData.BccAddress == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBccAddress)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -781,7 +781,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Subject == value)
 						this.CColumnChanged(EmailLogColumn.Subject.ToString(), value);
 
-					if (this.entityData.Subject == value && (object)value == GetLastValidValueColumnValue(ColumnSubject))
+					if (this.entityData.Subject == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSubject)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -843,7 +843,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Body == value)
 						this.CColumnChanged(EmailLogColumn.Body.ToString(), value);
 
-					if (this.entityData.Body == value && (object)value == GetLastValidValueColumnValue(ColumnBody))
+					if (this.entityData.Body == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBody)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -905,7 +905,7 @@ namespace BrataTo.Entities
 					if(this.entityData.DocTypeId == value)
 						this.CColumnChanged(EmailLogColumn.DocTypeId.ToString(), value);
 
-					if (this.entityData.DocTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDocTypeId))
+					if (this.entityData.DocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -967,7 +967,7 @@ namespace BrataTo.Entities
 					if(this.entityData.DocId == value)
 						this.CColumnChanged(EmailLogColumn.DocId.ToString(), value);
 
-					if (this.entityData.DocId == value && (object)value == GetLastValidValueColumnValue(ColumnDocId))
+					if (this.entityData.DocId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1029,7 +1029,7 @@ namespace BrataTo.Entities
 					if(this.entityData.DocNumber == value)
 						this.CColumnChanged(EmailLogColumn.DocNumber.ToString(), value);
 
-					if (this.entityData.DocNumber == value && (object)value == GetLastValidValueColumnValue(ColumnDocNumber))
+					if (this.entityData.DocNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

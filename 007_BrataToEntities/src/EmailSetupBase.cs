@@ -307,7 +307,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.Id.ToString(), value);
 					}
 					
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -492,7 +492,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SmtpHost.ToString(), value);
 					}
 					
-					if (this.entityData.SmtpHost == value && (object)value == GetLastValidValueColumnValue(ColumnSmtpHost))
+					if (this.entityData.SmtpHost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmtpHost)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -571,7 +571,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SmtpPort.ToString(), value);
 					}
 					
-					if (this.entityData.SmtpPort == value && (object)value == GetLastValidValueColumnValue(ColumnSmtpPort))
+					if (this.entityData.SmtpPort == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmtpPort)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -650,7 +650,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SmtpUsername.ToString(), value);
 					}
 					
-					if (this.entityData.SmtpUsername == value && (object)value == GetLastValidValueColumnValue(ColumnSmtpUsername))
+					if (this.entityData.SmtpUsername == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmtpUsername)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -729,7 +729,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SmtpPassword.ToString(), value);
 					}
 					
-					if (this.entityData.SmtpPassword == value && (object)value == GetLastValidValueColumnValue(ColumnSmtpPassword))
+					if (this.entityData.SmtpPassword == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmtpPassword)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -808,7 +808,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SmtpEnableSsl.ToString(), value);
 					}
 					
-					if (this.entityData.SmtpEnableSsl == value && (object)value == GetLastValidValueColumnValue(ColumnSmtpEnableSsl))
+					if (this.entityData.SmtpEnableSsl == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmtpEnableSsl)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -887,7 +887,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.UseSmtp.ToString(), value);
 					}
 					
-					if (this.entityData.UseSmtp == value && (object)value == GetLastValidValueColumnValue(ColumnUseSmtp))
+					if (this.entityData.UseSmtp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseSmtp)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -966,7 +966,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SendWithoutEditing.ToString(), value);
 					}
 					
-					if (this.entityData.SendWithoutEditing == value && (object)value == GetLastValidValueColumnValue(ColumnSendWithoutEditing))
+					if (this.entityData.SendWithoutEditing == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSendWithoutEditing)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1045,7 +1045,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.SmtpDefaultFromEmail.ToString(), value);
 					}
 					
-					if (this.entityData.SmtpDefaultFromEmail == value && (object)value == GetLastValidValueColumnValue(ColumnSmtpDefaultFromEmail))
+					if (this.entityData.SmtpDefaultFromEmail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmtpDefaultFromEmail)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1124,7 +1124,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.LogCustomerEmails.ToString(), value);
 					}
 					
-					if (this.entityData.LogCustomerEmails == value && (object)value == GetLastValidValueColumnValue(ColumnLogCustomerEmails))
+					if (this.entityData.LogCustomerEmails == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogCustomerEmails)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1203,7 +1203,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.LogVendorEmails.ToString(), value);
 					}
 					
-					if (this.entityData.LogVendorEmails == value && (object)value == GetLastValidValueColumnValue(ColumnLogVendorEmails))
+					if (this.entityData.LogVendorEmails == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogVendorEmails)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1282,7 +1282,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.LogProspectEmails.ToString(), value);
 					}
 					
-					if (this.entityData.LogProspectEmails == value && (object)value == GetLastValidValueColumnValue(ColumnLogProspectEmails))
+					if (this.entityData.LogProspectEmails == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogProspectEmails)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1361,7 +1361,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.PurgeAttachmentLogDays.ToString(), value);
 					}
 					
-					if (this.entityData.PurgeAttachmentLogDays == value && (object)value == GetLastValidValueColumnValue(ColumnPurgeAttachmentLogDays))
+					if (this.entityData.PurgeAttachmentLogDays == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurgeAttachmentLogDays)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1440,7 +1440,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.PurgeEmailLogDays.ToString(), value);
 					}
 					
-					if (this.entityData.PurgeEmailLogDays == value && (object)value == GetLastValidValueColumnValue(ColumnPurgeEmailLogDays))
+					if (this.entityData.PurgeEmailLogDays == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurgeEmailLogDays)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1519,7 +1519,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.PreviewMapiMailInBrataTo.ToString(), value);
 					}
 					
-					if (this.entityData.PreviewMapiMailInBrataTo == value && (object)value == GetLastValidValueColumnValue(ColumnPreviewMapiMailInBrataTo))
+					if (this.entityData.PreviewMapiMailInBrataTo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPreviewMapiMailInBrataTo)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1598,7 +1598,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.AutoSendMapiMail.ToString(), value);
 					}
 					
-					if (this.entityData.AutoSendMapiMail == value && (object)value == GetLastValidValueColumnValue(ColumnAutoSendMapiMail))
+					if (this.entityData.AutoSendMapiMail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoSendMapiMail)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1677,7 +1677,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.PreviewInBrataTo.ToString(), value);
 					}
 					
-					if (this.entityData.PreviewInBrataTo == value && (object)value == GetLastValidValueColumnValue(ColumnPreviewInBrataTo))
+					if (this.entityData.PreviewInBrataTo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPreviewInBrataTo)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;
@@ -1756,7 +1756,7 @@ namespace BrataTo.Entities
 						CColumnChanged(EmailSetupColumn.UseHtml.ToString(), value);
 					}
 					
-					if (this.entityData.UseHtml == value && (object)value == GetLastValidValueColumnValue(ColumnUseHtml))
+					if (this.entityData.UseHtml == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseHtml)))
 					{
 						// Reset LastCellUpdateFailed state
 						this.LastCellUpdateFailed = false;

@@ -151,7 +151,7 @@ namespace BrataTo.Entities
 					// The right side compares boxed references, so for a value type it is not true
 					// even when the values match.
 					if (this.entityData.ReportId == value &&
-					  (object)value == GetLastValidValueColumnValue(EmailTextBase.ColumnReportId))
+					  object.Equals(value, GetLastValidValueColumnValue(EmailTextBase.ColumnReportId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -248,7 +248,7 @@ namespace BrataTo.Entities
 					// The cast to object makes this a reference comparison, so an equal but
 					// separate string instance does not clear the failure flags here.
 					if (this.entityData.Body == value &&
-					  (object)value == GetLastValidValueColumnValue(EmailTextBase.ColumnBody))
+					  object.Equals(value, GetLastValidValueColumnValue(EmailTextBase.ColumnBody)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -327,7 +327,7 @@ namespace BrataTo.Entities
 
 
 					if (this.entityData.Subject == value &&
-					  (object)value == GetLastValidValueColumnValue(EmailTextBase.ColumnSubject))
+					  object.Equals(value, GetLastValidValueColumnValue(EmailTextBase.ColumnSubject)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -405,7 +405,7 @@ namespace BrataTo.Entities
 
 
 					if (this.entityData.Filename == value &&
-					  (object)value == GetLastValidValueColumnValue(EmailTextBase.ColumnFilename))
+					  object.Equals(value, GetLastValidValueColumnValue(EmailTextBase.ColumnFilename)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -375,7 +375,7 @@ namespace BrataTo.Entities
 					// and that value is the last recorded valid one, so that re-entering a good
 					// value after a failed edit resets the error state. The cast to object makes
 					// this a reference comparison of boxed values.
-					if ((entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if ((entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -442,7 +442,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CampaignTypeColumn.Name.ToString(), value);
 					}
-					if ((entityData.Name == value) && ((object)value == GetLastValidValueColumnValue(ColumnName)))
+					if ((entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

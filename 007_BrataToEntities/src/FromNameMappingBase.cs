@@ -265,7 +265,7 @@ namespace BrataTo.Entities
 					if (this.entityData.TypeId == value) {
 						this.CColumnChanged(FromNameMappingColumn.TypeId.ToString(), value);
 					} 
-					if (this.entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (this.entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -327,7 +327,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Name == value) {
 						this.CColumnChanged(FromNameMappingColumn.Name.ToString(), value);
 					} 
-					if (this.entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -389,7 +389,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ToNameMappingId == value) {
 						this.CColumnChanged(FromNameMappingColumn.ToNameMappingId.ToString(), value);
 					} 
-					if (this.entityData.ToNameMappingId == value && (object)value == GetLastValidValueColumnValue(ColumnToNameMappingId))
+					if (this.entityData.ToNameMappingId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnToNameMappingId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -150,7 +150,7 @@ namespace BrataTo.Entities
 
 					// Clear the invalidity flag if the new value is same as the last valid value.
 					if (this.entityData.Id == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnId))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
    						LastCellUpdateFailed = false;
    						LastCellUpdateFailedName = null;
@@ -241,7 +241,7 @@ namespace BrataTo.Entities
 
 					// Clear the invalidity flag if the new value is same as the last valid value.
 					if (((this.entityData.BankAccountId == null && value == null) || (this.entityData.BankAccountId != null && value != null && this.entityData.BankAccountId.Value == value.Value)) &&
-						(object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
    						LastCellUpdateFailed = false;
    						LastCellUpdateFailedName = null;
@@ -320,7 +320,7 @@ namespace BrataTo.Entities
 
 					// Clear the invalidity flag if the new value is same as the last valid value.
 					if (this.entityData.StatementNo == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnStatementNo))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnStatementNo)))
 					{
    						LastCellUpdateFailed = false;
    						LastCellUpdateFailedName = null;
@@ -401,7 +401,7 @@ namespace BrataTo.Entities
 
 					// Clear the invalidity flag if the new value is same as the last valid value.
 					if (((this.entityData.StatementDate == null && value == null) || (this.entityData.StatementDate != null && value != null && this.entityData.StatementDate.Value == value.Value)) &&
-						(object)value == GetLastValidValueColumnValue(ColumnStatementDate))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnStatementDate)))
 					{
    						LastCellUpdateFailed = false;
    						LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 
 					// Clear the invalidity flag if the new value is same as the last valid value.
 					if (this.entityData.StatementBeginingBalance == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnStatementBeginingBalance))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnStatementBeginingBalance)))
 					{
    						LastCellUpdateFailed = false;
    						LastCellUpdateFailedName = null;
@@ -570,7 +570,7 @@ namespace BrataTo.Entities
 
 					// Clear the invalidity flag if the new value is same as the last valid value.
 					if (this.entityData.StatementEndingBalance == value &&
-						(object)value == GetLastValidValueColumnValue(ColumnStatementEndingBalance))
+						object.Equals(value, GetLastValidValueColumnValue(ColumnStatementEndingBalance)))
 					{
    						LastCellUpdateFailed = false;
    						LastCellUpdateFailedName = null;

@@ -171,7 +171,7 @@ namespace BrataTo.Entities
 					// only when GetLastValidValueColumnValue returns this same boxed instance. An
 					// equal value from a different box does not clear the failure flags through
 					// this branch.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.Name.ToString(), value);					
 					}
 
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -319,7 +319,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.TypeId.ToString(), value);					
 					}
 
-					if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -387,7 +387,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.IsSubaccount.ToString(), value);					
 					}
 
-					if (entityData.IsSubaccount == value && (object)value == GetLastValidValueColumnValue(ColumnIsSubaccount))
+					if (entityData.IsSubaccount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsSubaccount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -457,7 +457,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.SubaccountOfId.ToString(), value);					
 					}
 
-					if (entityData.SubaccountOfId == value && (object)value == GetLastValidValueColumnValue(ColumnSubaccountOfId))
+					if (entityData.SubaccountOfId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSubaccountOfId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -525,7 +525,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.Description.ToString(), value);					
 					}
 
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -593,7 +593,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.AccountNo.ToString(), value);					
 					}
 
-					if (entityData.AccountNo == value && (object)value == GetLastValidValueColumnValue(ColumnAccountNo))
+					if (entityData.AccountNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountNo)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -661,7 +661,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.TaxLineMappingId.ToString(), value);					
 					}
 
-					if (entityData.TaxLineMappingId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxLineMappingId))
+					if (entityData.TaxLineMappingId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxLineMappingId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -729,7 +729,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.Inactive.ToString(), value);					
 					}
 
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -186,7 +186,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.Id.ToString(), value);
 					}
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -258,7 +258,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.SchemaId.ToString(), value);
 					}
-					if (entityData.SchemaId == value && (object)value == GetLastValidValueColumnValue(ColumnSchemaId))
+					if (entityData.SchemaId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSchemaId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -322,7 +322,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.ColumnKey.ToString(), value);
 					}
-					if (entityData.ColumnKey == value && (object)value == GetLastValidValueColumnValue(ColumnColumnKey))
+					if (entityData.ColumnKey == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColumnKey)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -386,7 +386,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.ColumnOrder.ToString(), value);
 					}
-					if (entityData.ColumnOrder == value && (object)value == GetLastValidValueColumnValue(ColumnColumnOrder))
+					if (entityData.ColumnOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColumnOrder)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -450,7 +450,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.Export.ToString(), value);
 					}
-					if (entityData.Export == value && (object)value == GetLastValidValueColumnValue(ColumnExport))
+					if (entityData.Export == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExport)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -514,7 +514,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.ColumnText.ToString(), value);
 					}
-					if (entityData.ColumnText == value && (object)value == GetLastValidValueColumnValue(ColumnColumnText))
+					if (entityData.ColumnText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColumnText)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -578,7 +578,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.DataTypeId.ToString(), value);
 					}
-					if (entityData.DataTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDataTypeId))
+					if (entityData.DataTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDataTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -642,7 +642,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.Filter.ToString(), value);
 					}
-					if (entityData.Filter == value && (object)value == GetLastValidValueColumnValue(ColumnFilter))
+					if (entityData.Filter == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFilter)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -706,7 +706,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.Bold.ToString(), value);
 					}
-					if (entityData.Bold == value && (object)value == GetLastValidValueColumnValue(ColumnBold))
+					if (entityData.Bold == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBold)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -770,7 +770,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(GridExportSchemaColColumn.Italic.ToString(), value);
 					}
-					if (entityData.Italic == value && (object)value == GetLastValidValueColumnValue(ColumnItalic))
+					if (entityData.Italic == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItalic)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -150,7 +150,7 @@ namespace BrataTo.Entities
 					// The failure flags are cleared when the unchanged value also matches the last
 					// valid value recorded for this column. This means re-entering the last good
 					// value clears an earlier failed cell.
-					if (entityData.LinkTableName == value && (object)value == GetLastValidValueColumnValue(ColumnLinkTableName))
+					if (entityData.LinkTableName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkTableName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -385,7 +385,7 @@ namespace BrataTo.Entities
 					
 				
 					
-					if (entityData.FileExtension == value && (object)value == GetLastValidValueColumnValue(ColumnFileExtension))
+					if (entityData.FileExtension == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFileExtension)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -525,7 +525,7 @@ namespace BrataTo.Entities
 					
 				
 					
-					if (entityData.FilePath == value && (object)value == GetLastValidValueColumnValue(ColumnFilePath))
+					if (entityData.FilePath == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFilePath)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -595,7 +595,7 @@ namespace BrataTo.Entities
 					
 				
 					
-					if (entityData.FullUrl == value && (object)value == GetLastValidValueColumnValue(ColumnFullUrl))
+					if (entityData.FullUrl == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFullUrl)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -665,7 +665,7 @@ namespace BrataTo.Entities
 					
 				
 					
-					if (entityData.SmallUrl == value && (object)value == GetLastValidValueColumnValue(ColumnSmallUrl))
+					if (entityData.SmallUrl == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSmallUrl)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -735,7 +735,7 @@ namespace BrataTo.Entities
 					
 				
 					
-					if (entityData.ThumbnailUrl == value && (object)value == GetLastValidValueColumnValue(ColumnThumbnailUrl))
+					if (entityData.ThumbnailUrl == value && object.Equals(value, GetLastValidValueColumnValue(ColumnThumbnailUrl)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

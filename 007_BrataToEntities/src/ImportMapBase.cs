@@ -143,7 +143,7 @@ namespace BrataTo.Entities
 					}
 
 					// Updates the user interface if there was an error but now is corrected
-					if (entityData.TypeId == value && (object) value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 					}
 
 					// Updates the user interface if there was an error but now is corrected
-					if (entityData.BrataToValue == value && (object) value == GetLastValidValueColumnValue(ColumnBrataToValue))
+					if (entityData.BrataToValue == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToValue)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -354,7 +354,7 @@ namespace BrataTo.Entities
 					}
 
 					// Updates the user interface if there was an error but now is corrected
-					if (entityData.ImportValue == value && (object) value == GetLastValidValueColumnValue(ColumnImportValue))
+					if (entityData.ImportValue == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImportValue)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -450,7 +450,7 @@ namespace BrataTo.Entities
 					}
 
 					// Updates the user interface if there was an error but now is corrected
-					if (entityData.BrandId == value && (object) value == GetLastValidValueColumnValue(ColumnBrandId))
+					if (entityData.BrandId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrandId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

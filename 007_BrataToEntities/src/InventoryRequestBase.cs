@@ -189,7 +189,7 @@ namespace BrataTo.Entities
 					// The (object) cast boxes the value, so == compares references against the
 					// stored object. For value types this is normally false and the block rarely
 					// runs. The unconditional clear further down covers real changes.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -270,7 +270,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.ItemId.ToString(), value);					
 					}
 		
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnItemId))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -344,7 +344,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.ColourId.ToString(), value);					
 					}
 		
-					if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnColourId))
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -418,7 +418,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.SizeId.ToString(), value);					
 					}
 		
-					if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnSizeId))
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -492,7 +492,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.UnitOfMeasureId.ToString(), value);					
 					}
 		
-					if (entityData.UnitOfMeasureId == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnUnitOfMeasureId))
+					if (entityData.UnitOfMeasureId == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnUnitOfMeasureId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -566,7 +566,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.Quantity.ToString(), value);					
 					}
 		
-					if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnQuantity))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -640,7 +640,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.BaseQty.ToString(), value);					
 					}
 		
-					if (entityData.BaseQty == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnBaseQty))
+					if (entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnBaseQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -714,7 +714,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.BaseQtyPerUom.ToString(), value);					
 					}
 		
-					if (entityData.BaseQtyPerUom == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnBaseQtyPerUom))
+					if (entityData.BaseQtyPerUom == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnBaseQtyPerUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -788,7 +788,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.Notes.ToString(), value);					
 					}
 		
-					if (entityData.Notes == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnNotes))
+					if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -862,7 +862,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.Description.ToString(), value);					
 					}
 		
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -936,7 +936,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.RecQty.ToString(), value);					
 					}
 		
-					if (entityData.RecQty == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnRecQty))
+					if (entityData.RecQty == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnRecQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1010,7 +1010,7 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.RecBaseQty.ToString(), value);					
 					}
 		
-					if (entityData.RecBaseQty == value && (object)value == GetLastValidValueColumnValue(InventoryRequestBase.ColumnRecBaseQty))
+					if (entityData.RecBaseQty == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnRecBaseQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

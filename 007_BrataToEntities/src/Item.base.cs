@@ -71,7 +71,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.SingleSize.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.SingleSize == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnSingleSize))
+				if(entityData.SingleSize == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnSingleSize)))
 				{
 					// The failed state is cleared here only for an assignment that leaves the
 					// stored value as it is. The second test casts to object, so == compares
@@ -182,7 +182,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.BrandId.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.BrandId == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnBrandId))
+				if(entityData.BrandId == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnBrandId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -266,7 +266,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.Category.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.Category == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnCategory))
+				if(entityData.Category == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnCategory)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -349,7 +349,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.Inactive.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnInactive))
+				if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnInactive)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -441,7 +441,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.UnitPrice.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnUnitPrice))
+				if(entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnUnitPrice)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -524,7 +524,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.MarkupPercent.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.MarkupPercent == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnMarkupPercent))
+				if(entityData.MarkupPercent == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnMarkupPercent)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -608,7 +608,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.PriceGroupId.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.PriceGroupId == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnPriceGroupId))
+				if(entityData.PriceGroupId == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnPriceGroupId)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -691,7 +691,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.SalesDiscountPercent.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.SalesDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnSalesDiscountPercent))
+				if(entityData.SalesDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnSalesDiscountPercent)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -777,7 +777,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.Name.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.Name == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnName))
+				if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnName)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -858,7 +858,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.PageNo.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.PageNo == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnPageNo))
+				if(entityData.PageNo == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnPageNo)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -941,7 +941,7 @@ namespace BrataTo.Entities
 				CColumnChanged(ItemColumn.NewPageNo.ToString(), value);
 	            
 				// Check if the user is undoing an edit
-				if(entityData.NewPageNo == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnNewPageNo))
+				if(entityData.NewPageNo == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnNewPageNo)))
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

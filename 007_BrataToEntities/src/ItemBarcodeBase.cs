@@ -270,7 +270,7 @@ namespace BrataTo.Entities
 					}
 					// When this column earlier failed with a different value, assigning the last
 					// valid value again clears the error state without treating it as a change.
-					if( entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) )
+					if( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemBarcodeColumn.ItemId.ToString(), value);											
 					}
-					if( entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId) )
+					if( entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -408,7 +408,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemBarcodeColumn.SizeId.ToString(), value);											
 					}
-					if( entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId) )
+					if( entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -474,7 +474,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemBarcodeColumn.ColourId.ToString(), value);											
 					}
-					if( entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId) )
+					if( entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemBarcodeColumn.Barcode.ToString(), value);											
 					}
-					if( entityData.Barcode == value && (object)value == GetLastValidValueColumnValue(ColumnBarcode) )
+					if( entityData.Barcode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBarcode)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -59,7 +59,7 @@ namespace BrataTo.Entities
 				
 				// Failure bookkeeping is cleared without a write when the repeated value also
 				// matches the stored last valid value for this column.
-				if ( entityData.CatalogueId == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnCatalogueId) )
+				if ( entityData.CatalogueId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnCatalogueId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -159,7 +159,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.UomSet.ToString(), value);
 				}
 				
-				if ( entityData.UomSet == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnUomSet) )
+				if ( entityData.UomSet == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnUomSet)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -250,7 +250,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.SizeRange.ToString(), value);
 				}
 				
-				if ( entityData.SizeRange == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnSizeRange) )
+				if ( entityData.SizeRange == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnSizeRange)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -336,7 +336,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.Style.ToString(), value);
 				}
 				
-				if ( entityData.Style == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnStyle) )
+				if ( entityData.Style == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnStyle)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -421,7 +421,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.SingleColourName.ToString(), value);
 				}
 				
-				if ( entityData.SingleColourName == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnSingleColourName) )
+				if ( entityData.SingleColourName == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnSingleColourName)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -504,7 +504,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.HideOnPriceList.ToString(), value);
 				}
 				
-				if ( entityData.HideOnPriceList == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnHideOnPriceList) )
+				if ( entityData.HideOnPriceList == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnHideOnPriceList)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -589,7 +589,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.NonstockItem.ToString(), value);
 				}
 				
-				if ( entityData.NonstockItem == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnNonstockItem) )
+				if ( entityData.NonstockItem == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnNonstockItem)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -673,7 +673,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.PurchTaxCodeId.ToString(), value);
 				}
 				
-				if ( entityData.PurchTaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnPurchTaxCodeId) )
+				if ( entityData.PurchTaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnPurchTaxCodeId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -757,7 +757,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.SalesTaxCodeId.ToString(), value);
 				}
 				
-				if ( entityData.SalesTaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnSalesTaxCodeId) )
+				if ( entityData.SalesTaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnSalesTaxCodeId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -933,7 +933,7 @@ namespace BrataTo.Entities
 				        CColumnChanged(ItemColumn.QbCogsAccountId.ToString(), value);
 				}
 				
-				if ( entityData.QbCogsAccountId == value && (object)value == this.GetLastValidValueColumnValue(ItemBase.ColumnQbCogsAccountId) )
+				if ( entityData.QbCogsAccountId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemBase.ColumnQbCogsAccountId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -146,7 +146,7 @@ namespace BrataTo.Entities
 				if ( entityData.QbAssetAccountId == (Nullable<long>) value )
 					CColumnChanged(ItemColumn.QbAssetAccountId.ToString(), value); 
 
-				if ( entityData.QbAssetAccountId == (Nullable<long>) value  && (object)value == GetLastValidValueColumnValue(ColumnQbAssetAccountId)) 
+				if ( entityData.QbAssetAccountId == (Nullable<long>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnQbAssetAccountId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -215,7 +215,7 @@ namespace BrataTo.Entities
 				if ( entityData.QbNonStockItemIncomeAccountId == (Nullable<long>) value )
 					CColumnChanged(ItemColumn.QbNonStockItemIncomeAccountId.ToString(), value); 
 
-				if ( entityData.QbNonStockItemIncomeAccountId == (Nullable<long>) value  && (object)value == GetLastValidValueColumnValue(ColumnQbNonStockItemIncomeAccountId)) 
+				if ( entityData.QbNonStockItemIncomeAccountId == (Nullable<long>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnQbNonStockItemIncomeAccountId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -357,7 +357,7 @@ namespace BrataTo.Entities
 				if ( entityData.QbNonStockItemExpenseAccountId == (Nullable<long>) value )
 					CColumnChanged(ItemColumn.QbNonStockItemExpenseAccountId.ToString(), value); 
 
-				if ( entityData.QbNonStockItemExpenseAccountId == (Nullable<long>) value  && (object)value == GetLastValidValueColumnValue(ColumnQbNonStockItemExpenseAccountId)) 
+				if ( entityData.QbNonStockItemExpenseAccountId == (Nullable<long>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnQbNonStockItemExpenseAccountId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -493,7 +493,7 @@ namespace BrataTo.Entities
 				if ( entityData.QbItemDiscountId == (Nullable<long>) value )
 					CColumnChanged(ItemColumn.QbItemDiscountId.ToString(), value); 
 
-				if ( entityData.QbItemDiscountId == (Nullable<long>) value  && (object)value == GetLastValidValueColumnValue(ColumnQbItemDiscountId)) 
+				if ( entityData.QbItemDiscountId == (Nullable<long>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnQbItemDiscountId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -631,7 +631,7 @@ namespace BrataTo.Entities
 				if ( entityData.ImportId == (Nullable<int>) value )
 					CColumnChanged(ItemColumn.ImportId.ToString(), value); 
 
-				if ( entityData.ImportId == (Nullable<int>) value  && (object)value == GetLastValidValueColumnValue(ColumnImportId)) 
+				if ( entityData.ImportId == (Nullable<int>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnImportId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -700,7 +700,7 @@ namespace BrataTo.Entities
 				if ( entityData.CustomField1 == (Nullable<long>) value )
 					CColumnChanged(ItemColumn.CustomField1.ToString(), value); 
 
-				if ( entityData.CustomField1 == (Nullable<long>) value  && (object)value == GetLastValidValueColumnValue(ColumnCustomField1)) 
+				if ( entityData.CustomField1 == (Nullable<long>) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField1))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;

@@ -462,7 +462,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.Description.ToString(), value);
 					}
 
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -538,7 +538,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.DefaultVendorId.ToString(), value);
 					}
 
-					if (entityData.DefaultVendorId == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnDefaultVendorId))
+					if (entityData.DefaultVendorId == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnDefaultVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -612,7 +612,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.Code.ToString(), value);
 					}
 
-					if (entityData.Code == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnCode))
+					if (entityData.Code == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -686,7 +686,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.BrandItemCode.ToString(), value);
 					}
 
-					if (entityData.BrandItemCode == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnBrandItemCode))
+					if (entityData.BrandItemCode == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnBrandItemCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -763,7 +763,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.Weight.ToString(), value);
 					}
 
-					if (entityData.Weight == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnWeight))
+					if (entityData.Weight == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnWeight)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -837,7 +837,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.SingleColour.ToString(), value);
 					}
 
-					if (entityData.SingleColour == value && (object)value == GetLastValidValueColumnValue(ItemBase.ColumnSingleColour))
+					if (entityData.SingleColour == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnSingleColour)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

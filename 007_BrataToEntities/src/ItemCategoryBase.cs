@@ -424,7 +424,7 @@ namespace BrataTo.Entities
 			// Boxing creates a new object, so this reference comparison with the stored value is
 			// false whenever that value is an int. Clearing the failure flags in this branch
 			// depends on that.
-			if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue("Id"))
+			if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue("Id")))
 			{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -496,7 +496,7 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemCategoryColumn.Name.ToString(), entityData.Name);
 			if (entityData.Name == value)
 				CColumnChanged(ItemCategoryColumn.Name.ToString(), value);
-			if (entityData.Name == value && (object)value == this.GetLastValidValueColumnValue("Name"))
+			if (entityData.Name == value && object.Equals(value, this.GetLastValidValueColumnValue("Name")))
 			{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -561,7 +561,7 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemCategoryColumn.Inactive.ToString(), entityData.Inactive);
 			if (entityData.Inactive == value)
 				CColumnChanged(ItemCategoryColumn.Inactive.ToString(), value);
-			if (entityData.Inactive == value && (object)value == this.GetLastValidValueColumnValue("Inactive"))
+			if (entityData.Inactive == value && object.Equals(value, this.GetLastValidValueColumnValue("Inactive")))
 			{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;

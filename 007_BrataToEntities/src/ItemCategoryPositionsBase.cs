@@ -219,7 +219,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ItemCategoryPositionsColumn.DecPositionId.ToString(), value);
 					}
-					if (entityData.DecPositionId == value && (object)value == GetLastValidValueColumnValue(ColumnDecPositionId))
+					if (entityData.DecPositionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPositionId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

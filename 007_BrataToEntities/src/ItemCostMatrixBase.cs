@@ -127,7 +127,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.Id.ToString(), value);
 					}
 						
-					if(this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnId))
+					if(this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -222,7 +222,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.ItemId.ToString(), value);
 					}
 						
-					if(this.entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnItemId))
+					if(this.entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -306,7 +306,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.VendorId.ToString(), value);
 					}
 						
-					if(this.entityData.VendorId == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnVendorId))
+					if(this.entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -389,7 +389,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.Quantity.ToString(), value);
 					}
 						
-					if(this.entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnQuantity))
+					if(this.entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -472,7 +472,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.SizeId.ToString(), value);
 					}
 						
-					if(this.entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnSizeId))
+					if(this.entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -554,7 +554,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.ColourId.ToString(), value);
 					}
 						
-					if(this.entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnColourId))
+					if(this.entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -646,7 +646,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.UnitCost.ToString(), value);
 					}
 						
-					if(this.entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnUnitCost))
+					if(this.entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -737,7 +737,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.UnitPrice.ToString(), value);
 					}
 						
-					if(this.entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnUnitPrice))
+					if(this.entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnUnitPrice)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -820,7 +820,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.PurchDiscountPercent.ToString(), value);
 					}
 						
-					if(this.entityData.PurchDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnPurchDiscountPercent))
+					if(this.entityData.PurchDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnPurchDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -902,7 +902,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemCostMatrixColumn.DateUpdated.ToString(), value);
 					}
 						
-					if(this.entityData.DateUpdated == value && (object)value == GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnDateUpdated))
+					if(this.entityData.DateUpdated == value && object.Equals(value, GetLastValidValueColumnValue(ItemCostMatrixBase.ColumnDateUpdated)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

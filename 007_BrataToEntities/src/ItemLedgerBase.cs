@@ -246,7 +246,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.EntryId.ToString(), value);
 					}
 
-					if (entityData.EntryId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnEntryId))
+					if (entityData.EntryId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnEntryId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -379,7 +379,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.ItemId.ToString(), value);
 					}
 
-					if (entityData.ItemId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnItemId))
+					if (entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnItemId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -499,7 +499,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.SizeId.ToString(), value);
 					}
 
-					if (entityData.SizeId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnSizeId))
+					if (entityData.SizeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnSizeId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -617,7 +617,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.ColourId.ToString(), value);
 					}
 
-					if (entityData.ColourId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnColourId))
+					if (entityData.ColourId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnColourId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -735,7 +735,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.OriginalQty.ToString(), value);
 					}
 
-					if (entityData.OriginalQty == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnOriginalQty))
+					if (entityData.OriginalQty == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnOriginalQty)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -853,7 +853,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.RemainingQty.ToString(), value);
 					}
 
-					if (entityData.RemainingQty == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnRemainingQty))
+					if (entityData.RemainingQty == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnRemainingQty)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -971,7 +971,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.IsOpen.ToString(), value);
 					}
 
-					if (entityData.IsOpen == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnIsOpen))
+					if (entityData.IsOpen == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnIsOpen)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -1089,7 +1089,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.PostingDate.ToString(), value);
 					}
 
-					if (entityData.PostingDate == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnPostingDate))
+					if (entityData.PostingDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnPostingDate)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -1207,7 +1207,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.JobId.ToString(), value);
 					}
 
-					if (entityData.JobId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnJobId))
+					if (entityData.JobId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnJobId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -1325,7 +1325,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.DocType.ToString(), value);
 					}
 
-					if (entityData.DocType == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnDocType))
+					if (entityData.DocType == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnDocType)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -1443,7 +1443,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.DocId.ToString(), value);
 					}
 
-					if (entityData.DocId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnDocId))
+					if (entityData.DocId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnDocId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -1681,7 +1681,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.DocLineId.ToString(), value);
 					}
 
-					if (entityData.DocLineId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnDocLineId))
+					if (entityData.DocLineId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnDocLineId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		
@@ -1799,7 +1799,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemLedgerColumn.TransactionRecId.ToString(), value);
 					}
 
-					if (entityData.TransactionRecId == value && (object)value == this.GetLastValidValueColumnValue(ItemLedger.ColumnTransactionRecId))
+					if (entityData.TransactionRecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLedger.ColumnTransactionRecId)))
 					{
 					    	this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;		

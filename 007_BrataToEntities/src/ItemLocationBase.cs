@@ -147,7 +147,7 @@ namespace BrataTo.Entities
                     }
 					// The value is boxed before the reference comparison, so this branch runs only
 					// if the stored object is that same box; equal numbers alone do not pass it.
-					if(entityData.ItemId == value && (object)value == this.GetLastValidValueColumnValue(ItemLocationBase.ColumnItemId))
+					if(entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLocationBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -246,7 +246,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(ItemLocationColumn.LocationId.ToString(), value);
                     }
-					if(entityData.LocationId == value && (object)value == this.GetLastValidValueColumnValue(ItemLocationBase.ColumnLocationId))
+					if(entityData.LocationId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLocationBase.ColumnLocationId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

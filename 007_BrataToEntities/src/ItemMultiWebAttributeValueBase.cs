@@ -149,7 +149,7 @@ namespace BrataTo.Entities
 						}
 						// On an unchanged value, any earlier failure for this column is cleared
 						// only when the value matches the remembered valid value.
-						if (entityData.Id == value  && (object)value == GetLastValidValueColumnValue(ColumnId))
+						if (entityData.Id == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -243,7 +243,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemMultiWebAttributeValueColumn.WebAttributeSetupId.ToString(), value);
 						}
-						if (entityData.WebAttributeSetupId == value  && (object)value == GetLastValidValueColumnValue(ColumnWebAttributeSetupId))
+						if (entityData.WebAttributeSetupId == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnWebAttributeSetupId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -321,7 +321,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemMultiWebAttributeValueColumn.WebAttributeValueId.ToString(), value);
 						}
-						if (entityData.WebAttributeValueId == value  && (object)value == GetLastValidValueColumnValue(ColumnWebAttributeValueId))
+						if (entityData.WebAttributeValueId == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnWebAttributeValueId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -399,7 +399,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemMultiWebAttributeValueColumn.ItemId.ToString(), value);
 						}
-						if (entityData.ItemId == value  && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+						if (entityData.ItemId == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -477,7 +477,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemMultiWebAttributeValueColumn.BoolValue.ToString(), value);
 						}
-						if (entityData.BoolValue == value  && (object)value == GetLastValidValueColumnValue(ColumnBoolValue))
+						if (entityData.BoolValue == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnBoolValue)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -711,7 +711,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemMultiWebAttributeValueColumn.WebsiteId.ToString(), value);
 						}
-						if (entityData.WebsiteId == value  && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+						if (entityData.WebsiteId == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

@@ -170,7 +170,7 @@ namespace BrataTo.Entities
 						// this reference comparison is false whenever the value is boxed anew; the
 						// cleanup here runs only when GetLastValidValueColumnValue hands back the
 						// very same object.
-						if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnId))
+						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -241,7 +241,7 @@ namespace BrataTo.Entities
 						// Since (object) on a string is a reference comparison, this cleanup runs
 						// only when the stored last valid value is the same string instance, not
 						// just an equal one.
-						if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnName))
+						if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnName)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -302,7 +302,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemPriceGroupColumn.Inactive.ToString(), value);
 						}
-						if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnInactive))
+						if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnInactive)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -363,7 +363,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemPriceGroupColumn.DiscountPercent.ToString(), value);
 						}
-						if (entityData.DiscountPercent == value && (object)value == GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnDiscountPercent))
+						if (entityData.DiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnDiscountPercent)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -426,7 +426,7 @@ namespace BrataTo.Entities
 						}
 						// For byte arrays, == compares references, so a new array holding the same
 						// bytes counts as a change and marks the entity Changed.
-						if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnTs))
+						if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnTs)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

@@ -651,7 +651,7 @@ namespace BrataTo.Entities
 					
 					
 					
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -179,7 +179,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 						CColumnChanged(ItemPriceLookupColumn.Id.ToString(), value);
 
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -268,7 +268,7 @@ namespace BrataTo.Entities
 
 					// Nullable comparison here treats two nulls as equal, so assigning null to a
 					// null column is no change.
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -341,7 +341,7 @@ namespace BrataTo.Entities
 					if (entityData.ColourId == value)
 						CColumnChanged(ItemPriceLookupColumn.ColourId.ToString(), value);
 
-					if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -414,7 +414,7 @@ namespace BrataTo.Entities
 					if (entityData.SizeId == value)
 						CColumnChanged(ItemPriceLookupColumn.SizeId.ToString(), value);
 
-					if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -488,7 +488,7 @@ namespace BrataTo.Entities
 					if (entityData.BaseQty == value)
 						CColumnChanged(ItemPriceLookupColumn.BaseQty.ToString(), value);
 
-					if (entityData.BaseQty == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+					if (entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -567,7 +567,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitCost == value)
 						CColumnChanged(ItemPriceLookupColumn.UnitCost.ToString(), value);
 
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -644,7 +644,7 @@ namespace BrataTo.Entities
 					if (entityData.LineAmount == value)
 						CColumnChanged(ItemPriceLookupColumn.LineAmount.ToString(), value);
 
-					if (entityData.LineAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmount))
+					if (entityData.LineAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmount)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -721,7 +721,7 @@ namespace BrataTo.Entities
 					if (entityData.Description == value)
 						CColumnChanged(ItemPriceLookupColumn.Description.ToString(), value);
 
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -794,7 +794,7 @@ namespace BrataTo.Entities
 					if (entityData.TaxCodeId == value)
 						CColumnChanged(ItemPriceLookupColumn.TaxCodeId.ToString(), value);
 
-					if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -867,7 +867,7 @@ namespace BrataTo.Entities
 					if (entityData.TaxRatep == value)
 						CColumnChanged(ItemPriceLookupColumn.TaxRatep.ToString(), value);
 
-					if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -940,7 +940,7 @@ namespace BrataTo.Entities
 					if (entityData.AmountsIncTax == value)
 						CColumnChanged(ItemPriceLookupColumn.AmountsIncTax.ToString(), value);
 
-					if (entityData.AmountsIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncTax))
+					if (entityData.AmountsIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncTax)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -1014,7 +1014,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitPriceFromId == value)
 						CColumnChanged(ItemPriceLookupColumn.UnitPriceFromId.ToString(), value);
 
-					if (entityData.UnitPriceFromId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceFromId))
+					if (entityData.UnitPriceFromId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceFromId)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -1088,7 +1088,7 @@ namespace BrataTo.Entities
 					if (entityData.ItemNotes == value)
 						CColumnChanged(ItemPriceLookupColumn.ItemNotes.ToString(), value);
 
-					if (entityData.ItemNotes == value && (object)value == GetLastValidValueColumnValue(ColumnItemNotes))
+					if (entityData.ItemNotes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemNotes)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;
@@ -1163,7 +1163,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitPrice == value)
 						CColumnChanged(ItemPriceLookupColumn.UnitPrice.ToString(), value);
 
-					if (entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+					if (entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						LastCellUpdateFailed = false;						
 						LastCellUpdateFailedName = null;

@@ -389,7 +389,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.Id.ToString(), value);
 					}
 					
-					if(this.entityData.Id == value && (object) value == GetLastValidValueColumnValue(ColumnId))
+					if(this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -477,7 +477,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.ItemId.ToString(), value);
 					}
 					
-					if(this.entityData.ItemId == value && (object) value == GetLastValidValueColumnValue(ColumnItemId))
+					if(this.entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.Name.ToString(), value);
 					}
 					
-					if(this.entityData.Name == value && (object) value == GetLastValidValueColumnValue(ColumnName))
+					if(this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -641,7 +641,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.Description.ToString(), value);
 					}
 					
-					if(this.entityData.Description == value && (object) value == GetLastValidValueColumnValue(ColumnDescription))
+					if(this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -720,7 +720,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.VendorId.ToString(), value);
 					}
 					
-					if(this.entityData.VendorId == value && (object) value == GetLastValidValueColumnValue(ColumnVendorId))
+					if(this.entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -802,7 +802,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.VendorName.ToString(), value);
 					}
 					
-					if(this.entityData.VendorName == value && (object) value == GetLastValidValueColumnValue(ColumnVendorName))
+					if(this.entityData.VendorName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorName)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -881,7 +881,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.BrandId.ToString(), value);
 					}
 					
-					if(this.entityData.BrandId == value && (object) value == GetLastValidValueColumnValue(ColumnBrandId))
+					if(this.entityData.BrandId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrandId)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -963,7 +963,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.BrandName.ToString(), value);
 					}
 					
-					if(this.entityData.BrandName == value && (object) value == GetLastValidValueColumnValue(ColumnBrandName))
+					if(this.entityData.BrandName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrandName)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1045,7 +1045,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.BrandItemCode.ToString(), value);
 					}
 					
-					if(this.entityData.BrandItemCode == value && (object) value == GetLastValidValueColumnValue(ColumnBrandItemCode))
+					if(this.entityData.BrandItemCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrandItemCode)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1124,7 +1124,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.ColourId.ToString(), value);
 					}
 					
-					if(this.entityData.ColourId == value && (object) value == GetLastValidValueColumnValue(ColumnColourId))
+					if(this.entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1206,7 +1206,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.ColourDescription.ToString(), value);
 					}
 					
-					if(this.entityData.ColourDescription == value && (object) value == GetLastValidValueColumnValue(ColumnColourDescription))
+					if(this.entityData.ColourDescription == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourDescription)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1285,7 +1285,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.SizeId.ToString(), value);
 					}
 					
-					if(this.entityData.SizeId == value && (object) value == GetLastValidValueColumnValue(ColumnSizeId))
+					if(this.entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1367,7 +1367,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.SizeDescription.ToString(), value);
 					}
 					
-					if(this.entityData.SizeDescription == value && (object) value == GetLastValidValueColumnValue(ColumnSizeDescription))
+					if(this.entityData.SizeDescription == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeDescription)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1446,7 +1446,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.Quantity.ToString(), value);
 					}
 					
-					if(this.entityData.Quantity == value && (object) value == GetLastValidValueColumnValue(ColumnQuantity))
+					if(this.entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1530,7 +1530,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.UnitCost.ToString(), value);
 					}
 					
-					if(this.entityData.UnitCost == value && (object) value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if(this.entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list
@@ -1613,7 +1613,7 @@ namespace BrataTo.Entities
 					CColumnChanged( ItemPriceTempColumn.UnitPrice.ToString(), value);
 					}
 					
-					if(this.entityData.UnitPrice == value && (object) value == GetLastValidValueColumnValue(ColumnUnitPrice))
+					if(this.entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						//if entity values are same as the last valid column values, set Last Cell Update Failed flag to false and clear it's contents 
 						//in last cell update failed list

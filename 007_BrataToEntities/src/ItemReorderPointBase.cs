@@ -169,7 +169,7 @@ namespace BrataTo.Entities
 			// The boxed value is compared by reference with the stored last valid value, so this
 			// branch runs only when the very same object is returned; equal but separately boxed
 			// values do not clear the failure state here.
-			if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+			if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 			{
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -239,7 +239,7 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemReorderPointColumn.SizeId.ToString(), entityData.SizeId);
 			if (entityData.SizeId == value)
 				CColumnChanged(ItemReorderPointColumn.SizeId.ToString(), value);
-			if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+			if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 			{
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -304,7 +304,7 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemReorderPointColumn.ColourId.ToString(), entityData.ColourId);
 			if (entityData.ColourId == value)
 				CColumnChanged(ItemReorderPointColumn.ColourId.ToString(), value);
-			if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+			if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 			{
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -369,7 +369,7 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemReorderPointColumn.ReorderPoint.ToString(), entityData.ReorderPoint);
 			if (entityData.ReorderPoint == value)
 				CColumnChanged(ItemReorderPointColumn.ReorderPoint.ToString(), value);
-			if (entityData.ReorderPoint == value && (object)value == GetLastValidValueColumnValue(ColumnReorderPoint))
+			if (entityData.ReorderPoint == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReorderPoint)))
 			{
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -435,7 +435,7 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemReorderPointColumn.Id.ToString(), entityData.Id);
 			if (entityData.Id == value)
 				CColumnChanged(ItemReorderPointColumn.Id.ToString(), value);
-			if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+			if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 			{
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;

@@ -609,7 +609,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.ItemLedgerEntryId.ToString(), value);
 				        }
-						if (entityData.ItemLedgerEntryId == value && (object)value == GetLastValidValueColumnValue(ColumnItemLedgerEntryId))
+						if (entityData.ItemLedgerEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemLedgerEntryId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -681,7 +681,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.SizeId.ToString(), value);
 						}
-						if( (entityData.SizeId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.SizeId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+						if( (entityData.SizeId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.SizeId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -750,7 +750,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.ColourId.ToString(), value);
 						}
-						if( (entityData.ColourId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ColourId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+						if( (entityData.ColourId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ColourId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -819,7 +819,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.PostingDate.ToString(), value);
 				        }
-						if (entityData.PostingDate == value && (object)value == GetLastValidValueColumnValue(ColumnPostingDate))
+						if (entityData.PostingDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostingDate)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -888,7 +888,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.Expected.ToString(), value);
 				        }
-						if (entityData.Expected == value && (object)value == GetLastValidValueColumnValue(ColumnExpected))
+						if (entityData.Expected == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExpected)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -962,7 +962,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.UnitCost.ToString(), value);
 				        }
-						if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+						if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1036,7 +1036,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.Quantity.ToString(), value);
 				        }
-						if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+						if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1111,7 +1111,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.CostAmount.ToString(), value);
 				        }
-						if (entityData.CostAmount == value && (object)value == GetLastValidValueColumnValue(ColumnCostAmount))
+						if (entityData.CostAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCostAmount)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1180,7 +1180,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.ItemLedgerEntryQty.ToString(), value);
 						}
-						if( (entityData.ItemLedgerEntryQty.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ItemLedgerEntryQty.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnItemLedgerEntryQty))
+						if( (entityData.ItemLedgerEntryQty.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ItemLedgerEntryQty.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemLedgerEntryQty)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1249,7 +1249,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.DocTypeId.ToString(), value);
 				        }
-						if (entityData.DocTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDocTypeId))
+						if (entityData.DocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocTypeId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1318,7 +1318,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.DocId.ToString(), value);
 						}
-						if( (entityData.DocId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DocId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnDocId))
+						if( (entityData.DocId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DocId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnDocId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1387,7 +1387,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.DocLineId.ToString(), value);
 						}
-						if( (entityData.DocLineId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DocLineId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnDocLineId))
+						if( (entityData.DocLineId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DocLineId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnDocLineId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1458,7 +1458,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.TransactionRecId.ToString(), value);
 						}
-						if( (entityData.TransactionRecId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.TransactionRecId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId))
+						if( (entityData.TransactionRecId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.TransactionRecId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1527,7 +1527,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.ItemId.ToString(), value);
 				        }
-						if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+						if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1596,7 +1596,7 @@ namespace BrataTo.Entities
 						{
 					        CColumnChanged(ItemValueEntryColumn.ItemLedgerEntryCostFromId.ToString(), value);
 						}
-						if( (entityData.ItemLedgerEntryCostFromId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ItemLedgerEntryCostFromId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnItemLedgerEntryCostFromId))
+						if( (entityData.ItemLedgerEntryCostFromId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ItemLedgerEntryCostFromId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemLedgerEntryCostFromId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1668,7 +1668,7 @@ namespace BrataTo.Entities
 				        {
 				            CColumnChanged(ItemValueEntryColumn.RemainingQuantity.ToString(), value);
 				        }
-						if (entityData.RemainingQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnRemainingQuantity))
+						if (entityData.RemainingQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRemainingQuantity)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

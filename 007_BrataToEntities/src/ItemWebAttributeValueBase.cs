@@ -269,7 +269,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.WebAttributeSetupId.ToString(), value);
 					}
 
-					if (this.entityData.WebAttributeSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebAttributeSetupId))
+					if (this.entityData.WebAttributeSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebAttributeSetupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -339,7 +339,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.WebAttributeValueId.ToString(), value);
 					}
 
-					if (this.entityData.WebAttributeValueId == value && (object)value == GetLastValidValueColumnValue(ColumnWebAttributeValueId))
+					if (this.entityData.WebAttributeValueId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebAttributeValueId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -409,7 +409,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.ItemId.ToString(), value);
 					}
 
-					if (this.entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (this.entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -479,7 +479,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.BoolValue.ToString(), value);
 					}
 
-					if (this.entityData.BoolValue == value && (object)value == GetLastValidValueColumnValue(ColumnBoolValue))
+					if (this.entityData.BoolValue == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBoolValue)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -549,7 +549,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.Ts.ToString(), value);
 					}
 
-					if (this.entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if (this.entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemWebAttributeValueColumn.TextValue.ToString(), value);
 					}
 
-					if (this.entityData.TextValue == value && (object)value == GetLastValidValueColumnValue(ColumnTextValue))
+					if (this.entityData.TextValue == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTextValue)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -148,7 +148,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 						CColumnChanged(ItemWebIndexDataColumn.Id.ToString(), value);
 	
-					if (entityData.Id == value  && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -219,7 +219,7 @@ namespace BrataTo.Entities
 					if (entityData.ItemId == value)
 						CColumnChanged(ItemWebIndexDataColumn.ItemId.ToString(), value);
 	
-					if (entityData.ItemId == value  && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (entityData.ItemId == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -281,7 +281,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIndex1 == value)
 						CColumnChanged(ItemWebIndexDataColumn.WebIndex1.ToString(), value);
 	
-					if (entityData.WebIndex1 == value  && (object)value == GetLastValidValueColumnValue(ColumnWebIndex1))
+					if (entityData.WebIndex1 == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnWebIndex1)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -343,7 +343,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIndex2 == value)
 						CColumnChanged(ItemWebIndexDataColumn.WebIndex2.ToString(), value);
 	
-					if (entityData.WebIndex2 == value  && (object)value == GetLastValidValueColumnValue(ColumnWebIndex2))
+					if (entityData.WebIndex2 == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnWebIndex2)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIndex3 == value)
 						CColumnChanged(ItemWebIndexDataColumn.WebIndex3.ToString(), value);
 	
-					if (entityData.WebIndex3 == value  && (object)value == GetLastValidValueColumnValue(ColumnWebIndex3))
+					if (entityData.WebIndex3 == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnWebIndex3)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -274,7 +274,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(ItemWebMenuColumn.WebMenuId.ToString(), value);
 		            }
 
-                    if (entityData.WebMenuId == value && (object)value == GetLastValidValueColumnValue(ItemWebMenuBase.ColumnWebMenuId))
+                    if (entityData.WebMenuId == value && object.Equals(value, GetLastValidValueColumnValue(ItemWebMenuBase.ColumnWebMenuId)))
                     {
 		                this.LastCellUpdateFailed = false;
 		                this.LastCellUpdateFailedName = null;
@@ -357,7 +357,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(ItemWebMenuColumn.Id.ToString(), value);
 		            }
 
-                    if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ItemWebMenuBase.ColumnId))
+                    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ItemWebMenuBase.ColumnId)))
                     {
 		                this.LastCellUpdateFailed = false;
 		                this.LastCellUpdateFailedName = null;
@@ -436,7 +436,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(ItemWebMenuColumn.Ts.ToString(), value);
 		            }
 
-                    if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ItemWebMenuBase.ColumnTs))
+                    if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ItemWebMenuBase.ColumnTs)))
                     {
 		                this.LastCellUpdateFailed = false;
 		                this.LastCellUpdateFailedName = null;

@@ -139,7 +139,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.PickupDate.ToString(), value);
                     }
 
-                    if (entityData.PickupDate == value && (object)value == GetLastValidValueColumnValue(ColumnPickupDate))
+                    if (entityData.PickupDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPickupDate)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -207,7 +207,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.InvoiceDate.ToString(), value);
                     }
 
-                    if (entityData.InvoiceDate == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceDate))
+                    if (entityData.InvoiceDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceDate)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -277,7 +277,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.Factor.ToString(), value);
                     }
 
-                    if (entityData.Factor == value && (object)value == GetLastValidValueColumnValue(ColumnFactor))
+                    if (entityData.Factor == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFactor)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -344,7 +344,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.Notes.ToString(), value);
                     }
 
-                    if (entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes))
+                    if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -409,7 +409,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.Type.ToString(), value);
                     }
 
-                    if (entityData.Type == value && (object)value == GetLastValidValueColumnValue(ColumnType))
+                    if (entityData.Type == value && object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -475,7 +475,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.Number.ToString(), value);
                     }
 
-                    if (entityData.Number == value && (object)value == GetLastValidValueColumnValue(ColumnNumber))
+                    if (entityData.Number == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNumber)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -542,7 +542,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.RequiredDateFixed.ToString(), value);
                     }
 
-                    if (entityData.RequiredDateFixed == value && (object)value == GetLastValidValueColumnValue(ColumnRequiredDateFixed))
+                    if (entityData.RequiredDateFixed == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequiredDateFixed)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -607,7 +607,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.Status.ToString(), value);
                     }
 
-                    if (entityData.Status == value && (object)value == GetLastValidValueColumnValue(ColumnStatus))
+                    if (entityData.Status == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStatus)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -672,7 +672,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.OkToOrder.ToString(), value);
                     }
 
-                    if (entityData.OkToOrder == value && (object)value == GetLastValidValueColumnValue(ColumnOkToOrder))
+                    if (entityData.OkToOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOkToOrder)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -737,7 +737,7 @@ namespace BrataTo.Entities
                         CColumnChanged(JobColumn.CustomerTaxCodeId.ToString(), value);
                     }
 
-                    if (entityData.CustomerTaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerTaxCodeId))
+                    if (entityData.CustomerTaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerTaxCodeId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

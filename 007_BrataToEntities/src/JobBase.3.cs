@@ -334,7 +334,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustomerPo == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustomerPo)))
+                    if (this.entityData.CustomerPo == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomerPo))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -419,7 +419,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.ExternalNotes == value && ((object)value == this.GetLastValidValueColumnValue(ColumnExternalNotes)))
+                    if (this.entityData.ExternalNotes == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnExternalNotes))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -502,7 +502,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustContactName == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustContactName)))
+                    if (this.entityData.CustContactName == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustContactName))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -583,7 +583,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustAddress1 == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustAddress1)))
+                    if (this.entityData.CustAddress1 == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustAddress1))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -662,7 +662,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustAddress2 == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustAddress2)))
+                    if (this.entityData.CustAddress2 == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustAddress2))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -740,7 +740,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustAddress3 == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustAddress3)))
+                    if (this.entityData.CustAddress3 == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustAddress3))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -818,7 +818,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustContactTitle == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustContactTitle)))
+                    if (this.entityData.CustContactTitle == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustContactTitle))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -897,7 +897,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustPhone == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustPhone)))
+                    if (this.entityData.CustPhone == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustPhone))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -975,7 +975,7 @@ namespace BrataTo.Entities
                     }
 
                     //if it bombed earlier, but this time, it is being set to a equal value, then lets just assume that it failed on the fkey insert and we set it back to the value it originally was and just clear the error state
-                    if (this.entityData.CustFax == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustFax)))
+                    if (this.entityData.CustFax == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustFax))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -120,7 +120,7 @@ namespace BrataTo.Entities
                 // On an equal value, the single CColumnChanged call happens here.
                 if (entityData.IsPacked == value)
                     CColumnChanged(JobColumn.IsPacked.ToString(), value);
-                if (entityData.IsPacked == value && (object)value == GetLastValidValueColumnValue(ColumnIsPacked))
+                if (entityData.IsPacked == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsPacked)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -180,7 +180,7 @@ namespace BrataTo.Entities
                 // prevents a second call.
                 if (entityData.PackerId == value)
                     CColumnChanged(JobColumn.PackerId.ToString(), value);
-                if (entityData.PackerId == value && (object)value == GetLastValidValueColumnValue(ColumnPackerId))
+                if (entityData.PackerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPackerId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -239,7 +239,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.MessageId == value)
                     CColumnChanged(JobColumn.MessageId.ToString(), value);
-                if (entityData.MessageId == value && (object)value == GetLastValidValueColumnValue(ColumnMessageId))
+                if (entityData.MessageId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMessageId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -299,7 +299,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.WebStatus == value)
                     CColumnChanged(JobColumn.WebStatus.ToString(), value);
-                if (entityData.WebStatus == value && (object)value == GetLastValidValueColumnValue(ColumnWebStatus))
+                if (entityData.WebStatus == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebStatus)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -363,7 +363,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.ConNoteNumber == value)
                     CColumnChanged(JobColumn.ConNoteNumber.ToString(), value);
-                if (entityData.ConNoteNumber == value && (object)value == GetLastValidValueColumnValue(ColumnConNoteNumber))
+                if (entityData.ConNoteNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnConNoteNumber)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -426,7 +426,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.QbppInvoiceTxnId == value)
                     CColumnChanged(JobColumn.QbppInvoiceTxnId.ToString(), value);
-                if (entityData.QbppInvoiceTxnId == value && (object)value == GetLastValidValueColumnValue(ColumnQbppInvoiceTxnId))
+                if (entityData.QbppInvoiceTxnId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbppInvoiceTxnId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.RefundTypeId == value)
                     CColumnChanged(JobColumn.RefundTypeId.ToString(), value);
-                if (entityData.RefundTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnRefundTypeId))
+                if (entityData.RefundTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRefundTypeId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -546,7 +546,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.OrigCustomerId == value)
                     CColumnChanged(JobColumn.OrigCustomerId.ToString(), value);
-                if (entityData.OrigCustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnOrigCustomerId))
+                if (entityData.OrigCustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrigCustomerId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -605,7 +605,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.OrigCustomerBranchId == value)
                     CColumnChanged(JobColumn.OrigCustomerBranchId.ToString(), value);
-                if (entityData.OrigCustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnOrigCustomerBranchId))
+                if (entityData.OrigCustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrigCustomerBranchId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -664,7 +664,7 @@ namespace BrataTo.Entities
                 // On an equal value, CColumnChanged fires once here.
                 if (entityData.OrigCustomerSourceId == value)
                     CColumnChanged(JobColumn.OrigCustomerSourceId.ToString(), value);
-                if (entityData.OrigCustomerSourceId == value && (object)value == GetLastValidValueColumnValue(ColumnOrigCustomerSourceId))
+                if (entityData.OrigCustomerSourceId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrigCustomerSourceId)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;

@@ -64,7 +64,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.QuoteVersion == value && (object)value == GetLastValidValueColumnValue(ColumnQuoteVersion))
+					if (this.entityData.QuoteVersion == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuoteVersion)))
 					{
 						// This branch needs the value equal to the stored one and the same
 						// reference as the remembered last valid value after boxing. Only then is
@@ -165,7 +165,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.DueDate == value && (object)value == GetLastValidValueColumnValue(ColumnDueDate))
+					if (this.entityData.DueDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDueDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -247,7 +247,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.Sample == value && (object)value == GetLastValidValueColumnValue(ColumnSample))
+					if (this.entityData.Sample == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSample)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -328,7 +328,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+					if (this.entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -411,7 +411,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if ((int?)this.entityData.LastReportId == (int?)value && (object)value == GetLastValidValueColumnValue(ColumnLastReportId))
+					if ((int?)this.entityData.LastReportId == (int?)value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastReportId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -494,7 +494,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.LastReportTemplateId == value && (object)value == GetLastValidValueColumnValue(ColumnLastReportTemplateId))
+					if (this.entityData.LastReportTemplateId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastReportTemplateId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -575,7 +575,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.InvoiceNo == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceNo))
+					if (this.entityData.InvoiceNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -662,7 +662,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.SchedulingPriorityId == value && (object)value == GetLastValidValueColumnValue(ColumnSchedulingPriorityId))
+					if (this.entityData.SchedulingPriorityId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSchedulingPriorityId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -743,7 +743,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.AutoApplyCredits == value && (object)value == GetLastValidValueColumnValue(ColumnAutoApplyCredits))
+					if (this.entityData.AutoApplyCredits == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoApplyCredits)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -827,7 +827,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.CustCity == value && (object)value == GetLastValidValueColumnValue(ColumnCustCity))
+					if (this.entityData.CustCity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustCity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -911,7 +911,7 @@ namespace BrataTo.Entities
 						}
 
 					// Proactively return if the value does not actually change
-					if (this.entityData.CustPostCode == value && (object)value == GetLastValidValueColumnValue(ColumnCustPostCode))
+					if (this.entityData.CustPostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPostCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -151,7 +151,7 @@ namespace BrataTo.Entities
 	
 				// Failure flags are cleared only when the value is unchanged and also matches the
 				// recorded last valid value.
-				if (entityData.EnteredById == value && (object)value == GetLastValidValueColumnValue(ColumnEnteredById))
+				if (entityData.EnteredById == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEnteredById)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -228,7 +228,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(JobColumn.CampaignId.ToString(), value);
 					}
 	
-				if (entityData.CampaignId == value && (object)value == GetLastValidValueColumnValue(ColumnCampaignId))
+				if (entityData.CampaignId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignId)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -528,7 +528,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(JobColumn.WebsiteSetupId.ToString(), value);
 					}
 	
-				if (entityData.WebsiteSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteSetupId))
+				if (entityData.WebsiteSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteSetupId)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -601,7 +601,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(JobColumn.WebstoreSetupId.ToString(), value);
 					}
 	
-				if (entityData.WebstoreSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebstoreSetupId))
+				if (entityData.WebstoreSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreSetupId)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -674,7 +674,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(JobColumn.DontAutoApplyPayments.ToString(), value);
 					}
 	
-				if (entityData.DontAutoApplyPayments == value && (object)value == GetLastValidValueColumnValue(ColumnDontAutoApplyPayments))
+				if (entityData.DontAutoApplyPayments == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDontAutoApplyPayments)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -747,7 +747,7 @@ namespace BrataTo.Entities
 		                CColumnChanged(JobColumn.ProspectId.ToString(), value);
 					}
 	
-				if (entityData.ProspectId == value && (object)value == GetLastValidValueColumnValue(ColumnProspectId))
+				if (entityData.ProspectId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnProspectId)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -843,7 +843,7 @@ namespace BrataTo.Entities
 					if ( this.entityData.Description == value )
 					{                        
 						CColumnChanged(JobColumn.Description.ToString(), value);
-						if ( this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnDescription); }
+						if ( this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)) ) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnDescription); }
 						return;
 					}
 

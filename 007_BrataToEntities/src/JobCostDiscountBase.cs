@@ -176,7 +176,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(JobCostDiscountColumn.Id.ToString(), value); 
                     }
                     
-                    if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+                    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -258,7 +258,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(JobCostDiscountColumn.JobCost.ToString(), value); 
                     }
                     
-                    if (entityData.JobCost == value && (object)value == GetLastValidValueColumnValue(ColumnJobCost))
+                    if (entityData.JobCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobCost)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(JobCostDiscountColumn.DiscountPercent.ToString(), value); 
                     }
                     
-                    if (entityData.DiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnDiscountPercent))
+                    if (entityData.DiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountPercent)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;

@@ -153,7 +153,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.LineAmount.ToString(), entityData.LineAmount);                    
 					if(entityData.LineAmount == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.LineAmount.ToString(), value);
-					if(entityData.LineAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineAmount))
+					if(entityData.LineAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmount)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -223,7 +223,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.Approved.ToString(), entityData.Approved);                    
 					if(entityData.Approved == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.Approved.ToString(), value);
-					if(entityData.Approved == value && (object)value == this.GetLastValidValueColumnValue(ColumnApproved))
+					if(entityData.Approved == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnApproved)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -295,7 +295,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.Released.ToString(), entityData.Released);                    
 					if(entityData.Released == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.Released.ToString(), value);
-					if(entityData.Released == value && (object)value == this.GetLastValidValueColumnValue(ColumnReleased))
+					if(entityData.Released == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReleased)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -366,7 +366,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.QtyComplete.ToString(), entityData.QtyComplete);                    
 					if(entityData.QtyComplete == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.QtyComplete.ToString(), value);
-					if(entityData.QtyComplete == value && (object)value == this.GetLastValidValueColumnValue(ColumnQtyComplete))
+					if(entityData.QtyComplete == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQtyComplete)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -436,7 +436,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.QtyInvoiced.ToString(), entityData.QtyInvoiced);                    
 					if(entityData.QtyInvoiced == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.QtyInvoiced.ToString(), value);
-					if(entityData.QtyInvoiced == value && (object)value == this.GetLastValidValueColumnValue(ColumnQtyInvoiced))
+					if(entityData.QtyInvoiced == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQtyInvoiced)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -505,7 +505,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.QtyToInvoice.ToString(), entityData.QtyToInvoice);                    
 					if(entityData.QtyToInvoice == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.QtyToInvoice.ToString(), value);
-					if(entityData.QtyToInvoice == value && (object)value == this.GetLastValidValueColumnValue(ColumnQtyToInvoice))
+					if(entityData.QtyToInvoice == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQtyToInvoice)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -575,7 +575,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.LineInvoiceAmount.ToString(), entityData.LineInvoiceAmount);                    
 					if(entityData.LineInvoiceAmount == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.LineInvoiceAmount.ToString(), value);
-					if(entityData.LineInvoiceAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineInvoiceAmount))
+					if(entityData.LineInvoiceAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineInvoiceAmount)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -645,7 +645,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.LineInvoiceTaxAmount.ToString(), entityData.LineInvoiceTaxAmount);                    
 					if(entityData.LineInvoiceTaxAmount == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.LineInvoiceTaxAmount.ToString(), value);
-					if(entityData.LineInvoiceTaxAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineInvoiceTaxAmount))
+					if(entityData.LineInvoiceTaxAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineInvoiceTaxAmount)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -717,7 +717,7 @@ namespace BrataTo.Entities
 					// change.
 					if(entityData.TaxCodeId == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.TaxCodeId.ToString(), value);
-					if(entityData.TaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if(entityData.TaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxCodeId)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.LineTaxAmount.ToString(), entityData.LineTaxAmount);                    
 					if(entityData.LineTaxAmount == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.LineTaxAmount.ToString(), value);
-					if(entityData.LineTaxAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineTaxAmount))
+					if(entityData.LineTaxAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -857,7 +857,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(BrataTo.Entities.JobDecColumn.TaxRatep.ToString(), entityData.TaxRatep);                    
 					if(entityData.TaxRatep == value)
                     this.CColumnChanged(BrataTo.Entities.JobDecColumn.TaxRatep.ToString(), value);
-					if(entityData.TaxRatep == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxRatep))
+					if(entityData.TaxRatep == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxRatep)))
 				    {
                         LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -53,7 +53,7 @@ namespace BrataTo.Entities
 					// The cast boxes the value, so this is a reference comparison against the
 					// stored last valid value, not an equality test. For value types the boxed
 					// copy is a fresh object, so this branch only runs when both sides are null.
-					if (this.entityData.DecColourSchemaId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDecColourSchemaId))
+					if (this.entityData.DecColourSchemaId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -143,7 +143,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.DecFileId.ToString(), value);
 					}
 					
-					if (this.entityData.DecFileId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDecFileId))
+					if (this.entityData.DecFileId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecFileId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -212,7 +212,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.JobDiscountPercent.ToString(), value);
 					}
 					
-					if (this.entityData.JobDiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobDiscountPercent))
+					if (this.entityData.JobDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -286,7 +286,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.OutsourceUnitCost.ToString(), value);
 					}
 					
-					if (this.entityData.OutsourceUnitCost == value && (object)value == this.GetLastValidValueColumnValue(ColumnOutsourceUnitCost))
+					if (this.entityData.OutsourceUnitCost == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOutsourceUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -355,7 +355,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.OutsourceVendorId.ToString(), value);
 					}
 					
-					if (this.entityData.OutsourceVendorId == value && (object)value == this.GetLastValidValueColumnValue(ColumnOutsourceVendorId))
+					if (this.entityData.OutsourceVendorId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOutsourceVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -429,7 +429,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.OutsourceLineCost.ToString(), value);
 					}
 					
-					if (this.entityData.OutsourceLineCost == value && (object)value == this.GetLastValidValueColumnValue(ColumnOutsourceLineCost))
+					if (this.entityData.OutsourceLineCost == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOutsourceLineCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -501,7 +501,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.PricesIncludeTax.ToString(), value);
 					}
 					
-					if (this.entityData.PricesIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnPricesIncludeTax))
+					if (this.entityData.PricesIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPricesIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -575,7 +575,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.UnitPriceIncTax.ToString(), value);
 					}
 					
-					if (this.entityData.UnitPriceIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+					if (this.entityData.UnitPriceIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -646,7 +646,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.UnitPriceExTax.ToString(), value);
 					}
 					
-					if (this.entityData.UnitPriceExTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+					if (this.entityData.UnitPriceExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -717,7 +717,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.LineAmountIncTax.ToString(), value);
 					}
 					
-					if (this.entityData.LineAmountIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+					if (this.entityData.LineAmountIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -788,7 +788,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.LineAmountExTax.ToString(), value);
 					}
 					
-					if (this.entityData.LineAmountExTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineAmountExTax))
+					if (this.entityData.LineAmountExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -58,7 +58,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.JobType.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.JobType == value && (object)value == GetLastValidValueColumnValue(ColumnJobType)){
+					if(entityData.JobType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobType))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -147,7 +147,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.OutsourceFixedCost.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.OutsourceFixedCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceFixedCost)){
+					if(entityData.OutsourceFixedCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceFixedCost))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -217,7 +217,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.SimpleProcessingOnly.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.SimpleProcessingOnly == value && (object)value == GetLastValidValueColumnValue(ColumnSimpleProcessingOnly)){
+					if(entityData.SimpleProcessingOnly == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSimpleProcessingOnly))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -284,7 +284,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.OriginalId.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.OriginalId == value && (object)value == GetLastValidValueColumnValue(ColumnOriginalId)){
+					if(entityData.OriginalId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOriginalId))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -423,7 +423,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.UnitId.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.UnitId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitId)){
+					if(entityData.UnitId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitId))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -488,7 +488,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.Hold.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.Hold == value && (object)value == GetLastValidValueColumnValue(ColumnHold)){
+					if(entityData.Hold == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHold))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -555,7 +555,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.QtyOutstanding.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.QtyOutstanding == value && (object)value == GetLastValidValueColumnValue(ColumnQtyOutstanding)){
+					if(entityData.QtyOutstanding == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyOutstanding))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -624,7 +624,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.NonRoundedPriceSourceId.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.NonRoundedPriceSourceId == value && (object)value == GetLastValidValueColumnValue(ColumnNonRoundedPriceSourceId)){
+					if(entityData.NonRoundedPriceSourceId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNonRoundedPriceSourceId))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -689,7 +689,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.Taxable.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(ColumnTaxable)){
+					if(entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -764,7 +764,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.WebPrice.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.WebPrice == value && (object)value == GetLastValidValueColumnValue(ColumnWebPrice)){
+					if(entityData.WebPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebPrice))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -832,7 +832,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.WebPriceIncTax.ToString(), value);
 					}
 					//Reset cell error if the new value is the same as last value
-					if(entityData.WebPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnWebPriceIncTax)){
+					if(entityData.WebPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebPriceIncTax))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

@@ -158,7 +158,7 @@ namespace BrataTo.Entities
 					// count as the same and return early.
 					if(entityData.WebQty==(System.Nullable<System.Decimal>)value) CColumnChanged( JobDecColumn.WebQty.ToString(), value);
 					
-					if((entityData.WebQty==(System.Nullable<System.Decimal>)value) && ((object)value==GetLastValidValueColumnValue(ColumnWebQty)))
+					if((entityData.WebQty==(System.Nullable<System.Decimal>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebQty))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -241,7 +241,7 @@ namespace BrataTo.Entities
 					// goes through the full change path and raises every event.
 					if(entityData.DecTypeColourId==(System.Nullable<System.Int64>)value) CColumnChanged( JobDecColumn.DecTypeColourId.ToString(), value);
 					
-					if((entityData.DecTypeColourId==(System.Nullable<System.Int64>)value) && ((object)value==GetLastValidValueColumnValue(ColumnDecTypeColourId)))
+					if((entityData.DecTypeColourId==(System.Nullable<System.Int64>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeColourId))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -319,7 +319,7 @@ namespace BrataTo.Entities
 					// The unchanged-value notification fires here as for the other columns.
 					if(entityData.WebDecFromId==value) CColumnChanged( JobDecColumn.WebDecFromId.ToString(), value);
 					
-					if((entityData.WebDecFromId==value) && ((object)value==GetLastValidValueColumnValue(ColumnWebDecFromId)))
+					if((entityData.WebDecFromId==value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebDecFromId))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -395,7 +395,7 @@ namespace BrataTo.Entities
 					// property events.
 					if(entityData.WebId==(System.Nullable<System.Int64>)value) CColumnChanged( JobDecColumn.WebId.ToString(), value);
 					
-					if((entityData.WebId==(System.Nullable<System.Int64>)value) && ((object)value==GetLastValidValueColumnValue(ColumnWebId)))
+					if((entityData.WebId==(System.Nullable<System.Int64>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebId))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -471,7 +471,7 @@ namespace BrataTo.Entities
 					CColumnChanging( JobDecColumn.OperatorId.ToString(), entityData.OperatorId);
 					if(entityData.OperatorId==(System.Nullable<System.Int64>)value) CColumnChanged( JobDecColumn.OperatorId.ToString(), value);
 					
-					if((entityData.OperatorId==(System.Nullable<System.Int64>)value) && ((object)value==GetLastValidValueColumnValue(ColumnOperatorId)))
+					if((entityData.OperatorId==(System.Nullable<System.Int64>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnOperatorId))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -548,7 +548,7 @@ namespace BrataTo.Entities
 					CColumnChanging( JobDecColumn.StandardItemId.ToString(), entityData.StandardItemId);
 					if(entityData.StandardItemId==(System.Nullable<System.Int64>)value) CColumnChanged( JobDecColumn.StandardItemId.ToString(), value);
 					
-					if((entityData.StandardItemId==(System.Nullable<System.Int64>)value) && ((object)value==GetLastValidValueColumnValue(ColumnStandardItemId)))
+					if((entityData.StandardItemId==(System.Nullable<System.Int64>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnStandardItemId))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -623,7 +623,7 @@ namespace BrataTo.Entities
 					CColumnChanging( JobDecColumn.StandardItemDesignId.ToString(), entityData.StandardItemDesignId);
 					if(entityData.StandardItemDesignId==(System.Nullable<System.Int64>)value) CColumnChanged( JobDecColumn.StandardItemDesignId.ToString(), value);
 					
-					if((entityData.StandardItemDesignId==(System.Nullable<System.Int64>)value) && ((object)value==GetLastValidValueColumnValue(ColumnStandardItemDesignId)))
+					if((entityData.StandardItemDesignId==(System.Nullable<System.Int64>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnStandardItemDesignId))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -699,7 +699,7 @@ namespace BrataTo.Entities
 					CColumnChanging( JobDecColumn.SortOrder.ToString(), entityData.SortOrder);
 					if(entityData.SortOrder==(System.Nullable<System.Int32>)value) CColumnChanged( JobDecColumn.SortOrder.ToString(), value);
 					
-					if((entityData.SortOrder==(System.Nullable<System.Int32>)value) && ((object)value==GetLastValidValueColumnValue(ColumnSortOrder)))
+					if((entityData.SortOrder==(System.Nullable<System.Int32>)value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;
@@ -780,7 +780,7 @@ namespace BrataTo.Entities
 					// and "A" differ.
 					if(entityData.CustomerPo==value) CColumnChanged( JobDecColumn.CustomerPo.ToString(), value);
 					
-					if((entityData.CustomerPo==value) && ((object)value==GetLastValidValueColumnValue(ColumnCustomerPo)))
+					if((entityData.CustomerPo==value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo))))
 					{// do not revalidate value ,if it is changed in OnRollBackChangeEvent
 						this.LastCellUpdateFailed=false;
 						LastCellUpdateFailedName = null;

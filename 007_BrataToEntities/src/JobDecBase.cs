@@ -490,7 +490,7 @@ public abstract partial class JobDecBase
 				if(entityData.JobId == value) {
 					CColumnChanged(JobDecColumn.JobId.ToString(), value);
 				}
-				if(entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+				if(entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -552,7 +552,7 @@ public abstract partial class JobDecBase
 				if(entityData.DecId == value) {
 					CColumnChanged(JobDecColumn.DecId.ToString(), value);
 				}
-				if(entityData.DecId == value && (object)value == GetLastValidValueColumnValue(ColumnDecId))
+				if(entityData.DecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -614,7 +614,7 @@ public abstract partial class JobDecBase
 				if(entityData.Description == value) {
 					CColumnChanged(JobDecColumn.Description.ToString(), value);
 				}
-				if(entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+				if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -678,7 +678,7 @@ public abstract partial class JobDecBase
 				if(entityData.DecTypeId == value) {
 					CColumnChanged(JobDecColumn.DecTypeId.ToString(), value);
 				}
-				if(entityData.DecTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId))
+				if(entityData.DecTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -740,7 +740,7 @@ public abstract partial class JobDecBase
 				if(entityData.DecPosId == value) {
 					CColumnChanged(JobDecColumn.DecPosId.ToString(), value);
 				}
-				if(entityData.DecPosId == value && (object)value == GetLastValidValueColumnValue(ColumnDecPosId))
+				if(entityData.DecPosId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -802,7 +802,7 @@ public abstract partial class JobDecBase
 				if(entityData.Quantity == value) {
 					CColumnChanged(JobDecColumn.Quantity.ToString(), value);
 				}
-				if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+				if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -447,7 +447,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.Id.ToString(), value);
 					}
 					
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.JobDecId.ToString(), value);
 					}
 					
-					if(entityData.JobDecId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnJobDecId))
+					if(entityData.JobDecId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnJobDecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.JobId.ToString(), value);
 					}
 					
-					if(entityData.JobId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnJobId))
+					if(entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnJobId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -697,7 +697,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.HeaderId.ToString(), value);
 					}
 					
-					if(entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnHeaderId))
+					if(entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -776,7 +776,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.CustomerId.ToString(), value);
 					}
 					
-					if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnCustomerId))
+					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -855,7 +855,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.CustomerBranchId.ToString(), value);
 					}
 					
-					if(entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnCustomerBranchId))
+					if(entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -934,7 +934,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.DecId.ToString(), value);
 					}
 					
-					if(entityData.DecId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnDecId))
+					if(entityData.DecId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnDecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1099,7 +1099,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.DecTypeId.ToString(), value);
 					}
 					
-					if(entityData.DecTypeId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnDecTypeId))
+					if(entityData.DecTypeId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnDecTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1178,7 +1178,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.DecPosId.ToString(), value);
 					}
 					
-					if(entityData.DecPosId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnDecPosId))
+					if(entityData.DecPosId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnDecPosId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1257,7 +1257,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.Quantity.ToString(), value);
 					}
 					
-					if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnQuantity))
+					if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1342,7 +1342,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.UnitPrice.ToString(), value);
 					}
 					
-					if(entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnUnitPrice))
+					if(entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnUnitPrice)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1424,7 +1424,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.LineAmount.ToString(), value);
 					}
 					
-					if(entityData.LineAmount == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnLineAmount))
+					if(entityData.LineAmount == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnLineAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1503,7 +1503,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.TaxCodeId.ToString(), value);
 					}
 					
-					if(entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnTaxCodeId))
+					if(entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1581,7 +1581,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.TaxRatep.ToString(), value);
 					}
 					
-					if(entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnTaxRatep))
+					if(entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnTaxRatep)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1660,7 +1660,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.DecColourSchemaId.ToString(), value);
 					}
 					
-					if(entityData.DecColourSchemaId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnDecColourSchemaId))
+					if(entityData.DecColourSchemaId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnDecColourSchemaId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1739,7 +1739,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.DecFileId.ToString(), value);
 					}
 					
-					if(entityData.DecFileId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnDecFileId))
+					if(entityData.DecFileId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnDecFileId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1817,7 +1817,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.PricesIncludeTax.ToString(), value);
 					}
 					
-					if(entityData.PricesIncludeTax == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnPricesIncludeTax))
+					if(entityData.PricesIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnPricesIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1899,7 +1899,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.UnitPriceIncTax.ToString(), value);
 					}
 					
-					if(entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnUnitPriceIncTax))
+					if(entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnUnitPriceIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1979,7 +1979,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.UnitPriceExTax.ToString(), value);
 					}
 					
-					if(entityData.UnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnUnitPriceExTax))
+					if(entityData.UnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnUnitPriceExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2059,7 +2059,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.LineAmountIncTax.ToString(), value);
 					}
 					
-					if(entityData.LineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnLineAmountIncTax))
+					if(entityData.LineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnLineAmountIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2139,7 +2139,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.LineAmountExTax.ToString(), value);
 					}
 					
-					if(entityData.LineAmountExTax == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnLineAmountExTax))
+					if(entityData.LineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnLineAmountExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2217,7 +2217,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.JobType.ToString(), value);
 					}
 					
-					if(entityData.JobType == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnJobType))
+					if(entityData.JobType == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnJobType)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2297,7 +2297,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.QtyInvoiced.ToString(), value);
 					}
 					
-					if(entityData.QtyInvoiced == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnQtyInvoiced))
+					if(entityData.QtyInvoiced == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnQtyInvoiced)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2375,7 +2375,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.QtyComplete.ToString(), value);
 					}
 					
-					if(entityData.QtyComplete == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnQtyComplete))
+					if(entityData.QtyComplete == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnQtyComplete)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2456,7 +2456,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.LineTaxAmount.ToString(), value);
 					}
 					
-					if(entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnLineTaxAmount))
+					if(entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnLineTaxAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2537,7 +2537,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.OutsourceUnitCost.ToString(), value);
 					}
 					
-					if(entityData.OutsourceUnitCost == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceUnitCost))
+					if(entityData.OutsourceUnitCost == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2616,7 +2616,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.OutsourceVendorId.ToString(), value);
 					}
 					
-					if(entityData.OutsourceVendorId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceVendorId))
+					if(entityData.OutsourceVendorId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2696,7 +2696,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.OutsourceLineCost.ToString(), value);
 					}
 					
-					if(entityData.OutsourceLineCost == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceLineCost))
+					if(entityData.OutsourceLineCost == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceLineCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2777,7 +2777,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.OutsourceFixedCost.ToString(), value);
 					}
 					
-					if(entityData.OutsourceFixedCost == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceFixedCost))
+					if(entityData.OutsourceFixedCost == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnOutsourceFixedCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2855,7 +2855,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.SimpleProcessingOnly.ToString(), value);
 					}
 					
-					if(entityData.SimpleProcessingOnly == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnSimpleProcessingOnly))
+					if(entityData.SimpleProcessingOnly == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnSimpleProcessingOnly)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -3014,7 +3014,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.Taxable.ToString(), value);
 					}
 					
-					if(entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnTaxable))
+					if(entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnTaxable)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -3093,7 +3093,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.SortOrder.ToString(), value);
 					}
 					
-					if(entityData.SortOrder == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnSortOrder))
+					if(entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnSortOrder)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -3257,7 +3257,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.WebId.ToString(), value);
 					}
 					
-					if(entityData.WebId == value && (object)value == GetLastValidValueColumnValue(JobDecHistory.ColumnWebId))
+					if(entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnWebId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

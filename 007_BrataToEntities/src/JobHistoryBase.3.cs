@@ -49,7 +49,7 @@ namespace BrataTo.Entities {
                     // This branch clears the failure state only when the assigned value equals the
                     // current one and is the same object as the stored last valid value. The
                     // comparison uses the object reference, not the value.
-                    if (this.entityData.CustAddress2 == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnCustAddress2)) {
+                    if (this.entityData.CustAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustAddress2))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -131,7 +131,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.CustAddress3 == value) {
                         this.CColumnChanged(JobHistoryColumn.CustAddress3.ToString(), value);
                     }
-                    if (this.entityData.CustAddress3 == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnCustAddress3)) {
+                    if (this.entityData.CustAddress3 == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustAddress3))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -197,7 +197,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.CustContactTitle == value) {
                         this.CColumnChanged(JobHistoryColumn.CustContactTitle.ToString(), value);
                     }
-                    if (this.entityData.CustContactTitle == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnCustContactTitle)) {
+                    if (this.entityData.CustContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustContactTitle))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -262,7 +262,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.CustPhone == value) {
                         this.CColumnChanged(JobHistoryColumn.CustPhone.ToString(), value);
                     }
-                    if (this.entityData.CustPhone == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnCustPhone)) {
+                    if (this.entityData.CustPhone == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustPhone))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.CustFax == value) {
                         this.CColumnChanged(JobHistoryColumn.CustFax.ToString(), value);
                     }
-                    if (this.entityData.CustFax == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnCustFax)) {
+                    if (this.entityData.CustFax == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustFax))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -388,7 +388,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.CustMobPhone == value) {
                         this.CColumnChanged(JobHistoryColumn.CustMobPhone.ToString(), value);
                     }
-                    if (this.entityData.CustMobPhone == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnCustMobPhone)) {
+                    if (this.entityData.CustMobPhone == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustMobPhone))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -452,7 +452,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.ExternalNotes == value) {
                         this.CColumnChanged(JobHistoryColumn.ExternalNotes.ToString(), value);
                     }
-                    if (this.entityData.ExternalNotes == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnExternalNotes)) {
+                    if (this.entityData.ExternalNotes == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnExternalNotes))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -519,7 +519,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.PaymentMethod == value) {
                         this.CColumnChanged(JobHistoryColumn.PaymentMethod.ToString(), value);
                     }
-                    if (this.entityData.PaymentMethod == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnPaymentMethod)) {
+                    if (this.entityData.PaymentMethod == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnPaymentMethod))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -583,7 +583,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.Terms == value) {
                         this.CColumnChanged(JobHistoryColumn.Terms.ToString(), value);
                     }
-                    if (this.entityData.Terms == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnTerms)) {
+                    if (this.entityData.Terms == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnTerms))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -715,7 +715,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.QuoteNo == value) {
                         this.CColumnChanged(JobHistoryColumn.QuoteNo.ToString(), value);
                     }
-                    if (this.entityData.QuoteNo == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnQuoteNo)) {
+                    if (this.entityData.QuoteNo == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnQuoteNo))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;
@@ -781,7 +781,7 @@ namespace BrataTo.Entities {
                     if (this.entityData.SalespersonId == value) {
                         this.CColumnChanged(JobHistoryColumn.SalespersonId.ToString(), value);
                     }
-                    if (this.entityData.SalespersonId == value && (object)value == GetLastValidValueColumnValue(JobHistoryBase.ColumnSalespersonId)) {
+                    if (this.entityData.SalespersonId == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnSalespersonId))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
                         this.LastCellUpdateError = null;

@@ -457,7 +457,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.CustCity.ToString(), value);
                 }
 
-                if (entityData.CustCity == value && (object)value == this.GetLastValidValueColumnValue(ColumnCustCity))
+                if (entityData.CustCity == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustCity)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -533,7 +533,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.CustPostCode.ToString(), value);
                 }
 
-                if (entityData.CustPostCode == value && (object)value == this.GetLastValidValueColumnValue(ColumnCustPostCode))
+                if (entityData.CustPostCode == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustPostCode)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -608,7 +608,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.CustState.ToString(), value);
                 }
 
-                if (entityData.CustState == value && (object)value == this.GetLastValidValueColumnValue(ColumnCustState))
+                if (entityData.CustState == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustState)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -829,7 +829,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.WebsiteId.ToString(), value);
                 }
 
-                if (entityData.WebsiteId == value && (object)value == this.GetLastValidValueColumnValue(ColumnWebsiteId))
+                if (entityData.WebsiteId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebsiteId)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;
@@ -905,7 +905,7 @@ public abstract partial class JobHistoryBase
                     this.CColumnChanged(JobHistoryColumn.CustEmail.ToString(), value);
                 }
 
-                if (entityData.CustEmail == value && (object)value == this.GetLastValidValueColumnValue(ColumnCustEmail))
+                if (entityData.CustEmail == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustEmail)))
                 {
                     // The column value is restored to the last valid value.
                     this.LastCellUpdateFailed = false;

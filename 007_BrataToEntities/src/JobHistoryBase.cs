@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.CustomerBranchId.ToString(), value);
 				}
 
-				if (entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId))
+				if (entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -563,7 +563,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobHistoryColumn.Description.ToString(), value);
 				}
 
-				if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+				if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

@@ -239,7 +239,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PropBrandItemCodeC, value);
 					if (_brandItemCodeC == value)
 					{
-						if ((object)value == GetLastValidValueColumnValue(PropBrandItemCodeC))
+						if (object.Equals(value, GetLastValidValueColumnValue(PropBrandItemCodeC)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

@@ -148,7 +148,7 @@ namespace BrataTo.Entities
 					CColumnChanging("NonStockItem", entityData.NonStockItem);
 
 					if( entityData.NonStockItem == value) CColumnChanged("NonStockItem", value);
-					if( entityData.NonStockItem == value && (object)value == GetLastValidValueColumnValue(ColumnNonStockItem)) 
+					if( entityData.NonStockItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNonStockItem))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -222,7 +222,7 @@ namespace BrataTo.Entities
 					CColumnChanging("CustomerSuppliedItem", entityData.CustomerSuppliedItem);
 
 					if( entityData.CustomerSuppliedItem == value) CColumnChanged("CustomerSuppliedItem", value);
-					if( entityData.CustomerSuppliedItem == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerSuppliedItem)) 
+					if( entityData.CustomerSuppliedItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerSuppliedItem))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -298,7 +298,7 @@ namespace BrataTo.Entities
 					// For int?, == is true when both sides are null or both hold the same number,
 					// so clearing an already-null link is a no-op.
 					if(( entityData.OriginalId == value)) CColumnChanged("OriginalId", value);
-					if(( entityData.OriginalId == value) && ((object)value == GetLastValidValueColumnValue(ColumnOriginalId))) 
+					if(( entityData.OriginalId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnOriginalId)))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -375,7 +375,7 @@ namespace BrataTo.Entities
 					// same bytes counts as a change and marks the entity Changed, while the same
 					// array instance is always a no-op.
 					if(( entityData.Ts == value)) CColumnChanged("Ts", value);
-					if(( entityData.Ts == value) && ((object)value == GetLastValidValueColumnValue(ColumnTs))) 
+					if(( entityData.Ts == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -451,7 +451,7 @@ namespace BrataTo.Entities
 					CColumnChanging("UnitPriceFromId", entityData.UnitPriceFromId);
 
 					if( entityData.UnitPriceFromId == value) CColumnChanged("UnitPriceFromId", value);
-					if( entityData.UnitPriceFromId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceFromId)) 
+					if( entityData.UnitPriceFromId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceFromId))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -525,7 +525,7 @@ namespace BrataTo.Entities
 					CColumnChanging("NonRoundedPriceSourceId", entityData.NonRoundedPriceSourceId);
 
 					if( entityData.NonRoundedPriceSourceId == value) CColumnChanged("NonRoundedPriceSourceId", value);
-					if( entityData.NonRoundedPriceSourceId == value && (object)value == GetLastValidValueColumnValue(ColumnNonRoundedPriceSourceId)) 
+					if( entityData.NonRoundedPriceSourceId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNonRoundedPriceSourceId))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -606,7 +606,7 @@ namespace BrataTo.Entities
 					// The check runs after rounding. If 2.50001 is assigned while 2.5000 is
 					// stored, both are 2.5000, so nothing is marked as changed.
 					if( entityData.UnitPriceDiscountedIncTax == value) CColumnChanged("UnitPriceDiscountedIncTax", value);
-					if( entityData.UnitPriceDiscountedIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceDiscountedIncTax)) 
+					if( entityData.UnitPriceDiscountedIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceDiscountedIncTax))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -684,7 +684,7 @@ namespace BrataTo.Entities
 					// Decimal equality ignores trailing zeros, so a stored 3.5 and a rounded
 					// 3.5000 count as equal and the assignment is a no-op.
 					if( entityData.UnitPriceDiscountedExTax == value) CColumnChanged("UnitPriceDiscountedExTax", value);
-					if( entityData.UnitPriceDiscountedExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceDiscountedExTax)) 
+					if( entityData.UnitPriceDiscountedExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceDiscountedExTax))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -761,7 +761,7 @@ namespace BrataTo.Entities
 					// Decimal? comparison treats null and 0 as different, so changing a standard
 					// price from null to 0.0000 is a real change that marks the entity Changed.
 					if(( entityData.StandardUnitPriceExTax == value)) CColumnChanged("StandardUnitPriceExTax", value);
-					if(( entityData.StandardUnitPriceExTax == value) && ((object)value == GetLastValidValueColumnValue(ColumnStandardUnitPriceExTax))) 
+					if(( entityData.StandardUnitPriceExTax == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnStandardUnitPriceExTax)))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -838,7 +838,7 @@ namespace BrataTo.Entities
 					CColumnChanging("Taxable", entityData.Taxable);
 
 					if( entityData.Taxable == value) CColumnChanged("Taxable", value);
-					if( entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(ColumnTaxable)) 
+					if( entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable))) 
 					{
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

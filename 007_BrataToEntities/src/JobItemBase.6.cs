@@ -55,7 +55,7 @@ namespace BrataTo.Entities
     // The failure state is cleared here only when the value equals both the stored value and the
     // last valid value. Clearing happens before the early return, because nothing after the return
     // runs.
-    if(entityData.WebQty == value && (object)value == GetLastValidValueColumnValue(ColumnWebQty))
+    if(entityData.WebQty == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebQty)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -152,7 +152,7 @@ namespace BrataTo.Entities
     }
     // Matching the stored and last valid price clears any earlier failure on this column before
     // the early return.
-    if(entityData.WebPrice == value && (object)value == GetLastValidValueColumnValue(ColumnWebPrice))
+    if(entityData.WebPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebPrice)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -228,7 +228,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.WebPriceIncTax.ToString(), value);
     }
-    if(entityData.WebPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnWebPriceIncTax))
+    if(entityData.WebPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebPriceIncTax)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -296,7 +296,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.WebQuoteStatusId.ToString(), value);
     }
-    if(entityData.WebQuoteStatusId == value && (object)value == GetLastValidValueColumnValue(ColumnWebQuoteStatusId))
+    if(entityData.WebQuoteStatusId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebQuoteStatusId)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -363,7 +363,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.WebId.ToString(), value);
     }
-    if(entityData.WebId == value && (object)value == GetLastValidValueColumnValue(ColumnWebId))
+    if(entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -430,7 +430,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.LineDiscountFromId.ToString(), value);
     }
-    if(entityData.LineDiscountFromId == value && (object)value == GetLastValidValueColumnValue(ColumnLineDiscountFromId))
+    if(entityData.LineDiscountFromId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineDiscountFromId)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -497,7 +497,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.StandardItemId.ToString(), value);
     }
-    if(entityData.StandardItemId == value && (object)value == GetLastValidValueColumnValue(ColumnStandardItemId))
+    if(entityData.StandardItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStandardItemId)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -564,7 +564,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.SortOrder.ToString(), value);
     }
-    if(entityData.SortOrder == value && (object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+    if(entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -637,7 +637,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.CustomerPo.ToString(), value);
     }
-    if(entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerPo))
+    if(entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;
@@ -706,7 +706,7 @@ namespace BrataTo.Entities
     {
         CColumnChanged(JobItemColumn.CampaignIdPriceFrom.ToString(), value);
     }
-    if(entityData.CampaignIdPriceFrom == value && (object)value == GetLastValidValueColumnValue(ColumnCampaignIdPriceFrom))
+    if(entityData.CampaignIdPriceFrom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignIdPriceFrom)))
     {
         LastCellUpdateFailed = false;
         LastCellUpdateFailedName = null;

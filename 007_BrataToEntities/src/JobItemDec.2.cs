@@ -223,7 +223,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(JobItemDecColumn.JobDecId.ToString(), value);
 					}
-					if (entityData.JobDecId == value && (object)value == GetLastValidValueColumnValue(JobItemDecBase.ColumnJobDecId))
+					if (entityData.JobDecId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemDecBase.ColumnJobDecId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -301,7 +301,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(JobItemDecColumn.JobId.ToString(), value);
 					}
-					if (entityData.JobId == value && (object)value == GetLastValidValueColumnValue(JobItemDecBase.ColumnJobId))
+					if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemDecBase.ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -373,7 +373,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(JobItemDecColumn.QtyComplete.ToString(), value);
 					}
-					if (entityData.QtyComplete == value && (object)value == GetLastValidValueColumnValue(JobItemDecBase.ColumnQtyComplete))
+					if (entityData.QtyComplete == value && object.Equals(value, GetLastValidValueColumnValue(JobItemDecBase.ColumnQtyComplete)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -252,7 +252,7 @@ namespace BrataTo.Entities
 					if (entityData.JobDecHistoryId == value)
 						CColumnChanged(JobItemDecHistoryColumn.JobDecHistoryId.ToString(), value);
 
-					if (entityData.JobDecHistoryId == value && (object)value == GetLastValidValueColumnValue(ColumnJobDecHistoryId))
+					if (entityData.JobDecHistoryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecHistoryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -355,7 +355,7 @@ namespace BrataTo.Entities
 					if (entityData.JobHistoryId == value)
 						CColumnChanged(JobItemDecHistoryColumn.JobHistoryId.ToString(), value);
 
-					if (entityData.JobHistoryId == value && (object)value == GetLastValidValueColumnValue(ColumnJobHistoryId))
+					if (entityData.JobHistoryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobHistoryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

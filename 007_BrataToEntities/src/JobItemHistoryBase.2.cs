@@ -67,7 +67,7 @@ namespace BrataTo.Entities
 					
 					// Both sides are boxed to object, so this test compares references, not
 					// values.
-					if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -166,7 +166,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.SizeId.ToString(), value);
 					}
 					
-					if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -258,7 +258,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.UnitCost.ToString(), value);
 					}
 					
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -340,7 +340,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.UnitPrice.ToString(), value);
 					}
 					
-					if (entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+					if (entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.TaxRatep.ToString(), value);
 					}
 					
-					if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -504,7 +504,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.LineDiscountPercent.ToString(), value);
 					}
 					
-					if (entityData.LineDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnLineDiscountPercent))
+					if (entityData.LineDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineDiscountPercent)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -587,7 +587,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.LineAmount.ToString(), value);
 					}
 					
-					if (entityData.LineAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmount))
+					if (entityData.LineAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmount)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -668,7 +668,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.CustomerEmployeeId.ToString(), value);
 					}
 					
-					if (entityData.CustomerEmployeeId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerEmployeeId))
+					if (entityData.CustomerEmployeeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -750,7 +750,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.TaxCodeId.ToString(), value);
 					}
 					
-					if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -832,7 +832,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.LineTaxAmount.ToString(), value);
 					}
 					
-					if (entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+					if (entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -914,7 +914,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.UnitOfMeasureId.ToString(), value);
 					}
 					
-					if (entityData.UnitOfMeasureId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+					if (entityData.UnitOfMeasureId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -59,7 +59,7 @@ namespace BrataTo.Entities
 					{ this.CColumnChanged(JobItemHistoryColumn.BaseQty.ToString(), value); }
 					// This block clears the failure state on an equal-value set only when the
 					// value also matches the last valid snapshot for this column.
-					if(this.entityData.BaseQty == value && (object) value == this.GetLastValidValueColumnValue(ColumnBaseQty))
+					if(this.entityData.BaseQty == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -155,7 +155,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.BaseQtyPerUom == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.BaseQtyPerUom.ToString(), value); }
-					if(this.entityData.BaseQtyPerUom == value && (object) value == this.GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+					if(this.entityData.BaseQtyPerUom == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -238,7 +238,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.MarginDiscountPercent == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.MarginDiscountPercent.ToString(), value); }
-					if(this.entityData.MarginDiscountPercent == value && (object) value == this.GetLastValidValueColumnValue(ColumnMarginDiscountPercent))
+					if(this.entityData.MarginDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMarginDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -324,7 +324,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.UnitPriceIncTax == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.UnitPriceIncTax.ToString(), value); }
-					if(this.entityData.UnitPriceIncTax == value && (object) value == this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+					if(this.entityData.UnitPriceIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -404,7 +404,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.UnitPriceExTax == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.UnitPriceExTax.ToString(), value); }
-					if(this.entityData.UnitPriceExTax == value && (object) value == this.GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+					if(this.entityData.UnitPriceExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -487,7 +487,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.LineAmountIncTax == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.LineAmountIncTax.ToString(), value); }
-					if(this.entityData.LineAmountIncTax == value && (object) value == this.GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+					if(this.entityData.LineAmountIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -570,7 +570,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.LineAmountExTax == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.LineAmountExTax.ToString(), value); }
-					if(this.entityData.LineAmountExTax == value && (object) value == this.GetLastValidValueColumnValue(ColumnLineAmountExTax))
+					if(this.entityData.LineAmountExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -651,7 +651,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.JobType == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.JobType.ToString(), value); }
-					if(this.entityData.JobType == value && (object) value == this.GetLastValidValueColumnValue(ColumnJobType))
+					if(this.entityData.JobType == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobType)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -731,7 +731,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.NonStockItem == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.NonStockItem.ToString(), value); }
-					if(this.entityData.NonStockItem == value && (object) value == this.GetLastValidValueColumnValue(ColumnNonStockItem))
+					if(this.entityData.NonStockItem == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnNonStockItem)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -813,7 +813,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.BaseQtyInvoiced == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.BaseQtyInvoiced.ToString(), value); }
-					if(this.entityData.BaseQtyInvoiced == value && (object) value == this.GetLastValidValueColumnValue(ColumnBaseQtyInvoiced))
+					if(this.entityData.BaseQtyInvoiced == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQtyInvoiced)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -894,7 +894,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.QtyInvoiced == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.QtyInvoiced.ToString(), value); }
-					if(this.entityData.QtyInvoiced == value && (object) value == this.GetLastValidValueColumnValue(ColumnQtyInvoiced))
+					if(this.entityData.QtyInvoiced == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQtyInvoiced)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -975,7 +975,7 @@ namespace BrataTo.Entities
 
 					if(this.entityData.BaseQtyComplete == value)
 					{ this.CColumnChanged(JobItemHistoryColumn.BaseQtyComplete.ToString(), value); }
-					if(this.entityData.BaseQtyComplete == value && (object) value == this.GetLastValidValueColumnValue(ColumnBaseQtyComplete))
+					if(this.entityData.BaseQtyComplete == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQtyComplete)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -41,7 +41,7 @@ namespace BrataTo.Entities
           	// When the value is unchanged, the changed notification is raised here. The normal
           	// path further down is skipped by the early return.
           	if (this.entityData.QtyComplete == value)
-          		this.CColumnChanged(JobItemHistoryColumn.QtyComplete.ToString(),value);if (this.entityData.QtyComplete == value && (object)value == GetLastValidValueColumnValue(ColumnQtyComplete))
+          		this.CColumnChanged(JobItemHistoryColumn.QtyComplete.ToString(),value);if (this.entityData.QtyComplete == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyComplete)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -111,7 +111,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.CustomerSuppliedItem.ToString(),this.entityData.CustomerSuppliedItem);
           	if (this.entityData.CustomerSuppliedItem == value)
-          		this.CColumnChanged(JobItemHistoryColumn.CustomerSuppliedItem.ToString(),value);if (this.entityData.CustomerSuppliedItem == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerSuppliedItem))
+          		this.CColumnChanged(JobItemHistoryColumn.CustomerSuppliedItem.ToString(),value);if (this.entityData.CustomerSuppliedItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerSuppliedItem)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -170,7 +170,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.QtyAdjusted.ToString(),this.entityData.QtyAdjusted);
           	if (this.entityData.QtyAdjusted == value)
-          		this.CColumnChanged(JobItemHistoryColumn.QtyAdjusted.ToString(),value);if (this.entityData.QtyAdjusted == value && (object)value == GetLastValidValueColumnValue(ColumnQtyAdjusted))
+          		this.CColumnChanged(JobItemHistoryColumn.QtyAdjusted.ToString(),value);if (this.entityData.QtyAdjusted == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyAdjusted)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -228,7 +228,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.BaseQtyAdjusted.ToString(),this.entityData.BaseQtyAdjusted);
           	if (this.entityData.BaseQtyAdjusted == value)
-          		this.CColumnChanged(JobItemHistoryColumn.BaseQtyAdjusted.ToString(),value);if (this.entityData.BaseQtyAdjusted == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyAdjusted))
+          		this.CColumnChanged(JobItemHistoryColumn.BaseQtyAdjusted.ToString(),value);if (this.entityData.BaseQtyAdjusted == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyAdjusted)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -286,7 +286,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.Description.ToString(),this.entityData.Description);
           	if (this.entityData.Description == value)
-          		this.CColumnChanged(JobItemHistoryColumn.Description.ToString(),value);if (this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+          		this.CColumnChanged(JobItemHistoryColumn.Description.ToString(),value);if (this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -351,7 +351,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.UnitPriceDiscountedExTax.ToString(),this.entityData.UnitPriceDiscountedExTax);
           	if (this.entityData.UnitPriceDiscountedExTax == value)
-          		this.CColumnChanged(JobItemHistoryColumn.UnitPriceDiscountedExTax.ToString(),value);if (this.entityData.UnitPriceDiscountedExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceDiscountedExTax))
+          		this.CColumnChanged(JobItemHistoryColumn.UnitPriceDiscountedExTax.ToString(),value);if (this.entityData.UnitPriceDiscountedExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceDiscountedExTax)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -413,7 +413,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.UnitPriceDiscountedIncTax.ToString(),this.entityData.UnitPriceDiscountedIncTax);
           	if (this.entityData.UnitPriceDiscountedIncTax == value)
-          		this.CColumnChanged(JobItemHistoryColumn.UnitPriceDiscountedIncTax.ToString(),value);if (this.entityData.UnitPriceDiscountedIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceDiscountedIncTax))
+          		this.CColumnChanged(JobItemHistoryColumn.UnitPriceDiscountedIncTax.ToString(),value);if (this.entityData.UnitPriceDiscountedIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceDiscountedIncTax)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -475,7 +475,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.StandardUnitPriceExTax.ToString(),this.entityData.StandardUnitPriceExTax);
           	if (this.entityData.StandardUnitPriceExTax == value)
-          		this.CColumnChanged(JobItemHistoryColumn.StandardUnitPriceExTax.ToString(),value);if (this.entityData.StandardUnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnStandardUnitPriceExTax))
+          		this.CColumnChanged(JobItemHistoryColumn.StandardUnitPriceExTax.ToString(),value);if (this.entityData.StandardUnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStandardUnitPriceExTax)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -533,7 +533,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.Taxable.ToString(),this.entityData.Taxable);
           	if (this.entityData.Taxable == value)
-          		this.CColumnChanged(JobItemHistoryColumn.Taxable.ToString(),value);if (this.entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(ColumnTaxable))
+          		this.CColumnChanged(JobItemHistoryColumn.Taxable.ToString(),value);if (this.entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -590,7 +590,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.SortOrder.ToString(),this.entityData.SortOrder);
           	if (this.entityData.SortOrder == value)
-          		this.CColumnChanged(JobItemHistoryColumn.SortOrder.ToString(),value);if (this.entityData.SortOrder == value && (object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+          		this.CColumnChanged(JobItemHistoryColumn.SortOrder.ToString(),value);if (this.entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -647,7 +647,7 @@ namespace BrataTo.Entities
           this.OriginalColumnValueAll = value;
           	this.CColumnChanging(JobItemHistoryColumn.CustomerPo.ToString(),this.entityData.CustomerPo);
           	if (this.entityData.CustomerPo == value)
-          		this.CColumnChanged(JobItemHistoryColumn.CustomerPo.ToString(),value);if (this.entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerPo))
+          		this.CColumnChanged(JobItemHistoryColumn.CustomerPo.ToString(),value);if (this.entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
           {
           	this.LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;

@@ -61,7 +61,7 @@ namespace BrataTo.Entities
 
 				// Writing back the stored value when it also matches the recorded last valid value
 				// clears this column's failure state without raising change events.
-				if((entityData.CampaignIdPriceFrom == value) && ((object)value == GetLastValidValueColumnValue(ColumnCampaignIdPriceFrom)))
+				if((entityData.CampaignIdPriceFrom == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignIdPriceFrom))))
 				{
 					this.LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -141,7 +141,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobItemHistoryColumn.CampaignIdDiscountFrom.ToString(), value);
 				}
 
-				if((entityData.CampaignIdDiscountFrom == value) && ((object)value == GetLastValidValueColumnValue(ColumnCampaignIdDiscountFrom)))
+				if((entityData.CampaignIdDiscountFrom == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignIdDiscountFrom))))
 				{
 					this.LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -210,7 +210,7 @@ namespace BrataTo.Entities
 					CColumnChanged(JobItemHistoryColumn.WebId.ToString(), value);
 				}
 
-				if((entityData.WebId == value) && ((object)value == GetLastValidValueColumnValue(ColumnWebId)))
+				if((entityData.WebId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebId))))
 				{
 					this.LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;

@@ -242,7 +242,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.Id.ToString(), value);
 					}
 					
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -340,7 +340,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.JobItemId.ToString(), value);
 					}
 					
-					if (this.entityData.JobItemId == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnJobItemId))
+					if (this.entityData.JobItemId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnJobItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -412,7 +412,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.JobId.ToString(), value);
 					}
 					
-					if (this.entityData.JobId == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnJobId))
+					if (this.entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -483,7 +483,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.HeaderId.ToString(), value);
 					}
 					
-					if (this.entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnHeaderId))
+					if (this.entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnHeaderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -558,7 +558,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.CustomerId.ToString(), value);
 					}
 					
-					if (this.entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnCustomerId))
+					if (this.entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnCustomerId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -631,7 +631,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.CustomerBranchId.ToString(), value);
 					}
 					
-					if (this.entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnCustomerBranchId))
+					if (this.entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnCustomerBranchId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -702,7 +702,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.ItemId.ToString(), value);
 					}
 					
-					if (this.entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnItemId))
+					if (this.entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -776,7 +776,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.Quantity.ToString(), value);
 					}
 					
-					if (this.entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(JobItemHistoryBase.ColumnQuantity))
+					if (this.entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(JobItemHistoryBase.ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

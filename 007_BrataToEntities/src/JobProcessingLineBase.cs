@@ -178,7 +178,7 @@ namespace BrataTo.Entities
           
           // Clears the failure markers when the value is unchanged and matches the recorded last
           // valid value for this column.
-          if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+          if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -257,7 +257,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.JobId.ToString(), value);
           }
           
-          if (entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+          if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -326,7 +326,7 @@ namespace BrataTo.Entities
           
                     // Failure markers are cleared only when the value is equal, including its null
                     // state, and matches the recorded last valid value.
-                    if ((entityData.JobItemId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.JobItemId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnJobItemId))
+                    if ((entityData.JobItemId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.JobItemId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -395,7 +395,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.JobDecId.ToString(), value);
           }
           
-                    if ((entityData.JobDecId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.JobDecId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnJobDecId))
+                    if ((entityData.JobDecId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.JobDecId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -460,7 +460,7 @@ namespace BrataTo.Entities
           {
             CColumnChanged(JobProcessingLineColumn.DecId.ToString(), value);
           }
-                    if ((entityData.DecId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnDecId))
+                    if ((entityData.DecId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -528,7 +528,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.ItemId.ToString(), value);
           }
           
-                    if ((entityData.ItemId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ItemId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+                    if ((entityData.ItemId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.ItemId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -595,7 +595,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.DecDescription.ToString(), value);
           }
           
-          if (entityData.DecDescription == value && (object)value == GetLastValidValueColumnValue(ColumnDecDescription))
+          if (entityData.DecDescription == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecDescription)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -665,7 +665,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.Quantity.ToString(), value);
           }
           
-                    if ((entityData.Quantity.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.Quantity.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+                    if ((entityData.Quantity.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.Quantity.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -732,7 +732,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.DecTypeId.ToString(), value);
           }
           
-                    if ((entityData.DecTypeId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecTypeId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId))
+                    if ((entityData.DecTypeId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecTypeId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -798,7 +798,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.DecPosId.ToString(), value);
           }
           
-                    if ((entityData.DecPosId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecPosId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnDecPosId))
+                    if ((entityData.DecPosId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecPosId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -864,7 +864,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.QuantityComplete.ToString(), value);
           }
           
-                    if ((entityData.QuantityComplete.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.QuantityComplete.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnQuantityComplete))
+                    if ((entityData.QuantityComplete.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.QuantityComplete.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantityComplete)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -931,7 +931,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.Released.ToString(), value);
           }
           
-          if (entityData.Released == value && (object)value == GetLastValidValueColumnValue(ColumnReleased))
+          if (entityData.Released == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReleased)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -1001,7 +1001,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.Ts.ToString(), value);
           }
           
-          if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+          if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -1068,7 +1068,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.DecColourSchemaId.ToString(), value);
           }
           
-                    if ((entityData.DecColourSchemaId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecColourSchemaId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnDecColourSchemaId))
+                    if ((entityData.DecColourSchemaId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.DecColourSchemaId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -1134,7 +1134,7 @@ namespace BrataTo.Entities
             CColumnChanged(JobProcessingLineColumn.OperatorId.ToString(), value);
           }
           
-                    if ((entityData.OperatorId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.OperatorId.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(ColumnOperatorId))
+                    if ((entityData.OperatorId.GetValueOrDefault() == value.GetValueOrDefault()) && (entityData.OperatorId.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(ColumnOperatorId)))
           {
 				        this.LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;

@@ -141,7 +141,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 					{this.CColumnChanged(JobProcessingLineHistoryColumn.Id.ToString(), value);}
 
-					if (entityData.Id == value && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if (entityData.Id == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -200,7 +200,7 @@ namespace BrataTo.Entities
 					if (entityData.JobProcessingLineId == value)
 					{this.CColumnChanged(JobProcessingLineHistoryColumn.JobProcessingLineId.ToString(), value);}
 
-					if (entityData.JobProcessingLineId == value && ((object)value == GetLastValidValueColumnValue(ColumnJobProcessingLineId)))
+					if (entityData.JobProcessingLineId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnJobProcessingLineId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -258,7 +258,7 @@ namespace BrataTo.Entities
 					if (entityData.ChangeDate == value)
 					{this.CColumnChanged(JobProcessingLineHistoryColumn.ChangeDate.ToString(), value);}
 
-					if (entityData.ChangeDate == value && ((object)value == GetLastValidValueColumnValue(ColumnChangeDate)))
+					if (entityData.ChangeDate == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnChangeDate))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -316,7 +316,7 @@ namespace BrataTo.Entities
 					if (entityData.UserId == value)
 					{this.CColumnChanged(JobProcessingLineHistoryColumn.UserId.ToString(), value);}
 
-					if (entityData.UserId == value && ((object)value == GetLastValidValueColumnValue(ColumnUserId)))
+					if (entityData.UserId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUserId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 					if (entityData.QuantityComplete == value)
 					{this.CColumnChanged(JobProcessingLineHistoryColumn.QuantityComplete.ToString(), value);}
 
-					if (entityData.QuantityComplete == value && ((object)value == GetLastValidValueColumnValue(ColumnQuantityComplete)))
+					if (entityData.QuantityComplete == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnQuantityComplete))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -203,7 +203,7 @@ namespace BrataTo.Entities
 						// path.
 						CColumnChanged(KeyMngtColumn.Id.ToString(), value);						
 					}				
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) )
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -306,7 +306,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastQuoteNo.ToString(), value);						
 					}				
-					if (entityData.LastQuoteNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastQuoteNo) )
+					if (entityData.LastQuoteNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastQuoteNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -372,7 +372,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastJobNo.ToString(), value);						
 					}				
-					if (entityData.LastJobNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastJobNo) )
+					if (entityData.LastJobNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastJobNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -438,7 +438,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastDirectSalesNo.ToString(), value);						
 					}				
-					if (entityData.LastDirectSalesNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastDirectSalesNo) )
+					if (entityData.LastDirectSalesNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastDirectSalesNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -504,7 +504,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastSalesCreditNoteNo.ToString(), value);						
 					}				
-					if (entityData.LastSalesCreditNoteNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastSalesCreditNoteNo) )
+					if (entityData.LastSalesCreditNoteNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastSalesCreditNoteNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -570,7 +570,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastPurchaseOrderNo.ToString(), value);						
 					}				
-					if (entityData.LastPurchaseOrderNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastPurchaseOrderNo) )
+					if (entityData.LastPurchaseOrderNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastPurchaseOrderNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -636,7 +636,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastPurchaseReturnNo.ToString(), value);						
 					}				
-					if (entityData.LastPurchaseReturnNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastPurchaseReturnNo) )
+					if (entityData.LastPurchaseReturnNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastPurchaseReturnNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -773,7 +773,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(KeyMngtColumn.LastSalesInvoiceNo.ToString(), value);						
 					}				
-					if (entityData.LastSalesInvoiceNo == value && (object)value == GetLastValidValueColumnValue(ColumnLastSalesInvoiceNo) )
+					if (entityData.LastSalesInvoiceNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastSalesInvoiceNo)) )
 				    {
 					    this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 				{
 				CColumnChanged(LineCostMarkupColumn.Id.ToString(), value);
 				}
-				if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 				 LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -336,7 +336,7 @@ namespace BrataTo.Entities
 				{
 				CColumnChanged(LineCostMarkupColumn.LineCost.ToString(), value);
 				}
-				if (this.entityData.LineCost == value && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+				if (this.entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 				{
 				 LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -406,7 +406,7 @@ namespace BrataTo.Entities
 				{
 				CColumnChanged(LineCostMarkupColumn.MarkupPercent.ToString(), value);
 				}
-				if (this.entityData.MarkupPercent == value && (object)value == GetLastValidValueColumnValue(ColumnMarkupPercent))
+				if (this.entityData.MarkupPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMarkupPercent)))
 				{
 				 LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;
@@ -546,7 +546,7 @@ namespace BrataTo.Entities
 				{
 				CColumnChanged(LineCostMarkupColumn.ItemPriceGroupId.ToString(), value);
 				}
-				if (this.entityData.ItemPriceGroupId == value && (object)value == GetLastValidValueColumnValue(ColumnItemPriceGroupId))
+				if (this.entityData.ItemPriceGroupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceGroupId)))
 				{
 				 LastCellUpdateFailed = false;
                 LastCellUpdateFailedName = null;

@@ -342,7 +342,7 @@ namespace BrataTo.Entities
 					}
 					// This clears a pending failure for the column when the same value is set
 					// again.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -412,7 +412,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MachineModelColumn.Name.ToString(), value);
 					}
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -475,7 +475,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MachineModelColumn.TypeId.ToString(), value);
 					}
-					if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -537,7 +537,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MachineModelColumn.DesignTypeId.ToString(), value);
 					}
-					if (entityData.DesignTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignTypeId))
+					if (entityData.DesignTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -598,7 +598,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MachineModelColumn.SpeedRating.ToString(), value);
 					}
-					if (entityData.SpeedRating == value && (object)value == GetLastValidValueColumnValue(ColumnSpeedRating))
+					if (entityData.SpeedRating == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSpeedRating)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -659,7 +659,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MachineModelColumn.EmbHeadCount.ToString(), value);
 					}
-					if (entityData.EmbHeadCount == value && (object)value == GetLastValidValueColumnValue(ColumnEmbHeadCount))
+					if (entityData.EmbHeadCount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmbHeadCount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -720,7 +720,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MachineModelColumn.EmbStitchesPerMin.ToString(), value);
 					}
-					if (entityData.EmbStitchesPerMin == value && (object)value == GetLastValidValueColumnValue(ColumnEmbStitchesPerMin))
+					if (entityData.EmbStitchesPerMin == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmbStitchesPerMin)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

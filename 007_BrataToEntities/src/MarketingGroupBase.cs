@@ -171,7 +171,7 @@ namespace BrataTo.Entities
 					
 					// Failure flags are cleared early only when the value is unchanged and also
 					// matches the value recorded as last valid for this column.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; base.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnId);
 					}
@@ -259,7 +259,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MarketingGroupColumn.Name.ToString(), value);
 					}
 					
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; base.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnName);
 					}
@@ -329,7 +329,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MarketingGroupColumn.Email.ToString(), value);
 					}
 					
-					if (entityData.Email == value && (object)value == GetLastValidValueColumnValue(ColumnEmail))
+					if (entityData.Email == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmail)))
 					{
 						this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; base.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnEmail);
 					}
@@ -399,7 +399,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MarketingGroupColumn.Mail.ToString(), value);
 					}
 					
-					if (entityData.Mail == value && (object)value == GetLastValidValueColumnValue(ColumnMail))
+					if (entityData.Mail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMail)))
 					{
 						this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; base.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnMail);
 					}
@@ -469,7 +469,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MarketingGroupColumn.Phone.ToString(), value);
 					}
 					
-					if (entityData.Phone == value && (object)value == GetLastValidValueColumnValue(ColumnPhone))
+					if (entityData.Phone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPhone)))
 					{
 						this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; base.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnPhone);
 					}
@@ -539,7 +539,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MarketingGroupColumn.MobText.ToString(), value);
 					}
 					
-					if (entityData.MobText == value && (object)value == GetLastValidValueColumnValue(ColumnMobText))
+					if (entityData.MobText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMobText)))
 					{
 						this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; base.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnMobText);
 					}

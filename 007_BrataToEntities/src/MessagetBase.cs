@@ -168,7 +168,7 @@ namespace BrataTo.Entities
 					// The (object) casts box both values, so this is a reference comparison and is
 					// never true for a long. The cleanup inside does not run through this path for
 					// Id.
-					if (entityData.Id == value && (object) value == this.GetLastValidValueColumnValue(MessagetBase.ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(MessagetBase.ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -252,7 +252,7 @@ namespace BrataTo.Entities
 					}
 					
 					// The byte values are boxed, so this compares references and is never true.
-					if (entityData.Type == value && (object) value == this.GetLastValidValueColumnValue(MessagetBase.ColumnType))
+					if (entityData.Type == value && object.Equals(value, this.GetLastValidValueColumnValue(MessagetBase.ColumnType)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 					
 					// For strings the boxed cast is a reference comparison, so it holds only when
 					// the same string instance was stored as the last valid value.
-					if (entityData.Text == value && (object) value == this.GetLastValidValueColumnValue(MessagetBase.ColumnText))
+					if (entityData.Text == value && object.Equals(value, this.GetLastValidValueColumnValue(MessagetBase.ColumnText)))
 					{
 						LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -181,7 +181,7 @@ namespace BrataTo.Entities
 					if(entityData.ItemId == value)
 						CColumnChanged(MultiItemWebMenuColumn.ItemId.ToString(), value);
 
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -258,7 +258,7 @@ namespace BrataTo.Entities
 					if(entityData.WebMenuId == value)
 						CColumnChanged(MultiItemWebMenuColumn.WebMenuId.ToString(), value);
 
-					if (entityData.WebMenuId == value && (object)value == GetLastValidValueColumnValue(ColumnWebMenuId))
+					if (entityData.WebMenuId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebMenuId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -338,7 +338,7 @@ namespace BrataTo.Entities
 					if(entityData.Id == value)
 						CColumnChanged(MultiItemWebMenuColumn.Id.ToString(), value);
 
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -185,7 +185,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Id == value) CColumnChanged(MultiStandardItemWebMenuColumn.Id.ToString(), value);
 					// The int64 value is boxed on each side of this comparison, so it compares
 					// references and stays false even when the numbers match.
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -246,7 +246,7 @@ namespace BrataTo.Entities
 					if (this.entityData.StandardItemId == value) CColumnChanged(MultiStandardItemWebMenuColumn.StandardItemId.ToString(), value);
 					// The boxed int64 values are compared by reference, so this branch does not
 					// run for equal numbers.
-					if (this.entityData.StandardItemId == value && (object)value == GetLastValidValueColumnValue(ColumnStandardItemId))
+					if (this.entityData.StandardItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStandardItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -299,7 +299,7 @@ namespace BrataTo.Entities
 					if (this.entityData.WebMenuId == value) CColumnChanged(MultiStandardItemWebMenuColumn.WebMenuId.ToString(), value);
 					// The boxed int32 values are compared by reference, so this branch does not
 					// run for equal numbers.
-					if (this.entityData.WebMenuId == value && (object)value == GetLastValidValueColumnValue(ColumnWebMenuId))
+					if (this.entityData.WebMenuId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebMenuId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -133,7 +133,7 @@ namespace BrataTo.Entities
 					// The cast boxes value, so the == between the box and the stored object
 					// compares references; it can be true only when GetLastValidValueColumnValue
 					// hands back that exact object.
-					if ((this.entityData.Id == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnId))){
+					if ((this.entityData.Id == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -201,7 +201,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.Name.ToString(), value);
 					}
 
-					if ((this.entityData.Name == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnName))){
+					if ((this.entityData.Name == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnName)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -263,7 +263,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.WebAttCode.ToString(), value);
 					}
 
-					if ((this.entityData.WebAttCode == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnWebAttCode))){
+					if ((this.entityData.WebAttCode == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebAttCode)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.TypeId.ToString(), value);
 					}
 
-					if ((this.entityData.TypeId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTypeId))){
+					if ((this.entityData.TypeId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTypeId)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -389,7 +389,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.Ts.ToString(), value);
 					}
 
-					if ((this.entityData.Ts == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTs))){
+					if ((this.entityData.Ts == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTs)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -451,7 +451,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.Inactive.ToString(), value);
 					}
 
-					if ((this.entityData.Inactive == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnInactive))){
+					if ((this.entityData.Inactive == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnInactive)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -513,7 +513,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.WebsiteId.ToString(), value);
 					}
 
-					if ((this.entityData.WebsiteId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnWebsiteId))){
+					if ((this.entityData.WebsiteId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebsiteId)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

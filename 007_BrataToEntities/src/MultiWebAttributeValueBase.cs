@@ -394,7 +394,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeValueColumn.Id.ToString(), value);
 					}
 
-					if ((this.entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnId)))
+					if ((this.entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -487,7 +487,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeValueColumn.WebAttributeSetupId.ToString(), value);
 					}
 
-					if ((this.entityData.WebAttributeSetupId == value) && ((object)value == GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnWebAttributeSetupId)))
+					if ((this.entityData.WebAttributeSetupId == value) && (object.Equals(value, GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnWebAttributeSetupId))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -573,7 +573,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeValueColumn.Value.ToString(), value);
 					}
 
-					if ((this.entityData.Value == value) && ((object)value == GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnValue)))
+					if ((this.entityData.Value == value) && (object.Equals(value, GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnValue))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -659,7 +659,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeValueColumn.Ts.ToString(), value);
 					}
 
-					if ((this.entityData.Ts == value) && ((object)value == GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnTs)))
+					if ((this.entityData.Ts == value) && (object.Equals(value, GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnTs))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -745,7 +745,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeValueColumn.Notes.ToString(), value);
 					}
 
-					if ((this.entityData.Notes == value) && ((object)value == GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnNotes)))
+					if ((this.entityData.Notes == value) && (object.Equals(value, GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnNotes))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -828,7 +828,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeValueColumn.WebsiteId.ToString(), value);
 					}
 
-					if ((this.entityData.WebsiteId == value) && ((object)value == GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnWebsiteId)))
+					if ((this.entityData.WebsiteId == value) && (object.Equals(value, GetLastValidValueColumnValue(MultiWebAttributeValueBase.ColumnWebsiteId))))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

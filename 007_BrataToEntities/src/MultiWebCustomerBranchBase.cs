@@ -288,7 +288,7 @@ namespace BrataTo.Entities
 					// no state change or property event follows.
 					if (entityData.CustomerBranchId == value)
 						CColumnChanged(MultiWebCustomerBranchColumn.CustomerBranchId.ToString(), value);
-					if (entityData.CustomerBranchId == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustomerBranchId)))
+					if (entityData.CustomerBranchId == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomerBranchId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -378,7 +378,7 @@ namespace BrataTo.Entities
 				    CColumnChanging(MultiWebCustomerBranchColumn.WebsiteId.ToString(), entityData.WebsiteId);
 					if (entityData.WebsiteId == value)
 						CColumnChanged(MultiWebCustomerBranchColumn.WebsiteId.ToString(), value);
-					if (entityData.WebsiteId == value && ((object)value == this.GetLastValidValueColumnValue(ColumnWebsiteId)))
+					if (entityData.WebsiteId == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebsiteId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -460,7 +460,7 @@ namespace BrataTo.Entities
 				    CColumnChanging(MultiWebCustomerBranchColumn.CustWebsiteId.ToString(), entityData.CustWebsiteId);
 					if (entityData.CustWebsiteId == value)
 						CColumnChanged(MultiWebCustomerBranchColumn.CustWebsiteId.ToString(), value);
-					if (entityData.CustWebsiteId == value && ((object)value == this.GetLastValidValueColumnValue(ColumnCustWebsiteId)))
+					if (entityData.CustWebsiteId == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustWebsiteId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -176,7 +176,7 @@ namespace BrataTo.Entities
 					if (entityData.WebsiteId == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.WebsiteId.ToString(), value);
 
-					if (entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+					if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -361,7 +361,7 @@ namespace BrataTo.Entities
 					if (entityData.LinkRecordId == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.LinkRecordId.ToString(), value);
 
-					if (entityData.LinkRecordId == value && (object)value == GetLastValidValueColumnValue(ColumnLinkRecordId))
+					if (entityData.LinkRecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkRecordId)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -526,7 +526,7 @@ namespace BrataTo.Entities
 					if (entityData.SynchDate == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.SynchDate.ToString(), value);
 
-					if (entityData.SynchDate == value && (object)value == GetLastValidValueColumnValue(ColumnSynchDate))
+					if (entityData.SynchDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchDate)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -672,7 +672,7 @@ namespace BrataTo.Entities
 					if (entityData.LastActionId == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.LastActionId.ToString(), value);
 
-					if (entityData.LastActionId == value && (object)value == GetLastValidValueColumnValue(ColumnLastActionId))
+					if (entityData.LastActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastActionId)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -818,7 +818,7 @@ namespace BrataTo.Entities
 					if (entityData.Position == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.Position.ToString(), value);
 
-					if (entityData.Position == value && (object)value == GetLastValidValueColumnValue(ColumnPosition))
+					if (entityData.Position == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPosition)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

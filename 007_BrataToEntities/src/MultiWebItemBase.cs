@@ -223,7 +223,7 @@ namespace BrataTo.Entities
 					
 					// Boxing makes this a reference comparison, so it is true only when the stored
 					// last valid object is the same instance.
-					if(entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(MultiWebItemBase.ColumnItemId))
+					if(entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(MultiWebItemBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -304,7 +304,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebItemColumn.WebstoreId.ToString(),value);
 					}
 					
-					if(entityData.WebstoreId == value && (object)value == GetLastValidValueColumnValue(MultiWebItemBase.ColumnWebstoreId))
+					if(entityData.WebstoreId == value && object.Equals(value, GetLastValidValueColumnValue(MultiWebItemBase.ColumnWebstoreId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -376,7 +376,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebItemColumn.WebItem.ToString(),value);
 					}
 					
-					if(entityData.WebItem == value && (object)value == GetLastValidValueColumnValue(MultiWebItemBase.ColumnWebItem))
+					if(entityData.WebItem == value && object.Equals(value, GetLastValidValueColumnValue(MultiWebItemBase.ColumnWebItem)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -439,7 +439,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebItemColumn.WebId.ToString(),value);
 					}
 					
-					if(entityData.WebId == value && (object)value == GetLastValidValueColumnValue(MultiWebItemBase.ColumnWebId))
+					if(entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(MultiWebItemBase.ColumnWebId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 						// comparison and is true only when the same boxed object comes back. In
 						// that case the failure flags are cleared even though the method returns
 						// early.
-						if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+						if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -397,7 +397,7 @@ namespace BrataTo.Entities
 						{
 							this.CColumnChanged(MultiWebItemPriceBreakColumn.Quantity.ToString(), value);
 						}
-						if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+						if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 						{
 							this.CColumnChanged(MultiWebItemPriceBreakColumn.UnitPrice.ToString(), value);
 						}
-						if (entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+						if (entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -532,7 +532,7 @@ namespace BrataTo.Entities
 						{
 							this.CColumnChanged(MultiWebItemPriceBreakColumn.Id.ToString(), value);
 						}
-						if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -665,7 +665,7 @@ namespace BrataTo.Entities
 						{
 							this.CColumnChanged(MultiWebItemPriceBreakColumn.WebsiteId.ToString(), value);
 						}
-						if (entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+						if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

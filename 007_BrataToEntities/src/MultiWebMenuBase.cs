@@ -429,7 +429,7 @@ namespace BrataTo.Entities
 					// A failed-update mark is cleared only when the value is unchanged and is the
 					// same object as the stored last valid value. Because the int is boxed, this
 					// reference test fails for separately boxed values.
-					if ((entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if ((entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -507,7 +507,7 @@ namespace BrataTo.Entities
 					// different.
 					if (entityData.ParentId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.ParentId.HasValue == value.HasValue) CColumnChanged(MultiWebMenuColumn.ParentId.ToString(), value);
 					
-					if ((entityData.ParentId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.ParentId.HasValue == value.HasValue) && ((object)value == GetLastValidValueColumnValue(ColumnParentId)))
+					if ((entityData.ParentId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.ParentId.HasValue == value.HasValue) && (object.Equals(value, GetLastValidValueColumnValue(ColumnParentId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -577,7 +577,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.Name == value) CColumnChanged(MultiWebMenuColumn.Name.ToString(), value);
 					
-					if ((entityData.Name == value) && ((object)value == GetLastValidValueColumnValue(ColumnName)))
+					if ((entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -647,7 +647,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.Description == value) CColumnChanged(MultiWebMenuColumn.Description.ToString(), value);
 					
-					if ((entityData.Description == value) && ((object)value == GetLastValidValueColumnValue(ColumnDescription)))
+					if ((entityData.Description == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -717,7 +717,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.PageTitle == value) CColumnChanged(MultiWebMenuColumn.PageTitle.ToString(), value);
 					
-					if ((entityData.PageTitle == value) && ((object)value == GetLastValidValueColumnValue(ColumnPageTitle)))
+					if ((entityData.PageTitle == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnPageTitle))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.MetaKeywords == value) CColumnChanged(MultiWebMenuColumn.MetaKeywords.ToString(), value);
 					
-					if ((entityData.MetaKeywords == value) && ((object)value == GetLastValidValueColumnValue(ColumnMetaKeywords)))
+					if ((entityData.MetaKeywords == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnMetaKeywords))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -857,7 +857,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.MetaDescription == value) CColumnChanged(MultiWebMenuColumn.MetaDescription.ToString(), value);
 					
-					if ((entityData.MetaDescription == value) && ((object)value == GetLastValidValueColumnValue(ColumnMetaDescription)))
+					if ((entityData.MetaDescription == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnMetaDescription))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -929,7 +929,7 @@ namespace BrataTo.Entities
 					// still counts as a change and sets Changed.
 					if (entityData.Ts == value) CColumnChanged(MultiWebMenuColumn.Ts.ToString(), value);
 					
-					if ((entityData.Ts == value) && ((object)value == GetLastValidValueColumnValue(ColumnTs)))
+					if ((entityData.Ts == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnTs))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -999,7 +999,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.WebId == value) CColumnChanged(MultiWebMenuColumn.WebId.ToString(), value);
 					
-					if ((entityData.WebId == value) && ((object)value == GetLastValidValueColumnValue(ColumnWebId)))
+					if ((entityData.WebId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1069,7 +1069,7 @@ namespace BrataTo.Entities
 					#region Limit Testing
 					if (entityData.WebstoreId == value) CColumnChanged(MultiWebMenuColumn.WebstoreId.ToString(), value);
 					
-					if ((entityData.WebstoreId == value) && ((object)value == GetLastValidValueColumnValue(ColumnWebstoreId)))
+					if ((entityData.WebstoreId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -328,7 +328,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.WebsiteId.ToString(), entityData.WebsiteId);
 					if (entityData.WebsiteId == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.WebsiteId.ToString(), value);							
-					if (entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId)) {
+					if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -405,7 +405,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.WebstoreId.ToString(), entityData.WebstoreId);
 					if (entityData.WebstoreId == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.WebstoreId.ToString(), value);							
-					if (entityData.WebstoreId == value && (object)value == GetLastValidValueColumnValue(ColumnWebstoreId)) {
+					if (entityData.WebstoreId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreId))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -576,7 +576,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.BrataToOrderId.ToString(), entityData.BrataToOrderId);
 					if(entityData.BrataToOrderId == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.BrataToOrderId.ToString(), value);							
-					if(entityData.BrataToOrderId == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToOrderId)) {
+					if(entityData.BrataToOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderId))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -645,7 +645,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.BrataToOrderNumber.ToString(), entityData.BrataToOrderNumber);
 					if(entityData.BrataToOrderNumber == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.BrataToOrderNumber.ToString(), value);							
-					if(entityData.BrataToOrderNumber == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToOrderNumber)) {
+					if(entityData.BrataToOrderNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderNumber))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -783,7 +783,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.DownloadDateTime.ToString(), entityData.DownloadDateTime);
 					if(entityData.DownloadDateTime == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.DownloadDateTime.ToString(), value);							
-					if(entityData.DownloadDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnDownloadDateTime)) {
+					if(entityData.DownloadDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDownloadDateTime))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -852,7 +852,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.UpdatedWebsiteStatus.ToString(), entityData.UpdatedWebsiteStatus);
 					if (entityData.UpdatedWebsiteStatus == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.UpdatedWebsiteStatus.ToString(), value);							
-					if (entityData.UpdatedWebsiteStatus == value && (object)value == GetLastValidValueColumnValue(ColumnUpdatedWebsiteStatus)) {
+					if (entityData.UpdatedWebsiteStatus == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUpdatedWebsiteStatus))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -921,7 +921,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.BrataToOrderInvoiced.ToString(), entityData.BrataToOrderInvoiced);
 					if (entityData.BrataToOrderInvoiced == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.BrataToOrderInvoiced.ToString(), value);							
-					if (entityData.BrataToOrderInvoiced == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToOrderInvoiced)) {
+					if (entityData.BrataToOrderInvoiced == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderInvoiced))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

@@ -134,7 +134,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("WebsiteId", value);
 					}
-					if(entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId) )
+					if(entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -224,7 +224,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("PaymentMethodId", value);
 					}
-					if(entityData.PaymentMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId) )
+					if(entityData.PaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -305,7 +305,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("WebId", value);
 					}
-					if(entityData.WebId == value && (object)value == GetLastValidValueColumnValue(ColumnWebId) )
+					if(entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("WebAutoConfirm", value);
 					}
-					if(entityData.WebAutoConfirm == value && (object)value == GetLastValidValueColumnValue(ColumnWebAutoConfirm) )
+					if(entityData.WebAutoConfirm == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebAutoConfirm)) )
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

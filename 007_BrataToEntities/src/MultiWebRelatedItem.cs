@@ -98,7 +98,7 @@ namespace BrataTo.Entities
 					// Nullable ints compared with object == are boxed separately, so this
 					// reference test is only true when both sides are null. For strings it
 					// compares references too.
-					if( _brandIDC == value && (object)value == GetLastValidValueColumnValue(PropBrandIdC) )
+					if( _brandIDC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandIdC)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -163,7 +163,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PropBrandItemCodeC, value);
 					}
-					if( _brandItemCodeC == value && (object)value == GetLastValidValueColumnValue(PropBrandItemCodeC) )
+					if( _brandItemCodeC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandItemCodeC)) )
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

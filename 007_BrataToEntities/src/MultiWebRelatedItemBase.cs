@@ -187,7 +187,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebRelatedItemColumn.Id.ToString(), value);
 					}
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -269,7 +269,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebRelatedItemColumn.ItemId.ToString(), value);
 					}
-					if(entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if(entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -341,7 +341,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebRelatedItemColumn.RelationTypeId.ToString(), value);
 					}
-					if(entityData.RelationTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnRelationTypeId))
+					if(entityData.RelationTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRelationTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -415,7 +415,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebRelatedItemColumn.RelatedItemId.ToString(), value);
 					}
-					if(entityData.RelatedItemId == value && (object)value == GetLastValidValueColumnValue(ColumnRelatedItemId))
+					if(entityData.RelatedItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRelatedItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -489,7 +489,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebRelatedItemColumn.Ts.ToString(), value);
 					}
-					if(entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if(entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -561,7 +561,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebRelatedItemColumn.WebsiteId.ToString(), value);
 					}
-					if(entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+					if(entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

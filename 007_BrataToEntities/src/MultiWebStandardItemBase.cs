@@ -183,7 +183,7 @@ namespace BrataTo.Entities
 					}
 					// The reference comparison boxes value, so it only holds when the stored last
 					// valid value is the same object, which a freshly boxed Int64 never is.
-					if(entityData.StandardItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnStandardItemId))
+					if(entityData.StandardItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStandardItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -275,7 +275,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(MultiWebStandardItemColumn.WebstoreId.ToString(), value);
 					}
-					if(entityData.WebstoreId == value && (object)value == this.GetLastValidValueColumnValue(ColumnWebstoreId))
+					if(entityData.WebstoreId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebstoreId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -361,7 +361,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(MultiWebStandardItemColumn.WebItem.ToString(), value);
 					}
-					if(entityData.WebItem == value && (object)value == this.GetLastValidValueColumnValue(ColumnWebItem))
+					if(entityData.WebItem == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebItem)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

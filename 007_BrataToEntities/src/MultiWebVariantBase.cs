@@ -168,7 +168,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebVariantColumn.WebstoreId.ToString(), value);
 					}
-					if (Equals(entityData.WebstoreId, value) && (object)value == GetLastValidValueColumnValue(ColumnWebstoreId))
+					if (Equals(entityData.WebstoreId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -259,7 +259,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebVariantColumn.ItemId.ToString(), value);
 					}
-					if (Equals(entityData.ItemId, value) && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (Equals(entityData.ItemId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -338,7 +338,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebVariantColumn.SizeId.ToString(), value);
 					}
-					if (Equals(entityData.SizeId, value) && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+					if (Equals(entityData.SizeId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -417,7 +417,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebVariantColumn.ColourId.ToString(), value);
 					}
-					if (Equals(entityData.ColourId, value) && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if (Equals(entityData.ColourId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -500,7 +500,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(MultiWebVariantColumn.WebId.ToString(), value);
 					}
-					if (Equals(entityData.WebId, value) && (object)value == GetLastValidValueColumnValue(ColumnWebId))
+					if (Equals(entityData.WebId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

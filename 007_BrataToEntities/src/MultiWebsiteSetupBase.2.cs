@@ -63,7 +63,7 @@ namespace BrataTo.Entities
 					// When the value is unchanged and matches the last good value for this column,
 					// any failure flags left by an earlier bad edit of this column are cleared
 					// here.
-					if (entityData.UploadConvertToJpg == value && (object)value == this.GetLastValidValueColumnValue(ColumnUploadConvertToJpg))
+					if (entityData.UploadConvertToJpg == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUploadConvertToJpg)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -161,7 +161,7 @@ namespace BrataTo.Entities
 					if (((int?)entityData.UploadResizeImageOptionId == (int?)value))
 						this.CColumnChanged(MultiWebsiteSetupColumn.UploadResizeImageOptionId.ToString(), value);
 
-					if (((int?)entityData.UploadResizeImageOptionId == (int?)value) && (object)value == this.GetLastValidValueColumnValue(ColumnUploadResizeImageOptionId))
+					if (((int?)entityData.UploadResizeImageOptionId == (int?)value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUploadResizeImageOptionId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -241,7 +241,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadMaxWidthPixels == (int?)value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.UploadMaxWidthPixels.ToString(), value);
 
-					if (entityData.UploadMaxWidthPixels == (int?)value && (object)value == this.GetLastValidValueColumnValue(ColumnUploadMaxWidthPixels))
+					if (entityData.UploadMaxWidthPixels == (int?)value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUploadMaxWidthPixels)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -319,7 +319,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadMaxHeightPixels == (int?)value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.UploadMaxHeightPixels.ToString(), value);
 
-					if (entityData.UploadMaxHeightPixels == (int?)value && (object)value == this.GetLastValidValueColumnValue(ColumnUploadMaxHeightPixels))
+					if (entityData.UploadMaxHeightPixels == (int?)value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUploadMaxHeightPixels)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -396,7 +396,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadMaxSizeKb == (int?)value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.UploadMaxSizeKb.ToString(), value);
 
-					if (entityData.UploadMaxSizeKb == (int?)value && (object)value == this.GetLastValidValueColumnValue(ColumnUploadMaxSizeKb))
+					if (entityData.UploadMaxSizeKb == (int?)value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUploadMaxSizeKb)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -476,7 +476,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadConvertQualityId == value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.UploadConvertQualityId.ToString(), value);
 
-					if (entityData.UploadConvertQualityId == value && (object)value == this.GetLastValidValueColumnValue(ColumnUploadConvertQualityId))
+					if (entityData.UploadConvertQualityId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUploadConvertQualityId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -554,7 +554,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeColourAttSet == value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.MagSizeColourAttSet.ToString(), value);
 
-					if (entityData.MagSizeColourAttSet == value && (object)value == this.GetLastValidValueColumnValue(ColumnMagSizeColourAttSet))
+					if (entityData.MagSizeColourAttSet == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMagSizeColourAttSet)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -632,7 +632,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeAttSet == value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.MagSizeAttSet.ToString(), value);
 
-					if (entityData.MagSizeAttSet == value && (object)value == this.GetLastValidValueColumnValue(ColumnMagSizeAttSet))
+					if (entityData.MagSizeAttSet == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMagSizeAttSet)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -709,7 +709,7 @@ namespace BrataTo.Entities
 					if (entityData.MagColourAttSet == value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.MagColourAttSet.ToString(), value);
 
-					if (entityData.MagColourAttSet == value && (object)value == this.GetLastValidValueColumnValue(ColumnMagColourAttSet))
+					if (entityData.MagColourAttSet == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMagColourAttSet)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 					if (entityData.MagColourAttSets == value)
 						this.CColumnChanged(MultiWebsiteSetupColumn.MagColourAttSets.ToString(), value);
 
-					if (entityData.MagColourAttSets == value && (object)value == this.GetLastValidValueColumnValue(ColumnMagColourAttSets))
+					if (entityData.MagColourAttSets == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMagColourAttSets)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

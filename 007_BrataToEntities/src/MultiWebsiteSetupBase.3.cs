@@ -356,7 +356,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.SingleStore == value && (object)value == GetLastValidValueColumnValue(ColumnSingleStore))
+					if(this.entityData.SingleStore == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSingleStore)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -62,7 +62,7 @@ namespace BrataTo.Entities
 					// When the value equals the current one and also matches the stored last valid
 					// value, any failure flag left for this column is cleared, so re-entering the
 					// good value resets the error state.
-					if (entityData.ImageLabel9 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel9))
+					if (entityData.ImageLabel9 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel9)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -165,7 +165,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.ImageLabel10.ToString(), value);
 					}
 
-					if (entityData.ImageLabel10 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel10))
+					if (entityData.ImageLabel10 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel10)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -254,7 +254,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.ItemPriceFromId.ToString(), value);
 					}
 
-					if (entityData.ItemPriceFromId == value && (object)value == GetLastValidValueColumnValue(ColumnItemPriceFromId))
+					if (entityData.ItemPriceFromId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceFromId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -341,7 +341,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.SizeDimUploadMethodId.ToString(), value);
 					}
 
-					if (entityData.SizeDimUploadMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeDimUploadMethodId))
+					if (entityData.SizeDimUploadMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeDimUploadMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -428,7 +428,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.SizeDimColumnCount.ToString(), value);
 					}
 
-					if (entityData.SizeDimColumnCount == value && (object)value == GetLastValidValueColumnValue(ColumnSizeDimColumnCount))
+					if (entityData.SizeDimColumnCount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeDimColumnCount)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -515,7 +515,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.MagPrimaryColourAttCode.ToString(), value);
 					}
 
-					if (entityData.MagPrimaryColourAttCode == value && (object)value == GetLastValidValueColumnValue(ColumnMagPrimaryColourAttCode))
+					if (entityData.MagPrimaryColourAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagPrimaryColourAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -600,7 +600,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.MagSecondaryColourAttCode.ToString(), value);
 					}
 
-					if (entityData.MagSecondaryColourAttCode == value && (object)value == GetLastValidValueColumnValue(ColumnMagSecondaryColourAttCode))
+					if (entityData.MagSecondaryColourAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagSecondaryColourAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -685,7 +685,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.MagRelatedProdAutoCreateId.ToString(), value);
 					}
 
-					if (entityData.MagRelatedProdAutoCreateId == value && (object)value == GetLastValidValueColumnValue(ColumnMagRelatedProdAutoCreateId))
+					if (entityData.MagRelatedProdAutoCreateId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagRelatedProdAutoCreateId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -770,7 +770,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.MagCrossSellAutoCreateId.ToString(), value);
 					}
 
-					if (entityData.MagCrossSellAutoCreateId == value && (object)value == GetLastValidValueColumnValue(ColumnMagCrossSellAutoCreateId))
+					if (entityData.MagCrossSellAutoCreateId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagCrossSellAutoCreateId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -857,7 +857,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.UploadItemsWithoutWebPriceBreaks.ToString(), value);
 					}
 
-					if (entityData.UploadItemsWithoutWebPriceBreaks == value && (object)value == GetLastValidValueColumnValue(ColumnUploadItemsWithoutWebPriceBreaks))
+					if (entityData.UploadItemsWithoutWebPriceBreaks == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUploadItemsWithoutWebPriceBreaks)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -942,7 +942,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.UploadPricesId.ToString(), value);
 					}
 
-					if (entityData.UploadPricesId == value && (object)value == GetLastValidValueColumnValue(ColumnUploadPricesId))
+					if (entityData.UploadPricesId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUploadPricesId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

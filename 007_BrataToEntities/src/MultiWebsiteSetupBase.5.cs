@@ -173,7 +173,7 @@ namespace BrataTo.Entities
 
 					// The byte is boxed for this comparison against the stored last valid value,
 					// and this block clears the column's failure state when it runs.
-					if(entityData.LinkProductsToCustGroupsViaId == value && (object)value == GetLastValidValueColumnValue(ColumnLinkProductsToCustGroupsViaId))
+					if(entityData.LinkProductsToCustGroupsViaId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkProductsToCustGroupsViaId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -343,7 +343,7 @@ namespace BrataTo.Entities
 
 					// The bool is boxed for this comparison against the stored last valid value,
 					// and this block clears the failure state when it runs.
-					if(entityData.MagIsSingleWebsite == value && (object)value == GetLastValidValueColumnValue(ColumnMagIsSingleWebsite))
+					if(entityData.MagIsSingleWebsite == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagIsSingleWebsite)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -513,7 +513,7 @@ namespace BrataTo.Entities
 
 					// The bool is boxed for this comparison, and this block clears the failure
 					// state when it runs.
-					if(entityData.PrefixItemSkuWithWebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnPrefixItemSkuWithWebsiteId))
+					if(entityData.PrefixItemSkuWithWebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrefixItemSkuWithWebsiteId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -596,7 +596,7 @@ namespace BrataTo.Entities
 
 					// The nullable value is boxed for this comparison, and this block clears the
 					// failure state when it runs.
-					if(entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if(entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -682,7 +682,7 @@ namespace BrataTo.Entities
 
 					// The bool is boxed for this comparison, and this block clears the failure
 					// state when it runs.
-					if(entityData.WebPricesIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnWebPricesIncTax))
+					if(entityData.WebPricesIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebPricesIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -763,7 +763,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.Inactive.ToString(), value);
 					}
 
-					if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -845,7 +845,7 @@ namespace BrataTo.Entities
 						CColumnChanged(MultiWebsiteSetupColumn.WebsiteTypeId.ToString(), value);
 					}
 
-					if(entityData.WebsiteTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteTypeId))
+					if(entityData.WebsiteTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -929,7 +929,7 @@ namespace BrataTo.Entities
 
 					// The bool is boxed for this comparison, and this block clears the failure
 					// state when it runs.
-					if(entityData.UploadBarcodes == value && (object)value == GetLastValidValueColumnValue(ColumnUploadBarcodes))
+					if(entityData.UploadBarcodes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUploadBarcodes)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

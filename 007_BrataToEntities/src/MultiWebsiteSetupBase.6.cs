@@ -52,7 +52,7 @@ namespace BrataTo.Entities
 				// Failure markers are cleared early only when the value is unchanged and the check
 				// against the stored last valid value also holds. Otherwise an unchanged
 				// assignment leaves any earlier failure for this column in place.
-				if(this.entityData.UseQw == value && (object)value == GetLastValidValueColumnValue(ColumnUseQw))
+				if(this.entityData.UseQw == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseQw)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -142,7 +142,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(MultiWebsiteSetupColumn.ShopifyPriceBreakMethodId.ToString(), value);
 				}
-				if(this.entityData.ShopifyPriceBreakMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnShopifyPriceBreakMethodId))
+				if(this.entityData.ShopifyPriceBreakMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnShopifyPriceBreakMethodId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -214,7 +214,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(MultiWebsiteSetupColumn.DontManageImages.ToString(), value);
 				}
-				if(this.entityData.DontManageImages == value && (object)value == GetLastValidValueColumnValue(ColumnDontManageImages))
+				if(this.entityData.DontManageImages == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDontManageImages)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -286,7 +286,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(MultiWebsiteSetupColumn.DontUpdateItems.ToString(), value);
 				}
-				if(this.entityData.DontUpdateItems == value && (object)value == GetLastValidValueColumnValue(ColumnDontUpdateItems))
+				if(this.entityData.DontUpdateItems == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDontUpdateItems)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -408,7 +408,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(MultiWebsiteSetupColumn.Id.ToString(), value);
 				}
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed=false;
 					LastCellUpdateFailedName=null;

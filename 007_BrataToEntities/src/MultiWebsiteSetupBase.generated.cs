@@ -665,7 +665,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagUploadColourImagesOptionId.ToString(), value);
                     }
 					
-                    if (this.entityData.MagUploadColourImagesOptionId == value && (object)value == GetLastValidValueColumnValue(ColumnMagUploadColourImagesOptionId)) {
+                    if (this.entityData.MagUploadColourImagesOptionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagUploadColourImagesOptionId))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -732,7 +732,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagWebsiteId.ToString(), value);
                     }
 					
-                    if (this.entityData.MagWebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnMagWebsiteId)) {
+                    if (this.entityData.MagWebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagWebsiteId))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;

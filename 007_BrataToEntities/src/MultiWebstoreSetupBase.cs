@@ -226,7 +226,7 @@ namespace BrataTo.Entities
 				    base.CColumnChanged(MultiWebstoreSetupColumn.Id.ToString(),value);
 				// The cast boxes value into a new object, so this reference comparison with the
 				// stored last valid value is false for value types.
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -293,7 +293,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.Name.ToString(),entityData.Name);
 				if (entityData.Name == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.Name.ToString(),value);
-				if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+				if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -354,7 +354,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.WebsiteSetupId.ToString(),entityData.WebsiteSetupId);
 				if (entityData.WebsiteSetupId == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.WebsiteSetupId.ToString(),value);
-				if (entityData.WebsiteSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteSetupId))
+				if (entityData.WebsiteSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteSetupId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -480,7 +480,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyState.ToString(),entityData.CompanyState);
 				if (entityData.CompanyState == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyState.ToString(),value);
-				if (entityData.CompanyState == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyState))
+				if (entityData.CompanyState == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyState)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -541,7 +541,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.UseWebCompanyDetails.ToString(),entityData.UseWebCompanyDetails);
 				if (entityData.UseWebCompanyDetails == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.UseWebCompanyDetails.ToString(),value);
-				if (entityData.UseWebCompanyDetails == value && (object)value == GetLastValidValueColumnValue(ColumnUseWebCompanyDetails))
+				if (entityData.UseWebCompanyDetails == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseWebCompanyDetails)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -602,7 +602,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyName.ToString(),entityData.CompanyName);
 				if (entityData.CompanyName == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyName.ToString(),value);
-				if (entityData.CompanyName == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyName))
+				if (entityData.CompanyName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyName)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -663,7 +663,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyAddress1.ToString(),entityData.CompanyAddress1);
 				if (entityData.CompanyAddress1 == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyAddress1.ToString(),value);
-				if (entityData.CompanyAddress1 == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyAddress1))
+				if (entityData.CompanyAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyAddress1)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -724,7 +724,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyAddress2.ToString(),entityData.CompanyAddress2);
 				if (entityData.CompanyAddress2 == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyAddress2.ToString(),value);
-				if (entityData.CompanyAddress2 == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyAddress2))
+				if (entityData.CompanyAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyAddress2)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -785,7 +785,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyAddress3.ToString(),entityData.CompanyAddress3);
 				if (entityData.CompanyAddress3 == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyAddress3.ToString(),value);
-				if (entityData.CompanyAddress3 == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyAddress3))
+				if (entityData.CompanyAddress3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyAddress3)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -846,7 +846,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyPhone.ToString(),entityData.CompanyPhone);
 				if (entityData.CompanyPhone == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyPhone.ToString(),value);
-				if (entityData.CompanyPhone == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyPhone))
+				if (entityData.CompanyPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyPhone)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -907,7 +907,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyFax.ToString(),entityData.CompanyFax);
 				if (entityData.CompanyFax == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyFax.ToString(),value);
-				if (entityData.CompanyFax == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyFax))
+				if (entityData.CompanyFax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyFax)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -968,7 +968,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyEmail.ToString(),entityData.CompanyEmail);
 				if (entityData.CompanyEmail == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyEmail.ToString(),value);
-				if (entityData.CompanyEmail == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyEmail))
+				if (entityData.CompanyEmail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyEmail)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1029,7 +1029,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.TaxRegoId.ToString(),entityData.TaxRegoId);
 				if (entityData.TaxRegoId == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.TaxRegoId.ToString(),value);
-				if (entityData.TaxRegoId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRegoId))
+				if (entityData.TaxRegoId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRegoId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1090,7 +1090,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyWebsite.ToString(),entityData.CompanyWebsite);
 				if (entityData.CompanyWebsite == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyWebsite.ToString(),value);
-				if (entityData.CompanyWebsite == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyWebsite))
+				if (entityData.CompanyWebsite == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyWebsite)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1151,7 +1151,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyCity.ToString(),entityData.CompanyCity);
 				if (entityData.CompanyCity == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyCity.ToString(),value);
-				if (entityData.CompanyCity == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyCity))
+				if (entityData.CompanyCity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyCity)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1212,7 +1212,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.CompanyPostCode.ToString(),entityData.CompanyPostCode);
 				if (entityData.CompanyPostCode == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.CompanyPostCode.ToString(),value);
-				if (entityData.CompanyPostCode == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyPostCode))
+				if (entityData.CompanyPostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyPostCode)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1276,7 +1276,7 @@ namespace BrataTo.Entities
 				// Lifted comparison: null equals null, and null never equals a value.
 				if ((entityData.MagRootCategoryId == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.MagRootCategoryId.ToString(),value);
-				if ((entityData.MagRootCategoryId == value) && (object)value == GetLastValidValueColumnValue(ColumnMagRootCategoryId))
+				if ((entityData.MagRootCategoryId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnMagRootCategoryId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1337,7 +1337,7 @@ namespace BrataTo.Entities
 				this.CColumnChanging(MultiWebstoreSetupColumn.MagStoreId.ToString(),entityData.MagStoreId);
 				if ((entityData.MagStoreId == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.MagStoreId.ToString(),value);
-				if ((entityData.MagStoreId == value) && (object)value == GetLastValidValueColumnValue(ColumnMagStoreId))
+				if ((entityData.MagStoreId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnMagStoreId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1398,7 +1398,7 @@ namespace BrataTo.Entities
 				this.CColumnChanging(MultiWebstoreSetupColumn.FreightItemId.ToString(),entityData.FreightItemId);
 				if ((entityData.FreightItemId == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.FreightItemId.ToString(),value);
-				if ((entityData.FreightItemId == value) && (object)value == GetLastValidValueColumnValue(ColumnFreightItemId))
+				if ((entityData.FreightItemId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnFreightItemId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1459,7 +1459,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.UploadStandardItems.ToString(),entityData.UploadStandardItems);
 				if (entityData.UploadStandardItems == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.UploadStandardItems.ToString(),value);
-				if (entityData.UploadStandardItems == value && (object)value == GetLastValidValueColumnValue(ColumnUploadStandardItems))
+				if (entityData.UploadStandardItems == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUploadStandardItems)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1520,7 +1520,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.UploadItems.ToString(),entityData.UploadItems);
 				if (entityData.UploadItems == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.UploadItems.ToString(),value);
-				if (entityData.UploadItems == value && (object)value == GetLastValidValueColumnValue(ColumnUploadItems))
+				if (entityData.UploadItems == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUploadItems)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1581,7 +1581,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.LastWebOrderId.ToString(),entityData.LastWebOrderId);
 				if (entityData.LastWebOrderId == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.LastWebOrderId.ToString(),value);
-				if (entityData.LastWebOrderId == value && (object)value == GetLastValidValueColumnValue(ColumnLastWebOrderId))
+				if (entityData.LastWebOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastWebOrderId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1642,7 +1642,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.Inactive.ToString(),entityData.Inactive);
 				if (entityData.Inactive == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.Inactive.ToString(),value);
-				if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+				if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1703,7 +1703,7 @@ namespace BrataTo.Entities
 				this.CColumnChanging(MultiWebstoreSetupColumn.AutoUploadEndTime.ToString(),entityData.AutoUploadEndTime);
 				if ((entityData.AutoUploadEndTime == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.AutoUploadEndTime.ToString(),value);
-				if ((entityData.AutoUploadEndTime == value) && (object)value == GetLastValidValueColumnValue(ColumnAutoUploadEndTime))
+				if ((entityData.AutoUploadEndTime == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUploadEndTime)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1764,7 +1764,7 @@ namespace BrataTo.Entities
 				this.CColumnChanging(MultiWebstoreSetupColumn.AutoUploadStartTime.ToString(),entityData.AutoUploadStartTime);
 				if ((entityData.AutoUploadStartTime == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.AutoUploadStartTime.ToString(),value);
-				if ((entityData.AutoUploadStartTime == value) && (object)value == GetLastValidValueColumnValue(ColumnAutoUploadStartTime))
+				if ((entityData.AutoUploadStartTime == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUploadStartTime)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1825,7 +1825,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.AutoUpload.ToString(),entityData.AutoUpload);
 				if (entityData.AutoUpload == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.AutoUpload.ToString(),value);
-				if (entityData.AutoUpload == value && (object)value == GetLastValidValueColumnValue(ColumnAutoUpload))
+				if (entityData.AutoUpload == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUpload)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1886,7 +1886,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.AutoDownloadFrequencyId.ToString(),entityData.AutoDownloadFrequencyId);
 				if (entityData.AutoDownloadFrequencyId == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.AutoDownloadFrequencyId.ToString(),value);
-				if (entityData.AutoDownloadFrequencyId == value && (object)value == GetLastValidValueColumnValue(ColumnAutoDownloadFrequencyId))
+				if (entityData.AutoDownloadFrequencyId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoDownloadFrequencyId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -1947,7 +1947,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.AutoDownload.ToString(),entityData.AutoDownload);
 				if (entityData.AutoDownload == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.AutoDownload.ToString(),value);
-				if (entityData.AutoDownload == value && (object)value == GetLastValidValueColumnValue(ColumnAutoDownload))
+				if (entityData.AutoDownload == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoDownload)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -2008,7 +2008,7 @@ namespace BrataTo.Entities
 				this.CColumnChanging(MultiWebstoreSetupColumn.LastAutoUploadStartDatetime.ToString(),entityData.LastAutoUploadStartDatetime);
 				if ((entityData.LastAutoUploadStartDatetime == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.LastAutoUploadStartDatetime.ToString(),value);
-				if ((entityData.LastAutoUploadStartDatetime == value) && (object)value == GetLastValidValueColumnValue(ColumnLastAutoUploadStartDatetime))
+				if ((entityData.LastAutoUploadStartDatetime == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLastAutoUploadStartDatetime)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -2069,7 +2069,7 @@ namespace BrataTo.Entities
 				this.CColumnChanging(MultiWebstoreSetupColumn.LastAutoDownloadStartDatetime.ToString(),entityData.LastAutoDownloadStartDatetime);
 				if ((entityData.LastAutoDownloadStartDatetime == value))
 				    this.CColumnChanged(MultiWebstoreSetupColumn.LastAutoDownloadStartDatetime.ToString(),value);
-				if ((entityData.LastAutoDownloadStartDatetime == value) && (object)value == GetLastValidValueColumnValue(ColumnLastAutoDownloadStartDatetime))
+				if ((entityData.LastAutoDownloadStartDatetime == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLastAutoDownloadStartDatetime)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -2130,7 +2130,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.AutoAcceptAccountPayment.ToString(),entityData.AutoAcceptAccountPayment);
 				if (entityData.AutoAcceptAccountPayment == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.AutoAcceptAccountPayment.ToString(),value);
-				if (entityData.AutoAcceptAccountPayment == value && (object)value == GetLastValidValueColumnValue(ColumnAutoAcceptAccountPayment))
+				if (entityData.AutoAcceptAccountPayment == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoAcceptAccountPayment)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -2191,7 +2191,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.UploadExternalNotesId.ToString(),entityData.UploadExternalNotesId);
 				if (entityData.UploadExternalNotesId == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.UploadExternalNotesId.ToString(),value);
-				if (entityData.UploadExternalNotesId == value && (object)value == GetLastValidValueColumnValue(ColumnUploadExternalNotesId))
+				if (entityData.UploadExternalNotesId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUploadExternalNotesId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -2252,7 +2252,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.SaveWebOrderNoToPoNumber.ToString(),entityData.SaveWebOrderNoToPoNumber);
 				if (entityData.SaveWebOrderNoToPoNumber == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.SaveWebOrderNoToPoNumber.ToString(),value);
-				if (entityData.SaveWebOrderNoToPoNumber == value && (object)value == GetLastValidValueColumnValue(ColumnSaveWebOrderNoToPoNumber))
+				if (entityData.SaveWebOrderNoToPoNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSaveWebOrderNoToPoNumber)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -2313,7 +2313,7 @@ namespace BrataTo.Entities
 				base.CColumnChanging(MultiWebstoreSetupColumn.SaveWebOrderNoToDesc.ToString(),entityData.SaveWebOrderNoToDesc);
 				if (entityData.SaveWebOrderNoToDesc == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.SaveWebOrderNoToDesc.ToString(),value);
-				if (entityData.SaveWebOrderNoToDesc == value && (object)value == GetLastValidValueColumnValue(ColumnSaveWebOrderNoToDesc))
+				if (entityData.SaveWebOrderNoToDesc == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSaveWebOrderNoToDesc)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

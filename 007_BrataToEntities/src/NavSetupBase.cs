@@ -176,7 +176,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.Id.ToString(), value);
 					}
 					
-					if(entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId) ) 
+					if(entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -612,7 +612,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.SynchFromDate.ToString(), value);
 					}
 					
-					if(entityData.SynchFromDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnSynchFromDate) ) 
+					if(entityData.SynchFromDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSynchFromDate)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -282,7 +282,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.Id.ToString(), value);
 					}
 
-					if (this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -370,7 +370,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.ItemId.ToString(), value);
 					}
 
-					if (this.entityData.ItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemId))
+					if (this.entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -450,7 +450,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.JobItemId.ToString(), value);
 					}
 
-					if (this.entityData.JobItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobItemId))
+					if (this.entityData.JobItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.JobId.ToString(), value);
 					}
 
-					if (this.entityData.JobId == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobId))
+					if (this.entityData.JobId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -606,7 +606,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.OrderLineId.ToString(), value);
 					}
 
-					if (this.entityData.OrderLineId == value && (object)value == this.GetLastValidValueColumnValue(ColumnOrderLineId))
+					if (this.entityData.OrderLineId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOrderLineId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -684,7 +684,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.BaseQty.ToString(), value);
 					}
 
-					if (this.entityData.BaseQty == value && (object)value == this.GetLastValidValueColumnValue(ColumnBaseQty))
+					if (this.entityData.BaseQty == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQty)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -763,7 +763,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.SizeId.ToString(), value);
 					}
 
-					if (this.entityData.SizeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnSizeId))
+					if (this.entityData.SizeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -840,7 +840,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.ColourId.ToString(), value);
 					}
 
-					if (this.entityData.ColourId == value && (object)value == this.GetLastValidValueColumnValue(ColumnColourId))
+					if (this.entityData.ColourId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -918,7 +918,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.OrderId.ToString(), value);
 					}
 
-					if (this.entityData.OrderId == value && (object)value == this.GetLastValidValueColumnValue(ColumnOrderId))
+					if (this.entityData.OrderId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOrderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -996,7 +996,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.BaseQtyAllocFromRcpt.ToString(), value);
 					}
 
-					if (this.entityData.BaseQtyAllocFromRcpt == value && (object)value == this.GetLastValidValueColumnValue(ColumnBaseQtyAllocFromRcpt))
+					if (this.entityData.BaseQtyAllocFromRcpt == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQtyAllocFromRcpt)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1072,7 +1072,7 @@ namespace BrataTo.Entities
 						CColumnChanged(OrderReservationColumn.InventoryRequestId.ToString(), value);
 					}
 
-					if (this.entityData.InventoryRequestId == value && (object)value == this.GetLastValidValueColumnValue(ColumnInventoryRequestId))
+					if (this.entityData.InventoryRequestId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnInventoryRequestId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -144,7 +144,7 @@ namespace BrataTo.Entities
 					// The comparison casts the value to object, which boxes it, and compares by
 					// reference, so for value types it holds only when the base method hands back
 					// that very boxed instance.
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.Id.ToString(),entityData.Id); if (entityData.Id == value) CColumnChanged(OrderReservationBreakColumn.Id.ToString(), value); if (entityData.Id == value && (object)value==GetLastValidValueColumnValue(ColumnId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.Id.ToString(),entityData.Id); if (entityData.Id == value) CColumnChanged(OrderReservationBreakColumn.Id.ToString(), value); if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnId); return; }
 					// Assigning the value already held stops here. No PropertyChanging or
 					// ColumnChanging is raised, EntityState is left alone, and the parent
 					// collection is not notified. Rebinding a grid cell to the same value
@@ -186,7 +186,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.OrderId;
 						UpdateLastValidValueColumn(ColumnOrderId,this.entityData.OrderId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.OrderId.ToString(),entityData.OrderId); if (entityData.OrderId == value) CColumnChanged(OrderReservationBreakColumn.OrderId.ToString(), value); if (entityData.OrderId == value && (object)value==GetLastValidValueColumnValue(ColumnOrderId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnOrderId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.OrderId.ToString(),entityData.OrderId); if (entityData.OrderId == value) CColumnChanged(OrderReservationBreakColumn.OrderId.ToString(), value); if (entityData.OrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrderId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnOrderId); return; }
 					if (entityData.OrderId == value) return;
 					OnPropertyChanging(ColumnOrderId);
 					OnColumnChanging(OrderReservationBreakColumn.OrderId, this.entityData.OrderId, value);
@@ -219,7 +219,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.ItemId;
 						UpdateLastValidValueColumn(ColumnItemId,this.entityData.ItemId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.ItemId.ToString(),entityData.ItemId); if (entityData.ItemId == value) CColumnChanged(OrderReservationBreakColumn.ItemId.ToString(), value); if (entityData.ItemId == value && (object)value==GetLastValidValueColumnValue(ColumnItemId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnItemId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.ItemId.ToString(),entityData.ItemId); if (entityData.ItemId == value) CColumnChanged(OrderReservationBreakColumn.ItemId.ToString(), value); if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnItemId); return; }
 					if (entityData.ItemId == value) return;
 					OnPropertyChanging(ColumnItemId);
 					OnColumnChanging(OrderReservationBreakColumn.ItemId, this.entityData.ItemId, value);
@@ -252,7 +252,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.JobItemId;
 						UpdateLastValidValueColumn(ColumnJobItemId,this.entityData.JobItemId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.JobItemId.ToString(),entityData.JobItemId); if (entityData.JobItemId == value) CColumnChanged(OrderReservationBreakColumn.JobItemId.ToString(), value); if (entityData.JobItemId == value && (object)value==GetLastValidValueColumnValue(ColumnJobItemId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobItemId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.JobItemId.ToString(),entityData.JobItemId); if (entityData.JobItemId == value) CColumnChanged(OrderReservationBreakColumn.JobItemId.ToString(), value); if (entityData.JobItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobItemId); return; }
 					if (entityData.JobItemId == value) return;
 					OnPropertyChanging(ColumnJobItemId);
 					OnColumnChanging(OrderReservationBreakColumn.JobItemId, this.entityData.JobItemId, value);
@@ -285,7 +285,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.JobId;
 						UpdateLastValidValueColumn(ColumnJobId,this.entityData.JobId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.JobId.ToString(),entityData.JobId); if (entityData.JobId == value) CColumnChanged(OrderReservationBreakColumn.JobId.ToString(), value); if (entityData.JobId == value && (object)value==GetLastValidValueColumnValue(ColumnJobId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.JobId.ToString(),entityData.JobId); if (entityData.JobId == value) CColumnChanged(OrderReservationBreakColumn.JobId.ToString(), value); if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobId); return; }
 					if (entityData.JobId == value) return;
 					OnPropertyChanging(ColumnJobId);
 					OnColumnChanging(OrderReservationBreakColumn.JobId, this.entityData.JobId, value);
@@ -318,7 +318,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.OrderLineId;
 						UpdateLastValidValueColumn(ColumnOrderLineId,this.entityData.OrderLineId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.OrderLineId.ToString(),entityData.OrderLineId); if (entityData.OrderLineId == value) CColumnChanged(OrderReservationBreakColumn.OrderLineId.ToString(), value); if (entityData.OrderLineId == value && (object)value==GetLastValidValueColumnValue(ColumnOrderLineId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnOrderLineId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.OrderLineId.ToString(),entityData.OrderLineId); if (entityData.OrderLineId == value) CColumnChanged(OrderReservationBreakColumn.OrderLineId.ToString(), value); if (entityData.OrderLineId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrderLineId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnOrderLineId); return; }
 					if (entityData.OrderLineId == value) return;
 					OnPropertyChanging(ColumnOrderLineId);
 					OnColumnChanging(OrderReservationBreakColumn.OrderLineId, this.entityData.OrderLineId, value);
@@ -351,7 +351,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.BaseQty;
 						UpdateLastValidValueColumn(ColumnBaseQty,this.entityData.BaseQty);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.BaseQty.ToString(),entityData.BaseQty); if (entityData.BaseQty == value) CColumnChanged(OrderReservationBreakColumn.BaseQty.ToString(), value); if (entityData.BaseQty == value && (object)value==GetLastValidValueColumnValue(ColumnBaseQty)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnBaseQty); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.BaseQty.ToString(),entityData.BaseQty); if (entityData.BaseQty == value) CColumnChanged(OrderReservationBreakColumn.BaseQty.ToString(), value); if (entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnBaseQty); return; }
 					if (entityData.BaseQty == value) return;
 					OnPropertyChanging(ColumnBaseQty);
 					OnColumnChanging(OrderReservationBreakColumn.BaseQty, this.entityData.BaseQty, value);
@@ -384,7 +384,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.SizeId;
 						UpdateLastValidValueColumn(ColumnSizeId,this.entityData.SizeId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.SizeId.ToString(),entityData.SizeId); if (entityData.SizeId == value) CColumnChanged(OrderReservationBreakColumn.SizeId.ToString(), value); if (entityData.SizeId == value && (object)value==GetLastValidValueColumnValue(ColumnSizeId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnSizeId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.SizeId.ToString(),entityData.SizeId); if (entityData.SizeId == value) CColumnChanged(OrderReservationBreakColumn.SizeId.ToString(), value); if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnSizeId); return; }
 					if (entityData.SizeId == value) return;
 					OnPropertyChanging(ColumnSizeId);
 					OnColumnChanging(OrderReservationBreakColumn.SizeId, this.entityData.SizeId, value);
@@ -417,7 +417,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.ColourId;
 						UpdateLastValidValueColumn(ColumnColourId,this.entityData.ColourId);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.ColourId.ToString(),entityData.ColourId); if (entityData.ColourId == value) CColumnChanged(OrderReservationBreakColumn.ColourId.ToString(), value); if (entityData.ColourId == value && (object)value==GetLastValidValueColumnValue(ColumnColourId)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnColourId); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.ColourId.ToString(),entityData.ColourId); if (entityData.ColourId == value) CColumnChanged(OrderReservationBreakColumn.ColourId.ToString(), value); if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnColourId); return; }
 					if (entityData.ColourId == value) return;
 					OnPropertyChanging(ColumnColourId);
 					OnColumnChanging(OrderReservationBreakColumn.ColourId, this.entityData.ColourId, value);
@@ -450,7 +450,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.OrderNumber;
 						UpdateLastValidValueColumn(ColumnOrderNumber,this.entityData.OrderNumber);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.OrderNumber.ToString(),entityData.OrderNumber); if (entityData.OrderNumber == value) CColumnChanged(OrderReservationBreakColumn.OrderNumber.ToString(), value); if (entityData.OrderNumber == value && (object)value==GetLastValidValueColumnValue(ColumnOrderNumber)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnOrderNumber); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.OrderNumber.ToString(),entityData.OrderNumber); if (entityData.OrderNumber == value) CColumnChanged(OrderReservationBreakColumn.OrderNumber.ToString(), value); if (entityData.OrderNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrderNumber))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnOrderNumber); return; }
 					if (entityData.OrderNumber == value) return;
 					OnPropertyChanging(ColumnOrderNumber);
 					OnColumnChanging(OrderReservationBreakColumn.OrderNumber, this.entityData.OrderNumber, value);
@@ -483,7 +483,7 @@ namespace BrataTo.Entities
 						LastValidValue  = this.entityData.JobNumber;
 						UpdateLastValidValueColumn(ColumnJobNumber,this.entityData.JobNumber);
 					}
-					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.JobNumber.ToString(),entityData.JobNumber); if (entityData.JobNumber == value) CColumnChanged(OrderReservationBreakColumn.JobNumber.ToString(), value); if (entityData.JobNumber == value && (object)value==GetLastValidValueColumnValue(ColumnJobNumber)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobNumber); return; }
+					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.JobNumber.ToString(),entityData.JobNumber); if (entityData.JobNumber == value) CColumnChanged(OrderReservationBreakColumn.JobNumber.ToString(), value); if (entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobNumber))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobNumber); return; }
 					if (entityData.JobNumber == value) return;
 					OnPropertyChanging(ColumnJobNumber);
 					OnColumnChanging(OrderReservationBreakColumn.JobNumber, this.entityData.JobNumber, value);

@@ -165,7 +165,7 @@ namespace BrataTo.Entities
 				// Boxing value always yields a new object, so this reference comparison with the
 				// stored last-valid value is true only if both are null, which never happens for
 				// an int.
-				if (entityData.ItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemId)) {
+				if (entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemId))) {
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
 				LastCellUpdateError = null;
@@ -249,7 +249,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(PartiallyUploadedItemColumn.ColourId.ToString(), value);
 				}
-				if (entityData.ColourId == value && (object)value == this.GetLastValidValueColumnValue(ColumnColourId)) {
+				if (entityData.ColourId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnColourId))) {
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
 				LastCellUpdateError = null;
@@ -329,7 +329,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(PartiallyUploadedItemColumn.SizeId.ToString(), value);
 				}
-				if (entityData.SizeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnSizeId)) {
+				if (entityData.SizeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSizeId))) {
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
 				LastCellUpdateError = null;
@@ -409,7 +409,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(PartiallyUploadedItemColumn.Sku.ToString(), value);
 				}
-				if (entityData.Sku == value && (object)value == this.GetLastValidValueColumnValue(ColumnSku)) {
+				if (entityData.Sku == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSku))) {
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
 				LastCellUpdateError = null;
@@ -473,7 +473,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(PartiallyUploadedItemColumn.IsUpdate.ToString(), value);
 				}
-				if (entityData.IsUpdate == value && (object)value == this.GetLastValidValueColumnValue(ColumnIsUpdate)) {
+				if (entityData.IsUpdate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnIsUpdate))) {
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
 				LastCellUpdateError = null;

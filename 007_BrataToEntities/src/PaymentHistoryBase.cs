@@ -173,7 +173,7 @@ namespace BrataTo.Entities
 				    // The (object) casts box both sides, so this reference comparison holds only
 				    // if GetLastValidValueColumnValue returns the very same boxed instance. Two
 				    // separately boxed equal numbers compare as different references.
-				    if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.Id.ToString()))
+				    if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.Id.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -269,7 +269,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.TypeId.ToString(), value);
 					}
                 
-				    if (this.entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.TypeId.ToString()))
+				    if (this.entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.TypeId.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -350,7 +350,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.PaymentId.ToString(), value);
 					}
                 
-				    if (this.entityData.PaymentId == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.PaymentId.ToString()))
+				    if (this.entityData.PaymentId == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.PaymentId.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -433,7 +433,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.JobId.ToString(), value);
 					}
                 
-				    if (Equals(this.entityData.JobId, value) && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.JobId.ToString()))
+				    if (Equals(this.entityData.JobId, value) && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.JobId.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -514,7 +514,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.Date.ToString(), value);
 					}
                 
-				    if (Equals(this.entityData.Date, value) && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.Date.ToString()))
+				    if (Equals(this.entityData.Date, value) && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.Date.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -599,7 +599,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.Amount.ToString(), value);
 					}
                 
-				    if (this.entityData.Amount == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.Amount.ToString()))
+				    if (this.entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.Amount.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -680,7 +680,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.CreditFromCleid.ToString(), value);
 					}
                 
-				    if (Equals(this.entityData.CreditFromCleid, value) && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.CreditFromCleid.ToString()))
+				    if (Equals(this.entityData.CreditFromCleid, value) && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.CreditFromCleid.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -761,7 +761,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.PaymentMethodId.ToString(), value);
 					}
                 
-				    if (Equals(this.entityData.PaymentMethodId, value) && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.PaymentMethodId.ToString()))
+				    if (Equals(this.entityData.PaymentMethodId, value) && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.PaymentMethodId.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -842,7 +842,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.FromCredit.ToString(), value);
 					}
                 
-				    if (this.entityData.FromCredit == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.FromCredit.ToString()))
+				    if (this.entityData.FromCredit == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.FromCredit.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -923,7 +923,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.PaymentDiscount.ToString(), value);
 					}
                 
-				    if (this.entityData.PaymentDiscount == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.PaymentDiscount.ToString()))
+				    if (this.entityData.PaymentDiscount == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.PaymentDiscount.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1004,7 +1004,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.CustomerId.ToString(), value);
 					}
                 
-				    if (Equals(this.entityData.CustomerId, value) && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.CustomerId.ToString()))
+				    if (Equals(this.entityData.CustomerId, value) && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.CustomerId.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1085,7 +1085,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.BankAccountId.ToString(), value);
 					}
                 
-				    if (Equals(this.entityData.BankAccountId, value) && (object)value == GetLastValidValueColumnValue(PaymentHistoryColumn.BankAccountId.ToString()))
+				    if (Equals(this.entityData.BankAccountId, value) && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.BankAccountId.ToString())))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -106,7 +106,7 @@ namespace BrataTo.Entities
                     }
                     #region CustomStuff
                     
-                    if ((entityData.Id == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnId)))
+                    if ((entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -195,7 +195,7 @@ namespace BrataTo.Entities
                     }
                     #region CustomStuff
                     
-                    if ((entityData.PaymentHistoryId == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnPaymentHistoryId)))
+                    if ((entityData.PaymentHistoryId == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnPaymentHistoryId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -270,7 +270,7 @@ namespace BrataTo.Entities
                     }
                     #region CustomStuff
                     
-                    if ((entityData.ExactDateTime == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnExactDateTime)))
+                    if ((entityData.ExactDateTime == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnExactDateTime))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -351,7 +351,7 @@ namespace BrataTo.Entities
                     }
                     #region CustomStuff
                     
-                    if ((entityData.Amount == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnAmount)))
+                    if ((entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnAmount))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -426,7 +426,7 @@ namespace BrataTo.Entities
                     }
                     #region CustomStuff
                     
-                    if ((entityData.SynchDateTime == value && (object)value == GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnSynchDateTime)))
+                    if ((entityData.SynchDateTime == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryDetailBase.ColumnSynchDateTime))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

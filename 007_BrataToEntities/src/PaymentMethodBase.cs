@@ -152,7 +152,7 @@ namespace BrataTo.Entities
 					// The CColumnChanged notification is raised even for a no-op assignment.
 					// Listeners of that channel must tolerate repeated same-value calls.
 					if(entityData.Id == value) { CColumnChanged(PaymentMethodColumn.Id.ToString(), value); }
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnId)) 
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnId))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -225,7 +225,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.Name.ToString(), entityData.Name);	
 
 					if(entityData.Name == value) { CColumnChanged(PaymentMethodColumn.Name.ToString(), value); }
-					if(entityData.Name == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnName)) 
+					if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnName))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -341,7 +341,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.QbListId.ToString(), entityData.QbListId);	
 
 					if(entityData.QbListId == value) { CColumnChanged(PaymentMethodColumn.QbListId.ToString(), value); }
-					if(entityData.QbListId == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnQbListId)) 
+					if(entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnQbListId))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -398,7 +398,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.QbFullName.ToString(), entityData.QbFullName);	
 
 					if(entityData.QbFullName == value) { CColumnChanged(PaymentMethodColumn.QbFullName.ToString(), value); }
-					if(entityData.QbFullName == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnQbFullName)) 
+					if(entityData.QbFullName == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnQbFullName))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -455,7 +455,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.Inactive.ToString(), entityData.Inactive);	
 
 					if(entityData.Inactive == value) { CColumnChanged(PaymentMethodColumn.Inactive.ToString(), value); }
-					if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnInactive)) 
+					if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnInactive))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -513,7 +513,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.Cash.ToString(), entityData.Cash);	
 
 					if(entityData.Cash == value) { CColumnChanged(PaymentMethodColumn.Cash.ToString(), value); }
-					if(entityData.Cash == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnCash)) 
+					if(entityData.Cash == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnCash))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -572,7 +572,7 @@ namespace BrataTo.Entities
 				// On Int64? the lifted == treats two nulls as equal. Setting null over null is
 				// therefore a no-op that raises no events.
 				if (entityData.DefaultBankAccountId == value) { CColumnChanged(PaymentMethodColumn.DefaultBankAccountId.ToString(), value); }
-				if(entityData.DefaultBankAccountId == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnDefaultBankAccountId)) 
+				if(entityData.DefaultBankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnDefaultBankAccountId))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -630,7 +630,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.WebId.ToString(), entityData.WebId);	
 
 					if(entityData.WebId == value) { CColumnChanged(PaymentMethodColumn.WebId.ToString(), value); }
-					if(entityData.WebId == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnWebId)) 
+					if(entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnWebId))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -687,7 +687,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PaymentMethodColumn.WebAutoConfirm.ToString(), entityData.WebAutoConfirm);	
 
 					if(entityData.WebAutoConfirm == value) { CColumnChanged(PaymentMethodColumn.WebAutoConfirm.ToString(), value); }
-					if(entityData.WebAutoConfirm == value && (object)value == GetLastValidValueColumnValue(PaymentMethodBase.ColumnWebAutoConfirm)) 
+					if(entityData.WebAutoConfirm == value && object.Equals(value, GetLastValidValueColumnValue(PaymentMethodBase.ColumnWebAutoConfirm))) 
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -725,7 +725,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.Id.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnId) )
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -801,7 +801,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.HeaderId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnHeaderId) )
+					if(entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnHeaderId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -867,7 +867,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.JobItemId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.JobItemId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnJobItemId) )
+					if(entityData.JobItemId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnJobItemId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -933,7 +933,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.ItemId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnItemId) )
+					if(entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnItemId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -999,7 +999,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.Quantity.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnQuantity) )
+					if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnQuantity)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1065,7 +1065,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.BaseQty.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.BaseQty == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQty) )
+					if(entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQty)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1131,7 +1131,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.ColourId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnColourId) )
+					if(entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnColourId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1197,7 +1197,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.SizeId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnSizeId) )
+					if(entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnSizeId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1263,7 +1263,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.CustomerEmployeeId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.CustomerEmployeeId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnCustomerEmployeeId) )
+					if(entityData.CustomerEmployeeId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnCustomerEmployeeId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1329,7 +1329,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.QtyToPickUp.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.QtyToPickUp == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnQtyToPickUp) )
+					if(entityData.QtyToPickUp == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnQtyToPickUp)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1395,7 +1395,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.BaseQtyToPickUp.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.BaseQtyToPickUp == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQtyToPickUp) )
+					if(entityData.BaseQtyToPickUp == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQtyToPickUp)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1461,7 +1461,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.QtyPickedUp.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.QtyPickedUp == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnQtyPickedUp) )
+					if(entityData.QtyPickedUp == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnQtyPickedUp)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1527,7 +1527,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.BaseQtyPickedUp.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.BaseQtyPickedUp == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQtyPickedUp) )
+					if(entityData.BaseQtyPickedUp == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQtyPickedUp)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1593,7 +1593,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.UnitOfMeasureId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.UnitOfMeasureId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnUnitOfMeasureId) )
+					if(entityData.UnitOfMeasureId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnUnitOfMeasureId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1659,7 +1659,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.BaseQtyPerUom.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.BaseQtyPerUom == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQtyPerUom) )
+					if(entityData.BaseQtyPerUom == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnBaseQtyPerUom)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1791,7 +1791,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.Description.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.Description == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnDescription) )
+					if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnDescription)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1859,7 +1859,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.UnitPriceIncDecsIncTax.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.UnitPriceIncDecsIncTax == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnUnitPriceIncDecsIncTax) )
+					if(entityData.UnitPriceIncDecsIncTax == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnUnitPriceIncDecsIncTax)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1927,7 +1927,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.UnitPriceIncDecsExTax.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.UnitPriceIncDecsExTax == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnUnitPriceIncDecsExTax) )
+					if(entityData.UnitPriceIncDecsExTax == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnUnitPriceIncDecsExTax)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -1993,7 +1993,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.InvoiceId.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.InvoiceId == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnInvoiceId) )
+					if(entityData.InvoiceId == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnInvoiceId)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;
@@ -2059,7 +2059,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PickupLineColumn.CustomerPo.ToString(), value);
 					}
 					// check value if its the same
-					if(entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(PickupLineBase.ColumnCustomerPo) )
+					if(entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(PickupLineBase.ColumnCustomerPo)) )
 					{
 						// last cell update failed flag should be false now since we are back to where we started.
 						this.LastCellUpdateFailed = false;

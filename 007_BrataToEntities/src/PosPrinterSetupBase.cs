@@ -168,7 +168,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PosPrinterSetupColumn.Id.ToString(), value);
 
 					//clear the failed state if the value is the same as the last valid value.
-					if ((this.entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if ((this.entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -241,7 +241,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PosPrinterSetupColumn.Name.ToString(), value);
 
 					//clear the failed state if the value is the same as the last valid value.
-					if ((this.entityData.Name == value) && ((object)value == GetLastValidValueColumnValue(ColumnName)))
+					if ((this.entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -306,7 +306,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PosPrinterSetupColumn.Width.ToString(), value);
 
 					//clear the failed state if the value is the same as the last valid value.
-					if ((this.entityData.Width == value) && ((object)value == GetLastValidValueColumnValue(ColumnWidth)))
+					if ((this.entityData.Width == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnWidth))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -370,7 +370,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PosPrinterSetupColumn.FontName.ToString(), value);
 
 					//clear the failed state if the value is the same as the last valid value.
-					if ((this.entityData.FontName == value) && ((object)value == GetLastValidValueColumnValue(ColumnFontName)))
+					if ((this.entityData.FontName == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnFontName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -434,7 +434,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PosPrinterSetupColumn.FontSize.ToString(), value);
 
 					//clear the failed state if the value is the same as the last valid value.
-					if ((this.entityData.FontSize == value) && ((object)value == GetLastValidValueColumnValue(ColumnFontSize)))
+					if ((this.entityData.FontSize == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnFontSize))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

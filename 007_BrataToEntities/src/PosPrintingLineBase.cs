@@ -188,7 +188,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.Id.ToString(), value);
 					 }
 					 
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -254,7 +254,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.TypeId.ToString(), value);
 					 }
 					 
-					if(entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if(entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -311,7 +311,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.SortOrder.ToString(), value);
 					 }
 					 
-					if(entityData.SortOrder == value && (object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+					if(entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -372,7 +372,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.Text.ToString(), value);
 					 }
 					 
-					if(entityData.Text == value && (object)value == GetLastValidValueColumnValue(ColumnText))
+					if(entityData.Text == value && object.Equals(value, GetLastValidValueColumnValue(ColumnText)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -429,7 +429,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.Bold.ToString(), value);
 					 }
 					 
-					if(entityData.Bold == value && (object)value == GetLastValidValueColumnValue(ColumnBold))
+					if(entityData.Bold == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBold)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.DoubleHigh.ToString(), value);
 					 }
 					 
-					if(entityData.DoubleHigh == value && (object)value == GetLastValidValueColumnValue(ColumnDoubleHigh))
+					if(entityData.DoubleHigh == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDoubleHigh)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -543,7 +543,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.DoubleWide.ToString(), value);
 					 }
 					 
-					if(entityData.DoubleWide == value && (object)value == GetLastValidValueColumnValue(ColumnDoubleWide))
+					if(entityData.DoubleWide == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDoubleWide)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -600,7 +600,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.Centre.ToString(), value);
 					 }
 					 
-					if(entityData.Centre == value && (object)value == GetLastValidValueColumnValue(ColumnCentre))
+					if(entityData.Centre == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCentre)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -657,7 +657,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.Underline.ToString(), value);
 					 }
 					 
-					if(entityData.Underline == value && (object)value == GetLastValidValueColumnValue(ColumnUnderline))
+					if(entityData.Underline == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnderline)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -714,7 +714,7 @@ namespace BrataTo.Entities
 						 CColumnChanged(PosPrintingLineColumn.Italic.ToString(), value);
 					 }
 					 
-					if(entityData.Italic == value && (object)value == GetLastValidValueColumnValue(ColumnItalic))
+					if(entityData.Italic == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItalic)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -183,7 +183,7 @@ namespace BrataTo.Entities
                     }
                     // The failure state for this column is cleared on a no-op assignment only when
                     // the stored last valid value is the same object as the incoming value.
-                    if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+                    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -279,7 +279,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.MaxLinesPerItem.ToString(), value);
                     }
-                    if (entityData.MaxLinesPerItem == value && (object)value == GetLastValidValueColumnValue(ColumnMaxLinesPerItem))
+                    if (entityData.MaxLinesPerItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMaxLinesPerItem)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.DefaultPosPrinter.ToString(), value);
                     }
-                    if (entityData.DefaultPosPrinter == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultPosPrinter))
+                    if (entityData.DefaultPosPrinter == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultPosPrinter)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -405,7 +405,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.IncludeLineDesc.ToString(), value);
                     }
-                    if (entityData.IncludeLineDesc == value && (object)value == GetLastValidValueColumnValue(ColumnIncludeLineDesc))
+                    if (entityData.IncludeLineDesc == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIncludeLineDesc)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -468,7 +468,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.AutoCut.ToString(), value);
                     }
-                    if (entityData.AutoCut == value && (object)value == GetLastValidValueColumnValue(ColumnAutoCut))
+                    if (entityData.AutoCut == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoCut)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.TotalIncTaxText.ToString(), value);
                     }
-                    if (entityData.TotalIncTaxText == value && (object)value == GetLastValidValueColumnValue(ColumnTotalIncTaxText))
+                    if (entityData.TotalIncTaxText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTotalIncTaxText)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -594,7 +594,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.TaxIncInTotalText.ToString(), value);
                     }
-                    if (entityData.TaxIncInTotalText == value && (object)value == GetLastValidValueColumnValue(ColumnTaxIncInTotalText))
+                    if (entityData.TaxIncInTotalText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxIncInTotalText)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -657,7 +657,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.PrintLogoAtTop.ToString(), value);
                     }
-                    if (entityData.PrintLogoAtTop == value && (object)value == GetLastValidValueColumnValue(ColumnPrintLogoAtTop))
+                    if (entityData.PrintLogoAtTop == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrintLogoAtTop)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -720,7 +720,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.PrintLogoAtBottom.ToString(), value);
                     }
-                    if (entityData.PrintLogoAtBottom == value && (object)value == GetLastValidValueColumnValue(ColumnPrintLogoAtBottom))
+                    if (entityData.PrintLogoAtBottom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrintLogoAtBottom)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -783,7 +783,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.InvoiceDocText.ToString(), value);
                     }
-                    if (entityData.InvoiceDocText == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceDocText))
+                    if (entityData.InvoiceDocText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceDocText)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -846,7 +846,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(PosPrintingSetupColumn.CreditDocText.ToString(), value);
                     }
-                    if (entityData.CreditDocText == value && (object)value == GetLastValidValueColumnValue(ColumnCreditDocText))
+                    if (entityData.CreditDocText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditDocText)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -284,7 +284,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.Id == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnId) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -381,7 +381,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.Code == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnCode) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnCode)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -458,7 +458,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.City == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnCity) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnCity)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.Comment == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnComment) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnComment)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -604,7 +604,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.DeliveryOffice == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnDeliveryOffice) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnDeliveryOffice)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -677,7 +677,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.PresortIndicator == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnPresortIndicator) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnPresortIndicator)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -750,7 +750,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.ParcelZone == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnParcelZone) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnParcelZone)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -823,7 +823,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.BsPnumber == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnBsPnumber) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnBsPnumber)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -896,7 +896,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.BsPname == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnBsPname) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnBsPname)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -969,7 +969,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.Category == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnCategory) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnCategory)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;
@@ -1042,7 +1042,7 @@ namespace BrataTo.Entities
 				            
 	                // Ensure we only restore back to the original, valid value
 		            if ( this.entityData.State == value 
-		                    && (object)value == GetLastValidValueColumnValue(ColumnState) )
+		                    && object.Equals(value, GetLastValidValueColumnValue(ColumnState)) )
 		            {
 		                LastCellUpdateFailed = false; 
 				        LastCellUpdateFailedName = null;

@@ -181,7 +181,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.Id.ToString(), value);
 					}
 					
-					if(entityData.Id == value && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if(entityData.Id == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -265,7 +265,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.HeaderId.ToString(), value);
 					}
 					
-					if(entityData.HeaderId == value && ((object)value == GetLastValidValueColumnValue(ColumnHeaderId)))
+					if(entityData.HeaderId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -340,7 +340,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.JobDecId.ToString(), value);
 					}
 					
-					if(entityData.JobDecId == value && ((object)value == GetLastValidValueColumnValue(ColumnJobDecId)))
+					if(entityData.JobDecId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -411,7 +411,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.DecId.ToString(), value);
 					}
 					
-					if(entityData.DecId == value && ((object)value == GetLastValidValueColumnValue(ColumnDecId)))
+					if(entityData.DecId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -484,7 +484,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.Description.ToString(), value);
 					}
 					
-					if(entityData.Description == value && ((object)value == GetLastValidValueColumnValue(ColumnDescription)))
+					if(entityData.Description == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -555,7 +555,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.DecTypeId.ToString(), value);
 					}
 					
-					if(entityData.DecTypeId == value && ((object)value == GetLastValidValueColumnValue(ColumnDecTypeId)))
+					if(entityData.DecTypeId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -626,7 +626,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.DecPosId.ToString(), value);
 					}
 					
-					if(entityData.DecPosId == value && ((object)value == GetLastValidValueColumnValue(ColumnDecPosId)))
+					if(entityData.DecPosId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -699,7 +699,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.Quantity.ToString(), value);
 					}
 					
-					if(entityData.Quantity == value && ((object)value == GetLastValidValueColumnValue(ColumnQuantity)))
+					if(entityData.Quantity == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -777,7 +777,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.UnitPrice.ToString(), value);
 					}
 					
-					if(entityData.UnitPrice == value && ((object)value == GetLastValidValueColumnValue(ColumnUnitPrice)))
+					if(entityData.UnitPrice == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -852,7 +852,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.LineAmount.ToString(), value);
 					}
 					
-					if(entityData.LineAmount == value && ((object)value == GetLastValidValueColumnValue(ColumnLineAmount)))
+					if(entityData.LineAmount == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmount))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -923,7 +923,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.TaxCodeId.ToString(), value);
 					}
 					
-					if(entityData.TaxCodeId == value && ((object)value == GetLastValidValueColumnValue(ColumnTaxCodeId)))
+					if(entityData.TaxCodeId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -998,7 +998,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.LineTaxAmount.ToString(), value);
 					}
 					
-					if(entityData.LineTaxAmount == value && ((object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount)))
+					if(entityData.LineTaxAmount == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1071,7 +1071,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.TaxRatep.ToString(), value);
 					}
 					
-					if(entityData.TaxRatep == value && ((object)value == GetLastValidValueColumnValue(ColumnTaxRatep)))
+					if(entityData.TaxRatep == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1146,7 +1146,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.LineAmountIncTax.ToString(), value);
 					}
 					
-					if(entityData.LineAmountIncTax == value && ((object)value == GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
+					if(entityData.LineAmountIncTax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountIncTax))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1220,7 +1220,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.LineAmountExTax.ToString(), value);
 					}
 					
-					if(entityData.LineAmountExTax == value && ((object)value == GetLastValidValueColumnValue(ColumnLineAmountExTax)))
+					if(entityData.LineAmountExTax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountExTax))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1295,7 +1295,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.UnitPriceIncTax.ToString(), value);
 					}
 					
-					if(entityData.UnitPriceIncTax == value && ((object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
+					if(entityData.UnitPriceIncTax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1369,7 +1369,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.UnitPriceExTax.ToString(), value);
 					}
 					
-					if(entityData.UnitPriceExTax == value && ((object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
+					if(entityData.UnitPriceExTax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1440,7 +1440,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.DecFileId.ToString(), value);
 					}
 					
-					if(entityData.DecFileId == value && ((object)value == GetLastValidValueColumnValue(ColumnDecFileId)))
+					if(entityData.DecFileId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecFileId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1511,7 +1511,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.DecColourSchemaId.ToString(), value);
 					}
 					
-					if(entityData.DecColourSchemaId == value && ((object)value == GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
+					if(entityData.DecColourSchemaId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecColourSchemaId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1584,7 +1584,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PostedJobReturnDecColumn.Taxable.ToString(), value);
 					}
 					
-					if(entityData.Taxable == value && ((object)value == GetLastValidValueColumnValue(ColumnTaxable)))
+					if(entityData.Taxable == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

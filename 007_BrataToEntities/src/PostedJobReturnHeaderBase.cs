@@ -516,7 +516,7 @@ namespace BrataTo.Entities
 
 					// Clears this column's failure flags when an unchanged assignment equals the
 					// stored last valid value.
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -595,7 +595,7 @@ namespace BrataTo.Entities
 					if(entityData.JobReturnNo == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.JobReturnNo.ToString(), value);
 
-					if(entityData.JobReturnNo == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnJobReturnNo))
+					if(entityData.JobReturnNo == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnJobReturnNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -658,7 +658,7 @@ namespace BrataTo.Entities
 					if(entityData.QbListId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.QbListId.ToString(), value);
 
-					if(entityData.QbListId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnQbListId))
+					if(entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnQbListId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -721,7 +721,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomerId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustomerId.ToString(), value);
 
-					if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustomerId))
+					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -784,7 +784,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomerBranchId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustomerBranchId.ToString(), value);
 
-					if(entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustomerBranchId))
+					if(entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -847,7 +847,7 @@ namespace BrataTo.Entities
 					if(entityData.Description == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.Description.ToString(), value);
 
-					if(entityData.Description == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnDescription))
+					if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -910,7 +910,7 @@ namespace BrataTo.Entities
 					if(entityData.CreditDate == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CreditDate.ToString(), value);
 
-					if(entityData.CreditDate == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCreditDate))
+					if(entityData.CreditDate == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCreditDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -973,7 +973,7 @@ namespace BrataTo.Entities
 					if(entityData.AmountsIncludeTax == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.AmountsIncludeTax.ToString(), value);
 
-					if(entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnAmountsIncludeTax))
+					if(entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnAmountsIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1036,7 +1036,7 @@ namespace BrataTo.Entities
 					if(entityData.CustContactName == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustContactName.ToString(), value);
 
-					if(entityData.CustContactName == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustContactName))
+					if(entityData.CustContactName == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustContactName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1099,7 +1099,7 @@ namespace BrataTo.Entities
 					if(entityData.CustAddress1 == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustAddress1.ToString(), value);
 
-					if(entityData.CustAddress1 == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustAddress1))
+					if(entityData.CustAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustAddress1)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1162,7 +1162,7 @@ namespace BrataTo.Entities
 					if(entityData.CustAddress2 == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustAddress2.ToString(), value);
 
-					if(entityData.CustAddress2 == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustAddress2))
+					if(entityData.CustAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustAddress2)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1225,7 +1225,7 @@ namespace BrataTo.Entities
 					if(entityData.CustAddress3 == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustAddress3.ToString(), value);
 
-					if(entityData.CustAddress3 == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustAddress3))
+					if(entityData.CustAddress3 == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustAddress3)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1288,7 +1288,7 @@ namespace BrataTo.Entities
 					if(entityData.CustContactTitle == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustContactTitle.ToString(), value);
 
-					if(entityData.CustContactTitle == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustContactTitle))
+					if(entityData.CustContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustContactTitle)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1351,7 +1351,7 @@ namespace BrataTo.Entities
 					if(entityData.CustPhone == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustPhone.ToString(), value);
 
-					if(entityData.CustPhone == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustPhone))
+					if(entityData.CustPhone == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1414,7 +1414,7 @@ namespace BrataTo.Entities
 					if(entityData.CustFax == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustFax.ToString(), value);
 
-					if(entityData.CustFax == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustFax))
+					if(entityData.CustFax == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustFax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1477,7 +1477,7 @@ namespace BrataTo.Entities
 					if(entityData.CustMobPhone == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustMobPhone.ToString(), value);
 
-					if(entityData.CustMobPhone == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustMobPhone))
+					if(entityData.CustMobPhone == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustMobPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1540,7 +1540,7 @@ namespace BrataTo.Entities
 					if(entityData.DontSynchronise == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.DontSynchronise.ToString(), value);
 
-					if(entityData.DontSynchronise == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnDontSynchronise))
+					if(entityData.DontSynchronise == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnDontSynchronise)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1603,7 +1603,7 @@ namespace BrataTo.Entities
 					if(entityData.MessageId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.MessageId.ToString(), value);
 
-					if(entityData.MessageId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnMessageId))
+					if(entityData.MessageId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnMessageId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1666,7 +1666,7 @@ namespace BrataTo.Entities
 					if(entityData.RefundTypeId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.RefundTypeId.ToString(), value);
 
-					if(entityData.RefundTypeId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnRefundTypeId))
+					if(entityData.RefundTypeId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnRefundTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1729,7 +1729,7 @@ namespace BrataTo.Entities
 					if(entityData.RefundMethodId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.RefundMethodId.ToString(), value);
 
-					if(entityData.RefundMethodId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnRefundMethodId))
+					if(entityData.RefundMethodId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnRefundMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1792,7 +1792,7 @@ namespace BrataTo.Entities
 					if(entityData.BankAccountId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.BankAccountId.ToString(), value);
 
-					if(entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnBankAccountId))
+					if(entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnBankAccountId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1855,7 +1855,7 @@ namespace BrataTo.Entities
 					if(entityData.JobTypeId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.JobTypeId.ToString(), value);
 
-					if(entityData.JobTypeId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnJobTypeId))
+					if(entityData.JobTypeId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnJobTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1918,7 +1918,7 @@ namespace BrataTo.Entities
 					if(entityData.PostedSalesInvoiceId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.PostedSalesInvoiceId.ToString(), value);
 
-					if(entityData.PostedSalesInvoiceId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnPostedSalesInvoiceId))
+					if(entityData.PostedSalesInvoiceId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnPostedSalesInvoiceId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1981,7 +1981,7 @@ namespace BrataTo.Entities
 					if(entityData.CustCity == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustCity.ToString(), value);
 
-					if(entityData.CustCity == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustCity))
+					if(entityData.CustCity == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustCity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2044,7 +2044,7 @@ namespace BrataTo.Entities
 					if(entityData.CustPostCode == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustPostCode.ToString(), value);
 
-					if(entityData.CustPostCode == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustPostCode))
+					if(entityData.CustPostCode == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustPostCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2107,7 +2107,7 @@ namespace BrataTo.Entities
 					if(entityData.CustState == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustState.ToString(), value);
 
-					if(entityData.CustState == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustState))
+					if(entityData.CustState == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustState)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2170,7 +2170,7 @@ namespace BrataTo.Entities
 					if(entityData.EnteredById == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.EnteredById.ToString(), value);
 
-					if(entityData.EnteredById == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnEnteredById))
+					if(entityData.EnteredById == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnEnteredById)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2233,7 +2233,7 @@ namespace BrataTo.Entities
 					if(entityData.CampaignId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CampaignId.ToString(), value);
 
-					if(entityData.CampaignId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCampaignId))
+					if(entityData.CampaignId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCampaignId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2296,7 +2296,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomerTaxCodeId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.CustomerTaxCodeId.ToString(), value);
 
-					if(entityData.CustomerTaxCodeId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustomerTaxCodeId))
+					if(entityData.CustomerTaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnCustomerTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2359,7 +2359,7 @@ namespace BrataTo.Entities
 					if(entityData.WebstoreSetupId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.WebstoreSetupId.ToString(), value);
 
-					if(entityData.WebstoreSetupId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnWebstoreSetupId))
+					if(entityData.WebstoreSetupId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnWebstoreSetupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2422,7 +2422,7 @@ namespace BrataTo.Entities
 					if(entityData.WebsiteSetupId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.WebsiteSetupId.ToString(), value);
 
-					if(entityData.WebsiteSetupId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnWebsiteSetupId))
+					if(entityData.WebsiteSetupId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnWebsiteSetupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2485,7 +2485,7 @@ namespace BrataTo.Entities
 					if(entityData.TransactionRecId == value) 
 						CColumnChanged(PostedJobReturnHeaderColumn.TransactionRecId.ToString(), value);
 
-					if(entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnTransactionRecId))
+					if(entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(PostedJobReturnHeaderBase.ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

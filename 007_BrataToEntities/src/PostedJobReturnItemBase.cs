@@ -188,7 +188,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.Id == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.Id.ToString(), value);
 
-					if ((this.entityData.Id == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnId)))
+					if ((this.entityData.Id == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -276,7 +276,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.HeaderId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.HeaderId.ToString(), value);
 
-					if ((this.entityData.HeaderId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnHeaderId)))
+					if ((this.entityData.HeaderId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnHeaderId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.JobItemId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.JobItemId.ToString(), value);
 
-					if ((this.entityData.JobItemId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnJobItemId)))
+					if ((this.entityData.JobItemId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobItemId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -408,7 +408,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.Quantity == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.Quantity.ToString(), value);
 
-					if ((this.entityData.Quantity == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnQuantity)))
+					if ((this.entityData.Quantity == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuantity))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -474,7 +474,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.ColourId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.ColourId.ToString(), value);
 
-					if ((this.entityData.ColourId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnColourId)))
+					if ((this.entityData.ColourId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnColourId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.SizeId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.SizeId.ToString(), value);
 
-					if ((this.entityData.SizeId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSizeId)))
+					if ((this.entityData.SizeId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSizeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -606,7 +606,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.ItemId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.ItemId.ToString(), value);
 
-					if ((this.entityData.ItemId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnItemId)))
+					if ((this.entityData.ItemId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -677,7 +677,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.UnitCost == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.UnitCost.ToString(), value);
 
-					if ((this.entityData.UnitCost == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnUnitCost)))
+					if ((this.entityData.UnitCost == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitCost))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -745,7 +745,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.UnitPrice == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.UnitPrice.ToString(), value);
 
-					if ((this.entityData.UnitPrice == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnUnitPrice)))
+					if ((this.entityData.UnitPrice == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPrice))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -811,7 +811,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.TaxRatep == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.TaxRatep.ToString(), value);
 
-					if ((this.entityData.TaxRatep == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTaxRatep)))
+					if ((this.entityData.TaxRatep == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxRatep))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -877,7 +877,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.LineDiscountPercent == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.LineDiscountPercent.ToString(), value);
 
-					if ((this.entityData.LineDiscountPercent == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnLineDiscountPercent)))
+					if ((this.entityData.LineDiscountPercent == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineDiscountPercent))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -946,7 +946,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.LineAmount == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.LineAmount.ToString(), value);
 
-					if ((this.entityData.LineAmount == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnLineAmount)))
+					if ((this.entityData.LineAmount == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmount))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1012,7 +1012,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.CustomerEmployeeId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.CustomerEmployeeId.ToString(), value);
 
-					if ((this.entityData.CustomerEmployeeId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
+					if ((this.entityData.CustomerEmployeeId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomerEmployeeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1078,7 +1078,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.TaxCodeId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.TaxCodeId.ToString(), value);
 
-					if ((this.entityData.TaxCodeId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTaxCodeId)))
+					if ((this.entityData.TaxCodeId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxCodeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1146,7 +1146,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.LineTaxAmount == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.LineTaxAmount.ToString(), value);
 
-					if ((this.entityData.LineTaxAmount == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnLineTaxAmount)))
+					if ((this.entityData.LineTaxAmount == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineTaxAmount))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1212,7 +1212,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.UnitOfMeasureId == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.UnitOfMeasureId.ToString(), value);
 
-					if ((this.entityData.UnitOfMeasureId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
+					if ((this.entityData.UnitOfMeasureId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitOfMeasureId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1278,7 +1278,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.BaseQuantity == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.BaseQuantity.ToString(), value);
 
-					if ((this.entityData.BaseQuantity == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnBaseQuantity)))
+					if ((this.entityData.BaseQuantity == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQuantity))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1344,7 +1344,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.BaseQtyPerUom == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.BaseQtyPerUom.ToString(), value);
 
-					if ((this.entityData.BaseQtyPerUom == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
+					if ((this.entityData.BaseQtyPerUom == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseQtyPerUom))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1410,7 +1410,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.NonStockItem == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.NonStockItem.ToString(), value);
 
-					if ((this.entityData.NonStockItem == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnNonStockItem)))
+					if ((this.entityData.NonStockItem == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnNonStockItem))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1479,7 +1479,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.UnitPriceIncTax == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.UnitPriceIncTax.ToString(), value);
 
-					if ((this.entityData.UnitPriceIncTax == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
+					if ((this.entityData.UnitPriceIncTax == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1547,7 +1547,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.UnitPriceExTax == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.UnitPriceExTax.ToString(), value);
 
-					if ((this.entityData.UnitPriceExTax == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
+					if ((this.entityData.UnitPriceExTax == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceExTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1615,7 +1615,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.LineAmountIncTax == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.LineAmountIncTax.ToString(), value);
 
-					if ((this.entityData.LineAmountIncTax == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
+					if ((this.entityData.LineAmountIncTax == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountIncTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1683,7 +1683,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.LineAmountExTax == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.LineAmountExTax.ToString(), value);
 
-					if ((this.entityData.LineAmountExTax == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnLineAmountExTax)))
+					if ((this.entityData.LineAmountExTax == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmountExTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1753,7 +1753,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.Description == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.Description.ToString(), value);
 
-					if ((this.entityData.Description == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnDescription)))
+					if ((this.entityData.Description == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnDescription))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1819,7 +1819,7 @@ using BrataTo.Entities.Validation;
 					if (this.entityData.Taxable == value)
 						this.CColumnChanged(PostedJobReturnItemColumn.Taxable.ToString(), value);
 
-					if ((this.entityData.Taxable == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTaxable)))
+					if ((this.entityData.Taxable == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxable))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

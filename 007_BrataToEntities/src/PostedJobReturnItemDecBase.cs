@@ -140,7 +140,7 @@ namespace BrataTo.Entities
 					// boxed values are distinct objects, so this check is true only if the lookup
 					// returns the very same box.
 					if(this.entityData.PostedJobReturnItemId==value
-						&& (object)value==GetLastValidValueColumnValue(ColumnPostedJobReturnItemId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnPostedJobReturnItemId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -222,7 +222,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedJobReturnItemDecColumn.PostedJobReturnDecId.ToString(), value);
 					
 					if(this.entityData.PostedJobReturnDecId==value
-						&& (object)value==GetLastValidValueColumnValue(ColumnPostedJobReturnDecId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnPostedJobReturnDecId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -297,7 +297,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedJobReturnItemDecColumn.PostedJobReturnHeaderId.ToString(), value);
 					
 					if(this.entityData.PostedJobReturnHeaderId==value
-						&& (object)value==GetLastValidValueColumnValue(ColumnPostedJobReturnHeaderId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnPostedJobReturnHeaderId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -365,7 +365,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedJobReturnItemDecColumn.BaseQty.ToString(), value);
 					
 					if(this.entityData.BaseQty==value
-						&& (object)value==GetLastValidValueColumnValue(ColumnBaseQty))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -433,7 +433,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedJobReturnItemDecColumn.Quantity.ToString(), value);
 					
 					if(this.entityData.Quantity==value
-						&& (object)value==GetLastValidValueColumnValue(ColumnQuantity))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

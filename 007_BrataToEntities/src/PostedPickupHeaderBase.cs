@@ -95,7 +95,7 @@ namespace BrataTo.Entities
 
 					// Failure markers are cleared here only when the value equals both the current
 					// value and the recorded last valid value.
-					if(this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) )
+					if(this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -184,7 +184,7 @@ namespace BrataTo.Entities
 					if (this.entityData.UnpostedPickupHeaderId == value)
 						CColumnChanged(PostedPickupHeaderColumn.UnpostedPickupHeaderId.ToString(), value);
 
-					if(this.entityData.UnpostedPickupHeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnUnpostedPickupHeaderId) )
+					if(this.entityData.UnpostedPickupHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnpostedPickupHeaderId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -258,7 +258,7 @@ namespace BrataTo.Entities
 					if (this.entityData.JobId == value)
 						CColumnChanged(PostedPickupHeaderColumn.JobId.ToString(), value);
 
-					if(this.entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId) )
+					if(this.entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -332,7 +332,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustomerId == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustomerId.ToString(), value);
 
-					if(this.entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId) )
+					if(this.entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -406,7 +406,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustomerBranchId == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustomerBranchId.ToString(), value);
 
-					if(this.entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId) )
+					if(this.entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -481,7 +481,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Description == value)
 						CColumnChanged(PostedPickupHeaderColumn.Description.ToString(), value);
 
-					if(this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription) )
+					if(this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -555,7 +555,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ReceivedDate == value)
 						CColumnChanged(PostedPickupHeaderColumn.ReceivedDate.ToString(), value);
 
-					if(this.entityData.ReceivedDate == value && (object)value == GetLastValidValueColumnValue(ColumnReceivedDate) )
+					if(this.entityData.ReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReceivedDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -629,7 +629,7 @@ namespace BrataTo.Entities
 					if (this.entityData.RequiredDate == value)
 						CColumnChanged(PostedPickupHeaderColumn.RequiredDate.ToString(), value);
 
-					if(this.entityData.RequiredDate == value && (object)value == GetLastValidValueColumnValue(ColumnRequiredDate) )
+					if(this.entityData.RequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequiredDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -703,7 +703,7 @@ namespace BrataTo.Entities
 					if (this.entityData.InvoicedDate == value)
 						CColumnChanged(PostedPickupHeaderColumn.InvoicedDate.ToString(), value);
 
-					if(this.entityData.InvoicedDate == value && (object)value == GetLastValidValueColumnValue(ColumnInvoicedDate) )
+					if(this.entityData.InvoicedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoicedDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -777,7 +777,7 @@ namespace BrataTo.Entities
 					if (this.entityData.PickupDate == value)
 						CColumnChanged(PostedPickupHeaderColumn.PickupDate.ToString(), value);
 
-					if(this.entityData.PickupDate == value && (object)value == GetLastValidValueColumnValue(ColumnPickupDate) )
+					if(this.entityData.PickupDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPickupDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -851,7 +851,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Notes == value)
 						CColumnChanged(PostedPickupHeaderColumn.Notes.ToString(), value);
 
-					if(this.entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes) )
+					if(this.entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -925,7 +925,7 @@ namespace BrataTo.Entities
 					if (this.entityData.JobNumber == value)
 						CColumnChanged(PostedPickupHeaderColumn.JobNumber.ToString(), value);
 
-					if(this.entityData.JobNumber == value && (object)value == GetLastValidValueColumnValue(ColumnJobNumber) )
+					if(this.entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobNumber)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -999,7 +999,7 @@ namespace BrataTo.Entities
 					if (this.entityData.DespatchMethodId == value)
 						CColumnChanged(PostedPickupHeaderColumn.DespatchMethodId.ToString(), value);
 
-					if(this.entityData.DespatchMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnDespatchMethodId) )
+					if(this.entityData.DespatchMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDespatchMethodId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1073,7 +1073,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustMobPhone == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustMobPhone.ToString(), value);
 
-					if(this.entityData.CustMobPhone == value && (object)value == GetLastValidValueColumnValue(ColumnCustMobPhone) )
+					if(this.entityData.CustMobPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustMobPhone)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1147,7 +1147,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustomerPo == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustomerPo.ToString(), value);
 
-					if(this.entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerPo) )
+					if(this.entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1221,7 +1221,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustContactName == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustContactName.ToString(), value);
 
-					if(this.entityData.CustContactName == value && (object)value == GetLastValidValueColumnValue(ColumnCustContactName) )
+					if(this.entityData.CustContactName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactName)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1295,7 +1295,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustAddress1 == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustAddress1.ToString(), value);
 
-					if(this.entityData.CustAddress1 == value && (object)value == GetLastValidValueColumnValue(ColumnCustAddress1) )
+					if(this.entityData.CustAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress1)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1369,7 +1369,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustAddress2 == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustAddress2.ToString(), value);
 
-					if(this.entityData.CustAddress2 == value && (object)value == GetLastValidValueColumnValue(ColumnCustAddress2) )
+					if(this.entityData.CustAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress2)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1443,7 +1443,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustAddress3 == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustAddress3.ToString(), value);
 
-					if(this.entityData.CustAddress3 == value && (object)value == GetLastValidValueColumnValue(ColumnCustAddress3) )
+					if(this.entityData.CustAddress3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress3)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1517,7 +1517,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustContactTitle == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustContactTitle.ToString(), value);
 
-					if(this.entityData.CustContactTitle == value && (object)value == GetLastValidValueColumnValue(ColumnCustContactTitle) )
+					if(this.entityData.CustContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactTitle)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1591,7 +1591,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustPhone == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustPhone.ToString(), value);
 
-					if(this.entityData.CustPhone == value && (object)value == GetLastValidValueColumnValue(ColumnCustPhone) )
+					if(this.entityData.CustPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPhone)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1665,7 +1665,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustFax == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustFax.ToString(), value);
 
-					if(this.entityData.CustFax == value && (object)value == GetLastValidValueColumnValue(ColumnCustFax) )
+					if(this.entityData.CustFax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustFax)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1739,7 +1739,7 @@ namespace BrataTo.Entities
 					if (this.entityData.PaymentMethod == value)
 						CColumnChanged(PostedPickupHeaderColumn.PaymentMethod.ToString(), value);
 
-					if(this.entityData.PaymentMethod == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethod) )
+					if(this.entityData.PaymentMethod == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethod)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1813,7 +1813,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ConNoteNumber == value)
 						CColumnChanged(PostedPickupHeaderColumn.ConNoteNumber.ToString(), value);
 
-					if(this.entityData.ConNoteNumber == value && (object)value == GetLastValidValueColumnValue(ColumnConNoteNumber) )
+					if(this.entityData.ConNoteNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnConNoteNumber)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1887,7 +1887,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustCity == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustCity.ToString(), value);
 
-					if(this.entityData.CustCity == value && (object)value == GetLastValidValueColumnValue(ColumnCustCity) )
+					if(this.entityData.CustCity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustCity)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1961,7 +1961,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustPostCode == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustPostCode.ToString(), value);
 
-					if(this.entityData.CustPostCode == value && (object)value == GetLastValidValueColumnValue(ColumnCustPostCode) )
+					if(this.entityData.CustPostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPostCode)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2035,7 +2035,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustState == value)
 						CColumnChanged(PostedPickupHeaderColumn.CustState.ToString(), value);
 
-					if(this.entityData.CustState == value && (object)value == GetLastValidValueColumnValue(ColumnCustState) )
+					if(this.entityData.CustState == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustState)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2109,7 +2109,7 @@ namespace BrataTo.Entities
 					if (this.entityData.TransactionRecId == value)
 						CColumnChanged(PostedPickupHeaderColumn.TransactionRecId.ToString(), value);
 
-					if(this.entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId) )
+					if(this.entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

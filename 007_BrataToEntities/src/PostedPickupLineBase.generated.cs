@@ -516,7 +516,7 @@ namespace BrataTo.Entities
 					// clean.
 					if (entityData.Id == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -599,7 +599,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.UnpostedPickupLineId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnUnpostedPickupLineId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnUnpostedPickupLineId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -671,7 +671,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.HeaderId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -742,7 +742,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.JobItemId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnJobItemId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -813,7 +813,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.ItemId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnItemId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -884,7 +884,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.Quantity == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnQuantity))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -957,7 +957,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.BaseQty == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1028,7 +1028,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.ColourId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnColourId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1099,7 +1099,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.SizeId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnSizeId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1170,7 +1170,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.CustomerEmployeeId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnCustomerEmployeeId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1241,7 +1241,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.UnitOfMeasureId == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1312,7 +1312,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.BaseQtyPerUom == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1386,7 +1386,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.Description == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnDescription))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1460,7 +1460,7 @@ namespace BrataTo.Entities
 					
 					if (entityData.CustomerPo == value)
 					{
-						if((object)value == GetLastValidValueColumnValue(ColumnCustomerPo))
+						if(object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

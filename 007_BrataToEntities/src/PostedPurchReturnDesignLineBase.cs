@@ -310,7 +310,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.Id.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnId))
+                    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -384,7 +384,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.HeaderId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnHeaderId))
+                    if (entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnHeaderId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -447,7 +447,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.PurchaseLineId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.PurchaseLineId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnPurchaseLineId)))
+                    if ((entityData.PurchaseLineId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnPurchaseLineId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.Quantity.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnQuantity))
+                    if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnQuantity)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -572,7 +572,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.DesignPosId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.DesignPosId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignPosId)))
+                    if ((entityData.DesignPosId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignPosId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -635,7 +635,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.DesignId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.DesignId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignId)))
+                    if ((entityData.DesignId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.Description.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDescription))
+                    if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDescription)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -761,7 +761,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.DesignTypeId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.DesignTypeId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignTypeId)))
+                    if ((entityData.DesignTypeId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignTypeId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -830,7 +830,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.UnitCostExTax.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.UnitCostExTax == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnUnitCostExTax))
+                    if (entityData.UnitCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnUnitCostExTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -893,7 +893,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.UnitCost.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnUnitCost))
+                    if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnUnitCost)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -956,7 +956,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.LineCost.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.LineCost == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineCost))
+                    if (entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineCost)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1019,7 +1019,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.Comments.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.Comments == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnComments))
+                    if (entityData.Comments == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnComments)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1081,7 +1081,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.TaxCodeId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnTaxCodeId)))
+                    if ((entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnTaxCodeId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1143,7 +1143,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.TaxRatep.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnTaxRatep))
+                    if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnTaxRatep)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1206,7 +1206,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.UnitCostIncTax.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.UnitCostIncTax == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnUnitCostIncTax))
+                    if (entityData.UnitCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnUnitCostIncTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1269,7 +1269,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.LineCostIncTax.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.LineCostIncTax == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineCostIncTax))
+                    if (entityData.LineCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineCostIncTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1332,7 +1332,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.Ts.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnTs))
+                    if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnTs)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1395,7 +1395,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.DesignFileId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.DesignFileId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignFileId)))
+                    if ((entityData.DesignFileId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignFileId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1458,7 +1458,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PostedPurchReturnDesignLineColumn.DesignColourSchemaId.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if ((entityData.DesignColourSchemaId == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignColourSchemaId)))
+                    if ((entityData.DesignColourSchemaId == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnDesignColourSchemaId))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1521,7 +1521,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.LineCostExTax.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.LineCostExTax == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineCostExTax))
+                    if (entityData.LineCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineCostExTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1583,7 +1583,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.AmountsIncludeTax.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnAmountsIncludeTax))
+                    if (entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnAmountsIncludeTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -1646,7 +1646,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PostedPurchReturnDesignLineColumn.LineTaxAmount.ToString(), value);
                     }
                     //Checking for Revert UI scnerio
-                    if (entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineTaxAmount))
+                    if (entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(PostedPurchReturnDesignLineBase.ColumnLineTaxAmount)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -216,7 +216,7 @@ namespace  BrataTo.Entities
 
 					// When the same value is written back and it matches the stored last valid
 					// value, any earlier failure on this column is treated as resolved.
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -310,7 +310,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.PurchaseHeaderId.ToString(), value);
 					}
 
-					if (entityData.PurchaseHeaderId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPurchaseHeaderId))
+					if (entityData.PurchaseHeaderId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPurchaseHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -387,7 +387,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.VendorId.ToString(), value);
 					}
 
-					if (entityData.VendorId == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorId))
+					if (entityData.VendorId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -461,7 +461,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ReturnDate.ToString(), value);
 					}
 
-					if (entityData.ReturnDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnReturnDate))
+					if (entityData.ReturnDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReturnDate)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -535,7 +535,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToAddress1.ToString(), value);
 					}
 
-					if (entityData.ShipToAddress1 == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToAddress1))
+					if (entityData.ShipToAddress1 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToAddress1)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -608,7 +608,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToAddress2.ToString(), value);
 					}
 
-					if (entityData.ShipToAddress2 == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToAddress2))
+					if (entityData.ShipToAddress2 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToAddress2)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -678,7 +678,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToAddress3.ToString(), value);
 					}
 
-					if (entityData.ShipToAddress3 == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToAddress3))
+					if (entityData.ShipToAddress3 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToAddress3)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -748,7 +748,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToPhone.ToString(), value);
 					}
 
-					if (entityData.ShipToPhone == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToPhone))
+					if (entityData.ShipToPhone == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToPhone)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -818,7 +818,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToFax.ToString(), value);
 					}
 
-					if (entityData.ShipToFax == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToFax))
+					if (entityData.ShipToFax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToFax)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -888,7 +888,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToName.ToString(), value);
 					}
 
-					if (entityData.ShipToName == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToName))
+					if (entityData.ShipToName == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToName)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -958,7 +958,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ReturnNumber.ToString(), value);
 					}
 
-					if (entityData.ReturnNumber == value && (object)value == this.GetLastValidValueColumnValue(ColumnReturnNumber))
+					if (entityData.ReturnNumber == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReturnNumber)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1028,7 +1028,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.QbListId.ToString(), value);
 					}
 
-					if (entityData.QbListId == value && (object)value == this.GetLastValidValueColumnValue(ColumnQbListId))
+					if (entityData.QbListId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQbListId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1099,7 +1099,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.DontSynchronise.ToString(), value);
 					}
 
-					if (entityData.DontSynchronise == value && (object)value == this.GetLastValidValueColumnValue(ColumnDontSynchronise))
+					if (entityData.DontSynchronise == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDontSynchronise)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1171,7 +1171,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.Notes.ToString(), value);
 					}
 
-					if (entityData.Notes == value && (object)value == this.GetLastValidValueColumnValue(ColumnNotes))
+					if (entityData.Notes == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1241,7 +1241,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ReturnAuthNo.ToString(), value);
 					}
 
-					if (entityData.ReturnAuthNo == value && (object)value == this.GetLastValidValueColumnValue(ColumnReturnAuthNo))
+					if (entityData.ReturnAuthNo == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReturnAuthNo)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1312,7 +1312,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToCity.ToString(), value);
 					}
 
-					if (entityData.ShipToCity == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToCity))
+					if (entityData.ShipToCity == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToCity)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1383,7 +1383,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToPostCode.ToString(), value);
 					}
 
-					if (entityData.ShipToPostCode == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToPostCode))
+					if (entityData.ShipToPostCode == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToPostCode)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1454,7 +1454,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.ShipToState.ToString(), value);
 					}
 
-					if (entityData.ShipToState == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToState))
+					if (entityData.ShipToState == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToState)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1525,7 +1525,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.BankAccountId.ToString(), value);
 					}
 
-					if (entityData.BankAccountId == value && (object)value == this.GetLastValidValueColumnValue(ColumnBankAccountId))
+					if (entityData.BankAccountId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1597,7 +1597,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.RefundTypeId.ToString(), value);
 					}
 
-					if (entityData.RefundTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRefundTypeId))
+					if (entityData.RefundTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRefundTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1667,7 +1667,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.PaymentMethodId.ToString(), value);
 					}
 
-					if (entityData.PaymentMethodId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if (entityData.PaymentMethodId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1737,7 +1737,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.AmountsIncludeTax.ToString(), value);
 					}
 
-					if (entityData.AmountsIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if (entityData.AmountsIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1809,7 +1809,7 @@ namespace  BrataTo.Entities
 						CColumnChanged(PostedPurchReturnHeaderColumn.TransactionRecId.ToString(), value);
 					}
 
-					if (entityData.TransactionRecId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTransactionRecId))
+					if (entityData.TransactionRecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;

@@ -225,7 +225,7 @@ namespace BrataTo.Entities
 
 					// The failure flags are cleared only when the value is unchanged and also
 					// matches what GetLastValidValueColumnValue returns for this column.
-					if(entityData.Id.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -312,7 +312,7 @@ namespace BrataTo.Entities
 
 					// The failure flags for this column are reset here only when the value is
 					// unchanged and matches what GetLastValidValueColumnValue returns.
-					if(entityData.HeaderId.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+					if(entityData.HeaderId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -384,7 +384,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.PurchaseLineId.ToString(), value );
 			        }
 
-					if((entityData.PurchaseLineId != null && entityData.PurchaseLineId.Equals(value) || (entityData.PurchaseLineId == null && value == null)) && (object)value == GetLastValidValueColumnValue(ColumnPurchaseLineId))
+					if((entityData.PurchaseLineId != null && entityData.PurchaseLineId.Equals(value) || (entityData.PurchaseLineId == null && value == null)) && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseLineId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -454,7 +454,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.ItemId.ToString(), value );
 			        }
 
-					if((entityData.ItemId != null && entityData.ItemId.Equals(value) || (entityData.ItemId == null && value == null)) && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if((entityData.ItemId != null && entityData.ItemId.Equals(value) || (entityData.ItemId == null && value == null)) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -522,7 +522,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.Quantity.ToString(), value );
 			        }
 
-					if(entityData.Quantity.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if(entityData.Quantity.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -590,7 +590,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.BaseQty.ToString(), value );
 			        }
 
-					if(entityData.BaseQty.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+					if(entityData.BaseQty.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -658,7 +658,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.SizeId.ToString(), value );
 			        }
 
-					if((entityData.SizeId != null && entityData.SizeId.Equals(value) || (entityData.SizeId == null && value == null)) && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+					if((entityData.SizeId != null && entityData.SizeId.Equals(value) || (entityData.SizeId == null && value == null)) && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -726,7 +726,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.ColourId.ToString(), value );
 			        }
 
-					if((entityData.ColourId != null && entityData.ColourId.Equals(value) || (entityData.ColourId == null && value == null)) && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if((entityData.ColourId != null && entityData.ColourId.Equals(value) || (entityData.ColourId == null && value == null)) && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -800,7 +800,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.UnitCost.ToString(), value );
 			        }
 
-					if(entityData.UnitCost.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if(entityData.UnitCost.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -872,7 +872,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.LineCost.ToString(), value );
 			        }
 
-					if(entityData.LineCost.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+					if(entityData.LineCost.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -940,7 +940,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.UnitOfMeasureId.ToString(), value );
 			        }
 
-					if((entityData.UnitOfMeasureId != null && entityData.UnitOfMeasureId.Equals(value) || (entityData.UnitOfMeasureId == null && value == null)) && (object)value == GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+					if((entityData.UnitOfMeasureId != null && entityData.UnitOfMeasureId.Equals(value) || (entityData.UnitOfMeasureId == null && value == null)) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1008,7 +1008,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.BaseQtyPerUom.ToString(), value );
 			        }
 
-					if(entityData.BaseQtyPerUom.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+					if(entityData.BaseQtyPerUom.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1078,7 +1078,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.Comments.ToString(), value );
 			        }
 
-					if(entityData.Comments == value && (object)value == GetLastValidValueColumnValue(ColumnComments))
+					if(entityData.Comments == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComments)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1148,7 +1148,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.TaxCodeId.ToString(), value );
 			        }
 
-					if((entityData.TaxCodeId != null && entityData.TaxCodeId.Equals(value) || (entityData.TaxCodeId == null && value == null)) && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if((entityData.TaxCodeId != null && entityData.TaxCodeId.Equals(value) || (entityData.TaxCodeId == null && value == null)) && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1219,7 +1219,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.UnitCostIncTax.ToString(), value );
 			        }
 
-					if(entityData.UnitCostIncTax.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+					if(entityData.UnitCostIncTax.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1291,7 +1291,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.LineCostIncTax.ToString(), value );
 			        }
 
-					if(entityData.LineCostIncTax.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnLineCostIncTax))
+					if(entityData.LineCostIncTax.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1361,7 +1361,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.TaxRatep.ToString(), value );
 			        }
 
-					if(entityData.TaxRatep.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if(entityData.TaxRatep.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1429,7 +1429,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.NonStockItem.ToString(), value );
 			        }
 
-					if(entityData.NonStockItem.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnNonStockItem))
+					if(entityData.NonStockItem.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnNonStockItem)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1499,7 +1499,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.Description.ToString(), value );
 			        }
 
-					if(entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1570,7 +1570,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.UnitCostExTax.ToString(), value );
 			        }
 
-					if(entityData.UnitCostExTax.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax))
+					if(entityData.UnitCostExTax.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1640,7 +1640,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.LineCostExTax.ToString(), value );
 			        }
 
-					if(entityData.LineCostExTax.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnLineCostExTax))
+					if(entityData.LineCostExTax.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1708,7 +1708,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.AmountsIncludeTax.ToString(), value );
 			        }
 
-					if(entityData.AmountsIncludeTax.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if(entityData.AmountsIncludeTax.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1779,7 +1779,7 @@ namespace BrataTo.Entities
 			        	CColumnChanged( PostedPurchReturnLineColumn.LineTaxAmount.ToString(), value );
 			        }
 
-					if(entityData.LineTaxAmount.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+					if(entityData.LineTaxAmount.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -286,7 +286,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -391,7 +391,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.PostedJobReturnId == value && (object)value == GetLastValidValueColumnValue(ColumnPostedJobReturnId))
+					if (entityData.PostedJobReturnId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedJobReturnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -479,7 +479,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if (entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -573,7 +573,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+					if (entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -661,7 +661,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -749,7 +749,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.PaymentMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if (entityData.PaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -837,7 +837,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.Synchronised == value && (object)value == GetLastValidValueColumnValue(ColumnSynchronised))
+					if (entityData.Synchronised == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchronised)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -925,7 +925,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+					if (entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1013,7 +1013,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+					if (entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1101,7 +1101,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.Note == value && (object)value == GetLastValidValueColumnValue(ColumnNote))
+					if (entityData.Note == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNote)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1189,7 +1189,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.EntryDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnEntryDateTime))
+					if (entityData.EntryDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEntryDateTime)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1277,7 +1277,7 @@ namespace BrataTo.Entities
 					
 					
 					// if column update failed
-					if (entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId))
+					if (entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -386,7 +386,7 @@ namespace BrataTo.Entities
 				// Clearing of the failure markers here is guarded by both the value check and the
 				// last-valid-value check. The full clear always happens at the end of a real
 				// change.
-				if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -474,7 +474,7 @@ namespace BrataTo.Entities
 				if (entityData.HeaderId == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.HeaderId.ToString(),value);
 
-				if(entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+				if(entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -552,7 +552,7 @@ namespace BrataTo.Entities
 
                 // For nullable columns, both the lifted == and Equals are tried, so null against
                 // null and equal values both count as unchanged.
-                if ( (entityData.JobDecId == value || (entityData.JobDecId != null && entityData.JobDecId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnJobDecId))
+                if ( (entityData.JobDecId == value || (entityData.JobDecId != null && entityData.JobDecId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -630,7 +630,7 @@ namespace BrataTo.Entities
                 if (entityData.DecId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.DecId.ToString(), value);
 
-                if ( (entityData.DecId == value || (entityData.DecId != null && entityData.DecId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDecId))
+                if ( (entityData.DecId == value || (entityData.DecId != null && entityData.DecId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -786,7 +786,7 @@ namespace BrataTo.Entities
                 if (entityData.DecTypeId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.DecTypeId.ToString(), value);
 
-                if ( (entityData.DecTypeId == value || (entityData.DecTypeId != null && entityData.DecTypeId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId))
+                if ( (entityData.DecTypeId == value || (entityData.DecTypeId != null && entityData.DecTypeId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -862,7 +862,7 @@ namespace BrataTo.Entities
                 if (entityData.DecPosId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.DecPosId.ToString(), value);
 
-                if ( (entityData.DecPosId == value || (entityData.DecPosId != null && entityData.DecPosId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDecPosId))
+                if ( (entityData.DecPosId == value || (entityData.DecPosId != null && entityData.DecPosId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -938,7 +938,7 @@ namespace BrataTo.Entities
                 if (entityData.Quantity == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.Quantity.ToString(), value);
 
-                if ( (entityData.Quantity == value || (entityData.Quantity != null && entityData.Quantity.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+                if ( (entityData.Quantity == value || (entityData.Quantity != null && entityData.Quantity.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1021,7 +1021,7 @@ namespace BrataTo.Entities
                 if (entityData.UnitPrice == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.UnitPrice.ToString(), value);
 
-                if ( (entityData.UnitPrice == value || (entityData.UnitPrice != null && entityData.UnitPrice.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+                if ( (entityData.UnitPrice == value || (entityData.UnitPrice != null && entityData.UnitPrice.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1102,7 +1102,7 @@ namespace BrataTo.Entities
                 if (entityData.LineAmount == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.LineAmount.ToString(), value);
 
-                if ( (entityData.LineAmount == value || (entityData.LineAmount != null && entityData.LineAmount.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnLineAmount))
+                if ( (entityData.LineAmount == value || (entityData.LineAmount != null && entityData.LineAmount.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmount)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1183,7 +1183,7 @@ namespace BrataTo.Entities
 				if (entityData.UnitPriceIncTax == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.UnitPriceIncTax.ToString(),value);
 
-				if(entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+				if(entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1263,7 +1263,7 @@ namespace BrataTo.Entities
 				if (entityData.UnitPriceExTax == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.UnitPriceExTax.ToString(),value);
 
-				if(entityData.UnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+				if(entityData.UnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1342,7 +1342,7 @@ namespace BrataTo.Entities
 				if (entityData.LineAmountIncTax == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.LineAmountIncTax.ToString(),value);
 
-				if(entityData.LineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+				if(entityData.LineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1421,7 +1421,7 @@ namespace BrataTo.Entities
 				if (entityData.LineAmountExTax == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.LineAmountExTax.ToString(),value);
 
-				if(entityData.LineAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountExTax))
+				if(entityData.LineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1500,7 +1500,7 @@ namespace BrataTo.Entities
 				if (entityData.LineTaxAmount == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.LineTaxAmount.ToString(),value);
 
-				if(entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+				if(entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1576,7 +1576,7 @@ namespace BrataTo.Entities
                 if (entityData.TaxCodeId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.TaxCodeId.ToString(), value);
 
-                if ( (entityData.TaxCodeId == value || (entityData.TaxCodeId != null && entityData.TaxCodeId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+                if ( (entityData.TaxCodeId == value || (entityData.TaxCodeId != null && entityData.TaxCodeId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1654,7 +1654,7 @@ namespace BrataTo.Entities
 
 				// The tax rate is not rounded, unlike the money columns, so every decimal place
 				// given is kept.
-				if(entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+				if(entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1730,7 +1730,7 @@ namespace BrataTo.Entities
                 if (entityData.DecColourSchemaId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.DecColourSchemaId.ToString(), value);
 
-                if ( (entityData.DecColourSchemaId == value || (entityData.DecColourSchemaId != null && entityData.DecColourSchemaId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDecColourSchemaId))
+                if ( (entityData.DecColourSchemaId == value || (entityData.DecColourSchemaId != null && entityData.DecColourSchemaId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1806,7 +1806,7 @@ namespace BrataTo.Entities
                 if (entityData.DecFileId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.DecFileId.ToString(), value);
 
-                if ( (entityData.DecFileId == value || (entityData.DecFileId != null && entityData.DecFileId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDecFileId))
+                if ( (entityData.DecFileId == value || (entityData.DecFileId != null && entityData.DecFileId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecFileId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1960,7 +1960,7 @@ namespace BrataTo.Entities
 				if (entityData.Synchronised == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.Synchronised.ToString(),value);
 
-				if(entityData.Synchronised == value && (object)value == GetLastValidValueColumnValue(ColumnSynchronised))
+				if(entityData.Synchronised == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchronised)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2039,7 +2039,7 @@ namespace BrataTo.Entities
 				if (entityData.OutsourceUnitCost == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.OutsourceUnitCost.ToString(),value);
 
-				if(entityData.OutsourceUnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceUnitCost))
+				if(entityData.OutsourceUnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceUnitCost)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2115,7 +2115,7 @@ namespace BrataTo.Entities
                 if (entityData.OutsourceVendorId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.OutsourceVendorId.ToString(), value);
 
-                if ( (entityData.OutsourceVendorId == value || (entityData.OutsourceVendorId != null && entityData.OutsourceVendorId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnOutsourceVendorId))
+                if ( (entityData.OutsourceVendorId == value || (entityData.OutsourceVendorId != null && entityData.OutsourceVendorId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceVendorId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2194,7 +2194,7 @@ namespace BrataTo.Entities
 				if (entityData.OutsourceLineCost == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.OutsourceLineCost.ToString(),value);
 
-				if(entityData.OutsourceLineCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceLineCost))
+				if(entityData.OutsourceLineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceLineCost)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2273,7 +2273,7 @@ namespace BrataTo.Entities
 				if (entityData.OutsourceFixedCost == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.OutsourceFixedCost.ToString(),value);
 
-				if(entityData.OutsourceFixedCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceFixedCost))
+				if(entityData.OutsourceFixedCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceFixedCost)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2349,7 +2349,7 @@ namespace BrataTo.Entities
 				if (entityData.Taxable == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.Taxable.ToString(),value);
 
-				if(entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(ColumnTaxable))
+				if(entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2428,7 +2428,7 @@ namespace BrataTo.Entities
 				if (entityData.PreVoidLineAmountIncTax == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.PreVoidLineAmountIncTax.ToString(),value);
 
-				if(entityData.PreVoidLineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnPreVoidLineAmountIncTax))
+				if(entityData.PreVoidLineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPreVoidLineAmountIncTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2507,7 +2507,7 @@ namespace BrataTo.Entities
 				if (entityData.PreVoidLineAmountExTax == value)
 					this.CColumnChanged(PostedSalesInvDecColumn.PreVoidLineAmountExTax.ToString(),value);
 
-				if(entityData.PreVoidLineAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnPreVoidLineAmountExTax))
+				if(entityData.PreVoidLineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPreVoidLineAmountExTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2583,7 +2583,7 @@ namespace BrataTo.Entities
                 if (entityData.SortOrder == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.SortOrder.ToString(), value);
 
-                if ( (entityData.SortOrder == value || (entityData.SortOrder != null && entityData.SortOrder.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+                if ( (entityData.SortOrder == value || (entityData.SortOrder != null && entityData.SortOrder.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2737,7 +2737,7 @@ namespace BrataTo.Entities
                 if (entityData.WebId == value)
                     this.CColumnChanged(PostedSalesInvDecColumn.WebId.ToString(), value);
 
-                if ( (entityData.WebId == value || (entityData.WebId != null && entityData.WebId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebId))
+                if ( (entityData.WebId == value || (entityData.WebId != null && entityData.WebId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -64,7 +64,7 @@ namespace BrataTo.Entities
 				
 					// A failure recorded for this column is cleared only when the value being set
 					// equals both the stored value and the recorded last valid value.
-					if (entityData.CustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId))
+					if (entityData.CustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -236,7 +236,7 @@ namespace BrataTo.Entities
 				
 					// Equality here includes the time part, so a date with a different time of day
 					// counts as a change.
-					if (entityData.InvoiceDate == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceDate))
+					if (entityData.InvoiceDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -309,7 +309,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvHeaderColumn.AmountsIncludeTax.ToString(),(object)value);					
 					}
 				
-					if (entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if (entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -395,7 +395,7 @@ namespace BrataTo.Entities
 				
 					// The comparison uses the rounded value, so inputs that differ only beyond the
 					// fourth decimal place are treated as the same value.
-					if (entityData.PrePaymentAppliedAmount == value && (object)value == GetLastValidValueColumnValue(ColumnPrePaymentAppliedAmount))
+					if (entityData.PrePaymentAppliedAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrePaymentAppliedAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -63,7 +63,7 @@ namespace BrataTo.Entities
 					// stored value and the last recorded valid value. Reassigning the last good
 					// value after a failure then counts as a recovery.
 					if (this.entityData.CustFax == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnCustFax))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnCustFax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -162,7 +162,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.CustMobPhone == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnCustMobPhone))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnCustMobPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -241,7 +241,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.DontSynchronise == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnDontSynchronise))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnDontSynchronise)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -316,7 +316,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.PaymentMethod == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnPaymentMethod))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnPaymentMethod)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -391,7 +391,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.Terms == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnTerms))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnTerms)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.ItemPriceDiscountPercent == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnItemPriceDiscountPercent))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnItemPriceDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -542,7 +542,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.ItemMarginDiscountPercent == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnItemMarginDiscountPercent))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnItemMarginDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -617,7 +617,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.CustomerPo == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnCustomerPo))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnCustomerPo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -692,7 +692,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.PaymentDate == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnPaymentDate))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnPaymentDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -767,7 +767,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.QuoteNo == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnQuoteNo))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnQuoteNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -842,7 +842,7 @@ namespace BrataTo.Entities
 					}
 
 					if (this.entityData.SalespersonId == value &&
-						(object)value == GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnSalespersonId))
+						object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvHeaderBase.ColumnSalespersonId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -68,7 +68,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.PackerId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPackerId)) 
+					if (entityData.PackerId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPackerId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -176,7 +176,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.OperatorId == value && (object)value == this.GetLastValidValueColumnValue(ColumnOperatorId)) 
+					if (entityData.OperatorId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOperatorId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -266,7 +266,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.MessageId == value && (object)value == this.GetLastValidValueColumnValue(ColumnMessageId)) 
+					if (entityData.MessageId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMessageId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -356,7 +356,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.CustomerTaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnCustomerTaxCodeId)) 
+					if (entityData.CustomerTaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomerTaxCodeId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -445,7 +445,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.DueDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnDueDate)) 
+					if (entityData.DueDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDueDate))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -536,7 +536,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.WrittenOff == value && (object)value == this.GetLastValidValueColumnValue(ColumnWrittenOff)) 
+					if (entityData.WrittenOff == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWrittenOff))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -627,7 +627,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.WrittenOffDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnWrittenOffDate)) 
+					if (entityData.WrittenOffDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWrittenOffDate))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -724,7 +724,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.WrittenOffValue == value && (object)value == this.GetLastValidValueColumnValue(ColumnWrittenOffValue)) 
+					if (entityData.WrittenOffValue == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWrittenOffValue))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -815,7 +815,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.Sample == value && (object)value == this.GetLastValidValueColumnValue(ColumnSample)) 
+					if (entityData.Sample == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSample))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -906,7 +906,7 @@ namespace BrataTo.Entities
 
 					// check if the new value is the same as the old value and the last valid value
 					// - if so then clear the failed update state
-					if (entityData.LastReportId == value && (object)value == this.GetLastValidValueColumnValue(ColumnLastReportId)) 
+					if (entityData.LastReportId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLastReportId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

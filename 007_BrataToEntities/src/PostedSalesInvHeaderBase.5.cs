@@ -53,7 +53,7 @@ namespace BrataTo.Entities
             // The failure state is cleared only when the value equals both the stored value and
             // the saved last valid value. The comparison goes through object, so it compares
             // references, not values.
-            if (entityData.LastReportTemplateId == value && (object)value == GetLastValidValueColumnValue(ColumnLastReportTemplateId)) 
+            if (entityData.LastReportTemplateId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastReportTemplateId))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -136,7 +136,7 @@ namespace BrataTo.Entities
             if (entityData.PosAmountTendered == value) CColumnChanged(PostedSalesInvHeaderColumn.PosAmountTendered.ToString(), value);
             // This is the equal-value check against both the stored value and the last valid
             // value, made after rounding.
-            if (entityData.PosAmountTendered == value && (object)value == GetLastValidValueColumnValue(ColumnPosAmountTendered)) 
+            if (entityData.PosAmountTendered == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPosAmountTendered))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -203,7 +203,7 @@ namespace BrataTo.Entities
             // When the value is unchanged, the changed notification pairs with the changing one
             // just above.
             if (entityData.Number == value) CColumnChanged(PostedSalesInvHeaderColumn.Number.ToString(), value);
-            if (entityData.Number == value && (object)value == GetLastValidValueColumnValue(ColumnNumber)) 
+            if (entityData.Number == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNumber))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -266,7 +266,7 @@ namespace BrataTo.Entities
             if (entityData.InvoiceDateTime == value) CColumnChanged(PostedSalesInvHeaderColumn.InvoiceDateTime.ToString(), value);
             // The equality here includes the time part of the date and its Kind does not matter. A
             // date differing only in time is a change.
-            if (entityData.InvoiceDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceDateTime)) 
+            if (entityData.InvoiceDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceDateTime))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -333,7 +333,7 @@ namespace BrataTo.Entities
             if (entityData.CustCity == value) CColumnChanged(PostedSalesInvHeaderColumn.CustCity.ToString(), value);
             // For strings, the object comparison compares references, so this clear depends on the
             // same string instance being stored.
-            if (entityData.CustCity == value && (object)value == GetLastValidValueColumnValue(ColumnCustCity)) 
+            if (entityData.CustCity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustCity))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -398,7 +398,7 @@ namespace BrataTo.Entities
             CColumnChanging(PostedSalesInvHeaderColumn.CustPostCode.ToString(), entityData.CustPostCode);
             // Post codes are compared with case and spaces exactly as given.
             if (entityData.CustPostCode == value) CColumnChanged(PostedSalesInvHeaderColumn.CustPostCode.ToString(), value);
-            if (entityData.CustPostCode == value && (object)value == GetLastValidValueColumnValue(ColumnCustPostCode)) 
+            if (entityData.CustPostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPostCode))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -461,7 +461,7 @@ namespace BrataTo.Entities
             CColumnChanging(PostedSalesInvHeaderColumn.CustState.ToString(), entityData.CustState);
             // Comparison is by string content and is case sensitive.
             if (entityData.CustState == value) CColumnChanged(PostedSalesInvHeaderColumn.CustState.ToString(), value);
-            if (entityData.CustState == value && (object)value == GetLastValidValueColumnValue(ColumnCustState)) 
+            if (entityData.CustState == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustState))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -525,7 +525,7 @@ namespace BrataTo.Entities
             // When the value is unchanged, the paired changed notification carries the incoming
             // value.
             if (entityData.EnteredById == value) CColumnChanged(PostedSalesInvHeaderColumn.EnteredById.ToString(), value);
-            if (entityData.EnteredById == value && (object)value == GetLastValidValueColumnValue(ColumnEnteredById)) 
+            if (entityData.EnteredById == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEnteredById))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -589,7 +589,7 @@ namespace BrataTo.Entities
             if (entityData.CampaignId == value) CColumnChanged(PostedSalesInvHeaderColumn.CampaignId.ToString(), value);
             // Clearing the failure needs equality with both the stored value and the last valid
             // value.
-            if (entityData.CampaignId == value && (object)value == GetLastValidValueColumnValue(ColumnCampaignId)) 
+            if (entityData.CampaignId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignId))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;
@@ -653,7 +653,7 @@ namespace BrataTo.Entities
             if (entityData.DespatchMethodId == value) CColumnChanged(PostedSalesInvHeaderColumn.DespatchMethodId.ToString(), value);
             // Clearing the failure needs equality with both the stored value and the last valid
             // value.
-            if (entityData.DespatchMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnDespatchMethodId)) 
+            if (entityData.DespatchMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDespatchMethodId))) 
             { 
             LastCellUpdateFailed = false;
             LastCellUpdateFailedName = null;

@@ -53,7 +53,7 @@ namespace BrataTo.Entities
 					// An unchanged value that also matches the stored last good value clears this
 					// column's failure state, so re-entering the accepted value clears an earlier
 					// error.
-					if (entityData.DateDespatched == value && (object)value == GetLastValidValueColumnValue(ColumnDateDespatched))
+					if (entityData.DateDespatched == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDateDespatched)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -132,7 +132,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.DespatchLabelNo.ToString(), value);
 					}
-					if (entityData.DespatchLabelNo == value && (object)value == GetLastValidValueColumnValue(ColumnDespatchLabelNo))
+					if (entityData.DespatchLabelNo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDespatchLabelNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -193,7 +193,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.WebsiteId.ToString(), value);
 					}
-					if (entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+					if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -254,7 +254,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.CustEmail.ToString(), value);
 					}
-					if (entityData.CustEmail == value && (object)value == GetLastValidValueColumnValue(ColumnCustEmail))
+					if (entityData.CustEmail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustEmail)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -314,7 +314,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.OrderReceivedDate.ToString(), value);
 					}
-					if (entityData.OrderReceivedDate == value && (object)value == GetLastValidValueColumnValue(ColumnOrderReceivedDate))
+					if (entityData.OrderReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrderReceivedDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -376,7 +376,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.OrderRequiredDate.ToString(), value);
 					}
-					if (entityData.OrderRequiredDate == value && (object)value == GetLastValidValueColumnValue(ColumnOrderRequiredDate))
+					if (entityData.OrderRequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrderRequiredDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -437,7 +437,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.WebstoreSetupId.ToString(), value);
 					}
-					if (entityData.WebstoreSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebstoreSetupId))
+					if (entityData.WebstoreSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreSetupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -496,7 +496,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.WebsiteSetupId.ToString(), value);
 					}
-					if (entityData.WebsiteSetupId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteSetupId))
+					if (entityData.WebsiteSetupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteSetupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -557,7 +557,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.ExternalNotes.ToString(), value);
 					}
-					if (entityData.ExternalNotes == value && (object)value == GetLastValidValueColumnValue(ColumnExternalNotes))
+					if (entityData.ExternalNotes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExternalNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PostedSalesInvHeaderColumn.Notes.ToString(), value);
 					}
-					if (entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes))
+					if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

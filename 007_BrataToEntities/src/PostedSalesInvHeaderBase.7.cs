@@ -74,7 +74,7 @@ namespace BrataTo.Entities
 					// Failure flags are cleared on a same-value assignment only when it also
 					// matches the cached last valid value. A repeat of a rejected value leaves the
 					// failure recorded.
-					if (entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId))
+					if (entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 					// These flags are entity-wide and hold only the latest failure, so clearing
 					// them here also clears a failure that another column recorded.

@@ -385,7 +385,7 @@ namespace BrataTo.Entities
 					// An equal value that also matches the stored last valid value clears all
 					// failure flags and returns early. No property events fire and the entity
 					// state is untouched.
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)	) {
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))	) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -462,7 +462,7 @@ namespace BrataTo.Entities
 					// Stored before the equality test, as in Id.
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(PostedSalesInvHeaderColumn.QbListId.ToString(), entityData.QbListId); if (entityData.QbListId == value) { CColumnChanged(PostedSalesInvHeaderColumn.QbListId.ToString(),value); }
-					if(entityData.QbListId == value && (object)value == GetLastValidValueColumnValue(ColumnQbListId)	) {
+					if(entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId))	) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -524,7 +524,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PostedSalesInvHeaderColumn.JobId.ToString(), entityData.JobId); if (entityData.JobId == value) { CColumnChanged(PostedSalesInvHeaderColumn.JobId.ToString(),value); }
 					// Early-return path with failure flags cleared. It runs only when both
 					// conditions hold, as in Id.
-					if(entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId)	) {
+					if(entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId))	) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -586,7 +586,7 @@ namespace BrataTo.Entities
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(PostedSalesInvHeaderColumn.JobNumber.ToString(), entityData.JobNumber); if (entityData.JobNumber == value) { CColumnChanged(PostedSalesInvHeaderColumn.JobNumber.ToString(),value); }
 					// Nullable equality applies, so null over null counts as unchanged.
-					if(entityData.JobNumber == value && (object)value == GetLastValidValueColumnValue(ColumnJobNumber)	) {
+					if(entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobNumber))	) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -645,7 +645,7 @@ namespace BrataTo.Entities
 					}
 					this.OriginalColumnValueAll = value;
 					CColumnChanging(PostedSalesInvHeaderColumn.JobType.ToString(), entityData.JobType); if (entityData.JobType == value) { CColumnChanged(PostedSalesInvHeaderColumn.JobType.ToString(),value); }
-					if(entityData.JobType == value && (object)value == GetLastValidValueColumnValue(ColumnJobType)	) {
+					if(entityData.JobType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobType))	) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -705,7 +705,7 @@ namespace BrataTo.Entities
 					CColumnChanging(PostedSalesInvHeaderColumn.CustomerId.ToString(), entityData.CustomerId); if (entityData.CustomerId == value) { CColumnChanged(PostedSalesInvHeaderColumn.CustomerId.ToString(),value); }
 					// Nullable comparison applies, so null over null does not raise property
 					// events.
-					if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId)	) {
+					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId))	) {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;

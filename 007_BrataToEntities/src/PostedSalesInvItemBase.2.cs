@@ -57,7 +57,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.UnitCost.ToString(), value);
 								
 					
-                    if (entityData.UnitCost == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitCost))
+                    if (entityData.UnitCost == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitCost)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -161,7 +161,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.UnitPrice.ToString(), value);
 								
 					
-                    if (entityData.UnitPrice == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPrice))
+                    if (entityData.UnitPrice == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPrice)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -246,7 +246,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.TaxRatep.ToString(), value);
 								
 					
-                    if (entityData.TaxRatep == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxRatep))
+                    if (entityData.TaxRatep == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxRatep)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -333,7 +333,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.LineDiscountPercent.ToString(), value);
 								
 					
-                    if (entityData.LineDiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineDiscountPercent))
+                    if (entityData.LineDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineDiscountPercent)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.LineAmount.ToString(), value);
 								
 					
-                    if (entityData.LineAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineAmount))
+                    if (entityData.LineAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineAmount)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -506,7 +506,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.CustomerEmployeeId.ToString(), value);
 								
 					
-                    if (entityData.CustomerEmployeeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnCustomerEmployeeId))
+                    if (entityData.CustomerEmployeeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -592,7 +592,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.TaxCodeId.ToString(), value);
 								
 					
-                    if (entityData.TaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxCodeId))
+                    if (entityData.TaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxCodeId)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -680,7 +680,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.LineTaxAmount.ToString(), value);
 								
 					
-                    if (entityData.LineTaxAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineTaxAmount))
+                    if (entityData.LineTaxAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineTaxAmount)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;
@@ -765,7 +765,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(PostedSalesInvItemColumn.UnitOfMeasureId.ToString(), value);
 								
 					
-                    if (entityData.UnitOfMeasureId == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+                    if (entityData.UnitOfMeasureId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
                     {
 					    this.LastCellUpdateFailed = false;
 					    this.LastCellUpdateFailedName = null;

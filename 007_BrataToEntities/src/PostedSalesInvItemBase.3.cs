@@ -51,7 +51,7 @@ namespace BrataTo.Entities
 					
 					// An assignment equal to the stored value clears the failure flags for this
 					// column only when the value also matches the recorded last valid value.
-					if (entityData.BaseQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQuantity)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnBaseQuantity); }
+					if (entityData.BaseQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQuantity))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnBaseQuantity); }
 					
 					
 					
@@ -123,7 +123,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.BaseQtyPerUom.ToString(), entityData.BaseQtyPerUom);
 					
 					if (entityData.BaseQtyPerUom == value) this.CColumnChanged(PostedSalesInvItemColumn.BaseQtyPerUom.ToString(), value);
-					if (entityData.BaseQtyPerUom == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnBaseQtyPerUom); }
+					if (entityData.BaseQtyPerUom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnBaseQtyPerUom); }
 					if (entityData.BaseQtyPerUom == value)
 					{
                         return;
@@ -172,7 +172,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.NonStockItem.ToString(), entityData.NonStockItem);
 					
 					if (entityData.NonStockItem == value) this.CColumnChanged(PostedSalesInvItemColumn.NonStockItem.ToString(), value);
-					if (entityData.NonStockItem == value && (object)value == GetLastValidValueColumnValue(ColumnNonStockItem)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnNonStockItem); }
+					if (entityData.NonStockItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNonStockItem))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnNonStockItem); }
 					if (entityData.NonStockItem == value)
 					{
                         return;
@@ -228,7 +228,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.UnitPriceIncTax.ToString(), entityData.UnitPriceIncTax);
 					
 					if (entityData.UnitPriceIncTax == value) this.CColumnChanged(PostedSalesInvItemColumn.UnitPriceIncTax.ToString(), value);
-					if (entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnUnitPriceIncTax); }
+					if (entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnUnitPriceIncTax); }
 					if (entityData.UnitPriceIncTax == value)
 					{
                         return;
@@ -278,7 +278,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.UnitPriceExTax.ToString(), entityData.UnitPriceExTax);
 					
 					if (entityData.UnitPriceExTax == value) this.CColumnChanged(PostedSalesInvItemColumn.UnitPriceExTax.ToString(), value);
-					if (entityData.UnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnUnitPriceExTax); }
+					if (entityData.UnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnUnitPriceExTax); }
 					if (entityData.UnitPriceExTax == value)
 					{
                         return;
@@ -328,7 +328,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.LineAmountIncTax.ToString(), entityData.LineAmountIncTax);
 					
 					if (entityData.LineAmountIncTax == value) this.CColumnChanged(PostedSalesInvItemColumn.LineAmountIncTax.ToString(), value);
-					if (entityData.LineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountIncTax)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLineAmountIncTax); }
+					if (entityData.LineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountIncTax))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLineAmountIncTax); }
 					if (entityData.LineAmountIncTax == value)
 					{
                         return;
@@ -378,7 +378,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.LineAmountExTax.ToString(), entityData.LineAmountExTax);
 					
 					if (entityData.LineAmountExTax == value) this.CColumnChanged(PostedSalesInvItemColumn.LineAmountExTax.ToString(), value);
-					if (entityData.LineAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountExTax)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLineAmountExTax); }
+					if (entityData.LineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountExTax))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLineAmountExTax); }
 					if (entityData.LineAmountExTax == value)
 					{
                         return;
@@ -428,7 +428,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.LinkedDecQuantity.ToString(), entityData.LinkedDecQuantity);
 					
 					if (entityData.LinkedDecQuantity == value) this.CColumnChanged(PostedSalesInvItemColumn.LinkedDecQuantity.ToString(), value);
-					if (entityData.LinkedDecQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnLinkedDecQuantity)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLinkedDecQuantity); }
+					if (entityData.LinkedDecQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkedDecQuantity))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLinkedDecQuantity); }
 					if (entityData.LinkedDecQuantity == value)
 					{
                         return;
@@ -478,7 +478,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.LinkedDecTotalAmountExTax.ToString(), entityData.LinkedDecTotalAmountExTax);
 					
 					if (entityData.LinkedDecTotalAmountExTax == value) this.CColumnChanged(PostedSalesInvItemColumn.LinkedDecTotalAmountExTax.ToString(), value);
-					if (entityData.LinkedDecTotalAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLinkedDecTotalAmountExTax)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLinkedDecTotalAmountExTax); }
+					if (entityData.LinkedDecTotalAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkedDecTotalAmountExTax))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLinkedDecTotalAmountExTax); }
 					if (entityData.LinkedDecTotalAmountExTax == value)
 					{
                         return;
@@ -528,7 +528,7 @@ namespace BrataTo.Entities
 					this.CColumnChanging(PostedSalesInvItemColumn.LinkedDecTotalAmountIncTax.ToString(), entityData.LinkedDecTotalAmountIncTax);
 					
 					if (entityData.LinkedDecTotalAmountIncTax == value) this.CColumnChanged(PostedSalesInvItemColumn.LinkedDecTotalAmountIncTax.ToString(), value);
-					if (entityData.LinkedDecTotalAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLinkedDecTotalAmountIncTax)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLinkedDecTotalAmountIncTax); }
+					if (entityData.LinkedDecTotalAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkedDecTotalAmountIncTax))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnLinkedDecTotalAmountIncTax); }
 					if (entityData.LinkedDecTotalAmountIncTax == value)
 					{
                         return;
@@ -580,7 +580,7 @@ namespace BrataTo.Entities
 					// Changing only the case therefore counts as a change, and null compared with
 					// null counts as equal.
 					if (entityData.Description == value) this.CColumnChanged(PostedSalesInvItemColumn.Description.ToString(), value);
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription)) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnDescription); }
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; LastCellUpdateError = null; ClearLastCellUpdateFailedValue(ColumnDescription); }
 					if (entityData.Description == value)
 					{
                         return;

@@ -53,7 +53,7 @@ namespace BrataTo.Entities
 					}
 					// Failure state is cleared here only when the value equals both the stored
 					// value and the recorded last valid value for this column.
-					if(entityData.QbListId==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnQbListId))
+					if(entityData.QbListId==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnQbListId)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -133,7 +133,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.Synchronised.ToString(),value);
 
 					}
-					if(entityData.Synchronised==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnSynchronised))
+					if(entityData.Synchronised==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnSynchronised)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -211,7 +211,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.StandardUnitPriceExTax.ToString(),value);
 
 					}
-					if(entityData.StandardUnitPriceExTax==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnStandardUnitPriceExTax))
+					if(entityData.StandardUnitPriceExTax==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnStandardUnitPriceExTax)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName = null;
@@ -279,7 +279,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.Taxable.ToString(),value);
 
 					}
-					if(entityData.Taxable==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnTaxable))
+					if(entityData.Taxable==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnTaxable)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -351,7 +351,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.PreVoidLineAmountIncTax.ToString(),value);
 
 					}
-					if(entityData.PreVoidLineAmountIncTax==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnPreVoidLineAmountIncTax))
+					if(entityData.PreVoidLineAmountIncTax==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnPreVoidLineAmountIncTax)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.PreVoidLineAmountExTax.ToString(),value);
 
 					}
-					if(entityData.PreVoidLineAmountExTax==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnPreVoidLineAmountExTax))
+					if(entityData.PreVoidLineAmountExTax==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnPreVoidLineAmountExTax)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -490,7 +490,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.IsRounding.ToString(),value);
 
 					}
-					if(entityData.IsRounding==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnIsRounding))
+					if(entityData.IsRounding==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnIsRounding)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -561,7 +561,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.SortOrder.ToString(),value);
 
 					}
-					if(entityData.SortOrder==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnSortOrder))
+					if(entityData.SortOrder==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnSortOrder)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -632,7 +632,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.CustomerPo.ToString(),value);
 
 					}
-					if(entityData.CustomerPo==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnCustomerPo))
+					if(entityData.CustomerPo==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnCustomerPo)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;
@@ -702,7 +702,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.CampaignIdPriceFrom.ToString(),value);
 
 					}
-					if(entityData.CampaignIdPriceFrom==value && (object)value == GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnCampaignIdPriceFrom))
+					if(entityData.CampaignIdPriceFrom==value && object.Equals(value, GetLastValidValueColumnValue(PostedSalesInvItemBase.ColumnCampaignIdPriceFrom)))
 					{
 						this.LastCellUpdateFailed=false;
 						this.LastCellUpdateFailedName=null;

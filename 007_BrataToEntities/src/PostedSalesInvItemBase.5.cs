@@ -68,7 +68,7 @@ namespace BrataTo.Entities
     				
     				// check to see if current lastvalidvalue equals new value
     				// then don't drop into business rules, clear error
-					if (Nullable<long>.Equals(entityData.CampaignIdDiscountFrom, value) && (object)value == GetLastValidValueColumnValue(ColumnCampaignIdDiscountFrom))
+					if (Nullable<long>.Equals(entityData.CampaignIdDiscountFrom, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCampaignIdDiscountFrom)))
 					{
 						// really is valid
 						this.LastCellUpdateFailed = false;
@@ -182,7 +182,7 @@ namespace BrataTo.Entities
     				
     				// check to see if current lastvalidvalue equals new value
     				// then don't drop into business rules, clear error
-					if (Nullable<long>.Equals(entityData.WebId, value) && (object)value == GetLastValidValueColumnValue(ColumnWebId))
+					if (Nullable<long>.Equals(entityData.WebId, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 					{
 						// really is valid
 						this.LastCellUpdateFailed = false;

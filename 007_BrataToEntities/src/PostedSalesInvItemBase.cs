@@ -257,7 +257,7 @@ namespace BrataTo.Entities
 					
 					// Re-assigning the stored value clears the column's failure flags only when it
 					// also matches the value recorded as last valid.
-					if(this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -339,7 +339,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.HeaderId.ToString(),value);
 					}
 					
-					if(this.entityData.HeaderId == value && (object)value == this.GetLastValidValueColumnValue(ColumnHeaderId))
+					if(this.entityData.HeaderId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -411,7 +411,7 @@ namespace BrataTo.Entities
 					
 					// Failure flags are cleared only when the unchanged value also matches the
 					// recorded last valid value.
-					if(((this.entityData.JobItemId == null && value == null) || (this.entityData.JobItemId != null && this.entityData.JobItemId.Equals(value))) && (object)value == this.GetLastValidValueColumnValue(ColumnJobItemId))
+					if(((this.entityData.JobItemId == null && value == null) || (this.entityData.JobItemId != null && this.entityData.JobItemId.Equals(value))) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -480,7 +480,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.ItemId.ToString(),value);
 					}
 					
-					if(((this.entityData.ItemId == null && value == null) || (this.entityData.ItemId != null && this.entityData.ItemId.Equals(value))) && (object)value == this.GetLastValidValueColumnValue(ColumnItemId))
+					if(((this.entityData.ItemId == null && value == null) || (this.entityData.ItemId != null && this.entityData.ItemId.Equals(value))) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -547,7 +547,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.Quantity.ToString(),value);
 					}
 					
-					if(((this.entityData.Quantity == null && value == null) || (this.entityData.Quantity != null && this.entityData.Quantity.Equals(value))) && (object)value == this.GetLastValidValueColumnValue(ColumnQuantity))
+					if(((this.entityData.Quantity == null && value == null) || (this.entityData.Quantity != null && this.entityData.Quantity.Equals(value))) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -615,7 +615,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.ColourId.ToString(),value);
 					}
 					
-					if(((this.entityData.ColourId == null && value == null) || (this.entityData.ColourId != null && this.entityData.ColourId.Equals(value))) && (object)value == this.GetLastValidValueColumnValue(ColumnColourId))
+					if(((this.entityData.ColourId == null && value == null) || (this.entityData.ColourId != null && this.entityData.ColourId.Equals(value))) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -681,7 +681,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemColumn.SizeId.ToString(),value);
 					}
 					
-					if(((this.entityData.SizeId == null && value == null) || (this.entityData.SizeId != null && this.entityData.SizeId.Equals(value))) && (object)value == this.GetLastValidValueColumnValue(ColumnSizeId))
+					if(((this.entityData.SizeId == null && value == null) || (this.entityData.SizeId != null && this.entityData.SizeId.Equals(value))) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

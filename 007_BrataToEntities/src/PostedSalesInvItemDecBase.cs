@@ -161,7 +161,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemDecColumn.PostedSalesInvItemId.ToString(), value);    
 					}
 		
-					if(entityData.PostedSalesInvItemId == value && (object)value == GetLastValidValueColumnValue(ColumnPostedSalesInvItemId))
+					if(entityData.PostedSalesInvItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedSalesInvItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -269,7 +269,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemDecColumn.PostedSalesInvDecId.ToString(), value);    
 					}
 		
-					if(entityData.PostedSalesInvDecId == value && (object)value == GetLastValidValueColumnValue(ColumnPostedSalesInvDecId))
+					if(entityData.PostedSalesInvDecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedSalesInvDecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -371,7 +371,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemDecColumn.PostedSalesInvHeaderId.ToString(), value);    
 					}
 		
-					if(entityData.PostedSalesInvHeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnPostedSalesInvHeaderId))
+					if(entityData.PostedSalesInvHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedSalesInvHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -451,7 +451,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemDecColumn.BaseQuantity.ToString(), value);    
 					}
 		
-					if(entityData.BaseQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQuantity))
+					if(entityData.BaseQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvItemDecColumn.Quantity.ToString(), value);    
 					}
 		
-					if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

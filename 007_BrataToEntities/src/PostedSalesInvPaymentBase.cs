@@ -147,7 +147,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.Id.ToString(),value); 						
  					}
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -213,7 +213,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.PostedSalesInvHeaderId.ToString(),value); 						
  					}
-					if(entityData.PostedSalesInvHeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnPostedSalesInvHeaderId))
+					if(entityData.PostedSalesInvHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedSalesInvHeaderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -276,7 +276,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.Date.ToString(),value); 						
  					}
-					if(entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if(entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -340,7 +340,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.Amount.ToString(),value); 						
  					}
-					if(entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+					if(entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -403,7 +403,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.Prepayment.ToString(),value); 						
  					}
-					if(entityData.Prepayment == value && (object)value == GetLastValidValueColumnValue(ColumnPrepayment))
+					if(entityData.Prepayment == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrepayment)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.Synchronised.ToString(),value); 						
  					}
-					if(entityData.Synchronised == value && (object)value == GetLastValidValueColumnValue(ColumnSynchronised))
+					if(entityData.Synchronised == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchronised)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -529,7 +529,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.PaymentMethodId.ToString(),value); 						
  					}
-					if(entityData.PaymentMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if(entityData.PaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -655,7 +655,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.FromCredit.ToString(),value); 						
  					}
-					if(entityData.FromCredit == value && (object)value == GetLastValidValueColumnValue(ColumnFromCredit))
+					if(entityData.FromCredit == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromCredit)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -718,7 +718,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.PaymentDiscount.ToString(),value); 						
  					}
-					if(entityData.PaymentDiscount == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentDiscount))
+					if(entityData.PaymentDiscount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentDiscount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -781,7 +781,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.CreditFromCleid.ToString(),value); 						
  					}
-					if(entityData.CreditFromCleid == value && (object)value == GetLastValidValueColumnValue(ColumnCreditFromCleid))
+					if(entityData.CreditFromCleid == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditFromCleid)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -844,7 +844,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.CustomerId.ToString(),value); 						
  					}
-					if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -907,7 +907,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.BankAccountId.ToString(),value); 						
  					}
-					if(entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+					if(entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1033,7 +1033,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.FromPrepaymentId.ToString(),value); 						
  					}
-					if(entityData.FromPrepaymentId == value && (object)value == GetLastValidValueColumnValue(ColumnFromPrepaymentId))
+					if(entityData.FromPrepaymentId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromPrepaymentId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1096,7 +1096,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.EntryDateTime.ToString(),value); 						
  					}
-					if(entityData.EntryDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnEntryDateTime))
+					if(entityData.EntryDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEntryDateTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1159,7 +1159,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.TransactionRecId.ToString(),value); 						
  					}
-					if(entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId))
+					if(entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -615,7 +615,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.Id.ToString(), value);
 					}
-					if ((entityData.Id.Equals(value)) && (object)value == this.GetLastValidValueColumnValue(ColumnId) )
+					if ((entityData.Id.Equals(value)) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -693,7 +693,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.JobId.ToString(), value);
 					}
-					if ((entityData.JobId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnJobId) )
+					if ((entityData.JobId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -763,7 +763,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.PaymentDate.ToString(), value);
 					}
-					if ((entityData.PaymentDate == value) && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentDate) )
+					if ((entityData.PaymentDate == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentDate)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -838,7 +838,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.Amount.ToString(), value);
 					}
-					if ((entityData.Amount == value) && (object)value == this.GetLastValidValueColumnValue(ColumnAmount) )
+					if ((entityData.Amount == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAmount)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -912,7 +912,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.AmountApplied.ToString(), value);
 					}
-					if ((entityData.AmountApplied == value) && (object)value == this.GetLastValidValueColumnValue(ColumnAmountApplied) )
+					if ((entityData.AmountApplied == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAmountApplied)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -985,7 +985,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.Ts.ToString(), value);
 					}
-					if ((entityData.Ts == value) && (object)value == this.GetLastValidValueColumnValue(ColumnTs) )
+					if ((entityData.Ts == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTs)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1055,7 +1055,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.QbTxnId.ToString(), value);
 					}
-					if ((entityData.QbTxnId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnQbTxnId) )
+					if ((entityData.QbTxnId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQbTxnId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1126,7 +1126,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.PaymentMethodId.ToString(), value);
 					}
-					if ((entityData.PaymentMethodId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentMethodId) )
+					if ((entityData.PaymentMethodId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentMethodId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1197,7 +1197,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.FromCredit.ToString(), value);
 					}
-					if ((entityData.FromCredit == value) && (object)value == this.GetLastValidValueColumnValue(ColumnFromCredit) )
+					if ((entityData.FromCredit == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnFromCredit)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1271,7 +1271,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.MaxAmount.ToString(), value);
 					}
-					if ((entityData.MaxAmount == value) && (object)value == this.GetLastValidValueColumnValue(ColumnMaxAmount) )
+					if ((entityData.MaxAmount == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMaxAmount)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1342,7 +1342,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.PaymentDiscount.ToString(), value);
 					}
-					if ((entityData.PaymentDiscount == value) && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentDiscount) )
+					if ((entityData.PaymentDiscount == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentDiscount)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1412,7 +1412,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.CustomerId.ToString(), value);
 					}
-					if ((entityData.CustomerId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnCustomerId) )
+					if ((entityData.CustomerId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomerId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1482,7 +1482,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.CreditFromCleid.ToString(), value);
 					}
-					if ((entityData.CreditFromCleid == value) && (object)value == this.GetLastValidValueColumnValue(ColumnCreditFromCleid) )
+					if ((entityData.CreditFromCleid == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCreditFromCleid)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1552,7 +1552,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.BankAccountId.ToString(), value);
 					}
-					if ((entityData.BankAccountId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnBankAccountId) )
+					if ((entityData.BankAccountId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBankAccountId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1622,7 +1622,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.Note.ToString(), value);
 					}
-					if ((entityData.Note == value) && (object)value == this.GetLastValidValueColumnValue(ColumnNote) )
+					if ((entityData.Note == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnNote)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1691,7 +1691,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.OriginalId.ToString(), value);
 					}
-					if ((entityData.OriginalId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnOriginalId) )
+					if ((entityData.OriginalId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnOriginalId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1761,7 +1761,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.EntryDateTime.ToString(), value);
 					}
-					if ((entityData.EntryDateTime == value) && (object)value == this.GetLastValidValueColumnValue(ColumnEntryDateTime) )
+					if ((entityData.EntryDateTime == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnEntryDateTime)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1832,7 +1832,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.WebConfirmed.ToString(), value);
 					}
-					if ((entityData.WebConfirmed == value) && (object)value == this.GetLastValidValueColumnValue(ColumnWebConfirmed) )
+					if ((entityData.WebConfirmed == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebConfirmed)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;
@@ -1902,7 +1902,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PrePaymentColumn.TransactionRecId.ToString(), value);
 					}
-					if ((entityData.TransactionRecId == value) && (object)value == this.GetLastValidValueColumnValue(ColumnTransactionRecId) )
+					if ((entityData.TransactionRecId == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTransactionRecId)) )
 					{
 						this.LastCellUpdateFailed = false;
 				 		this.LastCellUpdateFailedName = null;

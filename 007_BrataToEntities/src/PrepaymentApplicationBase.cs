@@ -215,7 +215,7 @@ namespace BrataTo.Entities
 					// CColumnChanged is raised here even when the value is unchanged, so its
 					// listeners also see sets that return early below.
 					if (entityData.PrePaymentId == value) CColumnChanged("PrePaymentId", value);
-				    if (entityData.PrePaymentId == value && (object)value == GetLastValidValueColumnValue(ColumnPrePaymentId))
+				    if (entityData.PrePaymentId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrePaymentId)))
 				    {
 				        LastCellUpdateFailed = false;
 				        LastCellUpdateFailedName = null;
@@ -294,7 +294,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging("PostedSalesInvHeaderId", entityData.PostedSalesInvHeaderId);
 					if (entityData.PostedSalesInvHeaderId == value) CColumnChanged("PostedSalesInvHeaderId", value);
-				    if (entityData.PostedSalesInvHeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnPostedSalesInvHeaderId))
+				    if (entityData.PostedSalesInvHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostedSalesInvHeaderId)))
 				    {
 				        LastCellUpdateFailed = false;
 				        LastCellUpdateFailedName = null;
@@ -366,7 +366,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging("Synchronised", entityData.Synchronised);
 					if (entityData.Synchronised == value) CColumnChanged("Synchronised", value);
-				    if (entityData.Synchronised == value && (object)value == GetLastValidValueColumnValue(ColumnSynchronised))
+				    if (entityData.Synchronised == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchronised)))
 				    {
 				        LastCellUpdateFailed = false;
 				        LastCellUpdateFailedName = null;
@@ -429,7 +429,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging("AmountApplied", entityData.AmountApplied);
 					if (entityData.AmountApplied == value) CColumnChanged("AmountApplied", value);
-				    if (entityData.AmountApplied == value && (object)value == GetLastValidValueColumnValue(ColumnAmountApplied))
+				    if (entityData.AmountApplied == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountApplied)))
 				    {
 				        LastCellUpdateFailed = false;
 				        LastCellUpdateFailedName = null;

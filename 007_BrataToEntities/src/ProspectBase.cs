@@ -181,7 +181,7 @@ namespace BrataTo.Entities
 
 					// When the value is unchanged and matches the last valid value, any failed
 					// state left on this column is cleared without the write path running.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -265,7 +265,7 @@ namespace BrataTo.Entities
 					if(entityData.DefaultSalespersonId == value)
 						CColumnChanged(ProspectColumn.DefaultSalespersonId.ToString(), value);
 
-					if (entityData.DefaultSalespersonId == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultSalespersonId))
+					if (entityData.DefaultSalespersonId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultSalespersonId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -335,7 +335,7 @@ namespace BrataTo.Entities
 					if(entityData.Name == value)
 						CColumnChanged(ProspectColumn.Name.ToString(), value);
 
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -405,7 +405,7 @@ namespace BrataTo.Entities
 					if(entityData.ContactName == value)
 						CColumnChanged(ProspectColumn.ContactName.ToString(), value);
 
-					if (entityData.ContactName == value && (object)value == GetLastValidValueColumnValue(ColumnContactName))
+					if (entityData.ContactName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnContactName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -475,7 +475,7 @@ namespace BrataTo.Entities
 					if(entityData.Address1 == value)
 						CColumnChanged(ProspectColumn.Address1.ToString(), value);
 
-					if (entityData.Address1 == value && (object)value == GetLastValidValueColumnValue(ColumnAddress1))
+					if (entityData.Address1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAddress1)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -545,7 +545,7 @@ namespace BrataTo.Entities
 					if(entityData.Address2 == value)
 						CColumnChanged(ProspectColumn.Address2.ToString(), value);
 
-					if (entityData.Address2 == value && (object)value == GetLastValidValueColumnValue(ColumnAddress2))
+					if (entityData.Address2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAddress2)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -615,7 +615,7 @@ namespace BrataTo.Entities
 					if(entityData.Address3 == value)
 						CColumnChanged(ProspectColumn.Address3.ToString(), value);
 
-					if (entityData.Address3 == value && (object)value == GetLastValidValueColumnValue(ColumnAddress3))
+					if (entityData.Address3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAddress3)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -685,7 +685,7 @@ namespace BrataTo.Entities
 					if(entityData.Inactive == value)
 						CColumnChanged(ProspectColumn.Inactive.ToString(), value);
 
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -755,7 +755,7 @@ namespace BrataTo.Entities
 					if(entityData.LevelId == value)
 						CColumnChanged(ProspectColumn.LevelId.ToString(), value);
 
-					if (entityData.LevelId == value && (object)value == GetLastValidValueColumnValue(ColumnLevelId))
+					if (entityData.LevelId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLevelId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -825,7 +825,7 @@ namespace BrataTo.Entities
 					if(entityData.Notes == value)
 						CColumnChanged(ProspectColumn.Notes.ToString(), value);
 
-					if (entityData.Notes == value && (object)value == GetLastValidValueColumnValue(ColumnNotes))
+					if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -895,7 +895,7 @@ namespace BrataTo.Entities
 					if(entityData.Email == value)
 						CColumnChanged(ProspectColumn.Email.ToString(), value);
 
-					if (entityData.Email == value && (object)value == GetLastValidValueColumnValue(ColumnEmail))
+					if (entityData.Email == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmail)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -965,7 +965,7 @@ namespace BrataTo.Entities
 					if(entityData.Phone == value)
 						CColumnChanged(ProspectColumn.Phone.ToString(), value);
 
-					if (entityData.Phone == value && (object)value == GetLastValidValueColumnValue(ColumnPhone))
+					if (entityData.Phone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1035,7 +1035,7 @@ namespace BrataTo.Entities
 					if(entityData.Fax == value)
 						CColumnChanged(ProspectColumn.Fax.ToString(), value);
 
-					if (entityData.Fax == value && (object)value == GetLastValidValueColumnValue(ColumnFax))
+					if (entityData.Fax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1105,7 +1105,7 @@ namespace BrataTo.Entities
 					if(entityData.TaxCodeId == value)
 						CColumnChanged(ProspectColumn.TaxCodeId.ToString(), value);
 
-					if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1175,7 +1175,7 @@ namespace BrataTo.Entities
 					if(entityData.MobPhone == value)
 						CColumnChanged(ProspectColumn.MobPhone.ToString(), value);
 
-					if (entityData.MobPhone == value && (object)value == GetLastValidValueColumnValue(ColumnMobPhone))
+					if (entityData.MobPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMobPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1245,7 +1245,7 @@ namespace BrataTo.Entities
 					if(entityData.HomePhone == value)
 						CColumnChanged(ProspectColumn.HomePhone.ToString(), value);
 
-					if (entityData.HomePhone == value && (object)value == GetLastValidValueColumnValue(ColumnHomePhone))
+					if (entityData.HomePhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHomePhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1315,7 +1315,7 @@ namespace BrataTo.Entities
 					if(entityData.Website == value)
 						CColumnChanged(ProspectColumn.Website.ToString(), value);
 
-					if (entityData.Website == value && (object)value == GetLastValidValueColumnValue(ColumnWebsite))
+					if (entityData.Website == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsite)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1385,7 +1385,7 @@ namespace BrataTo.Entities
 					if(entityData.ContactTitle == value)
 						CColumnChanged(ProspectColumn.ContactTitle.ToString(), value);
 
-					if (entityData.ContactTitle == value && (object)value == GetLastValidValueColumnValue(ColumnContactTitle))
+					if (entityData.ContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnContactTitle)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1455,7 +1455,7 @@ namespace BrataTo.Entities
 					if(entityData.TermsId == value)
 						CColumnChanged(ProspectColumn.TermsId.ToString(), value);
 
-					if (entityData.TermsId == value && (object)value == GetLastValidValueColumnValue(ColumnTermsId))
+					if (entityData.TermsId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTermsId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1525,7 +1525,7 @@ namespace BrataTo.Entities
 					if(entityData.Ts == value)
 						CColumnChanged(ProspectColumn.Ts.ToString(), value);
 
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1595,7 +1595,7 @@ namespace BrataTo.Entities
 					if(entityData.CompanyName == value)
 						CColumnChanged(ProspectColumn.CompanyName.ToString(), value);
 
-					if (entityData.CompanyName == value && (object)value == GetLastValidValueColumnValue(ColumnCompanyName))
+					if (entityData.CompanyName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1665,7 +1665,7 @@ namespace BrataTo.Entities
 					if(entityData.AccountNumber == value)
 						CColumnChanged(ProspectColumn.AccountNumber.ToString(), value);
 
-					if (entityData.AccountNumber == value && (object)value == GetLastValidValueColumnValue(ColumnAccountNumber))
+					if (entityData.AccountNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1735,7 +1735,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomField1 == value)
 						CColumnChanged(ProspectColumn.CustomField1.ToString(), value);
 
-					if (entityData.CustomField1 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField1))
+					if (entityData.CustomField1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField1)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1805,7 +1805,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomField2 == value)
 						CColumnChanged(ProspectColumn.CustomField2.ToString(), value);
 
-					if (entityData.CustomField2 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField2))
+					if (entityData.CustomField2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField2)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1875,7 +1875,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomField3 == value)
 						CColumnChanged(ProspectColumn.CustomField3.ToString(), value);
 
-					if (entityData.CustomField3 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField3))
+					if (entityData.CustomField3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField3)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1945,7 +1945,7 @@ namespace BrataTo.Entities
 					if(entityData.CustomField4 == value)
 						CColumnChanged(ProspectColumn.CustomField4.ToString(), value);
 
-					if (entityData.CustomField4 == value && (object)value == GetLastValidValueColumnValue(ColumnCustomField4))
+					if (entityData.CustomField4 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomField4)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2015,7 +2015,7 @@ namespace BrataTo.Entities
 					if(entityData.TaxRegoId == value)
 						CColumnChanged(ProspectColumn.TaxRegoId.ToString(), value);
 
-					if (entityData.TaxRegoId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRegoId))
+					if (entityData.TaxRegoId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRegoId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2085,7 +2085,7 @@ namespace BrataTo.Entities
 					if(entityData.PricesIncludeTax == value)
 						CColumnChanged(ProspectColumn.PricesIncludeTax.ToString(), value);
 
-					if (entityData.PricesIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnPricesIncludeTax))
+					if (entityData.PricesIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPricesIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2155,7 +2155,7 @@ namespace BrataTo.Entities
 					if(entityData.StatementEmail == value)
 						CColumnChanged(ProspectColumn.StatementEmail.ToString(), value);
 
-					if (entityData.StatementEmail == value && (object)value == GetLastValidValueColumnValue(ColumnStatementEmail))
+					if (entityData.StatementEmail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStatementEmail)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2225,7 +2225,7 @@ namespace BrataTo.Entities
 					if(entityData.InactiveReason == value)
 						CColumnChanged(ProspectColumn.InactiveReason.ToString(), value);
 
-					if (entityData.InactiveReason == value && (object)value == GetLastValidValueColumnValue(ColumnInactiveReason))
+					if (entityData.InactiveReason == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactiveReason)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2295,7 +2295,7 @@ namespace BrataTo.Entities
 					if(entityData.City == value)
 						CColumnChanged(ProspectColumn.City.ToString(), value);
 
-					if (entityData.City == value && (object)value == GetLastValidValueColumnValue(ColumnCity))
+					if (entityData.City == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2365,7 +2365,7 @@ namespace BrataTo.Entities
 					if(entityData.PostCode == value)
 						CColumnChanged(ProspectColumn.PostCode.ToString(), value);
 
-					if (entityData.PostCode == value && (object)value == GetLastValidValueColumnValue(ColumnPostCode))
+					if (entityData.PostCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2435,7 +2435,7 @@ namespace BrataTo.Entities
 					if(entityData.State == value)
 						CColumnChanged(ProspectColumn.State.ToString(), value);
 
-					if (entityData.State == value && (object)value == GetLastValidValueColumnValue(ColumnState))
+					if (entityData.State == value && object.Equals(value, GetLastValidValueColumnValue(ColumnState)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2505,7 +2505,7 @@ namespace BrataTo.Entities
 					if(entityData.IndustryId == value)
 						CColumnChanged(ProspectColumn.IndustryId.ToString(), value);
 
-					if (entityData.IndustryId == value && (object)value == GetLastValidValueColumnValue(ColumnIndustryId))
+					if (entityData.IndustryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIndustryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2575,7 +2575,7 @@ namespace BrataTo.Entities
 					if(entityData.MarketingGroupId == value)
 						CColumnChanged(ProspectColumn.MarketingGroupId.ToString(), value);
 
-					if (entityData.MarketingGroupId == value && (object)value == GetLastValidValueColumnValue(ColumnMarketingGroupId))
+					if (entityData.MarketingGroupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMarketingGroupId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2645,7 +2645,7 @@ namespace BrataTo.Entities
 					if(entityData.EmailMarketingOptOut == value)
 						CColumnChanged(ProspectColumn.EmailMarketingOptOut.ToString(), value);
 
-					if (entityData.EmailMarketingOptOut == value && (object)value == GetLastValidValueColumnValue(ColumnEmailMarketingOptOut))
+					if (entityData.EmailMarketingOptOut == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmailMarketingOptOut)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2715,7 +2715,7 @@ namespace BrataTo.Entities
 					if(entityData.BirthDate == value)
 						CColumnChanged(ProspectColumn.BirthDate.ToString(), value);
 
-					if (entityData.BirthDate == value && (object)value == GetLastValidValueColumnValue(ColumnBirthDate))
+					if (entityData.BirthDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBirthDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

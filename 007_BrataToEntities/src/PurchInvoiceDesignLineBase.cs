@@ -432,7 +432,7 @@ namespace BrataTo.Entities
 					// before the early return. Listeners of this hook therefore see assignments
 					// that leave the entity untouched.
 					if (entityData.Id == value) CColumnChanged(PurchInvoiceDesignLineColumn.Id.ToString(), value);
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnId);}
 					// Unchanged values stop here. No PropertyChanging, ColumnChanging or
 					// ColumnChanged events fire, and EntityState stays as it was.
@@ -493,7 +493,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.HeaderId.ToString(), entityData.HeaderId);
 					if (entityData.HeaderId == value) CColumnChanged(PurchInvoiceDesignLineColumn.HeaderId.ToString(), value);
-					if (entityData.HeaderId == value && (object)value == this.GetLastValidValueColumnValue(ColumnHeaderId))
+					if (entityData.HeaderId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnHeaderId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnHeaderId);}
 					// Assigning the same header id returns here without raising change events or
 					// altering EntityState.
@@ -541,7 +541,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.DesignPosId.ToString(), entityData.DesignPosId);
 					if (entityData.DesignPosId == value) CColumnChanged(PurchInvoiceDesignLineColumn.DesignPosId.ToString(), value);
-					if (entityData.DesignPosId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignPosId))
+					if (entityData.DesignPosId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignPosId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnDesignPosId);}
 					// Nullable comparison: null equals null, so assigning null to an already null
 					// position is a no-op. Assigning null over 5 is a change.
@@ -587,7 +587,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.DesignId.ToString(), entityData.DesignId);
 					if (entityData.DesignId == value) CColumnChanged(PurchInvoiceDesignLineColumn.DesignId.ToString(), value);
-					if (entityData.DesignId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignId))
+					if (entityData.DesignId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnDesignId);}
 					if (entityData.DesignId == value) return;
 
@@ -631,7 +631,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.Description.ToString(), entityData.Description);
 					if (entityData.Description == value) CColumnChanged(PurchInvoiceDesignLineColumn.Description.ToString(), value);
-					if (entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDescription)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnDescription);}
 					// String comparison is by value and ordinal. "abc" over "abc" returns early,
 					// but "ABC" over "abc" counts as a change. Length is not checked here; the
@@ -678,7 +678,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.DesignTypeId.ToString(), entityData.DesignTypeId);
 					if (entityData.DesignTypeId == value) CColumnChanged(PurchInvoiceDesignLineColumn.DesignTypeId.ToString(), value);
-					if (entityData.DesignTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignTypeId))
+					if (entityData.DesignTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignTypeId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnDesignTypeId);}
 					if (entityData.DesignTypeId == value) return;
 
@@ -728,7 +728,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.UnitCost.ToString(), entityData.UnitCost);
 					if (entityData.UnitCost == value) CColumnChanged(PurchInvoiceDesignLineColumn.UnitCost.ToString(), value);
-					if (entityData.UnitCost == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitCost)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnUnitCost);}
 					if (entityData.UnitCost == value) return;
 
@@ -775,7 +775,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.LineCost.ToString(), entityData.LineCost);
 					if (entityData.LineCost == value) CColumnChanged(PurchInvoiceDesignLineColumn.LineCost.ToString(), value);
-					if (entityData.LineCost == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineCost))
+					if (entityData.LineCost == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineCost)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnLineCost);}
 					if (entityData.LineCost == value) return;
 
@@ -819,7 +819,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.Comments.ToString(), entityData.Comments);
 					if (entityData.Comments == value) CColumnChanged(PurchInvoiceDesignLineColumn.Comments.ToString(), value);
-					if (entityData.Comments == value && (object)value == this.GetLastValidValueColumnValue(ColumnComments))
+					if (entityData.Comments == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnComments)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnComments);}
 					// The 50-character limit on Comments is not checked by the setter. A longer
 					// value is stored and reported only by validation.
@@ -865,7 +865,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.TaxCodeId.ToString(), entityData.TaxCodeId);
 					if (entityData.TaxCodeId == value) CColumnChanged(PurchInvoiceDesignLineColumn.TaxCodeId.ToString(), value);
-					if (entityData.TaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnTaxCodeId);}
 					if (entityData.TaxCodeId == value) return;
 
@@ -909,7 +909,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.TaxRatep.ToString(), entityData.TaxRatep);
 					if (entityData.TaxRatep == value) CColumnChanged(PurchInvoiceDesignLineColumn.TaxRatep.ToString(), value);
-					if (entityData.TaxRatep == value && (object)value == this.GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (entityData.TaxRatep == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnTaxRatep);}
 					// TaxRatep is not rounded, unlike the cost columns, so it keeps whatever scale
 					// the caller supplies.
@@ -959,7 +959,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.UnitCostIncTax.ToString(), entityData.UnitCostIncTax);
 					if (entityData.UnitCostIncTax == value) CColumnChanged(PurchInvoiceDesignLineColumn.UnitCostIncTax.ToString(), value);
-					if (entityData.UnitCostIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+					if (entityData.UnitCostIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnUnitCostIncTax);}
 					if (entityData.UnitCostIncTax == value) return;
 
@@ -1007,7 +1007,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.LineCostIncTax.ToString(), entityData.LineCostIncTax);
 					if (entityData.LineCostIncTax == value) CColumnChanged(PurchInvoiceDesignLineColumn.LineCostIncTax.ToString(), value);
-					if (entityData.LineCostIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineCostIncTax))
+					if (entityData.LineCostIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineCostIncTax)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnLineCostIncTax);}
 					if (entityData.LineCostIncTax == value) return;
 
@@ -1095,7 +1095,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.QtyInvoiced.ToString(), entityData.QtyInvoiced);
 					if (entityData.QtyInvoiced == value) CColumnChanged(PurchInvoiceDesignLineColumn.QtyInvoiced.ToString(), value);
-					if (entityData.QtyInvoiced == value && (object)value == this.GetLastValidValueColumnValue(ColumnQtyInvoiced))
+					if (entityData.QtyInvoiced == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQtyInvoiced)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnQtyInvoiced);}
 					// Quantity is stored without rounding, so 2.5 and 2.50 compare equal as
 					// decimals and the second assignment is a no-op.
@@ -1141,7 +1141,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.DesignFileId.ToString(), entityData.DesignFileId);
 					if (entityData.DesignFileId == value) CColumnChanged(PurchInvoiceDesignLineColumn.DesignFileId.ToString(), value);
-					if (entityData.DesignFileId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignFileId))
+					if (entityData.DesignFileId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignFileId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnDesignFileId);}
 					if (entityData.DesignFileId == value) return;
 
@@ -1185,7 +1185,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.DesignColourSchemaId.ToString(), entityData.DesignColourSchemaId);
 					if (entityData.DesignColourSchemaId == value) CColumnChanged(PurchInvoiceDesignLineColumn.DesignColourSchemaId.ToString(), value);
-					if (entityData.DesignColourSchemaId == value && (object)value == this.GetLastValidValueColumnValue(ColumnDesignColourSchemaId))
+					if (entityData.DesignColourSchemaId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignColourSchemaId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnDesignColourSchemaId);}
 					if (entityData.DesignColourSchemaId == value) return;
 
@@ -1229,7 +1229,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.PurchaseLineId.ToString(), entityData.PurchaseLineId);
 					if (entityData.PurchaseLineId == value) CColumnChanged(PurchInvoiceDesignLineColumn.PurchaseLineId.ToString(), value);
-					if (entityData.PurchaseLineId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPurchaseLineId))
+					if (entityData.PurchaseLineId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPurchaseLineId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnPurchaseLineId);}
 					if (entityData.PurchaseLineId == value) return;
 
@@ -1276,7 +1276,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.UnitCostExTax.ToString(), entityData.UnitCostExTax);
 					if (entityData.UnitCostExTax == value) CColumnChanged(PurchInvoiceDesignLineColumn.UnitCostExTax.ToString(), value);
-					if (entityData.UnitCostExTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitCostExTax))
+					if (entityData.UnitCostExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitCostExTax)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnUnitCostExTax);}
 					if (entityData.UnitCostExTax == value) return;
 
@@ -1323,7 +1323,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.LineCostExTax.ToString(), entityData.LineCostExTax);
 					if (entityData.LineCostExTax == value) CColumnChanged(PurchInvoiceDesignLineColumn.LineCostExTax.ToString(), value);
-					if (entityData.LineCostExTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnLineCostExTax))
+					if (entityData.LineCostExTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLineCostExTax)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnLineCostExTax);}
 					if (entityData.LineCostExTax == value) return;
 
@@ -1367,7 +1367,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.AmountsIncludeTax.ToString(), entityData.AmountsIncludeTax);
 					if (entityData.AmountsIncludeTax == value) CColumnChanged(PurchInvoiceDesignLineColumn.AmountsIncludeTax.ToString(), value);
-					if (entityData.AmountsIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if (entityData.AmountsIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnAmountsIncludeTax);}
 					if (entityData.AmountsIncludeTax == value) return;
 
@@ -1413,7 +1413,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.JobDecId.ToString(), entityData.JobDecId);
 					if (entityData.JobDecId == value) CColumnChanged(PurchInvoiceDesignLineColumn.JobDecId.ToString(), value);
-					if (entityData.JobDecId == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobDecId))
+					if (entityData.JobDecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobDecId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobDecId);}
 					if (entityData.JobDecId == value) return;
 
@@ -1457,7 +1457,7 @@ namespace BrataTo.Entities
 				this.OriginalColumnValueAll = value;
 					CColumnChanging(PurchInvoiceDesignLineColumn.JobId.ToString(), entityData.JobId);
 					if (entityData.JobId == value) CColumnChanged(PurchInvoiceDesignLineColumn.JobId.ToString(), value);
-					if (entityData.JobId == value && (object)value == this.GetLastValidValueColumnValue(ColumnJobId))
+					if (entityData.JobId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnJobId)))
 					{ this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnJobId);}
 					if (entityData.JobId == value) return;
 

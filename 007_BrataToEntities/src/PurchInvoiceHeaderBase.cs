@@ -1100,7 +1100,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1190,7 +1190,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToState == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToState))
+					if(entityData.ShipToState == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToState)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1267,7 +1267,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.VendorId == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorId))
+					if(entityData.VendorId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1344,7 +1344,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.DateCreated == value && (object)value == this.GetLastValidValueColumnValue(ColumnDateCreated))
+					if(entityData.DateCreated == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDateCreated)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1421,7 +1421,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.InvoiceDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnInvoiceDate))
+					if(entityData.InvoiceDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnInvoiceDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1498,7 +1498,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToAddress1 == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToAddress1))
+					if(entityData.ShipToAddress1 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToAddress1)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1575,7 +1575,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToAddress2 == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToAddress2))
+					if(entityData.ShipToAddress2 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToAddress2)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1652,7 +1652,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToAddress3 == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToAddress3))
+					if(entityData.ShipToAddress3 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToAddress3)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1729,7 +1729,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToPhone == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToPhone))
+					if(entityData.ShipToPhone == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1806,7 +1806,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToFax == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToFax))
+					if(entityData.ShipToFax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToFax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1883,7 +1883,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToName == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToName))
+					if(entityData.ShipToName == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1960,7 +1960,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToVendor == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToVendor))
+					if(entityData.ShipToVendor == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToVendor)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2037,7 +2037,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.VendorTaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorTaxCodeId))
+					if(entityData.VendorTaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2116,7 +2116,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.Ts == value && (object)value == this.GetLastValidValueColumnValue(ColumnTs))
+					if(entityData.Ts == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2193,7 +2193,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.DiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(ColumnDiscountPercent))
+					if(entityData.DiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2274,7 +2274,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.DiscountAmount == value && (object)value == this.GetLastValidValueColumnValue(ColumnDiscountAmount))
+					if(entityData.DiscountAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDiscountAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2351,7 +2351,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.DiscountType == value && (object)value == this.GetLastValidValueColumnValue(ColumnDiscountType))
+					if(entityData.DiscountType == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDiscountType)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2428,7 +2428,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.InvoiceNo == value && (object)value == this.GetLastValidValueColumnValue(ColumnInvoiceNo))
+					if(entityData.InvoiceNo == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnInvoiceNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2505,7 +2505,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.Notes == value && (object)value == this.GetLastValidValueColumnValue(ColumnNotes))
+					if(entityData.Notes == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2582,7 +2582,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.VendorReceivedOrderDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorReceivedOrderDate))
+					if(entityData.VendorReceivedOrderDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorReceivedOrderDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2659,7 +2659,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ReceiverId == value && (object)value == this.GetLastValidValueColumnValue(ColumnReceiverId))
+					if(entityData.ReceiverId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReceiverId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2736,7 +2736,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.PurchaserId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPurchaserId))
+					if(entityData.PurchaserId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPurchaserId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2813,7 +2813,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.VendorMessage == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorMessage))
+					if(entityData.VendorMessage == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorMessage)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2890,7 +2890,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToCity == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToCity))
+					if(entityData.ShipToCity == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToCity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2967,7 +2967,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.ShipToPostCode == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToPostCode))
+					if(entityData.ShipToPostCode == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToPostCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3044,7 +3044,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.PurchaseHeaderId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPurchaseHeaderId))
+					if(entityData.PurchaseHeaderId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPurchaseHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3121,7 +3121,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.PoNumber == value && (object)value == this.GetLastValidValueColumnValue(ColumnPoNumber))
+					if(entityData.PoNumber == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPoNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3198,7 +3198,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.VendorInvoiceNo == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorInvoiceNo))
+					if(entityData.VendorInvoiceNo == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorInvoiceNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3275,7 +3275,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.DueDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnDueDate))
+					if(entityData.DueDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDueDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3352,7 +3352,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.FullyPaid == value && (object)value == this.GetLastValidValueColumnValue(ColumnFullyPaid))
+					if(entityData.FullyPaid == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnFullyPaid)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3429,7 +3429,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.TermsId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTermsId))
+					if(entityData.TermsId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTermsId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3506,7 +3506,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.AmountsIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if(entityData.AmountsIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3583,7 +3583,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.BankAccountId == value && (object)value == this.GetLastValidValueColumnValue(ColumnBankAccountId))
+					if(entityData.BankAccountId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3660,7 +3660,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.PaymentMethodId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if(entityData.PaymentMethodId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3737,7 +3737,7 @@ namespace BrataTo.Entities
 					}
 					//if our last value was a valid value and our new value is now valid lets clear our short
 					//list of columns which effect one another.
-					if(entityData.TransactionRecId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTransactionRecId))
+					if(entityData.TransactionRecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -239,7 +239,7 @@ namespace BrataTo.Entities
 					// with an unchanged value.
 					if (this.entityData.Id == value) CColumnChanged(PurchInvoiceLineColumn.Id.ToString(), value);
 		
-					if ((this.entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnId)))
+					if ((this.entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -335,7 +335,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.HeaderId == value) CColumnChanged(PurchInvoiceLineColumn.HeaderId.ToString(), value);
 		
-					if ((this.entityData.HeaderId == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnHeaderId)))
+					if ((this.entityData.HeaderId == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnHeaderId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -417,7 +417,7 @@ namespace BrataTo.Entities
 					// Ts is a byte array, and == on arrays compares references, not contents.
 					if (this.entityData.Ts == value) CColumnChanged(PurchInvoiceLineColumn.Ts.ToString(), value);
 		
-					if ((this.entityData.Ts == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnTs)))
+					if ((this.entityData.Ts == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnTs))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -501,7 +501,7 @@ namespace BrataTo.Entities
 					// GetValueOrDefault turns null into 0.
 					if (this.entityData.ItemId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.ItemId.HasValue == value.HasValue) CColumnChanged(PurchInvoiceLineColumn.ItemId.ToString(), value);
 		
-					if ((this.entityData.ItemId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.ItemId.HasValue == value.HasValue) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnItemId)))
+					if ((this.entityData.ItemId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.ItemId.HasValue == value.HasValue) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnItemId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -582,7 +582,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.QtyInvoiced == value) CColumnChanged(PurchInvoiceLineColumn.QtyInvoiced.ToString(), value);
 		
-					if ((this.entityData.QtyInvoiced == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnQtyInvoiced)))
+					if ((this.entityData.QtyInvoiced == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnQtyInvoiced))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -664,7 +664,7 @@ namespace BrataTo.Entities
 					// Same nullable equality as ItemId: null and 0 are treated as different.
 					if (this.entityData.SizeId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.SizeId.HasValue == value.HasValue) CColumnChanged(PurchInvoiceLineColumn.SizeId.ToString(), value);
 		
-					if ((this.entityData.SizeId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.SizeId.HasValue == value.HasValue) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnSizeId)))
+					if ((this.entityData.SizeId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.SizeId.HasValue == value.HasValue) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnSizeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -746,7 +746,7 @@ namespace BrataTo.Entities
 					// Same nullable equality as ItemId: null and 0 are treated as different.
 					if (this.entityData.ColourId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.ColourId.HasValue == value.HasValue) CColumnChanged(PurchInvoiceLineColumn.ColourId.ToString(), value);
 		
-					if ((this.entityData.ColourId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.ColourId.HasValue == value.HasValue) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnColourId)))
+					if ((this.entityData.ColourId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.ColourId.HasValue == value.HasValue) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnColourId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -832,7 +832,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.UnitCost == value) CColumnChanged(PurchInvoiceLineColumn.UnitCost.ToString(), value);
 		
-					if ((this.entityData.UnitCost == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnUnitCost)))
+					if ((this.entityData.UnitCost == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnUnitCost))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -916,7 +916,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.LineCost == value) CColumnChanged(PurchInvoiceLineColumn.LineCost.ToString(), value);
 		
-					if ((this.entityData.LineCost == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnLineCost)))
+					if ((this.entityData.LineCost == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnLineCost))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -997,7 +997,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.Comments == value) CColumnChanged(PurchInvoiceLineColumn.Comments.ToString(), value);
 		
-					if ((this.entityData.Comments == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnComments)))
+					if ((this.entityData.Comments == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnComments))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1078,7 +1078,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.NonStockItem == value) CColumnChanged(PurchInvoiceLineColumn.NonStockItem.ToString(), value);
 		
-					if ((this.entityData.NonStockItem == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnNonStockItem)))
+					if ((this.entityData.NonStockItem == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnNonStockItem))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1160,7 +1160,7 @@ namespace BrataTo.Entities
 					// Same nullable equality as ItemId: null and 0 are treated as different.
 					if (this.entityData.TaxCodeId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.TaxCodeId.HasValue == value.HasValue) CColumnChanged(PurchInvoiceLineColumn.TaxCodeId.ToString(), value);
 		
-					if ((this.entityData.TaxCodeId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.TaxCodeId.HasValue == value.HasValue) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnTaxCodeId)))
+					if ((this.entityData.TaxCodeId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.TaxCodeId.HasValue == value.HasValue) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnTaxCodeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1241,7 +1241,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.TaxRatep == value) CColumnChanged(PurchInvoiceLineColumn.TaxRatep.ToString(), value);
 		
-					if ((this.entityData.TaxRatep == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnTaxRatep)))
+					if ((this.entityData.TaxRatep == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnTaxRatep))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1324,7 +1324,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.UnitCostIncTax == value) CColumnChanged(PurchInvoiceLineColumn.UnitCostIncTax.ToString(), value);
 		
-					if ((this.entityData.UnitCostIncTax == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnUnitCostIncTax)))
+					if ((this.entityData.UnitCostIncTax == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnUnitCostIncTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1407,7 +1407,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.LineCostIncTax == value) CColumnChanged(PurchInvoiceLineColumn.LineCostIncTax.ToString(), value);
 		
-					if ((this.entityData.LineCostIncTax == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnLineCostIncTax)))
+					if ((this.entityData.LineCostIncTax == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnLineCostIncTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1488,7 +1488,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.Description == value) CColumnChanged(PurchInvoiceLineColumn.Description.ToString(), value);
 		
-					if ((this.entityData.Description == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnDescription)))
+					if ((this.entityData.Description == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnDescription))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1570,7 +1570,7 @@ namespace BrataTo.Entities
 					// Same nullable equality as ItemId: null and 0 are treated as different.
 					if (this.entityData.PurchaseLineId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.PurchaseLineId.HasValue == value.HasValue) CColumnChanged(PurchInvoiceLineColumn.PurchaseLineId.ToString(), value);
 		
-					if ((this.entityData.PurchaseLineId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.PurchaseLineId.HasValue == value.HasValue) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnPurchaseLineId)))
+					if ((this.entityData.PurchaseLineId.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.PurchaseLineId.HasValue == value.HasValue) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnPurchaseLineId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1653,7 +1653,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.LineCostExTax == value) CColumnChanged(PurchInvoiceLineColumn.LineCostExTax.ToString(), value);
 		
-					if ((this.entityData.LineCostExTax == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnLineCostExTax)))
+					if ((this.entityData.LineCostExTax == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnLineCostExTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1736,7 +1736,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.UnitCostExTax == value) CColumnChanged(PurchInvoiceLineColumn.UnitCostExTax.ToString(), value);
 		
-					if ((this.entityData.UnitCostExTax == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnUnitCostExTax)))
+					if ((this.entityData.UnitCostExTax == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnUnitCostExTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1817,7 +1817,7 @@ namespace BrataTo.Entities
 		
 					if (this.entityData.AmountsIncludeTax == value) CColumnChanged(PurchInvoiceLineColumn.AmountsIncludeTax.ToString(), value);
 		
-					if ((this.entityData.AmountsIncludeTax == value) && ((object)value == GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnAmountsIncludeTax)))
+					if ((this.entityData.AmountsIncludeTax == value) && (object.Equals(value, GetLastValidValueColumnValue(PurchInvoiceLineBase.ColumnAmountsIncludeTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

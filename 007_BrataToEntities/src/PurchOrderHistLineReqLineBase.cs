@@ -300,7 +300,7 @@ namespace BrataTo.Entities
 					// The boxed value is compared by reference with the stored last valid value,
 					// so two separately boxed copies of the same number never match; the failure
 					// state is cleared here only when both references are the same object.
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -388,7 +388,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("PurchOrderHistLineId", value);
                     }
 
-					if(entityData.PurchOrderHistLineId == value && (object)value == GetLastValidValueColumnValue(ColumnPurchOrderHistLineId))
+					if(entityData.PurchOrderHistLineId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchOrderHistLineId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -465,7 +465,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("Quantity", value);
                     }
 
-					if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -542,7 +542,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("JobId", value);
                     }
 
-					if(entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+					if(entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("JobNumber", value);
                     }
 
-					if(entityData.JobNumber == value && (object)value == GetLastValidValueColumnValue(ColumnJobNumber))
+					if(entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobNumber)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -696,7 +696,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("ReqTypeId", value);
                     }
 
-					if(entityData.ReqTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnReqTypeId))
+					if(entityData.ReqTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReqTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -773,7 +773,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("JobCustomerId", value);
                     }
 
-					if(entityData.JobCustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnJobCustomerId))
+					if(entityData.JobCustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobCustomerId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -850,7 +850,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("JobCustomerName", value);
                     }
 
-					if(entityData.JobCustomerName == value && (object)value == GetLastValidValueColumnValue(ColumnJobCustomerName))
+					if(entityData.JobCustomerName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobCustomerName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -927,7 +927,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("JobCustomerBranchId", value);
                     }
 
-					if(entityData.JobCustomerBranchId == value && (object)value == GetLastValidValueColumnValue(ColumnJobCustomerBranchId))
+					if(entityData.JobCustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobCustomerBranchId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1004,7 +1004,7 @@ namespace BrataTo.Entities
 					    CColumnChanged("JobCustomerBranchName", value);
                     }
 
-					if(entityData.JobCustomerBranchName == value && (object)value == GetLastValidValueColumnValue(ColumnJobCustomerBranchName))
+					if(entityData.JobCustomerBranchName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobCustomerBranchName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -268,7 +268,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.Id.ToString(), value);
 					}
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -344,7 +344,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.HeaderId.ToString(), value);
 					}
-					if (entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+					if (entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -403,7 +403,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.DesignPosId.ToString(), value);
 					}
-					if ((entityData.DesignPosId == value) && (object)value == GetLastValidValueColumnValue(ColumnDesignPosId))
+					if ((entityData.DesignPosId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignPosId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -462,7 +462,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.DesignId.ToString(), value);
 					}
-					if ((entityData.DesignId == value) && (object)value == GetLastValidValueColumnValue(ColumnDesignId))
+					if ((entityData.DesignId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -521,7 +521,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.Description.ToString(), value);
 					}
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -580,7 +580,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.DesignTypeId.ToString(), value);
 					}
-					if ((entityData.DesignTypeId == value) && (object)value == GetLastValidValueColumnValue(ColumnDesignTypeId))
+					if ((entityData.DesignTypeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignTypeId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -639,7 +639,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.Quantity.ToString(), value);
 					}
-					if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -699,7 +699,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.UnitCost.ToString(), value);
 					}
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -759,7 +759,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.LineCost.ToString(), value);
 					}
-					if (entityData.LineCost == value && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+					if (entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -818,7 +818,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.Comments.ToString(), value);
 					}
-					if (entityData.Comments == value && (object)value == GetLastValidValueColumnValue(ColumnComments))
+					if (entityData.Comments == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComments)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -877,7 +877,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.TaxCodeId.ToString(), value);
 					}
-					if ((entityData.TaxCodeId == value) && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if ((entityData.TaxCodeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -936,7 +936,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.TaxRatep.ToString(), value);
 					}
-					if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -998,7 +998,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.UnitCostIncTax.ToString(), value);
 					}
-					if (entityData.UnitCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+					if (entityData.UnitCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1060,7 +1060,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.LineCostIncTax.ToString(), value);
 					}
-					if (entityData.LineCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostIncTax))
+					if (entityData.LineCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostIncTax)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1119,7 +1119,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.Type.ToString(), value);
 					}
-					if (entityData.Type == value && (object)value == GetLastValidValueColumnValue(ColumnType))
+					if (entityData.Type == value && object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1241,7 +1241,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.ExpectedReceiptDate.ToString(), value);
 					}
-					if ((entityData.ExpectedReceiptDate == value) && (object)value == GetLastValidValueColumnValue(ColumnExpectedReceiptDate))
+					if ((entityData.ExpectedReceiptDate == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedReceiptDate)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1300,7 +1300,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.DesignFileId.ToString(), value);
 					}
-					if ((entityData.DesignFileId == value) && (object)value == GetLastValidValueColumnValue(ColumnDesignFileId))
+					if ((entityData.DesignFileId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignFileId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1359,7 +1359,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.DesignColourSchemaId.ToString(), value);
 					}
-					if ((entityData.DesignColourSchemaId == value) && (object)value == GetLastValidValueColumnValue(ColumnDesignColourSchemaId))
+					if ((entityData.DesignColourSchemaId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignColourSchemaId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1418,7 +1418,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.PurchaseDesignLineId.ToString(), value);
 					}
-					if ((entityData.PurchaseDesignLineId == value) && (object)value == GetLastValidValueColumnValue(ColumnPurchaseDesignLineId))
+					if ((entityData.PurchaseDesignLineId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseDesignLineId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1477,7 +1477,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.JobId.ToString(), value);
 					}
-					if ((entityData.JobId == value) && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+					if ((entityData.JobId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1536,7 +1536,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.JobDecId.ToString(), value);
 					}
-					if ((entityData.JobDecId == value) && (object)value == GetLastValidValueColumnValue(ColumnJobDecId))
+					if ((entityData.JobDecId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1595,7 +1595,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.AmountsIncTax.ToString(), value);
 					}
-					if (entityData.AmountsIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncTax))
+					if (entityData.AmountsIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncTax)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1659,7 +1659,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.LineCostExTax.ToString(), value);
 					}
-					if ((entityData.LineCostExTax == value) && (object)value == GetLastValidValueColumnValue(ColumnLineCostExTax))
+					if ((entityData.LineCostExTax == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostExTax)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1728,7 +1728,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchOrderHistoryDesignLineColumn.UnitCostExTax.ToString(), value);
 					}
-					if ((entityData.UnitCostExTax == value) && (object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax))
+					if ((entityData.UnitCostExTax == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;

@@ -232,7 +232,7 @@ namespace BrataTo.Entities
 				// object, a value type rarely passes that reference test.
 				if(entityData.Id == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -307,7 +307,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.PurchaseHeaderId == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnPurchaseHeaderId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseHeaderId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.VendorId == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnVendorId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -441,7 +441,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ExpectedReceiptDate == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnExpectedReceiptDate))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedReceiptDate)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -508,7 +508,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.DateCreated == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnDateCreated))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnDateCreated)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -575,7 +575,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ReceiptDate == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnReceiptDate))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnReceiptDate)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -642,7 +642,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.InvoiceDate == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnInvoiceDate))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceDate)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -709,7 +709,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToAddress1 == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToAddress1))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToAddress1)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -776,7 +776,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToAddress2 == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToAddress2))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToAddress2)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -843,7 +843,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToAddress3 == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToAddress3))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToAddress3)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -910,7 +910,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToPhone == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToPhone))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToPhone)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -977,7 +977,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToFax == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToFax))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToFax)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1044,7 +1044,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToName == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToName))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToName)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1111,7 +1111,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.Type == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnType))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1178,7 +1178,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.Number == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnNumber))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnNumber)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1245,7 +1245,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ReturnDate == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnReturnDate))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnReturnDate)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1312,7 +1312,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToVendor == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToVendor))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToVendor)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1379,7 +1379,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.VendorTaxCodeId == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnVendorTaxCodeId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnVendorTaxCodeId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1446,7 +1446,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.DateOrdered == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnDateOrdered))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnDateOrdered)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1513,7 +1513,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.DiscountPercent == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnDiscountPercent))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountPercent)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1584,7 +1584,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.DiscountAmount == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnDiscountAmount))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountAmount)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1651,7 +1651,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.DiscountType == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnDiscountType))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnDiscountType)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1718,7 +1718,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.InvoiceNo == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnInvoiceNo))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceNo)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1785,7 +1785,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.Notes == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnNotes))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1852,7 +1852,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShippingDocketNo == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShippingDocketNo))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShippingDocketNo)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1919,7 +1919,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.PurchaserId == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnPurchaserId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaserId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -1986,7 +1986,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.VendorMessage == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnVendorMessage))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnVendorMessage)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -2053,7 +2053,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToCity == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToCity))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToCity)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -2120,7 +2120,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToPostCode == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToPostCode))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToPostCode)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -2187,7 +2187,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.ShipToState == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnShipToState))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnShipToState)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -2254,7 +2254,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.AmountsIncTax == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnAmountsIncTax))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncTax)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -2321,7 +2321,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.BankAccountId == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;
@@ -2388,7 +2388,7 @@ namespace BrataTo.Entities
 				
 				if(entityData.PaymentMethodId == value)
 				{
-					if((object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if(object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 					  this.LastCellUpdateFailed = false;
 					  this.LastCellUpdateFailedName = null;

@@ -292,7 +292,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.Id.ToString(), value);
 					}
 
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -385,7 +385,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.HeaderId.ToString(), value);
 					}
 
-					if (entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+					if (entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.ItemId.ToString(), value);
 					}
 
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -546,7 +546,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.Quantity.ToString(), value);
 					}
 
-					if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -625,7 +625,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.SizeId.ToString(), value);
 					}
 
-					if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -702,7 +702,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.ColourId.ToString(), value);
 					}
 
-					if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -784,7 +784,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.UnitCost.ToString(), value);
 					}
 
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -865,7 +865,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.LineCost.ToString(), value);
 					}
 
-					if (entityData.LineCost == value && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+					if (entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -942,7 +942,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.UnitOfMeasureId.ToString(), value);
 					}
 
-					if (entityData.UnitOfMeasureId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+					if (entityData.UnitOfMeasureId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1019,7 +1019,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.BaseQtyPerUom.ToString(), value);
 					}
 
-					if (entityData.BaseQtyPerUom == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+					if (entityData.BaseQtyPerUom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1098,7 +1098,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.BaseQty.ToString(), value);
 					}
 
-					if (entityData.BaseQty == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+					if (entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1177,7 +1177,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.Comments.ToString(), value);
 					}
 
-					if (entityData.Comments == value && (object)value == GetLastValidValueColumnValue(ColumnComments))
+					if (entityData.Comments == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComments)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1256,7 +1256,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.NonStockItem.ToString(), value);
 					}
 
-					if (entityData.NonStockItem == value && (object)value == GetLastValidValueColumnValue(ColumnNonStockItem))
+					if (entityData.NonStockItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNonStockItem)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1333,7 +1333,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.TaxCodeId.ToString(), value);
 					}
 
-					if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1410,7 +1410,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.TaxRatep.ToString(), value);
 					}
 
-					if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1491,7 +1491,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.UnitCostIncTax.ToString(), value);
 					}
 
-					if (entityData.UnitCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+					if (entityData.UnitCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1572,7 +1572,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.LineCostIncTax.ToString(), value);
 					}
 
-					if (entityData.LineCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostIncTax))
+					if (entityData.LineCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1649,7 +1649,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.Description.ToString(), value);
 					}
 
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1728,7 +1728,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.ExpectedReceiptDate.ToString(), value);
 					}
 
-					if (entityData.ExpectedReceiptDate == value && (object)value == GetLastValidValueColumnValue(ColumnExpectedReceiptDate))
+					if (entityData.ExpectedReceiptDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedReceiptDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1807,7 +1807,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.PurchaseLineId.ToString(), value);
 					}
 
-					if (entityData.PurchaseLineId == value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseLineId))
+					if (entityData.PurchaseLineId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseLineId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1884,7 +1884,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.AmountsIncTax.ToString(), value);
 					}
 
-					if (entityData.AmountsIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncTax))
+					if (entityData.AmountsIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1970,7 +1970,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.UnitCostExTax.ToString(), value);
 					}
 
-					if (entityData.UnitCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax))
+					if (entityData.UnitCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2054,7 +2054,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchOrderHistoryLineColumn.LineCostExTax.ToString(), value);
 					}
 
-					if (entityData.LineCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostExTax))
+					if (entityData.LineCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -516,7 +516,7 @@ namespace BrataTo.Entities
 					// The casts box both values, so this test compares object references. Two
 					// separately boxed values are never the same reference, so this branch runs
 					// only when GetLastValidValueColumnValue hands back the very same object.
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -607,7 +607,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.HeaderId.ToString(), value);
  					}
 
-					if (this.entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+					if (this.entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -683,7 +683,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.DesignPosId.ToString(), value);
  					}
 
-					if (this.entityData.DesignPosId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignPosId))
+					if (this.entityData.DesignPosId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignPosId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -759,7 +759,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.DesignId.ToString(), value);
  					}
 
-					if (this.entityData.DesignId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignId))
+					if (this.entityData.DesignId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -835,7 +835,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.Description.ToString(), value);
  					}
 
-					if (this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -911,7 +911,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PurchReceiptDesignLineColumn.DesignTypeId.ToString(), value);
                     }
 
-                    if (this.entityData.DesignTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignTypeId))
+                    if (this.entityData.DesignTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignTypeId)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -987,7 +987,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.OrderQuantity.ToString(), value);
  					}
 
-					if (this.entityData.OrderQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnOrderQuantity))
+					if (this.entityData.OrderQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrderQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1063,7 +1063,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PurchReceiptDesignLineColumn.QtyReceived.ToString(), value);
                     }
 
-                    if (this.entityData.QtyReceived == value && (object)value == GetLastValidValueColumnValue(ColumnQtyReceived))
+                    if (this.entityData.QtyReceived == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyReceived)))
                     {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -1145,7 +1145,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.UnitCost.ToString(), value);
  					}
 
-					if (this.entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (this.entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1225,7 +1225,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.LineCost.ToString(), value);
  					}
 
-					if (this.entityData.LineCost == value && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+					if (this.entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1301,7 +1301,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.Comments.ToString(), value);
  					}
 
-					if (this.entityData.Comments == value && (object)value == GetLastValidValueColumnValue(ColumnComments))
+					if (this.entityData.Comments == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComments)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1377,7 +1377,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.TaxCodeId.ToString(), value);
  					}
 
-					if (this.entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (this.entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1454,7 +1454,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.TaxRatep.ToString(), value);
  					}
 
-					if (this.entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (this.entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1534,7 +1534,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.UnitCostIncTax.ToString(), value);
  					}
 
-					if (this.entityData.UnitCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+					if (this.entityData.UnitCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1615,7 +1615,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.LineCostIncTax.ToString(), value);
  					}
 
-					if (this.entityData.LineCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostIncTax))
+					if (this.entityData.LineCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1691,7 +1691,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.Description1.ToString(), value);
  					}
 
-					if (this.entityData.Description1 == value && (object)value == GetLastValidValueColumnValue(ColumnDescription1))
+					if (this.entityData.Description1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription1)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1848,7 +1848,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.DesignFileId.ToString(), value);
  					}
 
-					if (this.entityData.DesignFileId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignFileId))
+					if (this.entityData.DesignFileId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignFileId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1924,7 +1924,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.DesignColourSchemaId.ToString(), value);
  					}
 
-					if (this.entityData.DesignColourSchemaId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignColourSchemaId))
+					if (this.entityData.DesignColourSchemaId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignColourSchemaId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2003,7 +2003,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.LineCostExTax.ToString(), value);
  					}
 
-					if (this.entityData.LineCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostExTax))
+					if (this.entityData.LineCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostExTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2082,7 +2082,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.UnitCostExTax.ToString(), value);
  					}
 
-					if (this.entityData.UnitCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax))
+					if (this.entityData.UnitCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2158,7 +2158,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.AmountsIncludeTax.ToString(), value);
  					}
 
-					if (this.entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if (this.entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2237,7 +2237,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.LineTaxAmount.ToString(), value);
  					}
 
-					if (this.entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+					if (this.entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2313,7 +2313,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.PurchDesignLineId.ToString(), value);
  					}
 
-					if (this.entityData.PurchDesignLineId == value && (object)value == GetLastValidValueColumnValue(ColumnPurchDesignLineId))
+					if (this.entityData.PurchDesignLineId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchDesignLineId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2389,7 +2389,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.JobDecId.ToString(), value);
  					}
 
-					if (this.entityData.JobDecId == value && (object)value == GetLastValidValueColumnValue(ColumnJobDecId))
+					if (this.entityData.JobDecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2465,7 +2465,7 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.JobId.ToString(), value);
  					}
 
-					if (this.entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+					if (this.entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -191,7 +191,7 @@ namespace BrataTo.Entities
 						// method returns below.
 						CColumnChanged(PurchReceiptHeaderColumn.Id.ToString(), value);
 					}
-					if(this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.Id.ToString()))
+					if(this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -272,7 +272,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.PurchaseHeaderId.ToString(), value);
 					}
-					if(this.entityData.PurchaseHeaderId == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.PurchaseHeaderId.ToString()))
+					if(this.entityData.PurchaseHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.PurchaseHeaderId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -337,7 +337,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.VendorId.ToString(), value);
 					}
-					if(this.entityData.VendorId == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.VendorId.ToString()))
+					if(this.entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.VendorId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -404,7 +404,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.ReceiptDate.ToString(), value);
 					}
-					if(this.entityData.ReceiptDate == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.ReceiptDate.ToString()))
+					if(this.entityData.ReceiptDate == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.ReceiptDate.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -469,7 +469,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.InvoiceDate.ToString(), value);
 					}
-					if(this.entityData.InvoiceDate == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.InvoiceDate.ToString()))
+					if(this.entityData.InvoiceDate == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.InvoiceDate.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -534,7 +534,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.Synchronised.ToString(), value);
 					}
-					if(this.entityData.Synchronised == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.Synchronised.ToString()))
+					if(this.entityData.Synchronised == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.Synchronised.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -599,7 +599,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.PoNumber.ToString(), value);
 					}
-					if(this.entityData.PoNumber == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.PoNumber.ToString()))
+					if(this.entityData.PoNumber == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.PoNumber.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -666,7 +666,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.DontSynchronise.ToString(), value);
 					}
-					if(this.entityData.DontSynchronise == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DontSynchronise.ToString()))
+					if(this.entityData.DontSynchronise == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DontSynchronise.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -731,7 +731,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.QbListId.ToString(), value);
 					}
-					if(this.entityData.QbListId == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.QbListId.ToString()))
+					if(this.entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.QbListId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -799,7 +799,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.DiscountPercent.ToString(), value);
 					}
-					if(this.entityData.DiscountPercent == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DiscountPercent.ToString()))
+					if(this.entityData.DiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DiscountPercent.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -870,7 +870,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.DiscountAmount.ToString(), value);
 					}
-					if(this.entityData.DiscountAmount == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DiscountAmount.ToString()))
+					if(this.entityData.DiscountAmount == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DiscountAmount.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -935,7 +935,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.DiscountType.ToString(), value);
 					}
-					if(this.entityData.DiscountType == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DiscountType.ToString()))
+					if(this.entityData.DiscountType == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.DiscountType.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1000,7 +1000,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.InvoiceNo.ToString(), value);
 					}
-					if(this.entityData.InvoiceNo == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.InvoiceNo.ToString()))
+					if(this.entityData.InvoiceNo == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.InvoiceNo.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1065,7 +1065,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.Notes.ToString(), value);
 					}
-					if(this.entityData.Notes == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.Notes.ToString()))
+					if(this.entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.Notes.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1130,7 +1130,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.ShippingDocketNo.ToString(), value);
 					}
-					if(this.entityData.ShippingDocketNo == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.ShippingDocketNo.ToString()))
+					if(this.entityData.ShippingDocketNo == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.ShippingDocketNo.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1195,7 +1195,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.ReceiverId.ToString(), value);
 					}
-					if(this.entityData.ReceiverId == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.ReceiverId.ToString()))
+					if(this.entityData.ReceiverId == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.ReceiverId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1262,7 +1262,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.PurchaserId.ToString(), value);
 					}
-					if(this.entityData.PurchaserId == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.PurchaserId.ToString()))
+					if(this.entityData.PurchaserId == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.PurchaserId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1327,7 +1327,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.VendorMessage.ToString(), value);
 					}
-					if(this.entityData.VendorMessage == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.VendorMessage.ToString()))
+					if(this.entityData.VendorMessage == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.VendorMessage.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1392,7 +1392,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.AmountsIncludeTax.ToString(), value);
 					}
-					if(this.entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.AmountsIncludeTax.ToString()))
+					if(this.entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.AmountsIncludeTax.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1457,7 +1457,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchReceiptHeaderColumn.TransactionRecId.ToString(), value);
 					}
-					if(this.entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(PurchReceiptHeaderColumn.TransactionRecId.ToString()))
+					if(this.entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(PurchReceiptHeaderColumn.TransactionRecId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

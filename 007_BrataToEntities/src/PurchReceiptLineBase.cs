@@ -197,7 +197,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 						CColumnChanged(PurchReceiptLineColumn.Id.ToString(), value);
 			
-							if (entityData.Id == value && (object)value == GetLastValidValueColumnValue( ColumnId ) )
+							if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue( ColumnId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -277,7 +277,7 @@ namespace BrataTo.Entities
 					if (entityData.HeaderId == value)
 						CColumnChanged(PurchReceiptLineColumn.HeaderId.ToString(), value);
 			
-							if (entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue( ColumnHeaderId ) )
+							if (entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnHeaderId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -345,7 +345,7 @@ namespace BrataTo.Entities
 					if (entityData.ItemId == value)
 						CColumnChanged(PurchReceiptLineColumn.ItemId.ToString(), value);
 			
-							if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue( ColumnItemId ) )
+							if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnItemId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -414,7 +414,7 @@ namespace BrataTo.Entities
 					if (entityData.OrderQuantity == value)
 						CColumnChanged(PurchReceiptLineColumn.OrderQuantity.ToString(), value);
 			
-							if (entityData.OrderQuantity == value && (object)value == GetLastValidValueColumnValue( ColumnOrderQuantity ) )
+							if (entityData.OrderQuantity == value && object.Equals(value, GetLastValidValueColumnValue( ColumnOrderQuantity )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -481,7 +481,7 @@ namespace BrataTo.Entities
 					if (entityData.QtyReceived == value)
 						CColumnChanged(PurchReceiptLineColumn.QtyReceived.ToString(), value);
 			
-							if (entityData.QtyReceived == value && (object)value == GetLastValidValueColumnValue( ColumnQtyReceived ) )
+							if (entityData.QtyReceived == value && object.Equals(value, GetLastValidValueColumnValue( ColumnQtyReceived )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -549,7 +549,7 @@ namespace BrataTo.Entities
 					if (entityData.SizeId == value)
 						CColumnChanged(PurchReceiptLineColumn.SizeId.ToString(), value);
 			
-							if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue( ColumnSizeId ) )
+							if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnSizeId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -618,7 +618,7 @@ namespace BrataTo.Entities
 					if (entityData.ColourId == value)
 						CColumnChanged(PurchReceiptLineColumn.ColourId.ToString(), value);
 			
-							if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue( ColumnColourId ) )
+							if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnColourId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -693,7 +693,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitCost == value)
 						CColumnChanged(PurchReceiptLineColumn.UnitCost.ToString(), value);
 			
-							if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue( ColumnUnitCost ) )
+							if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue( ColumnUnitCost )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -766,7 +766,7 @@ namespace BrataTo.Entities
 					if (entityData.LineCost == value)
 						CColumnChanged(PurchReceiptLineColumn.LineCost.ToString(), value);
 			
-							if (entityData.LineCost == value && (object)value == GetLastValidValueColumnValue( ColumnLineCost ) )
+							if (entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue( ColumnLineCost )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -833,7 +833,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitOfMeasureId == value)
 						CColumnChanged(PurchReceiptLineColumn.UnitOfMeasureId.ToString(), value);
 			
-							if (entityData.UnitOfMeasureId == value && (object)value == GetLastValidValueColumnValue( ColumnUnitOfMeasureId ) )
+							if (entityData.UnitOfMeasureId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnUnitOfMeasureId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -902,7 +902,7 @@ namespace BrataTo.Entities
 					if (entityData.BaseQtyPerUom == value)
 						CColumnChanged(PurchReceiptLineColumn.BaseQtyPerUom.ToString(), value);
 			
-							if (entityData.BaseQtyPerUom == value && (object)value == GetLastValidValueColumnValue( ColumnBaseQtyPerUom ) )
+							if (entityData.BaseQtyPerUom == value && object.Equals(value, GetLastValidValueColumnValue( ColumnBaseQtyPerUom )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -971,7 +971,7 @@ namespace BrataTo.Entities
 					if (entityData.BaseQtyRec == value)
 						CColumnChanged(PurchReceiptLineColumn.BaseQtyRec.ToString(), value);
 			
-							if (entityData.BaseQtyRec == value && (object)value == GetLastValidValueColumnValue( ColumnBaseQtyRec ) )
+							if (entityData.BaseQtyRec == value && object.Equals(value, GetLastValidValueColumnValue( ColumnBaseQtyRec )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1038,7 +1038,7 @@ namespace BrataTo.Entities
 					if (entityData.BaseOrderQty == value)
 						CColumnChanged(PurchReceiptLineColumn.BaseOrderQty.ToString(), value);
 			
-							if (entityData.BaseOrderQty == value && (object)value == GetLastValidValueColumnValue( ColumnBaseOrderQty ) )
+							if (entityData.BaseOrderQty == value && object.Equals(value, GetLastValidValueColumnValue( ColumnBaseOrderQty )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1105,7 +1105,7 @@ namespace BrataTo.Entities
 					if (entityData.TaxCodeId == value)
 						CColumnChanged(PurchReceiptLineColumn.TaxCodeId.ToString(), value);
 			
-							if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue( ColumnTaxCodeId ) )
+							if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnTaxCodeId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1176,7 +1176,7 @@ namespace BrataTo.Entities
 					if (entityData.Description == value)
 						CColumnChanged(PurchReceiptLineColumn.Description.ToString(), value);
 			
-							if (entityData.Description == value && (object)value == GetLastValidValueColumnValue( ColumnDescription ) )
+							if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue( ColumnDescription )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1245,7 +1245,7 @@ namespace BrataTo.Entities
 					if (entityData.PurchaseLineId == value)
 						CColumnChanged(PurchReceiptLineColumn.PurchaseLineId.ToString(), value);
 			
-							if (entityData.PurchaseLineId == value && (object)value == GetLastValidValueColumnValue( ColumnPurchaseLineId ) )
+							if (entityData.PurchaseLineId == value && object.Equals(value, GetLastValidValueColumnValue( ColumnPurchaseLineId )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1317,7 +1317,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitCostIncTax == value)
 						CColumnChanged(PurchReceiptLineColumn.UnitCostIncTax.ToString(), value);
 			
-							if (entityData.UnitCostIncTax == value && (object)value == GetLastValidValueColumnValue( ColumnUnitCostIncTax ) )
+							if (entityData.UnitCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue( ColumnUnitCostIncTax )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1388,7 +1388,7 @@ namespace BrataTo.Entities
 					if (entityData.LineCostIncTax == value)
 						CColumnChanged(PurchReceiptLineColumn.LineCostIncTax.ToString(), value);
 			
-							if (entityData.LineCostIncTax == value && (object)value == GetLastValidValueColumnValue( ColumnLineCostIncTax ) )
+							if (entityData.LineCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue( ColumnLineCostIncTax )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1459,7 +1459,7 @@ namespace BrataTo.Entities
 					if (entityData.LineCostExTax == value)
 						CColumnChanged(PurchReceiptLineColumn.LineCostExTax.ToString(), value);
 			
-							if (entityData.LineCostExTax == value && (object)value == GetLastValidValueColumnValue( ColumnLineCostExTax ) )
+							if (entityData.LineCostExTax == value && object.Equals(value, GetLastValidValueColumnValue( ColumnLineCostExTax )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1530,7 +1530,7 @@ namespace BrataTo.Entities
 					if (entityData.UnitCostExTax == value)
 						CColumnChanged(PurchReceiptLineColumn.UnitCostExTax.ToString(), value);
 			
-							if (entityData.UnitCostExTax == value && (object)value == GetLastValidValueColumnValue( ColumnUnitCostExTax ) )
+							if (entityData.UnitCostExTax == value && object.Equals(value, GetLastValidValueColumnValue( ColumnUnitCostExTax )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1597,7 +1597,7 @@ namespace BrataTo.Entities
 					if (entityData.AmountsIncludeTax == value)
 						CColumnChanged(PurchReceiptLineColumn.AmountsIncludeTax.ToString(), value);
 			
-							if (entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue( ColumnAmountsIncludeTax ) )
+							if (entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue( ColumnAmountsIncludeTax )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;
@@ -1670,7 +1670,7 @@ namespace BrataTo.Entities
 					if (entityData.LineTaxAmount == value)
 						CColumnChanged(PurchReceiptLineColumn.LineTaxAmount.ToString(), value);
 			
-							if (entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue( ColumnLineTaxAmount ) )
+							if (entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue( ColumnLineTaxAmount )) )
 							{
 							this.LastCellUpdateFailed = false;
 							this.LastCellUpdateFailedName = null;

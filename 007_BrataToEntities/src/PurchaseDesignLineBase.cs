@@ -643,7 +643,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.Id.ToString(), value);
 					}
 					
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -746,7 +746,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.PurchaseHeaderId.ToString(), value);
 					}
 					
-					if (entityData.PurchaseHeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseHeaderId))
+					if (entityData.PurchaseHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -843,7 +843,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.DesignPosId.ToString(), value);
 					}
 					
-					if (entityData.DesignPosId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignPosId))
+					if (entityData.DesignPosId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignPosId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -940,7 +940,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.DesignId.ToString(), value);
 					}
 					
-					if (entityData.DesignId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignId))
+					if (entityData.DesignId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1036,7 +1036,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.Description.ToString(), value);
 					}
 					
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1133,7 +1133,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.DesignTypeId.ToString(), value);
 					}
 					
-					if (entityData.DesignTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignTypeId))
+					if (entityData.DesignTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1231,7 +1231,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.Quantity.ToString(), value);
 					}
 					
-					if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1327,7 +1327,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.QtyToReceive.ToString(), value);
 					}
 					
-					if (entityData.QtyToReceive == value && (object)value == GetLastValidValueColumnValue(ColumnQtyToReceive))
+					if (entityData.QtyToReceive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyToReceive)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1423,7 +1423,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.QtyReceived.ToString(), value);
 					}
 					
-					if (entityData.QtyReceived == value && (object)value == GetLastValidValueColumnValue(ColumnQtyReceived))
+					if (entityData.QtyReceived == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyReceived)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1519,7 +1519,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.QtyToInvoice.ToString(), value);
 					}
 					
-					if (entityData.QtyToInvoice == value && (object)value == GetLastValidValueColumnValue(ColumnQtyToInvoice))
+					if (entityData.QtyToInvoice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyToInvoice)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1618,7 +1618,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.UnitCost.ToString(), value);
 					}
 					
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1717,7 +1717,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.LineCost.ToString(), value);
 					}
 					
-					if (entityData.LineCost == value && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+					if (entityData.LineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1813,7 +1813,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.Comments.ToString(), value);
 					}
 					
-					if (entityData.Comments == value && (object)value == GetLastValidValueColumnValue(ColumnComments))
+					if (entityData.Comments == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComments)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -1910,7 +1910,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.TaxCodeId.ToString(), value);
 					}
 					
-					if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2007,7 +2007,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.TaxRatep.ToString(), value);
 					}
 					
-					if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2106,7 +2106,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.UnitCostIncTax.ToString(), value);
 					}
 					
-					if (entityData.UnitCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+					if (entityData.UnitCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2205,7 +2205,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.LineCostIncTax.ToString(), value);
 					}
 					
-					if (entityData.LineCostIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostIncTax))
+					if (entityData.LineCostIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostIncTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2301,7 +2301,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.Type.ToString(), value);
 					}
 					
-					if (entityData.Type == value && (object)value == GetLastValidValueColumnValue(ColumnType))
+					if (entityData.Type == value && object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2399,7 +2399,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.Ts.ToString(), value);
 					}
 					
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2495,7 +2495,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.ExpectedReceiptDate.ToString(), value);
 					}
 					
-					if (entityData.ExpectedReceiptDate == value && (object)value == GetLastValidValueColumnValue(ColumnExpectedReceiptDate))
+					if (entityData.ExpectedReceiptDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedReceiptDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2591,7 +2591,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.OriginalId.ToString(), value);
 					}
 					
-					if (entityData.OriginalId == value && (object)value == GetLastValidValueColumnValue(ColumnOriginalId))
+					if (entityData.OriginalId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOriginalId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2687,7 +2687,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.QtyInvoiced.ToString(), value);
 					}
 					
-					if (entityData.QtyInvoiced == value && (object)value == GetLastValidValueColumnValue(ColumnQtyInvoiced))
+					if (entityData.QtyInvoiced == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyInvoiced)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2784,7 +2784,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.DesignFileId.ToString(), value);
 					}
 					
-					if (entityData.DesignFileId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignFileId))
+					if (entityData.DesignFileId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignFileId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2881,7 +2881,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.DesignColourSchemaId.ToString(), value);
 					}
 					
-					if (entityData.DesignColourSchemaId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignColourSchemaId))
+					if (entityData.DesignColourSchemaId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignColourSchemaId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -2980,7 +2980,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.LineCostExTax.ToString(), value);
 					}
 					
-					if (entityData.LineCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineCostExTax))
+					if (entityData.LineCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -3079,7 +3079,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.UnitCostExTax.ToString(), value);
 					}
 					
-					if (entityData.UnitCostExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax))
+					if (entityData.UnitCostExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -3175,7 +3175,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.AmountsIncludeTax.ToString(), value);
 					}
 					
-					if (entityData.AmountsIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+					if (entityData.AmountsIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -3274,7 +3274,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.LineTaxAmount.ToString(), value);
 					}
 					
-					if (entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+					if (entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -3370,7 +3370,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.JobId.ToString(), value);
 					}
 					
-					if (entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+					if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						
@@ -3466,7 +3466,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseDesignLineColumn.JobDecId.ToString(), value);
 					}
 					
-					if (entityData.JobDecId == value && (object)value == GetLastValidValueColumnValue(ColumnJobDecId))
+					if (entityData.JobDecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;						

@@ -78,7 +78,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToAddress2.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ShipToAddress2 == value) && ((object)value == GetLastValidValueColumnValue(ColumnShipToAddress2)))
+					if ((entityData.ShipToAddress2 == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnShipToAddress2))))
 					{
 						// Setting the field back to its recorded last valid value also clears a
 						// failure left by an earlier bad edit, even though the early return below
@@ -180,7 +180,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToAddress3.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ShipToAddress3 == value) && ((object)value == GetLastValidValueColumnValue(ColumnShipToAddress3)))
+					if ((entityData.ShipToAddress3 == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnShipToAddress3))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -259,7 +259,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToPhone.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ShipToPhone == value) && ((object)value == GetLastValidValueColumnValue(ColumnShipToPhone)))
+					if ((entityData.ShipToPhone == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnShipToPhone))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -336,7 +336,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToFax.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ShipToFax == value) && ((object)value == GetLastValidValueColumnValue(ColumnShipToFax)))
+					if ((entityData.ShipToFax == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnShipToFax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -413,7 +413,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToName.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ShipToName == value) && ((object)value == GetLastValidValueColumnValue(ColumnShipToName)))
+					if ((entityData.ShipToName == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnShipToName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -497,7 +497,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.Type.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.Type == value) && ((object)value == GetLastValidValueColumnValue(ColumnType)))
+					if ((entityData.Type == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnType))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -574,7 +574,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.Number.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.Number == value) && ((object)value == GetLastValidValueColumnValue(ColumnNumber)))
+					if ((entityData.Number == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnNumber))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -656,7 +656,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ReturnDate.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ReturnDate == value) && ((object)value == GetLastValidValueColumnValue(ColumnReturnDate)))
+					if ((entityData.ReturnDate == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnReturnDate))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -739,7 +739,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToVendor.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.ShipToVendor == value) && ((object)value == GetLastValidValueColumnValue(ColumnShipToVendor)))
+					if ((entityData.ShipToVendor == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnShipToVendor))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -820,7 +820,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.VendorTaxCodeId.ToString(), value);
 
 					// if the value is set back to the last valid value, clear the failed cell state
-					if ((entityData.VendorTaxCodeId == value) && ((object)value == GetLastValidValueColumnValue(ColumnVendorTaxCodeId)))
+					if ((entityData.VendorTaxCodeId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnVendorTaxCodeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

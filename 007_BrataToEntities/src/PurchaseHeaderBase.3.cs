@@ -58,7 +58,7 @@ namespace BrataTo.Entities
 					// against the stored last valid value and not a value comparison. For value
 					// types and nullable values a freshly boxed copy is a different object, so
 					// this branch can be false even when the values are equal.
-					if (entityData.DateOrdered == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDateOrdered))
+					if (entityData.DateOrdered == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDateOrdered)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -151,7 +151,7 @@ namespace BrataTo.Entities
 					// Because the value is boxed fresh here, this reference comparison cannot
 					// match the stored decimal, so this branch does not clear the failed state for
 					// this column.
-					if (entityData.DiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountPercent))
+					if (entityData.DiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -221,7 +221,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.DiscountAmount.ToString(), value);
 					}
 					
-					if (entityData.DiscountAmount == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountAmount))
+					if (entityData.DiscountAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -290,7 +290,7 @@ namespace BrataTo.Entities
 					
 					// The byte is boxed here, so the reference comparison does not match the
 					// stored last valid value and this branch does not clear the failed state.
-					if (entityData.DiscountType == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountType))
+					if (entityData.DiscountType == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountType)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -356,7 +356,7 @@ namespace BrataTo.Entities
 					
 					// The bool is boxed here, so the reference comparison does not match the
 					// stored last valid value and this branch does not clear the failed state.
-					if (entityData.PartiallyReceived == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPartiallyReceived))
+					if (entityData.PartiallyReceived == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPartiallyReceived)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -427,7 +427,7 @@ namespace BrataTo.Entities
 					// For strings the cast to object makes this a reference comparison, so an
 					// equal string held in a different instance does not clear the failed state
 					// here.
-					if (entityData.InvoiceNo == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnInvoiceNo))
+					if (entityData.InvoiceNo == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnInvoiceNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -493,7 +493,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.Notes.ToString(), value);
 					}
 					
-					if (entityData.Notes == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnNotes))
+					if (entityData.Notes == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnNotes)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 					
 					// The bool is boxed here, so the reference comparison does not match the
 					// stored last valid value and this branch does not clear the failed state.
-					if (entityData.Pickup == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPickup))
+					if (entityData.Pickup == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPickup)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -625,7 +625,7 @@ namespace BrataTo.Entities
 					
 					// A null date boxes to null, so when both the value and the stored last valid
 					// value are null this comparison is true. A non-null date does not match.
-					if (entityData.VendorReceivedOrderDate == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnVendorReceivedOrderDate))
+					if (entityData.VendorReceivedOrderDate == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnVendorReceivedOrderDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -692,7 +692,7 @@ namespace BrataTo.Entities
 					// A null value boxes to null, so when both the value and the stored last valid
 					// value are null this comparison is true. A non-null value is boxed fresh and
 					// does not match.
-					if (entityData.LastReportTemplateId == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnLastReportTemplateId))
+					if (entityData.LastReportTemplateId == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnLastReportTemplateId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -760,7 +760,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ReturnAuthNo.ToString(), value);
 					}
 					
-					if (entityData.ReturnAuthNo == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnReturnAuthNo))
+					if (entityData.ReturnAuthNo == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnReturnAuthNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -69,7 +69,7 @@ namespace BrataTo.Entities
 					// This block clears the failure state only when the value also matches the
 					// stored last valid value. A plain repeat of the current value does not clear
 					// an earlier failure unless that test passes.
-					if (entityData.ShippingDocketNo == value && (object)value == this.GetLastValidValueColumnValue(ColumnShippingDocketNo))
+					if (entityData.ShippingDocketNo == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShippingDocketNo)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -170,7 +170,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ReceiverId.ToString(), value);
 					}
 
-					if (entityData.ReceiverId == value && (object)value == this.GetLastValidValueColumnValue(ColumnReceiverId))
+					if (entityData.ReceiverId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnReceiverId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.PurchaserId.ToString(), value);
 					}
 
-					if (entityData.PurchaserId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPurchaserId))
+					if (entityData.PurchaserId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPurchaserId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -331,7 +331,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.VendorMessage.ToString(), value);
 					}
 
-					if (entityData.VendorMessage == value && (object)value == this.GetLastValidValueColumnValue(ColumnVendorMessage))
+					if (entityData.VendorMessage == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnVendorMessage)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -409,7 +409,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToCity.ToString(), value);
 					}
 
-					if (entityData.ShipToCity == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToCity))
+					if (entityData.ShipToCity == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToCity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToPostCode.ToString(), value);
 					}
 
-					if (entityData.ShipToPostCode == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToPostCode))
+					if (entityData.ShipToPostCode == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToPostCode)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -563,7 +563,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.ShipToState.ToString(), value);
 					}
 
-					if (entityData.ShipToState == value && (object)value == this.GetLastValidValueColumnValue(ColumnShipToState))
+					if (entityData.ShipToState == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnShipToState)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -642,7 +642,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.DueDate.ToString(), value);
 					}
 
-					if (entityData.DueDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnDueDate))
+					if (entityData.DueDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDueDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -721,7 +721,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.TermsId.ToString(), value);
 					}
 
-					if (entityData.TermsId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTermsId))
+					if (entityData.TermsId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTermsId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -802,7 +802,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.RefundTypeId.ToString(), value);
 					}
 
-					if (entityData.RefundTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRefundTypeId))
+					if (entityData.RefundTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRefundTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -882,7 +882,7 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.PaymentMethodId.ToString(), value);
 					}
 
-					if (entityData.PaymentMethodId == value && (object)value == this.GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if (entityData.PaymentMethodId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -172,7 +172,7 @@ namespace BrataTo.Entities
 					// Clears the failed-cell markers when the value equals both the stored value
 					// and the last valid value recorded for this column, so setting a failed cell
 					// back to its last valid value clears the error.
-					if( entityData.BankAccountId == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnBankAccountId) )
+					if( entityData.BankAccountId == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnBankAccountId)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(PurchaseHeaderColumn.AmountsIncludeTax.ToString(), value);
 					}
-					if( entityData.AmountsIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnAmountsIncludeTax) )
+					if( entityData.AmountsIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnAmountsIncludeTax)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

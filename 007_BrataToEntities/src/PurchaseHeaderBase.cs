@@ -378,7 +378,7 @@ namespace BrataTo.Entities
 					// Failure state is cleared on a no-op assignment only when the incoming value
 					// also matches the recorded last valid value. Reassigning an unchanged value
 					// that differs from that record leaves any earlier failure flags set.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchaseHeaderColumn.VendorId.ToString(), value);
 					}
-					if (entityData.VendorId == value && (object)value == GetLastValidValueColumnValue(ColumnVendorId))
+					if (entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchaseHeaderColumn.DateCreated.ToString(), value);
 					}
-					if (entityData.DateCreated == value && (object)value == GetLastValidValueColumnValue(ColumnDateCreated))
+					if (entityData.DateCreated == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDateCreated)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -609,7 +609,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchaseHeaderColumn.ExpectedReceiptDate.ToString(), value);
 					}
-					if (entityData.ExpectedReceiptDate == value && (object)value == GetLastValidValueColumnValue(ColumnExpectedReceiptDate))
+					if (entityData.ExpectedReceiptDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedReceiptDate)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -678,7 +678,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchaseHeaderColumn.ReceiptDate.ToString(), value);
 					}
-					if (entityData.ReceiptDate == value && (object)value == GetLastValidValueColumnValue(ColumnReceiptDate))
+					if (entityData.ReceiptDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReceiptDate)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -746,7 +746,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchaseHeaderColumn.InvoiceDate.ToString(), value);
 					}
-					if (entityData.InvoiceDate == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceDate))
+					if (entityData.InvoiceDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceDate)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -819,7 +819,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PurchaseHeaderColumn.ShipToAddress1.ToString(), value);
 					}
-					if (entityData.ShipToAddress1 == value && (object)value == GetLastValidValueColumnValue(ColumnShipToAddress1))
+					if (entityData.ShipToAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnShipToAddress1)))
 					{
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;

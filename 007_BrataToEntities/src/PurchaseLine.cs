@@ -157,7 +157,7 @@ namespace BrataTo.Entities
                     }
                     if ((((this._brandIDC.GetValueOrDefault() == value.GetValueOrDefault())
                                 && (this._brandIDC.HasValue == value.HasValue))
-                                && ((object)value == this.GetLastValidValueColumnValue(propBrandIdC))))
+                                && (object.Equals(value, this.GetLastValidValueColumnValue(propBrandIdC)))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -234,7 +234,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(propBrandItemCodeC, value);
                     }
                     if (this._brandItemCodeC == value
-                                && ((object)value == this.GetLastValidValueColumnValue(propBrandItemCodeC)))
+                                && (object.Equals(value, this.GetLastValidValueColumnValue(propBrandItemCodeC))))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -966,7 +966,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Id == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1058,7 +1058,7 @@ namespace BrataTo.Entities
 					if(this.entityData.PurchaseHeaderId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnPurchaseHeaderId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseHeaderId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1142,7 +1142,7 @@ namespace BrataTo.Entities
 					if(this.entityData.ItemId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnItemId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1222,7 +1222,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Quantity == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnQuantity))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1300,7 +1300,7 @@ namespace BrataTo.Entities
 					if(this.entityData.QtyReceived == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnQtyReceived))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnQtyReceived)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1378,7 +1378,7 @@ namespace BrataTo.Entities
 					if(this.entityData.QtyToReceive == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnQtyToReceive))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnQtyToReceive)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1456,7 +1456,7 @@ namespace BrataTo.Entities
 					if(this.entityData.SizeId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnSizeId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1533,7 +1533,7 @@ namespace BrataTo.Entities
 					if(this.entityData.ColourId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnColourId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1616,7 +1616,7 @@ namespace BrataTo.Entities
 					if(this.entityData.UnitCost == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1698,7 +1698,7 @@ namespace BrataTo.Entities
 					if(this.entityData.LineCost == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnLineCost))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1774,7 +1774,7 @@ namespace BrataTo.Entities
 					if(this.entityData.UnitOfMeasureId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1852,7 +1852,7 @@ namespace BrataTo.Entities
 					if(this.entityData.BaseQtyPerUom == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1930,7 +1930,7 @@ namespace BrataTo.Entities
 					if(this.entityData.BaseQty == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2007,7 +2007,7 @@ namespace BrataTo.Entities
 					if(this.entityData.BaseQtyRec == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnBaseQtyRec))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyRec)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2084,7 +2084,7 @@ namespace BrataTo.Entities
 					if(this.entityData.BaseQtyToRec == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnBaseQtyToRec))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyToRec)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2163,7 +2163,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Comments == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnComments))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnComments)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2241,7 +2241,7 @@ namespace BrataTo.Entities
 					if(this.entityData.NonStockItem == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnNonStockItem))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnNonStockItem)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2318,7 +2318,7 @@ namespace BrataTo.Entities
 					if(this.entityData.TaxCodeId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2395,7 +2395,7 @@ namespace BrataTo.Entities
 					if(this.entityData.TaxRatep == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2476,7 +2476,7 @@ namespace BrataTo.Entities
 					if(this.entityData.UnitCostIncTax == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnUnitCostIncTax))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostIncTax)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2557,7 +2557,7 @@ namespace BrataTo.Entities
 					if(this.entityData.LineCostIncTax == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnLineCostIncTax))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostIncTax)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2635,7 +2635,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Type == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnType))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2712,7 +2712,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Description == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnDescription))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2792,7 +2792,7 @@ namespace BrataTo.Entities
 					if(this.entityData.Ts == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnTs))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2870,7 +2870,7 @@ namespace BrataTo.Entities
 					if(this.entityData.ExpectedReceiptDate == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnExpectedReceiptDate))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedReceiptDate)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -2946,7 +2946,7 @@ namespace BrataTo.Entities
 					if(this.entityData.OriginalId == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnOriginalId))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnOriginalId)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -3023,7 +3023,7 @@ namespace BrataTo.Entities
 					if(this.entityData.QtyInvoiced == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnQtyInvoiced))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnQtyInvoiced)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -3100,7 +3100,7 @@ namespace BrataTo.Entities
 					if(this.entityData.QtyToInvoice == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnQtyToInvoice))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnQtyToInvoice)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -3180,7 +3180,7 @@ namespace BrataTo.Entities
 					if(this.entityData.UnitCostExTax == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnUnitCostExTax))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCostExTax)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -3259,7 +3259,7 @@ namespace BrataTo.Entities
 					if(this.entityData.LineCostExTax == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnLineCostExTax))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnLineCostExTax)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -3336,7 +3336,7 @@ namespace BrataTo.Entities
 					if(this.entityData.AmountsIncludeTax == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnAmountsIncludeTax))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnAmountsIncludeTax)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -3416,7 +3416,7 @@ namespace BrataTo.Entities
 					if(this.entityData.LineTaxAmount == value)
 	                {
 						// Remove the restored value of the lastValidValue
-		            	if((object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+		            	if(object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 		            	{
 		            		LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

@@ -230,7 +230,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.Id.ToString(), value);
 					}
 
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -327,7 +327,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.Name.ToString(), value);
 					}
 
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -412,7 +412,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.Inactive.ToString(), value);
 					}
 
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -497,7 +497,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.AccountTypeText.ToString(), value);
 					}
 
-					if (entityData.AccountTypeText == value && (object)value == GetLastValidValueColumnValue(ColumnAccountTypeText))
+					if (entityData.AccountTypeText == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountTypeText)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -582,7 +582,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.AccountNumber.ToString(), value);
 					}
 
-					if (entityData.AccountNumber == value && (object)value == GetLastValidValueColumnValue(ColumnAccountNumber))
+					if (entityData.AccountNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountNumber)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -667,7 +667,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.Description.ToString(), value);
 					}
 
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -752,7 +752,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.ListId.ToString(), value);
 					}
 
-					if (entityData.ListId == value && (object)value == GetLastValidValueColumnValue(ColumnListId))
+					if (entityData.ListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnListId)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -837,7 +837,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.AccountType.ToString(), value);
 					}
 
-					if (entityData.AccountType == value && (object)value == GetLastValidValueColumnValue(ColumnAccountType))
+					if (entityData.AccountType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountType)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;
@@ -922,7 +922,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(QuickbooksAccountColumn.FullName.ToString(), value);
 					}
 
-					if (entityData.FullName == value && (object)value == GetLastValidValueColumnValue(ColumnFullName))
+					if (entityData.FullName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFullName)))
 					{
 						// data corrected and in sync!
 						this.LastCellUpdateFailed = false;

@@ -214,7 +214,7 @@ namespace BrataTo.Entities
 
 				// The cast boxes value, so this reference comparison with the stored object is
 				// false for a long; the failure flags are cleared only on the full path below.
-				if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -287,7 +287,7 @@ namespace BrataTo.Entities
 
 				// For strings, object comparison is by reference, so this branch only clears flags
 				// when the stored value is the same instance.
-				if(entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+				if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -354,7 +354,7 @@ namespace BrataTo.Entities
 					CColumnChanged(QuickbooksNonInventoryPartColumn.ListId.ToString(), value);
 				}
 
-				if(entityData.ListId == value && (object)value == GetLastValidValueColumnValue(ColumnListId))
+				if(entityData.ListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnListId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -419,7 +419,7 @@ namespace BrataTo.Entities
 					CColumnChanged(QuickbooksNonInventoryPartColumn.FullName.ToString(), value);
 				}
 
-				if(entityData.FullName == value && (object)value == GetLastValidValueColumnValue(ColumnFullName))
+				if(entityData.FullName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFullName)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -485,7 +485,7 @@ namespace BrataTo.Entities
 				}
 
 				// The cast boxes a new bool each call, so this reference comparison is false.
-				if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+				if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

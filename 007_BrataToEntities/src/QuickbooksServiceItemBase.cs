@@ -165,7 +165,7 @@ namespace BrataTo.Entities
 					// This is a reference comparison against the saved last valid value, so the
 					// error state is cleared here only when that very object is set again; a boxed
 					// Int64 never matches, so for Id this branch does not run.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						// reset the CELL Validation Server Error/state
 						LastCellUpdateFailed = false;
@@ -247,7 +247,7 @@ namespace BrataTo.Entities
 
 					// Strings are compared by reference here, so an equal string held in a
 					// separate instance does not clear the stored cell error.
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						// reset the CELL Validation Server Error/state
 						LastCellUpdateFailed = false;
@@ -322,7 +322,7 @@ namespace BrataTo.Entities
 					if (entityData.ListId == value)
 						CColumnChanged(Entities.QuickbooksServiceItemColumn.ListId.ToString(), value);
 
-					if (entityData.ListId == value && (object)value == GetLastValidValueColumnValue(ColumnListId))
+					if (entityData.ListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnListId)))
 					{
 						// reset the CELL Validation Server Error/state
 						LastCellUpdateFailed = false;
@@ -397,7 +397,7 @@ namespace BrataTo.Entities
 					if (entityData.PurchDesc == value)
 						CColumnChanged(Entities.QuickbooksServiceItemColumn.PurchDesc.ToString(), value);
 
-					if (entityData.PurchDesc == value && (object)value == GetLastValidValueColumnValue(ColumnPurchDesc))
+					if (entityData.PurchDesc == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchDesc)))
 					{
 						// reset the CELL Validation Server Error/state
 						LastCellUpdateFailed = false;
@@ -472,7 +472,7 @@ namespace BrataTo.Entities
 					if (entityData.SalesDesc == value)
 						CColumnChanged(Entities.QuickbooksServiceItemColumn.SalesDesc.ToString(), value);
 
-					if (entityData.SalesDesc == value && (object)value == GetLastValidValueColumnValue(ColumnSalesDesc))
+					if (entityData.SalesDesc == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSalesDesc)))
 					{
 						// reset the CELL Validation Server Error/state
 						LastCellUpdateFailed = false;
@@ -547,7 +547,7 @@ namespace BrataTo.Entities
 					if (entityData.FullName == value)
 						CColumnChanged(Entities.QuickbooksServiceItemColumn.FullName.ToString(), value);
 
-					if (entityData.FullName == value && (object)value == GetLastValidValueColumnValue(ColumnFullName))
+					if (entityData.FullName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFullName)))
 					{
 						// reset the CELL Validation Server Error/state
 						LastCellUpdateFailed = false;

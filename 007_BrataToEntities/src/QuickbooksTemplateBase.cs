@@ -147,7 +147,7 @@ namespace BrataTo.Entities
 					// value is boxed here, so this reference comparison with the stored last valid
 					// value is true only when both refer to the same object; for a freshly boxed
 					// value type it is normally false and this early reset is skipped.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 					#region Cleanup after all event trackings are done
 					// For strings this is a reference comparison against the stored object, so an
 					// equal but separately built string does not clear the failure state here.
-					if (entityData.ListId == value && (object)value == GetLastValidValueColumnValue(ColumnListId))
+					if (entityData.ListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnListId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ namespace BrataTo.Entities
 					}
                 
 					#region Cleanup after all event trackings are done
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -431,7 +431,7 @@ namespace BrataTo.Entities
 					}
                 
 					#region Cleanup after all event trackings are done
-					if (entityData.FullName == value && (object)value == GetLastValidValueColumnValue(ColumnFullName))
+					if (entityData.FullName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFullName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -522,7 +522,7 @@ namespace BrataTo.Entities
 					#region Cleanup after all event trackings are done
 					// Nullable comparison: null equals null, and null differs from any number
 					// including 0.
-					if (entityData.AppliesToId == value && (object)value == GetLastValidValueColumnValue(ColumnAppliesToId))
+					if (entityData.AppliesToId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAppliesToId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -613,7 +613,7 @@ namespace BrataTo.Entities
 					#region Cleanup after all event trackings are done
 					// Boxing a bool yields a new object each time, so this reference check is
 					// normally false.
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

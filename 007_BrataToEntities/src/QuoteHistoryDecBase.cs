@@ -302,7 +302,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -391,7 +391,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+					if (this.entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.UnitId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitId))
+					if (this.entityData.UnitId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -539,7 +539,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.DecId == value && (object)value == GetLastValidValueColumnValue(ColumnDecId))
+					if (this.entityData.DecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -615,7 +615,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -688,7 +688,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.DecTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId))
+					if (this.entityData.DecTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -761,7 +761,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.DecPosId == value && (object)value == GetLastValidValueColumnValue(ColumnDecPosId))
+					if (this.entityData.DecPosId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -834,7 +834,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if (this.entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -913,7 +913,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+					if (this.entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -990,7 +990,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.LineAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmount))
+					if (this.entityData.LineAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1063,7 +1063,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (this.entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1140,7 +1140,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+					if (this.entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1215,7 +1215,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+					if (this.entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1288,7 +1288,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.DecColourSchemaId == value && (object)value == GetLastValidValueColumnValue(ColumnDecColourSchemaId))
+					if (this.entityData.DecColourSchemaId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1361,7 +1361,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.DecFileId == value && (object)value == GetLastValidValueColumnValue(ColumnDecFileId))
+					if (this.entityData.DecFileId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecFileId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1434,7 +1434,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.JobDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnJobDiscountPercent))
+					if (this.entityData.JobDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDiscountPercent)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1510,7 +1510,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.OutsourceUnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceUnitCost))
+					if (this.entityData.OutsourceUnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceUnitCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1583,7 +1583,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.OutsourceVendorId == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceVendorId))
+					if (this.entityData.OutsourceVendorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceVendorId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1658,7 +1658,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.OutsourceLineCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceLineCost))
+					if (this.entityData.OutsourceLineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceLineCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1733,7 +1733,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.PricesIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnPricesIncludeTax))
+					if (this.entityData.PricesIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPricesIncludeTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1811,7 +1811,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+					if (this.entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1886,7 +1886,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.UnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+					if (this.entityData.UnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1961,7 +1961,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.LineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+					if (this.entityData.LineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2036,7 +2036,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.LineAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountExTax))
+					if (this.entityData.LineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2111,7 +2111,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.OutsourceFixedCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceFixedCost))
+					if (this.entityData.OutsourceFixedCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceFixedCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2261,7 +2261,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(ColumnTaxable))
+					if (this.entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2334,7 +2334,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.SortOrder == value && (object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+					if (this.entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2409,7 +2409,7 @@ namespace BrataTo.Entities
 					}
                     
                     // When the value being set is same as the last valid value, then reset and clear the invalid value
-					if (this.entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerPo))
+					if (this.entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

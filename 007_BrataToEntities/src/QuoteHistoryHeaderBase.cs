@@ -374,7 +374,7 @@ namespace BrataTo.Entities {
 				// Assigning the same value still raises the column-changed notification through
 				// CColumnChanged, but skips the events further down.
 				if ( entityData.Id == value ) CColumnChanged(QuoteHistoryHeaderColumn.Id.ToString(), value);
-				if ( entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnId) )
+				if ( entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -438,7 +438,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.Number.ToString(), entityData.Number);
 				if ( entityData.Number == value ) CColumnChanged(QuoteHistoryHeaderColumn.Number.ToString(), value);
-				if ( entityData.Number == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnNumber) )
+				if ( entityData.Number == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnNumber)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -492,7 +492,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustomerId.ToString(), entityData.CustomerId);
 				if ( entityData.CustomerId.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.CustomerId.ToString(), value);
-				if ( entityData.CustomerId.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerId) )
+				if ( entityData.CustomerId.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -546,7 +546,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustomerBranchId.ToString(), entityData.CustomerBranchId);
 				if ( entityData.CustomerBranchId.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.CustomerBranchId.ToString(), value);
-				if ( entityData.CustomerBranchId.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerBranchId) )
+				if ( entityData.CustomerBranchId.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerBranchId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -600,7 +600,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.ReceivedDate.ToString(), entityData.ReceivedDate);
 				if ( entityData.ReceivedDate.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.ReceivedDate.ToString(), value);
-				if ( entityData.ReceivedDate.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnReceivedDate) )
+				if ( entityData.ReceivedDate.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnReceivedDate)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -654,7 +654,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.Factor.ToString(), entityData.Factor);
 				if ( entityData.Factor == value ) CColumnChanged(QuoteHistoryHeaderColumn.Factor.ToString(), value);
-				if ( entityData.Factor == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnFactor) )
+				if ( entityData.Factor == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnFactor)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -708,7 +708,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.Notes.ToString(), entityData.Notes);
 				if ( entityData.Notes == value ) CColumnChanged(QuoteHistoryHeaderColumn.Notes.ToString(), value);
-				if ( entityData.Notes == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnNotes) )
+				if ( entityData.Notes == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnNotes)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -762,7 +762,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustomerTaxCodeId.ToString(), entityData.CustomerTaxCodeId);
 				if ( entityData.CustomerTaxCodeId.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.CustomerTaxCodeId.ToString(), value);
-				if ( entityData.CustomerTaxCodeId.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerTaxCodeId) )
+				if ( entityData.CustomerTaxCodeId.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerTaxCodeId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -816,7 +816,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.AmountsIncludeTax.ToString(), entityData.AmountsIncludeTax);
 				if ( entityData.AmountsIncludeTax == value ) CColumnChanged(QuoteHistoryHeaderColumn.AmountsIncludeTax.ToString(), value);
-				if ( entityData.AmountsIncludeTax == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnAmountsIncludeTax) )
+				if ( entityData.AmountsIncludeTax == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnAmountsIncludeTax)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -870,7 +870,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.ItemPriceDiscountPercent.ToString(), entityData.ItemPriceDiscountPercent);
 				if ( entityData.ItemPriceDiscountPercent == value ) CColumnChanged(QuoteHistoryHeaderColumn.ItemPriceDiscountPercent.ToString(), value);
-				if ( entityData.ItemPriceDiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnItemPriceDiscountPercent) )
+				if ( entityData.ItemPriceDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnItemPriceDiscountPercent)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -924,7 +924,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.ItemMarginDiscountPercent.ToString(), entityData.ItemMarginDiscountPercent);
 				if ( entityData.ItemMarginDiscountPercent == value ) CColumnChanged(QuoteHistoryHeaderColumn.ItemMarginDiscountPercent.ToString(), value);
-				if ( entityData.ItemMarginDiscountPercent == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnItemMarginDiscountPercent) )
+				if ( entityData.ItemMarginDiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnItemMarginDiscountPercent)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -981,7 +981,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustomerPo.ToString(), entityData.CustomerPo);
 				if ( entityData.CustomerPo == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustomerPo.ToString(), value);
-				if ( entityData.CustomerPo == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerPo) )
+				if ( entityData.CustomerPo == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustomerPo)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1035,7 +1035,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustFax.ToString(), entityData.CustFax);
 				if ( entityData.CustFax == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustFax.ToString(), value);
-				if ( entityData.CustFax == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustFax) )
+				if ( entityData.CustFax == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustFax)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1089,7 +1089,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.ExternalNotes.ToString(), entityData.ExternalNotes);
 				if ( entityData.ExternalNotes == value ) CColumnChanged(QuoteHistoryHeaderColumn.ExternalNotes.ToString(), value);
-				if ( entityData.ExternalNotes == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnExternalNotes) )
+				if ( entityData.ExternalNotes == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnExternalNotes)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1143,7 +1143,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustContactName.ToString(), entityData.CustContactName);
 				if ( entityData.CustContactName == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustContactName.ToString(), value);
-				if ( entityData.CustContactName == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustContactName) )
+				if ( entityData.CustContactName == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustContactName)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1197,7 +1197,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustAddress1.ToString(), entityData.CustAddress1);
 				if ( entityData.CustAddress1 == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustAddress1.ToString(), value);
-				if ( entityData.CustAddress1 == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustAddress1) )
+				if ( entityData.CustAddress1 == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustAddress1)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1251,7 +1251,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustAddress2.ToString(), entityData.CustAddress2);
 				if ( entityData.CustAddress2 == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustAddress2.ToString(), value);
-				if ( entityData.CustAddress2 == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustAddress2) )
+				if ( entityData.CustAddress2 == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustAddress2)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1305,7 +1305,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustAddress3.ToString(), entityData.CustAddress3);
 				if ( entityData.CustAddress3 == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustAddress3.ToString(), value);
-				if ( entityData.CustAddress3 == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustAddress3) )
+				if ( entityData.CustAddress3 == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustAddress3)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1359,7 +1359,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustContactTitle.ToString(), entityData.CustContactTitle);
 				if ( entityData.CustContactTitle == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustContactTitle.ToString(), value);
-				if ( entityData.CustContactTitle == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustContactTitle) )
+				if ( entityData.CustContactTitle == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustContactTitle)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1413,7 +1413,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustPhone.ToString(), entityData.CustPhone);
 				if ( entityData.CustPhone == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustPhone.ToString(), value);
-				if ( entityData.CustPhone == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustPhone) )
+				if ( entityData.CustPhone == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustPhone)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1467,7 +1467,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustMobPhone.ToString(), entityData.CustMobPhone);
 				if ( entityData.CustMobPhone == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustMobPhone.ToString(), value);
-				if ( entityData.CustMobPhone == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustMobPhone) )
+				if ( entityData.CustMobPhone == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustMobPhone)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1521,7 +1521,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.ValidToDate.ToString(), entityData.ValidToDate);
 				if ( entityData.ValidToDate.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.ValidToDate.ToString(), value);
-				if ( entityData.ValidToDate.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnValidToDate) )
+				if ( entityData.ValidToDate.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnValidToDate)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1575,7 +1575,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.Terms.ToString(), entityData.Terms);
 				if ( entityData.Terms.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.Terms.ToString(), value);
-				if ( entityData.Terms.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnTerms) )
+				if ( entityData.Terms.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnTerms)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1686,7 +1686,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.Description.ToString(), entityData.Description);
 				if ( entityData.Description == value ) CColumnChanged(QuoteHistoryHeaderColumn.Description.ToString(), value);
-				if ( entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnDescription) )
+				if ( entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnDescription)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1740,7 +1740,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.SalespersonId.ToString(), entityData.SalespersonId);
 				if ( entityData.SalespersonId.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.SalespersonId.ToString(), value);
-				if ( entityData.SalespersonId.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnSalespersonId) )
+				if ( entityData.SalespersonId.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnSalespersonId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1794,7 +1794,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.MessageId.ToString(), entityData.MessageId);
 				if ( entityData.MessageId.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.MessageId.ToString(), value);
-				if ( entityData.MessageId.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnMessageId) )
+				if ( entityData.MessageId.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnMessageId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1851,7 +1851,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.Version.ToString(), entityData.Version);
 				if ( entityData.Version == value ) CColumnChanged(QuoteHistoryHeaderColumn.Version.ToString(), value);
-				if ( entityData.Version == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnVersion) )
+				if ( entityData.Version == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnVersion)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1905,7 +1905,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.WebsiteId.ToString(), entityData.WebsiteId);
 				if ( entityData.WebsiteId == value ) CColumnChanged(QuoteHistoryHeaderColumn.WebsiteId.ToString(), value);
-				if ( entityData.WebsiteId == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnWebsiteId) )
+				if ( entityData.WebsiteId == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnWebsiteId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -1959,7 +1959,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.EnteredById.ToString(), entityData.EnteredById);
 				if ( entityData.EnteredById.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.EnteredById.ToString(), value);
-				if ( entityData.EnteredById.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnEnteredById) )
+				if ( entityData.EnteredById.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnEnteredById)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -2013,7 +2013,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.CustEmail.ToString(), entityData.CustEmail);
 				if ( entityData.CustEmail == value ) CColumnChanged(QuoteHistoryHeaderColumn.CustEmail.ToString(), value);
-				if ( entityData.CustEmail == value && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustEmail) )
+				if ( entityData.CustEmail == value && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnCustEmail)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;
@@ -2067,7 +2067,7 @@ namespace BrataTo.Entities {
 
 				this.CColumnChanging(QuoteHistoryHeaderColumn.ProspectId.ToString(), entityData.ProspectId);
 				if ( entityData.ProspectId.Equals(value) ) CColumnChanged(QuoteHistoryHeaderColumn.ProspectId.ToString(), value);
-				if ( entityData.ProspectId.Equals(value) && (object)value == this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnProspectId) )
+				if ( entityData.ProspectId.Equals(value) && object.Equals(value, this.GetLastValidValueColumnValue(QuoteHistoryHeaderBase.ColumnProspectId)) )
 				{
 				this.LastCellUpdateFailed = false;
 				this.LastCellUpdateFailedName = null;

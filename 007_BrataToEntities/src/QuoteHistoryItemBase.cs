@@ -373,7 +373,7 @@ namespace BrataTo.Entities
 				}
 				
 				
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 				}
 				
 				
-				if (entityData.HeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnHeaderId))
+				if (entityData.HeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHeaderId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -545,7 +545,7 @@ namespace BrataTo.Entities
 				}
 				
 				
-				if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+				if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -624,7 +624,7 @@ namespace BrataTo.Entities
 				}
 				
 				
-				if (entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+				if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -703,7 +703,7 @@ namespace BrataTo.Entities
 				}
 				
 				
-				if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+				if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -782,7 +782,7 @@ namespace BrataTo.Entities
 				}
 				
 				
-				if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+				if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -866,7 +866,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+				if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -946,7 +946,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+				if (entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1025,7 +1025,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.TaxRatep == value && (object)value == GetLastValidValueColumnValue(ColumnTaxRatep))
+				if (entityData.TaxRatep == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRatep)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1104,7 +1104,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.LineDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnLineDiscountPercent))
+				if (entityData.LineDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineDiscountPercent)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1184,7 +1184,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.LineAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmount))
+				if (entityData.LineAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmount)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1263,7 +1263,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.CustomerEmployeeId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerEmployeeId))
+				if (entityData.CustomerEmployeeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerEmployeeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1342,7 +1342,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.TaxCodeId == value && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+				if (entityData.TaxCodeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1424,7 +1424,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.LineTaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnLineTaxAmount))
+				if (entityData.LineTaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineTaxAmount)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1503,7 +1503,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.BaseQty == value && (object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+				if (entityData.BaseQty == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1582,7 +1582,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.UnitPriceFromId == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceFromId))
+				if (entityData.UnitPriceFromId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceFromId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1661,7 +1661,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.JobPriceDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnJobPriceDiscountPercent))
+				if (entityData.JobPriceDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobPriceDiscountPercent)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1740,7 +1740,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+				if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1819,7 +1819,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.PricesIncludeTax == value && (object)value == GetLastValidValueColumnValue(ColumnPricesIncludeTax))
+				if (entityData.PricesIncludeTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPricesIncludeTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1898,7 +1898,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.MarginDiscountPercent == value && (object)value == GetLastValidValueColumnValue(ColumnMarginDiscountPercent))
+				if (entityData.MarginDiscountPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMarginDiscountPercent)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1977,7 +1977,7 @@ if (value != null) { value = System.Math.Round(value.GetValueOrDefault(), 4); }
 				}
 				
 				
-				if (entityData.PriceCalcMethod == value && (object)value == GetLastValidValueColumnValue(ColumnPriceCalcMethod))
+				if (entityData.PriceCalcMethod == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPriceCalcMethod)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2057,7 +2057,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.UnitPriceIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+				if (entityData.UnitPriceIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2137,7 +2137,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.UnitPriceExTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax))
+				if (entityData.UnitPriceExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2217,7 +2217,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.LineAmountIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountIncTax))
+				if (entityData.LineAmountIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountIncTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2297,7 +2297,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.LineAmountExTax == value && (object)value == GetLastValidValueColumnValue(ColumnLineAmountExTax))
+				if (entityData.LineAmountExTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLineAmountExTax)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2376,7 +2376,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.NonStockItem == value && (object)value == GetLastValidValueColumnValue(ColumnNonStockItem))
+				if (entityData.NonStockItem == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNonStockItem)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2536,7 +2536,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.Taxable == value && (object)value == GetLastValidValueColumnValue(ColumnTaxable))
+				if (entityData.Taxable == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxable)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2615,7 +2615,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.SortOrder == value && (object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+				if (entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2694,7 +2694,7 @@ value = System.Math.Round(value, 4);
 				}
 				
 				
-				if (entityData.CustomerPo == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerPo))
+				if (entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

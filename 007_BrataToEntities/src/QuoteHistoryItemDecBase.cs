@@ -142,7 +142,7 @@ namespace BrataTo.Entities
 						// value is boxed afresh, so this reference comparison with the stored last
 						// valid value is true only if GetLastValidValueColumnValue returns that
 						// same object; two boxes of an equal long compare unequal.
-						if(entityData.QuoteHistoryItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnQuoteHistoryItemId)) 
+						if(entityData.QuoteHistoryItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuoteHistoryItemId))) 
 						{					
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -265,7 +265,7 @@ namespace BrataTo.Entities
 						
 						// Same boxed reference comparison as for QuoteHistoryItemId; it holds only
 						// when both sides are the same object.
-						if(entityData.QuoteHistoryDecId == value && (object)value == this.GetLastValidValueColumnValue(ColumnQuoteHistoryDecId)) 
+						if(entityData.QuoteHistoryDecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuoteHistoryDecId))) 
 						{					
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -368,7 +368,7 @@ namespace BrataTo.Entities
 						}
 						
 						// Same boxed reference comparison as for the other key fields.
-						if(entityData.QuoteHistoryId == value && (object)value == this.GetLastValidValueColumnValue(ColumnQuoteHistoryId)) 
+						if(entityData.QuoteHistoryId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuoteHistoryId))) 
 						{					
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

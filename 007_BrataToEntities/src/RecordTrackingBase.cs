@@ -201,7 +201,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.Id.ToString(), value);
 					}
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -282,7 +282,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.RecTypeId.ToString(), value);
 					}
-					if (entityData.RecTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecTypeId))
+					if (entityData.RecTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -349,7 +349,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.RecId.ToString(), value);
 					}
-					if (entityData.RecId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecId))
+					if (entityData.RecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -419,7 +419,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.RecNumber.ToString(), value);
 					}
-					if (entityData.RecNumber == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecNumber))
+					if (entityData.RecNumber == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.RecLineNo.ToString(), value);
 					}
-					if (entityData.RecLineNo == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecLineNo))
+					if (entityData.RecLineNo == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecLineNo)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -552,7 +552,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.Datetime.ToString(), value);
 					}
-					if (entityData.Datetime == value && (object)value == this.GetLastValidValueColumnValue(ColumnDatetime))
+					if (entityData.Datetime == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDatetime)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -621,7 +621,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.Description.ToString(), value);
 					}
-					if (entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -687,7 +687,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.TrackingTypeId.ToString(), value);
 					}
-					if (entityData.TrackingTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTrackingTypeId))
+					if (entityData.TrackingTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTrackingTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -753,7 +753,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.UpdateCauseId.ToString(), value);
 					}
-					if (entityData.UpdateCauseId == value && (object)value == this.GetLastValidValueColumnValue(ColumnUpdateCauseId))
+					if (entityData.UpdateCauseId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUpdateCauseId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -819,7 +819,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.SqlUser.ToString(), value);
 					}
-					if (entityData.SqlUser == value && (object)value == this.GetLastValidValueColumnValue(ColumnSqlUser))
+					if (entityData.SqlUser == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSqlUser)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -885,7 +885,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.RecSecondNumber.ToString(), value);
 					}
-					if (entityData.RecSecondNumber == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecSecondNumber))
+					if (entityData.RecSecondNumber == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecSecondNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -952,7 +952,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(BrataTo.Entities.RecordTrackingColumn.Comment.ToString(), value);
 					}
-					if (entityData.Comment == value && (object)value == this.GetLastValidValueColumnValue(ColumnComment))
+					if (entityData.Comment == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnComment)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

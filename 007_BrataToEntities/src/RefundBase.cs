@@ -149,7 +149,7 @@ namespace BrataTo.Entities
 				// Assigning the value already held still raises CColumnChanged. The return a few
 				// lines below then skips the state change, the events and the list sync.
 				if(entityData.Id == value) {CColumnChanged(RefundColumn.Id.ToString(), value);}
-				if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -220,7 +220,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.JobId.ToString(), entityData.JobId);
 				
 				if(entityData.JobId == value) {CColumnChanged(RefundColumn.JobId.ToString(), value);}
-				if(entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+				if(entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -279,7 +279,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.Date.ToString(), entityData.Date);
 				
 				if(entityData.Date == value) {CColumnChanged(RefundColumn.Date.ToString(), value);}
-				if(entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+				if(entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -343,7 +343,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.Amount.ToString(), entityData.Amount);
 				
 				if(entityData.Amount == value) {CColumnChanged(RefundColumn.Amount.ToString(), value);}
-				if(entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+				if(entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -461,7 +461,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.PaymentMethodId.ToString(), entityData.PaymentMethodId);
 				
 				if(entityData.PaymentMethodId == value) {CColumnChanged(RefundColumn.PaymentMethodId.ToString(), value);}
-				if(entityData.PaymentMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId))
+				if(entityData.PaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -520,7 +520,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.CustomerId.ToString(), entityData.CustomerId);
 				
 				if(entityData.CustomerId == value) {CColumnChanged(RefundColumn.CustomerId.ToString(), value);}
-				if(entityData.CustomerId == value && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+				if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -579,7 +579,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.BankAccountId.ToString(), entityData.BankAccountId);
 				
 				if(entityData.BankAccountId == value) {CColumnChanged(RefundColumn.BankAccountId.ToString(), value);}
-				if(entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+				if(entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;
@@ -638,7 +638,7 @@ namespace BrataTo.Entities
 				CColumnChanging(RefundColumn.Note.ToString(), entityData.Note);
 				
 				if(entityData.Note == value) {CColumnChanged(RefundColumn.Note.ToString(), value);}
-				if(entityData.Note == value && (object)value == GetLastValidValueColumnValue(ColumnNote))
+				if(entityData.Note == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNote)))
 				         {
 				          LastCellUpdateFailed = false;
 					      LastCellUpdateFailedName = null;

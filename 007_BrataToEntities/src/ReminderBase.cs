@@ -172,7 +172,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.Id.ToString(), value);
 					}
 					
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.Id.ToString()))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -263,7 +263,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.TypeId.ToString(), value);
 					}
 					
-					if (entityData.TypeId == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.TypeId.ToString()))
+					if (entityData.TypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.TypeId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -335,7 +335,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.RecordId.ToString(), value);
 					}
 					
-					if (entityData.RecordId == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.RecordId.ToString()))
+					if (entityData.RecordId == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.RecordId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -408,7 +408,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.SetDatetime.ToString(), value);
 					}
 					
-					if (entityData.SetDatetime == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.SetDatetime.ToString()))
+					if (entityData.SetDatetime == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.SetDatetime.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -478,7 +478,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.ReminderDatetime.ToString(), value);
 					}
 					
-					if (entityData.ReminderDatetime == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.ReminderDatetime.ToString()))
+					if (entityData.ReminderDatetime == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.ReminderDatetime.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -551,7 +551,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.Description.ToString(), value);
 					}
 					
-					if (entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.Description.ToString()))
+					if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.Description.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -622,7 +622,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.Dismissed.ToString(), value);
 					}
 					
-					if (entityData.Dismissed == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.Dismissed.ToString()))
+					if (entityData.Dismissed == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.Dismissed.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -694,7 +694,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.RemindUserId.ToString(), value);
 					}
 					
-					if (entityData.RemindUserId == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.RemindUserId.ToString()))
+					if (entityData.RemindUserId == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.RemindUserId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -764,7 +764,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.RecordNumber.ToString(), value);
 					}
 					
-					if (entityData.RecordNumber == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.RecordNumber.ToString()))
+					if (entityData.RecordNumber == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.RecordNumber.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -836,7 +836,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.SetByUserId.ToString(), value);
 					}
 					
-					if (entityData.SetByUserId == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.SetByUserId.ToString()))
+					if (entityData.SetByUserId == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.SetByUserId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -907,7 +907,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ReminderColumn.DisplayedDatetime.ToString(), value);
 					}
 					
-					if (entityData.DisplayedDatetime == value && (object)value == this.GetLastValidValueColumnValue(ReminderColumn.DisplayedDatetime.ToString()))
+					if (entityData.DisplayedDatetime == value && object.Equals(value, this.GetLastValidValueColumnValue(ReminderColumn.DisplayedDatetime.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

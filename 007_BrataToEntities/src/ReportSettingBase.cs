@@ -162,7 +162,7 @@ namespace BrataTo.Entities
 					// Casting to object boxes the int, so == compares references and is false for
 					// a fresh box; the failure flags are only cleared here when the stored value
 					// is that same object.
-					if (this.entityData.ReportId == value && (object)value == GetLastValidValueColumnValue(ColumnReportId))
+					if (this.entityData.ReportId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReportId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -248,7 +248,7 @@ namespace BrataTo.Entities
 					if (this.entityData.RecordId == value)
 						CColumnChanged(ReportSettingColumn.RecordId.ToString(), value);
 					// The boxed long compares by reference, as in ReportId.
-					if (this.entityData.RecordId == value && (object)value == GetLastValidValueColumnValue(ColumnRecordId))
+					if (this.entityData.RecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -320,7 +320,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSettingColumn.SettingId.ToString(), this.entityData.SettingId);
 					if (this.entityData.SettingId == value)
 						CColumnChanged(ReportSettingColumn.SettingId.ToString(), value);
-					if (this.entityData.SettingId == value && (object)value == GetLastValidValueColumnValue(ColumnSettingId))
+					if (this.entityData.SettingId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSettingId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -397,7 +397,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ReportSettingColumn.Value.ToString(), value);
 					// The object cast compares string references, so clearing the flags here
 					// depends on getting the same string instance back.
-					if (this.entityData.Value == value && (object)value == GetLastValidValueColumnValue(ColumnValue))
+					if (this.entityData.Value == value && object.Equals(value, GetLastValidValueColumnValue(ColumnValue)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -192,7 +192,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ReportSetupColumn.ReportId.ToString(), value);
 					// Assigning back the same value that was recorded as last valid clears this
 					// column's failure state. This is how a cell recovers after a failed edit.
-					if(entityData.ReportId == value && (object)value == GetLastValidValueColumnValue(ColumnReportId))
+					if(entityData.ReportId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReportId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;  
@@ -261,7 +261,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSetupColumn.BrataToUserId.ToString(), entityData.BrataToUserId);
 					if(entityData.BrataToUserId == value)
 						CColumnChanged(ReportSetupColumn.BrataToUserId.ToString(), value);
-					if(entityData.BrataToUserId == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToUserId))
+					if(entityData.BrataToUserId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToUserId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;  
@@ -322,7 +322,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSetupColumn.PrinterName.ToString(), entityData.PrinterName);
 					if(entityData.PrinterName == value)
 						CColumnChanged(ReportSetupColumn.PrinterName.ToString(), value);
-					if(entityData.PrinterName == value && (object)value == GetLastValidValueColumnValue(ColumnPrinterName))
+					if(entityData.PrinterName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrinterName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;  
@@ -383,7 +383,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSetupColumn.PrintActionId.ToString(), entityData.PrintActionId);
 					if(entityData.PrintActionId == value)
 						CColumnChanged(ReportSetupColumn.PrintActionId.ToString(), value);
-					if(entityData.PrintActionId == value && (object)value == GetLastValidValueColumnValue(ColumnPrintActionId))
+					if(entityData.PrintActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrintActionId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;  
@@ -444,7 +444,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSetupColumn.PromptActionId.ToString(), entityData.PromptActionId);
 					if(entityData.PromptActionId == value)
 						CColumnChanged(ReportSetupColumn.PromptActionId.ToString(), value);
-					if(entityData.PromptActionId == value && (object)value == GetLastValidValueColumnValue(ColumnPromptActionId))
+					if(entityData.PromptActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPromptActionId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;  
@@ -506,7 +506,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSetupColumn.Id.ToString(), entityData.Id);
 					if(entityData.Id == value)
 						CColumnChanged(ReportSetupColumn.Id.ToString(), value);
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;  

@@ -182,7 +182,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.Id.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -266,7 +266,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.RequisitionId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.RequisitionId == value && (object)value == GetLastValidValueColumnValue(ColumnRequisitionId))
+					if(entityData.RequisitionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRequisitionId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.JobId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+					if(entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -418,7 +418,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.JobDecId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.JobDecId == value && (object)value == GetLastValidValueColumnValue(ColumnJobDecId))
+					if(entityData.JobDecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -494,7 +494,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.DecId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.DecId == value && (object)value == GetLastValidValueColumnValue(ColumnDecId))
+					if(entityData.DecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -570,7 +570,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.DecFileId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.DecFileId == value && (object)value == GetLastValidValueColumnValue(ColumnDecFileId))
+					if(entityData.DecFileId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecFileId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -646,7 +646,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.Description.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -722,7 +722,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.DecTypeId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.DecTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId))
+					if(entityData.DecTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -798,7 +798,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.DecPosId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.DecPosId == value && (object)value == GetLastValidValueColumnValue(ColumnDecPosId))
+					if(entityData.DecPosId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -874,7 +874,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.DecColourSchemaId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.DecColourSchemaId == value && (object)value == GetLastValidValueColumnValue(ColumnDecColourSchemaId))
+					if(entityData.DecColourSchemaId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -950,7 +950,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.Quantity.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.Quantity == value && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if(entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1026,7 +1026,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.VendorId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.VendorId == value && (object)value == GetLastValidValueColumnValue(ColumnVendorId))
+					if(entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1108,7 +1108,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.OutsourceLineCost.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.OutsourceLineCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceLineCost))
+					if(entityData.OutsourceLineCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceLineCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1187,7 +1187,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.OutsourceUnitCost.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.OutsourceUnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnOutsourceUnitCost))
+					if(entityData.OutsourceUnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceUnitCost)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1263,7 +1263,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.Order.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.Order == value && (object)value == GetLastValidValueColumnValue(ColumnOrder))
+					if(entityData.Order == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOrder)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1339,7 +1339,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.TypeId.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if(entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1494,7 +1494,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.JobReceivedDate.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.JobReceivedDate == value && (object)value == GetLastValidValueColumnValue(ColumnJobReceivedDate))
+					if(entityData.JobReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobReceivedDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1570,7 +1570,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(RequisitionDesignLineColumn.JobRequiredDate.ToString(), value);
 					}
 					// Only track updates if this value has not already been flagged as a ValueRestoration
-					if(entityData.JobRequiredDate == value && (object)value == GetLastValidValueColumnValue(ColumnJobRequiredDate))
+					if(entityData.JobRequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobRequiredDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

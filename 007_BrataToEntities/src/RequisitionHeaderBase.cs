@@ -353,7 +353,7 @@ namespace BrataTo.Entities
 					// references. For a value type such as this Int32, two separately boxed copies
 					// never share a reference, so this block does not run on that test alone. The
 					// clearing that follows the real update still resets the failure flags.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.Id.ToString()))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.Id.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -440,7 +440,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.VendorId.ToString(), value);					
 					}
 
-					if (entityData.VendorId == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.VendorId.ToString()))
+					if (entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.VendorId.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -519,7 +519,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.DateCreated.ToString(), value);					
 					}
 
-					if (entityData.DateCreated == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.DateCreated.ToString()))
+					if (entityData.DateCreated == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.DateCreated.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -598,7 +598,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.QtyInOtherReqs.ToString(), value);					
 					}
 
-					if (entityData.QtyInOtherReqs == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.QtyInOtherReqs.ToString()))
+					if (entityData.QtyInOtherReqs == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.QtyInOtherReqs.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -685,7 +685,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.CostInOtherReqs.ToString(), value);					
 					}
 
-					if (entityData.CostInOtherReqs == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.CostInOtherReqs.ToString()))
+					if (entityData.CostInOtherReqs == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.CostInOtherReqs.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -766,7 +766,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.Ts.ToString(), value);					
 					}
 
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.Ts.ToString()))
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.Ts.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -845,7 +845,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.OldestJobReceivedDate.ToString(), value);					
 					}
 
-					if (entityData.OldestJobReceivedDate == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.OldestJobReceivedDate.ToString()))
+					if (entityData.OldestJobReceivedDate == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.OldestJobReceivedDate.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -924,7 +924,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.OldestJobRequiredDate.ToString(), value);					
 					}
 
-					if (entityData.OldestJobRequiredDate == value && (object)value == GetLastValidValueColumnValue(RequisitionHeaderColumn.OldestJobRequiredDate.ToString()))
+					if (entityData.OldestJobRequiredDate == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.OldestJobRequiredDate.ToString())))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -277,7 +277,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.Id.ToString(), value);
 					}
 		
-					if ((entityData.Id == value) && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if ((entityData.Id == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -365,7 +365,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.RequsitionId.ToString(), value);
 					}
 		
-					if ((entityData.RequsitionId == value) && (object)value == GetLastValidValueColumnValue(ColumnRequsitionId))
+					if ((entityData.RequsitionId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnRequsitionId)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -437,7 +437,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.ItemId.ToString(), value);
 					}
 		
-					if ((entityData.ItemId == value) && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+					if ((entityData.ItemId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.JobId.ToString(), value);
 					}
 		
-		if ((entityData.JobId == value) && (object)value == GetLastValidValueColumnValue(ColumnJobId))
+		if ((entityData.JobId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -580,7 +580,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.JobItemId.ToString(), value);
 					}
 		
-		if ((entityData.JobItemId == value) && (object)value == GetLastValidValueColumnValue(ColumnJobItemId))
+		if ((entityData.JobItemId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobItemId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -651,7 +651,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.Quantity.ToString(), value);
 					}
 		
-					if ((entityData.Quantity == value) && (object)value == GetLastValidValueColumnValue(ColumnQuantity))
+					if ((entityData.Quantity == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnQuantity)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -723,7 +723,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.SizeId.ToString(), value);
 					}
 		
-		if ((entityData.SizeId == value) && (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+		if ((entityData.SizeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -794,7 +794,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.ColourId.ToString(), value);
 					}
 		
-		if ((entityData.ColourId == value) && (object)value == GetLastValidValueColumnValue(ColumnColourId))
+		if ((entityData.ColourId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -865,7 +865,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.VendorId.ToString(), value);
 					}
 		
-		if ((entityData.VendorId == value) && (object)value == GetLastValidValueColumnValue(ColumnVendorId))
+		if ((entityData.VendorId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -942,7 +942,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.UnitCost.ToString(), value);
 					}
 		
-		if ((entityData.UnitCost == value) && (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+		if ((entityData.UnitCost == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1018,7 +1018,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.LineCost.ToString(), value);
 					}
 		
-		if ((entityData.LineCost == value) && (object)value == GetLastValidValueColumnValue(ColumnLineCost))
+		if ((entityData.LineCost == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnLineCost)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1091,7 +1091,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.Description.ToString(), value);
 					}
 		
-		if ((entityData.Description == value) && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+		if ((entityData.Description == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1164,7 +1164,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.Order.ToString(), value);
 					}
 		
-					if ((entityData.Order == value) && (object)value == GetLastValidValueColumnValue(ColumnOrder))
+					if ((entityData.Order == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnOrder)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -1236,7 +1236,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.UnitOfMeasureId.ToString(), value);
 					}
 		
-		if ((entityData.UnitOfMeasureId == value) && (object)value == GetLastValidValueColumnValue(ColumnUnitOfMeasureId))
+		if ((entityData.UnitOfMeasureId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitOfMeasureId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1307,7 +1307,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.BaseQty.ToString(), value);
 					}
 		
-					if ((entityData.BaseQty == value) && (object)value == GetLastValidValueColumnValue(ColumnBaseQty))
+					if ((entityData.BaseQty == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQty)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -1379,7 +1379,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.BaseQtyPerUom.ToString(), value);
 					}
 		
-					if ((entityData.BaseQtyPerUom == value) && (object)value == GetLastValidValueColumnValue(ColumnBaseQtyPerUom))
+					if ((entityData.BaseQtyPerUom == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseQtyPerUom)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -1451,7 +1451,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.InventoryRequestId.ToString(), value);
 					}
 		
-		if ((entityData.InventoryRequestId == value) && (object)value == GetLastValidValueColumnValue(ColumnInventoryRequestId))
+		if ((entityData.InventoryRequestId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnInventoryRequestId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1522,7 +1522,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.CustomerId.ToString(), value);
 					}
 		
-		if ((entityData.CustomerId == value) && (object)value == GetLastValidValueColumnValue(ColumnCustomerId))
+		if ((entityData.CustomerId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1593,7 +1593,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.CustomerBranchId.ToString(), value);
 					}
 		
-		if ((entityData.CustomerBranchId == value) && (object)value == GetLastValidValueColumnValue(ColumnCustomerBranchId))
+		if ((entityData.CustomerBranchId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerBranchId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1664,7 +1664,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.BrandId.ToString(), value);
 					}
 		
-		if ((entityData.BrandId == value) && (object)value == GetLastValidValueColumnValue(ColumnBrandId))
+		if ((entityData.BrandId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnBrandId)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1735,7 +1735,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.Type.ToString(), value);
 					}
 		
-					if ((entityData.Type == value) && (object)value == GetLastValidValueColumnValue(ColumnType))
+					if ((entityData.Type == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnType)))
 					{
 						LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -1880,7 +1880,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.JobRequiredDate.ToString(), value);
 					}
 		
-		if ((entityData.JobRequiredDate == value) && (object)value == GetLastValidValueColumnValue(ColumnJobRequiredDate))
+		if ((entityData.JobRequiredDate == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobRequiredDate)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;
@@ -1951,7 +1951,7 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionLineColumn.JobReceivedDate.ToString(), value);
 					}
 		
-		if ((entityData.JobReceivedDate == value) && (object)value == GetLastValidValueColumnValue(ColumnJobReceivedDate))
+		if ((entityData.JobReceivedDate == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnJobReceivedDate)))
 		{
 			LastCellUpdateFailed = false;
 		    LastCellUpdateFailedName = null;

@@ -146,7 +146,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.Id.ToString(), value);
 			}
 
-            if (this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+            if (this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;
@@ -224,7 +224,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.StartDatetime.ToString(), value);
 			}
 
-            if (this.entityData.StartDatetime == value && (object)value == this.GetLastValidValueColumnValue(ColumnStartDatetime))
+            if (this.entityData.StartDatetime == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStartDatetime)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;
@@ -293,7 +293,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.EndDatetime.ToString(), value);
 			}
 
-            if (this.entityData.EndDatetime == value && (object)value == this.GetLastValidValueColumnValue(ColumnEndDatetime))
+            if (this.entityData.EndDatetime == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnEndDatetime)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;
@@ -360,7 +360,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.UnitId.ToString(), value);
 			}
 
-            if (this.entityData.UnitId == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitId))
+            if (this.entityData.UnitId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitId)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;
@@ -427,7 +427,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.ScheduleWorkUnitId.ToString(), value);
 			}
 
-            if (this.entityData.ScheduleWorkUnitId == value && (object)value == this.GetLastValidValueColumnValue(ColumnScheduleWorkUnitId))
+            if (this.entityData.ScheduleWorkUnitId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnScheduleWorkUnitId)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;
@@ -493,7 +493,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.SafeNameLock.ToString(), value);
 			}
 
-            if (this.entityData.SafeNameLock == value && (object)value == this.GetLastValidValueColumnValue(ColumnSafeNameLock))
+            if (this.entityData.SafeNameLock == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSafeNameLock)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;
@@ -559,7 +559,7 @@ public abstract class ScheduleBlockBase : BrataTo.Entities.EntityBase, IEntityId
 				this.CColumnChanged(ScheduleBlockColumn.AutoScheduled.ToString(), value);
 			}
 
-            if (this.entityData.AutoScheduled == value && (object)value == this.GetLastValidValueColumnValue(ColumnAutoScheduled))
+            if (this.entityData.AutoScheduled == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnAutoScheduled)))
             {
                 this.LastCellUpdateFailed = false;
                 this.LastCellUpdateFailedName = null;

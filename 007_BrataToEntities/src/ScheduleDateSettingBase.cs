@@ -187,7 +187,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ScheduleDateSettingColumn.Id.ToString(), value);
 					}
 			
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnId)))
 					{
 						// reset the status flags
 						this.LastCellUpdateFailed =  false;
@@ -298,7 +298,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ScheduleDateSettingColumn.Date.ToString(), value);
 					}
 			
-					if (this.entityData.Date == value && (object)value == GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnDate))
+					if (this.entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnDate)))
 					{
 						// reset the status flags
 						this.LastCellUpdateFailed =  false;
@@ -398,7 +398,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ScheduleDateSettingColumn.UnitId.ToString(), value);
 					}
 			
-					if (this.entityData.UnitId == value && (object)value == GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnUnitId))
+					if (this.entityData.UnitId == value && object.Equals(value, GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnUnitId)))
 					{
 						// reset the status flags
 						this.LastCellUpdateFailed =  false;
@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ScheduleDateSettingColumn.Available.ToString(), value);
 					}
 			
-					if (this.entityData.Available == value && (object)value == GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnAvailable))
+					if (this.entityData.Available == value && object.Equals(value, GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnAvailable)))
 					{
 						// reset the status flags
 						this.LastCellUpdateFailed =  false;
@@ -596,7 +596,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ScheduleDateSettingColumn.StartTime.ToString(), value);
 					}
 			
-					if (this.entityData.StartTime == value && (object)value == GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnStartTime))
+					if (this.entityData.StartTime == value && object.Equals(value, GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnStartTime)))
 					{
 						// reset the status flags
 						this.LastCellUpdateFailed =  false;
@@ -695,7 +695,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ScheduleDateSettingColumn.EndTime.ToString(), value);
 					}
 			
-					if (this.entityData.EndTime == value && (object)value == GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnEndTime))
+					if (this.entityData.EndTime == value && object.Equals(value, GetLastValidValueColumnValue(ScheduleDateSettingBase.ColumnEndTime)))
 					{
 						// reset the status flags
 						this.LastCellUpdateFailed =  false;

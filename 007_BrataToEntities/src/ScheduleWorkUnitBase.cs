@@ -162,7 +162,7 @@ namespace BrataTo.Entities
 				
 				// The boxed value is compared by reference here, not by value. Only when this test
 				// passes is a recorded failure for this column cleared on the no-change path.
-				if ( entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId) )
+				if ( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -242,7 +242,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(ScheduleWorkUnitColumn.ScheduleTypeId.ToString(), value);
 				}
 				
-				if ( entityData.ScheduleTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnScheduleTypeId) )
+				if ( entityData.ScheduleTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnScheduleTypeId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -312,7 +312,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(ScheduleWorkUnitColumn.JobId.ToString(), value);
 				}
 				
-				if ( entityData.JobId == value && (object)value == GetLastValidValueColumnValue(ColumnJobId) )
+				if ( entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -382,7 +382,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(ScheduleWorkUnitColumn.JobDecId.ToString(), value);
 				}
 				
-				if ( entityData.JobDecId == value && (object)value == GetLastValidValueColumnValue(ColumnJobDecId) )
+				if ( entityData.JobDecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobDecId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -452,7 +452,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(ScheduleWorkUnitColumn.JobProcessingLineId.ToString(), value);
 				}
 				
-				if ( entityData.JobProcessingLineId == value && (object)value == GetLastValidValueColumnValue(ColumnJobProcessingLineId) )
+				if ( entityData.JobProcessingLineId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobProcessingLineId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -522,7 +522,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(ScheduleWorkUnitColumn.DecTypeId.ToString(), value);
 				}
 				
-				if ( entityData.DecTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId) )
+				if ( entityData.DecTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)) )
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

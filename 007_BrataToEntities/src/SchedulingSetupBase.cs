@@ -255,7 +255,7 @@ namespace BrataTo.Entities
 					// This check compares references after boxing. It clears a pending failure
 					// only when the same value is set again and that value matches the stored
 					// last-valid value.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -365,7 +365,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("DefaultDesignTypeId", value);
 					}
-					if (entityData.DefaultDesignTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultDesignTypeId))
+					if (entityData.DefaultDesignTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultDesignTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -437,7 +437,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("DefaultScheduleById", value);
 					}
-					if (entityData.DefaultScheduleById == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultScheduleById))
+					if (entityData.DefaultScheduleById == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultScheduleById)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("MonAvail", value);
 					}
-					if (entityData.MonAvail == value && (object)value == GetLastValidValueColumnValue(ColumnMonAvail))
+					if (entityData.MonAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMonAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -581,7 +581,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("TueAvail", value);
 					}
-					if (entityData.TueAvail == value && (object)value == GetLastValidValueColumnValue(ColumnTueAvail))
+					if (entityData.TueAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTueAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -653,7 +653,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("WedAvail", value);
 					}
-					if (entityData.WedAvail == value && (object)value == GetLastValidValueColumnValue(ColumnWedAvail))
+					if (entityData.WedAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWedAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -725,7 +725,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("ThuAvail", value);
 					}
-					if (entityData.ThuAvail == value && (object)value == GetLastValidValueColumnValue(ColumnThuAvail))
+					if (entityData.ThuAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnThuAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -797,7 +797,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("FriAvail", value);
 					}
-					if (entityData.FriAvail == value && (object)value == GetLastValidValueColumnValue(ColumnFriAvail))
+					if (entityData.FriAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFriAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -869,7 +869,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("SatAvail", value);
 					}
-					if (entityData.SatAvail == value && (object)value == GetLastValidValueColumnValue(ColumnSatAvail))
+					if (entityData.SatAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSatAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -941,7 +941,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("SunAvail", value);
 					}
-					if (entityData.SunAvail == value && (object)value == GetLastValidValueColumnValue(ColumnSunAvail))
+					if (entityData.SunAvail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSunAvail)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1013,7 +1013,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("MonStartTime", value);
 					}
-					if (entityData.MonStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnMonStartTime))
+					if (entityData.MonStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMonStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1085,7 +1085,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("MonEndTime", value);
 					}
-					if (entityData.MonEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnMonEndTime))
+					if (entityData.MonEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMonEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1157,7 +1157,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("TueStartTime", value);
 					}
-					if (entityData.TueStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnTueStartTime))
+					if (entityData.TueStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTueStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1229,7 +1229,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("TueEndTime", value);
 					}
-					if (entityData.TueEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnTueEndTime))
+					if (entityData.TueEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTueEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1301,7 +1301,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("WedStartTime", value);
 					}
-					if (entityData.WedStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnWedStartTime))
+					if (entityData.WedStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWedStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1373,7 +1373,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("WedEndTime", value);
 					}
-					if (entityData.WedEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnWedEndTime))
+					if (entityData.WedEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWedEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1445,7 +1445,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("ThuStartTime", value);
 					}
-					if (entityData.ThuStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnThuStartTime))
+					if (entityData.ThuStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnThuStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1517,7 +1517,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("ThuEndTime", value);
 					}
-					if (entityData.ThuEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnThuEndTime))
+					if (entityData.ThuEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnThuEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1589,7 +1589,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("FriStartTime", value);
 					}
-					if (entityData.FriStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnFriStartTime))
+					if (entityData.FriStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFriStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1661,7 +1661,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("FriEndTime", value);
 					}
-					if (entityData.FriEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnFriEndTime))
+					if (entityData.FriEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFriEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1733,7 +1733,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("SatStartTime", value);
 					}
-					if (entityData.SatStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnSatStartTime))
+					if (entityData.SatStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSatStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1805,7 +1805,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("SatEndTime", value);
 					}
-					if (entityData.SatEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnSatEndTime))
+					if (entityData.SatEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSatEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1877,7 +1877,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("SunStartTime", value);
 					}
-					if (entityData.SunStartTime == value && (object)value == GetLastValidValueColumnValue(ColumnSunStartTime))
+					if (entityData.SunStartTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSunStartTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1949,7 +1949,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("SunEndTime", value);
 					}
-					if (entityData.SunEndTime == value && (object)value == GetLastValidValueColumnValue(ColumnSunEndTime))
+					if (entityData.SunEndTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSunEndTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2021,7 +2021,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("AutoAdjustWhenScheduleDeleted", value);
 					}
-					if (entityData.AutoAdjustWhenScheduleDeleted == value && (object)value == GetLastValidValueColumnValue(ColumnAutoAdjustWhenScheduleDeleted))
+					if (entityData.AutoAdjustWhenScheduleDeleted == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoAdjustWhenScheduleDeleted)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2093,7 +2093,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("DefaultProductionMins", value);
 					}
-					if (entityData.DefaultProductionMins == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultProductionMins))
+					if (entityData.DefaultProductionMins == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultProductionMins)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2165,7 +2165,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("DefaultEmbStitchesCount", value);
 					}
-					if (entityData.DefaultEmbStitchesCount == value && (object)value == GetLastValidValueColumnValue(ColumnDefaultEmbStitchesCount))
+					if (entityData.DefaultEmbStitchesCount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultEmbStitchesCount)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2237,7 +2237,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("ScheduleOnlyReleasedDesigns", value);
 					}
-					if (entityData.ScheduleOnlyReleasedDesigns == value && (object)value == GetLastValidValueColumnValue(ColumnScheduleOnlyReleasedDesigns))
+					if (entityData.ScheduleOnlyReleasedDesigns == value && object.Equals(value, GetLastValidValueColumnValue(ColumnScheduleOnlyReleasedDesigns)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2309,7 +2309,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("ScheduleWhenDraggedId", value);
 					}
-					if (entityData.ScheduleWhenDraggedId == value && (object)value == GetLastValidValueColumnValue(ColumnScheduleWhenDraggedId))
+					if (entityData.ScheduleWhenDraggedId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnScheduleWhenDraggedId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2381,7 +2381,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("ScheduleDesignsId", value);
 					}
-					if (entityData.ScheduleDesignsId == value && (object)value == GetLastValidValueColumnValue(ColumnScheduleDesignsId))
+					if (entityData.ScheduleDesignsId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnScheduleDesignsId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2453,7 +2453,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("DesignsProcessedWhenId", value);
 					}
-					if (entityData.DesignsProcessedWhenId == value && (object)value == GetLastValidValueColumnValue(ColumnDesignsProcessedWhenId))
+					if (entityData.DesignsProcessedWhenId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDesignsProcessedWhenId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2525,7 +2525,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("Priority1Days", value);
 					}
-					if (entityData.Priority1Days == value && (object)value == GetLastValidValueColumnValue(ColumnPriority1Days))
+					if (entityData.Priority1Days == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPriority1Days)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2597,7 +2597,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("Priority2Days", value);
 					}
-					if (entityData.Priority2Days == value && (object)value == GetLastValidValueColumnValue(ColumnPriority2Days))
+					if (entityData.Priority2Days == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPriority2Days)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2669,7 +2669,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("Priority3Days", value);
 					}
-					if (entityData.Priority3Days == value && (object)value == GetLastValidValueColumnValue(ColumnPriority3Days))
+					if (entityData.Priority3Days == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPriority3Days)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -2741,7 +2741,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("AutoScheduleKeepCustomerTogether", value);
 					}
-					if (entityData.AutoScheduleKeepCustomerTogether == value && (object)value == GetLastValidValueColumnValue(ColumnAutoScheduleKeepCustomerTogether))
+					if (entityData.AutoScheduleKeepCustomerTogether == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAutoScheduleKeepCustomerTogether)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

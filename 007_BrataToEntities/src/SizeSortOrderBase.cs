@@ -165,7 +165,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Now clear any errors associated with the column
-					if(this.entityData.Id == value && (System.Object)value == GetLastValidValueColumnValue(ColumnId))
+					if(this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -275,7 +275,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Now clear any errors associated with the column
-					if(this.entityData.SortOrder == value && (System.Object)value == GetLastValidValueColumnValue(ColumnSortOrder))
+					if(this.entityData.SortOrder == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSortOrder)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -375,7 +375,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Now clear any errors associated with the column
-					if(this.entityData.Name == value && (System.Object)value == GetLastValidValueColumnValue(ColumnName))
+					if(this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -474,7 +474,7 @@ namespace BrataTo.Entities
 					}
 					
 					// Now clear any errors associated with the column
-					if(object.ReferenceEquals(this.entityData.Ts, value) && (System.Object)value == GetLastValidValueColumnValue(ColumnTs))
+					if(object.ReferenceEquals(this.entityData.Ts, value) && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -761,7 +761,7 @@ namespace BrataTo.Entities
 						
 						// A repeated set of the last valid value clears an earlier failure
 						// recorded for this column.
-						if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+						if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -867,7 +867,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.Name.ToString(), value);
 						}
 						
-						if (this.entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+						if (this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -956,7 +956,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.ItemId.ToString(), value);
 						}
 						
-						if (this.entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId))
+						if (this.entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1046,7 +1046,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.Inactive.ToString(), value);
 						}
 						
-						if (this.entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+						if (this.entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1147,7 +1147,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.UnitPrice.ToString(), value);
 						}
 						
-						if (this.entityData.UnitPrice == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+						if (this.entityData.UnitPrice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1237,7 +1237,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.IsRange.ToString(), value);
 						}
 						
-						if (this.entityData.IsRange == value && (object)value == GetLastValidValueColumnValue(ColumnIsRange))
+						if (this.entityData.IsRange == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsRange)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1326,7 +1326,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.Range.ToString(), value);
 						}
 						
-						if (this.entityData.Range == value && (object)value == GetLastValidValueColumnValue(ColumnRange))
+						if (this.entityData.Range == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRange)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1418,7 +1418,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.Ts.ToString(), value);
 						}
 						
-						if (this.entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs))
+						if (this.entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1507,7 +1507,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.ImportId.ToString(), value);
 						}
 						
-						if (this.entityData.ImportId == value && (object)value == GetLastValidValueColumnValue(ColumnImportId))
+						if (this.entityData.ImportId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImportId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1597,7 +1597,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.Measurement.ToString(), value);
 						}
 						
-						if (this.entityData.Measurement == value && (object)value == GetLastValidValueColumnValue(ColumnMeasurement))
+						if (this.entityData.Measurement == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMeasurement)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -1687,7 +1687,7 @@ namespace BrataTo.Entities
 							CColumnChanged(SizetColumn.OmitFromWeb.ToString(), value);
 						}
 						
-						if (this.entityData.OmitFromWeb == value && (object)value == GetLastValidValueColumnValue(ColumnOmitFromWeb))
+						if (this.entityData.OmitFromWeb == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOmitFromWeb)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

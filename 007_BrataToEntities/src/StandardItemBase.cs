@@ -251,7 +251,7 @@ namespace BrataTo.Entities
 					// This clears a failure flag only when the value set back matches the recorded
 					// last-valid value. The comparison is by object reference after boxing, so for
 					// value types it matches only when the same boxed instance is stored.
-					if (entityData.Id.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnId)) 
+					if (entityData.Id.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -346,7 +346,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.CustomerId.ToString(), value);
 					}
-					if(((entityData.CustomerId == null && value == null) || (entityData.CustomerId != null && entityData.CustomerId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnCustomerId)) 
+					if(((entityData.CustomerId == null && value == null) || (entityData.CustomerId != null && entityData.CustomerId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -426,7 +426,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.ItemId.ToString(), value);
 					}
-					if(((entityData.ItemId == null && value == null) || (entityData.ItemId != null && entityData.ItemId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnItemId)) 
+					if(((entityData.ItemId == null && value == null) || (entityData.ItemId != null && entityData.ItemId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -506,7 +506,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.SizeId.ToString(), value);
 					}
-					if(((entityData.SizeId == null && value == null) || (entityData.SizeId != null && entityData.SizeId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnSizeId)) 
+					if(((entityData.SizeId == null && value == null) || (entityData.SizeId != null && entityData.SizeId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -586,7 +586,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.ColourId.ToString(), value);
 					}
-					if(((entityData.ColourId == null && value == null) || (entityData.ColourId != null && entityData.ColourId.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnColourId)) 
+					if(((entityData.ColourId == null && value == null) || (entityData.ColourId != null && entityData.ColourId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -666,7 +666,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.Description.ToString(), value);
 					}
-					if(((entityData.Description == null && value == null) || (entityData.Description != null && entityData.Description.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnDescription)) 
+					if(((entityData.Description == null && value == null) || (entityData.Description != null && entityData.Description.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -755,7 +755,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.UnitPriceExTax.ToString(), value);
 					}
-					if(((entityData.UnitPriceExTax == null && value == null) || (entityData.UnitPriceExTax != null && entityData.UnitPriceExTax.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExTax)) 
+					if(((entityData.UnitPriceExTax == null && value == null) || (entityData.UnitPriceExTax != null && entityData.UnitPriceExTax.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExTax))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -835,7 +835,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.Ts.ToString(), value);
 					}
-					if(entityData.Ts == value && (object)value == GetLastValidValueColumnValue(ColumnTs)) 
+					if(entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -915,7 +915,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebShowcase.ToString(), value);
 					}
-					if(entityData.WebShowcase.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnWebShowcase)) 
+					if(entityData.WebShowcase.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebShowcase))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -995,7 +995,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebMetaTitle.ToString(), value);
 					}
-					if(((entityData.WebMetaTitle == null && value == null) || (entityData.WebMetaTitle != null && entityData.WebMetaTitle.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebMetaTitle)) 
+					if(((entityData.WebMetaTitle == null && value == null) || (entityData.WebMetaTitle != null && entityData.WebMetaTitle.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebMetaTitle))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1075,7 +1075,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebDescription.ToString(), value);
 					}
-					if(((entityData.WebDescription == null && value == null) || (entityData.WebDescription != null && entityData.WebDescription.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebDescription)) 
+					if(((entityData.WebDescription == null && value == null) || (entityData.WebDescription != null && entityData.WebDescription.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebDescription))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1155,7 +1155,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebFeatures.ToString(), value);
 					}
-					if(((entityData.WebFeatures == null && value == null) || (entityData.WebFeatures != null && entityData.WebFeatures.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebFeatures)) 
+					if(((entityData.WebFeatures == null && value == null) || (entityData.WebFeatures != null && entityData.WebFeatures.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebFeatures))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1235,7 +1235,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebMetaTagDescription.ToString(), value);
 					}
-					if(((entityData.WebMetaTagDescription == null && value == null) || (entityData.WebMetaTagDescription != null && entityData.WebMetaTagDescription.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebMetaTagDescription)) 
+					if(((entityData.WebMetaTagDescription == null && value == null) || (entityData.WebMetaTagDescription != null && entityData.WebMetaTagDescription.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebMetaTagDescription))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1315,7 +1315,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebSeoKeywords.ToString(), value);
 					}
-					if(((entityData.WebSeoKeywords == null && value == null) || (entityData.WebSeoKeywords != null && entityData.WebSeoKeywords.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebSeoKeywords)) 
+					if(((entityData.WebSeoKeywords == null && value == null) || (entityData.WebSeoKeywords != null && entityData.WebSeoKeywords.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebSeoKeywords))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1395,7 +1395,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebTags.ToString(), value);
 					}
-					if(((entityData.WebTags == null && value == null) || (entityData.WebTags != null && entityData.WebTags.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebTags)) 
+					if(((entityData.WebTags == null && value == null) || (entityData.WebTags != null && entityData.WebTags.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebTags))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1475,7 +1475,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebQuickFeatures.ToString(), value);
 					}
-					if(((entityData.WebQuickFeatures == null && value == null) || (entityData.WebQuickFeatures != null && entityData.WebQuickFeatures.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnWebQuickFeatures)) 
+					if(((entityData.WebQuickFeatures == null && value == null) || (entityData.WebQuickFeatures != null && entityData.WebQuickFeatures.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebQuickFeatures))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1555,7 +1555,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.WebItem.ToString(), value);
 					}
-					if(entityData.WebItem.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnWebItem)) 
+					if(entityData.WebItem.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnWebItem))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1642,7 +1642,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.ItemPriceAtLastPriceSet.ToString(), value);
 					}
-					if(((entityData.ItemPriceAtLastPriceSet == null && value == null) || (entityData.ItemPriceAtLastPriceSet != null && entityData.ItemPriceAtLastPriceSet.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnItemPriceAtLastPriceSet)) 
+					if(((entityData.ItemPriceAtLastPriceSet == null && value == null) || (entityData.ItemPriceAtLastPriceSet != null && entityData.ItemPriceAtLastPriceSet.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceAtLastPriceSet))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1722,7 +1722,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.UnitPriceEnteredIncTax.ToString(), value);
 					}
-					if(entityData.UnitPriceEnteredIncTax.Equals(value) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceEnteredIncTax)) 
+					if(entityData.UnitPriceEnteredIncTax.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceEnteredIncTax))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1802,7 +1802,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.UnitPriceModifiedDatetime.ToString(), value);
 					}
-					if(((entityData.UnitPriceModifiedDatetime == null && value == null) || (entityData.UnitPriceModifiedDatetime != null && entityData.UnitPriceModifiedDatetime.Value.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceModifiedDatetime)) 
+					if(((entityData.UnitPriceModifiedDatetime == null && value == null) || (entityData.UnitPriceModifiedDatetime != null && entityData.UnitPriceModifiedDatetime.Value.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceModifiedDatetime))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1890,7 +1890,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(StandardItemColumn.UnitPriceIncTax.ToString(), value);
 					}
-					if(((entityData.UnitPriceIncTax == null && value == null) || (entityData.UnitPriceIncTax != null && entityData.UnitPriceIncTax.Equals(value))) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax)) 
+					if(((entityData.UnitPriceIncTax == null && value == null) || (entityData.UnitPriceIncTax != null && entityData.UnitPriceIncTax.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax))) 
 					{ 
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

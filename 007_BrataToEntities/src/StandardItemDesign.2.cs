@@ -119,7 +119,7 @@ namespace BrataTo.Entities
 					// The boxed value is compared by reference with the stored last valid value,
 					// so for this non-nullable column the condition is never met and the block
 					// does not run.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -178,7 +178,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.StandardItemId.ToString(),entityData.StandardItemId);
 					if (entityData.StandardItemId == value)
 						CColumnChanged(StandardItemDesignColumn.StandardItemId.ToString(),value);
-					if (entityData.StandardItemId == value && (object)value == GetLastValidValueColumnValue(ColumnStandardItemId))
+					if (entityData.StandardItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStandardItemId)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -226,7 +226,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.DecTypeId.ToString(),entityData.DecTypeId);
 						if ((entityData.DecTypeId == null && value == null) || (entityData.DecTypeId == value))
 							CColumnChanged(StandardItemDesignColumn.DecTypeId.ToString(),value);
-						if (((entityData.DecTypeId == null && value == null) || (entityData.DecTypeId == value)) && (object)value == GetLastValidValueColumnValue(ColumnDecTypeId))
+						if (((entityData.DecTypeId == null && value == null) || (entityData.DecTypeId == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecTypeId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -278,7 +278,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.DecId.ToString(),entityData.DecId);
 						if ((entityData.DecId == null && value == null) || (entityData.DecId == value))
 							CColumnChanged(StandardItemDesignColumn.DecId.ToString(),value);
-						if (((entityData.DecId == null && value == null) || (entityData.DecId == value)) && (object)value == GetLastValidValueColumnValue(ColumnDecId))
+						if (((entityData.DecId == null && value == null) || (entityData.DecId == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -328,7 +328,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.DecPosId.ToString(),entityData.DecPosId);
 						if ((entityData.DecPosId == null && value == null) || (entityData.DecPosId == value))
 							CColumnChanged(StandardItemDesignColumn.DecPosId.ToString(),value);
-						if (((entityData.DecPosId == null && value == null) || (entityData.DecPosId == value)) && (object)value == GetLastValidValueColumnValue(ColumnDecPosId))
+						if (((entityData.DecPosId == null && value == null) || (entityData.DecPosId == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecPosId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -378,7 +378,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.DecColourSchemeId.ToString(),entityData.DecColourSchemeId);
 						if ((entityData.DecColourSchemeId == null && value == null) || (entityData.DecColourSchemeId == value))
 							CColumnChanged(StandardItemDesignColumn.DecColourSchemeId.ToString(),value);
-						if (((entityData.DecColourSchemeId == null && value == null) || (entityData.DecColourSchemeId == value)) && (object)value == GetLastValidValueColumnValue(ColumnDecColourSchemeId))
+						if (((entityData.DecColourSchemeId == null && value == null) || (entityData.DecColourSchemeId == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecColourSchemeId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -428,7 +428,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.DecFileId.ToString(),entityData.DecFileId);
 						if ((entityData.DecFileId == null && value == null) || (entityData.DecFileId == value))
 							CColumnChanged(StandardItemDesignColumn.DecFileId.ToString(),value);
-						if (((entityData.DecFileId == null && value == null) || (entityData.DecFileId == value)) && (object)value == GetLastValidValueColumnValue(ColumnDecFileId))
+						if (((entityData.DecFileId == null && value == null) || (entityData.DecFileId == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnDecFileId)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -481,7 +481,7 @@ namespace BrataTo.Entities
 					// Strings are compared by reference here, so the failure flags are cleared
 					// early only when the same string instance, or null, was recorded as the last
 					// valid value.
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -541,7 +541,7 @@ namespace BrataTo.Entities
 						// stored last valid value is true only when both sides are null. For a
 						// non-null value the failure flags are not cleared here, although the
 						// normal path below still clears them.
-						if (((entityData.UnitPriceExGst == null && value == null) || (entityData.UnitPriceExGst == value)) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceExGst))
+						if (((entityData.UnitPriceExGst == null && value == null) || (entityData.UnitPriceExGst == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExGst)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -643,7 +643,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.UnitPriceModifiedDatetime.ToString(),entityData.UnitPriceModifiedDatetime);
 						if ((entityData.UnitPriceModifiedDatetime == null && value == null) || (entityData.UnitPriceModifiedDatetime == value))
 							CColumnChanged(StandardItemDesignColumn.UnitPriceModifiedDatetime.ToString(),value);
-						if (((entityData.UnitPriceModifiedDatetime == null && value == null) || (entityData.UnitPriceModifiedDatetime == value)) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceModifiedDatetime))
+						if (((entityData.UnitPriceModifiedDatetime == null && value == null) || (entityData.UnitPriceModifiedDatetime == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceModifiedDatetime)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -698,7 +698,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.UnitPriceIncTax.ToString(),entityData.UnitPriceIncTax);
 						if ((entityData.UnitPriceIncTax == null && value == null) || (entityData.UnitPriceIncTax == value))
 							CColumnChanged(StandardItemDesignColumn.UnitPriceIncTax.ToString(),value);
-						if (((entityData.UnitPriceIncTax == null && value == null) || (entityData.UnitPriceIncTax == value)) && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+						if (((entityData.UnitPriceIncTax == null && value == null) || (entityData.UnitPriceIncTax == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
 						{
 							this.LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -748,7 +748,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.UnitPriceEnteredIncTax.ToString(),entityData.UnitPriceEnteredIncTax);
 					if (entityData.UnitPriceEnteredIncTax == value)
 						CColumnChanged(StandardItemDesignColumn.UnitPriceEnteredIncTax.ToString(),value);
-					if (entityData.UnitPriceEnteredIncTax == value && (object)value == GetLastValidValueColumnValue(ColumnUnitPriceEnteredIncTax))
+					if (entityData.UnitPriceEnteredIncTax == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceEnteredIncTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;

@@ -161,7 +161,7 @@ namespace BrataTo.Entities
                     // The cast boxes value, and a fresh box never has the same reference as the
                     // stored object. This branch therefore runs only if the stored object is the
                     // very same reference, which a freshly boxed value cannot be.
-                    if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+                    if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -239,7 +239,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.StandardItemId).ToString(), value);
                     }
-                    if (entityData.StandardItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnStandardItemId))
+                    if (entityData.StandardItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStandardItemId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -309,7 +309,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.Quantity).ToString(), value);
                     }
-                    if (entityData.Quantity == value && (object)value == this.GetLastValidValueColumnValue(ColumnQuantity))
+                    if (entityData.Quantity == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuantity)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -383,7 +383,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.UnitPrice).ToString(), value);
                     }
-                    if (entityData.UnitPrice == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPrice))
+                    if (entityData.UnitPrice == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPrice)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -533,7 +533,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.UnitPriceIncTax).ToString(), value);
                     }
-                    if (entityData.UnitPriceIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax))
+                    if (entityData.UnitPriceIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUnitPriceIncTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -603,7 +603,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.EnteredIncTax).ToString(), value);
                     }
-                    if (entityData.EnteredIncTax == value && (object)value == this.GetLastValidValueColumnValue(ColumnEnteredIncTax))
+                    if (entityData.EnteredIncTax == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnEnteredIncTax)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -673,7 +673,7 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.ModifiedDatetime).ToString(), value);
                     }
-                    if ((entityData.ModifiedDatetime == value) && (object)value == this.GetLastValidValueColumnValue(ColumnModifiedDatetime))
+                    if ((entityData.ModifiedDatetime == value) && object.Equals(value, this.GetLastValidValueColumnValue(ColumnModifiedDatetime)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -139,7 +139,7 @@ namespace BrataTo.Entities
 					// Boxes value for a reference comparison against the stored last-valid value.
 					// Two separately boxed values are different objects, so this test never
 					// succeeds for a value type.
-					if(this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -225,7 +225,7 @@ namespace BrataTo.Entities
 				  	 this.CColumnChanged(StandardItemWebMenuColumn.StandardItemId.ToString(), value);
 				  }
 				  
-					if(this.entityData.StandardItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnStandardItemId))
+					if(this.entityData.StandardItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStandardItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -299,7 +299,7 @@ namespace BrataTo.Entities
 				  	 this.CColumnChanged(StandardItemWebMenuColumn.WebMenuId.ToString(), value);
 				  }
 				  
-					if(this.entityData.WebMenuId == value && (object)value == this.GetLastValidValueColumnValue(ColumnWebMenuId))
+					if(this.entityData.WebMenuId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebMenuId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -200,7 +200,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.ItemId == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnItemId))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;
@@ -281,7 +281,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.SizeId == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnSizeId))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;
@@ -358,7 +358,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.ColourId == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnColourId))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;
@@ -439,7 +439,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.Skuid == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnSkuid))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnSkuid)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;
@@ -527,7 +527,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.UnitCost == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnUnitCost))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;
@@ -610,7 +610,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.UnitPrice == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;
@@ -687,7 +687,7 @@ namespace BrataTo.Entities
 					
 					//Checking update errors
 					if(entityData.OverrideCostPrice == value
-							&& (object)value == GetLastValidValueColumnValue(ColumnOverrideCostPrice))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnOverrideCostPrice)))
 					{
 						//clearing the update failure status.
 						this.LastCellUpdateFailed = false;

@@ -158,7 +158,7 @@ namespace BrataTo.Entities
 					}
 					
 					if (entityData.ItemId == value && 
-					(object)value == this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnItemId))
+					object.Equals(value, this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -254,7 +254,7 @@ namespace BrataTo.Entities
 					}
 					
 					if (entityData.SizeId == value && 
-					(object)value == this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnSizeId))
+					object.Equals(value, this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnSizeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -343,7 +343,7 @@ namespace BrataTo.Entities
 					}
 					
 					if (entityData.ColourId == value && 
-					(object)value == this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnColourId))
+					object.Equals(value, this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnColourId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -432,7 +432,7 @@ namespace BrataTo.Entities
 					}
 					
 					if (entityData.QtyCalculated == value && 
-					(object)value == this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnQtyCalculated))
+					object.Equals(value, this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnQtyCalculated)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 					}
 					
 					if (entityData.QtyPhysical == value && 
-					(object)value == this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnQtyPhysical))
+					object.Equals(value, this.GetLastValidValueColumnValue(StocktakeDataBase.ColumnQtyPhysical)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

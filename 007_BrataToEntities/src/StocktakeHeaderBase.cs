@@ -289,7 +289,7 @@ namespace BrataTo.Entities
 					// The value is boxed here, so this reference comparison with the stored last
 					// valid value is false even for equal numbers; the failure flags are cleared
 					// by the steps below.
-					if ((entityData.Id == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnId)))
+					if ((entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -367,7 +367,7 @@ namespace BrataTo.Entities
 					if ((entityData.Description == value))
 					    CColumnChanged(StocktakeHeaderColumn.Description.ToString(), value);
 								        
-					if ((entityData.Description == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnDescription)))
+					if ((entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnDescription))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -433,7 +433,7 @@ namespace BrataTo.Entities
 					if ((entityData.Date == value))
 					    CColumnChanged(StocktakeHeaderColumn.Date.ToString(), value);
 								        
-					if ((entityData.Date == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnDate)))
+					if ((entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnDate))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -499,7 +499,7 @@ namespace BrataTo.Entities
 					if ((entityData.ForTypeId == value))
 					    CColumnChanged(StocktakeHeaderColumn.ForTypeId.ToString(), value);
 								        
-					if ((entityData.ForTypeId == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnForTypeId)))
+					if ((entityData.ForTypeId == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnForTypeId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -565,7 +565,7 @@ namespace BrataTo.Entities
 					if ((entityData.ForRecId == value))
 					    CColumnChanged(StocktakeHeaderColumn.ForRecId.ToString(), value);
 								        
-					if ((entityData.ForRecId == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnForRecId)))
+					if ((entityData.ForRecId == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnForRecId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -631,7 +631,7 @@ namespace BrataTo.Entities
 					if ((entityData.StatusId == value))
 					    CColumnChanged(StocktakeHeaderColumn.StatusId.ToString(), value);
 								        
-					if ((entityData.StatusId == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnStatusId)))
+					if ((entityData.StatusId == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnStatusId))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -697,7 +697,7 @@ namespace BrataTo.Entities
 					if ((entityData.Ts == value))
 					    CColumnChanged(StocktakeHeaderColumn.Ts.ToString(), value);
 								        
-					if ((entityData.Ts == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnTs)))
+					if ((entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnTs))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -763,7 +763,7 @@ namespace BrataTo.Entities
 					if ((entityData.ExcludeReservedStock == value))
 					    CColumnChanged(StocktakeHeaderColumn.ExcludeReservedStock.ToString(), value);
 								        
-					if ((entityData.ExcludeReservedStock == value && (object)value == GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnExcludeReservedStock)))
+					if ((entityData.ExcludeReservedStock == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnExcludeReservedStock))))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

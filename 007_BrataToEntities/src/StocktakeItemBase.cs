@@ -195,7 +195,7 @@ namespace BrataTo.Entities
 					// The value is boxed here, so this reference comparison with the stored last
 					// valid value does not compare integers.
 					if (this.entityData.StocktakeHeaderId == value && 
-					    (object)value == this.GetLastValidValueColumnValue(StocktakeItemBase.ColumnStocktakeHeaderId))
+					    object.Equals(value, this.GetLastValidValueColumnValue(StocktakeItemBase.ColumnStocktakeHeaderId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -296,7 +296,7 @@ namespace BrataTo.Entities
 					}
 					
 					if (this.entityData.ItemId == value && 
-					    (object)value == this.GetLastValidValueColumnValue(StocktakeItemBase.ColumnItemId))
+					    object.Equals(value, this.GetLastValidValueColumnValue(StocktakeItemBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -380,7 +380,7 @@ namespace BrataTo.Entities
 					// property events.
 					if (entityData.Id == value)
 						CColumnChanged(StocktakeLineColumn.Id.ToString(), value);
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)) {
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -447,7 +447,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.StocktakeHeaderId.ToString(), entityData.StocktakeHeaderId);
 					if (entityData.StocktakeHeaderId == value)
 						CColumnChanged(StocktakeLineColumn.StocktakeHeaderId.ToString(), value);
-					if (entityData.StocktakeHeaderId == value && (object)value == GetLastValidValueColumnValue(ColumnStocktakeHeaderId)) {
+					if (entityData.StocktakeHeaderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStocktakeHeaderId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.QtyPhysical.ToString(), entityData.QtyPhysical);
 					if (entityData.QtyPhysical == value)
 						CColumnChanged(StocktakeLineColumn.QtyPhysical.ToString(), value);
-					if (entityData.QtyPhysical == value && (object)value == GetLastValidValueColumnValue(ColumnQtyPhysical)) {
+					if (entityData.QtyPhysical == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyPhysical))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -571,7 +571,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.ItemId.ToString(), entityData.ItemId);
 					if (entityData.ItemId == value)
 						CColumnChanged(StocktakeLineColumn.ItemId.ToString(), value);
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue(ColumnItemId)) {
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -633,7 +633,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.SizeId.ToString(), entityData.SizeId);
 					if (entityData.SizeId == value)
 						CColumnChanged(StocktakeLineColumn.SizeId.ToString(), value);
-					if (entityData.SizeId == value && (object)value == GetLastValidValueColumnValue(ColumnSizeId)) {
+					if (entityData.SizeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSizeId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -695,7 +695,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.ColourId.ToString(), entityData.ColourId);
 					if (entityData.ColourId == value)
 						CColumnChanged(StocktakeLineColumn.ColourId.ToString(), value);
-					if (entityData.ColourId == value && (object)value == GetLastValidValueColumnValue(ColumnColourId)) {
+					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -757,7 +757,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.QtyCalculated.ToString(), entityData.QtyCalculated);
 					if (entityData.QtyCalculated == value)
 						CColumnChanged(StocktakeLineColumn.QtyCalculated.ToString(), value);
-					if (entityData.QtyCalculated == value && (object)value == GetLastValidValueColumnValue(ColumnQtyCalculated)) {
+					if (entityData.QtyCalculated == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyCalculated))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -887,7 +887,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.UnitCost.ToString(), entityData.UnitCost);
 					if (entityData.UnitCost == value)
 						CColumnChanged(StocktakeLineColumn.UnitCost.ToString(), value);
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost)) {
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -950,7 +950,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.CostPhysical.ToString(), entityData.CostPhysical);
 					if (entityData.CostPhysical == value)
 						CColumnChanged(StocktakeLineColumn.CostPhysical.ToString(), value);
-					if (entityData.CostPhysical == value && (object)value == GetLastValidValueColumnValue(ColumnCostPhysical)) {
+					if (entityData.CostPhysical == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCostPhysical))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -1013,7 +1013,7 @@ namespace BrataTo.Entities
 					CColumnChanging(StocktakeLineColumn.CostCalculated.ToString(), entityData.CostCalculated);
 					if (entityData.CostCalculated == value)
 						CColumnChanged(StocktakeLineColumn.CostCalculated.ToString(), value);
-					if (entityData.CostCalculated == value && (object)value == GetLastValidValueColumnValue(ColumnCostCalculated)) {
+					if (entityData.CostCalculated == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCostCalculated))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

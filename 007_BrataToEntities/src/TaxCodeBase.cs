@@ -189,7 +189,7 @@ namespace BrataTo.Entities
                     // The boxed value is compared with the stored one by reference, so this branch
                     // clears errors only when both refer to the same object. A value type is boxed
                     // afresh on every set.
-                    if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnId))
+                    if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnId)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -275,7 +275,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.Code == value)
                         CColumnChanged(TaxCodeColumn.Code.ToString(), value);
-                    if (entityData.Code == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnCode))
+                    if (entityData.Code == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnCode)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -348,7 +348,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.Description == value)
                         CColumnChanged(TaxCodeColumn.Description.ToString(), value);
-                    if (entityData.Description == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnDescription))
+                    if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnDescription)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -419,7 +419,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.Taxable == value)
                         CColumnChanged(TaxCodeColumn.Taxable.ToString(), value);
-                    if (entityData.Taxable == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTaxable))
+                    if (entityData.Taxable == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTaxable)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -489,7 +489,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.PurchaseTaxRate == value)
                         CColumnChanged(TaxCodeColumn.PurchaseTaxRate.ToString(), value);
-                    if (entityData.PurchaseTaxRate == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnPurchaseTaxRate))
+                    if (entityData.PurchaseTaxRate == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnPurchaseTaxRate)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -562,7 +562,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.SalesTaxRate == value)
                         CColumnChanged(TaxCodeColumn.SalesTaxRate.ToString(), value);
-                    if (entityData.SalesTaxRate == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnSalesTaxRate))
+                    if (entityData.SalesTaxRate == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnSalesTaxRate)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -632,7 +632,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.Inactive == value)
                         CColumnChanged(TaxCodeColumn.Inactive.ToString(), value);
-                    if (entityData.Inactive == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnInactive))
+                    if (entityData.Inactive == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnInactive)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -702,7 +702,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.QbListId == value)
                         CColumnChanged(TaxCodeColumn.QbListId.ToString(), value);
-                    if (entityData.QbListId == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnQbListId))
+                    if (entityData.QbListId == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnQbListId)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -773,7 +773,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.Ts == value)
                         CColumnChanged(TaxCodeColumn.Ts.ToString(), value);
-                    if (entityData.Ts == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTs))
+                    if (entityData.Ts == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTs)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -845,7 +845,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.TaxAgencyVendorId == value)
                         CColumnChanged(TaxCodeColumn.TaxAgencyVendorId.ToString(), value);
-                    if (entityData.TaxAgencyVendorId == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTaxAgencyVendorId))
+                    if (entityData.TaxAgencyVendorId == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTaxAgencyVendorId)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -919,7 +919,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.IsGroup == value)
                         CColumnChanged(TaxCodeColumn.IsGroup.ToString(), value);
-                    if (entityData.IsGroup == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnIsGroup))
+                    if (entityData.IsGroup == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnIsGroup)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error
@@ -989,7 +989,7 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.TaxReturnLineId == value)
                         CColumnChanged(TaxCodeColumn.TaxReturnLineId.ToString(), value);
-                    if (entityData.TaxReturnLineId == value && (object)value == this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTaxReturnLineId))
+                    if (entityData.TaxReturnLineId == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnTaxReturnLineId)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations
                         // but a previous set failed because of some business logic validation. We must clear all error

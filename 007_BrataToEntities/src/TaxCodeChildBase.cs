@@ -173,7 +173,7 @@ namespace BrataTo.Entities
 					// The cast boxes value into a new object, so this reference comparison is
 					// false for any int and this branch is never taken.
 					if (this.entityData.Id == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -263,7 +263,7 @@ namespace BrataTo.Entities
 					// As with Id, the boxed reference comparison cannot match, so the failure
 					// flags are cleared only on a real change.
 					if (this.entityData.ParentId == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnParentId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnParentId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -346,7 +346,7 @@ namespace BrataTo.Entities
 					}
 					#region Restore from Last Failed Value
 					if (this.entityData.ChildId == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnChildId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnChildId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -225,7 +225,7 @@ namespace BrataTo.Entities
 					// The cast boxes value, so this reference comparison against the stored
 					// last-valid object is false for a freshly boxed value type; the block only
 					// runs when both sides are null, which a non-nullable value type never is.
-					if (entityData.Id == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -294,7 +294,7 @@ namespace BrataTo.Entities
 					// For a nullable, boxing a null value gives null, so this clears the failure
 					// state when the value stays null and the last valid value is null too; for
 					// any non-null value the reference comparison is false.
-					if (((entityData.TransactionRecId.HasValue && value != null && entityData.TransactionRecId.Value == value.Value) || (!entityData.TransactionRecId.HasValue && value == null)) && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnTransactionRecId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (((entityData.TransactionRecId.HasValue && value != null && entityData.TransactionRecId.Value == value.Value) || (!entityData.TransactionRecId.HasValue && value == null)) && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnTransactionRecId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -347,7 +347,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.TaxCodeId.ToString(),entityData.TaxCodeId);
 						if((entityData.TaxCodeId.HasValue && value != null && entityData.TaxCodeId.Value == value.Value) || (!entityData.TaxCodeId.HasValue && value == null)) CColumnChanged(TaxLedgerColumn.TaxCodeId.ToString(),value);
-					if (((entityData.TaxCodeId.HasValue && value != null && entityData.TaxCodeId.Value == value.Value) || (!entityData.TaxCodeId.HasValue && value == null)) && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnTaxCodeId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (((entityData.TaxCodeId.HasValue && value != null && entityData.TaxCodeId.Value == value.Value) || (!entityData.TaxCodeId.HasValue && value == null)) && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnTaxCodeId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -400,7 +400,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.PostingDate.ToString(),entityData.PostingDate);
 						if(entityData.PostingDate == value) CColumnChanged(TaxLedgerColumn.PostingDate.ToString(),value);
-					if (entityData.PostingDate == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnPostingDate)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.PostingDate == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnPostingDate))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -453,7 +453,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.DocLineId.ToString(),entityData.DocLineId);
 						if((entityData.DocLineId.HasValue && value != null && entityData.DocLineId.Value == value.Value) || (!entityData.DocLineId.HasValue && value == null)) CColumnChanged(TaxLedgerColumn.DocLineId.ToString(),value);
-					if (((entityData.DocLineId.HasValue && value != null && entityData.DocLineId.Value == value.Value) || (!entityData.DocLineId.HasValue && value == null)) && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnDocLineId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (((entityData.DocLineId.HasValue && value != null && entityData.DocLineId.Value == value.Value) || (!entityData.DocLineId.HasValue && value == null)) && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnDocLineId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -506,7 +506,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.DocTypeId.ToString(),entityData.DocTypeId);
 						if(entityData.DocTypeId == value) CColumnChanged(TaxLedgerColumn.DocTypeId.ToString(),value);
-					if (entityData.DocTypeId == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnDocTypeId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.DocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnDocTypeId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.DocId.ToString(),entityData.DocId);
 						if(entityData.DocId == value) CColumnChanged(TaxLedgerColumn.DocId.ToString(),value);
-					if (entityData.DocId == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnDocId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.DocId == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnDocId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -612,7 +612,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.TypeId.ToString(),entityData.TypeId);
 						if(entityData.TypeId == value) CColumnChanged(TaxLedgerColumn.TypeId.ToString(),value);
-					if (entityData.TypeId == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnTypeId)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnTypeId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -669,7 +669,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.BaseAmount.ToString(),entityData.BaseAmount);
 						if(entityData.BaseAmount == value) CColumnChanged(TaxLedgerColumn.BaseAmount.ToString(),value);
-					if (entityData.BaseAmount == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnBaseAmount)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.BaseAmount == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnBaseAmount))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -725,7 +725,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.TaxAmount.ToString(),entityData.TaxAmount);
 						if(entityData.TaxAmount == value) CColumnChanged(TaxLedgerColumn.TaxAmount.ToString(),value);
-					if (entityData.TaxAmount == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnTaxAmount)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.TaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnTaxAmount))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -778,7 +778,7 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.IsOpen.ToString(),entityData.IsOpen);
 						if(entityData.IsOpen == value) CColumnChanged(TaxLedgerColumn.IsOpen.ToString(),value);
-					if (entityData.IsOpen == value && (object)value==GetLastValidValueColumnValue(TaxLedgerBase.ColumnIsOpen)) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
+					if (entityData.IsOpen == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnIsOpen))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -209,7 +209,7 @@ namespace BrataTo.Entities
 						CColumnChanged(TermsColumn.Id.ToString(), value);
 					// Assigning back the last valid value clears the failure flags for this column
 					// before the early return below.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)) {
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -282,7 +282,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.Name.ToString(), entityData.Name);
 					if(entityData.Name == value)
 						CColumnChanged(TermsColumn.Name.ToString(), value);
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName)) {
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -343,7 +343,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.QbListId.ToString(), entityData.QbListId);
 					if(entityData.QbListId == value)
 						CColumnChanged(TermsColumn.QbListId.ToString(), value);
-					if (entityData.QbListId == value && (object)value == GetLastValidValueColumnValue(ColumnQbListId)) {
+					if (entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -404,7 +404,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.QbFullName.ToString(), entityData.QbFullName);
 					if(entityData.QbFullName == value)
 						CColumnChanged(TermsColumn.QbFullName.ToString(), value);
-					if (entityData.QbFullName == value && (object)value == GetLastValidValueColumnValue(ColumnQbFullName)) {
+					if (entityData.QbFullName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbFullName))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -529,7 +529,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.InvoiceMessage.ToString(), entityData.InvoiceMessage);
 					if(entityData.InvoiceMessage == value)
 						CColumnChanged(TermsColumn.InvoiceMessage.ToString(), value);
-					if (entityData.InvoiceMessage == value && (object)value == GetLastValidValueColumnValue(ColumnInvoiceMessage)) {
+					if (entityData.InvoiceMessage == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoiceMessage))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -590,7 +590,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.OverrideBankDetails.ToString(), entityData.OverrideBankDetails);
 					if(entityData.OverrideBankDetails == value)
 						CColumnChanged(TermsColumn.OverrideBankDetails.ToString(), value);
-					if (entityData.OverrideBankDetails == value && (object)value == GetLastValidValueColumnValue(ColumnOverrideBankDetails)) {
+					if (entityData.OverrideBankDetails == value && object.Equals(value, GetLastValidValueColumnValue(ColumnOverrideBankDetails))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -651,7 +651,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.BankName.ToString(), entityData.BankName);
 					if(entityData.BankName == value)
 						CColumnChanged(TermsColumn.BankName.ToString(), value);
-					if (entityData.BankName == value && (object)value == GetLastValidValueColumnValue(ColumnBankName)) {
+					if (entityData.BankName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankName))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -712,7 +712,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.BankBranchLocation.ToString(), entityData.BankBranchLocation);
 					if(entityData.BankBranchLocation == value)
 						CColumnChanged(TermsColumn.BankBranchLocation.ToString(), value);
-					if (entityData.BankBranchLocation == value && (object)value == GetLastValidValueColumnValue(ColumnBankBranchLocation)) {
+					if (entityData.BankBranchLocation == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankBranchLocation))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -773,7 +773,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.BankBranchCode.ToString(), entityData.BankBranchCode);
 					if(entityData.BankBranchCode == value)
 						CColumnChanged(TermsColumn.BankBranchCode.ToString(), value);
-					if (entityData.BankBranchCode == value && (object)value == GetLastValidValueColumnValue(ColumnBankBranchCode)) {
+					if (entityData.BankBranchCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankBranchCode))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -834,7 +834,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.BankAccountNumber.ToString(), entityData.BankAccountNumber);
 					if(entityData.BankAccountNumber == value)
 						CColumnChanged(TermsColumn.BankAccountNumber.ToString(), value);
-					if (entityData.BankAccountNumber == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountNumber)) {
+					if (entityData.BankAccountNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountNumber))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -895,7 +895,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.ShowBankDetailsOnInvoice.ToString(), entityData.ShowBankDetailsOnInvoice);
 					if(entityData.ShowBankDetailsOnInvoice == value)
 						CColumnChanged(TermsColumn.ShowBankDetailsOnInvoice.ToString(), value);
-					if (entityData.ShowBankDetailsOnInvoice == value && (object)value == GetLastValidValueColumnValue(ColumnShowBankDetailsOnInvoice)) {
+					if (entityData.ShowBankDetailsOnInvoice == value && object.Equals(value, GetLastValidValueColumnValue(ColumnShowBankDetailsOnInvoice))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -956,7 +956,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.TypeId.ToString(), entityData.TypeId);
 					if(entityData.TypeId == value)
 						CColumnChanged(TermsColumn.TypeId.ToString(), value);
-					if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId)) {
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -1017,7 +1017,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.DueDays.ToString(), entityData.DueDays);
 					if(entityData.DueDays == value)
 						CColumnChanged(TermsColumn.DueDays.ToString(), value);
-					if (entityData.DueDays == value && (object)value == GetLastValidValueColumnValue(ColumnDueDays)) {
+					if (entityData.DueDays == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDueDays))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -1078,7 +1078,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.DueDayOfMonth.ToString(), entityData.DueDayOfMonth);
 					if(entityData.DueDayOfMonth == value)
 						CColumnChanged(TermsColumn.DueDayOfMonth.ToString(), value);
-					if (entityData.DueDayOfMonth == value && (object)value == GetLastValidValueColumnValue(ColumnDueDayOfMonth)) {
+					if (entityData.DueDayOfMonth == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDueDayOfMonth))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -1139,7 +1139,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.DueNextMonthIfWithinDays.ToString(), entityData.DueNextMonthIfWithinDays);
 					if(entityData.DueNextMonthIfWithinDays == value)
 						CColumnChanged(TermsColumn.DueNextMonthIfWithinDays.ToString(), value);
-					if (entityData.DueNextMonthIfWithinDays == value && (object)value == GetLastValidValueColumnValue(ColumnDueNextMonthIfWithinDays)) {
+					if (entityData.DueNextMonthIfWithinDays == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDueNextMonthIfWithinDays))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -1200,7 +1200,7 @@ namespace BrataTo.Entities
 					CColumnChanging(TermsColumn.BankAccountId.ToString(), entityData.BankAccountId);
 					if(entityData.BankAccountId == value)
 						CColumnChanged(TermsColumn.BankAccountId.ToString(), value);
-					if (entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountId)) {
+					if (entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId))) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

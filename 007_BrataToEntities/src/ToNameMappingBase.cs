@@ -217,7 +217,7 @@ namespace BrataTo.Entities
 					// The casts box both values, so this reference test is false for value types
 					// and this reset only runs for an unchanged value that is the very object
 					// stored.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -284,7 +284,7 @@ namespace BrataTo.Entities
 					if (entityData.TypeId == value)
 						this.CColumnChanged(ToNameMappingColumn.TypeId.ToString(), value);
 
-					if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -347,7 +347,7 @@ namespace BrataTo.Entities
 					if (entityData.Name == value)
 						this.CColumnChanged(ToNameMappingColumn.Name.ToString(), value);
 
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

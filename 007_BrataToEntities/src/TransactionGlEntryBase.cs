@@ -194,7 +194,7 @@ namespace BrataTo.Entities
 					
 					// An earlier failure on this column is cleared only when the value equals both
 					// the stored value and the last recorded valid value.
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.Id.ToString()))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -273,7 +273,7 @@ namespace BrataTo.Entities
 					if (this.entityData.GlAccountId == value)
 						CColumnChanged(TransactionGlEntryColumn.GlAccountId.ToString(), value);
 					
-					if (this.entityData.GlAccountId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.GlAccountId.ToString()))
+					if (this.entityData.GlAccountId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.GlAccountId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -339,7 +339,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Amount == value)
 						CColumnChanged(TransactionGlEntryColumn.Amount.ToString(), value);
 					
-					if (this.entityData.Amount == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.Amount.ToString()))
+					if (this.entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.Amount.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -402,7 +402,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Positive == value)
 						CColumnChanged(TransactionGlEntryColumn.Positive.ToString(), value);
 					
-					if (this.entityData.Positive == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.Positive.ToString()))
+					if (this.entityData.Positive == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.Positive.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -464,7 +464,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ItemBrandId == value)
 						CColumnChanged(TransactionGlEntryColumn.ItemBrandId.ToString(), value);
 					
-					if (this.entityData.ItemBrandId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemBrandId.ToString()))
+					if (this.entityData.ItemBrandId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemBrandId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -526,7 +526,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ItemCustField1Id == value)
 						CColumnChanged(TransactionGlEntryColumn.ItemCustField1Id.ToString(), value);
 					
-					if (this.entityData.ItemCustField1Id == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField1Id.ToString()))
+					if (this.entityData.ItemCustField1Id == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField1Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -588,7 +588,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ItemCustField2Id == value)
 						CColumnChanged(TransactionGlEntryColumn.ItemCustField2Id.ToString(), value);
 					
-					if (this.entityData.ItemCustField2Id == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField2Id.ToString()))
+					if (this.entityData.ItemCustField2Id == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField2Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -650,7 +650,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ItemCustField3Id == value)
 						CColumnChanged(TransactionGlEntryColumn.ItemCustField3Id.ToString(), value);
 					
-					if (this.entityData.ItemCustField3Id == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField3Id.ToString()))
+					if (this.entityData.ItemCustField3Id == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField3Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -712,7 +712,7 @@ namespace BrataTo.Entities
 					if (this.entityData.ItemCustField4Id == value)
 						CColumnChanged(TransactionGlEntryColumn.ItemCustField4Id.ToString(), value);
 					
-					if (this.entityData.ItemCustField4Id == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField4Id.ToString()))
+					if (this.entityData.ItemCustField4Id == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.ItemCustField4Id.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -774,7 +774,7 @@ namespace BrataTo.Entities
 					if (this.entityData.DesignTypeId == value)
 						CColumnChanged(TransactionGlEntryColumn.DesignTypeId.ToString(), value);
 					
-					if (this.entityData.DesignTypeId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.DesignTypeId.ToString()))
+					if (this.entityData.DesignTypeId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.DesignTypeId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -840,7 +840,7 @@ namespace BrataTo.Entities
 					if (this.entityData.DebitAmount == value)
 						CColumnChanged(TransactionGlEntryColumn.DebitAmount.ToString(), value);
 					
-					if (this.entityData.DebitAmount == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.DebitAmount.ToString()))
+					if (this.entityData.DebitAmount == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.DebitAmount.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -905,7 +905,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CreditAmount == value)
 						CColumnChanged(TransactionGlEntryColumn.CreditAmount.ToString(), value);
 					
-					if (this.entityData.CreditAmount == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.CreditAmount.ToString()))
+					if (this.entityData.CreditAmount == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.CreditAmount.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -967,7 +967,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CustLevelId == value)
 						CColumnChanged(TransactionGlEntryColumn.CustLevelId.ToString(), value);
 					
-					if (this.entityData.CustLevelId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.CustLevelId.ToString()))
+					if (this.entityData.CustLevelId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.CustLevelId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1029,7 +1029,7 @@ namespace BrataTo.Entities
 					if (this.entityData.FromDocTypeId == value)
 						CColumnChanged(TransactionGlEntryColumn.FromDocTypeId.ToString(), value);
 					
-					if (this.entityData.FromDocTypeId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.FromDocTypeId.ToString()))
+					if (this.entityData.FromDocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.FromDocTypeId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1091,7 +1091,7 @@ namespace BrataTo.Entities
 					if (this.entityData.FromDocId == value)
 						CColumnChanged(TransactionGlEntryColumn.FromDocId.ToString(), value);
 					
-					if (this.entityData.FromDocId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.FromDocId.ToString()))
+					if (this.entityData.FromDocId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.FromDocId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1156,7 +1156,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Description == value)
 						CColumnChanged(TransactionGlEntryColumn.Description.ToString(), value);
 					
-					if (this.entityData.Description == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.Description.ToString()))
+					if (this.entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.Description.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1220,7 +1220,7 @@ namespace BrataTo.Entities
 					if (this.entityData.VoidEntry == value)
 						CColumnChanged(TransactionGlEntryColumn.VoidEntry.ToString(), value);
 					
-					if (this.entityData.VoidEntry == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.VoidEntry.ToString()))
+					if (this.entityData.VoidEntry == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.VoidEntry.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1282,7 +1282,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CashGlEntryId == value)
 						CColumnChanged(TransactionGlEntryColumn.CashGlEntryId.ToString(), value);
 					
-					if (this.entityData.CashGlEntryId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.CashGlEntryId.ToString()))
+					if (this.entityData.CashGlEntryId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.CashGlEntryId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1344,7 +1344,7 @@ namespace BrataTo.Entities
 					if (this.entityData.SalespersonId == value)
 						CColumnChanged(TransactionGlEntryColumn.SalespersonId.ToString(), value);
 					
-					if (this.entityData.SalespersonId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.SalespersonId.ToString()))
+					if (this.entityData.SalespersonId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.SalespersonId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1409,7 +1409,7 @@ namespace BrataTo.Entities
 					if (this.entityData.AmountRemaining == value)
 						CColumnChanged(TransactionGlEntryColumn.AmountRemaining.ToString(), value);
 					
-					if (this.entityData.AmountRemaining == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.AmountRemaining.ToString()))
+					if (this.entityData.AmountRemaining == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.AmountRemaining.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1471,7 +1471,7 @@ namespace BrataTo.Entities
 					if (this.entityData.TransactionId == value)
 						CColumnChanged(TransactionGlEntryColumn.TransactionId.ToString(), value);
 					
-					if (this.entityData.TransactionId == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.TransactionId.ToString()))
+					if (this.entityData.TransactionId == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.TransactionId.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1533,7 +1533,7 @@ namespace BrataTo.Entities
 					if (this.entityData.CashBasisImpact == value)
 						CColumnChanged(TransactionGlEntryColumn.CashBasisImpact.ToString(), value);
 					
-					if (this.entityData.CashBasisImpact == value && (object)value == GetLastValidValueColumnValue(TransactionGlEntryColumn.CashBasisImpact.ToString()))
+					if (this.entityData.CashBasisImpact == value && object.Equals(value, GetLastValidValueColumnValue(TransactionGlEntryColumn.CashBasisImpact.ToString())))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -707,7 +707,7 @@ namespace BrataTo.Entities
 				// The boxed value is compared by reference with the stored last valid value, so
 				// for a value type this test holds only if GetLastValidValueColumnValue hands back
 				// that very object.
-				if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)) 
+				if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -785,7 +785,7 @@ namespace BrataTo.Entities
 				if (this.entityData.ParentId == value)
 					CColumnChanged(TransactionRecColumn.ParentId.ToString(), value);
 		
-				if (this.entityData.ParentId == value && (object)value == GetLastValidValueColumnValue(ColumnParentId)) 
+				if (this.entityData.ParentId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnParentId))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -856,7 +856,7 @@ namespace BrataTo.Entities
 				if (this.entityData.PostingDate == value)
 					CColumnChanged(TransactionRecColumn.PostingDate.ToString(), value);
 		
-				if (this.entityData.PostingDate == value && (object)value == GetLastValidValueColumnValue(ColumnPostingDate)) 
+				if (this.entityData.PostingDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostingDate))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -931,7 +931,7 @@ namespace BrataTo.Entities
 				if (this.entityData.RevExpAmount == value)
 					CColumnChanged(TransactionRecColumn.RevExpAmount.ToString(), value);
 		
-				if (this.entityData.RevExpAmount == value && (object)value == GetLastValidValueColumnValue(ColumnRevExpAmount)) 
+				if (this.entityData.RevExpAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRevExpAmount))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1005,7 +1005,7 @@ namespace BrataTo.Entities
 				if (this.entityData.RevExpAmountApplied == value)
 					CColumnChanged(TransactionRecColumn.RevExpAmountApplied.ToString(), value);
 		
-				if (this.entityData.RevExpAmountApplied == value && (object)value == GetLastValidValueColumnValue(ColumnRevExpAmountApplied)) 
+				if (this.entityData.RevExpAmountApplied == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRevExpAmountApplied))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1150,7 +1150,7 @@ namespace BrataTo.Entities
 				if (this.entityData.DocId == value)
 					CColumnChanged(TransactionRecColumn.DocId.ToString(), value);
 		
-				if (this.entityData.DocId == value && (object)value == GetLastValidValueColumnValue(ColumnDocId)) 
+				if (this.entityData.DocId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocId))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1221,7 +1221,7 @@ namespace BrataTo.Entities
 				if (this.entityData.DocTypeId == value)
 					CColumnChanged(TransactionRecColumn.DocTypeId.ToString(), value);
 		
-				if (this.entityData.DocTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDocTypeId)) 
+				if (this.entityData.DocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocTypeId))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1292,7 +1292,7 @@ namespace BrataTo.Entities
 				if (this.entityData.AccountingBasisId == value)
 					CColumnChanged(TransactionRecColumn.AccountingBasisId.ToString(), value);
 		
-				if (this.entityData.AccountingBasisId == value && (object)value == GetLastValidValueColumnValue(ColumnAccountingBasisId)) 
+				if (this.entityData.AccountingBasisId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountingBasisId))) 
 				{
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

@@ -144,7 +144,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(TransactionTaxColumn.Id.ToString(), value);
 					}
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -236,7 +236,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(TransactionTaxColumn.TransactionId.ToString(), value);
 					}
-					if (entityData.TransactionId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionId))
+					if (entityData.TransactionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionId)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -323,7 +323,7 @@ namespace BrataTo.Entities
 					}
 					// This adds the last-valid-value test to the equality check in the line above
 					// it.
-					if (entityData.TaxCodeId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.TaxCodeId.HasValue == value.HasValue && (object)value == GetLastValidValueColumnValue(ColumnTaxCodeId))
+					if (entityData.TaxCodeId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.TaxCodeId.HasValue == value.HasValue && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -413,7 +413,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(TransactionTaxColumn.TaxAmount.ToString(), value);
 					}
-					if (entityData.TaxAmount == value && (object)value == GetLastValidValueColumnValue(ColumnTaxAmount))
+					if (entityData.TaxAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxAmount)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(TransactionTaxColumn.BaseAmount.ToString(), value);
 					}
-					if (entityData.BaseAmount == value && (object)value == GetLastValidValueColumnValue(ColumnBaseAmount))
+					if (entityData.BaseAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseAmount)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -583,7 +583,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(TransactionTaxColumn.BaseAmountApplied.ToString(), value);
 					}
-					if (entityData.BaseAmountApplied == value && (object)value == GetLastValidValueColumnValue(ColumnBaseAmountApplied))
+					if (entityData.BaseAmountApplied == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBaseAmountApplied)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -668,7 +668,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(TransactionTaxColumn.TaxAmountApplied.ToString(), value);
 					}
-					if (entityData.TaxAmountApplied == value && (object)value == GetLastValidValueColumnValue(ColumnTaxAmountApplied))
+					if (entityData.TaxAmountApplied == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTaxAmountApplied)))
 					{					
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

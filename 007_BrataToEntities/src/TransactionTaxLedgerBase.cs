@@ -154,7 +154,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.Id.ToString(), value);
 					}
 					
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -254,7 +254,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.TransactionRecId.ToString(), value);
 					}
 					
-					if (entityData.TransactionRecId == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTransactionRecId))
+					if (entityData.TransactionRecId == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -325,7 +325,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.TaxCodeId.ToString(), value);
 					}
 					
-					if (entityData.TaxCodeId == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTaxCodeId))
+					if (entityData.TaxCodeId == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTaxCodeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -396,7 +396,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.DocLineId.ToString(), value);
 					}
 					
-					if (entityData.DocLineId == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnDocLineId))
+					if (entityData.DocLineId == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnDocLineId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.DocTypeId.ToString(), value);
 					}
 					
-					if (entityData.DocTypeId == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnDocTypeId))
+					if (entityData.DocTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnDocTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -538,7 +538,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.DocId.ToString(), value);
 					}
 					
-					if (entityData.DocId == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnDocId))
+					if (entityData.DocId == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnDocId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -612,7 +612,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.TypeId.ToString(), value);
 					}
 					
-					if (entityData.TypeId == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTypeId))
+					if (entityData.TypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -689,7 +689,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.BaseAmount.ToString(), value);
 					}
 					
-					if (entityData.BaseAmount == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnBaseAmount))
+					if (entityData.BaseAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnBaseAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -765,7 +765,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.TaxAmount.ToString(), value);
 					}
 					
-					if (entityData.TaxAmount == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTaxAmount))
+					if (entityData.TaxAmount == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTaxAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -836,7 +836,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.IsOpen.ToString(), value);
 					}
 					
-					if (entityData.IsOpen == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnIsOpen))
+					if (entityData.IsOpen == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnIsOpen)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -982,7 +982,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.BaseAmountRemaining.ToString(), value);
 					}
 					
-					if (entityData.BaseAmountRemaining == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnBaseAmountRemaining))
+					if (entityData.BaseAmountRemaining == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnBaseAmountRemaining)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1057,7 +1057,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.TaxAmountRemaining.ToString(), value);
 					}
 					
-					if (entityData.TaxAmountRemaining == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTaxAmountRemaining))
+					if (entityData.TaxAmountRemaining == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnTaxAmountRemaining)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1128,7 +1128,7 @@ namespace BrataTo.Entities
 					    this.CColumnChanged(TransactionTaxLedgerColumn.CashBasisImpact.ToString(), value);
 					}
 					
-					if (entityData.CashBasisImpact == value && (object)value == this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnCashBasisImpact))
+					if (entityData.CashBasisImpact == value && object.Equals(value, this.GetLastValidValueColumnValue(TransactionTaxLedgerBase.ColumnCashBasisImpact)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -331,7 +331,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.Id.ToString(), value);
 					}
 					
-					if ((entityData.Id == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnId)))
+					if ((entityData.Id == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.Name.ToString(), value);
 					}
 					
-					if ((entityData.Name == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnName)))
+					if ((entityData.Name == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -498,7 +498,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.Inactive.ToString(), value);
 					}
 					
-					if ((entityData.Inactive == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnInactive)))
+					if ((entityData.Inactive == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnInactive))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -572,7 +572,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.TypeId.ToString(), value);
 					}
 					
-					if ((entityData.TypeId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTypeId)))
+					if ((entityData.TypeId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTypeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -649,7 +649,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.MachineModelId.ToString(), value);
 					}
 					
-					if ((entityData.MachineModelId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnMachineModelId)))
+					if ((entityData.MachineModelId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnMachineModelId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -723,7 +723,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.UseForScheduling.ToString(), value);
 					}
 					
-					if ((entityData.UseForScheduling == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnUseForScheduling)))
+					if ((entityData.UseForScheduling == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnUseForScheduling))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -797,7 +797,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.DesignTypeId.ToString(), value);
 					}
 					
-					if ((entityData.DesignTypeId == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnDesignTypeId)))
+					if ((entityData.DesignTypeId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnDesignTypeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -871,7 +871,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.MonAvail.ToString(), value);
 					}
 					
-					if ((entityData.MonAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnMonAvail)))
+					if ((entityData.MonAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnMonAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -945,7 +945,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.TueAvail.ToString(), value);
 					}
 					
-					if ((entityData.TueAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTueAvail)))
+					if ((entityData.TueAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTueAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1019,7 +1019,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.WedAvail.ToString(), value);
 					}
 					
-					if ((entityData.WedAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnWedAvail)))
+					if ((entityData.WedAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnWedAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1093,7 +1093,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.ThuAvail.ToString(), value);
 					}
 					
-					if ((entityData.ThuAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnThuAvail)))
+					if ((entityData.ThuAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnThuAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1167,7 +1167,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.FriAvail.ToString(), value);
 					}
 					
-					if ((entityData.FriAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnFriAvail)))
+					if ((entityData.FriAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnFriAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1241,7 +1241,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.SatAvail.ToString(), value);
 					}
 					
-					if ((entityData.SatAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSatAvail)))
+					if ((entityData.SatAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSatAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1315,7 +1315,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.SunAvail.ToString(), value);
 					}
 					
-					if ((entityData.SunAvail == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSunAvail)))
+					if ((entityData.SunAvail == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSunAvail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1393,7 +1393,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.MonStartTime.ToString(), value);
 					}
 					
-					if ((entityData.MonStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnMonStartTime)))
+					if ((entityData.MonStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnMonStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1467,7 +1467,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.MonEndTime.ToString(), value);
 					}
 					
-					if ((entityData.MonEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnMonEndTime)))
+					if ((entityData.MonEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnMonEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1541,7 +1541,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.TueStartTime.ToString(), value);
 					}
 					
-					if ((entityData.TueStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTueStartTime)))
+					if ((entityData.TueStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTueStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1615,7 +1615,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.TueEndTime.ToString(), value);
 					}
 					
-					if ((entityData.TueEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnTueEndTime)))
+					if ((entityData.TueEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnTueEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1689,7 +1689,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.WedStartTime.ToString(), value);
 					}
 					
-					if ((entityData.WedStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnWedStartTime)))
+					if ((entityData.WedStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnWedStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1763,7 +1763,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.WedEndTime.ToString(), value);
 					}
 					
-					if ((entityData.WedEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnWedEndTime)))
+					if ((entityData.WedEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnWedEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1837,7 +1837,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.ThuStartTime.ToString(), value);
 					}
 					
-					if ((entityData.ThuStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnThuStartTime)))
+					if ((entityData.ThuStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnThuStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1911,7 +1911,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.ThuEndTime.ToString(), value);
 					}
 					
-					if ((entityData.ThuEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnThuEndTime)))
+					if ((entityData.ThuEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnThuEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1985,7 +1985,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.FriStartTime.ToString(), value);
 					}
 					
-					if ((entityData.FriStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnFriStartTime)))
+					if ((entityData.FriStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnFriStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2059,7 +2059,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.FriEndTime.ToString(), value);
 					}
 					
-					if ((entityData.FriEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnFriEndTime)))
+					if ((entityData.FriEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnFriEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2133,7 +2133,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.SatStartTime.ToString(), value);
 					}
 					
-					if ((entityData.SatStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSatStartTime)))
+					if ((entityData.SatStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSatStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2207,7 +2207,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.SatEndTime.ToString(), value);
 					}
 					
-					if ((entityData.SatEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSatEndTime)))
+					if ((entityData.SatEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSatEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2281,7 +2281,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.SunStartTime.ToString(), value);
 					}
 					
-					if ((entityData.SunStartTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSunStartTime)))
+					if ((entityData.SunStartTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSunStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2355,7 +2355,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitColumn.SunEndTime.ToString(), value);
 					}
 					
-					if ((entityData.SunEndTime == value) && ((object)value == this.GetLastValidValueColumnValue(ColumnSunEndTime)))
+					if ((entityData.SunEndTime == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnSunEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -125,7 +125,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitCostMarkupSetupColumn.UnitCost.ToString(), value);
 					}
 					
-					if (entityData.UnitCost == value && (object)value == GetLastValidValueColumnValue(ColumnUnitCost)) 
+					if (entityData.UnitCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitCost))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -214,7 +214,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(UnitCostMarkupSetupColumn.MarkupPercent.ToString(), value);
 					}
-					if (entityData.MarkupPercent == value && (object)value == GetLastValidValueColumnValue(ColumnMarkupPercent)) 
+					if (entityData.MarkupPercent == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMarkupPercent))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -300,7 +300,7 @@ namespace BrataTo.Entities
 						CColumnChanged(UnitCostMarkupSetupColumn.Id.ToString(), value);
 					}
 					
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId)) 
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(UnitCostMarkupSetupColumn.ItemPriceGroupId.ToString(), value);
 					}
-					if (entityData.ItemPriceGroupId == value && (object)value == GetLastValidValueColumnValue(ColumnItemPriceGroupId)) 
+					if (entityData.ItemPriceGroupId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceGroupId))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

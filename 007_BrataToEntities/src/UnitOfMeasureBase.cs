@@ -159,7 +159,7 @@ namespace BrataTo.Entities
 					}
 						
 					// Return at this point if value is the same as the current value
-					if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -261,7 +261,7 @@ namespace BrataTo.Entities
 					}
 						
 					// Return at this point if value is the same as the current value
-					if (this.entityData.SetId == value && (object)value == GetLastValidValueColumnValue(ColumnSetId))
+					if (this.entityData.SetId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSetId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -355,7 +355,7 @@ namespace BrataTo.Entities
 					}
 						
 					// Return at this point if value is the same as the current value
-					if (this.entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -445,7 +445,7 @@ namespace BrataTo.Entities
 					}
 						
 					// Return at this point if value is the same as the current value
-					if (this.entityData.Abbreviation == value && (object)value == GetLastValidValueColumnValue(ColumnAbbreviation))
+					if (this.entityData.Abbreviation == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAbbreviation)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -536,7 +536,7 @@ namespace BrataTo.Entities
 					}
 						
 					// Return at this point if value is the same as the current value
-					if (this.entityData.QtyOfBaseUom == value && (object)value == GetLastValidValueColumnValue(ColumnQtyOfBaseUom))
+					if (this.entityData.QtyOfBaseUom == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQtyOfBaseUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -626,7 +626,7 @@ namespace BrataTo.Entities
 					}
 						
 					// Return at this point if value is the same as the current value
-					if (this.entityData.IsBase == value && (object)value == GetLastValidValueColumnValue(ColumnIsBase))
+					if (this.entityData.IsBase == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsBase)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

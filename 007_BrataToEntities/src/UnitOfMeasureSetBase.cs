@@ -171,7 +171,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(UnitOfMeasureSetColumn.Id.ToString(), value);
 					}
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -252,7 +252,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(UnitOfMeasureSetColumn.Name.ToString(), value);
 					}
-					if (entityData.Name == value && (object)value == this.GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -324,7 +324,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(UnitOfMeasureSetColumn.BaseUomName.ToString(), value);
 					}
-					if (entityData.BaseUomName == value && (object)value == this.GetLastValidValueColumnValue(ColumnBaseUomName))
+					if (entityData.BaseUomName == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseUomName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -396,7 +396,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(UnitOfMeasureSetColumn.BaseUomAbrev.ToString(), value);
 					}
-					if (entityData.BaseUomAbrev == value && (object)value == this.GetLastValidValueColumnValue(ColumnBaseUomAbrev))
+					if (entityData.BaseUomAbrev == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnBaseUomAbrev)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -468,7 +468,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(UnitOfMeasureSetColumn.DefaultPurchUom.ToString(), value);
 					}
-					if (entityData.DefaultPurchUom == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefaultPurchUom))
+					if (entityData.DefaultPurchUom == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefaultPurchUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -540,7 +540,7 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(UnitOfMeasureSetColumn.DefaultSalesUom.ToString(), value);
 					}
-					if (entityData.DefaultSalesUom == value && (object)value == this.GetLastValidValueColumnValue(ColumnDefaultSalesUom))
+					if (entityData.DefaultSalesUom == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDefaultSalesUom)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -75,7 +75,7 @@ namespace BrataTo.Entities
 						// This cast to object compares references, not text. The failure flags are
 						// cleared only when the same string instance is assigned back as the saved
 						// last valid value.
-						if((object)value==this.GetLastValidValueColumnValue("UserName")){
+						if(object.Equals(value, this.GetLastValidValueColumnValue("UserName"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
 							LastCellUpdateError=null;
@@ -168,7 +168,7 @@ namespace BrataTo.Entities
 
 				if(entityData.MachineName==value){ 
 			
-						if((object)value==this.GetLastValidValueColumnValue("MachineName")){
+						if(object.Equals(value, this.GetLastValidValueColumnValue("MachineName"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
 							LastCellUpdateError=null;
@@ -236,7 +236,7 @@ namespace BrataTo.Entities
 
 				if(entityData.MachineIp==value){ 
 			
-						if((object)value==this.GetLastValidValueColumnValue("MachineIp")){
+						if(object.Equals(value, this.GetLastValidValueColumnValue("MachineIp"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
 							LastCellUpdateError=null;
@@ -320,7 +320,7 @@ namespace BrataTo.Entities
 			
 						// The Pid value is boxed here, so this reference comparison with the
 						// stored object is false for any fresh assignment.
-						if((object)value==this.GetLastValidValueColumnValue("Pid")){
+						if(object.Equals(value, this.GetLastValidValueColumnValue("Pid"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
 							LastCellUpdateError=null;
@@ -404,7 +404,7 @@ namespace BrataTo.Entities
 			
 						// The DateTime value is boxed here, so this reference comparison with the
 						// stored object is false for any fresh assignment.
-						if((object)value==this.GetLastValidValueColumnValue("ConnectionTime")){
+						if(object.Equals(value, this.GetLastValidValueColumnValue("ConnectionTime"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
 							LastCellUpdateError=null;
@@ -472,7 +472,7 @@ namespace BrataTo.Entities
 
 				if(entityData.LastActiveTime==value){ 
 			
-						if((object)value==this.GetLastValidValueColumnValue("LastActiveTime")){
+						if(object.Equals(value, this.GetLastValidValueColumnValue("LastActiveTime"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
 							LastCellUpdateError=null;

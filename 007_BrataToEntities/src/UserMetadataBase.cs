@@ -107,7 +107,7 @@ namespace BrataTo.Entities
 
 				    // Casting the int to object boxes it, so this reference comparison with the
 				    // stored value is never true and this branch does not run for Id.
-				    if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				    if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				    {
 					    LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;

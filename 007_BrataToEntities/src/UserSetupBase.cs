@@ -250,7 +250,7 @@ namespace BrataTo.Entities
 				    // Assigning back a value that matches both the stored value and the recorded
 				    // last valid value clears this column's failure markers. This lets a cell that
 				    // failed before be reset by re-entering its good value.
-				    if(entityData.Id==value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				    if(entityData.Id==value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -337,7 +337,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.SqlUser.ToString(), value);
 				    }
 				
-				    if(entityData.SqlUser==value && (object)value == GetLastValidValueColumnValue(ColumnSqlUser))
+				    if(entityData.SqlUser==value && object.Equals(value, GetLastValidValueColumnValue(ColumnSqlUser)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -413,7 +413,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.BrataToUserName.ToString(), value);
 				    }
 				
-				    if(entityData.BrataToUserName==value && (object)value == GetLastValidValueColumnValue(ColumnBrataToUserName))
+				    if(entityData.BrataToUserName==value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToUserName)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -485,7 +485,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.CompanyEmployeeId.ToString(), value);
 				    }
 				
-				    if(entityData.CompanyEmployeeId==value && (object)value == GetLastValidValueColumnValue(ColumnCompanyEmployeeId))
+				    if(entityData.CompanyEmployeeId==value && object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyEmployeeId)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.SalesEntry.ToString(), value);
 				    }
 				
-				    if(entityData.SalesEntry==value && (object)value == GetLastValidValueColumnValue(ColumnSalesEntry))
+				    if(entityData.SalesEntry==value && object.Equals(value, GetLastValidValueColumnValue(ColumnSalesEntry)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -631,7 +631,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.SalesInvoicing.ToString(), value);
 				    }
 				
-				    if(entityData.SalesInvoicing==value && (object)value == GetLastValidValueColumnValue(ColumnSalesInvoicing))
+				    if(entityData.SalesInvoicing==value && object.Equals(value, GetLastValidValueColumnValue(ColumnSalesInvoicing)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -701,7 +701,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.PurchaseEntry.ToString(), value);
 				    }
 				
-				    if(entityData.PurchaseEntry==value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseEntry))
+				    if(entityData.PurchaseEntry==value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseEntry)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -771,7 +771,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.PurchaseReceiving.ToString(), value);
 				    }
 				
-				    if(entityData.PurchaseReceiving==value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseReceiving))
+				    if(entityData.PurchaseReceiving==value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseReceiving)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -841,7 +841,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.JobProcessing.ToString(), value);
 				    }
 				
-				    if(entityData.JobProcessing==value && (object)value == GetLastValidValueColumnValue(ColumnJobProcessing))
+				    if(entityData.JobProcessing==value && object.Equals(value, GetLastValidValueColumnValue(ColumnJobProcessing)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -911,7 +911,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.Administrator.ToString(), value);
 				    }
 				
-				    if(entityData.Administrator==value && (object)value == GetLastValidValueColumnValue(ColumnAdministrator))
+				    if(entityData.Administrator==value && object.Equals(value, GetLastValidValueColumnValue(ColumnAdministrator)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -981,7 +981,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.AccountingPackageSynch.ToString(), value);
 				    }
 				
-				    if(entityData.AccountingPackageSynch==value && (object)value == GetLastValidValueColumnValue(ColumnAccountingPackageSynch))
+				    if(entityData.AccountingPackageSynch==value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountingPackageSynch)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -1051,7 +1051,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.Finances.ToString(), value);
 				    }
 				
-				    if(entityData.Finances==value && (object)value == GetLastValidValueColumnValue(ColumnFinances))
+				    if(entityData.Finances==value && object.Equals(value, GetLastValidValueColumnValue(ColumnFinances)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -1121,7 +1121,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.Payments.ToString(), value);
 				    }
 				
-				    if(entityData.Payments==value && (object)value == GetLastValidValueColumnValue(ColumnPayments))
+				    if(entityData.Payments==value && object.Equals(value, GetLastValidValueColumnValue(ColumnPayments)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -1191,7 +1191,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.AllowEditImportedData.ToString(), value);
 				    }
 				
-				    if(entityData.AllowEditImportedData==value && (object)value == GetLastValidValueColumnValue(ColumnAllowEditImportedData))
+				    if(entityData.AllowEditImportedData==value && object.Equals(value, GetLastValidValueColumnValue(ColumnAllowEditImportedData)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -1263,7 +1263,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.EmailAddress.ToString(), value);
 				    }
 				
-				    if(entityData.EmailAddress==value && (object)value == GetLastValidValueColumnValue(ColumnEmailAddress))
+				    if(entityData.EmailAddress==value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmailAddress)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -1334,7 +1334,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.EmailPassword.ToString(), value);
 				    }
 				
-				    if(entityData.EmailPassword==value && (object)value == GetLastValidValueColumnValue(ColumnEmailPassword))
+				    if(entityData.EmailPassword==value && object.Equals(value, GetLastValidValueColumnValue(ColumnEmailPassword)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;
@@ -1405,7 +1405,7 @@ namespace BrataTo.Entities
 				        this.CColumnChanged(UserSetupColumn.UseUsersEmailAddress.ToString(), value);
 				    }
 				
-				    if(entityData.UseUsersEmailAddress==value && (object)value == GetLastValidValueColumnValue(ColumnUseUsersEmailAddress))
+				    if(entityData.UseUsersEmailAddress==value && object.Equals(value, GetLastValidValueColumnValue(ColumnUseUsersEmailAddress)))
 			        {
 			            this.LastCellUpdateFailed = false;
 			            this.LastCellUpdateFailedName = null;

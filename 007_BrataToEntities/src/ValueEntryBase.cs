@@ -192,7 +192,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.EntryId.ToString(), value);
 					}
-					if (entityData.EntryId == value && (object)value == GetLastValidValueColumnValue(ColumnEntryId))
+					if (entityData.EntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEntryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -276,7 +276,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.ItemLedgerEntryId.ToString(), value);
 					}
-					if (entityData.ItemLedgerEntryId == value && (object)value == GetLastValidValueColumnValue(ColumnItemLedgerEntryId))
+					if (entityData.ItemLedgerEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemLedgerEntryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -346,7 +346,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.PostingDate.ToString(), value);
 					}
-					if (entityData.PostingDate == value && (object)value == GetLastValidValueColumnValue(ColumnPostingDate))
+					if (entityData.PostingDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPostingDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -416,7 +416,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.ValuedQuantity.ToString(), value);
 					}
-					if (entityData.ValuedQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnValuedQuantity))
+					if (entityData.ValuedQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnValuedQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.InvoicedQuantity.ToString(), value);
 					}
-					if (entityData.InvoicedQuantity == value && (object)value == GetLastValidValueColumnValue(ColumnInvoicedQuantity))
+					if (entityData.InvoicedQuantity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoicedQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -562,7 +562,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.CostPerUnit.ToString(), value);
 					}
-					if (entityData.CostPerUnit == value && (object)value == GetLastValidValueColumnValue(ColumnCostPerUnit))
+					if (entityData.CostPerUnit == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCostPerUnit)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -633,7 +633,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.SalesAmountActual.ToString(), value);
 					}
-					if (entityData.SalesAmountActual == value && (object)value == GetLastValidValueColumnValue(ColumnSalesAmountActual))
+					if (entityData.SalesAmountActual == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSalesAmountActual)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -704,7 +704,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.CostAmountActual.ToString(), value);
 					}
-					if (entityData.CostAmountActual == value && (object)value == GetLastValidValueColumnValue(ColumnCostAmountActual))
+					if (entityData.CostAmountActual == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCostAmountActual)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -774,7 +774,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.ExpectedCost.ToString(), value);
 					}
-					if (entityData.ExpectedCost == value && (object)value == GetLastValidValueColumnValue(ColumnExpectedCost))
+					if (entityData.ExpectedCost == value && object.Equals(value, GetLastValidValueColumnValue(ColumnExpectedCost)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -844,7 +844,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.EntryTypeId.ToString(), value);
 					}
-					if (entityData.EntryTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnEntryTypeId))
+					if (entityData.EntryTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEntryTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -915,7 +915,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.PurchaseAmountActual.ToString(), value);
 					}
-					if (entityData.PurchaseAmountActual == value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseAmountActual))
+					if (entityData.PurchaseAmountActual == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseAmountActual)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -986,7 +986,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.PurchaseAmountExp.ToString(), value);
 					}
-					if (entityData.PurchaseAmountExp == value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseAmountExp))
+					if (entityData.PurchaseAmountExp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseAmountExp)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1057,7 +1057,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.SalesAmountExp.ToString(), value);
 					}
-					if (entityData.SalesAmountExp == value && (object)value == GetLastValidValueColumnValue(ColumnSalesAmountExp))
+					if (entityData.SalesAmountExp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSalesAmountExp)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1128,7 +1128,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.CostAmountExp.ToString(), value);
 					}
-					if (entityData.CostAmountExp == value && (object)value == GetLastValidValueColumnValue(ColumnCostAmountExp))
+					if (entityData.CostAmountExp == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCostAmountExp)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1198,7 +1198,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.DocTypeId.ToString(), value);
 					}
-					if (entityData.DocTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnDocTypeId))
+					if (entityData.DocTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1268,7 +1268,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.DocId.ToString(), value);
 					}
-					if (entityData.DocId == value && (object)value == GetLastValidValueColumnValue(ColumnDocId))
+					if (entityData.DocId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1338,7 +1338,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.DocLineId.ToString(), value);
 					}
-					if (entityData.DocLineId == value && (object)value == GetLastValidValueColumnValue(ColumnDocLineId))
+					if (entityData.DocLineId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocLineId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1408,7 +1408,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.ItemLedgerQty.ToString(), value);
 					}
-					if (entityData.ItemLedgerQty == value && (object)value == GetLastValidValueColumnValue(ColumnItemLedgerQty))
+					if (entityData.ItemLedgerQty == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemLedgerQty)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1478,7 +1478,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.Adjustment.ToString(), value);
 					}
-					if (entityData.Adjustment == value && (object)value == GetLastValidValueColumnValue(ColumnAdjustment))
+					if (entityData.Adjustment == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAdjustment)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1548,7 +1548,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.FromValueEntryId.ToString(), value);
 					}
-					if (entityData.FromValueEntryId == value && (object)value == GetLastValidValueColumnValue(ColumnFromValueEntryId))
+					if (entityData.FromValueEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromValueEntryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1618,7 +1618,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.InvoicedFromItemLedgerEntryId.ToString(), value);
 					}
-					if (entityData.InvoicedFromItemLedgerEntryId == value && (object)value == GetLastValidValueColumnValue(ColumnInvoicedFromItemLedgerEntryId))
+					if (entityData.InvoicedFromItemLedgerEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInvoicedFromItemLedgerEntryId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -1688,7 +1688,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(ValueEntryColumn.TransactionRecId.ToString(), value);
 					}
-					if (entityData.TransactionRecId == value && (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId))
+					if (entityData.TransactionRecId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -256,7 +256,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 					{this.CColumnChanged(VendorColumn.Id.ToString(), value);}
 
-					if (entityData.Id == value && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if (entityData.Id == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -315,7 +315,7 @@ namespace BrataTo.Entities
 					if (entityData.Name == value)
 					{this.CColumnChanged(VendorColumn.Name.ToString(), value);}
 
-					if (entityData.Name == value && ((object)value == GetLastValidValueColumnValue(ColumnName)))
+					if (entityData.Name == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -373,7 +373,7 @@ namespace BrataTo.Entities
 					if (entityData.ContactName == value)
 					{this.CColumnChanged(VendorColumn.ContactName.ToString(), value);}
 
-					if (entityData.ContactName == value && ((object)value == GetLastValidValueColumnValue(ColumnContactName)))
+					if (entityData.ContactName == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnContactName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -431,7 +431,7 @@ namespace BrataTo.Entities
 					if (entityData.PhoneNumber == value)
 					{this.CColumnChanged(VendorColumn.PhoneNumber.ToString(), value);}
 
-					if (entityData.PhoneNumber == value && ((object)value == GetLastValidValueColumnValue(ColumnPhoneNumber)))
+					if (entityData.PhoneNumber == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnPhoneNumber))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -489,7 +489,7 @@ namespace BrataTo.Entities
 					if (entityData.Inactive == value)
 					{this.CColumnChanged(VendorColumn.Inactive.ToString(), value);}
 
-					if (entityData.Inactive == value && ((object)value == GetLastValidValueColumnValue(ColumnInactive)))
+					if (entityData.Inactive == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnInactive))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -547,7 +547,7 @@ namespace BrataTo.Entities
 					if (entityData.TaxCodeId == value)
 					{this.CColumnChanged(VendorColumn.TaxCodeId.ToString(), value);}
 
-					if (entityData.TaxCodeId == value && ((object)value == GetLastValidValueColumnValue(ColumnTaxCodeId)))
+					if (entityData.TaxCodeId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTaxCodeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -605,7 +605,7 @@ namespace BrataTo.Entities
 					if (entityData.QbListId == value)
 					{this.CColumnChanged(VendorColumn.QbListId.ToString(), value);}
 
-					if (entityData.QbListId == value && ((object)value == GetLastValidValueColumnValue(ColumnQbListId)))
+					if (entityData.QbListId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -663,7 +663,7 @@ namespace BrataTo.Entities
 					if (entityData.OutsourceVendor == value)
 					{this.CColumnChanged(VendorColumn.OutsourceVendor.ToString(), value);}
 
-					if (entityData.OutsourceVendor == value && ((object)value == GetLastValidValueColumnValue(ColumnOutsourceVendor)))
+					if (entityData.OutsourceVendor == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnOutsourceVendor))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -721,7 +721,7 @@ namespace BrataTo.Entities
 					if (entityData.Fax == value)
 					{this.CColumnChanged(VendorColumn.Fax.ToString(), value);}
 
-					if (entityData.Fax == value && ((object)value == GetLastValidValueColumnValue(ColumnFax)))
+					if (entityData.Fax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnFax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -779,7 +779,7 @@ namespace BrataTo.Entities
 					if (entityData.MinPurchase == value)
 					{this.CColumnChanged(VendorColumn.MinPurchase.ToString(), value);}
 
-					if (entityData.MinPurchase == value && ((object)value == GetLastValidValueColumnValue(ColumnMinPurchase)))
+					if (entityData.MinPurchase == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMinPurchase))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -837,7 +837,7 @@ namespace BrataTo.Entities
 					if (entityData.Address1 == value)
 					{this.CColumnChanged(VendorColumn.Address1.ToString(), value);}
 
-					if (entityData.Address1 == value && ((object)value == GetLastValidValueColumnValue(ColumnAddress1)))
+					if (entityData.Address1 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAddress1))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -895,7 +895,7 @@ namespace BrataTo.Entities
 					if (entityData.Address2 == value)
 					{this.CColumnChanged(VendorColumn.Address2.ToString(), value);}
 
-					if (entityData.Address2 == value && ((object)value == GetLastValidValueColumnValue(ColumnAddress2)))
+					if (entityData.Address2 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAddress2))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -953,7 +953,7 @@ namespace BrataTo.Entities
 					if (entityData.Address3 == value)
 					{this.CColumnChanged(VendorColumn.Address3.ToString(), value);}
 
-					if (entityData.Address3 == value && ((object)value == GetLastValidValueColumnValue(ColumnAddress3)))
+					if (entityData.Address3 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAddress3))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1011,7 +1011,7 @@ namespace BrataTo.Entities
 					if (entityData.Notes == value)
 					{this.CColumnChanged(VendorColumn.Notes.ToString(), value);}
 
-					if (entityData.Notes == value && ((object)value == GetLastValidValueColumnValue(ColumnNotes)))
+					if (entityData.Notes == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnNotes))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1069,7 +1069,7 @@ namespace BrataTo.Entities
 					if (entityData.OurAccountNo == value)
 					{this.CColumnChanged(VendorColumn.OurAccountNo.ToString(), value);}
 
-					if (entityData.OurAccountNo == value && ((object)value == GetLastValidValueColumnValue(ColumnOurAccountNo)))
+					if (entityData.OurAccountNo == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnOurAccountNo))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1127,7 +1127,7 @@ namespace BrataTo.Entities
 					if (entityData.ContactTitle == value)
 					{this.CColumnChanged(VendorColumn.ContactTitle.ToString(), value);}
 
-					if (entityData.ContactTitle == value && ((object)value == GetLastValidValueColumnValue(ColumnContactTitle)))
+					if (entityData.ContactTitle == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnContactTitle))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1185,7 +1185,7 @@ namespace BrataTo.Entities
 					if (entityData.Email == value)
 					{this.CColumnChanged(VendorColumn.Email.ToString(), value);}
 
-					if (entityData.Email == value && ((object)value == GetLastValidValueColumnValue(ColumnEmail)))
+					if (entityData.Email == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnEmail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1243,7 +1243,7 @@ namespace BrataTo.Entities
 					if (entityData.MobPhone == value)
 					{this.CColumnChanged(VendorColumn.MobPhone.ToString(), value);}
 
-					if (entityData.MobPhone == value && ((object)value == GetLastValidValueColumnValue(ColumnMobPhone)))
+					if (entityData.MobPhone == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMobPhone))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1301,7 +1301,7 @@ namespace BrataTo.Entities
 					if (entityData.Website == value)
 					{this.CColumnChanged(VendorColumn.Website.ToString(), value);}
 
-					if (entityData.Website == value && ((object)value == GetLastValidValueColumnValue(ColumnWebsite)))
+					if (entityData.Website == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebsite))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1359,7 +1359,7 @@ namespace BrataTo.Entities
 					if (entityData.Ts == value)
 					{this.CColumnChanged(VendorColumn.Ts.ToString(), value);}
 
-					if (entityData.Ts == value && ((object)value == GetLastValidValueColumnValue(ColumnTs)))
+					if (entityData.Ts == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTs))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1417,7 +1417,7 @@ namespace BrataTo.Entities
 					if (entityData.LeadTimeDays == value)
 					{this.CColumnChanged(VendorColumn.LeadTimeDays.ToString(), value);}
 
-					if (entityData.LeadTimeDays == value && ((object)value == GetLastValidValueColumnValue(ColumnLeadTimeDays)))
+					if (entityData.LeadTimeDays == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLeadTimeDays))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1475,7 +1475,7 @@ namespace BrataTo.Entities
 					if (entityData.DefaultDiscountPercent == value)
 					{this.CColumnChanged(VendorColumn.DefaultDiscountPercent.ToString(), value);}
 
-					if (entityData.DefaultDiscountPercent == value && ((object)value == GetLastValidValueColumnValue(ColumnDefaultDiscountPercent)))
+					if (entityData.DefaultDiscountPercent == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultDiscountPercent))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1533,7 +1533,7 @@ namespace BrataTo.Entities
 					if (entityData.CreditLimit == value)
 					{this.CColumnChanged(VendorColumn.CreditLimit.ToString(), value);}
 
-					if (entityData.CreditLimit == value && ((object)value == GetLastValidValueColumnValue(ColumnCreditLimit)))
+					if (entityData.CreditLimit == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCreditLimit))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1591,7 +1591,7 @@ namespace BrataTo.Entities
 					if (entityData.ImportId == value)
 					{this.CColumnChanged(VendorColumn.ImportId.ToString(), value);}
 
-					if (entityData.ImportId == value && ((object)value == GetLastValidValueColumnValue(ColumnImportId)))
+					if (entityData.ImportId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnImportId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1649,7 +1649,7 @@ namespace BrataTo.Entities
 					if (entityData.City == value)
 					{this.CColumnChanged(VendorColumn.City.ToString(), value);}
 
-					if (entityData.City == value && ((object)value == GetLastValidValueColumnValue(ColumnCity)))
+					if (entityData.City == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCity))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1707,7 +1707,7 @@ namespace BrataTo.Entities
 					if (entityData.PostCode == value)
 					{this.CColumnChanged(VendorColumn.PostCode.ToString(), value);}
 
-					if (entityData.PostCode == value && ((object)value == GetLastValidValueColumnValue(ColumnPostCode)))
+					if (entityData.PostCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnPostCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1765,7 +1765,7 @@ namespace BrataTo.Entities
 					if (entityData.State == value)
 					{this.CColumnChanged(VendorColumn.State.ToString(), value);}
 
-					if (entityData.State == value && ((object)value == GetLastValidValueColumnValue(ColumnState)))
+					if (entityData.State == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnState))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1823,7 +1823,7 @@ namespace BrataTo.Entities
 					if (entityData.IsTaxAgency == value)
 					{this.CColumnChanged(VendorColumn.IsTaxAgency.ToString(), value);}
 
-					if (entityData.IsTaxAgency == value && ((object)value == GetLastValidValueColumnValue(ColumnIsTaxAgency)))
+					if (entityData.IsTaxAgency == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnIsTaxAgency))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

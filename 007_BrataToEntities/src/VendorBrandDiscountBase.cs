@@ -154,7 +154,7 @@ namespace BrataTo.Entities
 					// The (object) casts box both sides, so this reference comparison is false
 					// whenever value is boxed afresh, and the failed-cell flags are then cleared
 					// only on the full path further down.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -228,7 +228,7 @@ namespace BrataTo.Entities
 					// going from null to 0 is a real change and raises every event below.
 					if (entityData.VendorId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.VendorId.HasValue == value.HasValue)
 						CColumnChanged(VendorBrandDiscountBase.ColumnVendorId, value);
-					if (entityData.VendorId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.VendorId.HasValue == value.HasValue && (object)value == GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnVendorId))
+					if (entityData.VendorId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.VendorId.HasValue == value.HasValue && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -288,7 +288,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorBrandDiscountBase.ColumnBrandId, entityData.BrandId);
 					if (entityData.BrandId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.BrandId.HasValue == value.HasValue)
 						CColumnChanged(VendorBrandDiscountBase.ColumnBrandId, value);
-					if (entityData.BrandId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.BrandId.HasValue == value.HasValue && (object)value == GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnBrandId))
+					if (entityData.BrandId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.BrandId.HasValue == value.HasValue && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnBrandId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -348,7 +348,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorBrandDiscountBase.ColumnQuantity, entityData.Quantity);
 					if (entityData.Quantity.GetValueOrDefault() == value.GetValueOrDefault() && entityData.Quantity.HasValue == value.HasValue)
 						CColumnChanged(VendorBrandDiscountBase.ColumnQuantity, value);
-					if (entityData.Quantity.GetValueOrDefault() == value.GetValueOrDefault() && entityData.Quantity.HasValue == value.HasValue && (object)value == GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnQuantity))
+					if (entityData.Quantity.GetValueOrDefault() == value.GetValueOrDefault() && entityData.Quantity.HasValue == value.HasValue && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -408,7 +408,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorBrandDiscountBase.ColumnDiscountPercent, entityData.DiscountPercent);
 					if (entityData.DiscountPercent.GetValueOrDefault() == value.GetValueOrDefault() && entityData.DiscountPercent.HasValue == value.HasValue)
 						CColumnChanged(VendorBrandDiscountBase.ColumnDiscountPercent, value);
-					if (entityData.DiscountPercent.GetValueOrDefault() == value.GetValueOrDefault() && entityData.DiscountPercent.HasValue == value.HasValue && (object)value == GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnDiscountPercent))
+					if (entityData.DiscountPercent.GetValueOrDefault() == value.GetValueOrDefault() && entityData.DiscountPercent.HasValue == value.HasValue && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -533,7 +533,7 @@ namespace BrataTo.Entities
 					// with a different Kind still counts as unchanged.
 					if ((entityData.CostsLastUpdatedDate.HasValue && value.HasValue) ? entityData.CostsLastUpdatedDate.Value == value.Value : entityData.CostsLastUpdatedDate.HasValue == value.HasValue)
 						CColumnChanged(VendorBrandDiscountBase.ColumnCostsLastUpdatedDate, value);
-					if (((entityData.CostsLastUpdatedDate.HasValue && value.HasValue) ? entityData.CostsLastUpdatedDate.Value == value.Value : entityData.CostsLastUpdatedDate.HasValue == value.HasValue) && (object)value == GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnCostsLastUpdatedDate))
+					if (((entityData.CostsLastUpdatedDate.HasValue && value.HasValue) ? entityData.CostsLastUpdatedDate.Value == value.Value : entityData.CostsLastUpdatedDate.HasValue == value.HasValue) && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnCostsLastUpdatedDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

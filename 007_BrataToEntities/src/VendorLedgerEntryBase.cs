@@ -189,7 +189,7 @@ namespace BrataTo.Entities
 					// Boxed value types are distinct objects, so this branch is normally not taken
 					// for value-typed columns.
 					if(entityData.Id == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -285,7 +285,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.VendorId == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnVendorId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -367,7 +367,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.Date == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnDate))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -449,7 +449,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.TransactionTypeId == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnTransactionTypeId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.TransactionId == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnTransactionId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -614,7 +614,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.Description == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnDescription))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -702,7 +702,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.Amount == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnAmount))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -787,7 +787,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.RemainingAmount == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnRemainingAmount))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnRemainingAmount)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -869,7 +869,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.DueDate == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnDueDate))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnDueDate)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -952,7 +952,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.Positive == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnPositive))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnPositive)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1124,7 +1124,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.IsOpen == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnIsOpen))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnIsOpen)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1206,7 +1206,7 @@ namespace BrataTo.Entities
 					}
 			
 					if(entityData.TransactionRecId == value
-						&& (object)value == GetLastValidValueColumnValue(ColumnTransactionRecId))
+						&& object.Equals(value, GetLastValidValueColumnValue(ColumnTransactionRecId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -180,7 +180,7 @@ namespace BrataTo.Entities
 					// The boxed value is compared to the stored last valid value by reference, not
 					// by value. Two separately boxed equal numbers are different objects, so this
 					// branch only runs when the same boxed instance comes back.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;				
 						LastCellUpdateFailedName = null;
@@ -252,7 +252,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorPaymentApplicationColumn.VendorPaymentId.ToString(), entityData.VendorPaymentId);
 					if (entityData.VendorPaymentId == value) { CColumnChanged(VendorPaymentApplicationColumn.VendorPaymentId.ToString(), value); } 
 
-					if (entityData.VendorPaymentId == value && (object)value == GetLastValidValueColumnValue(ColumnVendorPaymentId))
+					if (entityData.VendorPaymentId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorPaymentId)))
 					{
 						this.LastCellUpdateFailed = false;				
 						LastCellUpdateFailedName = null;
@@ -314,7 +314,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorPaymentApplicationColumn.Date.ToString(), entityData.Date);
 					if (entityData.Date == value) { CColumnChanged(VendorPaymentApplicationColumn.Date.ToString(), value); } 
 
-					if (entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if (entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						this.LastCellUpdateFailed = false;				
 						LastCellUpdateFailedName = null;
@@ -381,7 +381,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorPaymentApplicationColumn.Amount.ToString(), entityData.Amount);
 					if (entityData.Amount == value) { CColumnChanged(VendorPaymentApplicationColumn.Amount.ToString(), value); } 
 
-					if (entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+					if (entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						this.LastCellUpdateFailed = false;				
 						LastCellUpdateFailedName = null;
@@ -443,7 +443,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorPaymentApplicationColumn.PurchaseInvoiceId.ToString(), entityData.PurchaseInvoiceId);
 					if (entityData.PurchaseInvoiceId == value) { CColumnChanged(VendorPaymentApplicationColumn.PurchaseInvoiceId.ToString(), value); } 
 
-					if (entityData.PurchaseInvoiceId == value && (object)value == GetLastValidValueColumnValue(ColumnPurchaseInvoiceId))
+					if (entityData.PurchaseInvoiceId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPurchaseInvoiceId)))
 					{
 						this.LastCellUpdateFailed = false;				
 						LastCellUpdateFailedName = null;
@@ -505,7 +505,7 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorPaymentApplicationColumn.FromCredit.ToString(), entityData.FromCredit);
 					if (entityData.FromCredit == value) { CColumnChanged(VendorPaymentApplicationColumn.FromCredit.ToString(), value); } 
 
-					if (entityData.FromCredit == value && (object)value == GetLastValidValueColumnValue(ColumnFromCredit))
+					if (entityData.FromCredit == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFromCredit)))
 					{
 						this.LastCellUpdateFailed = false;				
 						LastCellUpdateFailedName = null;

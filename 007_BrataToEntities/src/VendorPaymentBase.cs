@@ -146,7 +146,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.Id.ToString(), value);
 					}
 					
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -228,7 +228,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.Date.ToString(), value);
 					}
 					
-					if(entityData.Date == value && (object)value == GetLastValidValueColumnValue(ColumnDate))
+					if(entityData.Date == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDate)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -303,7 +303,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.Amount.ToString(), value);
 					}
 					
-					if(entityData.Amount == value && (object)value == GetLastValidValueColumnValue(ColumnAmount))
+					if(entityData.Amount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAmount)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.VendorId.ToString(), value);
 					}
 					
-					if(entityData.VendorId == value && (object)value == GetLastValidValueColumnValue(ColumnVendorId))
+					if(entityData.VendorId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnVendorId)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -445,7 +445,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.PaymentMethodId.ToString(), value);
 					}
 					
-					if(entityData.PaymentMethodId == value && (object)value == GetLastValidValueColumnValue(ColumnPaymentMethodId))
+					if(entityData.PaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPaymentMethodId)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -516,7 +516,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.BankAccountId.ToString(), value);
 					}
 					
-					if(entityData.BankAccountId == value && (object)value == GetLastValidValueColumnValue(ColumnBankAccountId))
+					if(entityData.BankAccountId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountId)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -587,7 +587,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.Note.ToString(), value);
 					}
 					
-					if(entityData.Note == value && (object)value == GetLastValidValueColumnValue(ColumnNote))
+					if(entityData.Note == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNote)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -661,7 +661,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.RemainingAmount.ToString(), value);
 					}
 					
-					if(entityData.RemainingAmount == value && (object)value == GetLastValidValueColumnValue(ColumnRemainingAmount))
+					if(entityData.RemainingAmount == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRemainingAmount)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -732,7 +732,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.IsOpen.ToString(), value);
 					}
 					
-					if(entityData.IsOpen == value && (object)value == GetLastValidValueColumnValue(ColumnIsOpen))
+					if(entityData.IsOpen == value && object.Equals(value, GetLastValidValueColumnValue(ColumnIsOpen)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;
@@ -803,7 +803,7 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorPaymentColumn.EntryDateTime.ToString(), value);
 					}
 					
-					if(entityData.EntryDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnEntryDateTime))
+					if(entityData.EntryDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnEntryDateTime)))
 					{
 						//bypass
 						LastCellUpdateFailed = false;

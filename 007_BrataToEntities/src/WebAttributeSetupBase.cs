@@ -166,7 +166,7 @@ namespace BrataTo.Entities
 					}
 					// Boxing value makes a new object, so this reference comparison with the
 					// stored last-valid value is never true for this value-type column.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -439,7 +439,7 @@ namespace BrataTo.Entities
 					}
 					// value is boxed here, so the reference comparison never matches and the
 					// failed-cell flags are not cleared through this branch.
-					if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -617,7 +617,7 @@ namespace BrataTo.Entities
 					}
 					// The boxed bool is a fresh object, so this reference comparison never
 					// succeeds; the flags are cleared only after a real change further down.
-					if (entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -181,7 +181,7 @@ namespace BrataTo.Entities
 						// The cast boxes the int into a new object, so this reference comparison
 						// is false whenever an int is compared, and this branch does not clear the
 						// failed flags for Id.
-						if (this.entityData.Id == value && (object)value == GetLastValidValueColumnValue(WebAttributeValueBase.ColumnId))
+						if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -274,7 +274,7 @@ namespace BrataTo.Entities
 						}
 						// The boxed int gives a new object here, so this reference comparison is
 						// false when ints are compared, just as for Id.
-						if (this.entityData.WebAttributeSetupId == value && (object)value == GetLastValidValueColumnValue(WebAttributeValueBase.ColumnWebAttributeSetupId))
+						if (this.entityData.WebAttributeSetupId == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnWebAttributeSetupId)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -350,7 +350,7 @@ namespace BrataTo.Entities
 						// For strings this is a reference comparison against the stored object, so
 						// an equal string that is a different instance does not clear the failed
 						// flags.
-						if (this.entityData.Value == value && (object)value == GetLastValidValueColumnValue(WebAttributeValueBase.ColumnValue))
+						if (this.entityData.Value == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnValue)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;
@@ -500,7 +500,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(WebAttributeValueColumn.Notes.ToString(), value);
 						}
-						if (this.entityData.Notes == value && (object)value == GetLastValidValueColumnValue(WebAttributeValueBase.ColumnNotes))
+						if (this.entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnNotes)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

@@ -120,7 +120,7 @@ namespace BrataTo.Entities
 					
 					// Id is boxed here, so this reference comparison is false even when the values
 					// match; the failure flags are then cleared only by the later path.
-					if ((this.entityData.Id == value) && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if ((this.entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -206,7 +206,7 @@ namespace BrataTo.Entities
 					
 					// Strings are compared by reference here, so equal text from different
 					// instances does not clear the failure flags on this path.
-					if ((this.entityData.Name == value) && ((object)value == GetLastValidValueColumnValue(ColumnName)))
+					if ((this.entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -127,7 +127,7 @@ namespace BrataTo.Entities
 					// stored last valid value is false whenever a value-type column is stored
 					// boxed. In that case this block only clears the failure state when the later
 					// path reaches the same clearing steps.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{					
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -225,7 +225,7 @@ namespace BrataTo.Entities
 					}
 
 					#region Last Cell Update Failed
-					if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{					
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -309,7 +309,7 @@ namespace BrataTo.Entities
 					}
 
 					#region Last Cell Update Failed
-					if (entityData.PrimWebAttributeId == value && (object)value == GetLastValidValueColumnValue(ColumnPrimWebAttributeId))
+					if (entityData.PrimWebAttributeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPrimWebAttributeId)))
 					{					
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -393,7 +393,7 @@ namespace BrataTo.Entities
 					}
 
 					#region Last Cell Update Failed
-					if (entityData.SecWebAttributeId == value && (object)value == GetLastValidValueColumnValue(ColumnSecWebAttributeId))
+					if (entityData.SecWebAttributeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSecWebAttributeId)))
 					{					
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -147,7 +147,7 @@ namespace BrataTo.Entities
 					// is unchanged.
 					if(entityData.Id == value){CColumnChanged(WebCustMatchExcludeColumn.Id.ToString(), value);}
 					//update will only be called when col values are not the same
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -220,7 +220,7 @@ namespace BrataTo.Entities
 					CColumnChanging(WebCustMatchExcludeColumn.Text.ToString(), entityData.Text);
 					if(entityData.Text == value){CColumnChanged(WebCustMatchExcludeColumn.Text.ToString(), value);}
 					//update will only be called when col values are not the same
-					if(entityData.Text == value && (object)value == GetLastValidValueColumnValue(ColumnText))
+					if(entityData.Text == value && object.Equals(value, GetLastValidValueColumnValue(ColumnText)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -262,7 +262,7 @@ namespace BrataTo.Entities
 					}
 					
 					// check to see if the new value is same as last valid value
-					if (this.entityData.LinkTableName == value && (object)value == GetLastValidValueColumnValue(ColumnLinkTableName))
+					if (this.entityData.LinkTableName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkTableName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -368,7 +368,7 @@ namespace BrataTo.Entities
 					}
 					
 					// check to see if the new value is same as last valid value
-					if (this.entityData.LinkRecordId == value && (object)value == GetLastValidValueColumnValue(ColumnLinkRecordId))
+					if (this.entityData.LinkRecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkRecordId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -543,7 +543,7 @@ namespace BrataTo.Entities
 					}
 					
 					// check to see if the new value is same as last valid value
-					if (this.entityData.SynchDate == value && (object)value == GetLastValidValueColumnValue(ColumnSynchDate))
+					if (this.entityData.SynchDate == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -695,7 +695,7 @@ namespace BrataTo.Entities
 					}
 					
 					// check to see if the new value is same as last valid value
-					if (this.entityData.LastActionId == value && (object)value == GetLastValidValueColumnValue(ColumnLastActionId))
+					if (this.entityData.LastActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastActionId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

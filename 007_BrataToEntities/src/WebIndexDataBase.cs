@@ -188,7 +188,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.Id.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -263,7 +263,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.Level.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.Level == value && (object)value == GetLastValidValueColumnValue(ColumnLevel))
+					if (entityData.Level == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLevel)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -397,7 +397,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.LinkedTo.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.LinkedTo == value && (object)value == GetLastValidValueColumnValue(ColumnLinkedTo))
+					if (entityData.LinkedTo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkedTo)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

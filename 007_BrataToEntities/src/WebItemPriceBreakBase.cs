@@ -146,7 +146,7 @@ namespace BrataTo.Entities
                 // value is boxed here, so this reference comparison against the stored last valid
                 // value is true only when both are null. A non-null equal value does not clear the
                 // failure state on this path.
-                if ((entityData.ItemId == value) && ((object)value == this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnItemId)))
+                if ((entityData.ItemId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnItemId))))
                 {
                     this.LastCellUpdateFailed = false;
                     this.LastCellUpdateFailedName = null;
@@ -229,7 +229,7 @@ namespace BrataTo.Entities
 				    this.CColumnChanged(Enum.GetName(typeof(WebItemPriceBreakColumn), WebItemPriceBreakColumn.Quantity), value);
 				}
 
-                if ((entityData.Quantity == value) && ((object)value == this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnQuantity)))
+                if ((entityData.Quantity == value) && (object.Equals(value, this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnQuantity))))
                 {
                     this.LastCellUpdateFailed = false;
                     this.LastCellUpdateFailedName = null;
@@ -309,7 +309,7 @@ namespace BrataTo.Entities
 				    this.CColumnChanged(Enum.GetName(typeof(WebItemPriceBreakColumn), WebItemPriceBreakColumn.UnitPrice), value);
 				}
 
-                if ((entityData.UnitPrice == value) && ((object)value == this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnUnitPrice)))
+                if ((entityData.UnitPrice == value) && (object.Equals(value, this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnUnitPrice))))
                 {
                     this.LastCellUpdateFailed = false;
                     this.LastCellUpdateFailedName = null;
@@ -383,7 +383,7 @@ namespace BrataTo.Entities
 				    this.CColumnChanged(Enum.GetName(typeof(WebItemPriceBreakColumn), WebItemPriceBreakColumn.Id), value);
 				}
 
-                if ((entityData.Id == value) && ((object)value == this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnId)))
+                if ((entityData.Id == value) && (object.Equals(value, this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnId))))
                 {
                     this.LastCellUpdateFailed = false;
                     this.LastCellUpdateFailedName = null;
@@ -461,7 +461,7 @@ namespace BrataTo.Entities
 				    this.CColumnChanged(Enum.GetName(typeof(WebItemPriceBreakColumn), WebItemPriceBreakColumn.Ts), value);
 				}
 
-                if ((entityData.Ts == value) && ((object)value == this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnTs)))
+                if ((entityData.Ts == value) && (object.Equals(value, this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnTs))))
                 {
                     this.LastCellUpdateFailed = false;
                     this.LastCellUpdateFailedName = null;

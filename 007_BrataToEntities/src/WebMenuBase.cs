@@ -426,7 +426,7 @@ namespace BrataTo.Entities
 					// Clears a pending failure only when the same value is set again and it
 					// matches the stored last valid value. The comparison is on boxed objects, so
 					// for Int32 it is reference equality and is normally false.
-					if (entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -506,7 +506,7 @@ namespace BrataTo.Entities
 					{
 					    CColumnChanged(WebMenuColumn.ParentId.ToString(), value);
 					}
-					if (entityData.ParentId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.ParentId.HasValue == value.HasValue && (object)value == this.GetLastValidValueColumnValue(ColumnParentId))
+					if (entityData.ParentId.GetValueOrDefault() == value.GetValueOrDefault() && entityData.ParentId.HasValue == value.HasValue && object.Equals(value, this.GetLastValidValueColumnValue(ColumnParentId)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;

@@ -139,7 +139,7 @@ namespace BrataTo.Entities
 					// The failure flags are cleared here only when the value equals both the
 					// stored value and the remembered valid value; for strings the (object) cast
 					// makes this a reference comparison, not a content comparison.
-					if(entityData.WebOrderId == value && (object)value == GetLastValidValueColumnValue(ColumnWebOrderId))
+					if(entityData.WebOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebOrderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -233,7 +233,7 @@ namespace BrataTo.Entities
 
 					// For a nullable long the (object) cast boxes value, so this reference
 					// comparison with the stored object is false unless both are null.
-					if(entityData.BrataToOrderId == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToOrderId))
+					if(entityData.BrataToOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -301,7 +301,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebOrderDownloadedColumn.BrataToOrderNumber.ToString(), value);
 					}
 
-					if(entityData.BrataToOrderNumber == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToOrderNumber))
+					if(entityData.BrataToOrderNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderNumber)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -369,7 +369,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebOrderDownloadedColumn.Message.ToString(), value);
 					}
 
-					if(entityData.Message == value && (object)value == GetLastValidValueColumnValue(ColumnMessage))
+					if(entityData.Message == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMessage)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -439,7 +439,7 @@ namespace BrataTo.Entities
 
 					// The (object) cast boxes the DateTime, so this reference comparison is always
 					// false and the failure flags are never cleared on this path.
-					if(entityData.DownloadDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnDownloadDateTime))
+					if(entityData.DownloadDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDownloadDateTime)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -509,7 +509,7 @@ namespace BrataTo.Entities
 
 					// The boxed bool is a new object, so this reference comparison is always
 					// false; the flags are cleared only after a real change further down.
-					if(entityData.UpdatedWebsiteStatus == value && (object)value == GetLastValidValueColumnValue(ColumnUpdatedWebsiteStatus))
+					if(entityData.UpdatedWebsiteStatus == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUpdatedWebsiteStatus)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -577,7 +577,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebOrderDownloadedColumn.BrataToOrderInvoiced.ToString(), value);
 					}
 
-					if(entityData.BrataToOrderInvoiced == value && (object)value == GetLastValidValueColumnValue(ColumnBrataToOrderInvoiced))
+					if(entityData.BrataToOrderInvoiced == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderInvoiced)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

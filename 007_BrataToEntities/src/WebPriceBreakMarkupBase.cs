@@ -135,7 +135,7 @@ namespace BrataTo.Entities
 	                }
 	                // The (object) casts box each side into a new object, so this reference
 	                // comparison never succeeds and the reset in this block never runs.
-	                if (entityData.Id == value && (object)value == GetLastValidValueColumnValue("Id"))
+	                if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue("Id")))
 	                {
 	                	LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -215,7 +215,7 @@ namespace BrataTo.Entities
 	                {
 	                	CColumnChanged(WebPriceBreakMarkupColumn.TotalItemCost.ToString(), value);
 	                }
-	                if (entityData.TotalItemCost == value && (object)value == GetLastValidValueColumnValue("TotalItemCost"))
+	                if (entityData.TotalItemCost == value && object.Equals(value, GetLastValidValueColumnValue("TotalItemCost")))
 	                {
 	                	LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;
@@ -282,7 +282,7 @@ namespace BrataTo.Entities
 	                {
 	                	CColumnChanged(WebPriceBreakMarkupColumn.MarkupPercent.ToString(), value);
 	                }
-	                if (entityData.MarkupPercent == value && (object)value == GetLastValidValueColumnValue("MarkupPercent"))
+	                if (entityData.MarkupPercent == value && object.Equals(value, GetLastValidValueColumnValue("MarkupPercent")))
 	                {
 	                	LastCellUpdateFailed = false;
 	                    LastCellUpdateFailedName = null;

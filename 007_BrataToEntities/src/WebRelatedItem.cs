@@ -81,7 +81,7 @@ namespace BrataTo.Entities
                 // The cast compares references, so for a boxed Int32? this is true only when both
                 // sides are null; a re-entered equal non-null value does not clear the failure
                 // state here.
-                if(_brandIDC == value && (object)value == GetLastValidValueColumnValue(PropBrandIdC))
+                if(_brandIDC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandIdC)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;
@@ -138,7 +138,7 @@ namespace BrataTo.Entities
 			
                 // The object cast makes this a reference comparison, so two equal strings held as
                 // different instances do not clear the failure state here.
-                if(_brandItemCodeC == value && (object)value == GetLastValidValueColumnValue(PropBrandItemCodeC))
+                if(_brandItemCodeC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandItemCodeC)))
                 {
                     LastCellUpdateFailed = false;
                     LastCellUpdateFailedName = null;

@@ -130,7 +130,7 @@ namespace BrataTo.Entities
 					// The (object) casts box both sides, so this is a reference comparison. It
 					// holds only if the stored object is the same instance, and boxed value types
 					// seldom are, so this branch rarely runs.
-					if(this.entityData.Id == value && (object)value == this.GetLastValidValueColumnValue(ColumnId))
+					if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -218,7 +218,7 @@ namespace BrataTo.Entities
 					CColumnChanging(WebRelatedItemColumn.ItemId.ToString(), this.entityData.ItemId);
 					if(this.entityData.ItemId == value) CColumnChanged(WebRelatedItemColumn.ItemId.ToString(), value);
 				
-					if(this.entityData.ItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnItemId))
+					if(this.entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -294,7 +294,7 @@ namespace BrataTo.Entities
 					CColumnChanging(WebRelatedItemColumn.RelationTypeId.ToString(), this.entityData.RelationTypeId);
 					if(this.entityData.RelationTypeId == value) CColumnChanged(WebRelatedItemColumn.RelationTypeId.ToString(), value);
 				
-					if(this.entityData.RelationTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRelationTypeId))
+					if(this.entityData.RelationTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRelationTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -370,7 +370,7 @@ namespace BrataTo.Entities
 					CColumnChanging(WebRelatedItemColumn.RelatedItemId.ToString(), this.entityData.RelatedItemId);
 					if(this.entityData.RelatedItemId == value) CColumnChanged(WebRelatedItemColumn.RelatedItemId.ToString(), value);
 				
-					if(this.entityData.RelatedItemId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRelatedItemId))
+					if(this.entityData.RelatedItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRelatedItemId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

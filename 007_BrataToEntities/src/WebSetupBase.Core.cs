@@ -525,7 +525,7 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 					{this.CColumnChanged(WebSetupColumn.Id.ToString(), value);}
 
-					if (entityData.Id == value && ((object)value == GetLastValidValueColumnValue(ColumnId)))
+					if (entityData.Id == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -591,7 +591,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIntegrationEnabled == value)
 					{this.CColumnChanged(WebSetupColumn.WebIntegrationEnabled.ToString(), value);}
 
-					if (entityData.WebIntegrationEnabled == value && ((object)value == GetLastValidValueColumnValue(ColumnWebIntegrationEnabled)))
+					if (entityData.WebIntegrationEnabled == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebIntegrationEnabled))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -649,7 +649,7 @@ namespace BrataTo.Entities
 					if (entityData.WebsiteUrl == value)
 					{this.CColumnChanged(WebSetupColumn.WebsiteUrl.ToString(), value);}
 
-					if (entityData.WebsiteUrl == value && ((object)value == GetLastValidValueColumnValue(ColumnWebsiteUrl)))
+					if (entityData.WebsiteUrl == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteUrl))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -707,7 +707,7 @@ namespace BrataTo.Entities
 					if (entityData.WebsiteUsername == value)
 					{this.CColumnChanged(WebSetupColumn.WebsiteUsername.ToString(), value);}
 
-					if (entityData.WebsiteUsername == value && ((object)value == GetLastValidValueColumnValue(ColumnWebsiteUsername)))
+					if (entityData.WebsiteUsername == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteUsername))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -765,7 +765,7 @@ namespace BrataTo.Entities
 					if (entityData.WebsitePassword == value)
 					{this.CColumnChanged(WebSetupColumn.WebsitePassword.ToString(), value);}
 
-					if (entityData.WebsitePassword == value && ((object)value == GetLastValidValueColumnValue(ColumnWebsitePassword)))
+					if (entityData.WebsitePassword == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebsitePassword))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -823,7 +823,7 @@ namespace BrataTo.Entities
 					if (entityData.DecFileSavePath == value)
 					{this.CColumnChanged(WebSetupColumn.DecFileSavePath.ToString(), value);}
 
-					if (entityData.DecFileSavePath == value && ((object)value == GetLastValidValueColumnValue(ColumnDecFileSavePath)))
+					if (entityData.DecFileSavePath == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecFileSavePath))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -881,7 +881,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIndex1Name == value)
 					{this.CColumnChanged(WebSetupColumn.WebIndex1Name.ToString(), value);}
 
-					if (entityData.WebIndex1Name == value && ((object)value == GetLastValidValueColumnValue(ColumnWebIndex1Name)))
+					if (entityData.WebIndex1Name == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebIndex1Name))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -939,7 +939,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIndex2Name == value)
 					{this.CColumnChanged(WebSetupColumn.WebIndex2Name.ToString(), value);}
 
-					if (entityData.WebIndex2Name == value && ((object)value == GetLastValidValueColumnValue(ColumnWebIndex2Name)))
+					if (entityData.WebIndex2Name == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebIndex2Name))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -997,7 +997,7 @@ namespace BrataTo.Entities
 					if (entityData.Ts == value)
 					{this.CColumnChanged(WebSetupColumn.Ts.ToString(), value);}
 
-					if (entityData.Ts == value && ((object)value == GetLastValidValueColumnValue(ColumnTs)))
+					if (entityData.Ts == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTs))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1055,7 +1055,7 @@ namespace BrataTo.Entities
 					if (entityData.UseWebCompanyDetails == value)
 					{this.CColumnChanged(WebSetupColumn.UseWebCompanyDetails.ToString(), value);}
 
-					if (entityData.UseWebCompanyDetails == value && ((object)value == GetLastValidValueColumnValue(ColumnUseWebCompanyDetails)))
+					if (entityData.UseWebCompanyDetails == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUseWebCompanyDetails))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1113,7 +1113,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyName == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyName.ToString(), value);}
 
-					if (entityData.CompanyName == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyName)))
+					if (entityData.CompanyName == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1171,7 +1171,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyAddress1 == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyAddress1.ToString(), value);}
 
-					if (entityData.CompanyAddress1 == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyAddress1)))
+					if (entityData.CompanyAddress1 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyAddress1))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1229,7 +1229,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyAddress2 == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyAddress2.ToString(), value);}
 
-					if (entityData.CompanyAddress2 == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyAddress2)))
+					if (entityData.CompanyAddress2 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyAddress2))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1287,7 +1287,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyAddress3 == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyAddress3.ToString(), value);}
 
-					if (entityData.CompanyAddress3 == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyAddress3)))
+					if (entityData.CompanyAddress3 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyAddress3))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1345,7 +1345,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyPhone == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyPhone.ToString(), value);}
 
-					if (entityData.CompanyPhone == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyPhone)))
+					if (entityData.CompanyPhone == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyPhone))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1403,7 +1403,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyFax == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyFax.ToString(), value);}
 
-					if (entityData.CompanyFax == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyFax)))
+					if (entityData.CompanyFax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyFax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1461,7 +1461,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyEmail == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyEmail.ToString(), value);}
 
-					if (entityData.CompanyEmail == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyEmail)))
+					if (entityData.CompanyEmail == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyEmail))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1519,7 +1519,7 @@ namespace BrataTo.Entities
 					if (entityData.TaxRegoId == value)
 					{this.CColumnChanged(WebSetupColumn.TaxRegoId.ToString(), value);}
 
-					if (entityData.TaxRegoId == value && ((object)value == GetLastValidValueColumnValue(ColumnTaxRegoId)))
+					if (entityData.TaxRegoId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTaxRegoId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1577,7 +1577,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyWebsite == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyWebsite.ToString(), value);}
 
-					if (entityData.CompanyWebsite == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyWebsite)))
+					if (entityData.CompanyWebsite == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyWebsite))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1635,7 +1635,7 @@ namespace BrataTo.Entities
 					if (entityData.WebPricesIncTax == value)
 					{this.CColumnChanged(WebSetupColumn.WebPricesIncTax.ToString(), value);}
 
-					if (entityData.WebPricesIncTax == value && ((object)value == GetLastValidValueColumnValue(ColumnWebPricesIncTax)))
+					if (entityData.WebPricesIncTax == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebPricesIncTax))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1693,7 +1693,7 @@ namespace BrataTo.Entities
 					if (entityData.QuoteTaxCodeId == value)
 					{this.CColumnChanged(WebSetupColumn.QuoteTaxCodeId.ToString(), value);}
 
-					if (entityData.QuoteTaxCodeId == value && ((object)value == GetLastValidValueColumnValue(ColumnQuoteTaxCodeId)))
+					if (entityData.QuoteTaxCodeId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnQuoteTaxCodeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1751,7 +1751,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyCity == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyCity.ToString(), value);}
 
-					if (entityData.CompanyCity == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyCity)))
+					if (entityData.CompanyCity == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyCity))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1809,7 +1809,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyPostCode == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyPostCode.ToString(), value);}
 
-					if (entityData.CompanyPostCode == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyPostCode)))
+					if (entityData.CompanyPostCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyPostCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1867,7 +1867,7 @@ namespace BrataTo.Entities
 					if (entityData.CompanyState == value)
 					{this.CColumnChanged(WebSetupColumn.CompanyState.ToString(), value);}
 
-					if (entityData.CompanyState == value && ((object)value == GetLastValidValueColumnValue(ColumnCompanyState)))
+					if (entityData.CompanyState == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyState))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1925,7 +1925,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadConvertToJpg == value)
 					{this.CColumnChanged(WebSetupColumn.UploadConvertToJpg.ToString(), value);}
 
-					if (entityData.UploadConvertToJpg == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadConvertToJpg)))
+					if (entityData.UploadConvertToJpg == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadConvertToJpg))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1983,7 +1983,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadResizeImageOptionId == value)
 					{this.CColumnChanged(WebSetupColumn.UploadResizeImageOptionId.ToString(), value);}
 
-					if (entityData.UploadResizeImageOptionId == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadResizeImageOptionId)))
+					if (entityData.UploadResizeImageOptionId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadResizeImageOptionId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2041,7 +2041,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadMaxWidthPixels == value)
 					{this.CColumnChanged(WebSetupColumn.UploadMaxWidthPixels.ToString(), value);}
 
-					if (entityData.UploadMaxWidthPixels == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadMaxWidthPixels)))
+					if (entityData.UploadMaxWidthPixels == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadMaxWidthPixels))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2099,7 +2099,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadMaxHeightPixels == value)
 					{this.CColumnChanged(WebSetupColumn.UploadMaxHeightPixels.ToString(), value);}
 
-					if (entityData.UploadMaxHeightPixels == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadMaxHeightPixels)))
+					if (entityData.UploadMaxHeightPixels == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadMaxHeightPixels))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2157,7 +2157,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadMaxSizeMb == value)
 					{this.CColumnChanged(WebSetupColumn.UploadMaxSizeMb.ToString(), value);}
 
-					if (entityData.UploadMaxSizeMb == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadMaxSizeMb)))
+					if (entityData.UploadMaxSizeMb == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadMaxSizeMb))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2215,7 +2215,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadConvertQualityId == value)
 					{this.CColumnChanged(WebSetupColumn.UploadConvertQualityId.ToString(), value);}
 
-					if (entityData.UploadConvertQualityId == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadConvertQualityId)))
+					if (entityData.UploadConvertQualityId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadConvertQualityId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2273,7 +2273,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeColourAttSet == value)
 					{this.CColumnChanged(WebSetupColumn.MagSizeColourAttSet.ToString(), value);}
 
-					if (entityData.MagSizeColourAttSet == value && ((object)value == GetLastValidValueColumnValue(ColumnMagSizeColourAttSet)))
+					if (entityData.MagSizeColourAttSet == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeColourAttSet))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2331,7 +2331,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeAttSet == value)
 					{this.CColumnChanged(WebSetupColumn.MagSizeAttSet.ToString(), value);}
 
-					if (entityData.MagSizeAttSet == value && ((object)value == GetLastValidValueColumnValue(ColumnMagSizeAttSet)))
+					if (entityData.MagSizeAttSet == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeAttSet))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2389,7 +2389,7 @@ namespace BrataTo.Entities
 					if (entityData.MagColourAttSet == value)
 					{this.CColumnChanged(WebSetupColumn.MagColourAttSet.ToString(), value);}
 
-					if (entityData.MagColourAttSet == value && ((object)value == GetLastValidValueColumnValue(ColumnMagColourAttSet)))
+					if (entityData.MagColourAttSet == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagColourAttSet))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2447,7 +2447,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagSizeAttCode.ToString(), value);}
 
-					if (entityData.MagSizeAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagSizeAttCode)))
+					if (entityData.MagSizeAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2505,7 +2505,7 @@ namespace BrataTo.Entities
 					if (entityData.MagColourAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagColourAttCode.ToString(), value);}
 
-					if (entityData.MagColourAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagColourAttCode)))
+					if (entityData.MagColourAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagColourAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2563,7 +2563,7 @@ namespace BrataTo.Entities
 					if (entityData.MagDefAttSet == value)
 					{this.CColumnChanged(WebSetupColumn.MagDefAttSet.ToString(), value);}
 
-					if (entityData.MagDefAttSet == value && ((object)value == GetLastValidValueColumnValue(ColumnMagDefAttSet)))
+					if (entityData.MagDefAttSet == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagDefAttSet))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2621,7 +2621,7 @@ namespace BrataTo.Entities
 					if (entityData.ImageLabel1 == value)
 					{this.CColumnChanged(WebSetupColumn.ImageLabel1.ToString(), value);}
 
-					if (entityData.ImageLabel1 == value && ((object)value == GetLastValidValueColumnValue(ColumnImageLabel1)))
+					if (entityData.ImageLabel1 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel1))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2679,7 +2679,7 @@ namespace BrataTo.Entities
 					if (entityData.ImageLabel2 == value)
 					{this.CColumnChanged(WebSetupColumn.ImageLabel2.ToString(), value);}
 
-					if (entityData.ImageLabel2 == value && ((object)value == GetLastValidValueColumnValue(ColumnImageLabel2)))
+					if (entityData.ImageLabel2 == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel2))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2737,7 +2737,7 @@ namespace BrataTo.Entities
 					if (entityData.MagBrandAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagBrandAttCode.ToString(), value);}
 
-					if (entityData.MagBrandAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagBrandAttCode)))
+					if (entityData.MagBrandAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagBrandAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2795,7 +2795,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeDimNameAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagSizeDimNameAttCode.ToString(), value);}
 
-					if (entityData.MagSizeDimNameAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagSizeDimNameAttCode)))
+					if (entityData.MagSizeDimNameAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeDimNameAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2853,7 +2853,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSizeDimValueAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagSizeDimValueAttCode.ToString(), value);}
 
-					if (entityData.MagSizeDimValueAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagSizeDimValueAttCode)))
+					if (entityData.MagSizeDimValueAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeDimValueAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2911,7 +2911,7 @@ namespace BrataTo.Entities
 					if (entityData.MagTaxClassId == value)
 					{this.CColumnChanged(WebSetupColumn.MagTaxClassId.ToString(), value);}
 
-					if (entityData.MagTaxClassId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagTaxClassId)))
+					if (entityData.MagTaxClassId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagTaxClassId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -2969,7 +2969,7 @@ namespace BrataTo.Entities
 					if (entityData.MagUploadColourImagesOptionId == value)
 					{this.CColumnChanged(WebSetupColumn.MagUploadColourImagesOptionId.ToString(), value);}
 
-					if (entityData.MagUploadColourImagesOptionId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagUploadColourImagesOptionId)))
+					if (entityData.MagUploadColourImagesOptionId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagUploadColourImagesOptionId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3027,7 +3027,7 @@ namespace BrataTo.Entities
 					if (entityData.WebIndex3Name == value)
 					{this.CColumnChanged(WebSetupColumn.WebIndex3Name.ToString(), value);}
 
-					if (entityData.WebIndex3Name == value && ((object)value == GetLastValidValueColumnValue(ColumnWebIndex3Name)))
+					if (entityData.WebIndex3Name == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnWebIndex3Name))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3085,7 +3085,7 @@ namespace BrataTo.Entities
 					if (entityData.MagRootCategoryId == value)
 					{this.CColumnChanged(WebSetupColumn.MagRootCategoryId.ToString(), value);}
 
-					if (entityData.MagRootCategoryId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagRootCategoryId)))
+					if (entityData.MagRootCategoryId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagRootCategoryId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3143,7 +3143,7 @@ namespace BrataTo.Entities
 					if (entityData.MagStoreId == value)
 					{this.CColumnChanged(WebSetupColumn.MagStoreId.ToString(), value);}
 
-					if (entityData.MagStoreId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagStoreId)))
+					if (entityData.MagStoreId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagStoreId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3201,7 +3201,7 @@ namespace BrataTo.Entities
 					if (entityData.MagWebsiteId == value)
 					{this.CColumnChanged(WebSetupColumn.MagWebsiteId.ToString(), value);}
 
-					if (entityData.MagWebsiteId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagWebsiteId)))
+					if (entityData.MagWebsiteId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagWebsiteId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3259,7 +3259,7 @@ namespace BrataTo.Entities
 					if (entityData.MagItemCodeAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagItemCodeAttCode.ToString(), value);}
 
-					if (entityData.MagItemCodeAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagItemCodeAttCode)))
+					if (entityData.MagItemCodeAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagItemCodeAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3317,7 +3317,7 @@ namespace BrataTo.Entities
 					if (entityData.MagBrandItemCodeAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagBrandItemCodeAttCode.ToString(), value);}
 
-					if (entityData.MagBrandItemCodeAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagBrandItemCodeAttCode)))
+					if (entityData.MagBrandItemCodeAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagBrandItemCodeAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3387,7 +3387,7 @@ namespace BrataTo.Entities
 					if (entityData.LastWebOrderId == value)
 					{this.CColumnChanged(WebSetupColumn.LastWebOrderId.ToString(), value);}
 
-					if (entityData.LastWebOrderId == value && ((object)value == GetLastValidValueColumnValue(ColumnLastWebOrderId)))
+					if (entityData.LastWebOrderId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLastWebOrderId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3445,7 +3445,7 @@ namespace BrataTo.Entities
 					if (entityData.FreightItemId == value)
 					{this.CColumnChanged(WebSetupColumn.FreightItemId.ToString(), value);}
 
-					if (entityData.FreightItemId == value && ((object)value == GetLastValidValueColumnValue(ColumnFreightItemId)))
+					if (entityData.FreightItemId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnFreightItemId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3503,7 +3503,7 @@ namespace BrataTo.Entities
 					if (entityData.ItemPriceFromId == value)
 					{this.CColumnChanged(WebSetupColumn.ItemPriceFromId.ToString(), value);}
 
-					if (entityData.ItemPriceFromId == value && ((object)value == GetLastValidValueColumnValue(ColumnItemPriceFromId)))
+					if (entityData.ItemPriceFromId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnItemPriceFromId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3561,7 +3561,7 @@ namespace BrataTo.Entities
 					if (entityData.SizeDimUploadMethodId == value)
 					{this.CColumnChanged(WebSetupColumn.SizeDimUploadMethodId.ToString(), value);}
 
-					if (entityData.SizeDimUploadMethodId == value && ((object)value == GetLastValidValueColumnValue(ColumnSizeDimUploadMethodId)))
+					if (entityData.SizeDimUploadMethodId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnSizeDimUploadMethodId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3619,7 +3619,7 @@ namespace BrataTo.Entities
 					if (entityData.SizeDimColumnCount == value)
 					{this.CColumnChanged(WebSetupColumn.SizeDimColumnCount.ToString(), value);}
 
-					if (entityData.SizeDimColumnCount == value && ((object)value == GetLastValidValueColumnValue(ColumnSizeDimColumnCount)))
+					if (entityData.SizeDimColumnCount == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnSizeDimColumnCount))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3677,7 +3677,7 @@ namespace BrataTo.Entities
 					if (entityData.MagPrimaryColourAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagPrimaryColourAttCode.ToString(), value);}
 
-					if (entityData.MagPrimaryColourAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagPrimaryColourAttCode)))
+					if (entityData.MagPrimaryColourAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagPrimaryColourAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3735,7 +3735,7 @@ namespace BrataTo.Entities
 					if (entityData.MagSecondaryColourAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagSecondaryColourAttCode.ToString(), value);}
 
-					if (entityData.MagSecondaryColourAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagSecondaryColourAttCode)))
+					if (entityData.MagSecondaryColourAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagSecondaryColourAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3793,7 +3793,7 @@ namespace BrataTo.Entities
 					if (entityData.UseTreeMenu == value)
 					{this.CColumnChanged(WebSetupColumn.UseTreeMenu.ToString(), value);}
 
-					if (entityData.UseTreeMenu == value && ((object)value == GetLastValidValueColumnValue(ColumnUseTreeMenu)))
+					if (entityData.UseTreeMenu == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUseTreeMenu))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3851,7 +3851,7 @@ namespace BrataTo.Entities
 					if (entityData.MagRelatedProdAutoCreateId == value)
 					{this.CColumnChanged(WebSetupColumn.MagRelatedProdAutoCreateId.ToString(), value);}
 
-					if (entityData.MagRelatedProdAutoCreateId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagRelatedProdAutoCreateId)))
+					if (entityData.MagRelatedProdAutoCreateId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagRelatedProdAutoCreateId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3909,7 +3909,7 @@ namespace BrataTo.Entities
 					if (entityData.MagCrossSellAutoCreateId == value)
 					{this.CColumnChanged(WebSetupColumn.MagCrossSellAutoCreateId.ToString(), value);}
 
-					if (entityData.MagCrossSellAutoCreateId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagCrossSellAutoCreateId)))
+					if (entityData.MagCrossSellAutoCreateId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagCrossSellAutoCreateId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -3967,7 +3967,7 @@ namespace BrataTo.Entities
 					if (entityData.AutoUploadStartTime == value)
 					{this.CColumnChanged(WebSetupColumn.AutoUploadStartTime.ToString(), value);}
 
-					if (entityData.AutoUploadStartTime == value && ((object)value == GetLastValidValueColumnValue(ColumnAutoUploadStartTime)))
+					if (entityData.AutoUploadStartTime == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUploadStartTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4025,7 +4025,7 @@ namespace BrataTo.Entities
 					if (entityData.AutoUpload == value)
 					{this.CColumnChanged(WebSetupColumn.AutoUpload.ToString(), value);}
 
-					if (entityData.AutoUpload == value && ((object)value == GetLastValidValueColumnValue(ColumnAutoUpload)))
+					if (entityData.AutoUpload == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUpload))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4083,7 +4083,7 @@ namespace BrataTo.Entities
 					if (entityData.AutoDownloadFrequencyId == value)
 					{this.CColumnChanged(WebSetupColumn.AutoDownloadFrequencyId.ToString(), value);}
 
-					if (entityData.AutoDownloadFrequencyId == value && ((object)value == GetLastValidValueColumnValue(ColumnAutoDownloadFrequencyId)))
+					if (entityData.AutoDownloadFrequencyId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAutoDownloadFrequencyId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4141,7 +4141,7 @@ namespace BrataTo.Entities
 					if (entityData.AutoDownload == value)
 					{this.CColumnChanged(WebSetupColumn.AutoDownload.ToString(), value);}
 
-					if (entityData.AutoDownload == value && ((object)value == GetLastValidValueColumnValue(ColumnAutoDownload)))
+					if (entityData.AutoDownload == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAutoDownload))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4199,7 +4199,7 @@ namespace BrataTo.Entities
 					if (entityData.AutoUploadEndTime == value)
 					{this.CColumnChanged(WebSetupColumn.AutoUploadEndTime.ToString(), value);}
 
-					if (entityData.AutoUploadEndTime == value && ((object)value == GetLastValidValueColumnValue(ColumnAutoUploadEndTime)))
+					if (entityData.AutoUploadEndTime == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnAutoUploadEndTime))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4257,7 +4257,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadItemsWithoutWebPriceBreaks == value)
 					{this.CColumnChanged(WebSetupColumn.UploadItemsWithoutWebPriceBreaks.ToString(), value);}
 
-					if (entityData.UploadItemsWithoutWebPriceBreaks == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadItemsWithoutWebPriceBreaks)))
+					if (entityData.UploadItemsWithoutWebPriceBreaks == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadItemsWithoutWebPriceBreaks))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4315,7 +4315,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadPricesId == value)
 					{this.CColumnChanged(WebSetupColumn.UploadPricesId.ToString(), value);}
 
-					if (entityData.UploadPricesId == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadPricesId)))
+					if (entityData.UploadPricesId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadPricesId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4373,7 +4373,7 @@ namespace BrataTo.Entities
 					if (entityData.MagCustTaxClassId == value)
 					{this.CColumnChanged(WebSetupColumn.MagCustTaxClassId.ToString(), value);}
 
-					if (entityData.MagCustTaxClassId == value && ((object)value == GetLastValidValueColumnValue(ColumnMagCustTaxClassId)))
+					if (entityData.MagCustTaxClassId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagCustTaxClassId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4431,7 +4431,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadItems == value)
 					{this.CColumnChanged(WebSetupColumn.UploadItems.ToString(), value);}
 
-					if (entityData.UploadItems == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadItems)))
+					if (entityData.UploadItems == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadItems))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4489,7 +4489,7 @@ namespace BrataTo.Entities
 					if (entityData.UploadStandardItems == value)
 					{this.CColumnChanged(WebSetupColumn.UploadStandardItems.ToString(), value);}
 
-					if (entityData.UploadStandardItems == value && ((object)value == GetLastValidValueColumnValue(ColumnUploadStandardItems)))
+					if (entityData.UploadStandardItems == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUploadStandardItems))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4547,7 +4547,7 @@ namespace BrataTo.Entities
 					if (entityData.LinkProductsToCustGroupsViaId == value)
 					{this.CColumnChanged(WebSetupColumn.LinkProductsToCustGroupsViaId.ToString(), value);}
 
-					if (entityData.LinkProductsToCustGroupsViaId == value && ((object)value == GetLastValidValueColumnValue(ColumnLinkProductsToCustGroupsViaId)))
+					if (entityData.LinkProductsToCustGroupsViaId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnLinkProductsToCustGroupsViaId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -4605,7 +4605,7 @@ namespace BrataTo.Entities
 					if (entityData.MagCustGroupsCatalogAttCode == value)
 					{this.CColumnChanged(WebSetupColumn.MagCustGroupsCatalogAttCode.ToString(), value);}
 
-					if (entityData.MagCustGroupsCatalogAttCode == value && ((object)value == GetLastValidValueColumnValue(ColumnMagCustGroupsCatalogAttCode)))
+					if (entityData.MagCustGroupsCatalogAttCode == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnMagCustGroupsCatalogAttCode))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

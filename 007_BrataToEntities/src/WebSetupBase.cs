@@ -51,7 +51,7 @@ namespace BrataTo.Entities
 					// Failure state is cleared early only when the value equals the stored one and
 					// also matches the remembered last valid value. Re-entering the last good
 					// value then clears an earlier error without raising property events.
-					if (entityData.MagItemStyleAttCode == value && (object)value == GetLastValidValueColumnValue(ColumnMagItemStyleAttCode)){
+					if (entityData.MagItemStyleAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagItemStyleAttCode))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -131,7 +131,7 @@ namespace BrataTo.Entities
 					if (entityData.MagIsSingleWebsite == value) {CColumnChanged(WebSetupColumn.MagIsSingleWebsite.ToString(), value); }
 					// Here the value is boxed before being compared with the stored last valid
 					// value.
-					if (entityData.MagIsSingleWebsite == value && (object)value == GetLastValidValueColumnValue(ColumnMagIsSingleWebsite)){
+					if (entityData.MagIsSingleWebsite == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagIsSingleWebsite))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -196,7 +196,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.MagShowcaseItemAttCode.ToString(), entityData.MagShowcaseItemAttCode);
 					if (entityData.MagShowcaseItemAttCode == value) {CColumnChanged(WebSetupColumn.MagShowcaseItemAttCode.ToString(), value); }
-					if (entityData.MagShowcaseItemAttCode == value && (object)value == GetLastValidValueColumnValue(ColumnMagShowcaseItemAttCode)){
+					if (entityData.MagShowcaseItemAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagShowcaseItemAttCode))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -261,7 +261,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.MagInvSizeValue.ToString(), entityData.MagInvSizeValue);
 					if (entityData.MagInvSizeValue == value) {CColumnChanged(WebSetupColumn.MagInvSizeValue.ToString(), value); }
-					if (entityData.MagInvSizeValue == value && (object)value == GetLastValidValueColumnValue(ColumnMagInvSizeValue)){
+					if (entityData.MagInvSizeValue == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagInvSizeValue))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -324,7 +324,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel3.ToString(), entityData.ImageLabel3);
 					if (entityData.ImageLabel3 == value) {CColumnChanged(WebSetupColumn.ImageLabel3.ToString(), value); }
-					if (entityData.ImageLabel3 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel3)){
+					if (entityData.ImageLabel3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel3))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -387,7 +387,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel4.ToString(), entityData.ImageLabel4);
 					if (entityData.ImageLabel4 == value) {CColumnChanged(WebSetupColumn.ImageLabel4.ToString(), value); }
-					if (entityData.ImageLabel4 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel4)){
+					if (entityData.ImageLabel4 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel4))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -450,7 +450,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel5.ToString(), entityData.ImageLabel5);
 					if (entityData.ImageLabel5 == value) {CColumnChanged(WebSetupColumn.ImageLabel5.ToString(), value); }
-					if (entityData.ImageLabel5 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel5)){
+					if (entityData.ImageLabel5 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel5))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -513,7 +513,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel6.ToString(), entityData.ImageLabel6);
 					if (entityData.ImageLabel6 == value) {CColumnChanged(WebSetupColumn.ImageLabel6.ToString(), value); }
-					if (entityData.ImageLabel6 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel6)){
+					if (entityData.ImageLabel6 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel6))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -576,7 +576,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel7.ToString(), entityData.ImageLabel7);
 					if (entityData.ImageLabel7 == value) {CColumnChanged(WebSetupColumn.ImageLabel7.ToString(), value); }
-					if (entityData.ImageLabel7 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel7)){
+					if (entityData.ImageLabel7 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel7))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -639,7 +639,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel8.ToString(), entityData.ImageLabel8);
 					if (entityData.ImageLabel8 == value) {CColumnChanged(WebSetupColumn.ImageLabel8.ToString(), value); }
-					if (entityData.ImageLabel8 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel8)){
+					if (entityData.ImageLabel8 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel8))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -702,7 +702,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel9.ToString(), entityData.ImageLabel9);
 					if (entityData.ImageLabel9 == value) {CColumnChanged(WebSetupColumn.ImageLabel9.ToString(), value); }
-					if (entityData.ImageLabel9 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel9)){
+					if (entityData.ImageLabel9 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel9))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;
@@ -765,7 +765,7 @@ namespace BrataTo.Entities
 					OriginalColumnValueAll = value;
 					CColumnChanging(WebSetupColumn.ImageLabel10.ToString(), entityData.ImageLabel10);
 					if (entityData.ImageLabel10 == value) {CColumnChanged(WebSetupColumn.ImageLabel10.ToString(), value); }
-					if (entityData.ImageLabel10 == value && (object)value == GetLastValidValueColumnValue(ColumnImageLabel10)){
+					if (entityData.ImageLabel10 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel10))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName =null;
 						LastCellUpdateError=null;

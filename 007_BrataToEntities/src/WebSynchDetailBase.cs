@@ -168,7 +168,7 @@ namespace BrataTo.Entities
 					// When the value matches both the stored value and the recorded last valid
 					// value, any earlier failure flag for this column is cleared, even though
 					// nothing is stored.
-					if (entityData.TableId == value && (object)value == GetLastValidValueColumnValue(ColumnTableId))
+					if (entityData.TableId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTableId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -273,7 +273,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebSynchDetailColumn.RecordId.ToString(), value);
 					}
 					
-					if (entityData.RecordId == value && (object)value == GetLastValidValueColumnValue(ColumnRecordId))
+					if (entityData.RecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -366,7 +366,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebSynchDetailColumn.SynchDate.ToString(), value);
 					}
 					
-					if ((entityData.SynchDate == value) && (object)value == GetLastValidValueColumnValue(ColumnSynchDate))
+					if ((entityData.SynchDate == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnSynchDate)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -518,7 +518,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebSynchDetailColumn.LastActionId.ToString(), value);
 					}
 					
-					if (entityData.LastActionId == value && (object)value == GetLastValidValueColumnValue(ColumnLastActionId))
+					if (entityData.LastActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastActionId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -678,7 +678,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebSynchDetailColumn.UnitPrice.ToString(), value);
 					}
 					
-					if ((entityData.UnitPrice == value) && (object)value == GetLastValidValueColumnValue(ColumnUnitPrice))
+					if ((entityData.UnitPrice == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPrice)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -754,7 +754,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebSynchDetailColumn.ParentRecordId.ToString(), value);
 					}
 					
-					if ((entityData.ParentRecordId == value) && (object)value == GetLastValidValueColumnValue(ColumnParentRecordId))
+					if ((entityData.ParentRecordId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnParentRecordId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -830,7 +830,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebSynchDetailColumn.RecordTypeId.ToString(), value);
 					}
 					
-					if ((entityData.RecordTypeId == value) && (object)value == GetLastValidValueColumnValue(ColumnRecordTypeId))
+					if ((entityData.RecordTypeId == value) && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

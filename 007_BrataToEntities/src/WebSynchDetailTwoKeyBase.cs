@@ -130,7 +130,7 @@ namespace BrataTo.Entities
 	 // saved last valid value, the column's failure state is cleared before the early return. The
 	 // comparison boxes both sides with (object), so it is a reference comparison and is not true
 	 // for two separately boxed equal numbers.
-	 CColumnChanging(WebSynchDetailTwoKeyColumn.ParentRecordId.ToString(), this.entityData.ParentRecordId); if (this.entityData.ParentRecordId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.ParentRecordId.ToString(), value); if (this.entityData.ParentRecordId == value && (object)value == this.GetLastValidValueColumnValue(ColumnParentRecordId)) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnParentRecordId); }if (this.entityData.ParentRecordId == value)
+	 CColumnChanging(WebSynchDetailTwoKeyColumn.ParentRecordId.ToString(), this.entityData.ParentRecordId); if (this.entityData.ParentRecordId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.ParentRecordId.ToString(), value); if (this.entityData.ParentRecordId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnParentRecordId))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnParentRecordId); }if (this.entityData.ParentRecordId == value)
 				return;
 
 				// Events fire in the order changing, store, key sync, state, changed. Handlers on
@@ -192,7 +192,7 @@ namespace BrataTo.Entities
                  // Same last-valid-value bookkeeping as ParentRecordId, applied to the TableId
                  // column.
                  try { if (!this.LastCellUpdateFailedValue(ColumnTableId) && this.IsValidWithoutRunningValidation) { this.LastValidValue = this.entityData.TableId; this.UpdateLastValidValueColumn(ColumnTableId, this.entityData.TableId); }	 OriginalColumnValueAll = value;
-	 CColumnChanging(WebSynchDetailTwoKeyColumn.TableId.ToString(), this.entityData.TableId); if (this.entityData.TableId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.TableId.ToString(), value); if (this.entityData.TableId == value && (object)value == this.GetLastValidValueColumnValue(ColumnTableId)) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnTableId); }if (this.entityData.TableId == value)
+	 CColumnChanging(WebSynchDetailTwoKeyColumn.TableId.ToString(), this.entityData.TableId); if (this.entityData.TableId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.TableId.ToString(), value); if (this.entityData.TableId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTableId))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnTableId); }if (this.entityData.TableId == value)
 				return;
 
 				OnPropertyChanging(ColumnTableId);
@@ -247,7 +247,7 @@ namespace BrataTo.Entities
                  // Same last-valid-value bookkeeping as ParentRecordId, applied to the RecordId
                  // column.
                  try { if (!this.LastCellUpdateFailedValue(ColumnRecordId) && this.IsValidWithoutRunningValidation) { this.LastValidValue = this.entityData.RecordId; this.UpdateLastValidValueColumn(ColumnRecordId, this.entityData.RecordId); }	 OriginalColumnValueAll = value;
-	 CColumnChanging(WebSynchDetailTwoKeyColumn.RecordId.ToString(), this.entityData.RecordId); if (this.entityData.RecordId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.RecordId.ToString(), value); if (this.entityData.RecordId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecordId)) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnRecordId); }if (this.entityData.RecordId == value)
+	 CColumnChanging(WebSynchDetailTwoKeyColumn.RecordId.ToString(), this.entityData.RecordId); if (this.entityData.RecordId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.RecordId.ToString(), value); if (this.entityData.RecordId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecordId))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnRecordId); }if (this.entityData.RecordId == value)
 				return;
 
 				OnPropertyChanging(ColumnRecordId);
@@ -301,7 +301,7 @@ namespace BrataTo.Entities
 			{
                  // SynchDate is not part of the key, so EntityId is not touched below.
                  try { if (!this.LastCellUpdateFailedValue(ColumnSynchDate) && this.IsValidWithoutRunningValidation) { this.LastValidValue = this.entityData.SynchDate; this.UpdateLastValidValueColumn(ColumnSynchDate, this.entityData.SynchDate); }	 OriginalColumnValueAll = value;
-	 CColumnChanging(WebSynchDetailTwoKeyColumn.SynchDate.ToString(), this.entityData.SynchDate); if (this.entityData.SynchDate == value) CColumnChanged(WebSynchDetailTwoKeyColumn.SynchDate.ToString(), value); if (this.entityData.SynchDate == value && (object)value == this.GetLastValidValueColumnValue(ColumnSynchDate)) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnSynchDate); }if (this.entityData.SynchDate == value)
+	 CColumnChanging(WebSynchDetailTwoKeyColumn.SynchDate.ToString(), this.entityData.SynchDate); if (this.entityData.SynchDate == value) CColumnChanged(WebSynchDetailTwoKeyColumn.SynchDate.ToString(), value); if (this.entityData.SynchDate == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnSynchDate))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnSynchDate); }if (this.entityData.SynchDate == value)
 				return;
 
 				OnPropertyChanging(ColumnSynchDate);
@@ -372,7 +372,7 @@ namespace BrataTo.Entities
 			set
 			{
                  try { if (!this.LastCellUpdateFailedValue(ColumnLastActionId) && this.IsValidWithoutRunningValidation) { this.LastValidValue = this.entityData.LastActionId; this.UpdateLastValidValueColumn(ColumnLastActionId, this.entityData.LastActionId); }	 OriginalColumnValueAll = value;
-	 CColumnChanging(WebSynchDetailTwoKeyColumn.LastActionId.ToString(), this.entityData.LastActionId); if (this.entityData.LastActionId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.LastActionId.ToString(), value); if (this.entityData.LastActionId == value && (object)value == this.GetLastValidValueColumnValue(ColumnLastActionId)) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnLastActionId); }if (this.entityData.LastActionId == value)
+	 CColumnChanging(WebSynchDetailTwoKeyColumn.LastActionId.ToString(), this.entityData.LastActionId); if (this.entityData.LastActionId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.LastActionId.ToString(), value); if (this.entityData.LastActionId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnLastActionId))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnLastActionId); }if (this.entityData.LastActionId == value)
 				return;
 
 				OnPropertyChanging(ColumnLastActionId);
@@ -445,7 +445,7 @@ namespace BrataTo.Entities
 			set
 			{
                  try { if (!this.LastCellUpdateFailedValue(ColumnRecordTypeId) && this.IsValidWithoutRunningValidation) { this.LastValidValue = this.entityData.RecordTypeId; this.UpdateLastValidValueColumn(ColumnRecordTypeId, this.entityData.RecordTypeId); }	 OriginalColumnValueAll = value;
-	 CColumnChanging(WebSynchDetailTwoKeyColumn.RecordTypeId.ToString(), this.entityData.RecordTypeId); if (this.entityData.RecordTypeId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.RecordTypeId.ToString(), value); if (this.entityData.RecordTypeId == value && (object)value == this.GetLastValidValueColumnValue(ColumnRecordTypeId)) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnRecordTypeId); }if (this.entityData.RecordTypeId == value)
+	 CColumnChanging(WebSynchDetailTwoKeyColumn.RecordTypeId.ToString(), this.entityData.RecordTypeId); if (this.entityData.RecordTypeId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.RecordTypeId.ToString(), value); if (this.entityData.RecordTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnRecordTypeId))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnRecordTypeId); }if (this.entityData.RecordTypeId == value)
 				return;
 
 				OnPropertyChanging(ColumnRecordTypeId);

@@ -170,7 +170,7 @@ namespace BrataTo.Entities
                     }
                     // The comparison is by reference after boxing, so for this value type it is
                     // never true and this block never clears the failure state.
-                    if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+                    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -256,7 +256,7 @@ namespace BrataTo.Entities
                     }
                     // The reference comparison never matches for a byte, so this clearing block
                     // does not run.
-                    if (entityData.LogTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnLogTypeId))
+                    if (entityData.LogTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogTypeId)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -336,7 +336,7 @@ namespace BrataTo.Entities
                     }
                     // For strings this is a reference check, so it matches only when the same
                     // string instance was stored as the last valid value.
-                    if (entityData.Message == value && (object)value == GetLastValidValueColumnValue(ColumnMessage))
+                    if (entityData.Message == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMessage)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;
@@ -415,7 +415,7 @@ namespace BrataTo.Entities
                     }
                     // Never true for a DateTime because of the boxing; clearing happens only after
                     // a real change.
-                    if (entityData.LogDateTime == value && (object)value == GetLastValidValueColumnValue(ColumnLogDateTime))
+                    if (entityData.LogDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogDateTime)))
                     {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

@@ -149,7 +149,7 @@ namespace BrataTo.Entities
 
 					// When the value equals the stored one and also the last valid value, any
 					// earlier failure on this column is cleared.
-					if (entityData.TableId == value && (object)value == GetLastValidValueColumnValue(ColumnTableId))
+					if (entityData.TableId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTableId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -242,7 +242,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebsiteSynchDetailColumn.RecordId.ToString(), value);
 					}
 
-					if (entityData.RecordId == value && (object)value == GetLastValidValueColumnValue(ColumnRecordId))
+					if (entityData.RecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -394,7 +394,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebsiteSynchDetailColumn.LastActionId.ToString(), value);
 					}
 
-					if (entityData.LastActionId == value && (object)value == GetLastValidValueColumnValue(ColumnLastActionId))
+					if (entityData.LastActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastActionId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -527,7 +527,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebsiteSynchDetailColumn.ParentRecordId.ToString(), value);
 					}
 
-					if (entityData.ParentRecordId == value && (object)value == GetLastValidValueColumnValue(ColumnParentRecordId))
+					if (entityData.ParentRecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnParentRecordId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -593,7 +593,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebsiteSynchDetailColumn.RecordTypeId.ToString(), value);
 					}
 
-					if (entityData.RecordTypeId == value && (object)value == GetLastValidValueColumnValue(ColumnRecordTypeId))
+					if (entityData.RecordTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -659,7 +659,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebsiteSynchDetailColumn.WebsiteId.ToString(), value);
 					}
 
-					if (entityData.WebsiteId == value && (object)value == GetLastValidValueColumnValue(ColumnWebsiteId))
+					if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -743,7 +743,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebsiteSynchDetailColumn.WebId.ToString(), value);
 					}
 
-					if (entityData.WebId == value && (object)value == GetLastValidValueColumnValue(ColumnWebId))
+					if (entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

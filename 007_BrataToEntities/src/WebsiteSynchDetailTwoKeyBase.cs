@@ -181,7 +181,7 @@ namespace BrataTo.Entities
 			        // Casting value to object boxes it, so for value types this reference
 			        // comparison with the stored last-valid value is never true; the block then
 			        // only runs for a string or array that is the same instance.
-			        if (entityData.WebsiteId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnWebsiteId))
+			        if (entityData.WebsiteId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnWebsiteId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -269,7 +269,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.ParentRecordId.ToString(), value);
 					}
 					
-			        if (entityData.ParentRecordId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnParentRecordId))
+			        if (entityData.ParentRecordId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnParentRecordId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -350,7 +350,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.TableId.ToString(), value);
 					}
 					
-			        if (entityData.TableId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnTableId))
+			        if (entityData.TableId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnTableId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -431,7 +431,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.RecordId.ToString(), value);
 					}
 					
-			        if (entityData.RecordId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnRecordId))
+			        if (entityData.RecordId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnRecordId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -511,7 +511,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.SynchDate.ToString(), value);
 					}
 					
-			        if (entityData.SynchDate == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnSynchDate))
+			        if (entityData.SynchDate == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnSynchDate)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -578,7 +578,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.RecordTs.ToString(), value);
 					}
 					
-			        if (entityData.RecordTs == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnRecordTs))
+			        if (entityData.RecordTs == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnRecordTs)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -645,7 +645,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.LastActionId.ToString(), value);
 					}
 					
-			        if (entityData.LastActionId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnLastActionId))
+			        if (entityData.LastActionId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnLastActionId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -712,7 +712,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.Ts.ToString(), value);
 					}
 					
-			        if (entityData.Ts == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnTs))
+			        if (entityData.Ts == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnTs)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -779,7 +779,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.RecordTypeId.ToString(), value);
 					}
 					
-			        if (entityData.RecordTypeId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnRecordTypeId))
+			        if (entityData.RecordTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnRecordTypeId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -849,7 +849,7 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.WebId.ToString(), value);
 					}
 					
-			        if (entityData.WebId == value && (object)value == this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnWebId))
+			        if (entityData.WebId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnWebId)))
 			        {
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

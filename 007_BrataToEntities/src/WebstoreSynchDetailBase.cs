@@ -257,7 +257,7 @@ namespace BrataTo.Entities
 
 					// A repeat of the last valid value clears any earlier failure recorded for
 					// this column.
-					if (this.entityData.TableId == value && (object) value == GetLastValidValueColumnValue(ColumnTableId))
+					if (this.entityData.TableId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTableId)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -365,7 +365,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.RecordId.ToString(), value);
 					}
 
-					if (this.entityData.RecordId == value && (object) value == GetLastValidValueColumnValue(ColumnRecordId))
+					if (this.entityData.RecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordId)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -465,7 +465,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.RecordTs.ToString(), value);
 					}
 
-					if (this.entityData.RecordTs == value && (object) value == GetLastValidValueColumnValue(ColumnRecordTs))
+					if (this.entityData.RecordTs == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordTs)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -548,7 +548,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.LastActionId.ToString(), value);
 					}
 
-					if (this.entityData.LastActionId == value && (object) value == GetLastValidValueColumnValue(ColumnLastActionId))
+					if (this.entityData.LastActionId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastActionId)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -631,7 +631,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.Ts.ToString(), value);
 					}
 
-					if (this.entityData.Ts == value && (object) value == GetLastValidValueColumnValue(ColumnTs))
+					if (this.entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTs)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -714,7 +714,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.ParentRecordId.ToString(), value);
 					}
 
-					if (this.entityData.ParentRecordId == value && (object) value == GetLastValidValueColumnValue(ColumnParentRecordId))
+					if (this.entityData.ParentRecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnParentRecordId)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -799,7 +799,7 @@ namespace BrataTo.Entities
 
 					// The nullable comparison treats null against null and equal values as the
 					// same value, and anything else as a change.
-					if ((entityData.RecordTypeId == value || (entityData.RecordTypeId != null && entityData.RecordTypeId.Equals(value))) && (object) value == GetLastValidValueColumnValue(ColumnRecordTypeId))
+					if ((entityData.RecordTypeId == value || (entityData.RecordTypeId != null && entityData.RecordTypeId.Equals(value))) && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -882,7 +882,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.WebstoreId.ToString(), value);
 					}
 
-					if (this.entityData.WebstoreId == value && (object) value == GetLastValidValueColumnValue(ColumnWebstoreId))
+					if (this.entityData.WebstoreId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebstoreId)))
 					{
 						this.LastCellUpdateFailed = false;
 
@@ -982,7 +982,7 @@ namespace BrataTo.Entities
 						CColumnChanged(WebstoreSynchDetailColumn.WebId.ToString(), value);
 					}
 
-					if (this.entityData.WebId == value && (object) value == GetLastValidValueColumnValue(ColumnWebId))
+					if (this.entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 					{
 						this.LastCellUpdateFailed = false;
 

@@ -118,7 +118,7 @@ namespace BrataTo.Entities
 					if (entityData.TypeId == value)
 					{this.CColumnChanged(XtraReportDataColumn.TypeId.ToString(), value);}
 
-					if (entityData.TypeId == value && ((object)value == GetLastValidValueColumnValue(ColumnTypeId)))
+					if (entityData.TypeId == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -184,7 +184,7 @@ namespace BrataTo.Entities
 					if (entityData.ReportData == value)
 					{this.CColumnChanged(XtraReportDataColumn.ReportData.ToString(), value);}
 
-					if (entityData.ReportData == value && ((object)value == GetLastValidValueColumnValue(ColumnReportData)))
+					if (entityData.ReportData == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnReportData))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -242,7 +242,7 @@ namespace BrataTo.Entities
 					if (entityData.UseCustom == value)
 					{this.CColumnChanged(XtraReportDataColumn.UseCustom.ToString(), value);}
 
-					if (entityData.UseCustom == value && ((object)value == GetLastValidValueColumnValue(ColumnUseCustom)))
+					if (entityData.UseCustom == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnUseCustom))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

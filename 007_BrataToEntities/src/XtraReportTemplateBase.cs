@@ -156,7 +156,7 @@ namespace BrataTo.Entities
 				// further down.
 				CColumnChanging(XtraReportTemplateColumn.TypeId.ToString(), entityData.TypeId);
 				if(entityData.TypeId == value) CColumnChanged(XtraReportTemplateColumn.TypeId.ToString(), value);
-				if (entityData.TypeId == value && (object)value == GetLastValidValueColumnValue(ColumnTypeId))
+				if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -227,7 +227,7 @@ namespace BrataTo.Entities
 
 				CColumnChanging(XtraReportTemplateColumn.Name.ToString(), entityData.Name);
 				if(entityData.Name == value) CColumnChanged(XtraReportTemplateColumn.Name.ToString(), value);
-				if (entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+				if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -294,7 +294,7 @@ namespace BrataTo.Entities
 				if(entityData.Id == value) CColumnChanged(XtraReportTemplateColumn.Id.ToString(), value);
 				// The Id setter follows the same sequence as TypeId, and in addition keeps the key
 				// wrapper in step.
-				if (entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

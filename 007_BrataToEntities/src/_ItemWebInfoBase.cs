@@ -138,11 +138,11 @@ namespace BrataTo.Entities
 					this.CColumnChanging("ItemId", entityData.ItemId);
 					if (entityData.ItemId == value)
 						this.CColumnChanged("ItemId", value);
-					#region if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue("ItemId")) Check
+					#region if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue("ItemId"))) Check
 					// For ItemId the (object) casts box both ints, so this reference comparison is
 					// never true, and the reset of the failure flags inside this block never runs
 					// for this column.
-					if (entityData.ItemId == value && (object)value == GetLastValidValueColumnValue("ItemId"))
+					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue("ItemId")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -259,11 +259,11 @@ namespace BrataTo.Entities
 					// therefore count as equal here, and the setter returns early.
 					if (entityData.Description == value)
 						this.CColumnChanged("Description", value);
-					#region if (entityData.Description == value && (object)value == GetLastValidValueColumnValue("Description")) Check
+					#region if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue("Description"))) Check
 					// The (object) cast turns this into a reference comparison. The failure state
 					// is reset only when value is the very same string instance that was stored as
 					// the last valid value.
-					if (entityData.Description == value && (object)value == GetLastValidValueColumnValue("Description"))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue("Description")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -345,8 +345,8 @@ namespace BrataTo.Entities
 					// the CColumn notifications.
 					if (entityData.Features == value)
 						this.CColumnChanged("Features", value);
-					#region if (entityData.Features == value && (object)value == GetLastValidValueColumnValue("Features")) Check
-					if (entityData.Features == value && (object)value == GetLastValidValueColumnValue("Features"))
+					#region if (entityData.Features == value && object.Equals(value, GetLastValidValueColumnValue("Features"))) Check
+					if (entityData.Features == value && object.Equals(value, GetLastValidValueColumnValue("Features")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -427,8 +427,8 @@ namespace BrataTo.Entities
 					// bytes counts as a change and marks the entity Changed.
 					if (entityData.Ts == value)
 						this.CColumnChanged("Ts", value);
-					#region if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue("Ts")) Check
-					if (entityData.Ts == value && (object)value == GetLastValidValueColumnValue("Ts"))
+					#region if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue("Ts"))) Check
+					if (entityData.Ts == value && object.Equals(value, GetLastValidValueColumnValue("Ts")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -511,8 +511,8 @@ namespace BrataTo.Entities
 					// validation rules added in AddValidationRules.
 					if (entityData.MetaTagDescription == value)
 						this.CColumnChanged("MetaTagDescription", value);
-					#region if (entityData.MetaTagDescription == value && (object)value == GetLastValidValueColumnValue("MetaTagDescription")) Check
-					if (entityData.MetaTagDescription == value && (object)value == GetLastValidValueColumnValue("MetaTagDescription"))
+					#region if (entityData.MetaTagDescription == value && object.Equals(value, GetLastValidValueColumnValue("MetaTagDescription"))) Check
+					if (entityData.MetaTagDescription == value && object.Equals(value, GetLastValidValueColumnValue("MetaTagDescription")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -593,8 +593,8 @@ namespace BrataTo.Entities
 					// validation rules added in AddValidationRules.
 					if (entityData.SeoKeywords == value)
 						this.CColumnChanged("SeoKeywords", value);
-					#region if (entityData.SeoKeywords == value && (object)value == GetLastValidValueColumnValue("SeoKeywords")) Check
-					if (entityData.SeoKeywords == value && (object)value == GetLastValidValueColumnValue("SeoKeywords"))
+					#region if (entityData.SeoKeywords == value && object.Equals(value, GetLastValidValueColumnValue("SeoKeywords"))) Check
+					if (entityData.SeoKeywords == value && object.Equals(value, GetLastValidValueColumnValue("SeoKeywords")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -675,8 +675,8 @@ namespace BrataTo.Entities
 					// validation rules added in AddValidationRules.
 					if (entityData.Tags == value)
 						this.CColumnChanged("Tags", value);
-					#region if (entityData.Tags == value && (object)value == GetLastValidValueColumnValue("Tags")) Check
-					if (entityData.Tags == value && (object)value == GetLastValidValueColumnValue("Tags"))
+					#region if (entityData.Tags == value && object.Equals(value, GetLastValidValueColumnValue("Tags"))) Check
+					if (entityData.Tags == value && object.Equals(value, GetLastValidValueColumnValue("Tags")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -757,8 +757,8 @@ namespace BrataTo.Entities
 					// validation rules added in AddValidationRules.
 					if (entityData.MetaTitle == value)
 						this.CColumnChanged("MetaTitle", value);
-					#region if (entityData.MetaTitle == value && (object)value == GetLastValidValueColumnValue("MetaTitle")) Check
-					if (entityData.MetaTitle == value && (object)value == GetLastValidValueColumnValue("MetaTitle"))
+					#region if (entityData.MetaTitle == value && object.Equals(value, GetLastValidValueColumnValue("MetaTitle"))) Check
+					if (entityData.MetaTitle == value && object.Equals(value, GetLastValidValueColumnValue("MetaTitle")))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

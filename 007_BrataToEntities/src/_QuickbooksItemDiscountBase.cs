@@ -281,7 +281,7 @@ namespace BrataTo.Entities
 						CColumnChanged(QuickbooksItemDiscountColumn.Id.ToString(), value);
 					}
 					
-					if(entityData.Id == value && (object)value == GetLastValidValueColumnValue(ColumnId))
+					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -346,7 +346,7 @@ namespace BrataTo.Entities
 						CColumnChanged(QuickbooksItemDiscountColumn.Name.ToString(), value);
 					}
 					
-					if(entityData.Name == value && (object)value == GetLastValidValueColumnValue(ColumnName))
+					if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -410,7 +410,7 @@ namespace BrataTo.Entities
 						CColumnChanged(QuickbooksItemDiscountColumn.ListId.ToString(), value);
 					}
 					
-					if(entityData.ListId == value && (object)value == GetLastValidValueColumnValue(ColumnListId))
+					if(entityData.ListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnListId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -474,7 +474,7 @@ namespace BrataTo.Entities
 						CColumnChanged(QuickbooksItemDiscountColumn.FullName.ToString(), value);
 					}
 					
-					if(entityData.FullName == value && (object)value == GetLastValidValueColumnValue(ColumnFullName))
+					if(entityData.FullName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnFullName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -538,7 +538,7 @@ namespace BrataTo.Entities
 						CColumnChanged(QuickbooksItemDiscountColumn.Inactive.ToString(), value);
 					}
 					
-					if(entityData.Inactive == value && (object)value == GetLastValidValueColumnValue(ColumnInactive))
+					if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
