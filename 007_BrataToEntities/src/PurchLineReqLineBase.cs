@@ -152,7 +152,7 @@ namespace BrataTo.Entities
 					// Boxing value creates a new object, so ReferenceEquals with the stored last
 					// valid value is expected to be false for this value type. The clearing at
 					// 172-175 then happens only on a real change.
-					if (entityData.Id == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnId)))
+					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -236,7 +236,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.PurchaseLineId.ToString(), value);
 					}
-					if (entityData.PurchaseLineId == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnPurchaseLineId)))
+					if (entityData.PurchaseLineId == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnPurchaseLineId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -305,7 +305,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.Quantity.ToString(), value);
 					}
-					if (entityData.Quantity == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnQuantity)))
+					if (entityData.Quantity == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnQuantity)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -374,7 +374,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.JobId.ToString(), value);
 					}
-					if (entityData.JobId == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobId)))
+					if (entityData.JobId == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -443,7 +443,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.JobNumber.ToString(), value);
 					}
-					if (entityData.JobNumber == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobNumber)))
+					if (entityData.JobNumber == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobNumber)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -512,7 +512,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.ReqTypeId.ToString(), value);
 					}
-					if (entityData.ReqTypeId == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnReqTypeId)))
+					if (entityData.ReqTypeId == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnReqTypeId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -581,7 +581,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.JobCustomerId.ToString(), value);
 					}
-					if (entityData.JobCustomerId == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerId)))
+					if (entityData.JobCustomerId == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -652,7 +652,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.JobCustomerName.ToString(), value);
 					}
-					if (entityData.JobCustomerName == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerName)))
+					if (entityData.JobCustomerName == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -721,7 +721,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.JobCustomerBranchId.ToString(), value);
 					}
-					if (entityData.JobCustomerBranchId == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerBranchId)))
+					if (entityData.JobCustomerBranchId == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerBranchId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -790,7 +790,7 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.JobCustomerBranchName.ToString(), value);
 					}
-					if (entityData.JobCustomerBranchName == value && object.ReferenceEquals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerBranchName)))
+					if (entityData.JobCustomerBranchName == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnJobCustomerBranchName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
