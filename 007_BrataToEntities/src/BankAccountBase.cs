@@ -254,7 +254,7 @@ namespace BrataTo.Entities
 						
 					// Setting the same value again, when it also matches the recorded last valid
 					// value, clears any earlier failure flag for this column.
-					if ( entityData.Code == value && value == GetLastValidValueColumnValue(ColumnCode) )
+					if ( entityData.Code == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCode)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -334,7 +334,7 @@ namespace BrataTo.Entities
 					}
 
 						
-					if ( entityData.BankName == value && value == GetLastValidValueColumnValue(ColumnBankName) )
+					if ( entityData.BankName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankName)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -410,7 +410,7 @@ namespace BrataTo.Entities
 					}
 
 						
-					if ( entityData.BranchLocation == value && value == GetLastValidValueColumnValue(ColumnBranchLocation) )
+					if ( entityData.BranchLocation == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBranchLocation)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 					}
 
 						
-					if ( entityData.AccountNumber == value && value == GetLastValidValueColumnValue(ColumnAccountNumber) )
+					if ( entityData.AccountNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountNumber)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -562,7 +562,7 @@ namespace BrataTo.Entities
 					}
 
 						
-					if ( entityData.AccountName == value && value == GetLastValidValueColumnValue(ColumnAccountName) )
+					if ( entityData.AccountName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnAccountName)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -638,7 +638,7 @@ namespace BrataTo.Entities
 					}
 
 						
-					if ( entityData.BranchCode == value && value == GetLastValidValueColumnValue(ColumnBranchCode) )
+					if ( entityData.BranchCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBranchCode)) )
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -266,7 +266,7 @@ namespace BrataTo.Entities
 					}
 
 					// Strings are compared here by reference, because one side is typed as object.
-					if (this.entityData.Name == value && value == GetLastValidValueColumnValue(ColumnName))
+					if (this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -340,7 +340,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.Phone.ToString(), value);
 					}
 
-					if (this.entityData.Phone == value && value == GetLastValidValueColumnValue(ColumnPhone))
+					if (this.entityData.Phone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPhone)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -410,7 +410,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.MobPhone.ToString(), value);
 					}
 
-					if (this.entityData.MobPhone == value && value == GetLastValidValueColumnValue(ColumnMobPhone))
+					if (this.entityData.MobPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMobPhone)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -480,7 +480,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.HomePhone.ToString(), value);
 					}
 
-					if (this.entityData.HomePhone == value && value == GetLastValidValueColumnValue(ColumnHomePhone))
+					if (this.entityData.HomePhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHomePhone)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

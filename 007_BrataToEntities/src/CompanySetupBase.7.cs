@@ -155,7 +155,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.Serial.ToString(), value);
 			    	}
-				    if(this.entityData.Serial == value && value == GetLastValidValueColumnValue(ColumnSerial))
+				    if(this.entityData.Serial == value && object.Equals(value, GetLastValidValueColumnValue(ColumnSerial)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -219,7 +219,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.BankName.ToString(), value);
 			    	}
-				    if(this.entityData.BankName == value && value == GetLastValidValueColumnValue(ColumnBankName))
+				    if(this.entityData.BankName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -281,7 +281,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.BankBranchLocation.ToString(), value);
 			    	}
-				    if(this.entityData.BankBranchLocation == value && value == GetLastValidValueColumnValue(ColumnBankBranchLocation))
+				    if(this.entityData.BankBranchLocation == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankBranchLocation)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -342,7 +342,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.BankBranchCode.ToString(), value);
 			    	}
-				    if(this.entityData.BankBranchCode == value && value == GetLastValidValueColumnValue(ColumnBankBranchCode))
+				    if(this.entityData.BankBranchCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankBranchCode)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -404,7 +404,7 @@ namespace BrataTo.Entities
 			    	{
 			    		CColumnChanged(CompanySetupColumn.BankAccountNumber.ToString(), value);
 			    	}
-				    if(this.entityData.BankAccountNumber == value && value == GetLastValidValueColumnValue(ColumnBankAccountNumber))
+				    if(this.entityData.BankAccountNumber == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBankAccountNumber)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

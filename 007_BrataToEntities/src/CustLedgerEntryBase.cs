@@ -496,7 +496,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(CustLedgerEntryColumn.Description.ToString(), value);
 					}
 
-					if( entityData.Description == value && value == GetLastValidValueColumnValue(ColumnDescription)) 
+					if( entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName =  null;

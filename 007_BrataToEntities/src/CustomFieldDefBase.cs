@@ -209,7 +209,7 @@ namespace BrataTo.Entities
 
 				// The strings are compared by reference against an object, so this holds only when
 				// the same string instance was stored as the last valid value.
-				if(entityData.ItemField1Name == value && (value == this.GetLastValidValueColumnValue(ColumnItemField1Name)))      
+				if(entityData.ItemField1Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField1Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -335,7 +335,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField2Name.ToString(), value);
 				}
 
-				if(entityData.ItemField2Name == value && (value == this.GetLastValidValueColumnValue(ColumnItemField2Name)))      
+				if(entityData.ItemField2Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField2Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -461,7 +461,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField3Name.ToString(), value);
 				}
 
-				if(entityData.ItemField3Name == value && (value == this.GetLastValidValueColumnValue(ColumnItemField3Name)))      
+				if(entityData.ItemField3Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField3Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -587,7 +587,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField4Name.ToString(), value);
 				}
 
-				if(entityData.ItemField4Name == value && (value == this.GetLastValidValueColumnValue(ColumnItemField4Name)))      
+				if(entityData.ItemField4Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField4Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -778,7 +778,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.CustField1Name.ToString(), value);
 				}
 
-				if(entityData.CustField1Name == value && (value == this.GetLastValidValueColumnValue(ColumnCustField1Name)))      
+				if(entityData.CustField1Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustField1Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -841,7 +841,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.CustField2Name.ToString(), value);
 				}
 
-				if(entityData.CustField2Name == value && (value == this.GetLastValidValueColumnValue(ColumnCustField2Name)))      
+				if(entityData.CustField2Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustField2Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -904,7 +904,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.CustField3Name.ToString(), value);
 				}
 
-				if(entityData.CustField3Name == value && (value == this.GetLastValidValueColumnValue(ColumnCustField3Name)))      
+				if(entityData.CustField3Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustField3Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -967,7 +967,7 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.CustField4Name.ToString(), value);
 				}
 
-				if(entityData.CustField4Name == value && (value == this.GetLastValidValueColumnValue(ColumnCustField4Name)))      
+				if(entityData.CustField4Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustField4Name))))      
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

@@ -27,7 +27,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.CustomField4.ToString(), value);
 				}
-				if (entityData.CustomField4 == value && value == this.GetLastValidValueColumnValue(ColumnCustomField4))
+				if (entityData.CustomField4 == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCustomField4)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -82,7 +82,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.TaxRegoId.ToString(), value);
 				}
-				if (entityData.TaxRegoId == value && value == this.GetLastValidValueColumnValue(ColumnTaxRegoId))
+				if (entityData.TaxRegoId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnTaxRegoId)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -247,7 +247,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.StatementEmail.ToString(), value);
 				}
-				if (entityData.StatementEmail == value && value == this.GetLastValidValueColumnValue(ColumnStatementEmail))
+				if (entityData.StatementEmail == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStatementEmail)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -302,7 +302,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.StatementContactName.ToString(), value);
 				}
-				if (entityData.StatementContactName == value && value == this.GetLastValidValueColumnValue(ColumnStatementContactName))
+				if (entityData.StatementContactName == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStatementContactName)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -357,7 +357,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.StatementContactTitle.ToString(), value);
 				}
-				if (entityData.StatementContactTitle == value && value == this.GetLastValidValueColumnValue(ColumnStatementContactTitle))
+				if (entityData.StatementContactTitle == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStatementContactTitle)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -412,7 +412,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.InactiveReason.ToString(), value);
 				}
-				if (entityData.InactiveReason == value && value == this.GetLastValidValueColumnValue(ColumnInactiveReason))
+				if (entityData.InactiveReason == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnInactiveReason)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.City.ToString(), value);
 				}
-				if (entityData.City == value && value == this.GetLastValidValueColumnValue(ColumnCity))
+				if (entityData.City == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnCity)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -522,7 +522,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.PostCode.ToString(), value);
 				}
-				if (entityData.PostCode == value && value == this.GetLastValidValueColumnValue(ColumnPostCode))
+				if (entityData.PostCode == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPostCode)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;
@@ -577,7 +577,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(CustomerColumn.State.ToString(), value);
 				}
-				if (entityData.State == value && value == this.GetLastValidValueColumnValue(ColumnState))
+				if (entityData.State == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnState)))
 				{
 					this.LastCellUpdateFailed = false;
 					this.LastCellUpdateFailedName = null;

@@ -248,7 +248,7 @@ namespace BrataTo.Entities
 					// String values compare by content, so assigning an equal string from another
 					// source counts as no change.
 					if (this.entityData.Name == value
-							&& value == GetLastValidValueColumnValue(ColumnName as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnName as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -328,7 +328,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.CompanyName.ToString(), value);
 					}
 					if (this.entityData.CompanyName == value
-							&& value == GetLastValidValueColumnValue(ColumnCompanyName as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyName as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -405,7 +405,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.Address1.ToString(), value);
 					}
 					if (this.entityData.Address1 == value
-							&& value == GetLastValidValueColumnValue(ColumnAddress1 as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnAddress1 as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -482,7 +482,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.Address2.ToString(), value);
 					}
 					if (this.entityData.Address2 == value
-							&& value == GetLastValidValueColumnValue(ColumnAddress2 as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnAddress2 as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -559,7 +559,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.Address3.ToString(), value);
 					}
 					if (this.entityData.Address3 == value
-							&& value == GetLastValidValueColumnValue(ColumnAddress3 as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnAddress3 as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -636,7 +636,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.Phone.ToString(), value);
 					}
 					if (this.entityData.Phone == value
-							&& value == GetLastValidValueColumnValue(ColumnPhone as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnPhone as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -713,7 +713,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.MobPhone.ToString(), value);
 					}
 					if (this.entityData.MobPhone == value
-							&& value == GetLastValidValueColumnValue(ColumnMobPhone as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnMobPhone as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -790,7 +790,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.Email.ToString(), value);
 					}
 					if (this.entityData.Email == value
-							&& value == GetLastValidValueColumnValue(ColumnEmail as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnEmail as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -867,7 +867,7 @@ namespace BrataTo.Entities
 						CColumnChanged(DespatchMethodColumn.Website.ToString(), value);
 					}
 					if (this.entityData.Website == value
-							&& value == GetLastValidValueColumnValue(ColumnWebsite as String))
+							&& object.Equals(value, GetLastValidValueColumnValue(ColumnWebsite as String)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

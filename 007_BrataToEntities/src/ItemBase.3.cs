@@ -288,7 +288,7 @@ namespace BrataTo.Entities
 				if ( entityData.QbListId == (System.String) value )
 					CColumnChanged(ItemColumn.QbListId.ToString(), value); 
 
-				if ( entityData.QbListId == (System.String) value  && value == GetLastValidValueColumnValue(ColumnQbListId)) 
+				if ( entityData.QbListId == (System.String) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -425,7 +425,7 @@ namespace BrataTo.Entities
 				if ( entityData.SingleSizeName == (System.String) value )
 					CColumnChanged(ItemColumn.SingleSizeName.ToString(), value); 
 
-				if ( entityData.SingleSizeName == (System.String) value  && value == GetLastValidValueColumnValue(ColumnSingleSizeName)) 
+				if ( entityData.SingleSizeName == (System.String) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnSingleSizeName))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;
@@ -562,7 +562,7 @@ namespace BrataTo.Entities
 				if ( entityData.Notes == (System.String) value )
 					CColumnChanged(ItemColumn.Notes.ToString(), value); 
 
-				if ( entityData.Notes == (System.String) value  && value == GetLastValidValueColumnValue(ColumnNotes)) 
+				if ( entityData.Notes == (System.String) value  && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes))) 
 				{
 				LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;

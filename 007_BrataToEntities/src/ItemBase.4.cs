@@ -57,7 +57,7 @@ namespace BrataTo.Entities
 
 					// Setting the column back to its remembered last valid value clears the
 					// failure flags for this column without marking the entity as changed.
-					if (entityData.WebFeatures == setValue && setValue == GetLastValidValueColumnValue(ColumnWebFeatures))
+					if (entityData.WebFeatures == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnWebFeatures)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -147,7 +147,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.WebMetaTagDescription.ToString(), setValue);
 					}	
 
-					if (entityData.WebMetaTagDescription == setValue && setValue == GetLastValidValueColumnValue(ColumnWebMetaTagDescription))
+					if (entityData.WebMetaTagDescription == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnWebMetaTagDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -225,7 +225,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.WebSeoKeywords.ToString(), setValue);
 					}	
 
-					if (entityData.WebSeoKeywords == setValue && setValue == GetLastValidValueColumnValue(ColumnWebSeoKeywords))
+					if (entityData.WebSeoKeywords == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnWebSeoKeywords)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -302,7 +302,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.WebTags.ToString(), setValue);
 					}	
 
-					if (entityData.WebTags == setValue && setValue == GetLastValidValueColumnValue(ColumnWebTags))
+					if (entityData.WebTags == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnWebTags)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -381,7 +381,7 @@ namespace BrataTo.Entities
 						CColumnChanged(ItemColumn.WebQuickFeatures.ToString(), setValue);
 					}	
 
-					if (entityData.WebQuickFeatures == setValue && setValue == GetLastValidValueColumnValue(ColumnWebQuickFeatures))
+					if (entityData.WebQuickFeatures == setValue && object.Equals(setValue, GetLastValidValueColumnValue(ColumnWebQuickFeatures)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

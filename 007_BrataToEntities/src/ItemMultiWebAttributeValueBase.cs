@@ -633,7 +633,7 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemMultiWebAttributeValueColumn.TextValue.ToString(), value);
 						}
-						if (entityData.TextValue == value  && value == GetLastValidValueColumnValue(ColumnTextValue))
+						if (entityData.TextValue == value  && object.Equals(value, GetLastValidValueColumnValue(ColumnTextValue)))
 						{
 							LastCellUpdateFailed = false;
 							LastCellUpdateFailedName = null;

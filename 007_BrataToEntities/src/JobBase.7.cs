@@ -63,7 +63,7 @@ namespace BrataTo.Entities
 				// Assigning the same value as the stored one, while it also matches the recorded
 				// last valid value, clears any earlier failure flags for this column before the
 				// early return.
-				if (entityData.CustState == value && value == GetLastValidValueColumnValue(ColumnCustState))
+				if (entityData.CustState == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustState)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -305,7 +305,7 @@ namespace BrataTo.Entities
 	
 				// String equality here compares by value, so the failure flags are cleared when
 				// the same text is assigned again.
-				if (entityData.WebCompanyName == value && value == GetLastValidValueColumnValue(ColumnWebCompanyName))
+				if (entityData.WebCompanyName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebCompanyName)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -380,7 +380,7 @@ namespace BrataTo.Entities
 	
 				// String equality here compares by value, so the failure flags are cleared when
 				// the same text is assigned again.
-				if (entityData.WebsiteId == value && value == GetLastValidValueColumnValue(ColumnWebsiteId))
+				if (entityData.WebsiteId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteId)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -455,7 +455,7 @@ namespace BrataTo.Entities
 	
 				// String equality here compares by value, so the failure flags are cleared when
 				// the same address is assigned again.
-				if (entityData.CustEmail == value && value == GetLastValidValueColumnValue(ColumnCustEmail))
+				if (entityData.CustEmail == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustEmail)))
                 {	
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

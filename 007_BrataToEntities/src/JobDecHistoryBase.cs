@@ -1020,7 +1020,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.Description.ToString(), value);
 					}
 					
-					if(entityData.Description == value && value == GetLastValidValueColumnValue(JobDecHistory.ColumnDescription))
+					if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -3178,7 +3178,7 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecHistoryColumn.CustomerPo.ToString(), value);
 					}
 					
-					if(entityData.CustomerPo == value && value == GetLastValidValueColumnValue(JobDecHistory.ColumnCustomerPo))
+					if(entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(JobDecHistory.ColumnCustomerPo)))
 					{
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -151,7 +151,7 @@ namespace BrataTo.Entities
                     }
                     // Failure flags for Notes are cleared when the incoming text equals both the
                     // stored text and the remembered last valid value.
-                    if (entityData.Notes == value && value == GetLastValidValueColumnValue(ColumnNotes))
+                    if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -660,7 +660,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.CustomerPo.ToString(), value);
                     }
-                    if (entityData.CustomerPo == value && value == GetLastValidValueColumnValue(ColumnCustomerPo))
+                    if (entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -803,7 +803,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.CustContactName.ToString(), value);
                     }
-                    if (entityData.CustContactName == value && value == GetLastValidValueColumnValue(ColumnCustContactName))
+                    if (entityData.CustContactName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactName)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
@@ -875,7 +875,7 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(JobHistoryColumn.CustAddress1.ToString(), value);
                     }
-                    if (entityData.CustAddress1 == value && value == GetLastValidValueColumnValue(ColumnCustAddress1))
+                    if (entityData.CustAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress1)))
                     {
                         this.LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;

@@ -270,7 +270,7 @@ namespace BrataTo.Entities
 					if (entityData.LinkTableName == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.LinkTableName.ToString(), value);
 
-					if (entityData.LinkTableName == value && value == GetLastValidValueColumnValue(ColumnLinkTableName))
+					if (entityData.LinkTableName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLinkTableName)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -745,7 +745,7 @@ namespace BrataTo.Entities
 					if (entityData.WebId == value)
 						this.CColumnChanged(MultiWebImageSynchDetailColumn.WebId.ToString(), value);
 
-					if (entityData.WebId == value && value == GetLastValidValueColumnValue(ColumnWebId))
+					if (entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 					{
 			            this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

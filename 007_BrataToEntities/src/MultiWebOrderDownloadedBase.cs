@@ -493,7 +493,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.WebOrderId.ToString(), entityData.WebOrderId);
 					if (entityData.WebOrderId == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.WebOrderId.ToString(), value);							
-					if (entityData.WebOrderId == value && value == GetLastValidValueColumnValue(ColumnWebOrderId)) {
+					if (entityData.WebOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebOrderId))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;
@@ -714,7 +714,7 @@ namespace BrataTo.Entities
 					CColumnChanging(MultiWebOrderDownloadedColumn.Message.ToString(), entityData.Message);
 					if (entityData.Message == value)
 	                	CColumnChanged(MultiWebOrderDownloadedColumn.Message.ToString(), value);							
-					if (entityData.Message == value && value == GetLastValidValueColumnValue(ColumnMessage)) {
+					if (entityData.Message == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMessage))) {
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

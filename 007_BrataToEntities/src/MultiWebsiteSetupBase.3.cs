@@ -68,7 +68,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.MagItemCodeAttCode == value && value == GetLastValidValueColumnValue(ColumnMagItemCodeAttCode))
+					if(this.entityData.MagItemCodeAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagItemCodeAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -171,7 +171,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.MagBrandItemCodeAttCode == value && value == GetLastValidValueColumnValue(ColumnMagBrandItemCodeAttCode))
+					if(this.entityData.MagBrandItemCodeAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagBrandItemCodeAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -263,7 +263,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.MagItemStyleAttCode == value && value == GetLastValidValueColumnValue(ColumnMagItemStyleAttCode))
+					if(this.entityData.MagItemStyleAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagItemStyleAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -447,7 +447,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.MagShowcaseItemAttCode == value && value == GetLastValidValueColumnValue(ColumnMagShowcaseItemAttCode))
+					if(this.entityData.MagShowcaseItemAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagShowcaseItemAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -535,7 +535,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.MagInvSizeValue == value && value == GetLastValidValueColumnValue(ColumnMagInvSizeValue))
+					if(this.entityData.MagInvSizeValue == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagInvSizeValue)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -623,7 +623,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.ImageLabel3 == value && value == GetLastValidValueColumnValue(ColumnImageLabel3))
+					if(this.entityData.ImageLabel3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel3)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -707,7 +707,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.ImageLabel4 == value && value == GetLastValidValueColumnValue(ColumnImageLabel4))
+					if(this.entityData.ImageLabel4 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel4)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -790,7 +790,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.ImageLabel5 == value && value == GetLastValidValueColumnValue(ColumnImageLabel5))
+					if(this.entityData.ImageLabel5 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel5)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -873,7 +873,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.ImageLabel6 == value && value == GetLastValidValueColumnValue(ColumnImageLabel6))
+					if(this.entityData.ImageLabel6 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel6)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -956,7 +956,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.ImageLabel7 == value && value == GetLastValidValueColumnValue(ColumnImageLabel7))
+					if(this.entityData.ImageLabel7 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel7)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -1039,7 +1039,7 @@ namespace BrataTo.Entities
 					}
 
 					// if user assigned lastvalid value back to the property, clear need for update
-					if(this.entityData.ImageLabel8 == value && value == GetLastValidValueColumnValue(ColumnImageLabel8))
+					if(this.entityData.ImageLabel8 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel8)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

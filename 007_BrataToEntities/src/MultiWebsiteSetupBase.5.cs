@@ -71,7 +71,7 @@ namespace BrataTo.Entities
 					// column's failure state. This lets a caller undo an error by restoring the
 					// good value without marking the row as edited. String == compares content,
 					// and null matches null.
-					if(entityData.MagCustTaxClassId == value && value == GetLastValidValueColumnValue(ColumnMagCustTaxClassId))
+					if(entityData.MagCustTaxClassId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagCustTaxClassId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -260,7 +260,7 @@ namespace BrataTo.Entities
 
 					// String comparison here is by content, so restoring the remembered text, or
 					// null when it was null, clears this column's failure state.
-					if(entityData.MagCustGroupsCatalogAttCode == value && value == GetLastValidValueColumnValue(ColumnMagCustGroupsCatalogAttCode))
+					if(entityData.MagCustGroupsCatalogAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagCustGroupsCatalogAttCode)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -428,7 +428,7 @@ namespace BrataTo.Entities
 
 					// Restoring the remembered text, compared by content, clears the failure flags
 					// for this column.
-					if(entityData.MagAccountPaymentMethodId == value && value == GetLastValidValueColumnValue(ColumnMagAccountPaymentMethodId))
+					if(entityData.MagAccountPaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagAccountPaymentMethodId)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

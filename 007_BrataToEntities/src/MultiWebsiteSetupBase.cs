@@ -495,7 +495,7 @@ namespace BrataTo.Entities
 				}
 				// String == compares text, so equal content counts as unchanged. Null equals only
 				// null here.
-				if (entityData.Name == value && value == GetLastValidValueColumnValue(ColumnName))
+				if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 				{
 					LastCellUpdateFailed=false;
 					LastCellUpdateFailedName=null;
@@ -568,7 +568,7 @@ namespace BrataTo.Entities
 				}
 				// Failure flags are cleared when the value is unchanged and matches the stored
 				// last valid value.
-				if (entityData.WebsiteUrl == value && value == GetLastValidValueColumnValue(ColumnWebsiteUrl))
+				if (entityData.WebsiteUrl == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteUrl)))
 				{
 					LastCellUpdateFailed=false;
 					LastCellUpdateFailedName=null;
@@ -641,7 +641,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(MultiWebsiteSetupColumn.WebsiteUsername.ToString(), value);
 				}
-				if (entityData.WebsiteUsername == value && value == GetLastValidValueColumnValue(ColumnWebsiteUsername))
+				if (entityData.WebsiteUsername == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsiteUsername)))
 				{
 					LastCellUpdateFailed=false;
 					LastCellUpdateFailedName=null;
@@ -713,7 +713,7 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(MultiWebsiteSetupColumn.WebsitePassword.ToString(), value);
 				}
-				if (entityData.WebsitePassword == value && value == GetLastValidValueColumnValue(ColumnWebsitePassword))
+				if (entityData.WebsitePassword == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebsitePassword)))
 				{
 					LastCellUpdateFailed=false;
 					LastCellUpdateFailedName=null;

@@ -57,7 +57,7 @@ namespace BrataTo.Entities
 					
                     // String == compares contents, and null equals null. Re-entering the last good
                     // value clears a failure recorded earlier for this cell.
-                    if (this.entityData.MagSizeAttCode == value && value == GetLastValidValueColumnValue(ColumnMagSizeAttCode)) {
+                    if (this.entityData.MagSizeAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeAttCode))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -139,7 +139,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagColourAttCode.ToString(), value);
                     }
 					
-                    if (this.entityData.MagColourAttCode == value && value == GetLastValidValueColumnValue(ColumnMagColourAttCode)) {
+                    if (this.entityData.MagColourAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagColourAttCode))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -206,7 +206,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagDefAttSet.ToString(), value);
                     }
 					
-                    if (this.entityData.MagDefAttSet == value && value == GetLastValidValueColumnValue(ColumnMagDefAttSet)) {
+                    if (this.entityData.MagDefAttSet == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagDefAttSet))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -273,7 +273,7 @@ namespace BrataTo.Entities
                     }
 					
                     // Re-entering the last good label clears this cell's failure record.
-                    if (this.entityData.ImageLabel1 == value && value == GetLastValidValueColumnValue(ColumnImageLabel1)) {
+                    if (this.entityData.ImageLabel1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel1))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -337,7 +337,7 @@ namespace BrataTo.Entities
                     }
 					
                     // Re-entering the last good label clears this cell's failure record.
-                    if (this.entityData.ImageLabel2 == value && value == GetLastValidValueColumnValue(ColumnImageLabel2)) {
+                    if (this.entityData.ImageLabel2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnImageLabel2))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -401,7 +401,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagBrandAttCode.ToString(), value);
                     }
 					
-                    if (this.entityData.MagBrandAttCode == value && value == GetLastValidValueColumnValue(ColumnMagBrandAttCode)) {
+                    if (this.entityData.MagBrandAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagBrandAttCode))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -466,7 +466,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagSizeDimNameAttCode.ToString(), value);
                     }
 					
-                    if (this.entityData.MagSizeDimNameAttCode == value && value == GetLastValidValueColumnValue(ColumnMagSizeDimNameAttCode)) {
+                    if (this.entityData.MagSizeDimNameAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeDimNameAttCode))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagSizeDimValueAttCode.ToString(), value);
                     }
 					
-                    if (this.entityData.MagSizeDimValueAttCode == value && value == GetLastValidValueColumnValue(ColumnMagSizeDimValueAttCode)) {
+                    if (this.entityData.MagSizeDimValueAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagSizeDimValueAttCode))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;
@@ -596,7 +596,7 @@ namespace BrataTo.Entities
                         this.CColumnChanged(MultiWebsiteSetupColumn.MagItemTaxClassId.ToString(), value);
                     }
 					
-                    if (this.entityData.MagItemTaxClassId == value && value == GetLastValidValueColumnValue(ColumnMagItemTaxClassId)) {
+                    if (this.entityData.MagItemTaxClassId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagItemTaxClassId))) {
                         LastCellUpdateFailed = false;
                         LastCellUpdateFailedName = null;
                         LastCellUpdateError = null;

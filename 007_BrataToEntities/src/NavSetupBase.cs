@@ -281,7 +281,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.ServiceUrl.ToString(), value);
 					}
 					
-					if(entityData.ServiceUrl == value && value == this.GetLastValidValueColumnValue(ColumnServiceUrl) ) 
+					if(entityData.ServiceUrl == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnServiceUrl)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -364,7 +364,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.Username.ToString(), value);
 					}
 					
-					if(entityData.Username == value && value == this.GetLastValidValueColumnValue(ColumnUsername) ) 
+					if(entityData.Username == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnUsername)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -447,7 +447,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.Password.ToString(), value);
 					}
 					
-					if(entityData.Password == value && value == this.GetLastValidValueColumnValue(ColumnPassword) ) 
+					if(entityData.Password == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPassword)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -529,7 +529,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.Domain.ToString(), value);
 					}
 					
-					if(entityData.Domain == value && value == this.GetLastValidValueColumnValue(ColumnDomain) ) 
+					if(entityData.Domain == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDomain)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -694,7 +694,7 @@ namespace BrataTo.Entities
 						CColumnChanged(NavSetupColumn.NavLocationCode.ToString(), value);
 					}
 					
-					if(entityData.NavLocationCode == value && value == this.GetLastValidValueColumnValue(ColumnNavLocationCode) ) 
+					if(entityData.NavLocationCode == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnNavLocationCode)) ) 
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

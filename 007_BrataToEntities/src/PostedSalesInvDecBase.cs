@@ -708,7 +708,7 @@ namespace BrataTo.Entities
 
 				// Strings compare by value with ==, so assigning an equal string instance is a
 				// no-op.
-				if(entityData.Description == value && value == GetLastValidValueColumnValue(ColumnDescription))
+				if(entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -1884,7 +1884,7 @@ namespace BrataTo.Entities
 
 				// The string comparison is by value, so an equal but separate string does not
 				// dirty the row.
-				if(entityData.QbListId == value && value == GetLastValidValueColumnValue(ColumnQbListId))
+				if(entityData.QbListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQbListId)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
@@ -2661,7 +2661,7 @@ namespace BrataTo.Entities
 
 				// The string comparison is by value. The 20-character limit is enforced by the
 				// validation rules, not by this setter.
-				if(entityData.CustomerPo == value && value == GetLastValidValueColumnValue(ColumnCustomerPo))
+				if(entityData.CustomerPo == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerPo)))
 				{
 					LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;

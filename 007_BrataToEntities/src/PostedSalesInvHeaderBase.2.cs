@@ -158,7 +158,7 @@ namespace BrataTo.Entities
 				
 					// String == compares contents, so an equal string stops at the early return
 					// below, and so does setting null over null.
-					if (entityData.Description == value && value == GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -471,7 +471,7 @@ namespace BrataTo.Entities
 				
 					// Contents are compared, so re-entering identical text makes no change and
 					// raises only the earlier column-changed notification.
-					if (entityData.CustContactName == value && value == GetLastValidValueColumnValue(ColumnCustContactName))
+					if (entityData.CustContactName == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactName)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -548,7 +548,7 @@ namespace BrataTo.Entities
 				
 					// Address lines are independent columns. Each one tracks its own failure and
 					// last valid value under its own column name.
-					if (entityData.CustAddress1 == value && value == GetLastValidValueColumnValue(ColumnCustAddress1))
+					if (entityData.CustAddress1 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress1)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -623,7 +623,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvHeaderColumn.CustAddress2.ToString(),(object)value);					
 					}
 				
-					if (entityData.CustAddress2 == value && value == GetLastValidValueColumnValue(ColumnCustAddress2))
+					if (entityData.CustAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress2)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -697,7 +697,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvHeaderColumn.CustAddress3.ToString(),(object)value);					
 					}
 				
-					if (entityData.CustAddress3 == value && value == GetLastValidValueColumnValue(ColumnCustAddress3))
+					if (entityData.CustAddress3 == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustAddress3)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -772,7 +772,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvHeaderColumn.CustContactTitle.ToString(),(object)value);					
 					}
 				
-					if (entityData.CustContactTitle == value && value == GetLastValidValueColumnValue(ColumnCustContactTitle))
+					if (entityData.CustContactTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustContactTitle)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -847,7 +847,7 @@ namespace BrataTo.Entities
 						this.CColumnChanged(PostedSalesInvHeaderColumn.CustPhone.ToString(),(object)value);					
 					}
 				
-					if (entityData.CustPhone == value && value == GetLastValidValueColumnValue(ColumnCustPhone))
+					if (entityData.CustPhone == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustPhone)))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

@@ -592,7 +592,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.PpQbTxnId.ToString(),value); 						
  					}
-					if(entityData.PpQbTxnId == value && value == GetLastValidValueColumnValue(ColumnPpQbTxnId))
+					if(entityData.PpQbTxnId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPpQbTxnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -970,7 +970,7 @@ namespace BrataTo.Entities
  					{
  						CColumnChanged(PostedSalesInvPaymentColumn.Note.ToString(),value); 						
  					}
-					if(entityData.Note == value && value == GetLastValidValueColumnValue(ColumnNote))
+					if(entityData.Note == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNote)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -187,7 +187,7 @@ namespace BrataTo.Entities
 					
 					#region Remove from la_LastCellUpdateFailedList if Exists...
 					// Assigning the last valid value again clears this column's failure marker.
-					if (entityData.Id == value && ((string)value == GetLastValidValueColumnValue(ColumnId)))
+					if (entityData.Id == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -279,7 +279,7 @@ namespace BrataTo.Entities
 					#endregion
 					
 					#region Remove from la_LastCellUpdateFailedList if Exists...
-					if (entityData.Name == value && ((string)value == GetLastValidValueColumnValue(ColumnName)))
+					if (entityData.Name == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;
@@ -347,7 +347,7 @@ namespace BrataTo.Entities
 					#endregion
 					
 					#region Remove from la_LastCellUpdateFailedList if Exists...
-					if (entityData.Description == value && ((string)value == GetLastValidValueColumnValue(ColumnDescription)))
+					if (entityData.Description == value && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))
 					{
 						this.LastCellUpdateFailed = false;
 						this.LastCellUpdateFailedName = null;

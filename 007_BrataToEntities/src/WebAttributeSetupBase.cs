@@ -263,7 +263,7 @@ namespace BrataTo.Entities
 					}
 					// Both sides are strings, but the right side is typed object, so this is a
 					// reference comparison rather than a string-value comparison.
-					if (entityData.Name == value && value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -350,7 +350,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(WebAttributeSetupColumn.WebAttCode.ToString(), value);
 					}
-					if (entityData.WebAttCode == value && value == GetLastValidValueColumnValue(ColumnWebAttCode))
+					if (entityData.WebAttCode == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebAttCode)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -330,7 +330,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.Name.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.Name == value && value == GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -531,7 +531,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.WebId.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.WebId == value && value == GetLastValidValueColumnValue(ColumnWebId))
+					if (entityData.WebId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -598,7 +598,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.WebPageTitle.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.WebPageTitle == value && value == GetLastValidValueColumnValue(ColumnWebPageTitle))
+					if (entityData.WebPageTitle == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebPageTitle)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -665,7 +665,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.MetaKeywords.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.MetaKeywords == value && value == GetLastValidValueColumnValue(ColumnMetaKeywords))
+					if (entityData.MetaKeywords == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMetaKeywords)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -732,7 +732,7 @@ namespace BrataTo.Entities {
 					    CColumnChanged(WebIndexDataColumn.MetaDescription.ToString(), value);
 
 					//if the value being set was instead the same as the column update last value, set LASTCELLERRORNAME nad LASTCELLUPDATEFAILED and LASTCELLUPDATEERROR back to default values.
-					if (entityData.MetaDescription == value && value == GetLastValidValueColumnValue(ColumnMetaDescription))
+					if (entityData.MetaDescription == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMetaDescription)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

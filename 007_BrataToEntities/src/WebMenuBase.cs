@@ -579,7 +579,7 @@ namespace BrataTo.Entities
 					// Strings are compared with string equality against the object returned for
 					// the last valid value, which matches only when that object is a string with
 					// the same characters.
-					if (entityData.Name == value && value == this.GetLastValidValueColumnValue(ColumnName))
+					if (entityData.Name == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnName)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -649,7 +649,7 @@ namespace BrataTo.Entities
 					{
 					    CColumnChanged(WebMenuColumn.Description.ToString(), value);
 					}
-					if (entityData.Description == value && value == this.GetLastValidValueColumnValue(ColumnDescription))
+					if (entityData.Description == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDescription)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -719,7 +719,7 @@ namespace BrataTo.Entities
 					{
 					    CColumnChanged(WebMenuColumn.PageTitle.ToString(), value);
 					}
-					if (entityData.PageTitle == value && value == this.GetLastValidValueColumnValue(ColumnPageTitle))
+					if (entityData.PageTitle == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnPageTitle)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -789,7 +789,7 @@ namespace BrataTo.Entities
 					{
 					    CColumnChanged(WebMenuColumn.MetaKeywords.ToString(), value);
 					}
-					if (entityData.MetaKeywords == value && value == this.GetLastValidValueColumnValue(ColumnMetaKeywords))
+					if (entityData.MetaKeywords == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMetaKeywords)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -859,7 +859,7 @@ namespace BrataTo.Entities
 					{
 					    CColumnChanged(WebMenuColumn.MetaDescription.ToString(), value);
 					}
-					if (entityData.MetaDescription == value && value == this.GetLastValidValueColumnValue(ColumnMetaDescription))
+					if (entityData.MetaDescription == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnMetaDescription)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
@@ -1001,7 +1001,7 @@ namespace BrataTo.Entities
 					{
 					    CColumnChanged(WebMenuColumn.WebId.ToString(), value);
 					}
-					if (entityData.WebId == value && value == this.GetLastValidValueColumnValue(ColumnWebId))
+					if (entityData.WebId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnWebId)))
 					{
 					    this.LastCellUpdateFailed = false;
 					    LastCellUpdateFailedName = null;
