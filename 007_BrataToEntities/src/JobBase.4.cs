@@ -55,7 +55,7 @@ namespace BrataTo.Entities
 					// Clears a recorded failure for this column only when the value is unchanged
 					// and matches the stored last valid value. That value is boxed here, so the
 					// test compares object references, not values.
-					if (entityData.SimpleProcessingOnly == value && (object)value == base.GetLastValidValueColumnValue(ColumnSimpleProcessingOnly)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.SimpleProcessingOnly == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnSimpleProcessingOnly))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -135,7 +135,7 @@ namespace BrataTo.Entities
 
 					// Here value is already a reference type, so the cast keeps reference
 					// comparison against the stored object rather than comparing string contents.
-					if (entityData.CustMobPhone == value && (object)value == base.GetLastValidValueColumnValue(ColumnCustMobPhone)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.CustMobPhone == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnCustMobPhone))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -201,7 +201,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.LockPrices == value && (object)value == base.GetLastValidValueColumnValue(ColumnLockPrices)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.LockPrices == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnLockPrices))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -266,7 +266,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.PaymentMethod == value && (object)value == base.GetLastValidValueColumnValue(ColumnPaymentMethod)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.PaymentMethod == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnPaymentMethod))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -332,7 +332,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.Terms == value && (object)value == base.GetLastValidValueColumnValue(ColumnTerms)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.Terms == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnTerms))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -467,7 +467,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.ValidToDate == value && (object)value == base.GetLastValidValueColumnValue(ColumnValidToDate)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.ValidToDate == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnValidToDate))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -530,7 +530,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.HoldDecorations == value && (object)value == base.GetLastValidValueColumnValue(ColumnHoldDecorations)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.HoldDecorations == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnHoldDecorations))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -594,7 +594,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.QuoteNo == value && (object)value == base.GetLastValidValueColumnValue(ColumnQuoteNo)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.QuoteNo == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnQuoteNo))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -658,7 +658,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.DespatchMethodId == value && (object)value == base.GetLastValidValueColumnValue(ColumnDespatchMethodId)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.DespatchMethodId == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnDespatchMethodId))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;
@@ -722,7 +722,7 @@ namespace BrataTo.Entities
 
 
 
-					if (entityData.SalespersonId == value && (object)value == base.GetLastValidValueColumnValue(ColumnSalespersonId)) //do not update if the new value was not validated from TryUpdate
+					if (entityData.SalespersonId == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnSalespersonId))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
 						base.LastCellUpdateFailedName = null;

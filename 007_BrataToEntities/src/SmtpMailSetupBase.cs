@@ -196,7 +196,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Id == value) {
 						CColumnChanged(SmtpMailSetupColumn.Id.ToString(), value);
 					}
-					if (this.entityData.Id == value && (object)value == base.GetLastValidValueColumnValue(ColumnId))
+					if (this.entityData.Id == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -288,7 +288,7 @@ namespace BrataTo.Entities
 					if (this.entityData.SmtpServer == value) {
 						CColumnChanged(SmtpMailSetupColumn.SmtpServer.ToString(), value);
 					}
-					if (this.entityData.SmtpServer == value && (object)value == base.GetLastValidValueColumnValue(ColumnSmtpServer))
+					if (this.entityData.SmtpServer == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnSmtpServer)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -354,7 +354,7 @@ namespace BrataTo.Entities
 					if (this.entityData.AuthenticationTypeId == value) {
 						CColumnChanged(SmtpMailSetupColumn.AuthenticationTypeId.ToString(), value);
 					}
-					if (this.entityData.AuthenticationTypeId == value && (object)value == base.GetLastValidValueColumnValue(ColumnAuthenticationTypeId))
+					if (this.entityData.AuthenticationTypeId == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnAuthenticationTypeId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -420,7 +420,7 @@ namespace BrataTo.Entities
 					if (this.entityData.UserId == value) {
 						CColumnChanged(SmtpMailSetupColumn.UserId.ToString(), value);
 					}
-					if (this.entityData.UserId == value && (object)value == base.GetLastValidValueColumnValue(ColumnUserId))
+					if (this.entityData.UserId == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnUserId)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 					if (this.entityData.Password == value) {
 						CColumnChanged(SmtpMailSetupColumn.Password.ToString(), value);
 					}
-					if (this.entityData.Password == value && (object)value == base.GetLastValidValueColumnValue(ColumnPassword))
+					if (this.entityData.Password == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnPassword)))
 					{
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -71,7 +71,7 @@ namespace BrataTo.Entities
 					// if column's old and new both the values are same [i.e. no value changed], then do flush last cell update failed
 					// Note: It might be possible, hence this check is mandatory. e.g. : (Null to null), (2 to 2) and etc.
 					//       In above case, it means no value has been changed, hence REMOVE LastCellUpdateFail flag
-					if(entityData.MagAccountPaymentMethodId == value && (object)value == (object)GetLastValidValueColumnValue(ColumnMagAccountPaymentMethodId))
+					if(entityData.MagAccountPaymentMethodId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMagAccountPaymentMethodId)))
 					{
 						//Do Flush Last Cell Update Failed Meta Data
 						this.LastCellUpdateFailed = false;
