@@ -123,8 +123,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(BarcodeScannerColumn.Hid.ToString(), value);
 					}	
-					// This compares references, so the failure flags are cleared only when the
-					// same instance is re-assigned that was stored as last valid.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.Hid == value && object.Equals(value, GetLastValidValueColumnValue(ColumnHid)))				
 					{
 						LastCellUpdateFailed = false;

@@ -210,10 +210,8 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.Id.ToString(), value);
 					}
-					// The boxed value is compared to the stored last-valid object with ==, which
-					// checks reference identity and not value equality. For value types two
-					// separate boxes are never the same reference, so for this int column this
-					// branch can only run if the stored object is the very same box.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -292,9 +290,8 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.Name.ToString(), value);
 					}
-					// For strings, (object)value == the stored object is a reference comparison,
-					// so an equal string held in a different instance does not clear the failure
-					// flags here.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -359,8 +356,8 @@ namespace BrataTo.Entities
 					{
 					    this.CColumnChanged(BrandColumn.Inactive.ToString(), value);
 					}
-					// Inactive is a bool boxed on both sides, so this reference comparison is true
-					// only if the stored object is the same box.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
                     {
                         this.LastCellUpdateFailed = false;

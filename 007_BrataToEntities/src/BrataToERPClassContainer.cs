@@ -486,9 +486,8 @@ public class DocSynchDetail : DocSynchDetailBase
 						CColumnChanged(DocSynchDetailColumn.DocTypeId.ToString(), value);
 					}
 					
-					// This test uses reference equality on two boxed objects. A boxed byte seldom
-					// shares a reference with the stored value, so this branch may not clear the
-					// failure flags when the value is merely equal.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(this.entityData.DocTypeId == value && object.Equals(value, this.GetLastValidValueColumnValue(DocSynchDetailBase.ColumnDocTypeId)))
 					{
 						this.LastCellUpdateFailed = false;

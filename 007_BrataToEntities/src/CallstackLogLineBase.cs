@@ -132,8 +132,8 @@ namespace BrataTo.Entities
 				{
 					this.CColumnChanged(CallstackLogLineColumn.Id.ToString(), (System.Int64)value);
 				}
-				// The reference comparison on a boxed value is never true for a long, so this
-				// clear only happens through the success path below.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if (this.entityData.Id == (System.Int64)value && object.Equals(value, GetLastValidValueColumnValue(CallstackLogLineBase.ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;

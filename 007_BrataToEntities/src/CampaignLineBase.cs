@@ -183,9 +183,8 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged("Id", value);
 				}
-				// The cast boxes the value into a new object, so a reference comparison against
-				// the stored last valid value finds no match for value types. Failure flags are
-				// still cleared on every path that reaches the end of the setter.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 				{
 				    LastCellUpdateFailed = false;

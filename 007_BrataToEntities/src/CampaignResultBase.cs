@@ -142,8 +142,8 @@ namespace BrataTo.Entities
 						CColumnChanged(CampaignResultColumn.Id.ToString(), value);
 					}
 					
-					// Boxing value gives a new object, so this reference comparison holds only if
-					// the stored object is that same reference.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) ) {
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

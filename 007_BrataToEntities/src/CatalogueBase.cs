@@ -111,8 +111,8 @@ namespace BrataTo.Entities
 					{
                         CColumnChanged("Id", value);
 					}
-					// This check compares boxed values by reference (object ==). It clears the
-					// failure flags only when the stored value is that same object.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnId)))
                     {
 						this.LastCellUpdateFailed = false;
@@ -191,8 +191,8 @@ namespace BrataTo.Entities
 					{
                         CColumnChanged("Name", value);
 					}
-					// The boxed reference comparison here means strings that are equal but are
-					// distinct instances do not clear the failure flags.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(CatalogueBase.ColumnName)))
                     {
 						this.LastCellUpdateFailed = false;

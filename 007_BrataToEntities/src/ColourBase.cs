@@ -214,9 +214,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(ColourColumn.Id.ToString(), value);
 					}
 
-					// The value is boxed here, so this is a reference comparison with the stored
-					// last valid value. For value types it is normally false, and the clearing
-					// below then happens only on a real change.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColourBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;

@@ -177,8 +177,7 @@ namespace BrataTo.Entities
 
 					// Assigning the same value that is already stored and that was also the last
 					// good value clears a pending failure for this column. This lets a grid cell
-					// recover by putting the old value back. The comparison here is made on boxed
-					// objects.
+					// recover by putting the old value back. The values are compared by value.
 					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
@@ -265,7 +264,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanyEmployeeColumn.Name.ToString(), value);
 					}
 
-					// Strings are compared here by reference, because one side is typed as object.
+					// The strings are compared by text, although one side is typed as object.
 					if (this.entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;

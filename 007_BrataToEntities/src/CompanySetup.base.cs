@@ -49,9 +49,9 @@ namespace BrataTo.Entities
             // return below skips the second pair.
             if (entityData.UsePermissions == value) { CColumnChanged(CompanySetupColumn.UsePermissions.ToString(),value); }
 			
-			// The second test compares by reference after boxing, so this reset of the failure
-			// flags runs only when that comparison holds. Otherwise an unchanged assignment leaves
-			// any earlier failure recorded.
+			// The second test compares with the last valid value by value, so this reset of the
+			// failure flags runs only when the value equals it. Otherwise an unchanged assignment
+			// leaves any earlier failure recorded.
 			if(entityData.UsePermissions == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnUsePermissions))))
             {
             	LastCellUpdateFailed=false;
@@ -137,7 +137,7 @@ catch (Exception initCauseException) {
             CColumnChanging(CompanySetupColumn.JobReadyForInvoicingIndicatorId.ToString(),entityData.JobReadyForInvoicingIndicatorId);
             if (entityData.JobReadyForInvoicingIndicatorId == value) { CColumnChanged(CompanySetupColumn.JobReadyForInvoicingIndicatorId.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test on the boxed value holds.
+			// Clears an earlier failure only when the value also equals the last valid value.
 			if(entityData.JobReadyForInvoicingIndicatorId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnJobReadyForInvoicingIndicatorId))))
             {
             	LastCellUpdateFailed=false;
@@ -211,8 +211,8 @@ catch (Exception initCauseException) {
             // number. Null to null therefore counts as unchanged.
             if (entityData.DefaultQuoteMessageId == value) { CColumnChanged(CompanySetupColumn.DefaultQuoteMessageId.ToString(),value); }
 			
-			// A boxed null long? is a null reference, so when both the value and the stored last
-			// valid value are null this test can hold and the failure state is cleared.
+			// The value is compared with the stored last valid value by value; two nulls count
+			// as equal, so the failure state is cleared then too.
 			if(entityData.DefaultQuoteMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultQuoteMessageId))))
             {
             	LastCellUpdateFailed=false;
@@ -283,8 +283,8 @@ catch (Exception initCauseException) {
             // Null equals null here, so clearing an already empty message id counts as unchanged.
             if (entityData.DefaultJobMessageId == value) { CColumnChanged(CompanySetupColumn.DefaultJobMessageId.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test holds, which includes the
-			// case where both sides are null.
+			// Clears an earlier failure only when the value equals the last valid value, which
+			// includes the case where both are null.
 			if(entityData.DefaultJobMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultJobMessageId))))
             {
             	LastCellUpdateFailed=false;
@@ -353,8 +353,8 @@ catch (Exception initCauseException) {
             // Lifted equality on long?: null equals null, and 5 equals 5.
             if (entityData.DefaultPosSaleMessageId == value) { CColumnChanged(CompanySetupColumn.DefaultPosSaleMessageId.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test holds, which includes the
-			// case where both sides are null.
+			// Clears an earlier failure only when the value equals the last valid value, which
+			// includes the case where both are null.
 			if(entityData.DefaultPosSaleMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultPosSaleMessageId))))
             {
             	LastCellUpdateFailed=false;
@@ -422,8 +422,8 @@ catch (Exception initCauseException) {
             // Lifted equality on long?: null equals null.
             if (entityData.DefaultSaleReturnMessageId == value) { CColumnChanged(CompanySetupColumn.DefaultSaleReturnMessageId.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test holds, which includes the
-			// case where both sides are null.
+			// Clears an earlier failure only when the value equals the last valid value, which
+			// includes the case where both are null.
 			if(entityData.DefaultSaleReturnMessageId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultSaleReturnMessageId))))
             {
             	LastCellUpdateFailed=false;
@@ -489,9 +489,8 @@ catch (Exception initCauseException) {
             // unchanged. Null equals null, but null and "" differ.
             if (entityData.CompanyWebsite == value) { CColumnChanged(CompanySetupColumn.CompanyWebsite.ToString(),value); }
 			
-			// Here the cast makes the comparison a reference comparison. Equal text held in two
-			// separate string instances does not satisfy this test, so the failure state is not
-			// cleared in that case.
+			// The value is compared with the stored last valid value by value, so setting
+			// that value back clears the failure flags here.
 			if(entityData.CompanyWebsite == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnCompanyWebsite))))
             {
             	LastCellUpdateFailed=false;
@@ -564,7 +563,7 @@ catch (Exception initCauseException) {
             // Raised even when the flag already holds this value.
             if (entityData.AutoCalcSalesDiscounts == value) { CColumnChanged(CompanySetupColumn.AutoCalcSalesDiscounts.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test on the boxed value holds.
+			// Clears an earlier failure only when the value also equals the last valid value.
 			if(entityData.AutoCalcSalesDiscounts == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnAutoCalcSalesDiscounts))))
             {
             	LastCellUpdateFailed=false;
@@ -633,7 +632,7 @@ catch (Exception initCauseException) {
             // Raised even when the id already holds this value.
             if (entityData.DefaultInvoiceFormatId == value) { CColumnChanged(CompanySetupColumn.DefaultInvoiceFormatId.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test on the boxed value holds.
+			// Clears an earlier failure only when the value also equals the last valid value.
 			if(entityData.DefaultInvoiceFormatId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnDefaultInvoiceFormatId))))
             {
             	LastCellUpdateFailed=false;
@@ -702,7 +701,7 @@ catch (Exception initCauseException) {
             // Raised even when the id already holds this value.
             if (entityData.ProcessingMethodId == value) { CColumnChanged(CompanySetupColumn.ProcessingMethodId.ToString(),value); }
 			
-			// Clears an earlier failure only when the reference test on the boxed value holds.
+			// Clears an earlier failure only when the value also equals the last valid value.
 			if(entityData.ProcessingMethodId == value &&(object.Equals(value, GetLastValidValueColumnValue(ColumnProcessingMethodId))))
             {
             	LastCellUpdateFailed=false;

@@ -51,7 +51,7 @@ namespace BrataTo.Entities
 						CColumnChanged(CompanySetupColumn.CountryId.ToString(), value);
 					}
 					// This clears the failure state on the no-change path. The second test
-					// compares boxed objects by reference, not by value.
+					// compares with the last valid value by value.
 					if(entityData.CountryId.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnCountryId)))
 					{
 						LastCellUpdateFailed = false;

@@ -56,8 +56,8 @@ namespace BrataTo.Entities
 				        }
 			
 			            // The failure state is reset only when the value is unchanged and the
-			            // check against the saved last valid value also passes. The casts make
-			            // this an object comparison, not a comparison of bool values.
+			            // check against the saved last valid value also passes; both compare the
+			            // bool values.
 			            if (entityData.PosRoundingIncTax == value && object.Equals(value, GetLastValidValueColumnValue(CompanySetupBase.ColumnPosRoundingIncTax)))
 			            {
 			                LastCellUpdateFailed = false;

@@ -227,10 +227,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustLedgerApplicationColumn.PosCustLedgerEntryId.ToString(), value);
 					}
-					// The value is boxed before the reference comparison, so this test holds only
-					// when GetLastValidValueColumnValue returns that very boxed object. In the
-					// shown code, two separately boxed longs are never the same reference, so
-					// matching values alone do not satisfy it.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.PosCustLedgerEntryId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnPosCustLedgerEntryId)))
 					{
 						LastCellUpdateFailed = false;

@@ -593,8 +593,8 @@ namespace BrataTo.Entities
 				#endregion Col Changing
 				
 				#region Last Col Update Failed Check
-				// With both values null the boxed forms are both null references, so this test
-				// passes for an unset colour, unlike the value-typed columns.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if (entityData.ColourId == value           &&
 					object.Equals(value, GetLastValidValueColumnValue(ColumnColourId))
                    )

@@ -127,8 +127,8 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.Id.ToString(), value);
 				}
 
-				// Comparing a boxed byte with == compares references, so this test is true only
-				// when GetLastValidValueColumnValue returns the very same boxed instance.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if(entityData.Id == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnId))))      
 				{
 					this.LastCellUpdateFailed = false;
@@ -207,8 +207,8 @@ namespace BrataTo.Entities
 					CColumnChanged(CustomFieldDefColumn.ItemField1Name.ToString(), value);
 				}
 
-				// The strings are compared by reference against an object, so this holds only when
-				// the same string instance was stored as the last valid value.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if(entityData.ItemField1Name == value && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemField1Name))))      
 				{
 					this.LastCellUpdateFailed = false;

@@ -138,8 +138,8 @@ namespace BrataTo.Entities
           if(entityData.Notes == value)
             CColumnChanged(CustomerColumn.Notes.ToString(), value);
 
-          // Re-entering the remembered valid text clears the failure flag only when the boxed
-          // reference test also holds.
+          // Re-entering the remembered valid text clears the failure flag; the text is
+          // compared by value.
           if (entityData.Notes == value && object.Equals(value, GetLastValidValueColumnValue(ColumnNotes)))
           {
             LastCellUpdateFailed = false;
@@ -502,7 +502,7 @@ namespace BrataTo.Entities
           if(entityData.CreditLimit == value)
             CColumnChanged(CustomerColumn.CreditLimit.ToString(), value);
 
-          // A reference test on a boxed decimal against the remembered value.
+          // The decimal is compared with the remembered value by value.
           if (entityData.CreditLimit == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCreditLimit)))
           {
             LastCellUpdateFailed = false;

@@ -574,9 +574,8 @@ namespace BrataTo.Entities
 					// If this is a valid value and the LastCellUpdateFailed property is true, then remove the error for this cell.
 					if ((entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
-						// Reached only when the incoming string is the very object saved as the
-						// last valid value. An equal string built elsewhere does not pass the
-						// reference comparison, so failure state is then left as it is.
+						// Reached when the incoming string equals the text saved as the last valid
+						// value; the failure state is then cleared.
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						LastCellUpdateError = null;

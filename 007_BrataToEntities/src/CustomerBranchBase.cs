@@ -255,9 +255,8 @@ namespace BrataTo.Entities
 							CColumnChanged(CustomerBranchColumn.Id.ToString(), value);
 						}
 													
-						// The boxed value is compared to the stored last valid value by reference.
-						// For value types a fresh box never matches, so this branch does not clear
-						// the failure state for them.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;

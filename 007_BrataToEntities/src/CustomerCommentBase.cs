@@ -217,9 +217,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustomerCommentColumn.Id.ToString(), value);
 					}
-					// The cast boxes the value, so this reference comparison with the stored last
-					// valid value is false even when the numbers match; the failure flags are
-					// still cleared after a real change further down.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -297,8 +296,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(CustomerCommentColumn.CustomerId.ToString(), value);
 					}
-					// Same pattern as the Id setter: the reference comparison of boxed values
-					// decides whether the failure state for this column is cleared early.
+					// Same pattern as the Id setter: the value is compared with the last valid value
+					// by value to decide whether the failure state for this column is cleared early.
 					if (entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						this.LastCellUpdateFailed = false;

@@ -360,10 +360,8 @@ namespace BrataTo.Entities{
 						CColumnChanged(CustomerItemColumn.CustomerId.ToString(), value);
 					
 						
-					// The comparison with the last valid value boxes the argument and compares by
-					// reference, so for value types this is true only if
-					// GetLastValidValueColumnValue hands back that same object; in practice the
-					// failure state is mostly cleared at the end of a real change.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.CustomerId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustomerId)))
 					{
 						LastCellUpdateFailed = false;

@@ -169,8 +169,8 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(CustomerLevelColumn.Id.ToString(), value);
 						}
-						// Boxing the int creates a new object, so this reference comparison with
-						// the stored value is not a value comparison.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 						{
 								this.LastCellUpdateFailed = false;

@@ -134,8 +134,8 @@ namespace BrataTo.Entities
 					// entity events further down are skipped.
 					CColumnChanged(DecBrandColumn.Id.ToString(), value);
 				}
-				// The reference comparison against the boxed last valid value succeeds only when
-				// it is the same object, so this clearing branch seldom runs for value types.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;

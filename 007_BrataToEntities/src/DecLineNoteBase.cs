@@ -182,8 +182,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecLineNoteColumn.Id.ToString(), value);
 					}
 			
-					// The object casts box the values, so this reference comparison is false for
-					// the value-type columns; only the Text column can match here.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value 
 						&& (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
@@ -459,8 +459,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(DecLineNoteColumn.Text.ToString(), value);
 					}
 			
-					// A reference comparison on strings: it holds only when the same string
-					// instance was stored as the last valid value.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Text == value 
 						&& (object.Equals(value, GetLastValidValueColumnValue(ColumnText))))
 					{

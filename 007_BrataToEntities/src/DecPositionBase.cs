@@ -119,9 +119,8 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 					CColumnChanged(DecPositionColumn.Id.ToString(), value);
 
-					// Equal values count as a recovered cell only when the stored last-valid value
-					// is this same boxed object. Boxing value makes a new object each time, so for
-					// Id this reference test does not hold.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
@@ -198,9 +197,8 @@ namespace BrataTo.Entities
 					if (entityData.Description == value)
 					CColumnChanged(DecPositionColumn.Description.ToString(), value);
 
-					// For strings this is a reference test: an equal string built elsewhere does
-					// not match the saved last-valid object, so the flags are not cleared here.
-					// They are cleared only after a real change further down.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
 					{
 						LastCellUpdateFailed = false;

@@ -118,8 +118,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DecWebColourColumn.Id.ToString(), value);
 					}
-					// The cast boxes a fresh long, so this reference comparison is false for a
-					// boxed value from the lookup and the block is skipped.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
@@ -190,8 +190,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DecWebColourColumn.DecId.ToString(), value);
 					}
-					// The cast boxes a fresh int, so this reference comparison is false for a
-					// boxed value from the lookup and the block is skipped.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((entityData.DecId == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDecId))))
 					{
 						this.LastCellUpdateFailed = false;
@@ -254,8 +254,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DecWebColourColumn.Description.ToString(), value);
 					}
-					// A reference comparison, so it holds only for the very string instance stored
-					// as the last valid value.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((entityData.Description == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnDescription))))
 					{
 						this.LastCellUpdateFailed = false;

@@ -167,9 +167,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.Id.ToString(), value);
 					}
-				    // The boxed value is compared with the stored last valid value by reference.
-				    // Two separately boxed Int64s are different objects, so this branch clears the
-				    // failure flags only when the same box is returned.
+				    // The value is compared with the stored last valid value by value, so setting
+				    // that value back clears the failure flags here.
 				    if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				    {
 					    LastCellUpdateFailed = false;
@@ -253,8 +252,7 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.DocType.ToString(), value);
 					}
-				    // Same reference comparison of the boxed value as for Id; a repeated identical
-				    // byte reaches this branch only when the same box is returned.
+				    // Same comparison by value as for Id.
 				    if (entityData.DocType == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDocType)))
 				    {
 					    LastCellUpdateFailed = false;
@@ -384,8 +382,8 @@ namespace BrataTo.Entities
 				{
 					if (!LastCellUpdateFailedValue(ColumnCustomerEmployeeId) && this.IsValidWithoutRunningValidation)
 					{
-						// For nullable columns the boxed value is either null or a boxed Int32, so
-						// a null to null assignment can clear the failure state here.
+						// For nullable columns the stored value is either null or a boxed Int32, and it
+						// is compared by value below, so a null to null assignment clears too.
 						this.LastValidValue = entityData.CustomerEmployeeId; 
 						this.UpdateLastValidValueColumn(ColumnCustomerEmployeeId, entityData.CustomerEmployeeId);
 				    }
@@ -537,9 +535,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(DocumentCommentColumn.Comment.ToString(), value);
 					}
-				    // For strings the reference check passes when the very same string instance
-				    // was stored as last valid; equal text in a different instance does not clear
-				    // the failure here.
+				    // The value is compared with the stored last valid value by value, so setting
+				    // that value back clears the failure flags here.
 				    if (entityData.Comment == value && object.Equals(value, GetLastValidValueColumnValue(ColumnComment)))
 				    {
 					    LastCellUpdateFailed = false;

@@ -148,8 +148,8 @@ namespace BrataTo.Entities
 					}
 
 
-					// The right side compares boxed references, so for a value type it is not true
-					// even when the values match.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.ReportId == value &&
 					  object.Equals(value, GetLastValidValueColumnValue(EmailTextBase.ColumnReportId)))
 					{
@@ -245,8 +245,8 @@ namespace BrataTo.Entities
 					}
 
 
-					// The cast to object makes this a reference comparison, so an equal but
-					// separate string instance does not clear the failure flags here.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.Body == value &&
 					  object.Equals(value, GetLastValidValueColumnValue(EmailTextBase.ColumnBody)))
 					{

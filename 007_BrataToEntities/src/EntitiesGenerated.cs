@@ -373,8 +373,8 @@ namespace BrataTo.Entities
 					}
 					// Clears the failed-cell markers when the value is re-set to the current value
 					// and that value is the last recorded valid one, so that re-entering a good
-					// value after a failed edit resets the error state. The cast to object makes
-					// this a reference comparison of boxed values.
+					// value after a failed edit resets the error state. The two are compared by
+					// value.
 					if ((entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						LastCellUpdateFailed = false;

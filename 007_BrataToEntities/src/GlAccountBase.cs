@@ -167,10 +167,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(GlAccountColumn.Id.ToString(), value);					
 					}
 
-					// The value is boxed here, so the == compares object references. It is true
-					// only when GetLastValidValueColumnValue returns this same boxed instance. An
-					// equal value from a different box does not clear the failure flags through
-					// this branch.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;

@@ -186,9 +186,8 @@ namespace BrataTo.Entities
 						CColumnChanged(InventoryRequestColumn.Id.ToString(), value);					
 					}
 		
-					// The (object) cast boxes the value, so == compares references against the
-					// stored object. For value types this is normally false and the block rarely
-					// runs. The unconditional clear further down covers real changes.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(InventoryRequestBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;

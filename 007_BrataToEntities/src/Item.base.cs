@@ -74,8 +74,8 @@ namespace BrataTo.Entities
 				if(entityData.SingleSize == value && object.Equals(value, GetLastValidValueColumnValue(ItemBase.ColumnSingleSize)))
 				{
 					// The failed state is cleared here only for an assignment that leaves the
-					// stored value as it is. The second test casts to object, so == compares
-					// references, not values.
+					// stored value as it is and equals the last valid value; both tests compare
+					// values.
 					this.LastCellUpdateFailed = false;
 					LastCellUpdateFailedName = null;
 					LastCellUpdateError = null;

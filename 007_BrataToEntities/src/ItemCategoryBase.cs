@@ -421,9 +421,8 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemCategoryColumn.Id.ToString(), entityData.Id);
 			if (entityData.Id == value)
 				CColumnChanged(ItemCategoryColumn.Id.ToString(), value);
-			// Boxing creates a new object, so this reference comparison with the stored value is
-			// false whenever that value is an int. Clearing the failure flags in this branch
-			// depends on that.
+			// The value is compared with the stored last valid value by value, so setting
+			// that value back clears the failure flags here.
 			if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue("Id")))
 			{
 				this.LastCellUpdateFailed = false;

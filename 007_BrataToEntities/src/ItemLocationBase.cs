@@ -145,8 +145,8 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(ItemLocationColumn.ItemId.ToString(), value);
                     }
-					// The value is boxed before the reference comparison, so this branch runs only
-					// if the stored object is that same box; equal numbers alone do not pass it.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ItemLocationBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;

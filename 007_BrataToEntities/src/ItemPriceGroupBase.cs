@@ -166,10 +166,8 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemPriceGroupColumn.Id.ToString(), value);
 						}
-						// For a value type, the (object) casts box into two separate objects, so
-						// this reference comparison is false whenever the value is boxed anew; the
-						// cleanup here runs only when GetLastValidValueColumnValue hands back the
-						// very same object.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnId)))
 						{
 							this.LastCellUpdateFailed = false;
@@ -238,9 +236,8 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(ItemPriceGroupColumn.Name.ToString(), value);
 						}
-						// Since (object) on a string is a reference comparison, this cleanup runs
-						// only when the stored last valid value is the same string instance, not
-						// just an equal one.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ItemPriceGroupBase.ColumnName)))
 						{
 							this.LastCellUpdateFailed = false;

@@ -166,9 +166,8 @@ namespace BrataTo.Entities
 			CColumnChanging(ItemReorderPointColumn.ItemId.ToString(), entityData.ItemId);
 			if (entityData.ItemId == value)
 				CColumnChanged(ItemReorderPointColumn.ItemId.ToString(), value);
-			// The boxed value is compared by reference with the stored last valid value, so this
-			// branch runs only when the very same object is returned; equal but separately boxed
-			// values do not clear the failure state here.
+			// The value is compared with the stored last valid value by value, so setting
+			// that value back clears the failure flags here.
 			if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 			{
 				this.LastCellUpdateFailed = false;

@@ -53,8 +53,7 @@ namespace BrataTo.Entities
 
 
 					// Clears a recorded failure for this column only when the value is unchanged
-					// and matches the stored last valid value. That value is boxed here, so the
-					// test compares object references, not values.
+					// and matches the stored last valid value; the two are compared by value.
 					if (entityData.SimpleProcessingOnly == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnSimpleProcessingOnly))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;
@@ -133,8 +132,8 @@ namespace BrataTo.Entities
 
 
 
-					// Here value is already a reference type, so the cast keeps reference
-					// comparison against the stored object rather than comparing string contents.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.CustMobPhone == value && object.Equals(value, base.GetLastValidValueColumnValue(ColumnCustMobPhone))) //do not update if the new value was not validated from TryUpdate
 					{
 						this.LastCellUpdateFailed = false;

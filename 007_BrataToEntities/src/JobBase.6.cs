@@ -66,9 +66,9 @@ namespace BrataTo.Entities
 					// Proactively return if the value does not actually change
 					if (this.entityData.QuoteVersion == value && object.Equals(value, GetLastValidValueColumnValue(ColumnQuoteVersion)))
 					{
-						// This branch needs the value equal to the stored one and the same
-						// reference as the remembered last valid value after boxing. Only then is
-						// any earlier failure state for this column cleared.
+						// This branch needs the value equal to the stored one and to the remembered
+						// last valid value. Only then is any earlier failure state for this column
+						// cleared.
 						this.LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;
 						this.LastCellUpdateError = null;
@@ -76,9 +76,9 @@ namespace BrataTo.Entities
 						return;
 					}
 
-					// An equal value that was not the remembered reference returns here without
-					// clearing the failure flags, so a previously failed cell stays marked as
-					// failed.
+					// An equal value that differs from the remembered last valid value returns
+					// here without clearing the failure flags, so a previously failed cell stays
+					// marked as failed.
 					if (this.entityData.QuoteVersion == value)
 						{
 							return;

@@ -50,9 +50,8 @@ namespace BrataTo.Entities
 						CColumnChanged(JobDecColumn.DecColourSchemaId.ToString(), value);
 					}
 					
-					// The cast boxes the value, so this is a reference comparison against the
-					// stored last valid value, not an equality test. For value types the boxed
-					// copy is a fresh object, so this branch only runs when both sides are null.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.DecColourSchemaId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnDecColourSchemaId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -483,9 +482,7 @@ namespace BrataTo.Entities
 			{
 				try 
 				{	
-					// A flag column keeps the same failure tracking. Its boxed value never matches
-					// the saved one by reference, so the matching clear-failure branch further
-					// down does not run for it.
+					// A flag column keeps the same failure tracking.
 					if (!this.LastCellUpdateFailedValue(ColumnPricesIncludeTax) && this.IsValidWithoutRunningValidation)
 					{
 						this.LastValidValue = this.entityData.PricesIncludeTax;

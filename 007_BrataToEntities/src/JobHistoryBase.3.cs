@@ -47,8 +47,7 @@ namespace BrataTo.Entities {
                         this.CColumnChanged(JobHistoryColumn.CustAddress2.ToString(), value);
                     }
                     // This branch clears the failure state only when the assigned value equals the
-                    // current one and is the same object as the stored last valid value. The
-                    // comparison uses the object reference, not the value.
+                    // current one and also equals the stored last valid value.
                     if (this.entityData.CustAddress2 == value && object.Equals(value, GetLastValidValueColumnValue(JobHistoryBase.ColumnCustAddress2))) {
                         this.LastCellUpdateFailed = false;
                         this.LastCellUpdateFailedName = null;

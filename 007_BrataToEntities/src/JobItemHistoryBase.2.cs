@@ -65,8 +65,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(JobItemHistoryColumn.ColourId.ToString(), value);
 					}
 					
-					// Both sides are boxed to object, so this test compares references, not
-					// values.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.ColourId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnColourId)))
 					{
 						LastCellUpdateFailed = false;

@@ -165,9 +165,8 @@ namespace BrataTo.Entities
 						CColumnChanged(MessagetColumn.Id.ToString(), value);
 					}
 					
-					// The (object) casts box both values, so this is a reference comparison and is
-					// never true for a long. The cleanup inside does not run through this path for
-					// Id.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(MessagetBase.ColumnId)))
 					{
 						LastCellUpdateFailed = false;
@@ -251,7 +250,8 @@ namespace BrataTo.Entities
 						CColumnChanged(MessagetColumn.Type.ToString(), value);
 					}
 					
-					// The byte values are boxed, so this compares references and is never true.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Type == value && object.Equals(value, this.GetLastValidValueColumnValue(MessagetBase.ColumnType)))
 					{
 						LastCellUpdateFailed = false;
@@ -323,8 +323,8 @@ namespace BrataTo.Entities
 						CColumnChanged(MessagetColumn.Text.ToString(), value);
 					}
 					
-					// For strings the boxed cast is a reference comparison, so it holds only when
-					// the same string instance was stored as the last valid value.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Text == value && object.Equals(value, this.GetLastValidValueColumnValue(MessagetBase.ColumnText)))
 					{
 						LastCellUpdateFailed = false;

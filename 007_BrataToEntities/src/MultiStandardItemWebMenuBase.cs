@@ -183,8 +183,8 @@ namespace BrataTo.Entities
 					// Assigning the same value still raises the CColumnChanged notification but
 					// skips the entity events and state change below.
 					if (this.entityData.Id == value) CColumnChanged(MultiStandardItemWebMenuColumn.Id.ToString(), value);
-					// The int64 value is boxed on each side of this comparison, so it compares
-					// references and stays false even when the numbers match.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -244,8 +244,8 @@ namespace BrataTo.Entities
 					// Same pattern as Id: setting an equal value sends only the CColumnChanged
 					// notification and leaves the state alone.
 					if (this.entityData.StandardItemId == value) CColumnChanged(MultiStandardItemWebMenuColumn.StandardItemId.ToString(), value);
-					// The boxed int64 values are compared by reference, so this branch does not
-					// run for equal numbers.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.StandardItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnStandardItemId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -297,8 +297,8 @@ namespace BrataTo.Entities
 					// Setting an equal value sends only the CColumnChanged notification and leaves
 					// the state alone.
 					if (this.entityData.WebMenuId == value) CColumnChanged(MultiStandardItemWebMenuColumn.WebMenuId.ToString(), value);
-					// The boxed int32 values are compared by reference, so this branch does not
-					// run for equal numbers.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.WebMenuId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebMenuId)))
 					{
 						this.LastCellUpdateFailed = false;

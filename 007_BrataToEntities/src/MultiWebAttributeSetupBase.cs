@@ -130,9 +130,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebAttributeSetupColumn.Id.ToString(), value);
 					}
 
-					// The cast boxes value, so the == between the box and the stored object
-					// compares references; it can be true only when GetLastValidValueColumnValue
-					// hands back that exact object.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((this.entityData.Id == value) && (object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))){
 						LastCellUpdateFailed = false;
 						LastCellUpdateFailedName = null;

@@ -221,8 +221,8 @@ namespace BrataTo.Entities
 						this.CColumnChanged(MultiWebItemColumn.ItemId.ToString(),value);
 					}
 					
-					// Boxing makes this a reference comparison, so it is true only when the stored
-					// last valid object is the same instance.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(MultiWebItemBase.ColumnItemId)))
 					{
 						this.LastCellUpdateFailed = false;

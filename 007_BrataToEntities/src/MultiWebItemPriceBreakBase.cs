@@ -321,10 +321,8 @@ namespace BrataTo.Entities
 						{
 							this.CColumnChanged(MultiWebItemPriceBreakColumn.ItemId.ToString(), value);
 						}
-						// Both operands are boxed before comparing, so this is a reference
-						// comparison and is true only when the same boxed object comes back. In
-						// that case the failure flags are cleared even though the method returns
-						// early.
+						// The value is compared with the stored last valid value by value. When they
+						// match, the failure flags are cleared even though the method returns early.
 						if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnItemId)))
 						{
 							LastCellUpdateFailed = false;

@@ -426,9 +426,8 @@ namespace BrataTo.Entities
 					// the change events or alter EntityState.
 					if (entityData.Id == value) CColumnChanged(MultiWebMenuColumn.Id.ToString(), value);
 					
-					// A failed-update mark is cleared only when the value is unchanged and is the
-					// same object as the stored last valid value. Because the int is boxed, this
-					// reference test fails for separately boxed values.
+					// A failed-update mark is cleared only when the value is unchanged and equals
+					// the stored last valid value.
 					if ((entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;

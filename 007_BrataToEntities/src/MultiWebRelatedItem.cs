@@ -95,9 +95,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(PropBrandIdC, value);
 					}
-					// Nullable ints compared with object == are boxed separately, so this
-					// reference test is only true when both sides are null. For strings it
-					// compares references too.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if( _brandIDC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandIdC)) )
 					{
 						LastCellUpdateFailed = false;

@@ -181,8 +181,8 @@ namespace BrataTo.Entities
 					{
 						this.CColumnChanged(MultiWebStandardItemColumn.StandardItemId.ToString(), value);
 					}
-					// The reference comparison boxes value, so it only holds when the stored last
-					// valid value is the same object, which a freshly boxed Int64 never is.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.StandardItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnStandardItemId)))
 					{
 						this.LastCellUpdateFailed = false;

@@ -224,8 +224,8 @@ namespace BrataTo.Entities
 				// then returns before any change events or state change.
 				if (entityData.Id == value)
 				    base.CColumnChanged(MultiWebstoreSetupColumn.Id.ToString(),value);
-				// The cast boxes value into a new object, so this reference comparison with the
-				// stored last valid value is false for value types.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					this.LastCellUpdateFailed = false;

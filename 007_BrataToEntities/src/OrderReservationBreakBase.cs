@@ -140,10 +140,8 @@ namespace BrataTo.Entities
 					// Before any change, the setter records the incoming value and raises the
 					// CColumnChanging notification. When the value equals the stored one,
 					// CColumnChanged still fires. Then, only if the value also matches the last
-					// valid value recorded for this column, the failed-cell markers are cleared.
-					// The comparison casts the value to object, which boxes it, and compares by
-					// reference, so for value types it holds only when the base method hands back
-					// that very boxed instance.
+					// valid value recorded for this column, the failed-cell markers are cleared;
+					// the two are compared by value.
 					this.OriginalColumnValueAll = value; CColumnChanging( OrderReservationBreakColumn.Id.ToString(),entityData.Id); if (entityData.Id == value) CColumnChanged(OrderReservationBreakColumn.Id.ToString(), value); if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) { this.LastCellUpdateFailed = false; LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnId); return; }
 					// Assigning the value already held stops here. No PropertyChanging or
 					// ColumnChanging is raised, EntityState is left alone, and the parent

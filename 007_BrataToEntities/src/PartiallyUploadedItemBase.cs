@@ -162,9 +162,8 @@ namespace BrataTo.Entities
 				{
 					CColumnChanged(PartiallyUploadedItemColumn.ItemId.ToString(), value);
 				}
-				// Boxing value always yields a new object, so this reference comparison with the
-				// stored last-valid value is true only if both are null, which never happens for
-				// an int.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if (entityData.ItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnItemId))) {
 				this.LastCellUpdateFailed = false;
 				LastCellUpdateFailedName = null;

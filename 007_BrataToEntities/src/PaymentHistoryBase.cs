@@ -170,9 +170,8 @@ namespace BrataTo.Entities
                         this.CColumnChanged(PaymentHistoryColumn.Id.ToString(), value);
 					}
                 
-				    // The (object) casts box both sides, so this reference comparison holds only
-				    // if GetLastValidValueColumnValue returns the very same boxed instance. Two
-				    // separately boxed equal numbers compare as different references.
+				    // The value is compared with the stored last valid value by value, so setting
+				    // that value back clears the failure flags here.
 				    if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PaymentHistoryColumn.Id.ToString())))
                     {
                         this.LastCellUpdateFailed = false;

@@ -182,7 +182,7 @@ namespace BrataTo.Entities
                         CColumnChanged(PosPrintingSetupColumn.Id.ToString(), value);
                     }
                     // The failure state for this column is cleared on a no-op assignment only when
-                    // the stored last valid value is the same object as the incoming value.
+                    // the stored last valid value equals the incoming value.
                     if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;

@@ -136,9 +136,8 @@ namespace BrataTo.Entities
 					if(this.entityData.PostedJobReturnItemId == value)
 						this.CColumnChanged(PostedJobReturnItemDecColumn.PostedJobReturnItemId.ToString(), value);
 					
-					// The boxed value is compared by reference with the stored one, and separately
-					// boxed values are distinct objects, so this check is true only if the lookup
-					// returns the very same box.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(this.entityData.PostedJobReturnItemId==value
 						&& object.Equals(value, GetLastValidValueColumnValue(ColumnPostedJobReturnItemId)))
 						{

@@ -51,8 +51,7 @@ namespace BrataTo.Entities
             // the property events below are skipped.
             if (entityData.LastReportTemplateId == value) CColumnChanged(PostedSalesInvHeaderColumn.LastReportTemplateId.ToString(), value);
             // The failure state is cleared only when the value equals both the stored value and
-            // the saved last valid value. The comparison goes through object, so it compares
-            // references, not values.
+            // the saved last valid value; both are compared by value.
             if (entityData.LastReportTemplateId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLastReportTemplateId))) 
             { 
             LastCellUpdateFailed = false;
@@ -331,8 +330,8 @@ namespace BrataTo.Entities
             // String == compares content with case sensitivity, so "Paris" and "paris" count as a
             // change.
             if (entityData.CustCity == value) CColumnChanged(PostedSalesInvHeaderColumn.CustCity.ToString(), value);
-            // For strings, the object comparison compares references, so this clear depends on the
-            // same string instance being stored.
+            // The value is compared with the stored last valid value by value, so setting
+            // that value back clears the failure flags here.
             if (entityData.CustCity == value && object.Equals(value, GetLastValidValueColumnValue(ColumnCustCity))) 
             { 
             LastCellUpdateFailed = false;

@@ -149,9 +149,8 @@ namespace BrataTo.Entities
 						//anyway to allow those listening to follow changes in entity state.
 						CColumnChanged(PurchLineReqLineColumn.Id.ToString(), value);
 					}
-					// Boxing value creates a new object, so ReferenceEquals with the stored last
-					// valid value is expected to be false for this value type. The clearing at
-					// 172-175 then happens only on a real change.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(PurchLineReqLine.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;

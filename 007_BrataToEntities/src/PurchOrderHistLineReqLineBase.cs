@@ -297,9 +297,8 @@ namespace BrataTo.Entities
 					    CColumnChanged("Id", value);
                     }
 
-					// The boxed value is compared by reference with the stored last valid value,
-					// so two separately boxed copies of the same number never match; the failure
-					// state is cleared here only when both references are the same object.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;

@@ -227,9 +227,8 @@ namespace BrataTo.Entities
 				}
 				
 				// On an equal value the setter stops here. State is not marked Changed and no
-				// property events fire. A previous failure is cleared only when the value is the
-				// same boxed object as the stored last valid one. Because boxing creates a new
-				// object, a value type rarely passes that reference test.
+				// property events fire. A previous failure is cleared only when the value also
+				// equals the stored last valid one.
 				if(entityData.Id == value)
 				{
 					if(object.Equals(value, GetLastValidValueColumnValue(ColumnId)))

@@ -513,9 +513,8 @@ namespace BrataTo.Entities
  						CColumnChanged(PurchReceiptDesignLineColumn.Id.ToString(), value);
  					}
 
-					// The casts box both values, so this test compares object references. Two
-					// separately boxed values are never the same reference, so this branch runs
-					// only when GetLastValidValueColumnValue hands back the very same object.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;

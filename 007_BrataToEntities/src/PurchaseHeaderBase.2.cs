@@ -482,8 +482,7 @@ namespace BrataTo.Entities
 					if (!LastCellUpdateFailedValue(ColumnType))
 					{
 						// Type is an Int32 and is boxed into LastValidValue and the per-column
-						// store. Later comparisons against the stored object are by reference
-						// unless unboxed.
+						// store. Later comparisons against the stored object compare the values.
 						if (IsValidWithoutRunningValidation == true)
 						{
 							LastValidValue = entityData.Type; // store this in case the validation fails

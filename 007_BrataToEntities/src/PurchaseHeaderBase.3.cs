@@ -54,10 +54,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.DateOrdered.ToString(), value);
 					}
 					
-					// The cast to object boxes the value, so this is a reference comparison
-					// against the stored last valid value and not a value comparison. For value
-					// types and nullable values a freshly boxed copy is a different object, so
-					// this branch can be false even when the values are equal.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.DateOrdered == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDateOrdered)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -148,9 +146,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.DiscountPercent.ToString(), value);
 					}
 					
-					// Because the value is boxed fresh here, this reference comparison cannot
-					// match the stored decimal, so this branch does not clear the failed state for
-					// this column.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.DiscountPercent == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountPercent)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -288,8 +285,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.DiscountType.ToString(), value);
 					}
 					
-					// The byte is boxed here, so the reference comparison does not match the
-					// stored last valid value and this branch does not clear the failed state.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.DiscountType == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnDiscountType)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -354,8 +351,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.PartiallyReceived.ToString(), value);
 					}
 					
-					// The bool is boxed here, so the reference comparison does not match the
-					// stored last valid value and this branch does not clear the failed state.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.PartiallyReceived == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPartiallyReceived)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -424,9 +421,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.InvoiceNo.ToString(), value);
 					}
 					
-					// For strings the cast to object makes this a reference comparison, so an
-					// equal string held in a different instance does not clear the failed state
-					// here.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.InvoiceNo == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnInvoiceNo)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -557,8 +553,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.Pickup.ToString(), value);
 					}
 					
-					// The bool is boxed here, so the reference comparison does not match the
-					// stored last valid value and this branch does not clear the failed state.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Pickup == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnPickup)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -623,8 +619,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.VendorReceivedOrderDate.ToString(), value);
 					}
 					
-					// A null date boxes to null, so when both the value and the stored last valid
-					// value are null this comparison is true. A non-null date does not match.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.VendorReceivedOrderDate == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnVendorReceivedOrderDate)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -689,9 +685,8 @@ namespace BrataTo.Entities
 						CColumnChanged(PurchaseHeaderColumn.LastReportTemplateId.ToString(), value);
 					}
 					
-					// A null value boxes to null, so when both the value and the stored last valid
-					// value are null this comparison is true. A non-null value is boxed fresh and
-					// does not match.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.LastReportTemplateId == value && object.Equals(value, this.GetLastValidValueColumnValue(PurchaseHeaderBase.ColumnLastReportTemplateId)))
 					{
 						this.LastCellUpdateFailed = false;

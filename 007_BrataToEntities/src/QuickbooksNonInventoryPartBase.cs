@@ -212,8 +212,8 @@ namespace BrataTo.Entities
 					CColumnChanged(QuickbooksNonInventoryPartColumn.Id.ToString(), value);
 				}
 
-				// The cast boxes value, so this reference comparison with the stored object is
-				// false for a long; the failure flags are cleared only on the full path below.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				{
 					LastCellUpdateFailed = false;
@@ -285,8 +285,8 @@ namespace BrataTo.Entities
 					CColumnChanged(QuickbooksNonInventoryPartColumn.Name.ToString(), value);
 				}
 
-				// For strings, object comparison is by reference, so this branch only clears flags
-				// when the stored value is the same instance.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if(entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 				{
 					LastCellUpdateFailed = false;
@@ -484,7 +484,8 @@ namespace BrataTo.Entities
 					CColumnChanged(QuickbooksNonInventoryPartColumn.Inactive.ToString(), value);
 				}
 
-				// The cast boxes a new bool each call, so this reference comparison is false.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if(entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 				{
 					LastCellUpdateFailed = false;

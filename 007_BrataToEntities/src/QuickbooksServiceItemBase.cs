@@ -162,9 +162,8 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 						CColumnChanged(Entities.QuickbooksServiceItemColumn.Id.ToString(), value);
 
-					// This is a reference comparison against the saved last valid value, so the
-					// error state is cleared here only when that very object is set again; a boxed
-					// Int64 never matches, so for Id this branch does not run.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						// reset the CELL Validation Server Error/state
@@ -245,8 +244,8 @@ namespace BrataTo.Entities
 					if (entityData.Name == value)
 						CColumnChanged(Entities.QuickbooksServiceItemColumn.Name.ToString(), value);
 
-					// Strings are compared by reference here, so an equal string held in a
-					// separate instance does not clear the stored cell error.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						// reset the CELL Validation Server Error/state

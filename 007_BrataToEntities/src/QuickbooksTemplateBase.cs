@@ -144,9 +144,8 @@ namespace BrataTo.Entities
 					}
                 
 					#region Cleanup after all event trackings are done
-					// value is boxed here, so this reference comparison with the stored last valid
-					// value is true only when both refer to the same object; for a freshly boxed
-					// value type it is normally false and this early reset is skipped.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -249,8 +248,8 @@ namespace BrataTo.Entities
 					}
                 
 					#region Cleanup after all event trackings are done
-					// For strings this is a reference comparison against the stored object, so an
-					// equal but separately built string does not clear the failure state here.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.ListId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnListId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -611,8 +610,8 @@ namespace BrataTo.Entities
 					}
                 
 					#region Cleanup after all event trackings are done
-					// Boxing a bool yields a new object each time, so this reference check is
-					// normally false.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						this.LastCellUpdateFailed = false;

@@ -1715,8 +1715,7 @@ namespace BrataTo.Entities
 			
 			set
             {			    
-			    // Booleans compare by value. The boxed comparison against the last valid value is
-			    // still a reference comparison, so it is false even when the values are equal.
+			    // Booleans compare by value, also against the last valid value.
 			    try
                 {
 					if (LastCellUpdateFailedValue(ColumnPricesIncludeTax) == false && IsValidWithoutRunningValidation)

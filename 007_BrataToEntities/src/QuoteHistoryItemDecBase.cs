@@ -139,9 +139,8 @@ namespace BrataTo.Entities
 							CColumnChanged(QuoteHistoryItemDecColumn.QuoteHistoryItemId.ToString(), value);
 						}
 						
-						// value is boxed afresh, so this reference comparison with the stored last
-						// valid value is true only if GetLastValidValueColumnValue returns that
-						// same object; two boxes of an equal long compare unequal.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if(entityData.QuoteHistoryItemId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuoteHistoryItemId))) 
 						{					
 							this.LastCellUpdateFailed = false;
@@ -263,8 +262,7 @@ namespace BrataTo.Entities
 							CColumnChanged(QuoteHistoryItemDecColumn.QuoteHistoryDecId.ToString(), value);
 						}
 						
-						// Same boxed reference comparison as for QuoteHistoryItemId; it holds only
-						// when both sides are the same object.
+						// Same comparison by value as for QuoteHistoryItemId.
 						if(entityData.QuoteHistoryDecId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuoteHistoryDecId))) 
 						{					
 							this.LastCellUpdateFailed = false;
@@ -367,7 +365,7 @@ namespace BrataTo.Entities
 							CColumnChanged(QuoteHistoryItemDecColumn.QuoteHistoryId.ToString(), value);
 						}
 						
-						// Same boxed reference comparison as for the other key fields.
+						// Same comparison by value as for the other key fields.
 						if(entityData.QuoteHistoryId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnQuoteHistoryId))) 
 						{					
 							this.LastCellUpdateFailed = false;

@@ -159,9 +159,8 @@ namespace BrataTo.Entities
 					// confirmed edit before the early return.
 					if (this.entityData.ReportId == value)
 						CColumnChanged(ReportSettingColumn.ReportId.ToString(), value);
-					// Casting to object boxes the int, so == compares references and is false for
-					// a fresh box; the failure flags are only cleared here when the stored value
-					// is that same object.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.ReportId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnReportId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -247,7 +246,7 @@ namespace BrataTo.Entities
 					CColumnChanging(ReportSettingColumn.RecordId.ToString(), this.entityData.RecordId);
 					if (this.entityData.RecordId == value)
 						CColumnChanged(ReportSettingColumn.RecordId.ToString(), value);
-					// The boxed long compares by reference, as in ReportId.
+					// The long is compared by value, as in ReportId.
 					if (this.entityData.RecordId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnRecordId)))
 					{
 						this.LastCellUpdateFailed = false;
@@ -395,8 +394,8 @@ namespace BrataTo.Entities
 					// still counts as no change. null to null also counts as equal.
 					if (this.entityData.Value == value)
 						CColumnChanged(ReportSettingColumn.Value.ToString(), value);
-					// The object cast compares string references, so clearing the flags here
-					// depends on getting the same string instance back.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.Value == value && object.Equals(value, GetLastValidValueColumnValue(ColumnValue)))
 					{
 						this.LastCellUpdateFailed = false;

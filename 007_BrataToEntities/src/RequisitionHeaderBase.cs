@@ -349,10 +349,8 @@ namespace BrataTo.Entities
 						CColumnChanged(RequisitionHeaderColumn.Id.ToString(), value);					
 					}
 
-					// The comparison against the last valid value boxes value and compares object
-					// references. For a value type such as this Int32, two separately boxed copies
-					// never share a reference, so this block does not run on that test alone. The
-					// clearing that follows the real update still resets the failure flags.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(RequisitionHeaderColumn.Id.ToString())))
 					{
 						this.LastCellUpdateFailed = false;

@@ -160,7 +160,7 @@ namespace BrataTo.Entities
 					this.CColumnChanged(ScheduleWorkUnitColumn.Id.ToString(), value);
 				}
 				
-				// The boxed value is compared by reference here, not by value. Only when this test
+				// The value is compared with the stored last valid value by value. Only when this test
 				// passes is a recorded failure for this column cleared on the no-change path.
 				if ( entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)) )
 				{

@@ -252,9 +252,9 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged("Id", value);
 					}
-					// This check compares references after boxing. It clears a pending failure
-					// only when the same value is set again and that value matches the stored
-					// last-valid value.
+					// This check compares by value. It clears a pending failure only when the
+					// same value is set again and that value matches the stored last-valid
+					// value.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;

@@ -249,8 +249,7 @@ namespace BrataTo.Entities
 						CColumnChanged(StandardItemColumn.Id.ToString(), value);
 					}
 					// This clears a failure flag only when the value set back matches the recorded
-					// last-valid value. The comparison is by object reference after boxing, so for
-					// value types it matches only when the same boxed instance is stored.
+					// last-valid value; the two are compared by value.
 					if (entityData.Id.Equals(value) && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) 
 					{ 
 						LastCellUpdateFailed = false;

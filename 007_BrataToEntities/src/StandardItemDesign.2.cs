@@ -116,9 +116,8 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.Id.ToString(),entityData.Id);
 					if (entityData.Id == value)
 						CColumnChanged(StandardItemDesignColumn.Id.ToString(),value);
-					// The boxed value is compared by reference with the stored last valid value,
-					// so for this non-nullable column the condition is never met and the block
-					// does not run.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -478,9 +477,8 @@ namespace BrataTo.Entities
 					CColumnChanging(StandardItemDesignColumn.Description.ToString(),entityData.Description);
 					if (entityData.Description == value)
 						CColumnChanged(StandardItemDesignColumn.Description.ToString(),value);
-					// Strings are compared by reference here, so the failure flags are cleared
-					// early only when the same string instance, or null, was recorded as the last
-					// valid value.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDescription)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -537,10 +535,8 @@ namespace BrataTo.Entities
 						// even though nothing will change.
 						if ((entityData.UnitPriceExGst == null && value == null) || (entityData.UnitPriceExGst == value))
 							CColumnChanged(StandardItemDesignColumn.UnitPriceExGst.ToString(),value);
-						// The cast boxes the value, so this reference comparison against the
-						// stored last valid value is true only when both sides are null. For a
-						// non-null value the failure flags are not cleared here, although the
-						// normal path below still clears them.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (((entityData.UnitPriceExGst == null && value == null) || (entityData.UnitPriceExGst == value)) && object.Equals(value, GetLastValidValueColumnValue(ColumnUnitPriceExGst)))
 						{
 							this.LastCellUpdateFailed = false;

@@ -158,9 +158,8 @@ namespace BrataTo.Entities
                     {
                         this.CColumnChanged(((StandardItemPriceBreakColumn)StandardItemPriceBreakColumn.Id).ToString(), value);
                     }
-                    // The cast boxes value, and a fresh box never has the same reference as the
-                    // stored object. This branch therefore runs only if the stored object is the
-                    // very same reference, which a freshly boxed value cannot be.
+                    // The value is compared with the stored last valid value by value, so setting
+                    // that value back clears the failure flags here.
                     if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;

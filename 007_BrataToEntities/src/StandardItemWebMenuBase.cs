@@ -136,9 +136,8 @@ namespace BrataTo.Entities
 				  	 this.CColumnChanged(StandardItemWebMenuColumn.Id.ToString(), value);
 				  }
 				  
-					// Boxes value for a reference comparison against the stored last-valid value.
-					// Two separately boxed values are different objects, so this test never
-					// succeeds for a value type.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;

@@ -286,9 +286,8 @@ namespace BrataTo.Entities
 					if ((entityData.Id == value))
 					    CColumnChanged(StocktakeHeaderColumn.Id.ToString(), value);
 								        
-					// The value is boxed here, so this reference comparison with the stored last
-					// valid value is false even for equal numbers; the failure flags are cleared
-					// by the steps below.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(StocktakeHeaderBase.ColumnId))))
 					{
 						LastCellUpdateFailed = false;

@@ -192,8 +192,8 @@ namespace BrataTo.Entities
 						CColumnChanged(Entities.StocktakeItemColumn.StocktakeHeaderId.ToString(), value);
 					}
 					
-					// The value is boxed here, so this reference comparison with the stored last
-					// valid value does not compare integers.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.StocktakeHeaderId == value && 
 					    object.Equals(value, this.GetLastValidValueColumnValue(StocktakeItemBase.ColumnStocktakeHeaderId)))
 					{

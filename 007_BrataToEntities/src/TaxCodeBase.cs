@@ -186,9 +186,8 @@ namespace BrataTo.Entities
                     // workaround for infinite loop for mutable datatypes
                     if (entityData.Id == value)
                         CColumnChanged(TaxCodeColumn.Id.ToString(), value);
-                    // The boxed value is compared with the stored one by reference, so this branch
-                    // clears errors only when both refer to the same object. A value type is boxed
-                    // afresh on every set.
+                    // The value is compared with the stored last valid value by value, so setting
+                    // that value back clears the failure flags here.
                     if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(TaxCodeBase.ColumnId)))
                     {
                         // This is the case where a value has been set that passes all current rules and validations

@@ -170,8 +170,8 @@ namespace BrataTo.Entities
 						CColumnChanged(TaxCodeChildColumn.Id.ToString(), value);
 					}
 					#region Restore from Last Failed Value
-					// The cast boxes value into a new object, so this reference comparison is
-					// false for any int and this branch is never taken.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (this.entityData.Id == value
 						&& object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
@@ -260,8 +260,7 @@ namespace BrataTo.Entities
 						CColumnChanged(TaxCodeChildColumn.ParentId.ToString(), value);
 					}
 					#region Restore from Last Failed Value
-					// As with Id, the boxed reference comparison cannot match, so the failure
-					// flags are cleared only on a real change.
+					// As with Id, the value is compared with the last valid value by value.
 					if (this.entityData.ParentId == value
 						&& object.Equals(value, GetLastValidValueColumnValue(ColumnParentId)))
 					{

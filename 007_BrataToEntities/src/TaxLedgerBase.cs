@@ -222,9 +222,8 @@ namespace BrataTo.Entities
 						// the early return, so listeners see one changing/changed pair even for a
 						// no-op set.
 						if(entityData.Id == value) CColumnChanged(TaxLedgerColumn.Id.ToString(),value);
-					// The cast boxes value, so this reference comparison against the stored
-					// last-valid object is false for a freshly boxed value type; the block only
-					// runs when both sides are null, which a non-nullable value type never is.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;
@@ -291,9 +290,8 @@ namespace BrataTo.Entities
 				    this.OriginalColumnValueAll = value;
 					CColumnChanging(TaxLedgerColumn.TransactionRecId.ToString(),entityData.TransactionRecId);
 						if((entityData.TransactionRecId.HasValue && value != null && entityData.TransactionRecId.Value == value.Value) || (!entityData.TransactionRecId.HasValue && value == null)) CColumnChanged(TaxLedgerColumn.TransactionRecId.ToString(),value);
-					// For a nullable, boxing a null value gives null, so this clears the failure
-					// state when the value stays null and the last valid value is null too; for
-					// any non-null value the reference comparison is false.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (((entityData.TransactionRecId.HasValue && value != null && entityData.TransactionRecId.Value == value.Value) || (!entityData.TransactionRecId.HasValue && value == null)) && object.Equals(value, GetLastValidValueColumnValue(TaxLedgerBase.ColumnTransactionRecId))) //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET.
 					{ //CLEARING THE LAST CELL UPDATE FAILURE IF IT WAS SET ON THE RESET OF SAME VALUE AS BACKED UP
 						this.LastCellUpdateFailed = false;

@@ -214,9 +214,8 @@ namespace BrataTo.Entities
 					if (entityData.Id == value)
 						this.CColumnChanged(ToNameMappingColumn.Id.ToString(), value);
 
-					// The casts box both values, so this reference test is false for value types
-					// and this reset only runs for an unchanged value that is the very object
-					// stored.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;

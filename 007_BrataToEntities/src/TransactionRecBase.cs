@@ -704,9 +704,8 @@ namespace BrataTo.Entities
 				if (this.entityData.Id == value)
 					CColumnChanged(TransactionRecColumn.Id.ToString(), value);
 		
-				// The boxed value is compared by reference with the stored last valid value, so
-				// for a value type this test holds only if GetLastValidValueColumnValue hands back
-				// that very object.
+				// The value is compared with the stored last valid value by value, so setting
+				// that value back clears the failure flags here.
 				if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId))) 
 				{
 					this.LastCellUpdateFailed = false;

@@ -72,9 +72,8 @@ namespace BrataTo.Entities
 
 				if(entityData.UserName==value){ 
 			
-						// This cast to object compares references, not text. The failure flags are
-						// cleared only when the same string instance is assigned back as the saved
-						// last valid value.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if(object.Equals(value, this.GetLastValidValueColumnValue("UserName"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
@@ -318,8 +317,8 @@ namespace BrataTo.Entities
 
 				if(entityData.Pid==value){ 
 			
-						// The Pid value is boxed here, so this reference comparison with the
-						// stored object is false for any fresh assignment.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if(object.Equals(value, this.GetLastValidValueColumnValue("Pid"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;
@@ -402,8 +401,8 @@ namespace BrataTo.Entities
 
 				if(entityData.ConnectionTime==value){ 
 			
-						// The DateTime value is boxed here, so this reference comparison with the
-						// stored object is false for any fresh assignment.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if(object.Equals(value, this.GetLastValidValueColumnValue("ConnectionTime"))){
 							this.LastCellUpdateFailed=false;
 							LastCellUpdateFailedName=null;

@@ -105,8 +105,8 @@ namespace BrataTo.Entities
 					    CColumnChanged(UserMetadataColumn.Id.ToString(), value);
 				    }
 
-				    // Casting the int to object boxes it, so this reference comparison with the
-				    // stored value is never true and this branch does not run for Id.
+				    // The value is compared with the stored last valid value by value, so setting
+				    // that value back clears the failure flags here.
 				    if(entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 				    {
 					    LastCellUpdateFailed = false;

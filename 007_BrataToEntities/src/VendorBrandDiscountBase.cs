@@ -151,9 +151,8 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorBrandDiscountBase.ColumnId, entityData.Id);
 					if (entityData.Id == value)
 						CColumnChanged(VendorBrandDiscountBase.ColumnId, value);
-					// The (object) casts box both sides, so this reference comparison is false
-					// whenever value is boxed afresh, and the failed-cell flags are then cleared
-					// only on the full path further down.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(VendorBrandDiscountBase.ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;

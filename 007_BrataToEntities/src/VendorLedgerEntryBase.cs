@@ -185,9 +185,8 @@ namespace BrataTo.Entities
 						CColumnChanged(VendorLedgerEntryColumn.Id.ToString(), value);
 					}
 			
-					// The boxed value is compared by reference with the stored last valid value.
-					// Boxed value types are distinct objects, so this branch is normally not taken
-					// for value-typed columns.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.Id == value
 						&& object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{

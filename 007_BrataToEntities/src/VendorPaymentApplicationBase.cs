@@ -177,9 +177,8 @@ namespace BrataTo.Entities
 					CColumnChanging(VendorPaymentApplicationColumn.Id.ToString(), entityData.Id);
 					if (entityData.Id == value) { CColumnChanged(VendorPaymentApplicationColumn.Id.ToString(), value); } 
 
-					// The boxed value is compared to the stored last valid value by reference, not
-					// by value. Two separately boxed equal numbers are different objects, so this
-					// branch only runs when the same boxed instance comes back.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						this.LastCellUpdateFailed = false;				

@@ -164,8 +164,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(WebAttributeSetupColumn.Id.ToString(), value);
 					}
-					// Boxing value makes a new object, so this reference comparison with the
-					// stored last-valid value is never true for this value-type column.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;
@@ -261,8 +261,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(WebAttributeSetupColumn.Name.ToString(), value);
 					}
-					// Both sides are strings, but the right side is typed object, so this is a
-					// reference comparison rather than a string-value comparison.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Name == value && object.Equals(value, GetLastValidValueColumnValue(ColumnName)))
 					{
 						LastCellUpdateFailed = false;
@@ -437,8 +437,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(WebAttributeSetupColumn.TypeId.ToString(), value);
 					}
-					// value is boxed here, so the reference comparison never matches and the
-					// failed-cell flags are not cleared through this branch.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.TypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnTypeId)))
 					{
 						LastCellUpdateFailed = false;
@@ -615,8 +615,8 @@ namespace BrataTo.Entities
 					{
 						CColumnChanged(WebAttributeSetupColumn.Inactive.ToString(), value);
 					}
-					// The boxed bool is a fresh object, so this reference comparison never
-					// succeeds; the flags are cleared only after a real change further down.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Inactive == value && object.Equals(value, GetLastValidValueColumnValue(ColumnInactive)))
 					{
 						LastCellUpdateFailed = false;

@@ -178,9 +178,8 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(WebAttributeValueColumn.Id.ToString(), value);
 						}
-						// The cast boxes the int into a new object, so this reference comparison
-						// is false whenever an int is compared, and this branch does not clear the
-						// failed flags for Id.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (this.entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnId)))
 						{
 							LastCellUpdateFailed = false;
@@ -272,8 +271,8 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(WebAttributeValueColumn.WebAttributeSetupId.ToString(), value);
 						}
-						// The boxed int gives a new object here, so this reference comparison is
-						// false when ints are compared, just as for Id.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (this.entityData.WebAttributeSetupId == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnWebAttributeSetupId)))
 						{
 							LastCellUpdateFailed = false;
@@ -347,9 +346,8 @@ namespace BrataTo.Entities
 						{
 							CColumnChanged(WebAttributeValueColumn.Value.ToString(), value);
 						}
-						// For strings this is a reference comparison against the stored object, so
-						// an equal string that is a different instance does not clear the failed
-						// flags.
+						// The value is compared with the stored last valid value by value, so setting
+						// that value back clears the failure flags here.
 						if (this.entityData.Value == value && object.Equals(value, GetLastValidValueColumnValue(WebAttributeValueBase.ColumnValue)))
 						{
 							LastCellUpdateFailed = false;

@@ -118,8 +118,8 @@ namespace BrataTo.Entities
 						CColumnChanged(WebColourAttributeColumn.Id.ToString(), value);
 					}
 					
-					// Id is boxed here, so this reference comparison is false even when the values
-					// match; the failure flags are then cleared only by the later path.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((this.entityData.Id == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnId))))
 					{
 						this.LastCellUpdateFailed = false;
@@ -204,8 +204,8 @@ namespace BrataTo.Entities
 						CColumnChanged(WebColourAttributeColumn.Name.ToString(), value);
 					}
 					
-					// Strings are compared by reference here, so equal text from different
-					// instances does not clear the failure flags on this path.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if ((this.entityData.Name == value) && (object.Equals(value, GetLastValidValueColumnValue(ColumnName))))
 					{
 						this.LastCellUpdateFailed = false;

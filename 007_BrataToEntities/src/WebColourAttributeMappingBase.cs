@@ -123,10 +123,8 @@ namespace BrataTo.Entities
 					}
 
 					#region Last Cell Update Failed
-					// value is boxed afresh for this comparison, so reference equality with the
-					// stored last valid value is false whenever a value-type column is stored
-					// boxed. In that case this block only clears the failure state when the later
-					// path reaches the same clearing steps.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
 					{					
 						this.LastCellUpdateFailed = false;

@@ -143,9 +143,8 @@ namespace BrataTo.Entities
 				    this.CColumnChanged(Enum.GetName(typeof(WebItemPriceBreakColumn), WebItemPriceBreakColumn.ItemId), value);
 				}
 
-                // value is boxed here, so this reference comparison against the stored last valid
-                // value is true only when both are null. A non-null equal value does not clear the
-                // failure state on this path.
+                // The value is compared with the stored last valid value by value, so setting
+                // that value back clears the failure flags here.
                 if ((entityData.ItemId == value) && (object.Equals(value, this.GetLastValidValueColumnValue(WebItemPriceBreakBase.ColumnItemId))))
                 {
                     this.LastCellUpdateFailed = false;

@@ -424,8 +424,7 @@ namespace BrataTo.Entities
 					    CColumnChanged(WebMenuColumn.Id.ToString(), value);
 					}
 					// Clears a pending failure only when the same value is set again and it
-					// matches the stored last valid value. The comparison is on boxed objects, so
-					// for Int32 it is reference equality and is normally false.
+					// matches the stored last valid value; the two are compared by value.
 					if (entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 					    this.LastCellUpdateFailed = false;

@@ -137,8 +137,7 @@ namespace BrataTo.Entities
 					}
 
 					// The failure flags are cleared here only when the value equals both the
-					// stored value and the remembered valid value; for strings the (object) cast
-					// makes this a reference comparison, not a content comparison.
+					// stored value and the remembered valid value; strings are compared by content.
 					if(entityData.WebOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnWebOrderId)))
 					{
 						LastCellUpdateFailed = false;
@@ -231,8 +230,8 @@ namespace BrataTo.Entities
 						CColumnChanged(WebOrderDownloadedColumn.BrataToOrderId.ToString(), value);
 					}
 
-					// For a nullable long the (object) cast boxes value, so this reference
-					// comparison with the stored object is false unless both are null.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.BrataToOrderId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnBrataToOrderId)))
 					{
 						LastCellUpdateFailed = false;
@@ -437,8 +436,8 @@ namespace BrataTo.Entities
 						CColumnChanged(WebOrderDownloadedColumn.DownloadDateTime.ToString(), value);
 					}
 
-					// The (object) cast boxes the DateTime, so this reference comparison is always
-					// false and the failure flags are never cleared on this path.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.DownloadDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnDownloadDateTime)))
 					{
 						LastCellUpdateFailed = false;
@@ -507,8 +506,8 @@ namespace BrataTo.Entities
 						CColumnChanged(WebOrderDownloadedColumn.UpdatedWebsiteStatus.ToString(), value);
 					}
 
-					// The boxed bool is a new object, so this reference comparison is always
-					// false; the flags are cleared only after a real change further down.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(entityData.UpdatedWebsiteStatus == value && object.Equals(value, GetLastValidValueColumnValue(ColumnUpdatedWebsiteStatus)))
 					{
 						LastCellUpdateFailed = false;

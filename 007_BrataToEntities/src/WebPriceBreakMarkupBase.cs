@@ -133,8 +133,8 @@ namespace BrataTo.Entities
 	                {
 	                	CColumnChanged(WebPriceBreakMarkupColumn.Id.ToString(), value);
 	                }
-	                // The (object) casts box each side into a new object, so this reference
-	                // comparison never succeeds and the reset in this block never runs.
+	                // The value is compared with the stored last valid value by value, so setting
+	                // that value back clears the failure flags here.
 	                if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue("Id")))
 	                {
 	                	LastCellUpdateFailed = false;

@@ -78,9 +78,8 @@ namespace BrataTo.Entities
                 if(_brandIDC == value)
                 CColumnChanged(PropBrandIdC,value);
 			
-                // The cast compares references, so for a boxed Int32? this is true only when both
-                // sides are null; a re-entered equal non-null value does not clear the failure
-                // state here.
+                // The value is compared with the stored last valid value by value, so setting
+                // that value back clears the failure flags here.
                 if(_brandIDC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandIdC)))
                 {
                     LastCellUpdateFailed = false;
@@ -136,8 +135,8 @@ namespace BrataTo.Entities
                 if(_brandItemCodeC == value)
                 CColumnChanged(PropBrandItemCodeC,value);
 			
-                // The object cast makes this a reference comparison, so two equal strings held as
-                // different instances do not clear the failure state here.
+                // The value is compared with the stored last valid value by value, so setting
+                // that value back clears the failure flags here.
                 if(_brandItemCodeC == value && object.Equals(value, GetLastValidValueColumnValue(PropBrandItemCodeC)))
                 {
                     LastCellUpdateFailed = false;

@@ -127,9 +127,8 @@ namespace BrataTo.Entities
 					CColumnChanging(WebRelatedItemColumn.Id.ToString(), this.entityData.Id);
 					if(this.entityData.Id == value) CColumnChanged(WebRelatedItemColumn.Id.ToString(), value);
 				
-					// The (object) casts box both sides, so this is a reference comparison. It
-					// holds only if the stored object is the same instance, and boxed value types
-					// seldom are, so this branch rarely runs.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if(this.entityData.Id == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnId)))
 					{
 						LastCellUpdateFailed = false;

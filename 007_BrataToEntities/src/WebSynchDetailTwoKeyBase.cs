@@ -128,8 +128,7 @@ namespace BrataTo.Entities
                  try { if (!this.LastCellUpdateFailedValue(ColumnParentRecordId) && this.IsValidWithoutRunningValidation) { this.LastValidValue = this.entityData.ParentRecordId; this.UpdateLastValidValueColumn(ColumnParentRecordId, this.entityData.ParentRecordId); }	 OriginalColumnValueAll = value;
 	 // A change notification is raised even when the value is unchanged. When the value equals the
 	 // saved last valid value, the column's failure state is cleared before the early return. The
-	 // comparison boxes both sides with (object), so it is a reference comparison and is not true
-	 // for two separately boxed equal numbers.
+	 // two are compared by value.
 	 CColumnChanging(WebSynchDetailTwoKeyColumn.ParentRecordId.ToString(), this.entityData.ParentRecordId); if (this.entityData.ParentRecordId == value) CColumnChanged(WebSynchDetailTwoKeyColumn.ParentRecordId.ToString(), value); if (this.entityData.ParentRecordId == value && object.Equals(value, this.GetLastValidValueColumnValue(ColumnParentRecordId))) { this.LastCellUpdateFailed = false; this.LastCellUpdateFailedName = null; this.LastCellUpdateError = null; this.ClearLastCellUpdateFailedValue(ColumnParentRecordId); }if (this.entityData.ParentRecordId == value)
 				return;
 

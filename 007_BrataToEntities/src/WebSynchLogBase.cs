@@ -168,8 +168,8 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(WebSynchLogColumn.Id.ToString(), value);
                     }
-                    // The comparison is by reference after boxing, so for this value type it is
-                    // never true and this block never clears the failure state.
+                    // The value is compared with the stored last valid value by value, so setting
+                    // that value back clears the failure flags here.
                     if (entityData.Id == value && object.Equals(value, GetLastValidValueColumnValue(ColumnId)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -254,8 +254,8 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(WebSynchLogColumn.LogTypeId.ToString(), value);
                     }
-                    // The reference comparison never matches for a byte, so this clearing block
-                    // does not run.
+                    // The value is compared with the stored last valid value by value, so setting
+                    // that value back clears the failure flags here.
                     if (entityData.LogTypeId == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogTypeId)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -334,8 +334,8 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(WebSynchLogColumn.Message.ToString(), value);
                     }
-                    // For strings this is a reference check, so it matches only when the same
-                    // string instance was stored as the last valid value.
+                    // The value is compared with the stored last valid value by value, so setting
+                    // that value back clears the failure flags here.
                     if (entityData.Message == value && object.Equals(value, GetLastValidValueColumnValue(ColumnMessage)))
                     {
                         this.LastCellUpdateFailed = false;
@@ -413,8 +413,8 @@ namespace BrataTo.Entities
                     {
                         CColumnChanged(WebSynchLogColumn.LogDateTime.ToString(), value);
                     }
-                    // Never true for a DateTime because of the boxing; clearing happens only after
-                    // a real change.
+                    // The value is compared with the stored last valid value by value, so setting
+                    // that value back clears the failure flags here.
                     if (entityData.LogDateTime == value && object.Equals(value, GetLastValidValueColumnValue(ColumnLogDateTime)))
                     {
                         this.LastCellUpdateFailed = false;

@@ -178,9 +178,8 @@ namespace BrataTo.Entities
 					     CColumnChanged(WebsiteSynchDetailTwoKeyColumn.WebsiteId.ToString(), value);
 					}
 					
-			        // Casting value to object boxes it, so for value types this reference
-			        // comparison with the stored last-valid value is never true; the block then
-			        // only runs for a string or array that is the same instance.
+			        // The value is compared with the stored last valid value by value, so setting
+			        // that value back clears the failure flags here.
 			        if (entityData.WebsiteId == value && object.Equals(value, this.GetLastValidValueColumnValue(WebsiteSynchDetailTwoKeyBase.ColumnWebsiteId)))
 			        {
 						this.LastCellUpdateFailed = false;

@@ -139,9 +139,8 @@ namespace BrataTo.Entities
 					if (entityData.ItemId == value)
 						this.CColumnChanged("ItemId", value);
 					#region if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue("ItemId"))) Check
-					// For ItemId the (object) casts box both ints, so this reference comparison is
-					// never true, and the reset of the failure flags inside this block never runs
-					// for this column.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.ItemId == value && object.Equals(value, GetLastValidValueColumnValue("ItemId")))
 					{
 						LastCellUpdateFailed = false;
@@ -260,9 +259,8 @@ namespace BrataTo.Entities
 					if (entityData.Description == value)
 						this.CColumnChanged("Description", value);
 					#region if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue("Description"))) Check
-					// The (object) cast turns this into a reference comparison. The failure state
-					// is reset only when value is the very same string instance that was stored as
-					// the last valid value.
+					// The value is compared with the stored last valid value by value, so setting
+					// that value back clears the failure flags here.
 					if (entityData.Description == value && object.Equals(value, GetLastValidValueColumnValue("Description")))
 					{
 						LastCellUpdateFailed = false;
