@@ -4072,11 +4072,10 @@ namespace BrataTo.Entities
 			{
 				eq = false;
 			}
-			// Two non-null Ts arrays are equal only when they are the same array instance; byte
-			// content is not compared.
+			// Two non-null Ts arrays are equal when they hold the same bytes.
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					eq = false;
 				}

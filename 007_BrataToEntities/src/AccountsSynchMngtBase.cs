@@ -1154,8 +1154,8 @@ namespace BrataTo.Entities
 			//  byte[] - ALLOW NULLS
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts arrays are compared by reference.
-				if(Object1.Ts != Object2.Ts) 
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
 				{
 					pkEquals = false;
 				}

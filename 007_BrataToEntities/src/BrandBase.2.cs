@@ -2123,9 +2123,8 @@ namespace BrataTo.Entities
 			}			
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Byte arrays are compared by reference here, so two entities loaded with the same
-				// Ts bytes but separate arrays compare unequal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

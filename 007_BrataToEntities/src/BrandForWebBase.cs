@@ -330,10 +330,10 @@ namespace BrataTo.Entities
 				Equal = false;
 			}
             
-            // Arrays match only when both are the same instance or both are null.
+            // Arrays match when both hold the same bytes or both are null.
             if (Object1.Ts != null && Object2.Ts != null)
 			{
-				Equal = (Equal && (Object1.Ts == Object2.Ts));
+				Equal = (Equal && (System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)));
 			}
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null))
 			{

@@ -968,8 +968,7 @@ namespace BrataTo.Entities
 
 		/// <summary>
 		/// Two nulls are equal. A null and a non-null value are unequal, field by field. Ts is
-		/// compared by array reference, so two equal timestamps held in different arrays do not
-		/// match.
+		/// compared by content, so two equal timestamps held in different arrays match.
 		/// </summary>
 		public static bool ValueEquals(CatalogueBase Object1, CatalogueBase Object2)
 		{
@@ -1022,7 +1021,7 @@ namespace BrataTo.Entities
             }
             if(Object1.Ts != null && Object2.Ts != null)
             {
-			if (Object1.Ts != Object2.Ts)
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 			{
 				allPropertiesMatch = false;
 			}

@@ -568,12 +568,12 @@ namespace BrataTo.Entities
 			    }
 
 				
-			    // The XOR handles a single null. Otherwise != compares array references, so two
-			    // arrays with the same bytes are unequal unless they are the same instance.
+			    // The XOR handles a single null. Otherwise the arrays are compared by content, so
+			    // two arrays with the same bytes are equal.
 			    if ( Object1.Ts == null ^  Object2.Ts == null) {
 			        equalSoFar = false;
 			    } else {
-			        if ( Object1.Ts !=  Object2.Ts){ equalSoFar = false; }
+			        if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)){ equalSoFar = false; }
 			    }
 				
 			    if ( Object1.Code == null ^  Object2.Code == null) {
@@ -585,7 +585,7 @@ namespace BrataTo.Entities
 			    if ( Object1.ImageTs == null ^  Object2.ImageTs == null) {
 			        equalSoFar = false;
 			    } else {
-			        if ( Object1.ImageTs !=  Object2.ImageTs){ equalSoFar = false; }
+			        if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs)){ equalSoFar = false; }
 			    }
 				
 			    if (Object1.PrimWebAttributeId == null ^ Object2.PrimWebAttributeId == null) { equalSoFar = false; }
@@ -603,7 +603,7 @@ namespace BrataTo.Entities
 			    if ( Object1.ColourAttributeMappingTs == null ^  Object2.ColourAttributeMappingTs == null) {
 			        equalSoFar = false;
 			    } else {
-			        if ( Object1.ColourAttributeMappingTs !=  Object2.ColourAttributeMappingTs){ equalSoFar = false; }
+			        if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ColourAttributeMappingTs, Object2.ColourAttributeMappingTs)){ equalSoFar = false; }
 			    }
 				
 			    if ( Object1.PrimWebAttributeName == null ^  Object2.PrimWebAttributeName == null) {

@@ -428,7 +428,7 @@ namespace BrataTo.Entities
 
 		/// <summary>
 		/// Two nulls are equal; one null is not. Every property is checked and no check stops
-		/// early. Byte arrays count as equal only when they are the same instance.
+		/// early. Byte arrays count as equal when they hold the same bytes.
 		/// </summary>
 		public static bool Equals(ColourForWebBase Object1, ColourForWebBase Object2)
 		{
@@ -461,10 +461,10 @@ namespace BrataTo.Entities
 			{
 				areEqual = false;
 			}
-			// Reference comparison: two arrays with identical bytes still compare as different.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					areEqual = false;
 				}
@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.ImageTs != null && Object2.ImageTs != null)
 			{
-				if (Object1.ImageTs != Object2.ImageTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs))
 				{
 					areEqual = false;
 				}
@@ -519,7 +519,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.ColourAttributeMappingTs != null && Object2.ColourAttributeMappingTs != null)
 			{
-				if (Object1.ColourAttributeMappingTs != Object2.ColourAttributeMappingTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ColourAttributeMappingTs, Object2.ColourAttributeMappingTs))
 				{
 					areEqual = false;
 				}

@@ -311,7 +311,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Image != null && Object2.Image != null)
 			{
-				if (Object1.Image != Object2.Image)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Image, Object2.Image))
 				{
 					areEqual = false;
 				}
@@ -333,7 +333,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					areEqual = false;
 				}

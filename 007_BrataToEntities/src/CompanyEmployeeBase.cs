@@ -1705,9 +1705,8 @@ namespace BrataTo.Entities
 	
 			if( Object1.Ts != null && Object2.Ts != null)
 			{
-				// Compares the Ts arrays by reference, so two separate arrays with identical bytes
-				// are unequal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					Equal = false;
 			}
 			else if(Object1.Ts == null ^ Object2.Ts == null)

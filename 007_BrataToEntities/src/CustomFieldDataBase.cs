@@ -1231,7 +1231,7 @@ namespace BrataTo.Entities
 			}
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-			   if (Object1.Ts != Object2.Ts) equal = false;
+			   if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			}
 			else if((Object1.Ts == null) ^ (Object2.Ts == null))
 			{

@@ -1911,9 +1911,8 @@ namespace BrataTo.Entities
 
 				if (Object1.Ts != null && Object2.Ts != null)
 				{
-					// Ts is compared by reference, so two arrays holding the same bytes but not
-					// the same instance are unequal.
-					if (Object1.Ts != Object2.Ts) equal = false;
+					// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+					if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 				}
 				else if (Object1.Ts == null ^ Object2.Ts == null)
 				{

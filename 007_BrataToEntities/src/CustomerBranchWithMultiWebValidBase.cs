@@ -535,11 +535,10 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Arrays compare by reference, so Ts matches only when both entities hold the same
-			// array, as a copy and its source do. Equal bytes in separate arrays count as unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -2314,10 +2314,10 @@ namespace BrataTo.Entities
 				if (Object1.Email != Object2.Email) result = false;
 			}
 			else if (Object1.Email == null ^ Object2.Email == null) result = false;
-			// Ts arrays compare by reference here, not byte by byte.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) result = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) result = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null) result = false;
 		// Two null dates are equal; a null and a date are not.

@@ -1368,13 +1368,13 @@ namespace BrataTo.Entities{
 		public override int GetHashCode()
 		{
 			// Nullable fields hash as their string form, or the empty string when null, so null
-			// and a missing value hash alike; Ts hashes by array reference.
+			// and a missing value hash alike; Ts hashes by content.
 			return (!CustomerId.HasValue ? string.Empty : CustomerId.ToString()).GetHashCode()
 					^ (!ItemId.HasValue ? string.Empty : ItemId.ToString()).GetHashCode()
 					^ (!UnitPrice.HasValue ? string.Empty : UnitPrice.ToString()).GetHashCode()
 					^ Id.GetHashCode()
 					^ Quantity.GetHashCode()
-					^ Ts.GetHashCode()
+					^ System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(Ts)
 					^ (!UnitPriceIncTax.HasValue ? string.Empty : UnitPriceIncTax.ToString()).GetHashCode()
 					^ EnteredIncTax.GetHashCode()
 					^ (!ModifiedDatetime.HasValue ? string.Empty : ModifiedDatetime.ToString()).GetHashCode();
@@ -1430,9 +1430,8 @@ namespace BrataTo.Entities{
 			
 			if(Object1.Id != Object2.Id) equal = false;
 			if(Object1.Quantity != Object2.Quantity) equal = false;
-			// Ts is compared by reference, so two entities with equal bytes in different arrays
-			// are not equal.
-			if(Object1.Ts != Object2.Ts) equal = false;
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			if(Object1.UnitPriceIncTax != null && Object2.UnitPriceIncTax != null)
 			{
 				if(Object1.UnitPriceIncTax != Object2.UnitPriceIncTax) equal = false;

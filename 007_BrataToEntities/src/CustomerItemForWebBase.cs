@@ -430,10 +430,8 @@ namespace BrataTo.Entities
 			}
 			if(! Object1.Id.Equals(Object2.Id))	{equal = false;}
 			if(! Object1.Quantity.Equals(Object2.Quantity))	{equal = false;}
-			// Ts compares by reference, so a Copy matches because it shares the array, but an
-			// equal byte sequence in another array does not. Tag and the state flags are never
-			// compared.
-			if(Object1.Ts != Object2.Ts)	{equal = false;}
+			// Ts is compared by content. Tag and the state flags are never compared.
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))	{equal = false;}
 
 			return equal;
 		}

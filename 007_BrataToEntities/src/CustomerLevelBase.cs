@@ -923,9 +923,8 @@ namespace BrataTo.Entities
 			}
 			if (((Object1.Ts != null) && (Object2.Ts != null)))
 			{
-				// Ts arrays compare by reference, so identical bytes in different arrays are
-				// unequal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

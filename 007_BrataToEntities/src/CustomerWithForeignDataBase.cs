@@ -1159,11 +1159,10 @@ namespace BrataTo.Entities
 			}
 			else if (Object1.TermsId == null ^ Object2.TermsId == null)
 				areEqual = false;
-			// Ts is compared by reference, so two arrays with identical bytes make the records
-			// unequal. Copy shares the same array, so a copy compares equal here.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					areEqual = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)

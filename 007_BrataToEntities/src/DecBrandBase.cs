@@ -764,9 +764,8 @@ namespace BrataTo.Entities
 
 			if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				// Arrays compare by reference, so equal timestamps held in separate arrays make
-				// the brands unequal.
-				if (Object1.Ts != Object2.Ts) { bEquals = false; }
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) { bEquals = false; }
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

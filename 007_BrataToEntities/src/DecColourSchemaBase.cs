@@ -1252,9 +1252,8 @@ namespace BrataTo.Entities
 					
 			if (Object1.Ts != null && Object2.Ts !=null) 
 			{
-				// Ts is compared by array reference, so two separate arrays with the same bytes
-				// are not equal.
-				if (Object1.Ts != Object2.Ts) 
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
 				{
 					equal = false;
 				}

@@ -1589,13 +1589,12 @@ namespace BrataTo.Entities
                 equalsSoFar = false;
             }
 
-            // Ts is compared by reference, so two lines holding identical bytes in separate arrays
-            // are not equal.
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
             if (Object1.Ts != null)
             {
                 if (Object2.Ts != null)
                 {    
-                    if(Object1.Ts != Object2.Ts)
+                    if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                     {
                         equalsSoFar = false;
                     }

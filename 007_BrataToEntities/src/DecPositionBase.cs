@@ -922,9 +922,8 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// The != test on byte arrays compares references, so separate arrays with the same
-				// bytes count as different.
-				if (Object1.Ts != Object2.Ts) equal = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			}
 			else
 			{

@@ -2092,10 +2092,9 @@ namespace BrataTo.Entities
 			else if (Object1.DefQbServiceItem == null ^ Object2.DefQbServiceItem == null) {
 				result = false;
 			}
-			// Ts is compared by reference. Two entities loaded separately with equal version bytes
-			// compare as different.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null) {
-				if (Object1.Ts != Object2.Ts) {
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) {
 					result = false;
 				}
 			}

@@ -319,9 +319,8 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Compares array references, not contents, so two copies of the same bytes are
-				// unequal unless they are the same array.
-				if (Object1.Ts != Object2.Ts) result = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) result = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

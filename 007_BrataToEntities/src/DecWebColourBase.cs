@@ -723,9 +723,8 @@ namespace BrataTo.Entities
 			
 			if(Object1.Ts != null && Object2.Ts != null) 
 			{
-				// The arrays compare by reference, so two timestamps with the same bytes count as
-				// different.
-				if (Object1.Ts != Object2.Ts) eq = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) eq = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null) 
 			{

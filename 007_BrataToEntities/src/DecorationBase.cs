@@ -3530,7 +3530,7 @@ namespace BrataTo.Entities
 				bEquals = false;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					bEquals = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)

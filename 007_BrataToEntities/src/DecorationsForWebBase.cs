@@ -395,9 +395,8 @@ namespace BrataTo.Entities
 
             if (Object1.Ts != null && Object2.Ts != null)
             {
-                // Byte arrays are compared by reference, so equal contents held in two separate
-                // arrays count as different.
-                if (Object1.Ts != Object2.Ts)
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                     equalsSoFar = false;
             }
             else

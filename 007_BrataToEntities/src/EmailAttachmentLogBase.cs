@@ -863,10 +863,10 @@ namespace BrataTo.Entities
 				equal = false;
 			}
 
-			// Two non-null attachments are equal only when they are the same array instance.
+			// Two non-null attachments are equal when they hold the same bytes.
 			if (Object1.Attachment != null && Object2.Attachment != null)
 			{
-				if (Object1.Attachment != Object2.Attachment)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Attachment, Object2.Attachment))
 				{
 					equal = false;
 				}

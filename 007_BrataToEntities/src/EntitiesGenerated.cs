@@ -973,8 +973,8 @@ namespace BrataTo.Entities
 			
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Compares array references, not contents, the same way the Ts setter does.
-				if (Object1.Ts != Object2.Ts)
+				// Compares the array contents.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -1244,9 +1244,8 @@ namespace BrataTo.Entities
 
 			if (Object1.Image != null && Object2.Image != null)
 			{
-				// Image and Ts are compared by reference here as well, so two entities holding
-				// equal bytes in separate arrays are not value-equal.
-				if (Object1.Image != Object2.Image) equal = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Image, Object2.Image)) equal = false;
 			}
 			else if (Object1.Image == null ^ Object2.Image == null)
 			{
@@ -1264,7 +1263,7 @@ namespace BrataTo.Entities
 
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) equal = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

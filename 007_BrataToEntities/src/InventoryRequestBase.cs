@@ -1896,9 +1896,8 @@ namespace BrataTo.Entities
 			//Object1.Ts
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				// The Ts arrays are compared by reference with !=. Equal contents in distinct
-				// arrays make the objects unequal.
-				if(Object1.Ts != Object2.Ts) bEquals = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) bEquals = false;
 			}
 			else if(Object1.Ts != null ^ Object2.Ts != null) //XOR operator
 			{

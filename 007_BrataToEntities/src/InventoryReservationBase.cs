@@ -1489,11 +1489,11 @@ namespace BrataTo.Entities
 			{
 				Equal = false;
 			}
-			// Equality of Ts depends on the array reference, not on its contents. Exactly one null
+			// Equality of Ts depends on the array contents. Exactly one null
 			// counts as different.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					Equal = false;
 				}

@@ -1005,9 +1005,8 @@ namespace BrataTo.Entities
 		
 		if(Object1.Ts != null && Object2.Ts != null)
 		{
-			// The byte arrays are compared by reference, so two entities with equal timestamps in
-			// different arrays are never equal.
-			if (Object1.Ts != Object2.Ts)
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 			{ 
 				equal = false;
 			}

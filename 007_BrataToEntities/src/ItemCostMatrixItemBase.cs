@@ -1162,9 +1162,8 @@ namespace BrataTo.Entities
    {
     areEqual = false;
    }
-   // Array == compares references. Two rows with identical timestamp bytes in separate arrays are
-   // unequal, while a Copy, which shares the array, is equal.
-   if (Object1.Timestamp != Object2.Timestamp)
+   // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+   if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Timestamp, Object2.Timestamp))
    {
     areEqual = false;
    }

@@ -463,11 +463,10 @@ namespace BrataTo.Entities
                 areEqual = false;
             }
 
-            // Image and Ts are compared by reference, so two records holding equal bytes in
-            // separate arrays count as different.
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
             if (Object1.Image != null && Object2.Image != null)
             {
-                if (Object1.Image != Object2.Image)
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Image, Object2.Image))
                 {
                     areEqual = false;
                 }
@@ -491,7 +490,7 @@ namespace BrataTo.Entities
 
             if (Object1.Ts != null && Object2.Ts != null)
             {
-                if (Object1.Ts != Object2.Ts)
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                 {
                     areEqual = false;
                 }

@@ -2735,11 +2735,10 @@ namespace BrataTo.Entities
 				equal = false;
 			}
 
-			// For Ts, != compares array references, so two arrays with equal bytes still count as
-			// different.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null  && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -555,11 +555,10 @@ namespace BrataTo.Entities
 			
 			if (Object1.DocId != Object2.DocId) equal = false;
 			
-			// Ts is compared by reference, so two separate arrays with identical bytes count as
-			// different.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) equal = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

@@ -1327,10 +1327,10 @@ public event CancelAddNewEventHandler CancelAddNew;
 				equal = false;
 			}
 
-			// Ts is compared by array reference, not by content.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (((Object1.Ts != null) && (Object2.Ts != null)))
 			{
-				if (Object1.Ts != Object2.Ts) { equal = false;}
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) { equal = false;}
 			}
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null))
 			{

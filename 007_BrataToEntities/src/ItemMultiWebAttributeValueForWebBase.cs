@@ -555,9 +555,8 @@ namespace BrataTo.Entities
 			equal = false;
 			}
 
-			// Ts is compared by reference. Two distinct arrays with identical bytes make the
-			// objects unequal.
-			if ((Object1.Ts != null && Object2.Ts != null && Object1.Ts != Object2.Ts) || ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null &&  Object2.Ts == null)))
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if ((Object1.Ts != null && Object2.Ts != null && !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) || ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null &&  Object2.Ts == null)))
 			{
 			equal = false;
 			}

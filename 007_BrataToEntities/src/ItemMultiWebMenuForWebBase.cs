@@ -394,7 +394,7 @@ namespace BrataTo.Entities
 			equal = false;
 			}
 
-			if ((Object1.Ts != null && Object2.Ts != null && Object1.Ts != Object2.Ts) || ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null &&  Object2.Ts == null)))
+			if ((Object1.Ts != null && Object2.Ts != null && !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) || ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null &&  Object2.Ts == null)))
 			{
 			equal = false;
 			}

@@ -1135,12 +1135,12 @@ namespace BrataTo.Entities
 		public override int GetHashCode()
 		{
 			// Nullable members are hashed through their text form, with null hashed as an empty
-			// string. Ts is hashed by array reference.
+			// string. Ts is hashed by content.
 			return this.Id.GetHashCode() ^ 
 					(this.ItemId == null ? 0 : this.ItemId.GetHashCode()) ^ 
 					(this.Quantity == null ? 0 : this.Quantity.GetHashCode()) ^ 
 					this.UnitPrice.GetHashCode() ^ 
-					this.Ts.GetHashCode() ^ 
+					System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(this.Ts) ^ 
 					((this.UnitPriceIncTax == null) ? string.Empty : this.UnitPriceIncTax.ToString()).GetHashCode() ^ 
 					this.EnteredIncTax.GetHashCode() ^ 
 					((this.ModifiedDatetime == null) ? string.Empty : this.ModifiedDatetime.ToString()).GetHashCode();
@@ -1190,7 +1190,7 @@ namespace BrataTo.Entities
 			{
 				result = false;
 			}
-			if(Object1.Ts != Object2.Ts) 
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
 			{
 				result = false;
 			}

@@ -1226,7 +1226,7 @@ namespace BrataTo.Entities
 				//array type Ts
 				if(Object1.Ts != null && Object2.Ts != null)
 				{
-					if (Object1.Ts != Object2.Ts)
+					if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					{
 						_equals = false;
 					}

@@ -518,9 +518,8 @@ namespace BrataTo.Entities
 			
 			if (((Object1.Ts != null) && (Object2.Ts != null)))
 			{
-				// Array != compares references, so two separate Ts arrays with identical bytes are
-				// still unequal.
-				if (Object1.Ts != Object2.Ts) Equal = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) Equal = false;
 			}
 			else
 			{

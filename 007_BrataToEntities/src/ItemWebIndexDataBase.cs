@@ -1108,7 +1108,7 @@ namespace BrataTo.Entities
 				areEqual = false;
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts) areEqual = false;
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) areEqual = false;
 			}
 			else if(Object1.Ts != null)
 				areEqual = false;

@@ -371,9 +371,8 @@ namespace BrataTo.Entities
 			//Ts
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// This is reference comparison. Equal bytes in separate arrays make the objects
-				// unequal.
-				if (Object1.Ts != Object2.Ts) { areEqual = false; }
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) { areEqual = false; }
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null) // XOR
 			{

@@ -1022,11 +1022,11 @@ namespace BrataTo.Entities
             _equals = _equals && Object1.WebMenuId == Object2.WebMenuId;
             _equals = _equals && Object1.Id == Object2.Id;
 
-            // Two Ts arrays count as equal only when they are the same instance. Two nulls count
+            // Two Ts arrays count as equal when they hold the same bytes. Two nulls count
             // as equal.
             if (Object1.Ts != null && Object2.Ts != null)
             {
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					_equals = false;
 				}

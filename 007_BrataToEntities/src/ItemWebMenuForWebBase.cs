@@ -312,11 +312,10 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Ts is compared by reference, so two entities loaded separately with identical bytes
-			// compare unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

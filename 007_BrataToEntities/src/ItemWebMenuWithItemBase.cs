@@ -350,11 +350,10 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Reference comparison of the arrays: equal contents in separate arrays make the
-			// result false.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -507,11 +507,11 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Arrays are compared with the reference operator, so two separate arrays holding the
-			// same bytes count as different here. Two nulls count as equal.
+			// Arrays are compared by content, so two separate arrays holding the same bytes
+			// count as equal here. Two nulls count as equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}
@@ -583,7 +583,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.WebMenuTs != null && Object2.WebMenuTs != null)
 			{
-				if (Object1.WebMenuTs != Object2.WebMenuTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.WebMenuTs, Object2.WebMenuTs))
 				{
 					equal = false;
 				}

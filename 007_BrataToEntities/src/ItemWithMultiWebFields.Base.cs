@@ -960,9 +960,8 @@ namespace BrataTo.Entities
 			{ 
 				_equals = false; 
 			}
-			// The arrays are compared by reference, not by content, so two items whose ItemTs
-			// arrays hold the same bytes in separate instances compare as unequal.
-			if (Object1.ItemTs != Object2.ItemTs) 
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ItemTs, Object2.ItemTs)) 
 			{ 
 				_equals = false; 
 			}

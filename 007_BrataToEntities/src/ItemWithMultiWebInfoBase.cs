@@ -864,7 +864,7 @@ namespace BrataTo.Entities
 			if (!object.Equals(Object1.UploadItemsWithoutWebPriceBreaks, Object2.UploadItemsWithoutWebPriceBreaks)) { areEqual = false; }
 			if (!object.Equals(Object1.WebItemPriceBreakCount, Object2.WebItemPriceBreakCount)) { areEqual = false; }
 			if (!object.Equals(Object1.ItemWebMenuCount, Object2.ItemWebMenuCount)) { areEqual = false; }
-			if (!object.Equals(Object1.ItemTs, Object2.ItemTs)) { areEqual = false; }
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ItemTs, Object2.ItemTs)) { areEqual = false; }
 			if (!object.Equals(Object1.SizeDimensionName, Object2.SizeDimensionName)) { areEqual = false; }
 			if (!object.Equals(Object1.ActiveSizeCount, Object2.ActiveSizeCount)) { areEqual = false; }
 			if (!object.Equals(Object1.ActiveColourCount, Object2.ActiveColourCount)) { areEqual = false; }

@@ -816,9 +816,8 @@ namespace BrataTo.Entities
             }
             if (Object1.NonstockItem != Object2.NonstockItem)
                     Equal = false;
-            // Compared by reference, so two records loaded separately with the same ItemTs bytes
-            // are unequal unless they share the array, as a copy made by Copy does.
-            if (Object1.ItemTs != Object2.ItemTs)
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ItemTs, Object2.ItemTs))
                     Equal = false;
             if ((Object1.SingleSizeName != null) && (Object2.SingleSizeName != null))
             {
@@ -838,10 +837,10 @@ namespace BrataTo.Entities
             {
                 Equal = false;
             }
-            // Also compared by reference once both are non-null.
+            // Also compared by content once both are non-null.
             if ((Object1.ImageTs != null) && (Object2.ImageTs != null))
             {
-                if (Object1.ImageTs != Object2.ImageTs)
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs))
                     Equal = false;
             }
             else if (Object1.ImageTs != null || Object2.ImageTs != null)

@@ -901,11 +901,11 @@ namespace BrataTo.Entities
 			{
 				eq = false;
 			}
-            // Two non-null Ts arrays are equal only if they are the same instance. One null and
+            // Two non-null Ts arrays are equal when they hold the same bytes. One null and
             // one non-null are unequal.
             if (Object1.Ts != null && Object2.Ts != null)
             {
-                if (Object1.Ts != Object2.Ts)
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 			    {
 				    eq = false;
 			    }

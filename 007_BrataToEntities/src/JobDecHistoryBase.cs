@@ -4373,7 +4373,7 @@ namespace BrataTo.Entities
 			valueEquals &= Object1.SimpleProcessingOnly == Object2.SimpleProcessingOnly;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				valueEquals &= Object1.Ts == Object2.Ts;
+				valueEquals &= System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts);
 			}
 			else if (Object1.Ts != null ^ Object2.Ts != null)
 			{

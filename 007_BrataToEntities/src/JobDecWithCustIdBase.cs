@@ -1970,9 +1970,8 @@ namespace BrataTo.Entities
 				// shares the array, a copy and its source still match here.
 				if(Object1.Ts != null && Object2.Ts != null)
 				{
-					// This compares array references, not contents. Two Ts arrays holding the same
-					// bytes count as different unless they are the same instance.
-					if(Object1.Ts != Object2.Ts)
+					// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+					if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					{
 						areEqual = false;
 					}

@@ -1896,12 +1896,11 @@ namespace BrataTo.Entities
 			if (Object1.OriginalId != null && Object2.OriginalId != null)
 				if (Object1.OriginalId != Object2.OriginalId)
 					areEqual = false;
-			// Ts arrays are compared by reference, so two rows loaded separately with identical
-			// byte content compare unequal here.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts == null ^ Object2.Ts == null)
 				areEqual = false;
 			if (Object1.Ts != null && Object2.Ts != null)
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					areEqual = false;
 
 			if (Object1.UnitPriceFromId != Object2.UnitPriceFromId)

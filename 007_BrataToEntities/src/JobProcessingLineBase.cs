@@ -2398,9 +2398,8 @@ namespace BrataTo.Entities
 				return false;
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				// == on byte arrays compares references, so two Ts arrays with the same bytes
-				// count as different here.
-				if(Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					return false;
 				}

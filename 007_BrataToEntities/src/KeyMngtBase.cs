@@ -1059,11 +1059,11 @@ namespace BrataTo.Entities
             {
              	return false;
             }
-            // Ts is equal only when both are null or both refer to the same array. One null and
+            // Ts is equal only when both are null or both hold the same bytes. One null and
             // one non-null is unequal.
             if(Object1.Ts != null && Object2.Ts != null)
            	{
-	            if(Object1.Ts != Object2.Ts)
+	            if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
            	 	{
              		return false;
             	}

@@ -824,9 +824,8 @@ namespace BrataTo.Entities
 			if( Object1.ColourId != Object2.ColourId ) equalSoFar = false;
 			if( !String.Equals(Object1.Name ,Object2.Name )) equalSoFar = false;
 			if( Object1.ColourInactive != Object2.ColourInactive ) equalSoFar = false;
-			// Two different arrays count as unequal even when their bytes match, because != on
-			// arrays compares references.
-			if( (Object1.ColourTs != null && Object2.ColourTs != null) && (Object1.ColourTs != Object2.ColourTs) ) {  equalSoFar = false; } else if (Object1.ColourTs == null ^ Object2.ColourTs == null) 	{	equalSoFar = false;  };
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if( (Object1.ColourTs != null && Object2.ColourTs != null) && (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ColourTs, Object2.ColourTs)) ) {  equalSoFar = false; } else if (Object1.ColourTs == null ^ Object2.ColourTs == null) 	{	equalSoFar = false;  };
 			
 			return equalSoFar;
 		}

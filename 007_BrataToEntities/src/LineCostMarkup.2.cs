@@ -1100,7 +1100,7 @@ namespace BrataTo.Entities
 				equal = false;
             if ((Object1.Ts != null) && (Object2.Ts != null))
             {
-			if (Object1.Ts != Object2.Ts) 
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
                 equal = false;
             }
 

@@ -384,11 +384,11 @@ public abstract class MultiItemWebMenuWithItemBase : IComparable, ICloneable, IN
 		if (Object1.ItemId != Object2.ItemId) ret = false;
 		if (Object1.WebMenuId != Object2.WebMenuId) ret = false;
 		if (Object1.Id != Object2.Id) ret = false;
-		// Two null Ts arrays are equal. When both are present they compare by reference, so two
-		// arrays with identical bytes compare unequal unless they are the same instance.
+		// Two null Ts arrays are equal. When both are present they are compared by
+		// content.
 		if (Object1.Ts != null && Object2.Ts != null)
 		{
-			if (Object1.Ts != Object2.Ts) ret = false;
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) ret = false;
 		}
 		else if (Object1.Ts == null ^ Object2.Ts == null)
 		{

@@ -591,7 +591,7 @@ namespace BrataTo.Entities
 			// a mismatch. Only when both are set are the values compared.
 			if(Object1.Ts != null && Object2.Ts  != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equalData = false;
 				}
@@ -620,7 +620,7 @@ namespace BrataTo.Entities
 				
 			if(Object1.WebMenuTs != null && Object2.WebMenuTs  != null)
 			{
-				if(Object1.WebMenuTs != Object2.WebMenuTs)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.WebMenuTs, Object2.WebMenuTs))
 				{
 					equalData = false;
 				}

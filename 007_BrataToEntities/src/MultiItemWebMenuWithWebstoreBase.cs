@@ -419,7 +419,7 @@ namespace BrataTo.Entities
 			// are compared.
 			if(Object1.Ts != null && Object2.Ts  != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equalData = false;
 				}

@@ -405,9 +405,8 @@ namespace BrataTo.Entities
 			}
 			if(Object1.Ts != null && Object2.Ts != null)
             {
-                // Compares array references, so two Ts arrays with equal bytes but different
-                // instances count as unequal.
-                if(Object1.Ts != Object2.Ts)
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                 {
                     equal = false;
                 }

@@ -923,7 +923,7 @@ namespace BrataTo.Entities
 			int hashCode = Id.GetHashCode()
 				 ^ StandardItemId.GetHashCode()
 				 ^ WebMenuId.GetHashCode()
-				 ^ Ts.GetHashCode()
+				 ^ System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(Ts)
 			;
 			return hashCode;
 		}
@@ -973,9 +973,8 @@ namespace BrataTo.Entities
 			
 			equal = (Object1.WebMenuId == Object2.WebMenuId) && equal;
 			
-			// Ts equality is by reference, so two rows loaded separately with the same stamp bytes
-			// are not equal.
-			equal = (Object1.Ts == Object2.Ts) && equal;
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			equal = (System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) && equal;
 
 			
 			return equal;

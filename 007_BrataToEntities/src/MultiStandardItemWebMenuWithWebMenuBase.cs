@@ -613,9 +613,8 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Compares array references, so copies sharing an array compare equal but equal bytes
-			// in separate arrays do not.
-			if(Object1.Ts != Object2.Ts)
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 			{
 				equal = false;
 			}
@@ -687,10 +686,10 @@ namespace BrataTo.Entities
             {
                 equal = false;
             }
-			// WebMenuTs is also compared by reference, not by bytes.
+			// WebMenuTs is also compared by content.
 			if(Object1.WebMenuTs != null && Object2.WebMenuTs != null)
             {
-                if(Object1.WebMenuTs != Object2.WebMenuTs)
+                if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.WebMenuTs, Object2.WebMenuTs))
                 {
                     equal = false;
                 }

@@ -519,9 +519,8 @@ namespace BrataTo.Entities
             {
                 equal = false;
             }
-            // Ts is compared by reference, so two records whose timestamps hold the same bytes in
-            // different arrays are not equal.
-            if (Object1.Ts != Object2.Ts)
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
             {
                 equal = false;
             }

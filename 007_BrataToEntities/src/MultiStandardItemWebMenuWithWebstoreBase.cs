@@ -363,8 +363,8 @@ namespace BrataTo.Entities
             {
                 equal = false;
             }
-            // Reference comparison of the arrays, not of their bytes.
-            if (Object1.Ts != Object2.Ts)
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
             {
                 equal = false;
             }

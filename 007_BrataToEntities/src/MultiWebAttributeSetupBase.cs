@@ -1146,9 +1146,8 @@ namespace BrataTo.Entities
             }
             if (Object1.Ts != null && Object2.Ts != null)
             {
-				// For Ts, != compares array references, so two entities holding equal bytes in
-				// separate arrays are not equal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

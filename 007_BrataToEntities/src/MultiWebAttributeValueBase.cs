@@ -1452,9 +1452,8 @@ namespace BrataTo.Entities
 			
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts is compared by reference. Two arrays with equal bytes but separate instances
-				// count as different.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -897,7 +897,7 @@ namespace BrataTo.Entities{
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) _equals = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) _equals = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

@@ -1611,7 +1611,7 @@ namespace BrataTo.Entities
 				{
 					if (Object2.Ts != null)
 					{
-						if (Object1.Ts != Object2.Ts)
+						if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 						{
 							isEqual = false;
 						}
@@ -1655,7 +1655,7 @@ namespace BrataTo.Entities
 				{
 					if (Object2.RecordTs != null)
 					{
-						if (Object1.RecordTs != Object2.RecordTs)
+						if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 						{
 							isEqual = false;
 						}

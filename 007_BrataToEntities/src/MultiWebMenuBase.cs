@@ -1797,9 +1797,8 @@ namespace BrataTo.Entities
 				}
 				if (Object1.Ts != null && Object2.Ts != null) 
 				{
-					// Byte arrays compare by reference here, so two records with identical Ts
-					// bytes held in different arrays are not equal.
-					if (Object1.Ts != Object2.Ts) equal = false;
+					// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+					if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 				}
 				else if (Object1.Ts == null ^ Object2.Ts == null) 
 				{

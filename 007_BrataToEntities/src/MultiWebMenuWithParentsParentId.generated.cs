@@ -670,7 +670,7 @@ namespace BrataTo.Entities
 			
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				areEqual = (Object1.Ts == Object2.Ts);
+				areEqual = (System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts));
 				
 				if(!areEqual)
 				{

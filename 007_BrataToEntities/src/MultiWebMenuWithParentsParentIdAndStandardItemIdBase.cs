@@ -598,11 +598,10 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// The != on byte[] compares references. Two different arrays with identical bytes make
-			// the entities unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

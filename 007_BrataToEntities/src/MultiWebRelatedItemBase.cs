@@ -1183,7 +1183,7 @@ namespace BrataTo.Entities
 			// not equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					equal = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)

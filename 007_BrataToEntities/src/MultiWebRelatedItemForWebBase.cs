@@ -727,10 +727,8 @@ namespace BrataTo.Entities
 			// Ts 
 			if (Object1.Ts!=null && Object2.Ts != null)
 			{
-				// Compares array references, not contents. Two entities read separately with
-				// identical timestamp bytes compare unequal, while a Copy, which shares the array,
-				// compares equal.
-				if(Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

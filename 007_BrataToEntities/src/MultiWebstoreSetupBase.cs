@@ -3282,11 +3282,10 @@ namespace BrataTo.Entities
 						equal = false;
 					}
 				if (Object1.WebsiteSetupId != Object2.WebsiteSetupId) equal = false;
-					// Ts arrays are compared by reference, so two rows with equal timestamp bytes
-					// in separate arrays are not equal.
+					// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 					if (Object1.Ts != null && Object2.Ts != null)
 					{
-						if (Object1.Ts != Object2.Ts) equal = false;
+						if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 					}
 					else if ((Object1.Ts == null) ^ (Object2.Ts == null))
 					{

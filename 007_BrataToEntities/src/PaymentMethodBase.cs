@@ -1419,7 +1419,7 @@ namespace BrataTo.Entities
             bool equal = true;
             if (Object1.Id != Object2.Id){equal = false;}
             if (Object1.Name != Object2.Name){equal = false;}
-            if (Object1.Ts != null && Object2.Ts != null) {if (Object1.Ts != Object2.Ts){equal = false;}}
+            if (Object1.Ts != null && Object2.Ts != null) {if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)){equal = false;}}
             else if (Object1.Ts == null ^ Object2.Ts == null) {equal = false;}
             // For nullable columns, both null is equal, exactly one null is unequal, and both
             // present are compared by value.

@@ -488,9 +488,8 @@ namespace BrataTo.Entities
 
 			if(Object1.Id != Object2.Id){ areEqual = false; }
 			if(Object1.Name != Object2.Name){ areEqual = false; }
-			// Ts arrays are compared by reference, so two timestamps with equal bytes still count
-			// as unequal.
-			if((Object1.Ts != null && Object2.Ts != null) && (Object1.Ts != Object2.Ts)){ areEqual = false; } else if((Object1.Ts == null) ^ (Object2.Ts == null)) { areEqual = false; }
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if((Object1.Ts != null && Object2.Ts != null) && (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))){ areEqual = false; } else if((Object1.Ts == null) ^ (Object2.Ts == null)) { areEqual = false; }
 			if(Object1.Inactive != Object2.Inactive){ areEqual = false; }
 			if(Object1.Cash != Object2.Cash){ areEqual = false; }
 			// Either side null with the other set counts as a difference; both null counts as

@@ -2268,7 +2268,7 @@ namespace BrataTo.Entities
 		public static bool ValueEquals( PostedPurchReturnDesignLineBase Object1, PostedPurchReturnDesignLineBase Object2 )
 		{
 			// Two nulls are equal and one null is not. After that, every column is compared by
-			// value, except Ts, which is compared by array reference.
+			// value; Ts is compared by content.
 			if ( Object1 == null && Object2 == null )
 			{
 				return true;
@@ -2398,7 +2398,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equals = false;
 				}

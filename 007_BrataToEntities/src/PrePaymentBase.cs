@@ -2718,10 +2718,10 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// The byte array comparison goes through == on the array references.
+			// The byte arrays are compared by content.
 			if ((Object1.Ts != null && Object2.Ts != null))
 			{
-				if (!(Object1.Ts == Object2.Ts))
+				if (!(System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)))
 				{
 					equal = false;
 				}

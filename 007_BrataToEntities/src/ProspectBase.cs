@@ -3786,7 +3786,7 @@ namespace BrataTo.Entities
 			
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (!Object1.Ts.Equals(Object2.Ts)) isEqual = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) isEqual = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

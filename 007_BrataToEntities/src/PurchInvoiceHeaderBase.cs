@@ -4579,12 +4579,11 @@ namespace BrataTo.Entities
 			else if ((Object1.ShipToVendor == null && Object2.ShipToVendor != null) || (Object1.ShipToVendor != null && Object2.ShipToVendor == null)){Equal = false;}
 			if((Object1.VendorTaxCodeId != null && Object2.VendorTaxCodeId != null) && (Object1.VendorTaxCodeId != Object2.VendorTaxCodeId)){ Equal = false; }
 			else if ((Object1.VendorTaxCodeId == null && Object2.VendorTaxCodeId != null) || (Object1.VendorTaxCodeId != null && Object2.VendorTaxCodeId == null)){Equal = false;}
-			// Ts is compared by reference even when both arrays are present, so equal contents in
-			// different arrays count as unequal.
+			// Ts is compared by content when both arrays are present.
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				// Byte arrays here compare by reference.
-				if(Object1.Ts != Object2.Ts) Equal = false;
+				// Byte arrays here compare by content.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) Equal = false;
 			}
 			else if(Object1.Ts == null ^ Object2.Ts == null)
 			{

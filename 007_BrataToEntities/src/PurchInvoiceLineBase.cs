@@ -2571,10 +2571,10 @@ namespace BrataTo.Entities
 			}
 
 			// For reference and nullable columns, both-null is equal, one-null is unequal, and
-			// otherwise the values are compared with !=.
+			// otherwise the values are compared (byte arrays by content).
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equalsFlag = false;
 				}

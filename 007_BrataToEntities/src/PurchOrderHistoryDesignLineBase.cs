@@ -2489,11 +2489,10 @@ namespace BrataTo.Entities
 				Equal = false; 
 			if (Object1.Type != Object2.Type)
 				Equal = false; 
-			// Ts uses array reference inequality, so two separate arrays with the same bytes make
-			// the entities unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					Equal = false; 
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)

@@ -3449,9 +3449,9 @@ namespace BrataTo.Entities
 				}
 				if (Object1.Ts != null && Object2.Ts != null)
 				{
-					// String columns use value equality, but Ts compares the two arrays by
-					// reference, so equal bytes in separate arrays make the lines unequal.
-					if (Object1.Ts != Object2.Ts)
+					// String columns use value equality, and Ts compares the two arrays by
+					// content.
+					if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					{
 						Equal = false;
 					}

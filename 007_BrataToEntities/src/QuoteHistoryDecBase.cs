@@ -3577,9 +3577,8 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
             {
-                // Array != compares references, so two copies of the same timestamp bytes count as
-                // different.
-                if (Object1.Ts != Object2.Ts)
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                 {
                     bEquals = false;
                 }

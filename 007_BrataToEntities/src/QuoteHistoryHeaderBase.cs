@@ -2831,9 +2831,8 @@ namespace BrataTo.Entities {
 				}
 				if ( Object1.Ts != null && Object2.Ts != null )
 				{
-					// Compares array references, so two headers loaded separately with the same Ts
-					// bytes are not value-equal.
-					if ( Object1.Ts != Object2.Ts ) result = false; 
+					// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+					if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) ) result = false; 
 				}
 				else if (!(Object1.Ts == null && Object2.Ts == null))
 				{

@@ -3887,10 +3887,10 @@ value = System.Math.Round(value, 4);
 			}
 			
 						
-			// Two non-null arrays are compared with !=, which compares references, not contents.
+			// Two non-null arrays are compared by content.
 			if( Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) 
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
 				{
 					equal = false;
 				}

@@ -519,11 +519,10 @@ namespace BrataTo.Entities
 				equalsSoFar = false;
 			}
 			
-			// Compares the arrays by reference, so two distinct arrays with the same bytes count
-			// as unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if(Object1.Ts != null && Object2.Ts != null)
  			{ 
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{ 
 					equalsSoFar = false; 
 				}

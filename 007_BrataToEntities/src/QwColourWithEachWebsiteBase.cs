@@ -771,9 +771,8 @@ namespace BrataTo.Entities
 
 				if (null != Object1.Ts && null != Object2.Ts)
 				{
-					// The != here compares array references. Two entities whose Ts arrays hold
-					// identical bytes but are separate instances count as unequal.
-					if (Object1.Ts != Object2.Ts)
+					// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+					if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					{
 						areEqual = false;
 					}

@@ -467,9 +467,8 @@ namespace BrataTo.Entities
 			bool result = true;
 			if (Object1.ImageFileTs != null && Object2.ImageFileTs != null)
 			{
-				// Byte arrays are compared by reference, so two separate arrays holding the same
-				// bytes count as different.
-				if (Object1.ImageFileTs != Object2.ImageFileTs) result = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageFileTs, Object2.ImageFileTs)) result = false;
 			}
 			else if (Object1.ImageFileTs == null ^ Object2.ImageFileTs == null)
 			{
@@ -497,7 +496,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) result = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) result = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

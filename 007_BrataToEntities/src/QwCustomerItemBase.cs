@@ -481,8 +481,8 @@ namespace BrataTo.Entities
 				equal = false;
 			if(Object1.Quantity != Object2.Quantity)
 				equal = false;
-			// Ts is compared by reference, so two arrays with identical bytes are not equal here.
-			if(Object1.Ts != Object2.Ts)
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				equal = false;
 			if(Object1.UnitPriceIncTax != null && Object2.UnitPriceIncTax != null) 
 			{

@@ -335,9 +335,8 @@ namespace BrataTo.Entities
 			} else if(Object1.UnitPrice == null ^ Object2.UnitPrice == null) { equalsVal = false; }
 			if(Object1.Id != Object2.Id ) { equalsVal = false; }
 			if(Object1.Quantity != Object2.Quantity ) { equalsVal = false; }
-			// Reference comparison: two distinct arrays with the same bytes make the records
-			// unequal, while a Copy shares the array and compares equal.
-			if(Object1.Ts != Object2.Ts ) { equalsVal = false; }
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) ) { equalsVal = false; }
 			if(Object1.UnitPriceIncTax != null && Object2.UnitPriceIncTax != null) {
 				if(Object1.UnitPriceIncTax != Object2.UnitPriceIncTax) { equalsVal = false; }
 			} else if(Object1.UnitPriceIncTax == null ^ Object2.UnitPriceIncTax == null) { equalsVal = false; }

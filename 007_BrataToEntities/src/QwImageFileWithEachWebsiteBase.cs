@@ -486,7 +486,7 @@ namespace BrataTo.Entities
 			// null counts as different, and two non-null values are compared with !=.
 			if ((Object1.Image != null) && (Object2.Image != null))
 			{
-				if (Object1.Image != Object2.Image) { result = false; }
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Image, Object2.Image)) { result = false; }
 			}
 			else if (Object1.Image == null ^ Object2.Image == null)
 			{
@@ -504,7 +504,7 @@ namespace BrataTo.Entities
 			
 			if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				if (Object1.Ts != Object2.Ts) { result = false; }
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) { result = false; }
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

@@ -418,11 +418,10 @@ namespace BrataTo.Entities
 				if (Object1.Barcode != Object2.Barcode) retValue = false;
 			}
 			else if (Object1.Barcode != null || Object2.Barcode != null) retValue = false;
-			// A reference comparison, so equal bytes held in separate arrays make the objects
-			// unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) retValue = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) retValue = false;
 			}
 			else if (Object1.Ts != null || Object2.Ts != null) retValue = false;
 			// WebsiteId and DontUpdateItems take part in equality, so the same barcode with a

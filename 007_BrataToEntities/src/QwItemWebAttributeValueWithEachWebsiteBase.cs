@@ -372,9 +372,9 @@ namespace BrataTo.Entities
 			if((Object1.BoolValue != Object2.BoolValue) && (!Object1.BoolValue.HasValue || !Object2.BoolValue.HasValue || (Object1.BoolValue != Object2.BoolValue)))
 				KeyMatch = false;
 			
-			// Ts compares by reference: two different arrays with the same bytes are unequal. Both
+			// Ts compares by content: two different arrays with the same bytes are equal. Both
 			// null counts as equal.
-			if((Object1.Ts != null && Object2.Ts != null) && (Object1.Ts != Object2.Ts))
+			if((Object1.Ts != null && Object2.Ts != null) && (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)))
 				KeyMatch = false;
 			else if((Object1.Ts == null ^ Object2.Ts == null))
 				KeyMatch = false;

@@ -329,8 +329,8 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Separate arrays with equal bytes make the objects unequal.
-				if (Object1.Ts != Object2.Ts)
+				// Separate arrays with equal bytes count as equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

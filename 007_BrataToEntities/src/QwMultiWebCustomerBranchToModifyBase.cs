@@ -364,9 +364,9 @@ namespace BrataTo.Entities
 			bool equal = true;
 			if (Object1.RecordTs != null && Object2.RecordTs != null)
 			{
-				// Separate arrays with equal bytes make the objects unequal; CustomerBranchTs
+				// Separate arrays with equal bytes count as equal; CustomerBranchTs
 				// below works the same way.
-				if (Object1.RecordTs != Object2.RecordTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 				{
 					equal = false;
 				}
@@ -456,7 +456,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.CustomerBranchTs != null && Object2.CustomerBranchTs != null)
 			{
-				if (Object1.CustomerBranchTs != Object2.CustomerBranchTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.CustomerBranchTs, Object2.CustomerBranchTs))
 				{
 					equal = false;
 				}

@@ -485,7 +485,7 @@ namespace BrataTo.Entities
 
 			if(Object1.RecordTs!=null && Object2.RecordTs!=null)
 			{
-				if(!((Object1.RecordTs == null && Object2.RecordTs == null) || (Object1.RecordTs.Equals(Object2.RecordTs))))
+				if(!((Object1.RecordTs == null && Object2.RecordTs == null) || (System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))))
 				{
 					equal = false;
 				}
@@ -497,7 +497,7 @@ namespace BrataTo.Entities
 
 			if(Object1.CustomerTs!=null && Object2.CustomerTs!=null)
 			{
-				if(!((Object1.CustomerTs == null && Object2.CustomerTs == null) || (Object1.CustomerTs.Equals(Object2.CustomerTs))))
+				if(!((Object1.CustomerTs == null && Object2.CustomerTs == null) || (System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.CustomerTs, Object2.CustomerTs))))
 				{
 					equal = false;
 				}

@@ -450,17 +450,16 @@ namespace BrataTo.Entities
 			else if( ( Object1.WebItemPriceBreakCount == null ) ^ ( Object2.WebItemPriceBreakCount == null ) ) { equalsSoFar = false; }
 			if( Object1.ItemWebMenuCount != null && Object2.ItemWebMenuCount != null ) { if (Object1.ItemWebMenuCount != Object2.ItemWebMenuCount) { equalsSoFar = false; } }
 			else if( ( Object1.ItemWebMenuCount == null ) ^ ( Object2.ItemWebMenuCount == null ) ) { equalsSoFar = false; }
-			// Arrays are compared by reference, so equal bytes in separate arrays make the records
-			// unequal.
-			if (Object1.ItemTs != Object2.ItemTs) { equalsSoFar = false; }
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ItemTs, Object2.ItemTs)) { equalsSoFar = false; }
 			if( Object1.ActiveSizeCount != null && Object2.ActiveSizeCount != null ) { if (Object1.ActiveSizeCount != Object2.ActiveSizeCount) { equalsSoFar = false; } }
 			else if( ( Object1.ActiveSizeCount == null ) ^ ( Object2.ActiveSizeCount == null ) ) { equalsSoFar = false; }
 			if( Object1.ActiveColourCount != null && Object2.ActiveColourCount != null ) { if (Object1.ActiveColourCount != Object2.ActiveColourCount) { equalsSoFar = false; } }
 			else if( ( Object1.ActiveColourCount == null ) ^ ( Object2.ActiveColourCount == null ) ) { equalsSoFar = false; }
 			if( Object1.ActiveVariantCount != null && Object2.ActiveVariantCount != null ) { if (Object1.ActiveVariantCount != Object2.ActiveVariantCount) { equalsSoFar = false; } }
 			else if( ( Object1.ActiveVariantCount == null ) ^ ( Object2.ActiveVariantCount == null ) ) { equalsSoFar = false; }
-			// Two null RecordTs compare equal; otherwise, as with ItemTs, array identity decides.
-			if( Object1.RecordTs != null && Object2.RecordTs != null ) { if (Object1.RecordTs != Object2.RecordTs) { equalsSoFar = false; } }
+			// Two null RecordTs compare equal; otherwise, as with ItemTs, the bytes are compared.
+			if( Object1.RecordTs != null && Object2.RecordTs != null ) { if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs)) { equalsSoFar = false; } }
 			else if( ( Object1.RecordTs == null ) ^ ( Object2.RecordTs == null ) ) { equalsSoFar = false; }
 			if (Object1.ItemUpdate != Object2.ItemUpdate) { equalsSoFar = false; }
 			if (Object1.UploadBarcodes != Object2.UploadBarcodes) { equalsSoFar = false; }

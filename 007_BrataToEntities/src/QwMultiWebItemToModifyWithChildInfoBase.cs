@@ -1261,10 +1261,8 @@ namespace BrataTo.Entities
             if (!Object1.ItemWebMenuCount.HasValue && Object2.ItemWebMenuCount.HasValue || Object1.ItemWebMenuCount.HasValue && !Object2.ItemWebMenuCount.HasValue
                 || (Object1.ItemWebMenuCount.HasValue && Object2.ItemWebMenuCount.HasValue && Object1.ItemWebMenuCount != Object2.ItemWebMenuCount)
                 || (!Object1.ItemWebMenuCount.HasValue && !Object2.ItemWebMenuCount.HasValue && Object1.ItemWebMenuCount != Object2.ItemWebMenuCount)) _equals = false;
-            // ItemTs is compared by reference. Two records holding separate arrays with identical
-            // bytes are reported as unequal. A Copy shares the array, so a record and its copy
-            // compare equal here.
-            if (Object1.ItemTs != Object2.ItemTs) _equals = false;
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ItemTs, Object2.ItemTs)) _equals = false;
             if (!Object1.ActiveSizeCount.HasValue && Object2.ActiveSizeCount.HasValue || Object1.ActiveSizeCount.HasValue && !Object2.ActiveSizeCount.HasValue
                 || (Object1.ActiveSizeCount.HasValue && Object2.ActiveSizeCount.HasValue && Object1.ActiveSizeCount != Object2.ActiveSizeCount)
                 || (!Object1.ActiveSizeCount.HasValue && !Object2.ActiveSizeCount.HasValue && Object1.ActiveSizeCount != Object2.ActiveSizeCount)) _equals = false;
@@ -1275,9 +1273,9 @@ namespace BrataTo.Entities
                 || (Object1.ActiveVariantCount.HasValue && Object2.ActiveVariantCount.HasValue && Object1.ActiveVariantCount != Object2.ActiveVariantCount)
                 || (!Object1.ActiveVariantCount.HasValue && !Object2.ActiveVariantCount.HasValue && Object1.ActiveVariantCount != Object2.ActiveVariantCount)) _equals = false;
             // RecordTs may be null. Null on both sides is equal, null on one side is unequal, and
-            // otherwise the arrays are compared by reference, not by content.
+            // otherwise the arrays are compared by content.
             if ((Object1.RecordTs != null && Object2.RecordTs == null) || (Object1.RecordTs == null && Object2.RecordTs != null)) _equals = false;
-            else if (Object1.RecordTs != null && Object2.RecordTs != null && Object1.RecordTs != Object2.RecordTs) _equals = false;
+            else if (Object1.RecordTs != null && Object2.RecordTs != null && !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs)) _equals = false;
             if (!Object1.ImageUpdate.HasValue && Object2.ImageUpdate.HasValue || Object1.ImageUpdate.HasValue && !Object2.ImageUpdate.HasValue
                 || (Object1.ImageUpdate.HasValue && Object2.ImageUpdate.HasValue && Object1.ImageUpdate != Object2.ImageUpdate)
                 || (!Object1.ImageUpdate.HasValue && !Object2.ImageUpdate.HasValue && Object1.ImageUpdate != Object2.ImageUpdate)) _equals = false;

@@ -467,10 +467,9 @@ namespace BrataTo.Entities
 			{
 				result = false;
 			}
-			// Arrays are compared by reference, so two copies of the same bytes in different
-			// arrays make the views unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if(((Object1.Ts != null) && (Object2.Ts != null)
-				&& (Object1.Ts != Object2.Ts)) || 
+				&& (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))) || 
 				((Object1.Ts == null) ^ (Object2.Ts == null)))
 			{
 				result = false;
@@ -490,7 +489,7 @@ namespace BrataTo.Entities
 				result = false;
 			}
 			if(((Object1.ImageTs != null) && (Object2.ImageTs != null)
-				&& (Object1.ImageTs != Object2.ImageTs)) || 
+				&& (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs))) || 
 				((Object1.ImageTs == null) ^ (Object2.ImageTs == null)))
 			{
 				result = false;

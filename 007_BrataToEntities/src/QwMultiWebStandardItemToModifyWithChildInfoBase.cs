@@ -761,10 +761,8 @@ namespace BrataTo.Entities
 
             if ((Object1.Ts != null) && (Object2.Ts != null))
             {
-                // Ts is a byte array, so != compares array references, not contents. Two records
-                // whose Ts arrays hold the same bytes but are separate instances count as unequal
-                // here, while a copy made by Copy shares the same array and counts as equal.
-                if (Object1.Ts != Object2.Ts)
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                 {
                     areEqual = false;
                 }
@@ -798,9 +796,8 @@ namespace BrataTo.Entities
 
             if ((Object1.ImageTs != null) && (Object2.ImageTs != null))
             {
-                // The same reference rule applies to ImageTs: equal contents in separate arrays
-                // make the records unequal.
-                if (Object1.ImageTs != Object2.ImageTs)
+                // ImageTs is compared by content as well.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs))
                 {
                     areEqual = false;
                 }

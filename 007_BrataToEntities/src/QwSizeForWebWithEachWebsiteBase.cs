@@ -420,8 +420,8 @@ namespace BrataTo.Entities
 		}
 
 		/// <summary>
-		/// Compares every data field except Tag and the state flags; Ts is compared by reference,
-		/// so two records with equal bytes in different arrays are unequal.
+		/// Compares every data field except Tag and the state flags; Ts is compared by content,
+		/// so two records with equal bytes in different arrays are equal.
 		/// </summary>
 		public static bool Equals(QwSizeForWebWithEachWebsiteBase Object1, QwSizeForWebWithEachWebsiteBase Object2)
 		{
@@ -462,12 +462,12 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Both null counts as equal, one null as unequal, both set as equal only when they are
-			// the same array.
+			// Both null counts as equal, one null as unequal, both set as equal only when they hold
+			// the same bytes.
 			if(Object1.Ts != null &&
 				Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts) equal = false;
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

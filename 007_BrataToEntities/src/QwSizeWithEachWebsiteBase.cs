@@ -529,8 +529,8 @@ namespace BrataTo.Entities
 			else if(!(Object1.Range == null && Object2.Range == null))
 				equal = false;
 
-			// Array == compares references, so equal bytes in separate arrays count as different.
-			if(Object1.Ts != Object2.Ts)
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				equal = false;
 
 			if(!(Object1.ImportId == null || Object2.ImportId == null) && !(Object1.ImportId == null && Object2.ImportId == null))

@@ -508,9 +508,8 @@ OnPropertyChanged(string.Empty);
 
         if (Object1.Ts != null && Object2.Ts != null)
         {
-            // Arrays are compared by reference, so two records holding equal bytes in separate
-            // arrays compare unequal. A Copy shares the array and so compares equal.
-            if (Object1.Ts != Object2.Ts)
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
             {
                 cmpResult = false;
             }

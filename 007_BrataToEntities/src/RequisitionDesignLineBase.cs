@@ -2263,7 +2263,7 @@ namespace BrataTo.Entities
 				iseq = false;
 				
 			// Ts
-			if ((Object1.Ts != null && Object2.Ts != null) && (Object1.Ts != Object2.Ts))
+			if ((Object1.Ts != null && Object2.Ts != null) && (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)))
 				iseq = false;
 			else if ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null && Object2.Ts == null))
 				iseq = false;

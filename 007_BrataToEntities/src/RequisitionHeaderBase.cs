@@ -1401,9 +1401,8 @@ namespace BrataTo.Entities
 			if (Object1.CostInOtherReqs != Object2.CostInOtherReqs) { equal = false; }
 			if ( Object1.Ts != null && Object2.Ts != null )
 			{
-				// Array reference comparison: two entities holding equal bytes in different arrays
-				// compare as not equal here.
-				if (Object1.Ts != Object2.Ts)	{ equal = false; }
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))	{ equal = false; }
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

@@ -453,10 +453,10 @@ namespace BrataTo.Entities
 		}
 		else if (Object1.ItemId.HasValue ^ Object2.ItemId.HasValue)
 		{valuesAreEqual = false;} 
-		// The byte arrays use reference comparison, the same rule as their setters.
+		// The byte arrays are compared by content.
 		if ( Object1.Ts != null && Object2.Ts != null)
 		{
-		if ( Object1.Ts != Object2.Ts ){valuesAreEqual = false;}
+		if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) ){valuesAreEqual = false;}
 		}
 		else if ( Object1.Ts == null ^ Object2.Ts == null)
 		{
@@ -464,7 +464,7 @@ namespace BrataTo.Entities
 		}
 		if ( Object1.SortOrderTs != null && Object2.SortOrderTs != null)
 		{
-		if ( Object1.SortOrderTs != Object2.SortOrderTs ){valuesAreEqual = false;}
+		if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.SortOrderTs, Object2.SortOrderTs) ){valuesAreEqual = false;}
 		}
 		else if ( Object1.SortOrderTs == null ^ Object2.SortOrderTs == null)
 		{

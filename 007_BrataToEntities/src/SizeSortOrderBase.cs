@@ -1021,9 +1021,8 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Arrays are compared by reference, so two equal byte sequences in separate arrays
-				// make the result false.
-				if(Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

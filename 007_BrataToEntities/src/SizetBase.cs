@@ -2779,11 +2779,11 @@ namespace BrataTo.Entities
 			if (Object1.UnitPrice != Object2.UnitPrice) ret = false;
 			if (Object1.IsRange != Object2.IsRange) ret = false;
 			if (Object1.Range != Object2.Range) ret = false;
-			// Ts is compared by array reference. Two entities match on Ts only when both are null
-			// or both hold the same array instance.
+			// Ts is compared by content. Two entities match on Ts only when both are null
+			// or both hold the same bytes.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) ret = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) ret = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null) ret = false;
 			if (Object1.ImportId != Object2.ImportId) ret = false;

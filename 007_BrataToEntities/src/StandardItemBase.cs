@@ -2874,9 +2874,8 @@ namespace BrataTo.Entities
 			#region Ts
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts is compared as an array reference, so two byte-identical arrays from
-				// different loads are not equal.
-				if (!Object1.Ts.Equals(Object2.Ts))
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					isEquals = false;
 				} // if

@@ -1442,9 +1442,8 @@ namespace BrataTo.Entities
 					_equal = false;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// This is reference equality on the arrays, so two separate arrays with the same
-				// bytes count as unequal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					_equal = false;
 			}
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null))

@@ -307,11 +307,10 @@ namespace BrataTo.Entities
 				ret = false;
 			if (!Object1.LinkTableId.Equals(Object2.LinkTableId))
 				ret = false;
-			// Arrays are compared with Equals, which for arrays is by reference. Two arrays with
-			// the same bytes compare unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Image != null && Object2.Image != null)
 			{	
-				if (!Object1.Image.Equals(Object2.Image))
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Image, Object2.Image))
 					ret = false;
 			}
 			else if ((Object1.Image == null && Object2.Image != null) || (Object1.Image != null && Object2.Image == null))
@@ -326,7 +325,7 @@ namespace BrataTo.Entities
 				ret = false;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{	
-				if (!Object1.Ts.Equals(Object2.Ts))
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					ret = false;
 			}
 			else if ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null && Object2.Ts == null))

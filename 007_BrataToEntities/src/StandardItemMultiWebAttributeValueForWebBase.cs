@@ -585,10 +585,8 @@ namespace BrataTo.Entities
             {
                 isEqual = false;
             }
-            // Byte arrays are compared by reference. Two arrays with identical bytes are unequal
-            // unless they are the same instance, although a Copy shares the instance and so stays
-            // equal.
-            if ((Object1.Ts != null && Object2.Ts != null && Object1.Ts != Object2.Ts) 
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if ((Object1.Ts != null && Object2.Ts != null && !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
                     || ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null && Object2.Ts == null)))
             {
                 isEqual = false;

@@ -387,9 +387,8 @@ namespace BrataTo.Entities
             {
                 isEqual = false;
             }
-            // This is a reference comparison, so only the same array instance matches. A Copy
-            // shares the instance and so stays equal on Ts.
-            if (Object1.Ts != Object2.Ts)
+            // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
             {
                 isEqual = false;
             }

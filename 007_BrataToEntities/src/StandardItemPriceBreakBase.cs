@@ -1136,12 +1136,12 @@ namespace BrataTo.Entities
 		public override int GetHashCode()
 		{
 			// Nullable members are hashed through their text form, with null hashed as an empty
-			// string. Ts is hashed by array reference.
+			// string. Ts is hashed by content.
 			return this.Id.GetHashCode() ^ 
 					this.StandardItemId.GetHashCode() ^ 
 					this.Quantity.GetHashCode() ^ 
 					this.UnitPrice.GetHashCode() ^ 
-					this.Ts.GetHashCode() ^ 
+					System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(this.Ts) ^ 
 					((this.UnitPriceIncTax == null) ? string.Empty : this.UnitPriceIncTax.ToString()).GetHashCode() ^ 
 					this.EnteredIncTax.GetHashCode() ^ 
 					((this.ModifiedDatetime == null) ? string.Empty : this.ModifiedDatetime.ToString()).GetHashCode();
@@ -1191,7 +1191,7 @@ namespace BrataTo.Entities
 			{
 				result = false;
 			}
-			if(Object1.Ts != Object2.Ts) 
+			if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) 
 			{
 				result = false;
 			}

@@ -476,8 +476,8 @@ namespace BrataTo.Entities
 
             if (ts1 != null && ts2 != null)
             {
-                // Reference comparison: two distinct arrays with equal bytes compare as different.
-                if (ts1 != ts2)
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(ts1, ts2))
                     returnValue = false;
             }
             else if (ts1 == null && ts2 != null)

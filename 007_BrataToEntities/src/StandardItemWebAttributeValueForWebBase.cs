@@ -553,8 +553,8 @@ namespace BrataTo.Entities
 			else if (Object1.WebAttributeValueId != null && Object2.WebAttributeValueId != null){if (!Object1.WebAttributeValueId.Equals(Object2.WebAttributeValueId)) returner = false;}
 			if (((Object1.BoolValue == null) && (Object2.BoolValue != null)) || ((Object1.BoolValue != null) && (Object2.BoolValue == null))){returner = false;}
 			else if (Object1.BoolValue != null && Object2.BoolValue != null){if (!Object1.BoolValue.Equals(Object2.BoolValue)) returner = false;}
-			// Ts arrays are compared by reference, so two arrays with equal bytes give false.
-			if ((Object1.Ts != null) && (Object2.Ts != null)){if (Object1.Ts != Object2.Ts){returner = false;}} 
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if ((Object1.Ts != null) && (Object2.Ts != null)){if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)){returner = false;}} 
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null)){returner = false;}
 			if (!Object1.SetupTypeId.Equals(Object2.SetupTypeId)) returner = false;
 			if ((Object1.SetupName != null) && (Object2.SetupName != null)){if (Object1.SetupName != Object2.SetupName){returner = false;}} 

@@ -1017,13 +1017,13 @@ namespace BrataTo.Entities
 		/// <returns>A Int32 type hash code to be used when storing the value in Hastables or other collections using a hash code as an identifier.</returns>
 		public override int GetHashCode()
 		{
-			// Ts adds its array reference hash, so equal bytes in different arrays give different
-			// hashes. The hash also changes whenever a column changes.
+			// Ts adds a hash of its bytes, so equal bytes in different arrays give the same
+			// hash. The hash also changes whenever a column changes.
 			return
 			    this.Id.GetHashCode() ^ 
 			    this.StandardItemId.GetHashCode() ^ 
 			    this.WebMenuId.GetHashCode() ^ 
-			    this.Ts.GetHashCode();
+			    System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(this.Ts);
 		}//End method GetHashCode
 		
 		/// <summary>
@@ -1065,9 +1065,8 @@ namespace BrataTo.Entities
 			tempResult = tempResult && Object1.WebMenuId == Object2.WebMenuId; 
 			if (tempResult == false) return false;
 			
-			// A reference comparison on the arrays, so copies that share Ts are equal and
-			// separately loaded arrays are not.
-			tempResult = tempResult && Object1.Ts == Object2.Ts; 
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			tempResult = tempResult && System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts); 
 			if (tempResult == false) return false;
 			
 			return tempResult;

@@ -342,9 +342,8 @@ namespace BrataTo.Entities
 			if (!Object1.Id.Equals(Object2.Id)) returner = false;
 			if (!Object1.StandardItemId.Equals(Object2.StandardItemId)) returner = false;
 			if (!Object1.WebMenuId.Equals(Object2.WebMenuId)) returner = false;
-			// Reference comparison of arrays, so copies share Ts and compare equal, while
-			// separately loaded equal bytes do not.
-			if (Object1.Ts != Object2.Ts) returner = false;
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) returner = false;
 			return returner;
 		}
 		

@@ -393,9 +393,8 @@ namespace BrataTo.Entities{
 			else if (Object1.WebMenuMetaKeywords == null ^ Object2.WebMenuMetaKeywords == null ) AreEqual = false;
 			if(Object1.WebMenuTs != null && Object2.WebMenuTs != null) 
 			{
-				// Reference comparison: two distinct arrays with identical bytes make the records
-				// unequal.
-				if (Object1.WebMenuTs != Object2.WebMenuTs) AreEqual = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.WebMenuTs, Object2.WebMenuTs)) AreEqual = false;
 			}
 			else if (Object1.WebMenuTs == null ^ Object2.WebMenuTs == null ) AreEqual = false;
 			if(Object1.WebId != null && Object2.WebId != null) 
@@ -406,9 +405,8 @@ namespace BrataTo.Entities{
 			if (Object1.Id != Object2.Id) AreEqual = false;
 			if (Object1.StandardItemId != Object2.StandardItemId) AreEqual = false;
 			if (Object1.WebMenuId != Object2.WebMenuId) AreEqual = false;
-			// Ts is compared by reference as well, so a copy that shares the array compares equal
-			// while a reloaded record does not.
-			if (Object1.Ts != Object2.Ts) AreEqual = false;
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) AreEqual = false;
 			
 			return AreEqual;
 		}

@@ -1157,7 +1157,7 @@ namespace BrataTo.Entities
 			// compares  Ts
 			if ((null != Object1.Ts) &&  (null != Object2.Ts) )
 			{
-				if( Object1.Ts != Object2.Ts )
+				if( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) )
 				{
 					result = false;
 				}

@@ -1006,11 +1006,10 @@ namespace BrataTo.Entities
 			}
 			else if ( ((Object1.Description == null) ^ (Object2.Description == null)) )
 				areEqual = false;
-			// Byte arrays compare by reference here, so two arrays with equal bytes but different
-			// instances make the entities unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if ( Object1.Ts != null && Object2.Ts != null )
 			{
-				if( Object1.Ts != Object2.Ts )
+				if( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) )
 					areEqual = false;
 			}
 			else if ( ((Object1.Ts == null) ^ (Object2.Ts == null)) )
@@ -1145,7 +1144,7 @@ namespace BrataTo.Entities
 				areEqual = false;
 			if ( Object1.ImageTs != null && Object2.ImageTs != null )
 			{
-				if( Object1.ImageTs != Object2.ImageTs )
+				if( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs) )
 					areEqual = false;
 			}
 			else if ( ((Object1.ImageTs == null) ^ (Object2.ImageTs == null)) )

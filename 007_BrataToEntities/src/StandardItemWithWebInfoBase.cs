@@ -891,10 +891,8 @@ namespace BrataTo.Entities
 			// fails on a one-sided null or an ordinal, case-sensitive mismatch. The XOR runs
 			// before Equals, so Description.Equals is never reached on a null left side.
 			if (! (Object1.Description == null && Object2.Description == null) && (Object1.Description == null ^ Object2.Description == null || !Object1.Description.Equals(Object2.Description))) { ItemsAreEqual = false; }
-			// Array Equals is reference equality, so two rows whose Ts bytes match but sit in
-			// separate arrays compare unequal. Copy shares the same array, so a copy still
-			// compares equal on this field.
-			if (! (Object1.Ts == null && Object2.Ts == null) && (Object1.Ts == null ^ Object2.Ts == null || !Object1.Ts.Equals(Object2.Ts))) { ItemsAreEqual = false; }
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+			if (! (Object1.Ts == null && Object2.Ts == null) && (Object1.Ts == null ^ Object2.Ts == null || !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))) { ItemsAreEqual = false; }
 			if (Object1.WebShowcase != Object2.WebShowcase) { ItemsAreEqual = false; }
 			if (! (Object1.WebMetaTitle == null && Object2.WebMetaTitle == null) && (Object1.WebMetaTitle == null ^ Object2.WebMetaTitle == null || !Object1.WebMetaTitle.Equals(Object2.WebMetaTitle))) { ItemsAreEqual = false; }
 			if (! (Object1.WebDescription == null && Object2.WebDescription == null) && (Object1.WebDescription == null ^ Object2.WebDescription == null || !Object1.WebDescription.Equals(Object2.WebDescription))) { ItemsAreEqual = false; }
@@ -915,8 +913,8 @@ namespace BrataTo.Entities
 			if (! (Object1.ItemCode == null && Object2.ItemCode == null) && (Object1.ItemCode == null ^ Object2.ItemCode == null || !Object1.ItemCode.Equals(Object2.ItemCode))) { ItemsAreEqual = false; }
 			if (! (Object1.ItemName == null && Object2.ItemName == null) && (Object1.ItemName == null ^ Object2.ItemName == null || !Object1.ItemName.Equals(Object2.ItemName))) { ItemsAreEqual = false; }
 			if (! (Object1.BrandName == null && Object2.BrandName == null) && (Object1.BrandName == null ^ Object2.BrandName == null || !Object1.BrandName.Equals(Object2.BrandName))) { ItemsAreEqual = false; }
-			// ImageTs uses the same reference comparison as Ts.
-			if (! (Object1.ImageTs == null && Object2.ImageTs == null) && (Object1.ImageTs == null ^ Object2.ImageTs == null || !Object1.ImageTs.Equals(Object2.ImageTs))) { ItemsAreEqual = false; }
+			// ImageTs is compared by content, as Ts.
+			if (! (Object1.ImageTs == null && Object2.ImageTs == null) && (Object1.ImageTs == null ^ Object2.ImageTs == null || !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ImageTs, Object2.ImageTs))) { ItemsAreEqual = false; }
 			if (Object1.WebMenuCount == null ^ Object2.WebMenuCount == null || (Object1.WebMenuCount != null && Object2.WebMenuCount != null && !Object1.WebMenuCount.Equals(Object2.WebMenuCount)))  { ItemsAreEqual = false; }
 			if (! (Object1.CustomerName == null && Object2.CustomerName == null) && (Object1.CustomerName == null ^ Object2.CustomerName == null || !Object1.CustomerName.Equals(Object2.CustomerName))) { ItemsAreEqual = false; }
 			if (! (Object1.ItemStyle == null && Object2.ItemStyle == null) && (Object1.ItemStyle == null ^ Object2.ItemStyle == null || !Object1.ItemStyle.Equals(Object2.ItemStyle))) { ItemsAreEqual = false; }

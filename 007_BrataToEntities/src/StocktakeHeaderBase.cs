@@ -1342,10 +1342,9 @@ namespace BrataTo.Entities
 			if(Object1.StatusId != Object2.StatusId)
 				equal = false;
 			
-			// Arrays compare by reference, so two equal timestamps in different arrays are not
-			// equal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if(!((Object1.Ts == null && Object2.Ts == null) ||
-			    (Object1.Ts != null && Object2.Ts != null && Object1.Ts.Equals(Object2.Ts))))
+			    (Object1.Ts != null && Object2.Ts != null && System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))))
 				equal = false;
 			
 			if(Object1.ExcludeReservedStock != Object2.ExcludeReservedStock)

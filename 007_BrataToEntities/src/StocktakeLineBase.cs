@@ -1620,11 +1620,11 @@ namespace BrataTo.Entities
 				ret = false;
 			if (Object1.QtyCalculated != Object2.QtyCalculated)
 				ret = false;
-			// Ts arrays count as equal only when both are null or both are the same array
-			// reference.
+			// Ts arrays count as equal only when both are null or both hold the same
+			// bytes.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if ( Object1.Ts != Object2.Ts )
+				if ( !System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts) )
 					ret = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)

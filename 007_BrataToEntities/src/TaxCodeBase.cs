@@ -2144,9 +2144,8 @@ namespace BrataTo.Entities
 			
 			if (Object1.Ts != null && Object2.Ts != null)
 			{						
-				// Arrays compare by reference, so two Ts arrays with the same bytes count as
-				// unequal unless they are the same instance.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					equal = false;					
 			}
             else if ((Object1.Ts == null ^ Object2.Ts == null))

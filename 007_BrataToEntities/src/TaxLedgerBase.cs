@@ -1521,9 +1521,8 @@ namespace BrataTo.Entities
             }
             if (Object1.Ts != null && Object2.Ts != null)
             {
-                // Ts is compared by reference, not by content, so two entities holding equal
-                // row-version bytes in separate arrays are reported as not equal.
-                if (Object1.Ts != Object2.Ts)
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
                 {
                     equal = false;
                 }

@@ -654,9 +654,8 @@ public virtual void AcceptChanges()
 			if (Object1.IsOpen != Object2.IsOpen) areEqual = false;
          	if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-                // Like the setter, this compares array references. Two distinct arrays with
-                // identical bytes make the records unequal.
-                if (Object1.Ts != Object2.Ts) areEqual = false;
+                // Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+                if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) areEqual = false;
 			}
 			else if ((Object1.Ts == null) != (Object2.Ts == null)) areEqual = false;
 			if (Object1.TaxReturnLineId != Object2.TaxReturnLineId) areEqual = false;

@@ -1954,15 +1954,14 @@ namespace BrataTo.Entities
 				}
 			}
 			
-			// Ts arrays are compared by reference here, so two entities with equal but separate
-			// byte arrays are not equal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (!((Object1.Ts == null) && (Object2.Ts == null)))
 			{
 				if ((Object1.Ts == null) ^ (Object2.Ts == null))
 				{
 					Equal = false;
 				}
-				else if (Object1.Ts != Object2.Ts)
+				else if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 			 	{
 					Equal = false;
 				}

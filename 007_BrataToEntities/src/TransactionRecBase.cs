@@ -2169,9 +2169,8 @@ namespace BrataTo.Entities
 			} 
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Reference comparison again, so two entities whose Ts arrays hold the same bytes
-				// but are separate instances are not equal here.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -1749,7 +1749,7 @@ ColumnId, ColumnTransactionRecId, ColumnTaxCodeId, @"DocLineID", ColumnDocTypeId
 			// are unequal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;	
 				}

@@ -1704,11 +1704,11 @@ namespace BrataTo.Entities
 			_equals &= Object1.Abbreviation == Object2.Abbreviation;
 			_equals &= Object1.QtyOfBaseUom.Equals(Object2.QtyOfBaseUom);
 			_equals &= Object1.IsBase.Equals(Object2.IsBase);
-			// Two non-null Ts arrays go through Equals, which for arrays compares references. Two
+			// Two non-null Ts arrays are compared by content. Two
 			// null Ts values leave the result unchanged.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				_equals &= Object1.Ts.Equals(Object2.Ts);
+				_equals &= System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts);
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

@@ -990,10 +990,10 @@ namespace BrataTo.Entities
 			if(Object1.LastActiveTime != Object2.LastActiveTime){ tmp = false; }
 
 
-			// Two non-null Ts arrays are equal only when they are the same instance.
+			// Two non-null Ts arrays are equal when they hold the same bytes.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{tmp = false;}
 			}
 			else if ((Object1.Ts == null && Object2.Ts != null) || (Object1.Ts != null && Object2.Ts == null))

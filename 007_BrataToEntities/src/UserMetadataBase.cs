@@ -711,9 +711,8 @@ namespace BrataTo.Entities
 
 			if ((Object1.UserSettings != null) && (Object2.UserSettings != null))
 			{
-				// Arrays are compared by reference, so two arrays with equal bytes make the
-				// entities unequal.
-				if (Object1.UserSettings != Object2.UserSettings)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.UserSettings, Object2.UserSettings))
 				{
 					equal = false;
 				}

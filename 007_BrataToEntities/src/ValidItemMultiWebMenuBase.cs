@@ -349,11 +349,10 @@ namespace BrataTo.Entities
 				areEqual = false;
 			}
 
-			// Ts is compared by reference, so two distinct arrays with equal bytes make the
-			// objects unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if ((null != Object1.Ts) && (null != Object2.Ts))			
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					areEqual = false;
 				}

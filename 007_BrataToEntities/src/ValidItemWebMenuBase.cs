@@ -285,7 +285,7 @@ namespace BrataTo.Entities
 		}
 
 		/// <summary>
-		/// Two nulls are equal; a single null is not. Ts is compared by reference.
+		/// Two nulls are equal; a single null is not. Ts is compared by content.
 		/// </summary>
 		public static bool Equals(ValidItemWebMenuBase Object1, ValidItemWebMenuBase Object2)
 		{
@@ -320,7 +320,7 @@ namespace BrataTo.Entities
 
 			if ((null != Object1.Ts) && (null != Object2.Ts))			
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					areEqual = false;
 				}

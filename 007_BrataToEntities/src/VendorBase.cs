@@ -2660,7 +2660,7 @@ namespace BrataTo.Entities
 			return ValueEquals(this, toObject);
 		}
 
-		/// <summary>Compares all column values to determine equality (a byte[] by reference).</summary>
+		/// <summary>Compares all column values to determine equality (a byte[] by content).</summary>
 		public static bool ValueEquals(VendorBase Object1, VendorBase Object2)
 		{
 			if (Object1 == null && Object2 == null)
@@ -2691,7 +2691,7 @@ namespace BrataTo.Entities
 			if (!object.Equals(Object1.Email, Object2.Email)) {equal = false;}
 			if (!object.Equals(Object1.MobPhone, Object2.MobPhone)) {equal = false;}
 			if (!object.Equals(Object1.Website, Object2.Website)) {equal = false;}
-			if (!object.Equals(Object1.Ts, Object2.Ts)) {equal = false;}
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) {equal = false;}
 			if (!object.Equals(Object1.LeadTimeDays, Object2.LeadTimeDays)) {equal = false;}
 			if (!object.Equals(Object1.DefaultDiscountPercent, Object2.DefaultDiscountPercent)) {equal = false;}
 			if (!object.Equals(Object1.CreditLimit, Object2.CreditLimit)) {equal = false;}

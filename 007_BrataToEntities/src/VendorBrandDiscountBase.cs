@@ -1033,8 +1033,8 @@ namespace BrataTo.Entities
 				Equal = false;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts arrays are equal here only when they are the same instance.
-				if (Object1.Ts != Object2.Ts)
+				// Ts arrays are equal here when they hold the same bytes.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					Equal = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)

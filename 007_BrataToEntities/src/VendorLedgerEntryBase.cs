@@ -1903,9 +1903,8 @@ namespace BrataTo.Entities
 			if (Object1.Positive != Object2.Positive) equal = false;
 			if ((Object1.Ts != null && Object2.Ts != null)) 
 			{
-				// Ts arrays are compared by reference, so two separately loaded copies with
-				// identical bytes compare unequal.
-				if (Object1.Ts != Object2.Ts) equal = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equal = false;
 			}
 			else
 			{

@@ -656,11 +656,10 @@ namespace BrataTo.Entities
 				result = false;
 			}
 
-			// Ts arrays compare by reference, so two records with equal bytes in separate arrays
-			// are unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					result = false;
 				}

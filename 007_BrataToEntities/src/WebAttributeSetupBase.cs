@@ -1251,9 +1251,8 @@ namespace BrataTo.Entities
 			if (Object1.TypeId != Object2.TypeId) Equal = false;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts is compared by reference, so two entities whose Ts arrays hold equal bytes
-				// but are separate instances compare as unequal.
-				if (Object1.Ts != Object2.Ts) Equal = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) Equal = false;
 			}
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null))
 			{

@@ -795,9 +795,8 @@ namespace BrataTo.Entities
 			}
 			if((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				// Ts values are equal only when both refer to the same array, not when their bytes
-				// match.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -1022,9 +1022,8 @@ namespace BrataTo.Entities
 
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts arrays are compared by reference, so two entities loaded separately with
-				// identical timestamps are not equal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

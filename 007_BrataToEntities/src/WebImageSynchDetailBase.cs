@@ -1259,11 +1259,10 @@ namespace BrataTo.Entities
 				Equal = false;
 			}
 			
-			// Ts is compared by array reference, not by content. Two records holding different
-			// arrays with the same bytes count as unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					Equal = false;
 				}
@@ -1296,7 +1295,7 @@ namespace BrataTo.Entities
 
 			if (Object1.RecordTs != null && Object2.RecordTs != null)
 			{
-				if (Object1.RecordTs != Object2.RecordTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 				{
 					Equal = false;
 				}

@@ -999,11 +999,10 @@ namespace BrataTo.Entities
 			{
 				equal = false;
 			}
-			// Two non-null Ts arrays count as equal only when they are the same array instance. A
-			// null and a non-null Ts are unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

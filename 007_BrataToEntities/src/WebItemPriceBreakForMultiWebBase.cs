@@ -430,11 +430,10 @@ namespace BrataTo.Entities
 
 			if(Object1.Id != Object2.Id) Mismatch = true;
 
-			// Ts arrays are compared by reference, so two separate arrays with equal bytes count
-			// as a mismatch.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					Mismatch = true;
 			}
 			else if(Object1.Ts == null ^ Object2.Ts == null)

@@ -354,10 +354,10 @@ namespace BrataTo.Entities
 
 			if(Object1.Id != Object2.Id) Mismatch = true;
 
-			// Arrays are compared by reference, not by content.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					Mismatch = true;
 			}
 			else if(Object1.Ts == null ^ Object2.Ts == null)

@@ -818,9 +818,8 @@ namespace BrataTo.Entities
 			
 			if((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				// Two Ts arrays are equal only when they are the same instance; equal bytes do not
-				// count.
-				if(Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equalAllPropertiesExceptException = false;
 				}

@@ -1017,9 +1017,8 @@ namespace BrataTo.Entities
 
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Ts is compared by reference, so two entities whose Ts arrays hold the same bytes
-				// are still unequal unless they share the array.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equalSoFar = false;
 				}

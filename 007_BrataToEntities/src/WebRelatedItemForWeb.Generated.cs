@@ -630,11 +630,10 @@ namespace BrataTo.Entities
 			{
 				equals = false;
 			}
-			// Compares Ts by reference, so two separately loaded timestamps with the same bytes
-			// make the entities unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equals = false;
 				}

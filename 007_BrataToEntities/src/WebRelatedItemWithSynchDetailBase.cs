@@ -443,9 +443,8 @@ namespace BrataTo.Entities
 			}
 			if((Object1.Ts != null) && (Object2.Ts != null))
 			{      
-				// Reference comparison: two distinct arrays with equal bytes make the records
-				// unequal.
-				if(Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					result = false;
 				}

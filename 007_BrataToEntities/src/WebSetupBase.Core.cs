@@ -4678,7 +4678,7 @@ namespace BrataTo.Entities
 
 
 
-		/// <summary>Compares all column values to determine equality (a byte[] by reference).</summary>
+		/// <summary>Compares all column values to determine equality (a byte[] by content).</summary>
 		public static bool ValueEquals(WebSetupBase Object1, WebSetupBase Object2)
 		{
 			if (Object1 == null && Object2 == null)
@@ -4698,7 +4698,7 @@ namespace BrataTo.Entities
 			if (!object.Equals(Object1.DecFileSavePath, Object2.DecFileSavePath)) {equal = false;}
 			if (!object.Equals(Object1.WebIndex1Name, Object2.WebIndex1Name)) {equal = false;}
 			if (!object.Equals(Object1.WebIndex2Name, Object2.WebIndex2Name)) {equal = false;}
-			if (!object.Equals(Object1.Ts, Object2.Ts)) {equal = false;}
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) {equal = false;}
 			if (!object.Equals(Object1.UseWebCompanyDetails, Object2.UseWebCompanyDetails)) {equal = false;}
 			if (!object.Equals(Object1.CompanyName, Object2.CompanyName)) {equal = false;}
 			if (!object.Equals(Object1.CompanyAddress1, Object2.CompanyAddress1)) {equal = false;}

@@ -1377,9 +1377,8 @@ namespace BrataTo.Entities
 			}
 			if (Object1.RecordTs != null && Object2.RecordTs != null)
 			{
-				// Timestamp arrays are compared by reference, so two arrays with the same bytes
-				// but different instances count as different.
-				if (Object1.RecordTs != Object2.RecordTs)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 				{
 					equal = false;
 				}
@@ -1394,7 +1393,7 @@ namespace BrataTo.Entities
 			}
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					equal = false;
 				}

@@ -999,9 +999,8 @@ namespace BrataTo.Entities
 	
 			if (Object1.RecordTs != null && Object2.RecordTs != null)
 			{
-				// For byte arrays this is a reference comparison. Two arrays holding the same
-				// bytes are still unequal unless they are the same instance.
-				if (Object1.RecordTs != Object2.RecordTs) equalxx = false;
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs)) equalxx = false;
 			}
 			else if (Object1.RecordTs == null ^ Object2.RecordTs == null)
 			{
@@ -1012,7 +1011,7 @@ namespace BrataTo.Entities
 	
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts) equalxx = false;
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)) equalxx = false;
 			}
 			else if (Object1.Ts == null ^ Object2.Ts == null)
 			{

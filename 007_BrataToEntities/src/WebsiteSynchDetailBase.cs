@@ -1227,7 +1227,7 @@ namespace BrataTo.Entities
 			}
 			if ((Object1.RecordTs != null) && (Object2.RecordTs != null))
 			{
-				if (!(Object1.RecordTs == Object2.RecordTs))
+				if (!(System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs)))
 				{
 					equal = false;
 				}
@@ -1242,7 +1242,7 @@ namespace BrataTo.Entities
 			}
 			if ((Object1.Ts != null) && (Object2.Ts != null))
 			{
-				if (!(Object1.Ts == Object2.Ts))
+				if (!(System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts)))
 				{
 					equal = false;
 				}

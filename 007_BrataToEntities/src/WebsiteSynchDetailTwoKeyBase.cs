@@ -1445,9 +1445,8 @@ namespace BrataTo.Entities
 				result = false;
 			if (Object1.RecordTs != null && Object2.RecordTs != null)
 			{
-				// Byte arrays are compared by reference here, so two timestamps with identical
-				// contents but different array instances count as unequal.
-				if (Object1.RecordTs != Object2.RecordTs)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 					result = false;
 			}
 			else if ((Object1.RecordTs == null) ^ (Object2.RecordTs == null))
@@ -1456,9 +1455,8 @@ namespace BrataTo.Entities
 				result = false;
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				// Same reference comparison as RecordTs: equal contents in separate arrays make
-				// the entities unequal.
-				if (Object1.Ts != Object2.Ts)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					result = false;
 			}
 			else if ((Object1.Ts == null) ^ (Object2.Ts == null))

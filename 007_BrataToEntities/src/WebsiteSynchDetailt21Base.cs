@@ -476,9 +476,8 @@ namespace BrataTo.Entities
 			//RecordTs
 			if (Object1.RecordTs!= null && Object2.RecordTs != null)
 			{
-				// Arrays are compared by reference, so two entities only match here if they share
-				// the same array, for example a source and its Copy.
-				if (Object1.RecordTs != Object2.RecordTs)
+				// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 				{
 					areEqual = false;
 				}
@@ -495,7 +494,7 @@ namespace BrataTo.Entities
 			//Ts
 			if (Object1.Ts!= null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					areEqual = false;
 				}

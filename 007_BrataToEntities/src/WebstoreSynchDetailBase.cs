@@ -1620,7 +1620,7 @@ namespace BrataTo.Entities
 
 			if (Object1.RecordTs != null && Object2.RecordTs != null)
 			{
-				if (Object1.RecordTs != Object2.RecordTs)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.RecordTs, Object2.RecordTs))
 				{
 					objectsAreEqual = false;
 				}
@@ -1637,7 +1637,7 @@ namespace BrataTo.Entities
 
 			if (Object1.Ts != null && Object2.Ts != null)
 			{
-				if (Object1.Ts != Object2.Ts)
+				if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 				{
 					objectsAreEqual = false;
 				}

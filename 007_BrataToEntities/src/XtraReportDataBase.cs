@@ -531,7 +531,7 @@ namespace BrataTo.Entities
 			return ValueEquals(this, toObject);
 		}
 
-		/// <summary>Compares all column values to determine equality (a byte[] by reference).</summary>
+		/// <summary>Compares all column values to determine equality (a byte[] by content).</summary>
 		public static bool ValueEquals(XtraReportDataBase Object1, XtraReportDataBase Object2)
 		{
 			if (Object1 == null && Object2 == null)
@@ -544,7 +544,7 @@ namespace BrataTo.Entities
 			}
 			bool equal = true;
 			if (!object.Equals(Object1.TypeId, Object2.TypeId)) {equal = false;}
-			if (!object.Equals(Object1.ReportData, Object2.ReportData)) {equal = false;}
+			if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.ReportData, Object2.ReportData)) {equal = false;}
 			if (!object.Equals(Object1.UseCustom, Object2.UseCustom)) {equal = false;}
 			return equal;
 		}

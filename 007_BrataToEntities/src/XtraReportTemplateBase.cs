@@ -842,7 +842,7 @@ namespace BrataTo.Entities
 			p_areEqual &= p_object1.Id == p_object2.Id;
 			
 			if(p_object1.ReportData != null && p_object2.ReportData != null)
-				p_areEqual &= (p_object1.ReportData == p_object2.ReportData);
+				p_areEqual &= (System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(p_object1.ReportData, p_object2.ReportData));
 			else
 				p_areEqual &= ((p_object1.ReportData == null) && (p_object2.ReportData == null));
 				

@@ -1373,11 +1373,10 @@ namespace BrataTo.Entities
 				retValue = false;
 
 
-			// The array != compares references. Two Ts arrays with equal bytes make the entities
-			// unequal.
+			// Byte arrays are compared by content, so separate arrays with equal bytes are equal.
 			if(Object1.Ts != null && Object2.Ts != null)
 			{
-				if(Object1.Ts != Object2.Ts)
+				if(!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(Object1.Ts, Object2.Ts))
 					retValue = false;
 			}
 			else if(Object1.Ts == null ^ Object2.Ts == null)
