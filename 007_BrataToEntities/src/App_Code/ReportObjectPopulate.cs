@@ -382,7 +382,7 @@ namespace BrataTo.Entities.App_Code
             rSalesInvoiceDecLine.CustomerPO = invDec.CustomerPo;
             // Here Quantity is nullable decimal arithmetic, so a null Quantity makes the scaled
             // amounts null rather than failing.
-            if (quantOnLine != null && quantOnLine.Value != 0)
+            if (quantOnLine != null && quantOnLine.Value != 0 && invDec.Quantity != 0)
             {
                 rSalesInvoiceDecLine.Quantity = quantOnLine.Value;
                 rSalesInvoiceDecLine.LineAmountExTax = invDec.LineAmountExTax * (quantOnLine.Value / invDec.Quantity);
