@@ -208,8 +208,8 @@ namespace BrataTo.Entities.App_Code
         }
 
         /// <summary>
-        /// Non-inventory lines and unlinked design lines are not part of this total, although the
-        /// employee-level pre-discount total does include that employee's design lines.
+        /// Non-inventory lines are not part of this total; unlinked design lines are, as the
+        /// employee-level pre-discount total includes that employee's design lines.
         /// </summary>
         public decimal PreDiscountCalculatedTotalExTax
         {
@@ -220,8 +220,9 @@ namespace BrataTo.Entities.App_Code
                 {
                     Employees.ForEach((employee) => amount += employee.PreDiscountCalculatedTotalExTax);
                 }
-                ItemLinesWithDesigns.ForEach((itemLine) => amount += itemLine.PreDiscountLineAmountExTax);
+                ItemLinesWithDesigns.ForEach((itemLine) => amount += itemLine.CombinedPreDiscountLineAmountExTax);
                 ItemLinesWithoutDesigns.ForEach((itemLine) => amount += itemLine.PreDiscountLineAmountExTax);
+                _unlinkedDesignLines.ForEach((decLine) => amount += decLine.LineAmountExTax);
                 return amount;
             }
         }
@@ -235,8 +236,9 @@ namespace BrataTo.Entities.App_Code
                 {
                     Employees.ForEach((employee) => amount += employee.PreDiscountCalculatedTotalIncTax);
                 }
-                ItemLinesWithDesigns.ForEach((itemLine) => amount += itemLine.PreDiscountLineAmountIncTax);
+                ItemLinesWithDesigns.ForEach((itemLine) => amount += itemLine.CombinedPreDiscountLineAmountIncTax);
                 ItemLinesWithoutDesigns.ForEach((itemLine) => amount += itemLine.PreDiscountLineAmountIncTax);
+                _unlinkedDesignLines.ForEach((decLine) => amount += decLine.LineAmountIncTax);
                 return amount;
             }
         }

@@ -203,8 +203,8 @@ namespace BrataTo.Entities.App_Code
         }
 
         /// <summary>
-        /// Only the employees and the order-level item lines are summed. Non-inventory and unlinked
-        /// design lines are not part of this figure.
+        /// The employees and the order-level item and unlinked design lines are summed, as at
+        /// employee level. Non-inventory lines are not part of this figure.
         /// </summary>
         public decimal PreDiscountCalculatedTotalExTax
         {
@@ -215,8 +215,9 @@ namespace BrataTo.Entities.App_Code
                 {
                     this.Employees.ForEach((employee) => { amount += employee.PreDiscountCalculatedTotalExTax; });
                 }
-                this.ItemLinesWithDesigns.ForEach((itemLine) => { amount += itemLine.PreDiscountLineAmountExTax; });
+                this.ItemLinesWithDesigns.ForEach((itemLine) => { amount += itemLine.CombinedPreDiscountLineAmountExTax; });
                 this.ItemLinesWithoutDesigns.ForEach((itemLine) => { amount += itemLine.PreDiscountLineAmountExTax; });
+                this.UnlinkedDesignsLines.ForEach((decLine) => { amount += decLine.LineAmountExTax; });
                 return amount;
             }
         }
@@ -230,8 +231,9 @@ namespace BrataTo.Entities.App_Code
                 {
                     this.Employees.ForEach((employee) => { amount += employee.PreDiscountCalculatedTotalIncTax; });
                 }
-                this.ItemLinesWithDesigns.ForEach((itemLine) => { amount += itemLine.PreDiscountLineAmountIncTax; });
+                this.ItemLinesWithDesigns.ForEach((itemLine) => { amount += itemLine.CombinedPreDiscountLineAmountIncTax; });
                 this.ItemLinesWithoutDesigns.ForEach((itemLine) => { amount += itemLine.PreDiscountLineAmountIncTax; });
+                this.UnlinkedDesignsLines.ForEach((decLine) => { amount += decLine.LineAmountIncTax; });
                 return amount;
             }
         }
