@@ -230,7 +230,7 @@ namespace BrataTo.Tests
 			Assert.Equal(0m, invoices.PopulateRemainingAmountC(invoice).RemainingAmountC);
 		}
 			// The job card's pro forma invoice (JobFunctions.PrintProformaInvoice prints this data): the order as an
-		// invoice of what is still to invoice: 3 of the 5 shirts when 2 are invoiced, 66.00 inc tax.
+		// invoice of what is still to invoice: 3 of the 5 shirts when 2 are invoiced, 66.00 inc tax, with the designs linked to them.
 		[Fact]
 		public void ProformaInvoiceShowsWhatIsStillToInvoice()
 		{
@@ -245,6 +245,12 @@ namespace BrataTo.Tests
 			Assert.Equal(order.Number, invoice.JobNumber);
 			Assert.Single(invoice.ItemLinesWithoutLinkedDecs);
 			Assert.Equal(66m, invoice.ActualTotalAmountIncTax);
+			// A design of quantity 0 linked to the shirts is printed under them as it stands.
+			var decs = new JobDecService();
+			JobDec dec = decs.Save(decs.InitialiseValues(new JobDec { JobId = order.Id, JobType = order.Type, Description = "Logo", Quantity = 0m }));
+			new JobItemDecService().Save(new JobItemDec { JobId = order.Id, JobItemId = line.Id, JobDecId = dec.Id });
+			invoice = new JobService().GenerateRProformaInvoice(order, true, false);
+			Assert.Equal("Logo", invoice.ItemLinesWithLinkedDecs.Single().LinkedDecLines.Single().Description);
 		}
 
 		// S9: "Job Return" opens the sales credit card on a new return; the customer picked and saved, the user types two
