@@ -57,10 +57,10 @@ namespace BrataTo.Entities
 					return Quantity.Value - QtyInvoiced;
 
 				case SchedulingSetup.DesignsProcessedWhenEnum.Complete:
-					// Under this mode, a line with no completion record reports nothing to
-					// schedule rather than its full quantity.
+					// Under this mode, a line with no completion record reports its full
+					// quantity to schedule.
 					if (!QuantityComplete.HasValue)
-						return 0M;
+						return Quantity.Value;
 					return Quantity.Value - QuantityComplete.Value;
 
 				case SchedulingSetup.DesignsProcessedWhenEnum.CompleteOrInvoiced:
