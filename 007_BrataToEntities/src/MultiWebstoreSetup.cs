@@ -106,9 +106,16 @@ namespace BrataTo.Entities
 				if(dtWindowEnd <= dtNow)
 				{
 					dtWindowEnd = dtWindowEnd.AddDays(1);
+
+					// After midnight the window that began yesterday may still be open.
+					if(dtWindowEnd.AddDays(-1) > DateTime.Now)
+					{
+						dtNow = dtNow.AddDays(-1);
+						dtWindowEnd = dtWindowEnd.AddDays(-1);
+					}
 				}
 
-				// One upload per window: a start already recorded at or after today's start time
+				// One upload per window: a start already recorded at or after the window's start time
 				// pushes the next run to tomorrow.
 				if(this.LastAutoUploadStartDatetime != null && this.LastAutoUploadStartDatetime >= dtNow)
 				{
