@@ -492,9 +492,9 @@ namespace BrataTo.Entities
             }
             set
             {
-                // Assigning null throws because Value is read without a check, and the enum value
+                // Assigning null clears the id, and the enum value
                 // must fit in a byte.
-                this.LastReportId = (byte)value.Value;
+                this.LastReportId = value.HasValue ? (byte?)(byte)value.Value : null;
             }
         }        
         [Description("")]
