@@ -199,10 +199,9 @@ namespace BrataTo.Entities
 
 		public void UpdateLineTaxAmount()
 		{
-			// The tax comes from unit costs, not line costs, so it is per unit and does not change
-			// with quantity, e.g. 3.00 inc tax less 2.50 ex tax gives 0.50 whatever the quantity
-			// received.
-			LineTaxAmount =  UnitCostIncTax - UnitCostExTax;
+			// The tax comes from line costs, so it covers the whole quantity received, e.g. 12.00
+			// inc tax less 10.00 ex tax gives 2.00 for 4 received.
+			LineTaxAmount =  LineCostIncTax - LineCostExTax;
 		}
 		#endregion
 		#endregion
