@@ -389,6 +389,12 @@ namespace BrataTo.Entities
             if (enumSetting.GetType() == typeof(POSInvoiceEnum))
                 return SettingDefaultValue((POSInvoiceEnum)enumSetting);
 
+            if (enumSetting.GetType() == typeof(CustomLinkedCompactSalesInvoiceSettingEnum))
+                return SettingDefaultValue((CustomLinkedCompactSalesInvoiceSettingEnum)enumSetting);
+
+            if (enumSetting.GetType() == typeof(CustomLinkedDetSalesInvoiceSettingEnum))
+                return SettingDefaultValue((CustomLinkedDetSalesInvoiceSettingEnum)enumSetting);
+
 
 
             return null;
