@@ -2818,7 +2818,8 @@ namespace BrataTo.Entities
 		{
 			
 			// Combines every column with XOR so that entities equal under ValueEquals get equal
-			// hash codes. Nullable columns hash their text form, with an empty string for null; a
+			// hash codes. Nullable columns other than the costs hash their text form, with an empty
+			// string for null; the costs hash their numeric value so that scale does not matter. A
 			// null JobId and one that formats as empty therefore hash the same.
 			return	Id.GetHashCode()^
 				RequsitionId.GetHashCode()^
@@ -2829,8 +2830,8 @@ namespace BrataTo.Entities
 				(SizeId.HasValue ? SizeId.ToString() : string.Empty).GetHashCode()^
 				(ColourId.HasValue ? ColourId.ToString() : string.Empty).GetHashCode()^
 				(VendorId.HasValue ? VendorId.ToString() : string.Empty).GetHashCode()^
-				(UnitCost.HasValue ? UnitCost.ToString() : string.Empty).GetHashCode()^
-				(LineCost.HasValue ? LineCost.ToString() : string.Empty).GetHashCode()^
+				(UnitCost.HasValue ? UnitCost.Value.GetHashCode() : string.Empty.GetHashCode())^
+				(LineCost.HasValue ? LineCost.Value.GetHashCode() : string.Empty.GetHashCode())^
 				(Description == null ? string.Empty : Description.ToString()).GetHashCode()^
 				Order.GetHashCode()^
 				(UnitOfMeasureId.HasValue ? UnitOfMeasureId.ToString() : string.Empty).GetHashCode()^
