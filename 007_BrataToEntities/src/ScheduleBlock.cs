@@ -447,9 +447,9 @@ namespace BrataTo.Entities
                     return;
             }
 
-            // 56 to 59 rolls on to the next hour, e.g. 09:57 becomes 10:00; AddHours handles the
+            // 53 to 59 rolls on to the next hour, e.g. 09:57 becomes 10:00; AddHours handles the
             // day change at 23:57.
-            if (_adjMin > 55)
+            if (_adjMin > 52)
             {
                 var _addHr = StartDatetime.AddHours(1);
                 StartDatetime = new DateTime(_addHr.Year, _addHr.Month, _addHr.Day, _addHr.Hour, 0, 0);
