@@ -2039,10 +2039,9 @@ public EntityState EntityState
         /// </summary>
         public object Value
         {
-            // Value returns the old value, but its setter writes newValue, so setting Value
-            // changes what NewValue returns.
+            // Value reads and writes the old value, so setting Value leaves NewValue as it is.
             get { return this.oldValue; }
-            set { this.newValue = value; }
+            set { this.oldValue = value; }
         }
 
         /// <summary>
