@@ -541,7 +541,7 @@ namespace BrataTo.Entities
 			// both are null
 			if ((Object1 == null) && (Object2 == null)) return true;
 			// one of the values is null
-			if (((Object1 == null) || (Object2 == null)) && (!(Object1 == null && Object1 == null))) return false;
+			if (((Object1 == null) || (Object2 == null)) && (!(Object1 == null && Object2 == null))) return false;
 			// Every field is checked even after a mismatch; the result is false if any one
 			// differs.
 			var returner = true;				
