@@ -337,7 +337,7 @@ namespace BrataTo.Entities
 			// both are null
 			if ((Object1 == null) && (Object2 == null)) return true;
 			// one of the values is null
-			if (((Object1 == null) || (Object2 == null)) && (!(Object1 == null && Object1 == null))) return false;
+			if (((Object1 == null) || (Object2 == null)) && (!(Object1 == null && Object2 == null))) return false;
 			var returner = true;				
 			if (!Object1.Id.Equals(Object2.Id)) returner = false;
 			if (!Object1.StandardItemId.Equals(Object2.StandardItemId)) returner = false;
