@@ -119,7 +119,7 @@ namespace BrataTo.Entities
 		[Bindable(BindableSupport.No)]
 		public string QBName
 		{
-			get { return Calcs.StringMaxLength(Name, constQBNotesL); }
+			get { return Calcs.StringMaxLength(Name, constQBVendorNameL); }
 		}
 
 		[Bindable(BindableSupport.No)]
