@@ -104,7 +104,7 @@ namespace BrataTo.Entities
 		/// <returns>Returns the TransTypeEnum - string </returns>
 		public static string ReturnTransTypeEnumAsString(VendorLedgerEntry.TransTypeEnum transType)
 		{
-			// Discount and any unnamed value fall through to the null return, so callers showing
+			// Any unnamed value falls through to the null return, so callers showing
 			// the text must allow for null.
 			switch (transType)
 			{
@@ -121,6 +121,9 @@ namespace BrataTo.Entities
 
 				case TransTypeEnum.Refund:
 					return MLText.Refund;
+
+				case TransTypeEnum.Discount:
+					return transType.ToString();
 
 			}
 			return null;
