@@ -10,7 +10,7 @@ namespace BrataTo.Entities
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class WebsiteSynchDetail : WebsiteSynchDetailBase
+	public partial class WebsiteSynchDetail : WebsiteSynchDetailBase
 	{
 		#region Default Constructor
 		/// <summary>
