@@ -1070,9 +1070,8 @@ namespace BrataTo.Entities
                 // read.
                 return ((CompanySetup.JobReportEnum)Enum.ToObject(typeof(CompanySetup.JobReportEnum), LastReportId));
             }
-            // The setter reads value.Value, so assigning null throws InvalidOperationException.
-            // Null cannot be used to clear LastReportId through this property.
-            set { LastReportId = (byte)value.Value; }
+            // Assigning null clears LastReportId.
+            set { LastReportId = value.HasValue ? (byte?)(byte)value.Value : null; }
         }
 
         /// <summary>Last quote report printed</summary>
@@ -1088,9 +1087,8 @@ namespace BrataTo.Entities
                 }
                 return ((CompanySetup.QuoteReportEnum)Enum.ToObject(typeof(CompanySetup.QuoteReportEnum), LastReportId));
             }
-            // The setter reads value.Value, so assigning null throws InvalidOperationException.
-            // Null cannot be used to clear LastReportId through this property.
-            set { LastReportId = (byte)value.Value; }
+            // Assigning null clears LastReportId.
+            set { LastReportId = value.HasValue ? (byte?)(byte)value.Value : null; }
         }
 
         /// <summary>Job Last Report Template ID</summary>
