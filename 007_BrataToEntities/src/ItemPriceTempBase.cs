@@ -2180,6 +2180,7 @@ namespace BrataTo.Entities
 		{
 			// The hash combines all columns with XOR. Nullable values are hashed as their text,
 			// with empty text for null, so a null string and an empty string give the same part.
+			// The unit cost and price are hashed by value, so 2.0 and 2.00 hash the same.
 			// The hash changes whenever any column changes, so an entity should not be changed
 			// while it is a key in a hashed collection.
 			return this.Id.GetHashCode()
@@ -2196,8 +2197,8 @@ namespace BrataTo.Entities
 					 ^ (this.SizeId.HasValue ? this.SizeId.ToString() : string.Empty).GetHashCode()
 					 ^ (this.SizeDescription == null ? string.Empty : this.SizeDescription).GetHashCode()
 					 ^ this.Quantity.GetHashCode()
-					 ^ (this.UnitCost.HasValue ? this.UnitCost.ToString() : string.Empty).GetHashCode() 
-					 ^ (this.UnitPrice.HasValue ? this.UnitPrice.ToString() : string.Empty).GetHashCode()
+					 ^ (this.UnitCost.HasValue ? this.UnitCost.Value.GetHashCode() : string.Empty.GetHashCode()) 
+					 ^ (this.UnitPrice.HasValue ? this.UnitPrice.Value.GetHashCode() : string.Empty.GetHashCode())
 				;
 		}
 		

@@ -1003,12 +1003,11 @@ namespace BrataTo.Entities
 		{
 			// XOR of the column hashes. Swapping equal ids between two columns gives the same
 			// hash, for example JobItemId 3 and JobDecId 5 hash the same as 5 and 3. The quantity
-			// is hashed by its text, so 2.0 and 2.00 can hash differently even though Equals
-			// treats them as equal.
+			// is hashed by its value, so 2.0 and 2.00 hash the same, as Equals treats them.
 			return this.JobItemId.GetHashCode()
 				^ this.JobDecId.GetHashCode()
 				^ this.JobId.GetHashCode()
-				^ (this.QtyComplete.HasValue ? this.QtyComplete.ToString() : string.Empty).GetHashCode();
+				^ (this.QtyComplete.HasValue ? this.QtyComplete.Value.GetHashCode() : string.Empty.GetHashCode());
 		}
 
 		public virtual bool Equals(JobItemDecBase toObject)

@@ -1564,9 +1564,9 @@ namespace BrataTo.Entities
 			ColourId.GetHashCode() ^
 			QtyCalculated.GetHashCode() ^
 			(Ts == null ? string.Empty : Ts.ToString()).GetHashCode() ^
-			(UnitCost.HasValue ? UnitCost.ToString() : string.Empty).GetHashCode() ^
-			(CostPhysical.HasValue ? CostPhysical.ToString() : string.Empty).GetHashCode() ^
-			(CostCalculated.HasValue ? CostCalculated.ToString() : string.Empty).GetHashCode();
+			(UnitCost.HasValue ? UnitCost.Value.GetHashCode() : string.Empty.GetHashCode()) ^
+			(CostPhysical.HasValue ? CostPhysical.Value.GetHashCode() : string.Empty.GetHashCode()) ^
+			(CostCalculated.HasValue ? CostCalculated.Value.GetHashCode() : string.Empty.GetHashCode());
 		}
 
 		/// <summary>
