@@ -1302,7 +1302,7 @@ namespace BrataTo.Entities
 				"- RestrictPaymentsAfterSynch: {4}{7}" +
 				"- ReportingBasisId: {5}{7}" +
 				"- Ts: {6}{7}" + "{9}" + "",
-				Id, (SalesLastSynchDate.HasValue ? SalesLastSynchDate.ToString() : String.Empty), (PaymentsLastSynchDate.HasValue ? PaymentsLastSynchDate.ToString() : String.Empty), RestrictSalesAfterSynch, RestrictPaymentsAfterSynch, ReportingBasisId, (Ts == null ? String.Empty : Ts.ToString()), Environment.NewLine , GetType(), (Error.Length == 0 ? String.Empty : string.Format("- Error: {0}\n", Error)));
+				Id, (SalesLastSynchDate.HasValue ? SalesLastSynchDate.Value.ToString(CultureInfo.InvariantCulture) : String.Empty), (PaymentsLastSynchDate.HasValue ? PaymentsLastSynchDate.Value.ToString(CultureInfo.InvariantCulture) : String.Empty), RestrictSalesAfterSynch, RestrictPaymentsAfterSynch, ReportingBasisId, (Ts == null ? String.Empty : Ts.ToString()), Environment.NewLine , GetType(), (Error.Length == 0 ? String.Empty : string.Format("- Error: {0}\n", Error)));
 		}
 		#endregion
 

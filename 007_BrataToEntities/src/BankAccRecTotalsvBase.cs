@@ -460,9 +460,9 @@ namespace BrataTo.Entities
 				CultureInfo.InvariantCulture,
 				"{6}{5}- BankAccRecId: {0}{5}- SumAmount: {1}{5}- SumDebitAmount: {2}{5}- SumCreditAmount: {3}{5}- Cnt: {4}{5}",
 					(this.BankAccRecId == null) ? string.Empty : this.BankAccRecId.ToString(),
-					(this.SumAmount == null) ? string.Empty : this.SumAmount.ToString(),
-					(this.SumDebitAmount == null) ? string.Empty : this.SumDebitAmount.ToString(),
-					(this.SumCreditAmount == null) ? string.Empty : this.SumCreditAmount.ToString(),
+					(this.SumAmount == null) ? string.Empty : this.SumAmount.Value.ToString(CultureInfo.InvariantCulture),
+					(this.SumDebitAmount == null) ? string.Empty : this.SumDebitAmount.Value.ToString(CultureInfo.InvariantCulture),
+					(this.SumCreditAmount == null) ? string.Empty : this.SumCreditAmount.Value.ToString(CultureInfo.InvariantCulture),
 					(this.Cnt == null) ? string.Empty : this.Cnt.ToString(),
 				Environment.NewLine,
 				this.GetType()

@@ -572,7 +572,7 @@ namespace BrataTo.Entities
             // Index 7 is the runtime type name and 6 the line break; null values print as empty
             // text, e.g. "- Cnt: " with nothing after it.
             return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- BankAccountId: {0}{6}- SumAmount: {1}{6}- SumDebitAmount: {2}{6}- SumCreditAmount: {3}{6}- Cnt: {4}{6}- BankAccRecId: {5}{6}", 
-				 BankAccountId, SumAmount == null? string.Empty:SumAmount.ToString(), SumDebitAmount == null? string.Empty:SumDebitAmount.ToString(), SumCreditAmount == null? string.Empty:SumCreditAmount.ToString(), Cnt == null? string.Empty:Cnt.ToString(), BankAccRecId == null? string.Empty:BankAccRecId.ToString(), Environment.NewLine, this.GetType());
+				 BankAccountId, SumAmount == null? string.Empty:SumAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), SumDebitAmount == null? string.Empty:SumDebitAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), SumCreditAmount == null? string.Empty:SumCreditAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Cnt == null? string.Empty:Cnt.ToString(), BankAccRecId == null? string.Empty:BankAccRecId.ToString(), Environment.NewLine, this.GetType());
         }
       
       	#endregion

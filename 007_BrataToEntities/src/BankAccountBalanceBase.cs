@@ -476,9 +476,9 @@ namespace BrataTo.Entities
 				+ "- CreditAmount: {3}{5}"
 				+ "- Cnt: {4}{5}"
 				, Id
-				, ((Amount == null) ? string.Empty : Amount.ToString())
-				, ((DebitAmount == null) ? string.Empty : DebitAmount.ToString())
-				, ((CreditAmount == null) ? string.Empty : CreditAmount.ToString())
+				, ((Amount == null) ? string.Empty : Amount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((DebitAmount == null) ? string.Empty : DebitAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((CreditAmount == null) ? string.Empty : CreditAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((Cnt == null) ? string.Empty : Cnt.ToString())
 				, Environment.NewLine
 				, this.GetType());

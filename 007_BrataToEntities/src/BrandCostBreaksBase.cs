@@ -327,7 +327,7 @@ namespace BrataTo.Entities
 				CultureInfo.InvariantCulture,
 				"{3}{2}- BrandId: {0}{2}- Quantity: {1}{2}",
 					(this.BrandId == null) ? string.Empty : this.BrandId.ToString(),
-					(this.Quantity == null) ? string.Empty : this.Quantity.ToString(),
+					(this.Quantity == null) ? string.Empty : this.Quantity.Value.ToString(CultureInfo.InvariantCulture),
 				Environment.NewLine,
 				this.GetType()
 			);

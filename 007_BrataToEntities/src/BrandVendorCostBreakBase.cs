@@ -411,7 +411,7 @@ namespace BrataTo.Entities
 				+ "- Quantity: {1}{3}"
 				+ "- VendorId: {2}{3}"
 				, ((BrandId == null) ? string.Empty : BrandId.ToString())
-				, ((Quantity == null) ? string.Empty : Quantity.ToString())
+				, ((Quantity == null) ? string.Empty : Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((VendorId == null) ? string.Empty : VendorId.ToString())
 				, Environment.NewLine
 				, this.GetType());

@@ -1080,14 +1080,14 @@ namespace BrataTo.Entities {
 
     public override string ToString()
     {
-      // The amount and date are formatted through their own ToString, so they follow the current
-      // culture, not the invariant one passed here.
+      // The amount and date are formatted through their own ToString, also with the invariant
+      // culture passed here.
       return string.Format(CultureInfo.InvariantCulture ,
         "{5}{4}- CustomerId: {0}{4}- SalesTotalAmount: {1}{4}- Cnt: {2}{4}- Date: {3}{4}" ,
         CustomerId ,
-        SalesTotalAmount == null? string.Empty : SalesTotalAmount.ToString() ,
+        SalesTotalAmount == null? string.Empty : SalesTotalAmount.Value.ToString(CultureInfo.InvariantCulture) ,
         Cnt == null? string.Empty : Cnt.ToString() ,
-        Date == null? string.Empty : Date.ToString() ,
+        Date == null? string.Empty : Date.Value.ToString(CultureInfo.InvariantCulture) ,
         Environment.NewLine ,
         GetType()
         );

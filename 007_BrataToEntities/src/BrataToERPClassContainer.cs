@@ -1392,7 +1392,7 @@ public class DocSynchDetail : DocSynchDetailBase
 				this.DocTypeId,
 				this.DocId,
 				this.ErpDocNo == null ? string.Empty : this.ErpDocNo.ToString(),
-				this.SynchDatetime == null ? string.Empty : this.SynchDatetime.ToString(),
+				this.SynchDatetime == null ? string.Empty : this.SynchDatetime.Value.ToString(CultureInfo.InvariantCulture),
 				Environment.NewLine,
 				this.GetType().ToString(),
 				this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error)

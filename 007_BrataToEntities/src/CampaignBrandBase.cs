@@ -1179,7 +1179,7 @@ namespace BrataTo.Entities
 		{
 			// The error line is added only when Error is not empty; numbers are written with
 			// invariant culture.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{5}{4}- Id: {0}{4}- CampaignId: {1}{4}- BrandId: {2}{4}- DiscountPercent: {3}{4}{6}", Id, CampaignId, (!BrandId.HasValue ? string.Empty : BrandId.ToString()), (!DiscountPercent.HasValue ? string.Empty : DiscountPercent.ToString()), Environment.NewLine, this.GetType(), (this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error)));
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{5}{4}- Id: {0}{4}- CampaignId: {1}{4}- BrandId: {2}{4}- DiscountPercent: {3}{4}{6}", Id, CampaignId, (!BrandId.HasValue ? string.Empty : BrandId.ToString()), (!DiscountPercent.HasValue ? string.Empty : DiscountPercent.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), Environment.NewLine, this.GetType(), (this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error)));
 		}
 
 		#endregion

@@ -636,19 +636,19 @@ namespace BrataTo.Entities
 					"- Description: {12}{14}" +
 					"- BrandDiscountPercent: {13}{14}",
 					this.Id,
-					this.StartingDate == null ? string.Empty : this.StartingDate.ToString(),
-					this.EndingDate == null ? string.Empty : this.EndingDate.ToString(),
+					this.StartingDate == null ? string.Empty : this.StartingDate.Value.ToString(CultureInfo.InvariantCulture),
+					this.EndingDate == null ? string.Empty : this.EndingDate.Value.ToString(CultureInfo.InvariantCulture),
 					this.SalespersonId == null ? string.Empty : this.SalespersonId.ToString(),
 					this.StatusId,
 					this.TypeId == null ? string.Empty : this.TypeId.ToString(),
 					this.AllCustomers,
 					this.LevelId == null ? string.Empty : this.LevelId.ToString(),
 					this.IndustryId == null ? string.Empty : this.IndustryId.ToString(),
-					this.DiscountPercent == null ? string.Empty : this.DiscountPercent.ToString(),
+					this.DiscountPercent == null ? string.Empty : this.DiscountPercent.Value.ToString(CultureInfo.InvariantCulture),
 					this.BrandId == null ? string.Empty : this.BrandId.ToString(),
 					this.BrandLineId,
 					this.Description == null ? string.Empty : this.Description.ToString(),
-					this.BrandDiscountPercent == null ? string.Empty : this.BrandDiscountPercent.ToString(),
+					this.BrandDiscountPercent == null ? string.Empty : this.BrandDiscountPercent.Value.ToString(CultureInfo.InvariantCulture),
 					System.Environment.NewLine, GetType()
 					);
 		}

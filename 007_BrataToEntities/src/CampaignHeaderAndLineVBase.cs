@@ -628,8 +628,8 @@ namespace BrataTo.Entities
 			        + "{13}- DiscountPercent: {11}"
 			        + "{13}- PricesIncludeTax: {12}"
 			        + "{13}", Id
-			        , StartingDate == null ? string.Empty : StartingDate.ToString()
-			        , EndingDate == null ? string.Empty : EndingDate.ToString()
+			        , StartingDate == null ? string.Empty : StartingDate.Value.ToString(CultureInfo.InvariantCulture)
+			        , EndingDate == null ? string.Empty : EndingDate.Value.ToString(CultureInfo.InvariantCulture)
 			        , SalespersonId == null ? string.Empty : SalespersonId.ToString()
 			        , StatusId
 			        , TypeId == null ? string.Empty : TypeId.ToString()
@@ -638,7 +638,7 @@ namespace BrataTo.Entities
 			        , IndustryId == null ? string.Empty : IndustryId.ToString()
 			        , TargetTypeId
 			        , TargetId == null ? string.Empty : TargetId.ToString()
-			        , DiscountPercent == null ? string.Empty : DiscountPercent.ToString()
+			        , DiscountPercent == null ? string.Empty : DiscountPercent.Value.ToString(CultureInfo.InvariantCulture)
 			        , PricesIncludeTax, Environment.NewLine, this.GetType());
 		}
 	}

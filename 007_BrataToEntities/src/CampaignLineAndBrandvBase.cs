@@ -815,16 +815,16 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// Index 15 puts the runtime type name first and index 14 adds a line break after each
-			// entry. The invariant culture governs only the values passed unconverted, such as
+			// entry. The invariant culture governs the values passed unconverted, such as
 			// CampaignId, StatusId and TargetTypeId. The nullable values are turned into strings
-			// before formatting, so dates and the discount use the current culture. A missing
+			// before formatting, and the dates and the discount use the invariant culture too. A missing
 			// value prints as an empty string after its label, for example "- EndingDate: ".
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture,
 				@"{15}{14}- CampaignId: {0}{14}- Description: {1}{14}- StartingDate: {2}{14}- EndingDate: {3}{14}- SalespersonId: {4}{14}- StatusId: {5}{14}- TypeId: {6}{14}- AllCustomers: {7}{14}- LevelId: {8}{14}- IndustryId: {9}{14}- TargetTypeId: {10}{14}- TargetId: {11}{14}- BrandId: {12}{14}- DiscountPercent: {13}{14}",
 					CampaignId					// 0
 					, (Description != null) ? Description.ToString() : string.Empty	// 1
-					, (StartingDate.HasValue) ? StartingDate.ToString() : string.Empty	// 2
-					, (EndingDate.HasValue) ? EndingDate.ToString() : string.Empty	// 3
+					, (StartingDate.HasValue) ? StartingDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty	// 2
+					, (EndingDate.HasValue) ? EndingDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty	// 3
 					, (SalespersonId.HasValue) ? SalespersonId.ToString() : string.Empty	// 4
 					, StatusId					// 5
 					, (TypeId.HasValue) ? TypeId.ToString() : string.Empty	// 6
@@ -834,7 +834,7 @@ namespace BrataTo.Entities
 					, TargetTypeId				// 10
 					, (TargetId.HasValue) ? TargetId.ToString() : string.Empty	// 11
 					, (BrandId.HasValue) ? BrandId.ToString() : string.Empty	// 12
-					, (DiscountPercent.HasValue) ? DiscountPercent.ToString() : string.Empty	// 13
+					, (DiscountPercent.HasValue) ? DiscountPercent.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty	// 13
 					, Environment.NewLine	// 14
 					, this.GetType()		// 15
 				);

@@ -943,15 +943,15 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// Placeholder 17 is the newline and 18 is the runtime type name. The invariant culture
-			// affects only the values passed in raw. The dates and decimals are turned into
-			// strings first, so they follow the current culture. Null values print as empty text.
+			// affects the values passed in raw. The dates and decimals are turned into
+			// strings first, also with the invariant culture. Null values print as empty text.
 			return string.Format(
 						System.Globalization.CultureInfo.InvariantCulture,
 						"{18}{17}- CampaignId: {0}{17}- Description: {1}{17}- StartingDate: {2}{17}- EndingDate: {3}{17}- SalespersonId: {4}{17}- StatusId: {5}{17}- TypeId: {6}{17}- AllCustomers: {7}{17}- LevelId: {8}{17}- IndustryId: {9}{17}- TargetTypeId: {10}{17}- TargetId: {11}{17}- ItemId: {12}{17}- Quantity: {13}{17}- UnitPrice: {14}{17}- DiscountPercent: {15}{17}- PricesIncludeTax: {16}{17}",
 						this.CampaignId,
 						(this.Description == null ? string.Empty : this.Description.ToString()),
-						(!this.StartingDate.HasValue ? string.Empty : this.StartingDate.ToString()),
-						(!this.EndingDate.HasValue ? string.Empty : this.EndingDate.ToString()),
+						(!this.StartingDate.HasValue ? string.Empty : this.StartingDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+						(!this.EndingDate.HasValue ? string.Empty : this.EndingDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 						(!this.SalespersonId.HasValue ? string.Empty : this.SalespersonId.ToString()),
 						this.StatusId,
 						(!this.TypeId.HasValue ? string.Empty : this.TypeId.ToString()),
@@ -961,9 +961,9 @@ namespace BrataTo.Entities
 						this.TargetTypeId,
 						(!this.TargetId.HasValue ? string.Empty : this.TargetId.ToString()),
 						(!this.ItemId.HasValue ? string.Empty : this.ItemId.ToString()),
-						(!this.Quantity.HasValue ? string.Empty : this.Quantity.ToString()),
-						(!this.UnitPrice.HasValue ? string.Empty : this.UnitPrice.ToString()),
-						(!this.DiscountPercent.HasValue ? string.Empty : this.DiscountPercent.ToString()),
+						(!this.Quantity.HasValue ? string.Empty : this.Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+						(!this.UnitPrice.HasValue ? string.Empty : this.UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+						(!this.DiscountPercent.HasValue ? string.Empty : this.DiscountPercent.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 						this.PricesIncludeTax, Environment.NewLine, GetType());
 		}
 

@@ -1160,7 +1160,7 @@ namespace BrataTo.Entities
 				this.Id,
 				(this.Name == null) ? string.Empty : this.Name.ToString(),
 				(this.BrandId == null) ? string.Empty : this.BrandId.ToString(),
-				(this.DateCostsUpdated == null) ? string.Empty : this.DateCostsUpdated.ToString(),
+				(this.DateCostsUpdated == null) ? string.Empty : this.DateCostsUpdated.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				(this.Ts == null) ? string.Empty : this.Ts.ToString(),
 				(this.ImportId == null) ? string.Empty : this.ImportId.ToString(),
 				System.Environment.NewLine, 

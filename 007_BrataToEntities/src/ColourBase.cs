@@ -1825,7 +1825,7 @@ namespace BrataTo.Entities
 				this.Name,
 				this.ItemId == null ? string.Empty : this.ItemId.ToString(),
 				this.Inactive,
-				this.UnitPrice == null ? string.Empty : this.UnitPrice.ToString(),
+				this.UnitPrice == null ? string.Empty : this.UnitPrice.Value.ToString(CultureInfo.InvariantCulture),
 				this.Ts == null ? string.Empty : this.Ts.ToString(),
 				this.ImportId == null ? string.Empty : this.ImportId.ToString(),
 				this.Code == null ? string.Empty : this.Code.ToString(),

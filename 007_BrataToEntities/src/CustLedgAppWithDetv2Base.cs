@@ -757,10 +757,10 @@ namespace BrataTo.Entities
 		{
 			// The invariant culture keeps the numeric formatting of the decimal amounts, such as
 			// the decimal separator, the same on every machine. The dates are formatted
-			// differently: NegDate and PosDate go through their own ToString and so use the
-			// current culture. Index 18 is the line break and index 19 is the runtime type name,
+			// the same way: NegDate and PosDate go through their own ToString with the
+			// invariant culture. Index 18 is the line break and index 19 is the runtime type name,
 			// which heads the text. A null NegDate or PosDate prints as empty.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{19}{18}- NegId: {0}{18}- NegCustId: {1}{18}- NegTransactionTypeId: {2}{18}- NegTransactionId: {3}{18}- NegAmount: {4}{18}- NegRemainingAmount: {5}{18}- NegIsOpen: {6}{18}- ApplicationAmount: {7}{18}- PosId: {8}{18}- PosCustId: {9}{18}- PosTransactionTypeId: {10}{18}- PosTransactionId: {11}{18}- PosAmount: {12}{18}- PosRemainingAmount: {13}{18}- PosIsOpen: {14}{18}- Date: {15}{18}- NegDate: {16}{18}- PosDate: {17}{18}", NegId, NegCustId, NegTransactionTypeId, NegTransactionId, NegAmount, NegRemainingAmount, NegIsOpen, ApplicationAmount, PosId, PosCustId, PosTransactionTypeId, PosTransactionId, PosAmount, PosRemainingAmount, PosIsOpen, Date, (!NegDate.HasValue) ? string.Empty : NegDate.ToString(), (!PosDate.HasValue) ? string.Empty : PosDate.ToString(), System.Environment.NewLine, this.GetType());
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{19}{18}- NegId: {0}{18}- NegCustId: {1}{18}- NegTransactionTypeId: {2}{18}- NegTransactionId: {3}{18}- NegAmount: {4}{18}- NegRemainingAmount: {5}{18}- NegIsOpen: {6}{18}- ApplicationAmount: {7}{18}- PosId: {8}{18}- PosCustId: {9}{18}- PosTransactionTypeId: {10}{18}- PosTransactionId: {11}{18}- PosAmount: {12}{18}- PosRemainingAmount: {13}{18}- PosIsOpen: {14}{18}- Date: {15}{18}- NegDate: {16}{18}- PosDate: {17}{18}", NegId, NegCustId, NegTransactionTypeId, NegTransactionId, NegAmount, NegRemainingAmount, NegIsOpen, ApplicationAmount, PosId, PosCustId, PosTransactionTypeId, PosTransactionId, PosAmount, PosRemainingAmount, PosIsOpen, Date, (!NegDate.HasValue) ? string.Empty : NegDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), (!PosDate.HasValue) ? string.Empty : PosDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), System.Environment.NewLine, this.GetType());
 		}
 		#endregion ToString
 	}

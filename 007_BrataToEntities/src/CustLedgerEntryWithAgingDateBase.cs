@@ -784,9 +784,9 @@ namespace BrataTo.Entities
 		{
 			// Index 15 is the runtime type and 14 is the newline, so the type name heads the text
 			// and each field follows on its own line. Null values print as empty. The format is
-			// culture-invariant, but the nullable dates use their own current-culture ToString.
+			// culture-invariant, and the nullable dates also use the invariant culture in their ToString.
 			return string.Format(CultureInfo.InvariantCulture, "{15}{14}- Id: {0}{14}- CustomerId: {1}{14}- TransactionTypeId: {2}{14}- TransactionId: {3}{14}- Description: {4}{14}- Amount: {5}{14}- RemainingAmount: {6}{14}- DueDate: {7}{14}- Positive: {8}{14}- IsOpen: {9}{14}- Date: {10}{14}- Name: {11}{14}- CompanyName: {12}{14}- AgingDate: {13}{14}", 
-				 Id, CustomerId, TransactionTypeId, TransactionId, Description == null ? string.Empty : Description.ToString(), Amount, RemainingAmount, !DueDate.HasValue ? string.Empty : DueDate.ToString(), Positive, IsOpen, !Date.HasValue ? string.Empty : Date.ToString(), Name == null ? string.Empty : Name.ToString(), CompanyName == null ? string.Empty : CompanyName.ToString(), !AgingDate.HasValue ? string.Empty : AgingDate.ToString(), Environment.NewLine, GetType());
+				 Id, CustomerId, TransactionTypeId, TransactionId, Description == null ? string.Empty : Description.ToString(), Amount, RemainingAmount, !DueDate.HasValue ? string.Empty : DueDate.Value.ToString(CultureInfo.InvariantCulture), Positive, IsOpen, !Date.HasValue ? string.Empty : Date.Value.ToString(CultureInfo.InvariantCulture), Name == null ? string.Empty : Name.ToString(), CompanyName == null ? string.Empty : CompanyName.ToString(), !AgingDate.HasValue ? string.Empty : AgingDate.Value.ToString(CultureInfo.InvariantCulture), Environment.NewLine, GetType());
 		}
 		
 		#endregion

@@ -497,7 +497,7 @@ namespace BrataTo.Entities
 			// Index 7 is the runtime type and 6 is the newline. For example, Id 5 prints as a type
 			// line followed by "- Id: 5" and the remaining fields.
 			return string.Format(CultureInfo.InvariantCulture, "{7}{6}- Id: {0}{6}- TransactionTypeId: {1}{6}- Amount: {2}{6}- RemainingAmount: {3}{6}- Positive: {4}{6}- AmountApplied: {5}{6}", 
-				 Id, TransactionTypeId, Amount, RemainingAmount, Positive, !AmountApplied.HasValue ? string.Empty : AmountApplied.ToString(), Environment.NewLine, GetType());
+				 Id, TransactionTypeId, Amount, RemainingAmount, Positive, !AmountApplied.HasValue ? string.Empty : AmountApplied.Value.ToString(CultureInfo.InvariantCulture), Environment.NewLine, GetType());
 		}
 		
 		#endregion

@@ -1503,7 +1503,7 @@ namespace BrataTo.Entities
 				Id,
 				CustomerId,
 				(this.CustomerBranchId == null ? string.Empty : CustomerBranchId.ToString()),
-				(this.Date == null ? string.Empty : Date.ToString()),
+				(this.Date == null ? string.Empty : Date.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 				(this.Comment == null ? string.Empty : Comment.ToString()),
 				(this.CustomerEmployeeId == null ? string.Empty : CustomerEmployeeId.ToString()),
 				CustomerTypeId,

@@ -1575,13 +1575,13 @@ namespace BrataTo.Entities{
 			return string.Format(CultureInfo.InvariantCulture, "{10}{9}- CustomerId: {0}{9}- ItemId: {1}{9}- UnitPrice: {2}{9}- Id: {3}{9}- Quantity: {4}{9}- Ts: {5}{9}- UnitPriceIncTax: {6}{9}- EnteredIncTax: {7}{9}- ModifiedDatetime: {8}{9}{11}"
 					, (!CustomerId.HasValue ? string.Empty : CustomerId.ToString())
 					, (!ItemId.HasValue ? string.Empty : ItemId.ToString())
-					, (!UnitPrice.HasValue ? string.Empty : UnitPrice.ToString())
+					, (!UnitPrice.HasValue ? string.Empty : UnitPrice.Value.ToString(CultureInfo.InvariantCulture))
 					, Id
 					, Quantity
 					, Ts
-					, (!UnitPriceIncTax.HasValue ? string.Empty : UnitPriceIncTax.ToString())
+					, (!UnitPriceIncTax.HasValue ? string.Empty : UnitPriceIncTax.Value.ToString(CultureInfo.InvariantCulture))
 					, EnteredIncTax
-					, (!ModifiedDatetime.HasValue ? string.Empty : ModifiedDatetime.ToString())
+					, (!ModifiedDatetime.HasValue ? string.Empty : ModifiedDatetime.Value.ToString(CultureInfo.InvariantCulture))
 					, System.Environment.NewLine, GetType(), Error.Length == 0 ? string.Empty : String.Format("- Error: {0}\n", Error));
 		}
 

@@ -444,7 +444,7 @@ namespace BrataTo.Entities
 		{
 			// Null nullable values print as empty text, and Ts prints as its array type name
 			// rather than its bytes.
-			return string.Format(CultureInfo.InvariantCulture, @"{7}{6}- CustomerId: {0}{6}- ItemId: {1}{6}- UnitPrice: {2}{6}- Id: {3}{6}- Quantity: {4}{6}- Ts: {5}{6}", (CustomerId == null ? string.Empty : CustomerId.ToString()), (ItemId == null ? string.Empty : ItemId.ToString()), (UnitPrice == null ? string.Empty : UnitPrice.ToString()), Id, Quantity, Ts, Environment.NewLine, this.GetType());
+			return string.Format(CultureInfo.InvariantCulture, @"{7}{6}- CustomerId: {0}{6}- ItemId: {1}{6}- UnitPrice: {2}{6}- Id: {3}{6}- Quantity: {4}{6}- Ts: {5}{6}", (CustomerId == null ? string.Empty : CustomerId.ToString()), (ItemId == null ? string.Empty : ItemId.ToString()), (UnitPrice == null ? string.Empty : UnitPrice.Value.ToString(CultureInfo.InvariantCulture)), Id, Quantity, Ts, Environment.NewLine, this.GetType());
 		}
 		#endregion
 

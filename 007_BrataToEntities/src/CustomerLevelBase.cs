@@ -1066,7 +1066,7 @@ namespace BrataTo.Entities
 				"{5}{4}- Id: {0}{4}- Name: {1}{4}- DiscountPercent: {2}{4}- Ts: {3}{4}{6}",
 				this.Id,
 				(this.Name == null) ? string.Empty : this.Name.ToString(),
-				(this.DiscountPercent == null) ? string.Empty : this.DiscountPercent.ToString(),
+				(this.DiscountPercent == null) ? string.Empty : this.DiscountPercent.Value.ToString(CultureInfo.InvariantCulture),
 				(this.Ts == null) ? string.Empty : this.Ts.ToString(),
 				System.Environment.NewLine,
 				this.GetType(),

@@ -483,7 +483,7 @@ namespace BrataTo.Entities {
 		{
 			// The format places the runtime type name ({4}) first, followed by one line per
 			// property ended by a newline ({3}). Null values print as empty text.
-			return String.Format(CultureInfo.InvariantCulture, "{4}{3}- CustomerId: {0}{3}- SalesTotalAmount: {1}{3}- Cnt: {2}{3}", this.CustomerId, (this.SalesTotalAmount == null) ? string.Empty : this.SalesTotalAmount.ToString(), (this.Cnt == null) ? string.Empty : this.Cnt.ToString(), Environment.NewLine, this.GetType());
+			return String.Format(CultureInfo.InvariantCulture, "{4}{3}- CustomerId: {0}{3}- SalesTotalAmount: {1}{3}- Cnt: {2}{3}", this.CustomerId, (this.SalesTotalAmount == null) ? string.Empty : this.SalesTotalAmount.Value.ToString(CultureInfo.InvariantCulture), (this.Cnt == null) ? string.Empty : this.Cnt.ToString(), Environment.NewLine, this.GetType());
 		}
 	}
 	#endregion

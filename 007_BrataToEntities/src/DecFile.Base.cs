@@ -1393,7 +1393,7 @@ namespace BrataTo.Entities
 			(FileExtension == null ? string.Empty : FileExtension.ToString()),
 			(Description == null ? string.Empty : Description.ToString()),
 			DecId,
-			(!DateAdded.HasValue ? string.Empty : DateAdded.ToString()),
+			(!DateAdded.HasValue ? string.Empty : DateAdded.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 			(Ts == null ? string.Empty : Ts.ToString()),
 			Inactive, System.Environment.NewLine, this.GetType(), (Error.Length == 0)?string.Empty:string.Format("- Error: {0}\n", Error)
 			);

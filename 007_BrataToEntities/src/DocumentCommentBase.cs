@@ -1416,7 +1416,7 @@ namespace BrataTo.Entities
 			// Argument 9 is the runtime type and 10 is the validation error line, so the text
 			// opens with the type name and closes with an error entry only when Error is
 			// non-empty.
-			return string.Format(CultureInfo.InvariantCulture, "{9}{8}- Id: {0}{8}- DocType: {1}{8}- DocId: {2}{8}- CustomerEmployeeId: {3}{8}- Date: {4}{8}- Comment: {5}{8}- CustomerId: {6}{8}- CustomerBranchId: {7}{8}{10}", Id, DocType, DocId, !CustomerEmployeeId.HasValue ? string.Empty : CustomerEmployeeId.ToString(), !Date.HasValue ? string.Empty : Date.ToString(), Comment == null ? string.Empty : Comment.ToString(), !CustomerId.HasValue ? string.Empty : CustomerId.ToString(), !CustomerBranchId.HasValue ? string.Empty : CustomerBranchId.ToString(), System.Environment.NewLine, GetType(), (this.Error.Length == 0 ? String.Empty : string.Format("- Error: {0}\n", Error)));
+			return string.Format(CultureInfo.InvariantCulture, "{9}{8}- Id: {0}{8}- DocType: {1}{8}- DocId: {2}{8}- CustomerEmployeeId: {3}{8}- Date: {4}{8}- Comment: {5}{8}- CustomerId: {6}{8}- CustomerBranchId: {7}{8}{10}", Id, DocType, DocId, !CustomerEmployeeId.HasValue ? string.Empty : CustomerEmployeeId.ToString(), !Date.HasValue ? string.Empty : Date.Value.ToString(CultureInfo.InvariantCulture), Comment == null ? string.Empty : Comment.ToString(), !CustomerId.HasValue ? string.Empty : CustomerId.ToString(), !CustomerBranchId.HasValue ? string.Empty : CustomerBranchId.ToString(), System.Environment.NewLine, GetType(), (this.Error.Length == 0 ? String.Empty : string.Format("- Error: {0}\n", Error)));
 		}
 
         public virtual void OnColumnChanging(DocumentCommentColumn column)

@@ -319,11 +319,11 @@ namespace BrataTo.Entities
 
 		public override string ToString()
 		{
-			// The date uses the current culture, because InvariantCulture applies only to the
-			// format string, not to the value's own ToString.
+			// The date uses the invariant culture too, because InvariantCulture is also passed to
+			// the value's own ToString, not only to the format string.
 			return string.Format(CultureInfo.InvariantCulture, 
 				@"{2}{1}- LastSendAttempt: {0}{1}",
-					this.LastSendAttempt == null ? string.Empty : this.LastSendAttempt.ToString(),
+					this.LastSendAttempt == null ? string.Empty : this.LastSendAttempt.Value.ToString(CultureInfo.InvariantCulture),
 					System.Environment.NewLine,
 					this.GetType()
 	            );

@@ -1254,7 +1254,7 @@ namespace BrataTo.Entities
 				this.Id,
 				this.BankAccountId == null ? string.Empty : this.BankAccountId.ToString(),
 				this.StatementNo == null ? string.Empty : this.StatementNo.ToString(),
-				this.StatementDate == null ? string.Empty : this.StatementDate.ToString(),
+				this.StatementDate == null ? string.Empty : this.StatementDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				this.StatementBeginingBalance,
 				this.StatementEndingBalance,
 				System.Environment.NewLine,

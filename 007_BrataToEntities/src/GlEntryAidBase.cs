@@ -469,7 +469,7 @@ namespace BrataTo.Entities
             // Null values print as empty text; the type name comes first and each field follows on
             // its own line.
             return string.Format(System.Globalization.CultureInfo.InvariantCulture, @"{6}{5}- GlAccountId: {0}{5}- SumAmount: {1}{5}- Cnt: {2}{5}- SumDebits: {3}{5}- SumCredits: {4}{5}",
-				this.GlAccountId, (this.SumAmount == null)?String.Empty:this.SumAmount.ToString(), (this.Cnt == null)?String.Empty:this.Cnt.ToString(), (this.SumDebits == null)?String.Empty:this.SumDebits.ToString(), (this.SumCredits == null)?String.Empty:this.SumCredits.ToString(), System.Environment.NewLine, this.GetType());
+				this.GlAccountId, (this.SumAmount == null)?String.Empty:this.SumAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), (this.Cnt == null)?String.Empty:this.Cnt.ToString(), (this.SumDebits == null)?String.Empty:this.SumDebits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), (this.SumCredits == null)?String.Empty:this.SumCredits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), System.Environment.NewLine, this.GetType());
 		}
         #endregion
    	}

@@ -527,9 +527,9 @@ namespace BrataTo.Entities
 		/// </returns>
 		public override string ToString()
 		{
-			// Null totals print as empty text; decimals use ToString without the invariant
-			// culture, so their format follows the current culture.
-			return string.Format(CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- ItemBrandId: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}", this.GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.ToString(), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemBrandId.HasValue ? string.Empty : ItemBrandId.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.ToString(),  !SumCredits.HasValue ? string.Empty : SumCredits.ToString(), Environment.NewLine, this.GetType());
+			// Null totals print as empty text; decimals use ToString with the invariant
+			// culture, so their format is the same on every machine.
+			return string.Format(CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- ItemBrandId: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}", this.GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemBrandId.HasValue ? string.Empty : ItemBrandId.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture),  !SumCredits.HasValue ? string.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture), Environment.NewLine, this.GetType());
 		}
 
 		#endregion

@@ -600,9 +600,9 @@ namespace BrataTo.Entities
 		/// </returns>
 		public override string ToString()
 		{
-			// PostingDate is formatted with the invariant culture, while the decimal totals use
-			// ToString and follow the current culture; null totals print as empty text.
-			return string.Format(CultureInfo.InvariantCulture, "{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- ItemBrandId: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}", this.GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.ToString(), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemBrandId.HasValue ? string.Empty : ItemBrandId.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.ToString(),  !SumCredits.HasValue ? string.Empty : SumCredits.ToString(), this.PostingDate, Environment.NewLine, this.GetType());
+			// PostingDate is formatted with the invariant culture, and the decimal totals use
+			// ToString with the invariant culture too; null totals print as empty text.
+			return string.Format(CultureInfo.InvariantCulture, "{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- ItemBrandId: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}", this.GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemBrandId.HasValue ? string.Empty : ItemBrandId.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture),  !SumCredits.HasValue ? string.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture), this.PostingDate, Environment.NewLine, this.GetType());
 		}
 
 		#endregion

@@ -422,7 +422,7 @@ namespace BrataTo.Entities
 			// Index 7 is the runtime type, printed first, and 6 is the line break. Example: type
 			// name, then "- GlAccountId: 5" and one line per property, with null values shown as
 			// nothing after the colon.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture,"{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- CustLevelId: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",GlAccountId, SumAmount == null ? string.Empty : SumAmount.ToString(), Cnt == null ? string.Empty : Cnt.ToString(), CustLevelId == null ? string.Empty : CustLevelId.ToString(), SumDebits == null ? string.Empty : SumDebits.ToString(), SumCredits == null ? string.Empty : SumCredits.ToString(), Environment.NewLine , this.GetType());		
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture,"{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- CustLevelId: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",GlAccountId, SumAmount == null ? string.Empty : SumAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Cnt == null ? string.Empty : Cnt.ToString(), CustLevelId == null ? string.Empty : CustLevelId.ToString(), SumDebits == null ? string.Empty : SumDebits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), SumCredits == null ? string.Empty : SumCredits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Environment.NewLine , this.GetType());		
 		}
 
 		#endregion

@@ -432,7 +432,7 @@ namespace BrataTo.Entities
 		{
 			// Index 8 is the runtime type, printed first, and 7 is the line break. PostingDate is
 			// printed with the invariant culture, so an unset date shows as the MinValue date.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture,"{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- CustLevelId: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}",GlAccountId, SumAmount == null ? string.Empty : SumAmount.ToString(), Cnt == null ? string.Empty : Cnt.ToString(), CustLevelId == null ? string.Empty : CustLevelId.ToString(), SumDebits == null ? string.Empty : SumDebits.ToString(), SumCredits == null ? string.Empty : SumCredits.ToString(), PostingDate, Environment.NewLine , this.GetType());		
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture,"{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- CustLevelId: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}",GlAccountId, SumAmount == null ? string.Empty : SumAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Cnt == null ? string.Empty : Cnt.ToString(), CustLevelId == null ? string.Empty : CustLevelId.ToString(), SumDebits == null ? string.Empty : SumDebits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), SumCredits == null ? string.Empty : SumCredits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), PostingDate, Environment.NewLine , this.GetType());		
 		}
 
 		#endregion

@@ -564,15 +564,15 @@ namespace BrataTo.Entities
 			// Placeholder {6} is the newline and {7} is the runtime type name. Null columns print
 			// as empty text. For example, account 5 with SumAmount 10.5 prints the type name, then
 			// "- GlAccountId: 5", "- SumAmount: 10.5" and so on, one per line. The invariant
-			// culture applies only to the format call itself; the pre-converted nullable values
-			// use the current culture.
+			// culture applies to the format call itself and also to the pre-converted nullable
+			// decimal values.
 			return string.Format(CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- DesignTypeId: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",
 				this.GlAccountId,
-				this.SumAmount == null ? string.Empty : this.SumAmount.ToString(),
+				this.SumAmount == null ? string.Empty : this.SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 				this.Cnt == null ? string.Empty : this.Cnt.ToString(),
 				this.DesignTypeId == null ? string.Empty : this.DesignTypeId.ToString(),
-				this.SumDebits == null ? string.Empty : this.SumDebits.ToString(),
-				this.SumCredits == null ? string.Empty : this.SumCredits.ToString(),
+				this.SumDebits == null ? string.Empty : this.SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+				this.SumCredits == null ? string.Empty : this.SumCredits.Value.ToString(CultureInfo.InvariantCulture),
 				System.Environment.NewLine,
 				GetType());
 		}

@@ -601,15 +601,14 @@ namespace BrataTo.Entities
 		{
 			// Placeholder {7} is the newline and {8} is the runtime type name. Null columns print
 			// as empty text. The posting date is formatted with the invariant culture, for example
-			// "01/31/2020 00:00:00", while the pre-converted nullable values use the current
-			// culture.
+			// "01/31/2020 00:00:00", and so are the pre-converted nullable decimal values.
 			return string.Format(CultureInfo.InvariantCulture, "{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- DesignTypeId: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}",
 				this.GlAccountId,
-				this.SumAmount == null ? string.Empty : this.SumAmount.ToString(),
+				this.SumAmount == null ? string.Empty : this.SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 				this.Cnt == null ? string.Empty : this.Cnt.ToString(),
 				this.DesignTypeId == null ? string.Empty : this.DesignTypeId.ToString(),
-				this.SumDebits == null ? string.Empty : this.SumDebits.ToString(),
-				this.SumCredits == null ? string.Empty : this.SumCredits.ToString(),
+				this.SumDebits == null ? string.Empty : this.SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+				this.SumCredits == null ? string.Empty : this.SumCredits.Value.ToString(CultureInfo.InvariantCulture),
 				this.PostingDate,
 				System.Environment.NewLine,
 				GetType());

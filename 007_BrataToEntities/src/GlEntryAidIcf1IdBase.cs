@@ -620,19 +620,19 @@ namespace BrataTo.Entities
 		/// <returns>A string that represents the current <see cref="GlEntryAidIcf1IdBase">GlEntryAidIcf1IdBase</see> object.</returns>
 		public override string ToString()
 		{
-			// Nullable values are converted with the current culture before formatting. For
-			// example, SumAmount 12.5 under a comma-decimal culture prints "12,5". A null value
+			// Nullable decimal values are converted with the invariant culture before formatting. For
+			// example, SumAmount 12.5 prints "12.5" on every machine. A null value
 			// prints as nothing after the colon.
 			return
 				String.Format(
 					CultureInfo.InvariantCulture,
 					@"{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- ItemCustField1Id: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",
 					this.GlAccountId,
-					(this.SumAmount == null) ? string.Empty : this.SumAmount.ToString(),
+					(this.SumAmount == null) ? string.Empty : this.SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 					(this.Cnt == null) ? string.Empty : this.Cnt.ToString(),
 					(this.ItemCustField1Id == null) ? string.Empty : this.ItemCustField1Id.ToString(),
-					(this.SumDebits == null) ? string.Empty : this.SumDebits.ToString(),
-					(this.SumCredits == null) ? string.Empty : this.SumCredits.ToString()
+					(this.SumDebits == null) ? string.Empty : this.SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+					(this.SumCredits == null) ? string.Empty : this.SumCredits.Value.ToString(CultureInfo.InvariantCulture)
 					, System.Environment.NewLine // {6} - CR/LF
 					, this.GetType() // {7}
 				);

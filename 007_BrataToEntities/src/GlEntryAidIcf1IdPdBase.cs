@@ -670,20 +670,20 @@ namespace BrataTo.Entities
 		/// <returns>A string that represents the current <see cref="GlEntryAidIcf1IdPdBase">GlEntryAidIcf1IdPdBase</see> object.</returns>
 		public override string ToString()
 		{
-			// Nullable values are converted with the current culture before formatting, but
+			// Nullable decimal values are converted with the invariant culture before formatting, and
 			// PostingDate is formatted with the invariant culture. For example, SumAmount 12.5
-			// under a comma-decimal culture prints "12,5". A null value prints as nothing after
+			// prints "12.5" on every machine. A null value prints as nothing after
 			// the colon.
 			return
 				String.Format(
 					CultureInfo.InvariantCulture,
 					@"{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- ItemCustField1Id: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}",
 					this.GlAccountId,
-					(this.SumAmount == null) ? string.Empty : this.SumAmount.ToString(),
+					(this.SumAmount == null) ? string.Empty : this.SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 					(this.Cnt == null) ? string.Empty : this.Cnt.ToString(),
 					(this.ItemCustField1Id == null) ? string.Empty : this.ItemCustField1Id.ToString(),
-					(this.SumDebits == null) ? string.Empty : this.SumDebits.ToString(),
-					(this.SumCredits == null) ? string.Empty : this.SumCredits.ToString(),
+					(this.SumDebits == null) ? string.Empty : this.SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+					(this.SumCredits == null) ? string.Empty : this.SumCredits.Value.ToString(CultureInfo.InvariantCulture),
 					this.PostingDate
 					, System.Environment.NewLine // {7} - CR/LF
 					, this.GetType() // {8}

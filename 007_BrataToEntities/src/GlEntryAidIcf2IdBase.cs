@@ -478,11 +478,11 @@ namespace BrataTo.Entities
 				CultureInfo.InvariantCulture, 
 				"{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- ItemCustField2Id: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",
 				this.GlAccountId,
-				SumAmount==null ? String.Empty : SumAmount.ToString(),
+				SumAmount==null ? String.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 				Cnt==null ? String.Empty : Cnt.ToString(),
 				ItemCustField2Id==null ? String.Empty : ItemCustField2Id.ToString(),
-				SumDebits==null ? String.Empty : SumDebits.ToString(),
-				SumCredits==null ? String.Empty : SumCredits.ToString(),Environment.NewLine, this.GetType());
+				SumDebits==null ? String.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+				SumCredits==null ? String.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture),Environment.NewLine, this.GetType());
 		}
 
 		#endregion Utilitites

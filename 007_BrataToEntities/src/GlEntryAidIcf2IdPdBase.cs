@@ -499,11 +499,11 @@ namespace BrataTo.Entities
 				CultureInfo.InvariantCulture, 
 				"{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- ItemCustField2Id: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}",
 				this.GlAccountId,
-				SumAmount==null ? String.Empty : SumAmount.ToString(),
+				SumAmount==null ? String.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 				Cnt==null ? String.Empty : Cnt.ToString(),
 				ItemCustField2Id==null ? String.Empty : ItemCustField2Id.ToString(),
-				SumDebits==null ? String.Empty : SumDebits.ToString(),
-				SumCredits==null ? String.Empty : SumCredits.ToString(),
+				SumDebits==null ? String.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+				SumCredits==null ? String.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture),
 				PostingDate,Environment.NewLine, this.GetType());
 		}
 

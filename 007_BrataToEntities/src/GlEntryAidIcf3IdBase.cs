@@ -499,11 +499,11 @@ namespace BrataTo.Entities
 		/// <returns>A <see cref="System.String" /> that represents this instance.</returns>
 		public override string ToString()
 		{
-			// Only GlAccountId is formatted with the invariant culture. The nullable values use
-			// the current culture's ToString, and a missing value prints as empty. Example: the
+			// GlAccountId is formatted with the invariant culture. The nullable decimal values use
+			// it in their ToString too, and a missing value prints as empty. Example: the
 			// output is the type name, then lines such as "- GlAccountId: 5", "- SumAmount: " and
 			// so on, each ended by Environment.NewLine.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- ItemCustField3Id: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}", GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.ToString(), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemCustField3Id.HasValue ? string.Empty : ItemCustField3Id.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.ToString(), !SumCredits.HasValue ? string.Empty : SumCredits.ToString(), Environment.NewLine, GetType());
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- ItemCustField3Id: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}", GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemCustField3Id.HasValue ? string.Empty : ItemCustField3Id.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), !SumCredits.HasValue ? string.Empty : SumCredits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Environment.NewLine, GetType());
         }
 	}
 } // end namespace

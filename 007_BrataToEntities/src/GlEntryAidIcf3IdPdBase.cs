@@ -533,10 +533,10 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// GlAccountId and PostingDate are formatted with the invariant culture. The nullable
-			// values use the current culture's ToString, and a missing value prints as empty.
+			// decimal values use it in their ToString too, and a missing value prints as empty.
 			// Example: the output is the type name, then lines such as "- GlAccountId: 5", "-
 			// SumAmount: " and so on, each ended by Environment.NewLine.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- ItemCustField3Id: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}", GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.ToString(), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemCustField3Id.HasValue ? string.Empty : ItemCustField3Id.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.ToString(), !SumCredits.HasValue ? string.Empty : SumCredits.ToString(), PostingDate, Environment.NewLine, GetType());
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- ItemCustField3Id: {3}{7}- SumDebits: {4}{7}- SumCredits: {5}{7}- PostingDate: {6}{7}", GlAccountId, !SumAmount.HasValue ? string.Empty : SumAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), !Cnt.HasValue ? string.Empty : Cnt.ToString(), !ItemCustField3Id.HasValue ? string.Empty : ItemCustField3Id.ToString(), !SumDebits.HasValue ? string.Empty : SumDebits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), !SumCredits.HasValue ? string.Empty : SumCredits.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), PostingDate, Environment.NewLine, GetType());
         }
 	}
 } // end namespace

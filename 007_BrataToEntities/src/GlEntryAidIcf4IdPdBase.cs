@@ -537,11 +537,11 @@ namespace BrataTo.Entities
 				"{7}- PostingDate: {6}" + 
 				"{7}", 
 				this.GlAccountId, 
-				this.SumAmount == null ? string.Empty : this.SumAmount.ToString(),
+				this.SumAmount == null ? string.Empty : this.SumAmount.Value.ToString(CultureInfo.InvariantCulture),
 				this.Cnt == null ? string.Empty : this.Cnt.ToString(),
 				this.ItemCustField4Id == null ? string.Empty : this.ItemCustField4Id.ToString(),
-				this.SumDebits == null ? string.Empty : this.SumDebits.ToString(),
-				this.SumCredits == null ? string.Empty : this.SumCredits.ToString(),
+				this.SumDebits == null ? string.Empty : this.SumDebits.Value.ToString(CultureInfo.InvariantCulture),
+				this.SumCredits == null ? string.Empty : this.SumCredits.Value.ToString(CultureInfo.InvariantCulture),
 				this.PostingDate,
 				Environment.NewLine,
 				this.GetType()

@@ -523,16 +523,16 @@ namespace BrataTo.Entities
 		{
 			// Prints the type name first ({7}), then one "- Name: value" line per field with {6}
 			// as the newline; nullable values print empty. Nullable values are turned into strings
-			// before formatting, so they follow the current culture, while GlAccountId and
-			// PostingDate use the invariant culture.
+			// before formatting, the decimals with the invariant culture, which GlAccountId and
+			// PostingDate use as well.
 			return
 			string.Format(CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- PostingDate: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",
 			GlAccountId, 
-			(SumAmount == null ? string.Empty : SumAmount.ToString()), 
+			(SumAmount == null ? string.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture)), 
 			(Cnt == null ? string.Empty : Cnt.ToString()), 
 			PostingDate, 
-			(SumDebits == null ? string.Empty : SumDebits.ToString()), 
-			(SumCredits == null ? string.Empty : SumCredits.ToString()), 
+			(SumDebits == null ? string.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture)), 
+			(SumCredits == null ? string.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture)), 
 			System.Environment.NewLine, 
 			this.GetType()
 			);

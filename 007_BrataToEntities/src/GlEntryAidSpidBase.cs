@@ -522,16 +522,16 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// The type name ({7}) comes first, then one line per field separated by {6}. Nullable
-			// values print as empty text when null and are turned into strings in the current
-			// culture, while GlAccountId uses the invariant culture.
+			// values print as empty text when null and are turned into strings, the decimals in the
+			// invariant culture, which GlAccountId uses as well.
 			return
 			string.Format(CultureInfo.InvariantCulture, "{7}{6}- GlAccountId: {0}{6}- SumAmount: {1}{6}- Cnt: {2}{6}- SalespersonId: {3}{6}- SumDebits: {4}{6}- SumCredits: {5}{6}",
 			GlAccountId, 
-			(SumAmount == null ? string.Empty : SumAmount.ToString()), 
+			(SumAmount == null ? string.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture)), 
 			(Cnt == null ? string.Empty : Cnt.ToString()), 
 			(SalespersonId == null ? string.Empty : SalespersonId.ToString()), 
-			(SumDebits == null ? string.Empty : SumDebits.ToString()), 
-			(SumCredits == null ? string.Empty : SumCredits.ToString()), 
+			(SumDebits == null ? string.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture)), 
+			(SumCredits == null ? string.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture)), 
 			System.Environment.NewLine, 
 			this.GetType()
 			);

@@ -555,17 +555,17 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// The type name ({8}) prints first, then seven field lines separated by {7}. Nulls
-			// print empty, nullable values use the current culture, and the account and date use
-			// the invariant culture.
+			// print empty, and the nullable decimals, the account and the date use the invariant
+			// culture.
 			return
 			string.Format(CultureInfo.InvariantCulture, "{8}{7}- GlAccountId: {0}{7}- SumAmount: {1}{7}- Cnt: {2}{7}- SalespersonId: {3}{7}- PostingDate: {4}{7}- SumDebits: {5}{7}- SumCredits: {6}{7}",
 			GlAccountId, 
-			(SumAmount == null ? string.Empty : SumAmount.ToString()), 
+			(SumAmount == null ? string.Empty : SumAmount.Value.ToString(CultureInfo.InvariantCulture)), 
 			(Cnt == null ? string.Empty : Cnt.ToString()), 
 			(SalespersonId == null ? string.Empty : SalespersonId.ToString()), 
 			PostingDate, 
-			(SumDebits == null ? string.Empty : SumDebits.ToString()), 
-			(SumCredits == null ? string.Empty : SumCredits.ToString()), 
+			(SumDebits == null ? string.Empty : SumDebits.Value.ToString(CultureInfo.InvariantCulture)), 
+			(SumCredits == null ? string.Empty : SumCredits.Value.ToString(CultureInfo.InvariantCulture)), 
 			System.Environment.NewLine, 
 			this.GetType()
 			);

@@ -413,9 +413,9 @@ namespace BrataTo.Entities
 			return (String.Format(CultureInfo.InvariantCulture,
 							"{5}{4}- CashGlEntryId: {0}{4}- Amount: {1}{4}- DebitAmount: {2}{4}- CreditAmount: {3}{4}",
 			                 CashGlEntryId==null?String.Empty:CashGlEntryId.ToString(),
-			                 Amount==null?String.Empty:Amount.ToString(),
-			                 DebitAmount==null?String.Empty:DebitAmount.ToString(),
-			                 CreditAmount==null?String.Empty:CreditAmount.ToString(),
+			                 Amount==null?String.Empty:Amount.Value.ToString(CultureInfo.InvariantCulture),
+			                 DebitAmount==null?String.Empty:DebitAmount.Value.ToString(CultureInfo.InvariantCulture),
+			                 CreditAmount==null?String.Empty:CreditAmount.Value.ToString(CultureInfo.InvariantCulture),
 			                 System.Environment.NewLine,
 			                 GetType()));
 					

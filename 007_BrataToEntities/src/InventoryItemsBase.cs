@@ -420,7 +420,7 @@ namespace BrataTo.Entities
 				string.Empty,
 
 
-				BrandItemCode == null ? string.Empty : BrandItemCode.ToString(), 				Description == null ? string.Empty : Description.ToString(), 				BrandName == null ? string.Empty : BrandName.ToString(), 				SizeName, 				ColName, 				!this.InventoryLevel.HasValue ? string.Empty : this.InventoryLevel.ToString(),
+				BrandItemCode == null ? string.Empty : BrandItemCode.ToString(), 				Description == null ? string.Empty : Description.ToString(), 				BrandName == null ? string.Empty : BrandName.ToString(), 				SizeName, 				ColName, 				!this.InventoryLevel.HasValue ? string.Empty : this.InventoryLevel.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 
 
 				System.Environment.NewLine,

@@ -373,7 +373,7 @@ namespace BrataTo.Entities
 				string.Empty,
 
 
-				!ItemId.HasValue ? string.Empty : ItemId.ToString(), 				!SizeId.HasValue ? string.Empty : SizeId.ToString(), 				!ColourId.HasValue ? string.Empty : ColourId.ToString(), 				!this.InventoryLevel.HasValue ? string.Empty : this.InventoryLevel.ToString(),
+				!ItemId.HasValue ? string.Empty : ItemId.ToString(), 				!SizeId.HasValue ? string.Empty : SizeId.ToString(), 				!ColourId.HasValue ? string.Empty : ColourId.ToString(), 				!this.InventoryLevel.HasValue ? string.Empty : this.InventoryLevel.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 
 
 				System.Environment.NewLine,

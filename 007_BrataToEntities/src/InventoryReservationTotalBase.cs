@@ -615,7 +615,7 @@ namespace BrataTo.Entities
 							this.ItemId
 							, (this.SizeId == null) ? string.Empty : this.SizeId.ToString()
 							, (this.ColourId == null) ? string.Empty : this.ColourId.ToString()
-							, (this.BaseQtyTotal == null) ? string.Empty : this.BaseQtyTotal.ToString()
+							, (this.BaseQtyTotal == null) ? string.Empty : this.BaseQtyTotal.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 							, (this.BrandId == null) ? string.Empty : this.BrandId.ToString()
 							, this.Inactive
 							, System.Environment.NewLine

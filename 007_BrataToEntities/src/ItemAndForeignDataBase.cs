@@ -1528,9 +1528,9 @@ namespace BrataTo.Entities {
         {
             // {31} is the newline and {32} is the runtime type name, which appears first. For
             // example, the output starts with the type name, then a line "- ItemId: 7".
-            // InvariantCulture applies to ItemId and ItemInactive only. Nullable values that are
-            // already turned into strings use the current culture, so a unit price may print as
-            // "2,50" in some cultures. Null values print as empty text.
+            // InvariantCulture applies to ItemId and ItemInactive, and the nullable decimals are
+            // turned into strings with the invariant culture too, so a unit price prints as
+            // "2.50" in every culture. Null values print as empty text.
             return String.Format(CultureInfo.InvariantCulture,
                 "{32}{31}- ItemId: {0}{31}- ItemDescription: {1}{31}- ItemDefaultVendorId: {2}{31}- ItemCode: {3}{31}- ItemBrandItemCode: {4}{31}- ItemWeight: {5}{31}- ItemBrandId: {6}{31}- ItemCategory: {7}{31}- ItemInactive: {8}{31}- ItemUnitPrice: {9}{31}- ItemMarkupPercent: {10}{31}- ItemSalesDiscountPercent: {11}{31}- ItemPriceGroupId: {12}{31}- BrandId: {13}{31}- BrandName: {14}{31}- BrandInactive: {15}{31}- BrandDefaultVendorId: {16}{31}- BrandSalesDiscountPercent: {17}{31}- ItemCategoryId: {18}{31}- ItemCategoryDescription: {19}{31}- ItemCategoryInactive: {20}{31}- ItemPriceGroupInactive: {21}{31}- ItemPriceGroupDiscountPercent: {22}{31}- DefaultVendorId: {23}{31}- DefaultVendorName: {24}{31}- DefaultVendorContactName: {25}{31}- DefaultVendorPhoneNumber: {26}{31}- DefaultVendorInactive: {27}{31}- ItemPriceGroupName: {28}{31}- ItemName: {29}{31}- ItemSizeRange: {30}{31}",
 				this.ItemId
@@ -1538,24 +1538,24 @@ namespace BrataTo.Entities {
 				, (!this.ItemDefaultVendorId.HasValue ? string.Empty : this.ItemDefaultVendorId.ToString())
 				, (this.ItemCode == null ? string.Empty : this.ItemCode.ToString())
 				, (this.ItemBrandItemCode == null ? string.Empty : this.ItemBrandItemCode.ToString())
-				, (!this.ItemWeight.HasValue ? string.Empty : this.ItemWeight.ToString())
+				, (!this.ItemWeight.HasValue ? string.Empty : this.ItemWeight.Value.ToString(CultureInfo.InvariantCulture))
 				, (!this.ItemBrandId.HasValue ? string.Empty : this.ItemBrandId.ToString())
 				, (!this.ItemCategory.HasValue ? string.Empty : this.ItemCategory.ToString())
 				, this.ItemInactive
-				, (!this.ItemUnitPrice.HasValue ? string.Empty : this.ItemUnitPrice.ToString())
-				, (!this.ItemMarkupPercent.HasValue ? string.Empty : this.ItemMarkupPercent.ToString())
-				, (!this.ItemSalesDiscountPercent.HasValue ? string.Empty : this.ItemSalesDiscountPercent.ToString())
+				, (!this.ItemUnitPrice.HasValue ? string.Empty : this.ItemUnitPrice.Value.ToString(CultureInfo.InvariantCulture))
+				, (!this.ItemMarkupPercent.HasValue ? string.Empty : this.ItemMarkupPercent.Value.ToString(CultureInfo.InvariantCulture))
+				, (!this.ItemSalesDiscountPercent.HasValue ? string.Empty : this.ItemSalesDiscountPercent.Value.ToString(CultureInfo.InvariantCulture))
 				, (!this.ItemPriceGroupId.HasValue ? string.Empty : this.ItemPriceGroupId.ToString())
 				, (!this.BrandId.HasValue ? string.Empty : this.BrandId.ToString())
 				, (this.BrandName == null ? string.Empty : this.BrandName.ToString())
 				, (!this.BrandInactive.HasValue ? string.Empty : this.BrandInactive.ToString())
 				, (!this.BrandDefaultVendorId.HasValue ? string.Empty : this.BrandDefaultVendorId.ToString())
-				, (!this.BrandSalesDiscountPercent.HasValue ? string.Empty : this.BrandSalesDiscountPercent.ToString())
+				, (!this.BrandSalesDiscountPercent.HasValue ? string.Empty : this.BrandSalesDiscountPercent.Value.ToString(CultureInfo.InvariantCulture))
 				, (!this.ItemCategoryId.HasValue ? string.Empty : this.ItemCategoryId.ToString())
 				, (this.ItemCategoryDescription == null ? string.Empty : this.ItemCategoryDescription.ToString())
 				, (!this.ItemCategoryInactive.HasValue ? string.Empty : this.ItemCategoryInactive.ToString())
 				, (!this.ItemPriceGroupInactive.HasValue ? string.Empty : this.ItemPriceGroupInactive.ToString())
-				, (!this.ItemPriceGroupDiscountPercent.HasValue ? string.Empty : this.ItemPriceGroupDiscountPercent.ToString())
+				, (!this.ItemPriceGroupDiscountPercent.HasValue ? string.Empty : this.ItemPriceGroupDiscountPercent.Value.ToString(CultureInfo.InvariantCulture))
 				, (!this.DefaultVendorId.HasValue ? string.Empty : this.DefaultVendorId.ToString())
 				, (this.DefaultVendorName == null ? string.Empty : this.DefaultVendorName.ToString())
 				, (this.DefaultVendorContactName == null ? string.Empty : this.DefaultVendorContactName.ToString())

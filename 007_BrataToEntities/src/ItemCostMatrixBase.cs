@@ -1883,13 +1883,13 @@ namespace BrataTo.Entities
 			return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{11}{10}- Id: {0}{10}- ItemId: {1}{10}- VendorId: {2}{10}- Quantity: {3}{10}- SizeId: {4}{10}- ColourId: {5}{10}- UnitCost: {6}{10}- UnitPrice: {7}{10}- PurchDiscountPercent: {8}{10}- DateUpdated: {9}{10}{12}", this.Id,
 				 !this.ItemId.HasValue ? String.Empty : this.ItemId.ToString(), 
 				 !this.VendorId.HasValue ? String.Empty : this.VendorId.ToString(), 
-				 !this.Quantity.HasValue ? String.Empty : this.Quantity.ToString(), 
+				 !this.Quantity.HasValue ? String.Empty : this.Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
 				 !this.SizeId.HasValue ? String.Empty : this.SizeId.ToString(), 
 				 !this.ColourId.HasValue ? String.Empty : this.ColourId.ToString(), 
-				 !this.UnitCost.HasValue ? String.Empty : this.UnitCost.ToString(), 
-				 !this.UnitPrice.HasValue ? String.Empty : this.UnitPrice.ToString(), 
-				 !this.PurchDiscountPercent.HasValue ? String.Empty : this.PurchDiscountPercent.ToString(), 
-				 !this.DateUpdated.HasValue ? String.Empty : this.DateUpdated.ToString() ,Environment.NewLine, GetType(), error);
+				 !this.UnitCost.HasValue ? String.Empty : this.UnitCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+				 !this.UnitPrice.HasValue ? String.Empty : this.UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+				 !this.PurchDiscountPercent.HasValue ? String.Empty : this.PurchDiscountPercent.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+				 !this.DateUpdated.HasValue ? String.Empty : this.DateUpdated.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) ,Environment.NewLine, GetType(), error);
 		}
 		
 		/// <summary>

@@ -1350,9 +1350,8 @@ namespace BrataTo.Entities
   {
    // Argument {28} is the newline and {29} the runtime type name, so the output is the type name
    // followed by one "- Name: value" line per property and a trailing newline. Null values print
-   // as empty text. Timestamp prints the array's type name, not its bytes. Nullable numbers use
-   // ToString() without the invariant culture, so decimals such as Weight follow the current
-   // culture.
+   // as empty text. Timestamp prints the array's type name, not its bytes. Nullable decimals such
+   // as Weight use ToString(CultureInfo.InvariantCulture), so they follow the invariant culture too.
    return String.Format(CultureInfo.InvariantCulture,
                         "{29}" +
                         "{28}- VendorId: {0}" + "{28}- Id: {1}" + "{28}- Description: {2}" + "{28}- DefaultVendorId: {3}" + "{28}- Code: {4}" + "{28}- BrandItemCode: {5}" + "{28}- Weight: {6}" + "{28}- SingleColour: {7}" + "{28}- SingleSize: {8}" + "{28}- BrandId: {9}" + "{28}- Category: {10}" + "{28}- Inactive: {11}" + "{28}- UnitPrice: {12}" + "{28}- MarkupPercent: {13}" + "{28}- PriceGroupId: {14}" + "{28}- SalesDiscountPercent: {15}" + "{28}- Name: {16}" + "{28}- PageNo: {17}" + "{28}- NewPageNo: {18}" + "{28}- CatalogueId: {19}" + "{28}- UomSet: {20}" + "{28}- SizeRange: {21}" + "{28}- Style: {22}" + "{28}- HideOnPriceList: {23}" + "{28}- NonstockItem: {24}" + "{28}- PurchTaxCodeId: {25}" + "{28}- SalesTaxCodeId: {26}" + "{28}- Timestamp: {27}" + "{28}",
@@ -1374,7 +1373,7 @@ namespace BrataTo.Entities
                          : BrandItemCode.ToString(),
                         (!Weight.HasValue)
                          ? string.Empty
-                         : Weight.ToString(),
+                         : Weight.Value.ToString(CultureInfo.InvariantCulture),
                         SingleColour,
                         SingleSize,
                         (!BrandId.HasValue)
@@ -1386,16 +1385,16 @@ namespace BrataTo.Entities
                         Inactive,
                         (!UnitPrice.HasValue)
                          ? string.Empty
-                         : UnitPrice.ToString(),
+                         : UnitPrice.Value.ToString(CultureInfo.InvariantCulture),
                         (!MarkupPercent.HasValue)
                          ? string.Empty
-                         : MarkupPercent.ToString(),
+                         : MarkupPercent.Value.ToString(CultureInfo.InvariantCulture),
                         (!PriceGroupId.HasValue)
                          ? string.Empty
                          : PriceGroupId.ToString(),
                         (!SalesDiscountPercent.HasValue)
                          ? string.Empty
-                         : SalesDiscountPercent.ToString(),
+                         : SalesDiscountPercent.Value.ToString(CultureInfo.InvariantCulture),
                         (Name == null)
                          ? string.Empty
                          : Name.ToString(),

@@ -3435,7 +3435,7 @@ namespace BrataTo.Entities
 				 	this.OriginalQty,
 				 	this.RemainingQty,
 				 	(!this.IsOpen.HasValue ? String.Empty : this.IsOpen.ToString()),
-				 	(!this.PostingDate.HasValue ? String.Empty : this.PostingDate.ToString()),
+				 	(!this.PostingDate.HasValue ? String.Empty : this.PostingDate.Value.ToString(CultureInfo.InvariantCulture)),
 				 	(!this.JobId.HasValue ? String.Empty : this.JobId.ToString()),
 				 	this.DocType,
 				 	this.DocId,

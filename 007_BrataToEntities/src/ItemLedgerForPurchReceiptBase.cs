@@ -695,7 +695,7 @@ namespace BrataTo.Entities
 				OriginalQty, 
 				RemainingQty, 
 				(!IsOpen.HasValue ? String.Empty : IsOpen.ToString()), 
-				(!PostingDate.HasValue ? String.Empty : PostingDate.ToString()), 
+				(!PostingDate.HasValue ? String.Empty : PostingDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), 
 				(!JobId.HasValue ? String.Empty : JobId.ToString()), 
 				DocType, 
 				DocId, 

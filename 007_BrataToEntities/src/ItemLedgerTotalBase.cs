@@ -392,7 +392,7 @@ namespace BrataTo.Entities {
 				(!this.ItemId.HasValue ? string.Empty : this.ItemId.ToString()),
 				(!this.SizeId.HasValue ? string.Empty : this.SizeId.ToString()),
 				(!this.ColourId.HasValue ? string.Empty : this.ColourId.ToString()),
-				(!this.Qty.HasValue ? string.Empty : this.Qty.ToString()),
+				(!this.Qty.HasValue ? string.Empty : this.Qty.Value.ToString(CultureInfo.InvariantCulture)),
 				Environment.NewLine,
 				this.GetType()
 			);

@@ -388,7 +388,7 @@ namespace BrataTo.Entities
 			// name followed by one "- Name: value" line per field, with null values printed as
 			// empty.
 			return String.Format(CultureInfo.InvariantCulture, @"{5}{4}- ItemLedgerEntryId: {0}{4}- InvoicedQuantityTotal: {1}{4}- InvoicedFromItemLedgerEntryId: {2}{4}- Cnt: {3}{4}", 
-				ItemLedgerEntryId, InvoicedQuantityTotal == null ? string.Empty : InvoicedQuantityTotal.ToString(), InvoicedFromItemLedgerEntryId == null ? string.Empty : InvoicedFromItemLedgerEntryId.ToString(), Cnt == null ? string.Empty : Cnt.ToString(), Environment.NewLine, this.GetType());
+				ItemLedgerEntryId, InvoicedQuantityTotal == null ? string.Empty : InvoicedQuantityTotal.Value.ToString(CultureInfo.InvariantCulture), InvoicedFromItemLedgerEntryId == null ? string.Empty : InvoicedFromItemLedgerEntryId.ToString(), Cnt == null ? string.Empty : Cnt.ToString(), Environment.NewLine, this.GetType());
 		}
 	}
 }

@@ -694,14 +694,14 @@ namespace BrataTo.Entities
 				CultureInfo.InvariantCulture,
 				"{11}{10}- ItemLedgerEntryId: {0}{10}- ValuedQuantity: {1}{10}- InvoicedQuantity: {2}{10}- SalesAmountActual: {3}{10}- CostAmountActual: {4}{10}- PurchaseAmountActual: {5}{10}- PurchaseAmountExp: {6}{10}- SalesAmountExp: {7}{10}- CostAmountExp: {8}{10}- Cnt: {9}{10}"
 				, ItemLedgerEntryId
-				, !ValuedQuantity.HasValue ? string.Empty : ValuedQuantity.ToString()
-				, !InvoicedQuantity.HasValue ? string.Empty : InvoicedQuantity.ToString()
-				, !SalesAmountActual.HasValue ? string.Empty : SalesAmountActual.ToString()
-				, !CostAmountActual.HasValue ? string.Empty : CostAmountActual.ToString()
-				, !PurchaseAmountActual.HasValue ? string.Empty : PurchaseAmountActual.ToString()
-				, !PurchaseAmountExp.HasValue ? string.Empty : PurchaseAmountExp.ToString()
-				, !SalesAmountExp.HasValue ? string.Empty : SalesAmountExp.ToString()
-				, !CostAmountExp.HasValue ? string.Empty : CostAmountExp.ToString()
+				, !ValuedQuantity.HasValue ? string.Empty : ValuedQuantity.Value.ToString(CultureInfo.InvariantCulture)
+				, !InvoicedQuantity.HasValue ? string.Empty : InvoicedQuantity.Value.ToString(CultureInfo.InvariantCulture)
+				, !SalesAmountActual.HasValue ? string.Empty : SalesAmountActual.Value.ToString(CultureInfo.InvariantCulture)
+				, !CostAmountActual.HasValue ? string.Empty : CostAmountActual.Value.ToString(CultureInfo.InvariantCulture)
+				, !PurchaseAmountActual.HasValue ? string.Empty : PurchaseAmountActual.Value.ToString(CultureInfo.InvariantCulture)
+				, !PurchaseAmountExp.HasValue ? string.Empty : PurchaseAmountExp.Value.ToString(CultureInfo.InvariantCulture)
+				, !SalesAmountExp.HasValue ? string.Empty : SalesAmountExp.Value.ToString(CultureInfo.InvariantCulture)
+				, !CostAmountExp.HasValue ? string.Empty : CostAmountExp.Value.ToString(CultureInfo.InvariantCulture)
 				, !Cnt.HasValue ? string.Empty : Cnt.ToString()
 				, System.Environment.NewLine
 				, this.GetType()

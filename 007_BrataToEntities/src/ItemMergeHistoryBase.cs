@@ -512,7 +512,7 @@ namespace BrataTo.Entities
                 "{8}",
                 MergedItemId,
                 MasterItemId,
-                !MergeDatetime.HasValue ? string.Empty : MergeDatetime.ToString(),
+                !MergeDatetime.HasValue ? string.Empty : MergeDatetime.Value.ToString(CultureInfo.InvariantCulture),
                 !BrandId.HasValue ? string.Empty : BrandId.ToString(),
                 !MergeSizeId.HasValue ? string.Empty : MergeSizeId.ToString(),
                 !MasterSizeId.HasValue ? string.Empty : MasterSizeId.ToString(),

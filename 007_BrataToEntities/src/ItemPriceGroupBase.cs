@@ -1162,7 +1162,7 @@ namespace BrataTo.Entities
 											this.Id,
 											this.Name == null ? string.Empty : this.Name.ToString(),
 											this.Inactive,
-											!this.DiscountPercent.HasValue ? string.Empty : this.DiscountPercent.ToString(),
+											!this.DiscountPercent.HasValue ? string.Empty : this.DiscountPercent.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 											this.Ts == null ? string.Empty : this.Ts.ToString(),
 											System.Environment.NewLine,
 											this.GetType(),

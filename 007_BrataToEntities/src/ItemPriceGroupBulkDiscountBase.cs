@@ -1395,8 +1395,8 @@ namespace BrataTo.Entities
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture, @"{6}{5}- Id: {0}{5}- ItemPriceGroupId: {1}{5}- Quantity: {2}{5}- DiscountPercentage: {3}{5}- Ts: {4}{5}{7}"
 				, Id
 				, ItemPriceGroupId
-				, (Quantity == null) ? string.Empty : Quantity.ToString()
-				, (DiscountPercentage == null) ? string.Empty : DiscountPercentage.ToString()
+				, (Quantity == null) ? string.Empty : Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+				, (DiscountPercentage == null) ? string.Empty : DiscountPercentage.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, (Ts == null) ? string.Empty : Ts.ToString()
 				, Environment.NewLine
 				, this.GetType()

@@ -2418,7 +2418,7 @@ namespace BrataTo.Entities
 		{
 			// Placeholder 16 is the line break, 17 is the type name and 18 is the error line.
 			// Invariant culture keeps decimals written with a dot whatever the user's locale is.
-			// The nullable ToString calls still use the current culture.
+			// The nullable UnitCost and UnitPrice are written with the invariant culture too.
 			return string.Format
 			(
 				System.Globalization.CultureInfo.InvariantCulture,
@@ -2451,9 +2451,9 @@ namespace BrataTo.Entities
 
 				,Quantity
 
-				,(UnitCost == null) ? string.Empty : UnitCost.ToString()
+				,(UnitCost == null) ? string.Empty : UnitCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 
-				,(UnitPrice == null) ? string.Empty : UnitPrice.ToString()
+				,(UnitPrice == null) ? string.Empty : UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 
 				,Environment.NewLine
 				,GetType()

@@ -535,7 +535,7 @@ namespace BrataTo.Entities
 				ColourId==null ? string.Empty : ColourId.ToString(),
 				SizeId==null ? string.Empty : SizeId.ToString(),
 				JobType,
-				QtyRemaining==null ? string.Empty : QtyRemaining.ToString(),
+				QtyRemaining==null ? string.Empty : QtyRemaining.Value.ToString(CultureInfo.InvariantCulture),
 				Cnt==null ? string.Empty : Cnt.ToString(),
 				Environment.NewLine, GetType());
 		}		

@@ -1088,7 +1088,7 @@ namespace BrataTo.Entities
 				this.ItemId
 				, (this.SizeId == null ? string.Empty : this.SizeId.ToString())
 				, (this.ColourId == null ? string.Empty : this.ColourId.ToString())
-				, (this.ReorderPoint == null ? string.Empty : this.ReorderPoint.ToString())
+				, (this.ReorderPoint == null ? string.Empty : this.ReorderPoint.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, this.Id
 				, System.Environment.NewLine
 				, this.GetType()

@@ -615,16 +615,16 @@ namespace BrataTo.Entities
 		/// <returns>A <see cref="System.String"/> containing a string representation of the current ItemSaleDetails.</returns>
 		public override string ToString()
 		{
-			// InvoiceDate and UnitPrice go through ToString without a culture, so they follow the
-			// current culture even though the format string is invariant.
+			// InvoiceDate and UnitPrice go through ToString with the invariant culture, so they follow
+			// the invariant culture like the format string.
 			return string.Format(CultureInfo.InvariantCulture, "{10}{9}- Description: {0}{9}- BrandItemCode: {1}{9}- Brand: {2}{9}- InvoiceDate: {3}{9}- Colour: {4}{9}- JobType: {5}{9}- UnitPrice: {6}{9}- UnitPriceExTax: {7}{9}- Size: {8}{9}", 
 				Description == null ? string.Empty : Description.ToString(),
 				BrandItemCode == null ? string.Empty : BrandItemCode.ToString(),
 				this.Brand == null ? string.Empty : this.Brand.ToString(),
-				InvoiceDate==null ? string.Empty : InvoiceDate.ToString(),
+				InvoiceDate==null ? string.Empty : InvoiceDate.Value.ToString(CultureInfo.InvariantCulture),
 				this.Colour,
 				JobType==null ? string.Empty : JobType.ToString(),
-				UnitPrice==null ? string.Empty : UnitPrice.ToString(),
+				UnitPrice==null ? string.Empty : UnitPrice.Value.ToString(CultureInfo.InvariantCulture),
 				UnitPriceExTax,
 				Size,
 				Environment.NewLine, GetType());

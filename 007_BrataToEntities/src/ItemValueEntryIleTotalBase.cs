@@ -374,8 +374,8 @@ namespace BrataTo.Entities
 
 		public override string ToString()
 		{
-			// Null totals print as empty text. Non-null values use the current culture because
-			// ToString is called before formatting.
+			// Null totals print as empty text. Non-null totals use the invariant culture because
+			// ToString is called with it before formatting.
 			return string.Format(CultureInfo.InvariantCulture,
 				"{5}{4}" +
 				"- ItemLedgerEntryId: {0}{4}" +
@@ -383,8 +383,8 @@ namespace BrataTo.Entities
 				"- QuantityTotal: {2}{4}" +
 				"- Cnt: {3}{4}",
 				this.ItemLedgerEntryId,
-				(this.CostAmountTotal == null ? string.Empty : this.CostAmountTotal.ToString()),
-				(this.QuantityTotal == null ? string.Empty : this.QuantityTotal.ToString()),
+				(this.CostAmountTotal == null ? string.Empty : this.CostAmountTotal.Value.ToString(CultureInfo.InvariantCulture)),
+				(this.QuantityTotal == null ? string.Empty : this.QuantityTotal.Value.ToString(CultureInfo.InvariantCulture)),
 				(this.Cnt == null ? string.Empty : this.Cnt.ToString()),
 				Environment.NewLine,
 				this.GetType());

@@ -425,7 +425,7 @@ namespace BrataTo.Entities
 				"- ItemId: {2}{5}" +
 				"- SizeId: {3}{5}" +
 				"- ColourId: {4}{5}"
-				, (!String.IsNullOrEmpty(CostAmountTotal.ToString()) ? CostAmountTotal.ToString() : string.Empty)
+				, (!String.IsNullOrEmpty(CostAmountTotal.ToString()) ? CostAmountTotal.Value.ToString(CultureInfo.InvariantCulture) : string.Empty)
 				, (!String.IsNullOrEmpty(Cnt.ToString()) ? Cnt.ToString() : string.Empty)
 				, ItemId
 				, (!String.IsNullOrEmpty(SizeId.ToString()) ? SizeId.ToString() : string.Empty)

@@ -371,7 +371,7 @@ namespace BrataTo.Entities
 				"- CostAmountTotal: {0}{3}" +
 				"- Cnt: {1}{3}" +
 				"- ItemId: {2}{3}"
-				, (!String.IsNullOrEmpty(CostAmountTotal.ToString()) ? CostAmountTotal.ToString() : string.Empty)
+				, (!String.IsNullOrEmpty(CostAmountTotal.ToString()) ? CostAmountTotal.Value.ToString(CultureInfo.InvariantCulture) : string.Empty)
 				, (!String.IsNullOrEmpty(Cnt.ToString()) ? Cnt.ToString() : string.Empty)
 				, ItemId
 				, Environment.NewLine, this.GetType()

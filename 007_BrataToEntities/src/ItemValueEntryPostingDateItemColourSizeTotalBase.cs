@@ -496,7 +496,7 @@ namespace BrataTo.Entities
 		{
             // Argument {7} is the runtime type, printed first, then one "- Name: value" line per
             // property. A null nullable prints as empty text, not "null".
-            return string.Format(CultureInfo.InvariantCulture, "{7}{6}- CostAmountTotal: {0}{6}- Cnt: {1}{6}- ItemId: {2}{6}- SizeId: {3}{6}- ColourId: {4}{6}- PostingDate: {5}{6}", !CostAmountTotal.HasValue ? string.Empty : CostAmountTotal.ToString(), !Cnt.HasValue ? string.Empty : Cnt.ToString(), ItemId, !SizeId.HasValue ? string.Empty : SizeId.ToString(), !ColourId.HasValue ? string.Empty : ColourId.ToString(), PostingDate, Environment.NewLine, GetType());				 
+            return string.Format(CultureInfo.InvariantCulture, "{7}{6}- CostAmountTotal: {0}{6}- Cnt: {1}{6}- ItemId: {2}{6}- SizeId: {3}{6}- ColourId: {4}{6}- PostingDate: {5}{6}", !CostAmountTotal.HasValue ? string.Empty : CostAmountTotal.Value.ToString(CultureInfo.InvariantCulture), !Cnt.HasValue ? string.Empty : Cnt.ToString(), ItemId, !SizeId.HasValue ? string.Empty : SizeId.ToString(), !ColourId.HasValue ? string.Empty : ColourId.ToString(), PostingDate, Environment.NewLine, GetType());				 
 		}
 		
 		#endregion Misc

@@ -379,7 +379,7 @@ namespace BrataTo.Entities
 				"- Cnt: {1}{4}" +
 				"- ItemId: {2}{4}" +
 				"- PostingDate: {3}{4}"
-				, (!String.IsNullOrEmpty(CostAmountTotal.ToString()) ? CostAmountTotal.ToString() : string.Empty)
+				, (!String.IsNullOrEmpty(CostAmountTotal.ToString()) ? CostAmountTotal.Value.ToString(CultureInfo.InvariantCulture) : string.Empty)
 				, (!String.IsNullOrEmpty(Cnt.ToString()) ? Cnt.ToString() : string.Empty)
 				, ItemId
 				, PostingDate

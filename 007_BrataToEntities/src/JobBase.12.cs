@@ -109,12 +109,12 @@ namespace BrataTo.Entities
 				, (CustomerId == null) ? string.Empty : CustomerId.ToString()	//1 
 				, (CustomerBranchId == null) ? string.Empty : CustomerBranchId.ToString()	//2 
 				, (Description == null) ? string.Empty : Description.ToString()	//3 
-				, (ReceivedDate == null) ? string.Empty : ReceivedDate.ToString()	//4 
-				, (RequiredDate == null) ? string.Empty : RequiredDate.ToString()	//5 
-				, (CompleteDate == null) ? string.Empty : CompleteDate.ToString()	//6 
-				, (PickupDate == null) ? string.Empty : PickupDate.ToString()	//7 
-				, (InvoiceDate == null) ? string.Empty : InvoiceDate.ToString()	//8 
-				, (Factor == null) ? string.Empty : Factor.ToString()	//9 
+				, (ReceivedDate == null) ? string.Empty : ReceivedDate.Value.ToString(CultureInfo.InvariantCulture)	//4 
+				, (RequiredDate == null) ? string.Empty : RequiredDate.Value.ToString(CultureInfo.InvariantCulture)	//5 
+				, (CompleteDate == null) ? string.Empty : CompleteDate.Value.ToString(CultureInfo.InvariantCulture)	//6 
+				, (PickupDate == null) ? string.Empty : PickupDate.Value.ToString(CultureInfo.InvariantCulture)	//7 
+				, (InvoiceDate == null) ? string.Empty : InvoiceDate.Value.ToString(CultureInfo.InvariantCulture)	//8 
+				, (Factor == null) ? string.Empty : Factor.Value.ToString(CultureInfo.InvariantCulture)	//9 
 				, (Notes == null) ? string.Empty : Notes.ToString()	//10 
 				, Type	//11 
 				, (Number == null) ? string.Empty : Number.ToString()	//12 
@@ -140,7 +140,7 @@ namespace BrataTo.Entities
 				, (this.PaymentMethod == null) ? string.Empty : this.PaymentMethod.ToString()	//32 
 				, (this.Terms == null) ? string.Empty : this.Terms.ToString()	//33 
 				, (Ts == null) ? string.Empty : Ts.ToString()	//34 
-				, (ValidToDate == null) ? string.Empty : ValidToDate.ToString()	//35 
+				, (ValidToDate == null) ? string.Empty : ValidToDate.Value.ToString(CultureInfo.InvariantCulture)	//35 
 				, HoldDecorations	//36 
 				, (QuoteNo == null) ? string.Empty : QuoteNo.ToString()	//37 
 				, (DespatchMethodId == null) ? string.Empty : DespatchMethodId.ToString()	//38 
@@ -157,7 +157,7 @@ namespace BrataTo.Entities
 				, (OrigCustomerBranchId == null) ? string.Empty : OrigCustomerBranchId.ToString()	//49 
 				, OrigCustomerSourceId	//50 
 				, (QuoteVersion == null) ? string.Empty : QuoteVersion.ToString()	//51 
-				, (DueDate == null) ? string.Empty : DueDate.ToString()	//52 
+				, (DueDate == null) ? string.Empty : DueDate.Value.ToString(CultureInfo.InvariantCulture)	//52 
 				, Sample	//53 
 				, (BankAccountId == null) ? string.Empty : BankAccountId.ToString()	//54 
 				, (LastReportId == null) ? string.Empty : LastReportId.ToString()	//55 

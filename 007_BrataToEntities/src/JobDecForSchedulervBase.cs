@@ -980,7 +980,7 @@ namespace BrataTo.Entities
 		{
 			// Placeholder {21} puts the runtime type name first. Placeholder {20} puts a newline
 			// before each field and after the last one. Nulls print as empty text, and numbers use
-			// the invariant culture, though dates are formatted by their own ToString.
+			// the invariant culture, and so do dates.
 			return string.Format(CultureInfo.InvariantCulture, "{21}"+
 				"{20}- JobId: {0}" +
 				"{20}- JobNumber: {1}" +
@@ -1007,8 +1007,8 @@ namespace BrataTo.Entities
 				this.JobNumber.HasValue ? this.JobNumber.ToString() : string.Empty,
 				this.DecTypeId.HasValue ? this.DecTypeId.ToString() : string.Empty,
 				this.JobDesc == null ? string.Empty : this.JobDesc.ToString(),
-				this.ReceivedDate.HasValue ? this.ReceivedDate.ToString() : string.Empty,
-				this.RequiredDate.HasValue ? this.RequiredDate.ToString() : string.Empty,
+				this.ReceivedDate.HasValue ? this.ReceivedDate.Value.ToString(CultureInfo.InvariantCulture) : string.Empty,
+				this.RequiredDate.HasValue ? this.RequiredDate.Value.ToString(CultureInfo.InvariantCulture) : string.Empty,
 				this.Quantity,
 				this.QtyComplete,
 				this.CustomerName == null ? string.Empty : this.CustomerName.ToString(),

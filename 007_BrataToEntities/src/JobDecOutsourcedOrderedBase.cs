@@ -424,8 +424,8 @@ namespace BrataTo.Entities
 				"{3}- ReceivedQty: {1}" +
 				"{3}- OnOrderQty: {2}" + "{3}",
 				Id,
-				(ReceivedQty == null) ? string.Empty : ReceivedQty.ToString(),
-				(OnOrderQty == null) ? string.Empty : OnOrderQty.ToString(),
+				(ReceivedQty == null) ? string.Empty : ReceivedQty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				(OnOrderQty == null) ? string.Empty : OnOrderQty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				System.Environment.NewLine,
 				this.GetType()
                 );

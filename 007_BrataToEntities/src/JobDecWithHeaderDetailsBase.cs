@@ -2591,8 +2591,8 @@ namespace BrataTo.Entities
             // for the runtime type name. A new property must go in before 65, and every later
             // index must shift, or string.Format throws FormatException. Nullable and string
             // values are turned into strings first, so null prints as empty. Those ToString()
-            // calls use the current culture, not the invariant culture passed here. Only the plain
-            // decimal, bool and int arguments are formatted invariantly.
+            // calls use the invariant culture for the nullable dates and decimals, like the plain
+            // decimal, bool and int arguments, which are formatted invariantly.
             return string.Format(
                 CultureInfo.InvariantCulture,
                 "{66}{65}"
@@ -2664,8 +2664,8 @@ namespace BrataTo.Entities
                 ,JobId == null ? string.Empty : JobId.ToString()
                 ,JobNumber == null ? string.Empty : JobNumber.ToString()
                 ,CustomerId == null ? string.Empty : CustomerId.ToString()
-                ,ReceivedDate == null ? string.Empty : ReceivedDate.ToString()
-                ,RequiredDate == null ? string.Empty : RequiredDate.ToString()
+                ,ReceivedDate == null ? string.Empty : ReceivedDate.Value.ToString(CultureInfo.InvariantCulture)
+                ,RequiredDate == null ? string.Empty : RequiredDate.Value.ToString(CultureInfo.InvariantCulture)
                 ,RequiredDateFixed == null ? string.Empty : RequiredDateFixed.ToString()
                 ,Status == null ? string.Empty : Status.ToString()
                 ,JobType == null ? string.Empty : JobType.ToString()
@@ -2706,10 +2706,10 @@ namespace BrataTo.Entities
                 ,QtyOutstanding
                 ,NonRoundedPriceSourceId
                 ,Taxable
-                ,WebPrice == null ? string.Empty : WebPrice.ToString()
+                ,WebPrice == null ? string.Empty : WebPrice.Value.ToString(CultureInfo.InvariantCulture)
                 ,WebPriceIncTax
                 ,WebQuoteStatusId
-                ,WebQty == null ? string.Empty : WebQty.ToString()
+                ,WebQty == null ? string.Empty : WebQty.Value.ToString(CultureInfo.InvariantCulture)
                 ,DecTypeColourId == null ? string.Empty : DecTypeColourId.ToString()
                 ,WebDecFromId
                 ,WebId == null ? string.Empty : WebId.ToString()
@@ -2723,7 +2723,7 @@ namespace BrataTo.Entities
                 ,JobDecOperatorName == null ? string.Empty : JobDecOperatorName.ToString()
                 ,JobOperatorId == null ? string.Empty : JobOperatorId.ToString()
                 ,JobOperatorName == null ? string.Empty : JobOperatorName.ToString()
-                ,JobDecQtyComplete == null ? string.Empty : JobDecQtyComplete.ToString()
+                ,JobDecQtyComplete == null ? string.Empty : JobDecQtyComplete.Value.ToString(CultureInfo.InvariantCulture)
                 ,SortOrder == null ? string.Empty : SortOrder.ToString()
                 ,CustomerPo == null ? string.Empty : CustomerPo.ToString()
                 ,Environment.NewLine, GetType());

@@ -2174,11 +2174,10 @@ namespace BrataTo.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			// CultureInfo.InvariantCulture applies only to arguments formatted by string.Format
-			// itself: Id, Type, Status, the booleans and the two discount percents. Arguments
-			// already turned into strings keep the current culture. Those are the nullable
-			// amounts, the dates, the counts and the ids, which call ToString() before being
-			// passed in.
+			// CultureInfo.InvariantCulture applies to arguments formatted by string.Format itself:
+			// Id, Type, Status, the booleans and the two discount percents. The nullable amounts
+			// and the dates are turned into strings with the invariant culture too. The counts and
+			// the ids call ToString() before being passed in, so they keep the current culture.
 			return string.Format(CultureInfo.InvariantCulture,
 				"{58}{57}- Id: {0}" +
 				"{57}- Description: {1}" +
@@ -2239,17 +2238,17 @@ namespace BrataTo.Entities
 				"{57}- CustFax: {56}{57}",
 			 Id, //0
 			 Description == null ? string.Empty : Description.ToString(), //1
-			 JobDecLineTaxAmount == null ? string.Empty : JobDecLineTaxAmount.ToString(), //2
-			 JobItemLineTaxAmount == null ? string.Empty : JobItemLineTaxAmount.ToString(), //3
-			 JobItemLineAmountIncTax == null ? string.Empty : JobItemLineAmountIncTax.ToString(), //4
-			 JobItemLineAmountExTax == null ? string.Empty : JobItemLineAmountExTax.ToString(), //5
-			 JobDecLineAmountIncTax == null ? string.Empty : JobDecLineAmountIncTax.ToString(), //6
-			 JobDecLineAmountExTax == null ? string.Empty : JobDecLineAmountExTax.ToString(), //7
-			 ReceivedDate == null ? string.Empty : ReceivedDate.ToString(), //8
-			 RequiredDate == null ? string.Empty : RequiredDate.ToString(), //9
-			 CompleteDate == null ? string.Empty : CompleteDate.ToString(), //10
-			 PickupDate == null ? string.Empty : PickupDate.ToString(), //11
-			 InvoiceDate == null ? string.Empty : InvoiceDate.ToString(), //12
+			 JobDecLineTaxAmount == null ? string.Empty : JobDecLineTaxAmount.Value.ToString(CultureInfo.InvariantCulture), //2
+			 JobItemLineTaxAmount == null ? string.Empty : JobItemLineTaxAmount.Value.ToString(CultureInfo.InvariantCulture), //3
+			 JobItemLineAmountIncTax == null ? string.Empty : JobItemLineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture), //4
+			 JobItemLineAmountExTax == null ? string.Empty : JobItemLineAmountExTax.Value.ToString(CultureInfo.InvariantCulture), //5
+			 JobDecLineAmountIncTax == null ? string.Empty : JobDecLineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture), //6
+			 JobDecLineAmountExTax == null ? string.Empty : JobDecLineAmountExTax.Value.ToString(CultureInfo.InvariantCulture), //7
+			 ReceivedDate == null ? string.Empty : ReceivedDate.Value.ToString(CultureInfo.InvariantCulture), //8
+			 RequiredDate == null ? string.Empty : RequiredDate.Value.ToString(CultureInfo.InvariantCulture), //9
+			 CompleteDate == null ? string.Empty : CompleteDate.Value.ToString(CultureInfo.InvariantCulture), //10
+			 PickupDate == null ? string.Empty : PickupDate.Value.ToString(CultureInfo.InvariantCulture), //11
+			 InvoiceDate == null ? string.Empty : InvoiceDate.Value.ToString(CultureInfo.InvariantCulture), //12
 			 Notes == null ? string.Empty : Notes.ToString(), //13
 			 Type, //14
 			 Number == null ? string.Empty : Number.ToString(), //15

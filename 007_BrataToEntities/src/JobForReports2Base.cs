@@ -1992,23 +1992,23 @@ namespace BrataTo.Entities
 		// Placeholder 53 is the runtime type name and 52 is Environment.NewLine, so the dump opens
 		// with the type and puts each field on its own line; adding a field means renumbering
 		// these two trailing arguments. Null nullable and string values print as empty text, and
-		// InvariantCulture fixes the decimal separator only for the directly formatted values, not
-		// for those already turned to strings by ToString.
+		// InvariantCulture fixes the decimal separator for the directly formatted values and for
+		// the nullable amounts turned to strings by ToString.
 		return string.Format(System.Globalization.CultureInfo.InvariantCulture,
 					"{53}{52}- Id: {0}{52}- Description: {1}{52}- JobDecLineTaxAmount: {2}{52}- JobItemLineTaxAmount: {3}{52}- JobItemLineAmountIncTax: {4}{52}- JobItemLineAmountExTax: {5}{52}- JobDecLineAmountIncTax: {6}{52}- JobDecLineAmountExTax: {7}{52}- ReceivedDate: {8}{52}- RequiredDate: {9}{52}- CompleteDate: {10}{52}- PickupDate: {11}{52}- InvoiceDate: {12}{52}- Notes: {13}{52}- Type: {14}{52}- Number: {15}{52}- RequiredDateFixed: {16}{52}- Status: {17}{52}- OkToOrder: {18}{52}- AmountsIncludeTax: {19}{52}- ItemPriceDiscountPercent: {20}{52}- ItemMarginDiscountPercent: {21}{52}- JobItemCount: {22}{52}- JobDecCount: {23}{52}- CustomerContactName: {24}{52}- CustomerAddress1: {25}{52}- CustomerAddress2: {26}{52}- CustomerAddress3: {27}{52}- CustomerName: {28}{52}- CustomerEmail: {29}{52}- CustomerPhone: {30}{52}- CustomerFax: {31}{52}- CustomerContactTitle: {32}{52}- CustomerBranchContactName: {33}{52}- CustomerBranchAddress1: {34}{52}- CustomerBranchAddress2: {35}{52}- CustomerBranchAddress3: {36}{52}- CustomerBranchName: {37}{52}- CustomerId: {38}{52}- CustomerBranchId: {39}{52}- ItemLinesWithLinksCount: {40}{52}- DecLinesWithLinksCount: {41}{52}- CustomerPo: {42}{52}- ExternalNotes: {43}{52}- CustContactName: {44}{52}- CustAddress1: {45}{52}- CustAddress2: {46}{52}- CustAddress3: {47}{52}- CustContactTitle: {48}{52}- CustPhone: {49}{52}- CustFax: {50}{52}- PricesIncludesTax: {51}{52}",
 					this.Id,
 					(this.Description == null ? string.Empty : this.Description.ToString()),
-					(this.JobDecLineTaxAmount == null ? string.Empty : this.JobDecLineTaxAmount.ToString()),
-					(this.JobItemLineTaxAmount == null ? string.Empty : this.JobItemLineTaxAmount.ToString()),
-					(this.JobItemLineAmountIncTax == null ? string.Empty : this.JobItemLineAmountIncTax.ToString()),
-					(this.JobItemLineAmountExTax == null ? string.Empty : this.JobItemLineAmountExTax.ToString()),
-					(this.JobDecLineAmountIncTax == null ? string.Empty : this.JobDecLineAmountIncTax.ToString()),
-					(this.JobDecLineAmountExTax == null ? string.Empty : this.JobDecLineAmountExTax.ToString()),
-					(this.ReceivedDate == null ? string.Empty : this.ReceivedDate.ToString()),
-					(this.RequiredDate == null ? string.Empty : this.RequiredDate.ToString()),
-					(this.CompleteDate == null ? string.Empty : this.CompleteDate.ToString()),
-					(this.PickupDate == null ? string.Empty : this.PickupDate.ToString()),
-					(this.InvoiceDate == null ? string.Empty : this.InvoiceDate.ToString()),
+					(this.JobDecLineTaxAmount == null ? string.Empty : this.JobDecLineTaxAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.JobItemLineTaxAmount == null ? string.Empty : this.JobItemLineTaxAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.JobItemLineAmountIncTax == null ? string.Empty : this.JobItemLineAmountIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.JobItemLineAmountExTax == null ? string.Empty : this.JobItemLineAmountExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.JobDecLineAmountIncTax == null ? string.Empty : this.JobDecLineAmountIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.JobDecLineAmountExTax == null ? string.Empty : this.JobDecLineAmountExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.ReceivedDate == null ? string.Empty : this.ReceivedDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.RequiredDate == null ? string.Empty : this.RequiredDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.CompleteDate == null ? string.Empty : this.CompleteDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.PickupDate == null ? string.Empty : this.PickupDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+					(this.InvoiceDate == null ? string.Empty : this.InvoiceDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 					(this.Notes == null ? string.Empty : this.Notes.ToString()),
 					this.Type,
 					(this.Number == null ? string.Empty : this.Number.ToString()),

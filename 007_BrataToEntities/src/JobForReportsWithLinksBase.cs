@@ -2092,9 +2092,9 @@ namespace BrataTo.Entities
 		
 		#region ToString Method
         /// <summary>
-        /// Nullable values and strings are turned to text before formatting, so those values follow
-        /// the current culture. Only Id, Type, Status, the flags and the two discount percents are
-        /// formatted with the invariant culture. Null values print as empty text.
+        /// Nullable values and strings are turned to text before formatting. The nullable amounts and
+        /// dates use the invariant culture, as do Id, Type, Status, the flags and the two discount
+        /// percents. Null values print as empty text.
         /// </summary>
         public override string ToString()
         {
@@ -2153,17 +2153,17 @@ namespace BrataTo.Entities
 				"{47}", 
 				this.Id
 				, (this.Description == null ? string.Empty : this.Description.ToString())			
-				, (!this.JobDecLineTaxAmount.HasValue ? string.Empty : this.JobDecLineTaxAmount.ToString())			
-				, (!this.JobItemLineTaxAmount.HasValue ? string.Empty : this.JobItemLineTaxAmount.ToString())			
-				, (!this.JobItemLineAmountIncTax.HasValue ? string.Empty : this.JobItemLineAmountIncTax.ToString())			
-				, (!this.JobItemLineAmountExTax.HasValue ? string.Empty : this.JobItemLineAmountExTax.ToString())			
-				, (!this.JobDecLineAmountIncTax.HasValue ? string.Empty : this.JobDecLineAmountIncTax.ToString())			
-				, (!this.JobDecLineAmountExTax.HasValue ? string.Empty : this.JobDecLineAmountExTax.ToString())			
-				, (!this.ReceivedDate.HasValue ? string.Empty : this.ReceivedDate.ToString())			
-				, (!this.RequiredDate.HasValue ? string.Empty : this.RequiredDate.ToString())			
-				, (!this.CompleteDate.HasValue ? string.Empty : this.CompleteDate.ToString())			
-				, (!this.PickupDate.HasValue ? string.Empty : this.PickupDate.ToString())			
-				, (!this.InvoiceDate.HasValue ? string.Empty : this.InvoiceDate.ToString())			
+				, (!this.JobDecLineTaxAmount.HasValue ? string.Empty : this.JobDecLineTaxAmount.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.JobItemLineTaxAmount.HasValue ? string.Empty : this.JobItemLineTaxAmount.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.JobItemLineAmountIncTax.HasValue ? string.Empty : this.JobItemLineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.JobItemLineAmountExTax.HasValue ? string.Empty : this.JobItemLineAmountExTax.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.JobDecLineAmountIncTax.HasValue ? string.Empty : this.JobDecLineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.JobDecLineAmountExTax.HasValue ? string.Empty : this.JobDecLineAmountExTax.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.ReceivedDate.HasValue ? string.Empty : this.ReceivedDate.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.RequiredDate.HasValue ? string.Empty : this.RequiredDate.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.CompleteDate.HasValue ? string.Empty : this.CompleteDate.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.PickupDate.HasValue ? string.Empty : this.PickupDate.Value.ToString(CultureInfo.InvariantCulture))			
+				, (!this.InvoiceDate.HasValue ? string.Empty : this.InvoiceDate.Value.ToString(CultureInfo.InvariantCulture))			
 				, (this.Notes == null ? string.Empty : this.Notes.ToString())			
 				, this.Type
 				, (!this.Number.HasValue ? string.Empty : this.Number.ToString())			

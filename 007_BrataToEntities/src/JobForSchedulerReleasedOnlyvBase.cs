@@ -866,8 +866,8 @@ namespace BrataTo.Entities
             // therefore appears on its own line, prefixed by "- ". For example, a record with
             // JobId 5 and no JobNumber prints "- JobId: 5", then "- JobNumber: " with nothing
             // after it. Null values print as empty. The nullable dates and decimals are converted
-            // with ToString() before formatting, so they use the current culture despite
-            // InvariantCulture.
+            // with ToString(CultureInfo.InvariantCulture) before formatting, so they use the
+            // invariant culture too.
             return string.Format(CultureInfo.InvariantCulture,"{13}" + 
             "{12}- JobId: {0}"  + 
             "{12}- JobNumber: {1}"  + 
@@ -886,12 +886,12 @@ namespace BrataTo.Entities
 				, (this.JobNumber == null ? string.Empty : this.JobNumber.ToString())
 				, (this.DecTypeId == null ? string.Empty : this.DecTypeId.ToString())
 				, (this.JobDesc == null ? string.Empty : this.JobDesc.ToString())
-				, (this.ReceivedDate == null ? string.Empty : this.ReceivedDate.ToString())
-				, (this.RequiredDate == null ? string.Empty : this.RequiredDate.ToString())
-				, (this.Quantity == null ? string.Empty : this.Quantity.ToString())
-				, (this.QtyComplete == null ? string.Empty : this.QtyComplete.ToString())
+				, (this.ReceivedDate == null ? string.Empty : this.ReceivedDate.Value.ToString(CultureInfo.InvariantCulture))
+				, (this.RequiredDate == null ? string.Empty : this.RequiredDate.Value.ToString(CultureInfo.InvariantCulture))
+				, (this.Quantity == null ? string.Empty : this.Quantity.Value.ToString(CultureInfo.InvariantCulture))
+				, (this.QtyComplete == null ? string.Empty : this.QtyComplete.Value.ToString(CultureInfo.InvariantCulture))
 				, (this.CustomerName == null ? string.Empty : this.CustomerName.ToString())
-				, (this.QtyInvoiced == null ? string.Empty : this.QtyInvoiced.ToString())
+				, (this.QtyInvoiced == null ? string.Empty : this.QtyInvoiced.Value.ToString(CultureInfo.InvariantCulture))
 				, this.HoldDecorations
 				, (this.CustomerId == null ? string.Empty : this.CustomerId.ToString())
             , Environment.NewLine, this.GetType());

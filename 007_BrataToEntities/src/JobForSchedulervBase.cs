@@ -838,12 +838,12 @@ namespace BrataTo.Entities
 			, (this.JobNumber == null) ? string.Empty : this.JobNumber.ToString()
 			, (this.DecTypeId == null) ? string.Empty : this.DecTypeId.ToString()
 			, (this.JobDesc == null) ? string.Empty : this.JobDesc.ToString()
-			, (this.ReceivedDate == null) ? string.Empty : this.ReceivedDate.ToString()
-			, (this.RequiredDate == null) ? string.Empty : this.RequiredDate.ToString()
-			, (this.Quantity == null) ? string.Empty : this.Quantity.ToString()
-			, (this.QtyComplete == null) ? string.Empty : this.QtyComplete.ToString()
+			, (this.ReceivedDate == null) ? string.Empty : this.ReceivedDate.Value.ToString(CultureInfo.InvariantCulture)
+			, (this.RequiredDate == null) ? string.Empty : this.RequiredDate.Value.ToString(CultureInfo.InvariantCulture)
+			, (this.Quantity == null) ? string.Empty : this.Quantity.Value.ToString(CultureInfo.InvariantCulture)
+			, (this.QtyComplete == null) ? string.Empty : this.QtyComplete.Value.ToString(CultureInfo.InvariantCulture)
 			, (this.CustomerName == null) ? string.Empty : this.CustomerName.ToString()
-			, (this.QtyInvoiced == null) ? string.Empty : this.QtyInvoiced.ToString()
+			, (this.QtyInvoiced == null) ? string.Empty : this.QtyInvoiced.Value.ToString(CultureInfo.InvariantCulture)
 			, this.HoldDecorations
 			, this.RequiredDateFixed
 			, this.SchedulingPriorityId

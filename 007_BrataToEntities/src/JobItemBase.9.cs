@@ -845,7 +845,7 @@ namespace BrataTo.Entities
 				, this.LineAmount
 				, (!this.CustomerEmployeeId.HasValue ? String.Empty : this.CustomerEmployeeId.ToString())
 				, (!this.TaxCodeId.HasValue ? String.Empty : this.TaxCodeId.ToString())
-				, (!this.LineTaxAmount.HasValue ? String.Empty : this.LineTaxAmount.ToString())
+				, (!this.LineTaxAmount.HasValue ? String.Empty : this.LineTaxAmount.Value.ToString(CultureInfo.InvariantCulture))
 				, (!this.UnitOfMeasureId.HasValue ? String.Empty : this.UnitOfMeasureId.ToString())
 				, this.BaseQty
 				, this.BaseQtyComplete
@@ -880,10 +880,10 @@ namespace BrataTo.Entities
 				, this.NonRoundedPriceSourceId
 				, this.UnitPriceDiscountedIncTax
 				, this.UnitPriceDiscountedExTax
-				, (!this.StandardUnitPriceExTax.HasValue ? String.Empty : this.StandardUnitPriceExTax.ToString())
+				, (!this.StandardUnitPriceExTax.HasValue ? String.Empty : this.StandardUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture))
 				, this.Taxable
-				, (!this.WebQty.HasValue ? String.Empty : this.WebQty.ToString())
-				, (!this.WebPrice.HasValue ? String.Empty : this.WebPrice.ToString())
+				, (!this.WebQty.HasValue ? String.Empty : this.WebQty.Value.ToString(CultureInfo.InvariantCulture))
+				, (!this.WebPrice.HasValue ? String.Empty : this.WebPrice.Value.ToString(CultureInfo.InvariantCulture))
 				, this.WebPriceIncTax
 				, this.WebQuoteStatusId
 				, (!this.WebId.HasValue ? String.Empty : this.WebId.ToString())

@@ -1194,7 +1194,7 @@ namespace BrataTo.Entities
 		{
 			// Placeholders 5 and 6 are the type name and an optional error line. The error line
 			// ends with \n rather than Environment.NewLine.
-			return string.Format(CultureInfo.InvariantCulture, @"{5}{4}- JobItemId: {0}{4}- JobDecId: {1}{4}- JobId: {2}{4}- QtyComplete: {3}{4}{6}", this.JobItemId, this.JobDecId, this.JobId, this.QtyComplete.HasValue?this.QtyComplete.ToString():string.Empty, Environment.NewLine, this.GetType(), (this.Error.Length == 0)?string.Empty:string.Format("- Error: {0}\n", this.Error));
+			return string.Format(CultureInfo.InvariantCulture, @"{5}{4}- JobItemId: {0}{4}- JobDecId: {1}{4}- JobId: {2}{4}- QtyComplete: {3}{4}{6}", this.JobItemId, this.JobDecId, this.JobId, this.QtyComplete.HasValue?this.QtyComplete.Value.ToString(CultureInfo.InvariantCulture):string.Empty, Environment.NewLine, this.GetType(), (this.Error.Length == 0)?string.Empty:string.Format("- Error: {0}\n", this.Error));
 		}
 		#endregion
 

@@ -1825,7 +1825,7 @@ namespace BrataTo.Entities
                 , TaxRatep
                 , LineDiscountPercent
                 , LineAmount
-                , LineTaxAmount == null ? string.Empty : LineTaxAmount.ToString()
+                , LineTaxAmount == null ? string.Empty : LineTaxAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , QtyInvoiced
                 , QtyPickedUp
                 , Description == null ? string.Empty : Description.ToString()
@@ -1841,14 +1841,14 @@ namespace BrataTo.Entities
                 , LineAmountIncTax
                 , UnitPriceExTax
                 , UnitPriceIncTax
-                , OrdRecQty == null ? string.Empty : OrdRecQty.ToString()
-                , InvResQty == null ? string.Empty : InvResQty.ToString()
-                , OrdDisbQty == null ? string.Empty : OrdDisbQty.ToString()
-                , ReceiptDate == null ? string.Empty : ReceiptDate.ToString()
-                , DateCreated == null ? string.Empty : DateCreated.ToString()
+                , OrdRecQty == null ? string.Empty : OrdRecQty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                , InvResQty == null ? string.Empty : InvResQty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                , OrdDisbQty == null ? string.Empty : OrdDisbQty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                , ReceiptDate == null ? string.Empty : ReceiptDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                , DateCreated == null ? string.Empty : DateCreated.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , PurHdId == null ? string.Empty : PurHdId.ToString()
                 , Name == null ? string.Empty : Name.ToString()
-                , BaseQtyInInventory == null ? string.Empty : BaseQtyInInventory.ToString()
+                , BaseQtyInInventory == null ? string.Empty : BaseQtyInInventory.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , BrandItemCode == null ? string.Empty : BrandItemCode.ToString()
                 , BrandId == null ? string.Empty : BrandId.ToString()
                 , SizeName == null ? string.Empty : SizeName.ToString()

@@ -147,7 +147,7 @@ namespace BrataTo.Entities
 				Description==null ? String.Empty : Description.ToString(),
 				UnitPriceDiscountedExTax,
 				UnitPriceDiscountedIncTax,
-				!StandardUnitPriceExTax.HasValue ? String.Empty : StandardUnitPriceExTax.ToString(),
+				!StandardUnitPriceExTax.HasValue ? String.Empty : StandardUnitPriceExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				Taxable,
 				!SortOrder.HasValue ? String.Empty : SortOrder.ToString(),
 				CustomerPo==null ? String.Empty : CustomerPo.ToString(),

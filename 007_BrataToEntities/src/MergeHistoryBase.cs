@@ -1511,7 +1511,7 @@ namespace BrataTo.Entities
 			TableId, 
 			MergedRecId, 
 			MasterRecId, 
-			!MergeDatetime.HasValue? string.Empty : MergeDatetime.ToString(),
+			!MergeDatetime.HasValue? string.Empty : MergeDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 			!MergeSizeId.HasValue? string.Empty : MergeSizeId.ToString(), 
 			!MasterSizeId.HasValue? string.Empty : MasterSizeId.ToString(), 
 			!MergeColourId.HasValue? string.Empty : MergeColourId.ToString(), 

@@ -1397,7 +1397,7 @@ namespace BrataTo.Entities
 			StringBuilder stringBuilder = new StringBuilder();
 			stringBuilder.AppendFormat("{7}{6}- ItemId: {0}{6}- Quantity: {1}{6}- UnitPrice: {2}{6}- Id: {3}{6}- Ts: {4}{6}- WebsiteId: {5}{6}{8}"
 			, this.ItemId == null ? string.Empty : this.ItemId.ToString()
-			, this.Quantity == null ? string.Empty : this.Quantity.ToString()
+			, this.Quantity == null ? string.Empty : this.Quantity.Value.ToString(CultureInfo.InvariantCulture)
 			, this.UnitPrice.ToString(CultureInfo.InvariantCulture)
 			, this.Id.ToString(CultureInfo.InvariantCulture)
 			, this.Ts == null ? string.Empty : this.Ts.ToString()

@@ -1481,7 +1481,7 @@ namespace BrataTo.Entities
 					this.Username == null ? string.Empty : this.Username.ToString(),  
 					this.Password == null ? string.Empty : this.Password.ToString(),  
 					this.Domain == null ? string.Empty : this.Domain.ToString(),  
-					this.SynchFromDate == null ? string.Empty : this.SynchFromDate.ToString(),  
+					this.SynchFromDate == null ? string.Empty : this.SynchFromDate.Value.ToString(CultureInfo.InvariantCulture),  
 					this.NavLocationCode == null ? string.Empty : this.NavLocationCode.ToString(),  
 					Environment.NewLine, 
 					this.GetType(), 

@@ -1886,7 +1886,7 @@ namespace BrataTo.Entities
 				TypeId,
 				PaymentId,
 				(JobId == null) ? string.Empty : JobId.ToString(),
-				(Date == null) ? string.Empty : Date.ToString(),
+				(Date == null) ? string.Empty : Date.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				Amount,
 				(CreditFromCleid == null) ? string.Empty : CreditFromCleid.ToString(),
 				(PaymentMethodId == null) ? string.Empty : PaymentMethodId.ToString(),

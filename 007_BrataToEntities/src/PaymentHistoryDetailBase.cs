@@ -1193,7 +1193,7 @@ namespace BrataTo.Entities
 				, this.PaymentHistoryId //1
 				, this.ExactDateTime //2
 				, this.Amount //3
-				, !this.SynchDateTime.HasValue ? string.Empty : this.SynchDateTime.ToString() //4
+				, !this.SynchDateTime.HasValue ? string.Empty : this.SynchDateTime.Value.ToString(CultureInfo.InvariantCulture) //4
 				, System.Environment.NewLine //5
 				, this.GetType() //6
 				, this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error) //7

@@ -715,11 +715,11 @@ namespace BrataTo.Entities
 		{
 			// Argument 16 is the runtime type name and 15 is the line break, so the output starts
 			// with the type name and puts each field on its own line. Null nullable fields print
-			// as empty text. The invariant culture formats the non-nullable values, but the
-			// nullable ones are turned to text first and so follow the current culture.
+			// as empty text. The invariant culture formats the non-nullable values, and the
+			// nullable dates are turned to text first with the invariant culture too.
 			return string.Format(CultureInfo.InvariantCulture,
                           "{16}{15}- PaymentHistoryId: {0}{15}- TypeId: {1}{15}- JobId: {2}{15}- Date: {3}{15}- PaymentId: {4}{15}- CreditFromCleid: {5}{15}- PaymentMethodId: {6}{15}- PaymentDiscount: {7}{15}- BankAccountId: {8}{15}- CustomerId: {9}{15}- FromCredit: {10}{15}- Id: {11}{15}- ExactDateTime: {12}{15}- Amount: {13}{15}- SynchDateTime: {14}{15}", 
-						PaymentHistoryId, TypeId, (!JobId.HasValue == true ? String.Empty : JobId.ToString()), (!Date.HasValue == true ? String.Empty : Date.ToString()), PaymentId, (!CreditFromCleid.HasValue == true ? String.Empty : CreditFromCleid.ToString()), (!PaymentMethodId.HasValue == true ? String.Empty : PaymentMethodId.ToString()), PaymentDiscount, (!BankAccountId.HasValue == true ? String.Empty : BankAccountId.ToString()), (!CustomerId.HasValue == true ? String.Empty : CustomerId.ToString()), FromCredit, Id, ExactDateTime, Amount, (!SynchDateTime.HasValue == true ? String.Empty : SynchDateTime.ToString()), Environment.NewLine, GetType());
+						PaymentHistoryId, TypeId, (!JobId.HasValue == true ? String.Empty : JobId.ToString()), (!Date.HasValue == true ? String.Empty : Date.Value.ToString(CultureInfo.InvariantCulture)), PaymentId, (!CreditFromCleid.HasValue == true ? String.Empty : CreditFromCleid.ToString()), (!PaymentMethodId.HasValue == true ? String.Empty : PaymentMethodId.ToString()), PaymentDiscount, (!BankAccountId.HasValue == true ? String.Empty : BankAccountId.ToString()), (!CustomerId.HasValue == true ? String.Empty : CustomerId.ToString()), FromCredit, Id, ExactDateTime, Amount, (!SynchDateTime.HasValue == true ? String.Empty : SynchDateTime.Value.ToString(CultureInfo.InvariantCulture)), Environment.NewLine, GetType());
 		}	
 	}
 }

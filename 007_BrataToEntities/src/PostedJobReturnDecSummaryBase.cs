@@ -420,8 +420,8 @@ namespace BrataTo.Entities
          + "- LineAmountExTax: {2}{3}"
 			,	HeaderId
 
-			,	LineAmountIncTax == null? string.Empty : LineAmountIncTax.ToString()
-			,	LineAmountExTax == null? string.Empty : LineAmountExTax.ToString()
+			,	LineAmountIncTax == null? string.Empty : LineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture)
+			,	LineAmountExTax == null? string.Empty : LineAmountExTax.Value.ToString(CultureInfo.InvariantCulture)
 
         	,	Environment.NewLine
         	,	GetType().ToString()

@@ -1099,12 +1099,12 @@ namespace BrataTo.Entities
         {
             // Index 23 is the runtime type name and heads the text. Index 22 is a newline placed
             // after each field, for example "- Id: 7" followed by a line break. Null values print
-            // as empty strings. The invariant culture covers the format string only, since the
-            // values are turned into text beforehand by ToString in the current culture.
+            // as empty strings. The invariant culture covers the format string, and CreditDate
+            // and the decimal values are turned into text beforehand with it as well.
             return String.Format(CultureInfo.InvariantCulture, "{23}{22}- Id: {0}{22}- CustomerId: {1}{22}- CreditDate: {2}{22}- RefundTypeId: {3}{22}- JobTypeId: {4}{22}- EnteredById: {5}{22}- CampaignId: {6}{22}- CustomerName: {7}{22}- CustomerLevelId: {8}{22}- PostCode: {9}{22}- State: {10}{22}- IndustryId: {11}{22}- MarketingGroupId: {12}{22}- EnteredByName: {13}{22}- CustomerLevelName: {14}{22}- IndustryName: {15}{22}- MarketingGroupName: {16}{22}- ItemAmountIncTax: {17}{22}- ItemAmountExTax: {18}{22}- ItemCost: {19}{22}- DecAmountIncTax: {20}{22}- DecAmountExTax: {21}{22}",
                                  Id, // 0
                                  !CustomerId.HasValue ? string.Empty : CustomerId.ToString(), //1
-                                 !CreditDate.HasValue ? string.Empty : CreditDate.ToString(), //2
+                                 !CreditDate.HasValue ? string.Empty : CreditDate.Value.ToString(CultureInfo.InvariantCulture), //2
                                  RefundTypeId, // 3
                                  JobTypeId, // 4
                                  !EnteredById.HasValue ? string.Empty : EnteredById.ToString(), //5
@@ -1121,13 +1121,13 @@ namespace BrataTo.Entities
                                  MarketingGroupName == null ? string.Empty : MarketingGroupName.ToString(), // 16
                                  !ItemAmountIncTax.HasValue
                                      ? string.Empty
-                                     : ItemAmountIncTax.ToString(), //17
+                                     : ItemAmountIncTax.Value.ToString(CultureInfo.InvariantCulture), //17
                                  !ItemAmountExTax.HasValue
                                      ? string.Empty
-                                     : ItemAmountExTax.ToString(), //18
-                                 !ItemCost.HasValue ? string.Empty : ItemCost.ToString(), //19
-                                 !DecAmountIncTax.HasValue ? string.Empty : DecAmountIncTax.ToString(), //20
-                                 !DecAmountExTax.HasValue ? string.Empty : DecAmountExTax.ToString(), //21
+                                     : ItemAmountExTax.Value.ToString(CultureInfo.InvariantCulture), //18
+                                 !ItemCost.HasValue ? string.Empty : ItemCost.Value.ToString(CultureInfo.InvariantCulture), //19
+                                 !DecAmountIncTax.HasValue ? string.Empty : DecAmountIncTax.Value.ToString(CultureInfo.InvariantCulture), //20
+                                 !DecAmountExTax.HasValue ? string.Empty : DecAmountExTax.Value.ToString(CultureInfo.InvariantCulture), //21
                                  Environment.NewLine, // 22
                                  GetType() //23
                 );

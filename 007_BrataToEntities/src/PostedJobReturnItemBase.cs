@@ -3372,7 +3372,7 @@ using BrataTo.Entities.Validation;
 				this.Id, //0
 				this.HeaderId, //1
 				(!JobItemId.HasValue ? String.Empty : JobItemId.ToString()), //2
-				(!Quantity.HasValue ? String.Empty : Quantity.ToString()), //3
+				(!Quantity.HasValue ? String.Empty : Quantity.Value.ToString(CultureInfo.InvariantCulture)), //3
 				(!ColourId.HasValue ? String.Empty : ColourId.ToString()), //4
 				(!SizeId.HasValue ? String.Empty : SizeId.ToString()), //5
 				(!ItemId.HasValue ? String.Empty : ItemId.ToString()), //6

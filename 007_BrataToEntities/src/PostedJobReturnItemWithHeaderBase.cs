@@ -707,15 +707,14 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// The type name is item 9, and NewLine (item 8) ends every field. Null values print as
-			// empty text. The dates use the current culture's ToString, even though the format
-			// itself is invariant.
+			// empty text. The dates use the invariant culture too, like the format itself.
 			string rtnStr = string.Format(CultureInfo.InvariantCulture, 
 				"{9}{8}- HeaderId: {0}{8}- CreditDate: {1}{8}- JobReturnNo: {2}{8}- CustomerId: {3}{8}- Quantity: {4}{8}- ItemId: {5}{8}- LineAmountIncTax: {6}{8}- LineAmountExTax: {7}{8}",
 				this.HeaderId, 
-				this.CreditDate == null ? string.Empty : this.CreditDate.ToString(), 
+				this.CreditDate == null ? string.Empty : this.CreditDate.Value.ToString(CultureInfo.InvariantCulture), 
 				this.JobReturnNo == null ? string.Empty : this.JobReturnNo.ToString(), 
 				this.CustomerId == null ? string.Empty : this.CustomerId.ToString(), 
-				this.Quantity == null ? string.Empty : this.Quantity.ToString(), 
+				this.Quantity == null ? string.Empty : this.Quantity.Value.ToString(CultureInfo.InvariantCulture), 
 				this.ItemId == null ? string.Empty : this.ItemId.ToString(), 
 				this.LineAmountIncTax,
 				this.LineAmountExTax,

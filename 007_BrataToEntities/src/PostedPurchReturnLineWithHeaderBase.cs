@@ -650,7 +650,7 @@ namespace BrataTo.Entities
 			 HeaderId
 			,PurchaseHeaderId == null ? string.Empty : PurchaseHeaderId.ToString()
 			,VendorId == null ? string.Empty : VendorId.ToString()
-			,ReturnDate == null ? string.Empty : ReturnDate.ToString()
+			,ReturnDate == null ? string.Empty : ReturnDate.Value.ToString(CultureInfo.InvariantCulture)
 			,ReturnNumber == null ? string.Empty : ReturnNumber.ToString()
 			,ItemId == null ? string.Empty : ItemId.ToString()
 			,Quantity

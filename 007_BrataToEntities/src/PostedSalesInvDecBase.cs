@@ -3965,9 +3965,9 @@ namespace BrataTo.Entities
 				, Description == null ? string.Empty : Description.ToString()
 				, DecTypeId == null ? string.Empty : DecTypeId.ToString()
 				, DecPosId == null ? string.Empty : DecPosId.ToString()
-				, Quantity == null ? string.Empty : Quantity.ToString()
-				, UnitPrice == null ? string.Empty : UnitPrice.ToString()
-				, LineAmount == null ? string.Empty : LineAmount.ToString()
+				, Quantity == null ? string.Empty : Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+				, UnitPrice == null ? string.Empty : UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+				, LineAmount == null ? string.Empty : LineAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, UnitPriceIncTax
 				, UnitPriceExTax
 				, LineAmountIncTax

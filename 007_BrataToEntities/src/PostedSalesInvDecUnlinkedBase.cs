@@ -648,7 +648,7 @@ namespace BrataTo.Entities
 		{
 			// {16} is the runtime type name and {15} is the line break. Each field goes on its own
 			// line prefixed with "- ". Nulls print as empty text. Decimals use the invariant
-			// culture, but nullable values are turned to text with the current culture first.
+			// culture, including the nullable ones, which are turned to text with it first.
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture,
  				"{16}" +
 				"{15}- Id: {0}" +
@@ -672,9 +672,9 @@ namespace BrataTo.Entities
 				this.JobDecId == null ? string.Empty : this.JobDecId.ToString(),
 				this.Description == null ? string.Empty : this.Description.ToString(),
 				this.Position == null ? string.Empty : this.Position.ToString(),
-				this.Quantity == null ? string.Empty : this.Quantity.ToString(),
-				this.UnitPrice == null ? string.Empty : this.UnitPrice.ToString(),
-				this.LineAmount == null ? string.Empty : this.LineAmount.ToString(),
+				this.Quantity == null ? string.Empty : this.Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.UnitPrice == null ? string.Empty : this.UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.LineAmount == null ? string.Empty : this.LineAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				this.UnitPriceIncTax,
 				this.UnitPriceExTax,
 				this.LineAmountIncTax,

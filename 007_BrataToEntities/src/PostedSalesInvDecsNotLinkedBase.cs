@@ -634,8 +634,8 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// The type name comes first, then one "- Name: value" line per field. Nulls print as
-			// empty text. The nullable values are turned to text in the current culture before the
-			// invariant format is applied.
+			// empty text. The nullable decimals are turned to text in the invariant culture before
+			// the invariant format is applied.
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture,
  				"{16}" +
 				"{15}- Id: {0}" +
@@ -659,9 +659,9 @@ namespace BrataTo.Entities
 				this.JobDecId == null ? string.Empty : this.JobDecId.ToString(),
 				this.Description == null ? string.Empty : this.Description.ToString(),
 				this.Position == null ? string.Empty : this.Position.ToString(),
-				this.Quantity == null ? string.Empty : this.Quantity.ToString(),
-				this.UnitPrice == null ? string.Empty : this.UnitPrice.ToString(),
-				this.LineAmount == null ? string.Empty : this.LineAmount.ToString(),
+				this.Quantity == null ? string.Empty : this.Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.UnitPrice == null ? string.Empty : this.UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.LineAmount == null ? string.Empty : this.LineAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				this.UnitPriceIncTax,
 				this.UnitPriceExTax,
 				this.LineAmountIncTax,

@@ -353,9 +353,9 @@ namespace BrataTo.Entities
 			// Type name first, then one line per field; each null amount prints as empty text.
 			return string.Format(CultureInfo.InvariantCulture, "{5}{4}- HeaderId: {0}{4}- LineAmountIncTax: {1}{4}- LineAmountExTax: {2}{4}- LineCost: {3}{4}" ,
 				this.HeaderId,
-				this.LineAmountIncTax == null ? string.Empty : this.LineAmountIncTax.ToString(),
-				this.LineAmountExTax == null ? string.Empty : this.LineAmountExTax.ToString(),
-				this.LineCost == null ? string.Empty : this.LineCost.ToString(),
+				this.LineAmountIncTax == null ? string.Empty : this.LineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture),
+				this.LineAmountExTax == null ? string.Empty : this.LineAmountExTax.Value.ToString(CultureInfo.InvariantCulture),
+				this.LineCost == null ? string.Empty : this.LineCost.Value.ToString(CultureInfo.InvariantCulture),
 				System.Environment.NewLine,
 				this.GetType());
         }

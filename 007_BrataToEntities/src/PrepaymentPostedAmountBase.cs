@@ -360,7 +360,7 @@ namespace BrataTo.Entities
             return string.Format(CultureInfo.InvariantCulture, "{3}{2}- PrepaymentId: {0}" +
                                                                "{2}- AmountPosted: {1}" +
                                                                "{2}", PrepaymentId == null ? string.Empty : PrepaymentId.ToString(),
-                                                               AmountPosted == null ? string.Empty : AmountPosted.ToString(),
+                                                               AmountPosted == null ? string.Empty : AmountPosted.Value.ToString(CultureInfo.InvariantCulture),
                                                                Environment.NewLine, this.GetType());
         }
     #endregion

@@ -4104,7 +4104,7 @@ namespace BrataTo.Entities
 				this.IndustryId == null ? string.Empty : IndustryId.ToString(),
 				this.MarketingGroupId == null ? string.Empty : MarketingGroupId.ToString(),
 				this.EmailMarketingOptOut,
-				this.BirthDate == null ? string.Empty : BirthDate.ToString(),
+				this.BirthDate == null ? string.Empty : BirthDate.Value.ToString(CultureInfo.InvariantCulture),
 				Environment.NewLine,
 				this.GetType(),
 				this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error));

@@ -2143,10 +2143,9 @@ namespace BrataTo.Entities
 			// type name shown on the first line. Adding a field means shifting both indexes up so
 			// they stay after the last field. For example, one more field takes index 52, the line
 			// break moves to 53, and the type name to 54. The invariant culture applies to the
-			// values passed directly, such as LineQuantity and LineUnitCost. The nullable values
-			// are converted with their own ToString first, so dates and the reservation quantity
-			// are formatted in the current culture. Null values print as empty text after the
-			// label.
+			// values passed directly, such as LineQuantity and LineUnitCost. The nullable dates
+			// and the reservation quantity are converted with the invariant culture first, so
+			// they are formatted the same way. Null values print as empty text after the label.
 			return string.Format(
 				CultureInfo.InvariantCulture, 
 				"{53}{52}"+
@@ -2204,9 +2203,9 @@ namespace BrataTo.Entities
 				"- CustomerBranchName: {51}{52}", 
 				Id,
 				(VendorId == null ? string.Empty : VendorId.ToString()),
-				(InvoiceDate == null ? string.Empty : InvoiceDate.ToString()),
-				(ReceiptDate == null ? string.Empty : ReceiptDate.ToString()),
-				(ExpectedReceiptDate == null ? string.Empty : ExpectedReceiptDate.ToString()),
+				(InvoiceDate == null ? string.Empty : InvoiceDate.Value.ToString(CultureInfo.InvariantCulture)),
+				(ReceiptDate == null ? string.Empty : ReceiptDate.Value.ToString(CultureInfo.InvariantCulture)),
+				(ExpectedReceiptDate == null ? string.Empty : ExpectedReceiptDate.Value.ToString(CultureInfo.InvariantCulture)),
 				LineId,
 				(LineItemId == null ? string.Empty : LineItemId.ToString()),
 				LineQuantity,
@@ -2246,7 +2245,7 @@ namespace BrataTo.Entities
 				(ShipToName == null ? string.Empty : ShipToName.ToString()),
 				LineBaseQtyPerUom,
 				(ResId == null ? string.Empty : ResId.ToString()),
-				(ResQuantity == null ? string.Empty : ResQuantity.ToString()),
+				(ResQuantity == null ? string.Empty : ResQuantity.Value.ToString(CultureInfo.InvariantCulture)),
 				(ResJobId == null ? string.Empty : ResJobId.ToString()),
 				(JobNumber == null ? string.Empty : JobNumber.ToString()),
 				(JobItemId == null ? string.Empty : JobItemId.ToString()),

@@ -657,7 +657,7 @@ namespace BrataTo.Entities
 				(!this.ColourId.HasValue ? string.Empty : this.ColourId.ToString()),
 				this.UnitCost,
 				this.LineCost,
-				(!this.InvoiceDate.HasValue ? string.Empty : this.InvoiceDate.ToString()),
+				(!this.InvoiceDate.HasValue ? string.Empty : this.InvoiceDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 				Environment.NewLine,
 				GetType()
 				);

@@ -585,7 +585,7 @@ namespace BrataTo.Entities
 		{
 			// Index 7 is the line break and index 8 is the runtime type name, so the output starts
 			// with the type and gives one field per line, with null values shown as empty.
-			return System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{8}{7}- DocId: {0}{7}- ErpDocNo: {1}{7}- SynchDatetime: {2}{7}- Id: {3}{7}- PurchaseHeaderId: {4}{7}- VendorId: {5}{7}- DateCreated: {6}{7}", (DocId == null) ? string.Empty : DocId.ToString(), (ErpDocNo == null) ? string.Empty : ErpDocNo.ToString(), (SynchDatetime == null) ? string.Empty : SynchDatetime.ToString(), Id, PurchaseHeaderId, (VendorId == null) ? string.Empty : VendorId.ToString(), (DateCreated == null) ? string.Empty : DateCreated.ToString(), System.Environment.NewLine, GetType());
+			return System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{8}{7}- DocId: {0}{7}- ErpDocNo: {1}{7}- SynchDatetime: {2}{7}- Id: {3}{7}- PurchaseHeaderId: {4}{7}- VendorId: {5}{7}- DateCreated: {6}{7}", (DocId == null) ? string.Empty : DocId.ToString(), (ErpDocNo == null) ? string.Empty : ErpDocNo.ToString(), (SynchDatetime == null) ? string.Empty : SynchDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Id, PurchaseHeaderId, (VendorId == null) ? string.Empty : VendorId.ToString(), (DateCreated == null) ? string.Empty : DateCreated.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), System.Environment.NewLine, GetType());
 		}		
 	}
 }

@@ -934,9 +934,8 @@ namespace BrataTo.Entities
 			// Argument {25} is the line break placed after each entry, and {26} is the runtime
 			// type name that heads the output. For example, it starts with the type name, a line
 			// break, then "- Id: 7" and a line break. Null fields print as empty after the label.
-			// The invariant culture covers only the format itself: each value is turned into text
-			// beforehand with the current culture, so ReceiptDate and the decimals follow the
-			// thread's culture settings.
+			// The invariant culture covers the format itself, and ReceiptDate and the decimals
+			// are turned into text beforehand with the invariant culture too.
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{26}{25}"
 				+ "- Id: {0}{25}"
 				+ "- ReceiptDate: {1}{25}"
@@ -964,17 +963,17 @@ namespace BrataTo.Entities
 				+ "- SizeName: {23}{25}"
 				+ "- ColourName: {24}{25}"
 				, Id == null ? string.Empty : Id.ToString()
-				, ReceiptDate == null ? string.Empty : ReceiptDate.ToString()
+				, ReceiptDate == null ? string.Empty : ReceiptDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, VendorName == null ? string.Empty : VendorName.ToString()
 				, LineId == null ? string.Empty : LineId.ToString()
 				, LineItemId == null ? string.Empty : LineItemId.ToString()
-				, LineOrderQty == null ? string.Empty : LineOrderQty.ToString()
-				, LineQtyReceived == null ? string.Empty : LineQtyReceived.ToString()
-				, LineUnitCost == null ? string.Empty : LineUnitCost.ToString()
-				, LineLineCost == null ? string.Empty : LineLineCost.ToString()
+				, LineOrderQty == null ? string.Empty : LineOrderQty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+				, LineQtyReceived == null ? string.Empty : LineQtyReceived.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+				, LineUnitCost == null ? string.Empty : LineUnitCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+				, LineLineCost == null ? string.Empty : LineLineCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, LineBrandItemCode == null ? string.Empty : LineBrandItemCode.ToString()
 				, DisbLineId == null ? string.Empty : DisbLineId.ToString()
-				, DisbLineQuantity == null ? string.Empty : DisbLineQuantity.ToString()
+				, DisbLineQuantity == null ? string.Empty : DisbLineQuantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, DisbLineJobId == null ? string.Empty : DisbLineJobId.ToString()
 				, BrandName == null ? string.Empty : BrandName.ToString()
 				, ItemName == null ? string.Empty : ItemName.ToString()

@@ -4681,7 +4681,7 @@ namespace BrataTo.Entities
 				this.LineCostIncTax, 
 				(this.Type == null ? string.Empty : this.Type.ToString()), 
 				(this.Ts == null ? string.Empty : this.Ts.ToString()), 
-				(this.ExpectedReceiptDate == null ? string.Empty : this.ExpectedReceiptDate.ToString()), 
+				(this.ExpectedReceiptDate == null ? string.Empty : this.ExpectedReceiptDate.Value.ToString(CultureInfo.InvariantCulture)), 
 				(this.OriginalId == null ? string.Empty : this.OriginalId.ToString()), 
 				this.QtyInvoiced, 
 				(this.DesignFileId == null ? string.Empty : this.DesignFileId.ToString()), 

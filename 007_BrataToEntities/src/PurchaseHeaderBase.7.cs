@@ -820,10 +820,10 @@ namespace BrataTo.Entities
 			return string.Format(CultureInfo.InvariantCulture, "{43}{42}- Id: {0}{42}- VendorId: {1}{42}- DateCreated: {2}{42}- ExpectedReceiptDate: {3}{42}- ReceiptDate: {4}{42}- InvoiceDate: {5}{42}- ShipToAddress1: {6}{42}- ShipToAddress2: {7}{42}- ShipToAddress3: {8}{42}- ShipToPhone: {9}{42}- ShipToFax: {10}{42}- ShipToName: {11}{42}- Type: {12}{42}- Number: {13}{42}- ReturnDate: {14}{42}- ShipToVendor: {15}{42}- VendorTaxCodeId: {16}{42}- Ts: {17}{42}- DateOrdered: {18}{42}- DiscountPercent: {19}{42}- DiscountAmount: {20}{42}- DiscountType: {21}{42}- PartiallyReceived: {22}{42}- InvoiceNo: {23}{42}- Notes: {24}{42}- Pickup: {25}{42}- VendorReceivedOrderDate: {26}{42}- LastReportTemplateId: {27}{42}- ReturnAuthNo: {28}{42}- ShippingDocketNo: {29}{42}- ReceiverId: {30}{42}- PurchaserId: {31}{42}- VendorMessage: {32}{42}- ShipToCity: {33}{42}- ShipToPostCode: {34}{42}- ShipToState: {35}{42}- DueDate: {36}{42}- TermsId: {37}{42}- RefundTypeId: {38}{42}- PaymentMethodId: {39}{42}- BankAccountId: {40}{42}- AmountsIncludeTax: {41}{42}{44}"
 				, Id
 				, (!VendorId.HasValue)?string.Empty:VendorId.ToString()
-				, (!DateCreated.HasValue)?string.Empty:DateCreated.ToString()
-				, (!ExpectedReceiptDate.HasValue)?string.Empty:ExpectedReceiptDate.ToString()
-				, (!ReceiptDate.HasValue)?string.Empty:ReceiptDate.ToString()
-				, (!InvoiceDate.HasValue)?string.Empty:InvoiceDate.ToString()
+				, (!DateCreated.HasValue)?string.Empty:DateCreated.Value.ToString(CultureInfo.InvariantCulture)
+				, (!ExpectedReceiptDate.HasValue)?string.Empty:ExpectedReceiptDate.Value.ToString(CultureInfo.InvariantCulture)
+				, (!ReceiptDate.HasValue)?string.Empty:ReceiptDate.Value.ToString(CultureInfo.InvariantCulture)
+				, (!InvoiceDate.HasValue)?string.Empty:InvoiceDate.Value.ToString(CultureInfo.InvariantCulture)
 				, (ShipToAddress1 == null)?string.Empty:ShipToAddress1.ToString()
 				, (ShipToAddress2 == null)?string.Empty:ShipToAddress2.ToString()
 				, (ShipToAddress3 == null)?string.Empty:ShipToAddress3.ToString()
@@ -832,11 +832,11 @@ namespace BrataTo.Entities
 				, (ShipToName == null)?string.Empty:ShipToName.ToString()
 				, Type
 				, Number
-				, (!ReturnDate.HasValue)?string.Empty:ReturnDate.ToString()
+				, (!ReturnDate.HasValue)?string.Empty:ReturnDate.Value.ToString(CultureInfo.InvariantCulture)
 				, (!ShipToVendor.HasValue)?string.Empty:ShipToVendor.ToString()
 				, (!VendorTaxCodeId.HasValue)?string.Empty:VendorTaxCodeId.ToString()
 				, (Ts == null)?string.Empty:Ts.ToString()
-				, (!DateOrdered.HasValue)?string.Empty:DateOrdered.ToString()
+				, (!DateOrdered.HasValue)?string.Empty:DateOrdered.Value.ToString(CultureInfo.InvariantCulture)
 				, DiscountPercent
 				, DiscountAmount
 				, DiscountType
@@ -844,7 +844,7 @@ namespace BrataTo.Entities
 				, (InvoiceNo == null)?string.Empty:InvoiceNo.ToString()
 				, (Notes == null)?string.Empty:Notes.ToString()
 				, Pickup
-				, (!VendorReceivedOrderDate.HasValue)?string.Empty:VendorReceivedOrderDate.ToString()
+				, (!VendorReceivedOrderDate.HasValue)?string.Empty:VendorReceivedOrderDate.Value.ToString(CultureInfo.InvariantCulture)
 				, (!LastReportTemplateId.HasValue)?string.Empty:LastReportTemplateId.ToString()
 				, (ReturnAuthNo == null)?string.Empty:ReturnAuthNo.ToString()
 				, (ShippingDocketNo == null)?string.Empty:ShippingDocketNo.ToString()
@@ -854,7 +854,7 @@ namespace BrataTo.Entities
 				, (ShipToCity == null)?string.Empty:ShipToCity.ToString()
 				, (ShipToPostCode == null)?string.Empty:ShipToPostCode.ToString()
 				, (ShipToState == null)?string.Empty:ShipToState.ToString()
-				, (!DueDate.HasValue)?string.Empty:DueDate.ToString()
+				, (!DueDate.HasValue)?string.Empty:DueDate.Value.ToString(CultureInfo.InvariantCulture)
 				, (!TermsId.HasValue)?string.Empty:TermsId.ToString()
 				, RefundTypeId
 				, (!PaymentMethodId.HasValue)?string.Empty:PaymentMethodId.ToString()

@@ -498,9 +498,8 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// Placeholder 10 is the runtime type name and 9 the line break; null fields print as
-			// empty text, e.g. "- VendorId: " when VendorId is unset. The dates still format with
-			// the current culture, because Nullable.ToString runs before the invariant culture is
-			// applied.
+			// empty text, e.g. "- VendorId: " when VendorId is unset. The dates also format with
+			// the invariant culture.
 			return string.Format(CultureInfo.InvariantCulture, 
 "{10}{9}"
 +"- DocId: {0}{9}"
@@ -512,7 +511,7 @@ namespace BrataTo.Entities
 +"- ExpectedReceiptDate: {6}{9}"
 +"- Type: {7}{9}"
 +"- ValidPurchLineCount: {8}{9}"
-			,!DocId.HasValue ?  string.Empty : DocId.ToString(),ErpDocNo == null ?  string.Empty : ErpDocNo.ToString(),!SynchDatetime.HasValue ?  string.Empty : SynchDatetime.ToString(),Id,!VendorId.HasValue ?  string.Empty : VendorId.ToString(),!DateCreated.HasValue ?  string.Empty : DateCreated.ToString(),!ExpectedReceiptDate.HasValue ?  string.Empty : ExpectedReceiptDate.ToString(),Type,!ValidPurchLineCount.HasValue ?  string.Empty : ValidPurchLineCount.ToString(),
+			,!DocId.HasValue ?  string.Empty : DocId.ToString(),ErpDocNo == null ?  string.Empty : ErpDocNo.ToString(),!SynchDatetime.HasValue ?  string.Empty : SynchDatetime.Value.ToString(CultureInfo.InvariantCulture),Id,!VendorId.HasValue ?  string.Empty : VendorId.ToString(),!DateCreated.HasValue ?  string.Empty : DateCreated.Value.ToString(CultureInfo.InvariantCulture),!ExpectedReceiptDate.HasValue ?  string.Empty : ExpectedReceiptDate.Value.ToString(CultureInfo.InvariantCulture),Type,!ValidPurchLineCount.HasValue ?  string.Empty : ValidPurchLineCount.ToString(),
 	Environment.NewLine, this.GetType());
 		}
 

@@ -317,7 +317,7 @@ namespace BrataTo.Entities
         {
             // Argument 4 is the runtime type name and 3 the newline, so output starts with the
             // type name, then one line per field. A null AmountTotal prints as empty text.
-            return string.Format(CultureInfo.InvariantCulture, "{4}{3}- PurchaseInvoiceId: {0}{3}- AmountTotal: {1}{3}- FromCredit: {2}{3}", this.PurchaseInvoiceId, this.AmountTotal==null ? string.Empty : this.AmountTotal.ToString(), this.FromCredit, System.Environment.NewLine, this.GetType());
+            return string.Format(CultureInfo.InvariantCulture, "{4}{3}- PurchaseInvoiceId: {0}{3}- AmountTotal: {1}{3}- FromCredit: {2}{3}", this.PurchaseInvoiceId, this.AmountTotal==null ? string.Empty : this.AmountTotal.Value.ToString(CultureInfo.InvariantCulture), this.FromCredit, System.Environment.NewLine, this.GetType());
         }
 
         #endregion

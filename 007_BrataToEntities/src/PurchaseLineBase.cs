@@ -4795,7 +4795,7 @@ namespace BrataTo.Entities
 					this.Type,
 					(this.Description == null ? string.Empty : this.Description.ToString()),
 					(this.Ts == null ? string.Empty : this.Ts.ToString()),
-					(this.ExpectedReceiptDate == null ? string.Empty : this.ExpectedReceiptDate.ToString()),
+					(this.ExpectedReceiptDate == null ? string.Empty : this.ExpectedReceiptDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 					(this.OriginalId == null ? string.Empty : this.OriginalId.ToString()),
 					this.QtyInvoiced,
 					this.QtyToInvoice,

@@ -4120,7 +4120,7 @@ value = System.Math.Round(value, 4);
 			LineAmount, // placeholder #10
 			(!CustomerEmployeeId.HasValue ? String.Empty : CustomerEmployeeId.ToString()), // placeholder #11
 			(!TaxCodeId.HasValue ? String.Empty : TaxCodeId.ToString()), // placeholder #12
-			(!LineTaxAmount.HasValue ? String.Empty : LineTaxAmount.ToString()), // placeholder #13
+			(!LineTaxAmount.HasValue ? String.Empty : LineTaxAmount.Value.ToString(CultureInfo.InvariantCulture)), // placeholder #13
 			BaseQty, // placeholder #14
 			UnitPriceFromId, // placeholder #15
 			JobPriceDiscountPercent, // placeholder #16

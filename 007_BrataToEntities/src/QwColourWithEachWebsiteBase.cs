@@ -962,7 +962,7 @@ namespace BrataTo.Entities
 				Name,
 				ItemId.HasValue ? ItemId.ToString() : string.Empty,
 				Inactive,
-				UnitPrice.HasValue ? UnitPrice.ToString() : string.Empty,
+				UnitPrice.HasValue ? UnitPrice.Value.ToString(CultureInfo.InvariantCulture) : string.Empty,
 				Ts != null ? Ts.ToString() : string.Empty,
 				ImportId.HasValue ? ImportId.ToString() : string.Empty,
 				Code != null ? Code.ToString() : string.Empty,

@@ -619,7 +619,7 @@ namespace BrataTo.Entities
 				, Name
 				, (!ItemId.HasValue ? string.Empty : ItemId.ToString())
 				, Inactive
-				, (!UnitPrice.HasValue ? string.Empty : UnitPrice.ToString())
+				, (!UnitPrice.HasValue ? string.Empty : UnitPrice.Value.ToString(CultureInfo.InvariantCulture))
 				, (Ts == null ? string.Empty : Ts.ToString())
 				, (!ImportId.HasValue ? string.Empty : ImportId.ToString())
 				, (Code == null ? string.Empty : Code.ToString())

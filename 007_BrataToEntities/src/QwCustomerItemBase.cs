@@ -612,13 +612,13 @@ namespace BrataTo.Entities
 			return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{10}{9}- CustomerId: {0}{9}- ItemId: {1}{9}- UnitPrice: {2}{9}- Id: {3}{9}- Quantity: {4}{9}- Ts: {5}{9}- UnitPriceIncTax: {6}{9}- EnteredIncTax: {7}{9}- ModifiedDatetime: {8}{9}", 
 				(CustomerId == null ? String.Empty : CustomerId.ToString()),
 				(ItemId == null ? String.Empty : ItemId.ToString()),
-				(UnitPrice == null ? String.Empty : UnitPrice.ToString()),
+				(UnitPrice == null ? String.Empty : UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 				Id,
 				Quantity,
 				Ts,
-				(UnitPriceIncTax == null ? String.Empty : UnitPriceIncTax.ToString()),
+				(UnitPriceIncTax == null ? String.Empty : UnitPriceIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 				EnteredIncTax,
-				(ModifiedDatetime == null ? String.Empty : ModifiedDatetime.ToString()),
+				(ModifiedDatetime == null ? String.Empty : ModifiedDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 				Environment.NewLine,
 				this.GetType());
 		}

@@ -1808,14 +1808,14 @@ namespace BrataTo.Entities
 				this.Id,
 				this.TypeId,
 				this.RecordId == null ? String.Empty : this.RecordId.ToString(),
-				this.SetDatetime == null ? String.Empty : this.SetDatetime.ToString(),
-				this.ReminderDatetime == null ? String.Empty : this.ReminderDatetime.ToString(),
+				this.SetDatetime == null ? String.Empty : this.SetDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.ReminderDatetime == null ? String.Empty : this.ReminderDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				this.Description == null ? String.Empty : this.Description.ToString(),
 				this.Dismissed,
 				this.RemindUserId == null ? String.Empty : this.RemindUserId.ToString(),
 				this.RecordNumber == null ? String.Empty : this.RecordNumber.ToString(),
 				this.SetByUserId == null ? String.Empty : this.SetByUserId.ToString(),
-				this.DisplayedDatetime == null ? String.Empty : this.DisplayedDatetime.ToString(),
+				this.DisplayedDatetime == null ? String.Empty : this.DisplayedDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				Environment.NewLine, this.GetType(),
 				this.Error.Length == 0 ? String.Empty : String.Format("- Error: {0}\n", this.Error));
 		}

@@ -2434,8 +2434,8 @@ namespace BrataTo.Entities
 			Order,
 			TypeId,
 			Ts,
-			(JobReceivedDate == null ? String.Empty : JobReceivedDate.ToString()),
-			(JobRequiredDate == null ? String.Empty : JobRequiredDate.ToString()),
+			(JobReceivedDate == null ? String.Empty : JobReceivedDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+			(JobRequiredDate == null ? String.Empty : JobRequiredDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)),
 			System.Environment.NewLine,
 			this.GetType(),
 			this.Error.Length == 0 ? String.Empty : String.Format("- Error: {0}\n", this.Error));

@@ -3316,8 +3316,8 @@ namespace BrataTo.Entities
 		{
 			// Argument 24 is the line break, 25 the runtime type name and 26 an optional error
 			// line. Nulls print as empty text rather than as a placeholder word. Invariant culture
-			// fixes the format of the frame, but nullable values pass through ToString() and so
-			// still format with the current culture.
+			// fixes the format of the frame, and the nullable costs and dates are formatted with the
+			// invariant culture too.
 			return	string.Format(CultureInfo.InvariantCulture, "{25}{24}- Id: {0}{24}- RequsitionId: {1}{24}- ItemId: {2}{24}- JobId: {3}{24}- JobItemId: {4}{24}- Quantity: {5}{24}- SizeId: {6}{24}- ColourId: {7}{24}- VendorId: {8}{24}- UnitCost: {9}{24}- LineCost: {10}{24}- Description: {11}{24}- Order: {12}{24}- UnitOfMeasureId: {13}{24}- BaseQty: {14}{24}- BaseQtyPerUom: {15}{24}- InventoryRequestId: {16}{24}- CustomerId: {17}{24}- CustomerBranchId: {18}{24}- BrandId: {19}{24}- Type: {20}{24}- Ts: {21}{24}- JobRequiredDate: {22}{24}- JobReceivedDate: {23}{24}{26}", 
 				Id, 
 				RequsitionId, 
@@ -3328,8 +3328,8 @@ namespace BrataTo.Entities
 				SizeId == null ? string.Empty : SizeId.ToString(), 
 				ColourId == null ? string.Empty : ColourId.ToString(), 
 				VendorId == null ? string.Empty : VendorId.ToString(), 
-				UnitCost == null ? string.Empty : UnitCost.ToString(), 
-				LineCost == null ? string.Empty : LineCost.ToString(), 
+				UnitCost == null ? string.Empty : UnitCost.Value.ToString(CultureInfo.InvariantCulture), 
+				LineCost == null ? string.Empty : LineCost.Value.ToString(CultureInfo.InvariantCulture), 
 				Description == null ? string.Empty : Description.ToString(), 
 				Order, 
 				UnitOfMeasureId == null ? string.Empty : UnitOfMeasureId.ToString(), 
@@ -3341,8 +3341,8 @@ namespace BrataTo.Entities
 				BrandId == null ? string.Empty : BrandId.ToString(), 
 				Type, 
 				Ts == null ? string.Empty : Ts.ToString(), 
-				JobRequiredDate == null ? string.Empty : JobRequiredDate.ToString(), 
-				JobReceivedDate == null ? string.Empty : JobReceivedDate.ToString(), 
+				JobRequiredDate == null ? string.Empty : JobRequiredDate.Value.ToString(CultureInfo.InvariantCulture), 
+				JobReceivedDate == null ? string.Empty : JobReceivedDate.Value.ToString(CultureInfo.InvariantCulture), 
 				Environment.NewLine,
 				GetType(),
 				(Error.Length == 0) ? string.Empty : string.Format("- Error: {0}\n", Error));

@@ -694,10 +694,10 @@ namespace BrataTo.Entities
 				,(Description == null ? string.Empty : Description.ToString())
 				,SizeRange
 				,Colour
-				,(Quantity == null ? string.Empty : Quantity.ToString())
-				,(LineAmountIncTax == null ? string.Empty : LineAmountIncTax.ToString())
-				,(LineAmountExTax == null ? string.Empty : LineAmountExTax.ToString())
-				,(UnitPrice == null ? string.Empty : UnitPrice.ToString())
+				,(Quantity == null ? string.Empty : Quantity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				,(LineAmountIncTax == null ? string.Empty : LineAmountIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				,(LineAmountExTax == null ? string.Empty : LineAmountExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				,(UnitPrice == null ? string.Empty : UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				,Environment.NewLine, this.GetType());
 		}
 

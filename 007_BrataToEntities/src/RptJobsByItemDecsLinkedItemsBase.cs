@@ -1013,12 +1013,11 @@ namespace BrataTo.Entities
 			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecId: {0}", JobDecId == null ? string.Empty : JobDecId.ToString()).Append(Environment.NewLine);
 			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobItemLineAmountIncTax: {0}", JobItemLineAmountIncTax).Append(Environment.NewLine);
 			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobItemLineAmountExcTax: {0}", JobItemLineAmountExcTax).Append(Environment.NewLine);
-			// The nullable values use their own ToString, which follows the current culture rather
-			// than the invariant culture passed to AppendFormat, so on some machines these amounts
-			// may print with a different decimal separator than the non-nullable amounts above.
-			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecQunatity: {0}", JobDecQunatity == null ? string.Empty : JobDecQunatity.ToString()).Append(Environment.NewLine);
-			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecLineAmountIncTax: {0}", JobDecLineAmountIncTax == null ? string.Empty : JobDecLineAmountIncTax.ToString()).Append(Environment.NewLine);
-			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecLineAmountExcTax: {0}", JobDecLineAmountExcTax == null ? string.Empty : JobDecLineAmountExcTax.ToString()).Append(Environment.NewLine);
+			// The nullable values are formatted with the invariant culture too, so these amounts
+			// print with the same decimal separator as the non-nullable amounts above.
+			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecQunatity: {0}", JobDecQunatity == null ? string.Empty : JobDecQunatity.Value.ToString(CultureInfo.InvariantCulture)).Append(Environment.NewLine);
+			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecLineAmountIncTax: {0}", JobDecLineAmountIncTax == null ? string.Empty : JobDecLineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture)).Append(Environment.NewLine);
+			_output.AppendFormat(CultureInfo.InvariantCulture, @"- JobDecLineAmountExcTax: {0}", JobDecLineAmountExcTax == null ? string.Empty : JobDecLineAmountExcTax.Value.ToString(CultureInfo.InvariantCulture)).Append(Environment.NewLine);
 			_output.AppendFormat(CultureInfo.InvariantCulture, @"- SingleColour: {0}", SingleColour == null ? string.Empty : SingleColour.ToString()).Append(Environment.NewLine);
 			_output.AppendFormat(CultureInfo.InvariantCulture, @"- SingleColourName: {0}", SingleColourName == null ? string.Empty : SingleColourName.ToString()).Append(Environment.NewLine);
 			_output.AppendFormat(CultureInfo.InvariantCulture, @"- Colour: {0}", Colour == null ? string.Empty : Colour.ToString()).Append(Environment.NewLine);

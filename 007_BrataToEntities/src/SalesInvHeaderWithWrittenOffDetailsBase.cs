@@ -714,18 +714,18 @@ namespace BrataTo.Entities
     {
         // Argument {10} is the runtime type and comes first, and {9} is the newline used after
         // every pair. Null values print as empty text. The nullable values are turned into text
-        // with their own ToString, which uses the current culture, not the invariant one.
+        // with the invariant culture too.
         return string.Format(System.Globalization.CultureInfo.InvariantCulture, 
             "{10}{9}- Id: {0}{9}- WrittenOff: {1}{9}- WrittenOffDate: {2}{9}- WrittenOffValue: {3}{9}- InvoiceDate: {4}{9}- PreVoidItemAmountIncTax: {5}{9}- PreVoidItemAmountExTax: {6}{9}- PreVoidDecAmountIncTax: {7}{9}- PreVoidDecAmountExTax: {8}{9}",
             this.Id, 
             this.WrittenOff, 
-            this.WrittenOffDate == null ? string.Empty : this.WrittenOffDate.ToString(), 
+            this.WrittenOffDate == null ? string.Empty : this.WrittenOffDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
             this.WrittenOffValue, 
-            this.InvoiceDate == null ? string.Empty : this.InvoiceDate.ToString(), 
-            this.PreVoidItemAmountIncTax == null ? string.Empty : this.PreVoidItemAmountIncTax.ToString(), 
-            this.PreVoidItemAmountExTax == null ? string.Empty : this.PreVoidItemAmountExTax.ToString(), 
-            this.PreVoidDecAmountIncTax == null ? string.Empty : this.PreVoidDecAmountIncTax.ToString(), 
-            this.PreVoidDecAmountExTax == null ? string.Empty : this.PreVoidDecAmountExTax.ToString(), 
+            this.InvoiceDate == null ? string.Empty : this.InvoiceDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+            this.PreVoidItemAmountIncTax == null ? string.Empty : this.PreVoidItemAmountIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+            this.PreVoidItemAmountExTax == null ? string.Empty : this.PreVoidItemAmountExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+            this.PreVoidDecAmountIncTax == null ? string.Empty : this.PreVoidDecAmountIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+            this.PreVoidDecAmountExTax == null ? string.Empty : this.PreVoidDecAmountExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
             System.Environment.NewLine, 
             this.GetType());
     }

@@ -1421,10 +1421,10 @@ namespace BrataTo.Entities
 		/// </returns>
 		public override string ToString()
 		{
-			// Invariant culture fixes the number format, but the nullable times use the current
-			// culture's ToString, and the Date placeholder is formatted invariantly. Null columns
+			// Invariant culture fixes the number format, the nullable times use the invariant
+			// culture too, and the Date placeholder is formatted invariantly. Null columns
 			// print as empty text. The error line is added only when Error is non-empty.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- Id: {0}{6}- Date: {1}{6}- UnitId: {2}{6}- Available: {3}{6}- StartTime: {4}{6}- EndTime: {5}{6}{8}", this.Id, this.Date, (!this.UnitId.HasValue ? string.Empty : this.UnitId.ToString()), this.Available, (!this.StartTime.HasValue ? string.Empty : this.StartTime.ToString()), (!this.EndTime.HasValue ? string.Empty : this.EndTime.ToString()), System.Environment.NewLine, this.GetType() , (this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n",this.Error )));
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- Id: {0}{6}- Date: {1}{6}- UnitId: {2}{6}- Available: {3}{6}- StartTime: {4}{6}- EndTime: {5}{6}{8}", this.Id, this.Date, (!this.UnitId.HasValue ? string.Empty : this.UnitId.ToString()), this.Available, (!this.StartTime.HasValue ? string.Empty : this.StartTime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), (!this.EndTime.HasValue ? string.Empty : this.EndTime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), System.Environment.NewLine, this.GetType() , (this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n",this.Error )));
 		}
 		
 		#endregion	

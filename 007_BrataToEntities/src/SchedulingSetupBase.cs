@@ -3597,7 +3597,7 @@ namespace BrataTo.Entities
 #pragma warning disable 1720 // can produce "cannot convert from 'null' to 'T'" warnings for non-reference types
 			// Placeholder 35 is the newline, 36 is the type name and 37 is the error text.
 			// Nullable columns print as empty text when unset. The output uses the invariant
-			// culture, but nested ToString calls on DateTime follow the current culture.
+			// culture, and so do the nested ToString calls on DateTime.
 			return
 				string.Format(
 					CultureInfo.InvariantCulture,
@@ -3648,22 +3648,22 @@ namespace BrataTo.Entities
 					FriAvail,
 					SatAvail,
 					SunAvail,
-					!MonStartTime.HasValue ? string.Empty : MonStartTime.ToString(),
-					!MonEndTime.HasValue ? string.Empty : MonEndTime.ToString(),
-					!TueStartTime.HasValue ? string.Empty : TueStartTime.ToString(),
-					!TueEndTime.HasValue ? string.Empty : TueEndTime.ToString(),
-					!WedStartTime.HasValue ? string.Empty : WedStartTime.ToString(),
-					!WedEndTime.HasValue ? string.Empty : WedEndTime.ToString(),
-					!ThuStartTime.HasValue ? string.Empty : ThuStartTime.ToString(),
-					!ThuEndTime.HasValue ? string.Empty : ThuEndTime.ToString(),
-					!FriStartTime.HasValue ? string.Empty : FriStartTime.ToString(),
-					!FriEndTime.HasValue ? string.Empty : FriEndTime.ToString(),
-					!SatStartTime.HasValue ? string.Empty : SatStartTime.ToString(),
-					!SatEndTime.HasValue ? string.Empty : SatEndTime.ToString(),
-					!SunStartTime.HasValue ? string.Empty : SunStartTime.ToString(),
-					!SunEndTime.HasValue ? string.Empty : SunEndTime.ToString(),
+					!MonStartTime.HasValue ? string.Empty : MonStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!MonEndTime.HasValue ? string.Empty : MonEndTime.Value.ToString(CultureInfo.InvariantCulture),
+					!TueStartTime.HasValue ? string.Empty : TueStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!TueEndTime.HasValue ? string.Empty : TueEndTime.Value.ToString(CultureInfo.InvariantCulture),
+					!WedStartTime.HasValue ? string.Empty : WedStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!WedEndTime.HasValue ? string.Empty : WedEndTime.Value.ToString(CultureInfo.InvariantCulture),
+					!ThuStartTime.HasValue ? string.Empty : ThuStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!ThuEndTime.HasValue ? string.Empty : ThuEndTime.Value.ToString(CultureInfo.InvariantCulture),
+					!FriStartTime.HasValue ? string.Empty : FriStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!FriEndTime.HasValue ? string.Empty : FriEndTime.Value.ToString(CultureInfo.InvariantCulture),
+					!SatStartTime.HasValue ? string.Empty : SatStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!SatEndTime.HasValue ? string.Empty : SatEndTime.Value.ToString(CultureInfo.InvariantCulture),
+					!SunStartTime.HasValue ? string.Empty : SunStartTime.Value.ToString(CultureInfo.InvariantCulture),
+					!SunEndTime.HasValue ? string.Empty : SunEndTime.Value.ToString(CultureInfo.InvariantCulture),
 					AutoAdjustWhenScheduleDeleted,
-					!DefaultProductionMins.HasValue ? string.Empty : DefaultProductionMins.ToString(),
+					!DefaultProductionMins.HasValue ? string.Empty : DefaultProductionMins.Value.ToString(CultureInfo.InvariantCulture),
 					!DefaultEmbStitchesCount.HasValue ? string.Empty : DefaultEmbStitchesCount.ToString(),
 					ScheduleOnlyReleasedDesigns,
 					ScheduleWhenDraggedId,

@@ -614,7 +614,7 @@ namespace BrataTo.Entities
 		        this.Ts != null ? this.Ts.ToString() : string.Empty,
 		        this.SortOrderTs != null ? this.SortOrderTs.ToString() : string.Empty,
 		        this.SortOrder.HasValue ? this.SortOrder.ToString() : string.Empty,
-		        this.Measurement.HasValue ? this.Measurement.ToString() : string.Empty,
+		        this.Measurement.HasValue ? this.Measurement.Value.ToString(CultureInfo.InvariantCulture) : string.Empty,
 		        this.WebstoreId,
 		        this.WebsiteId,
 		        this.ItemActiveVariantCount.HasValue ? this.ItemActiveVariantCount.ToString() : string.Empty,

@@ -534,7 +534,7 @@ namespace BrataTo.Entities
 			// InvariantCulture fixes the decimal separator, for example printing 1.5 as "1.5".
 			// Null values print as empty text, and the runtime type name comes first.
 			return string.Format(CultureInfo.InvariantCulture, 
-				"{8}{7}- Id: {0}{7}- Name: {1}{7}- ItemId: {2}{7}- Ts: {3}{7}- SortOrderTs: {4}{7}- SortOrder: {5}{7}- Measurement: {6}{7}", this.Id, this.Name, this.ItemId.HasValue ? this.ItemId.ToString() : String.Empty, this.Ts != null? this.Ts.ToString() : String.Empty, this.SortOrderTs != null? this.SortOrderTs.ToString() : String.Empty, this.SortOrder.HasValue ? this.SortOrder.ToString() : String.Empty, this.Measurement.HasValue ? this.Measurement.ToString() : String.Empty, Environment.NewLine, this.GetType());
+				"{8}{7}- Id: {0}{7}- Name: {1}{7}- ItemId: {2}{7}- Ts: {3}{7}- SortOrderTs: {4}{7}- SortOrder: {5}{7}- Measurement: {6}{7}", this.Id, this.Name, this.ItemId.HasValue ? this.ItemId.ToString() : String.Empty, this.Ts != null? this.Ts.ToString() : String.Empty, this.SortOrderTs != null? this.SortOrderTs.ToString() : String.Empty, this.SortOrder.HasValue ? this.SortOrder.ToString() : String.Empty, this.Measurement.HasValue ? this.Measurement.Value.ToString(CultureInfo.InvariantCulture) : String.Empty, Environment.NewLine, this.GetType());
 		}
 		
 		#endregion

@@ -330,7 +330,7 @@ namespace BrataTo.Entities
 			// A null price prints as an empty string. The type name comes first and every field is
 			// followed by a new line.
 			return string.Format(CultureInfo.InvariantCulture,
-				"{4}{3}- Id: {0}{3}- UnitPriceExGst: {1}{3}- StandardItemId: {2}{3}",	Id, (UnitPriceExGst == null) ? string.Empty : UnitPriceExGst.ToString(), StandardItemId, Environment.NewLine, GetType().ToString());
+				"{4}{3}- Id: {0}{3}- UnitPriceExGst: {1}{3}- StandardItemId: {2}{3}",	Id, (UnitPriceExGst == null) ? string.Empty : UnitPriceExGst.Value.ToString(CultureInfo.InvariantCulture), StandardItemId, Environment.NewLine, GetType().ToString());
 		}
 	}
 }

@@ -1332,7 +1332,7 @@ namespace BrataTo.Entities
 		{
 			// Argument 8 is the line break and 9 is the type name. Argument 10 adds an error line
 			// only when Error is not empty.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{9}{8}- Id: {0}{8}- StandardItemId: {1}{8}- Quantity: {2}{8}- UnitPrice: {3}{8}- Ts: {4}{8}- UnitPriceIncTax: {5}{8}- EnteredIncTax: {6}{8}- ModifiedDatetime: {7}{8}{10}", this.Id, this.StandardItemId, this.Quantity, this.UnitPrice, this.Ts, (this.UnitPriceIncTax == null) ? string.Empty : this.UnitPriceIncTax.ToString(), this.EnteredIncTax, (this.ModifiedDatetime == null) ? string.Empty : this.ModifiedDatetime.ToString(), Environment.NewLine, GetType(), (this.Error.Length == 0)? string.Empty : string.Format("- Error: {0}\n", this.Error));
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{9}{8}- Id: {0}{8}- StandardItemId: {1}{8}- Quantity: {2}{8}- UnitPrice: {3}{8}- Ts: {4}{8}- UnitPriceIncTax: {5}{8}- EnteredIncTax: {6}{8}- ModifiedDatetime: {7}{8}{10}", this.Id, this.StandardItemId, this.Quantity, this.UnitPrice, this.Ts, (this.UnitPriceIncTax == null) ? string.Empty : this.UnitPriceIncTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), this.EnteredIncTax, (this.ModifiedDatetime == null) ? string.Empty : this.ModifiedDatetime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), Environment.NewLine, GetType(), (this.Error.Length == 0)? string.Empty : string.Format("- Error: {0}\n", this.Error));
 		}
 		
 		#endregion ToString Methods

@@ -612,7 +612,7 @@ namespace BrataTo.Entities
                     this.Id,
                     this.Name,
                     (!(ItemId == null)) ? ItemId.ToString() : string.Empty,
-                    (!(Measurement == null)) ? Measurement.ToString() : string.Empty,
+                    (!(Measurement == null)) ? Measurement.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty,
                     (!(Ts == null)) ? Ts.ToString() : string.Empty,
                     this.StandardItemId,
                     (!(CustomerId == null)) ? CustomerId.ToString() : string.Empty,

@@ -597,7 +597,7 @@ namespace BrataTo.Entities
                     (!(ItemId == null)) ? ItemId.ToString() : string.Empty,
                     this.Inactive,
                     this.IsRange,
-                    (!(Measurement == null)) ? Measurement.ToString() : string.Empty,
+                    (!(Measurement == null)) ? Measurement.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty,
                     this.StandardItemId,
                     (!(CustomerId == null)) ? CustomerId.ToString() : string.Empty,
                     (!(Ts == null)) ? Ts.ToString() : string.Empty,

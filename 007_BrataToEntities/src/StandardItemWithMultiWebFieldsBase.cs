@@ -1645,7 +1645,7 @@ namespace BrataTo.Entities
 				,		 !ItemId.HasValue ? string.Empty : ItemId.ToString()
 				,		 !ColourId.HasValue ? string.Empty : ColourId.ToString()
 				,		 Description == null ? string.Empty : Description.ToString()
-				,		 !UnitPriceExTax.HasValue ? string.Empty : UnitPriceExTax.ToString()
+				,		 !UnitPriceExTax.HasValue ? string.Empty : UnitPriceExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				,		 Ts == null ? string.Empty : Ts.ToString()
 				,		 WebShowcase
 				,		 WebMetaTitle == null ? string.Empty : WebMetaTitle.ToString()
@@ -1671,9 +1671,9 @@ namespace BrataTo.Entities
 				,		 ItemSingleSizeName == null ? string.Empty : ItemSingleSizeName.ToString()
 				,		 ItemSizeDimensionName == null ? string.Empty : ItemSizeDimensionName.ToString()
 				,		 BrandName == null ? string.Empty : BrandName.ToString()
-				,		 !TotalUnitPriceExTax.HasValue ? string.Empty : TotalUnitPriceExTax.ToString()
+				,		 !TotalUnitPriceExTax.HasValue ? string.Empty : TotalUnitPriceExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				,		 DesignUnitPriceExTax
-				,		 !ItemUnitPriceExTax.HasValue ? string.Empty : ItemUnitPriceExTax.ToString()
+				,		 !ItemUnitPriceExTax.HasValue ? string.Empty : ItemUnitPriceExTax.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, System.Environment.NewLine, this.GetType());
 		}
 		#endregion

@@ -1411,10 +1411,10 @@ namespace BrataTo.Entities
                                             ,(this.CustomerName == null) ? String.Empty : this.CustomerName.ToString()
                                             ,(this.ItemStyle == null) ? String.Empty : this.ItemStyle.ToString()
                                             ,(this.ItemSizeDimensionName == null) ? String.Empty : this.ItemSizeDimensionName.ToString()
-                                            ,(this.TotalUnitPriceExTax == null) ? String.Empty : this.TotalUnitPriceExTax.ToString()
+                                            ,(this.TotalUnitPriceExTax == null) ? String.Empty : this.TotalUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture)
                                             ,this.DesignUnitPriceExTax
-                                            ,(this.ItemUnitPriceExTax == null) ? String.Empty : this.ItemUnitPriceExTax.ToString()
-                                            ,(this.UnitPriceExTax == null) ? String.Empty : this.UnitPriceExTax.ToString()
+                                            ,(this.ItemUnitPriceExTax == null) ? String.Empty : this.ItemUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture)
+                                            ,(this.UnitPriceExTax == null) ? String.Empty : this.UnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture)
                                             ,this.WebstoreId
                                             ,this.WebsiteId
                                             ,Environment.NewLine

@@ -485,9 +485,9 @@ namespace BrataTo.Entities
             // empty text.
             return string.Format(CultureInfo.InvariantCulture,
                 "{5}{4}- Id: {0}{4}- ItemUnitPriceExTax: {1}{4}- DesignUnitPriceExTax: {2}{4}- TotalUnitPriceExTax: {3}{4}",Id,
-				ItemUnitPriceExTax == null ? String.Empty : ItemUnitPriceExTax.ToString(),
+				ItemUnitPriceExTax == null ? String.Empty : ItemUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture),
 				DesignUnitPriceExTax,
-				TotalUnitPriceExTax == null ? String.Empty : TotalUnitPriceExTax.ToString(), System.Environment.NewLine, base.GetType());
+				TotalUnitPriceExTax == null ? String.Empty : TotalUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture), System.Environment.NewLine, base.GetType());
         }
 
 		#endregion		

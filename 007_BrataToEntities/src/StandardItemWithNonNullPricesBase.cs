@@ -413,7 +413,7 @@ namespace BrataTo.Entities
         {
             return string.Format(CultureInfo.InvariantCulture,
                 "{3}{2}- Id: {0}{2}- ItemUnitPriceExTax: {1}{2}",Id,
-				ItemUnitPriceExTax == null ? String.Empty : ItemUnitPriceExTax.ToString(), System.Environment.NewLine, base.GetType());
+				ItemUnitPriceExTax == null ? String.Empty : ItemUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture), System.Environment.NewLine, base.GetType());
         }
 
 		#endregion		

@@ -1145,10 +1145,10 @@ namespace BrataTo.Entities
 					CustomerName == null ? string.Empty : CustomerName.ToString(),
 					ItemStyle == null ? string.Empty : ItemStyle.ToString(),
 					ItemSizeDimensionName == null ? string.Empty : ItemSizeDimensionName.ToString(),
-					TotalUnitPriceExTax == null ? string.Empty : TotalUnitPriceExTax.ToString(),
+					TotalUnitPriceExTax == null ? string.Empty : TotalUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture),
 					DesignUnitPriceExTax,
-					ItemUnitPriceExTax == null ? string.Empty : ItemUnitPriceExTax.ToString(),
-					UnitPriceExTax == null ? string.Empty : UnitPriceExTax.ToString(),
+					ItemUnitPriceExTax == null ? string.Empty : ItemUnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture),
+					UnitPriceExTax == null ? string.Empty : UnitPriceExTax.Value.ToString(CultureInfo.InvariantCulture),
 					Environment.NewLine,
 					GetType()
 				);

@@ -1465,7 +1465,7 @@ namespace BrataTo.Entities
 		{
 			// Index 8 is the type name, 7 the line break between fields and 9 the optional error
 			// line. Null columns print as empty text.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{8}{7}- ItemId: {0}{7}- SizeId: {1}{7}- ColourId: {2}{7}- Skuid: {3}{7}- UnitCost: {4}{7}- UnitPrice: {5}{7}- OverrideCostPrice: {6}{7}{9}", this.ItemId, !(this.SizeId == null) ? this.SizeId.ToString() : string.Empty, !(this.ColourId == null) ? this.ColourId.ToString() : string.Empty, this.Skuid, !(this.UnitCost == null) ? this.UnitCost.ToString() : string.Empty, !(this.UnitPrice == null) ? this.UnitPrice.ToString() : string.Empty, this.OverrideCostPrice, Environment.NewLine, GetType(), this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", Error));
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{8}{7}- ItemId: {0}{7}- SizeId: {1}{7}- ColourId: {2}{7}- Skuid: {3}{7}- UnitCost: {4}{7}- UnitPrice: {5}{7}- OverrideCostPrice: {6}{7}{9}", this.ItemId, !(this.SizeId == null) ? this.SizeId.ToString() : string.Empty, !(this.ColourId == null) ? this.ColourId.ToString() : string.Empty, this.Skuid, !(this.UnitCost == null) ? this.UnitCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty, !(this.UnitPrice == null) ? this.UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty, this.OverrideCostPrice, Environment.NewLine, GetType(), this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", Error));
 		}
 
         #endregion

@@ -1499,7 +1499,7 @@ namespace BrataTo.Entities
 				@"{9}{8}- Id: {0}{8}- Description: {1}{8}- Date: {2}{8}- ForTypeId: {3}{8}- ForRecId: {4}{8}- StatusId: {5}{8}- Ts: {6}{8}- ExcludeReservedStock: {7}{8}{10}",
 				this.Id
 				, this.Description == null ? string.Empty : this.Description.ToString()
-				, !this.Date.HasValue ? string.Empty : this.Date.ToString()
+				, !this.Date.HasValue ? string.Empty : this.Date.Value.ToString(CultureInfo.InvariantCulture)
 				, this.ForTypeId
 				, !this.ForRecId.HasValue ? string.Empty : this.ForRecId.ToString()
 				, this.StatusId

@@ -1796,9 +1796,9 @@ namespace BrataTo.Entities
 				this.ColourId,
 				this.QtyCalculated,
 				this.Ts == null ? string.Empty : this.Ts.ToString(),
-				this.UnitCost == null ? string.Empty : this.UnitCost.ToString(),
-				this.CostPhysical == null ? string.Empty : this.CostPhysical.ToString(),
-				this.CostCalculated == null ? string.Empty : this.CostCalculated.ToString(),
+				this.UnitCost == null ? string.Empty : this.UnitCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.CostPhysical == null ? string.Empty : this.CostPhysical.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
+				this.CostCalculated == null ? string.Empty : this.CostCalculated.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),
 				Environment.NewLine,
 				this.GetType(), 
     			// add if there is an Error

@@ -452,14 +452,14 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// The invariant culture applies to the direct arguments such as PostingDate. The
-			// amounts are converted with ToString() beforehand, so they follow the current
-			// culture, and a null value prints as empty.
+			// amounts are also formatted with the invariant culture, and a null value prints as
+			// empty.
 			return string.Format(CultureInfo.InvariantCulture,
 				 @"{0}{6}- TaxReturnLineId: {1}{6}- PostingDate: {2}{6}- BaseAmount: {3}{6}- TaxAmount: {4}{6}- Cnt: {5}{6}", 
 				this.GetType(),				 this.TaxReturnLineId,
 				this.PostingDate,
-				this.BaseAmount == null ? string.Empty : this.BaseAmount.ToString(),
-				this.TaxAmount == null ? string.Empty : this.TaxAmount.ToString(),
+				this.BaseAmount == null ? string.Empty : this.BaseAmount.Value.ToString(CultureInfo.InvariantCulture),
+				this.TaxAmount == null ? string.Empty : this.TaxAmount.Value.ToString(CultureInfo.InvariantCulture),
 				this.Cnt == null ? string.Empty : this.Cnt.ToString(),				Environment.NewLine);
 		}
 		#endregion

@@ -558,7 +558,7 @@ public virtual void AcceptChanges()
 			LineAmountExTax , 
 			(CustomerId == null ? string.Empty : CustomerId.ToString()) , 
 			(CustomerName == null ? string.Empty : CustomerName.ToString()) , 
-			(CreditDate == null ? string.Empty : CreditDate.ToString()) , 
+			(CreditDate == null ? string.Empty : CreditDate.Value.ToString(CultureInfo.InvariantCulture)) , 
 			(CustCompanyName == null ? string.Empty : CustCompanyName.ToString()) ,
 			System.Environment.NewLine,
 			this.GetType());

@@ -609,15 +609,15 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// The first line is the type name, then one line per property. Nulls print as empty
-			// text. The invariant culture applies only to the two decimal amounts; the nullable
-			// values format with the current culture.
+			// text. The invariant culture applies to the two decimal amounts and to the nullable
+			// LineCost and CreditDate; the nullable ids format with the current culture.
 			return string.Format(CultureInfo.InvariantCulture,
 				"{9}{8}- LineAmountExTax: {0}{8}- LineAmountIncTax: {1}{8}- LineCost: {2}{8}- CustomerId: {3}{8}- CreditDate: {4}{8}- BrandId: {5}{8}- CustomerName: {6}{8}- CustCompanyName: {7}{8}",
 				this.LineAmountExTax,
 				this.LineAmountIncTax,
-				(this.LineCost.HasValue)? this.LineCost.ToString() : String.Empty,
+				(this.LineCost.HasValue)? this.LineCost.Value.ToString(CultureInfo.InvariantCulture) : String.Empty,
 				(this.CustomerId.HasValue)? this.CustomerId.ToString() : String.Empty,
-				(this.CreditDate.HasValue)? this.CreditDate.ToString() : String.Empty,
+				(this.CreditDate.HasValue)? this.CreditDate.Value.ToString(CultureInfo.InvariantCulture) : String.Empty,
 				(this.BrandId.HasValue)? this.BrandId.ToString() : String.Empty,
 				(this.CustomerName == null)? String.Empty : this.CustomerName.ToString(),
 				(this.CustCompanyName == null)? String.Empty : this.CustCompanyName.ToString(),

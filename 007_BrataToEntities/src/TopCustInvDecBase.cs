@@ -658,8 +658,8 @@ namespace BrataTo.Entities
 		public override string ToString()
 		{
 			// Prints the type name first, then one property per line, with nulls as empty text.
-			// The invariant culture covers only the three decimals; InvoiceDate and the ids format
-			// with the current culture.
+			// The invariant culture covers the three decimals and InvoiceDate; the ids format with
+			// the current culture.
 			return string.Format(CultureInfo.InvariantCulture,
 				"{11}{10}- DecId: {0}{10}- LineAmountExTax: {1}{10}- LineAmountIncTax: {2}{10}- OutsourceLineCost: {3}{10}- Description: {4}{10}- CustomerId: {5}{10}- InvoiceDate: {6}{10}- CustomerName: {7}{10}- DecTypeId: {8}{10}- CustCompanyName: {9}{10}",
 				(this.DecId.HasValue)? this.DecId.ToString() : String.Empty,
@@ -668,7 +668,7 @@ namespace BrataTo.Entities
 				this.OutsourceLineCost,
 				(this.Description == null)? String.Empty : this.Description.ToString(),
 				(this.CustomerId.HasValue)? this.CustomerId.ToString() : String.Empty,
-				(this.InvoiceDate.HasValue)? this.InvoiceDate.ToString() : String.Empty,
+				(this.InvoiceDate.HasValue)? this.InvoiceDate.Value.ToString(CultureInfo.InvariantCulture) : String.Empty,
 				(this.CustomerName == null)? String.Empty : this.CustomerName.ToString(),
 				(this.DecTypeId.HasValue)? this.DecTypeId.ToString() : String.Empty,
 				(this.CustCompanyName == null)? String.Empty : this.CustCompanyName.ToString(),

@@ -674,12 +674,12 @@ namespace BrataTo.Entities
 				+ "- CustCompanyName: {8}{9}"
 				, ((ItemId == null) ? string.Empty : ItemId.ToString())
 				, LineAmountIncTax
-				, ((InvoiceDate == null) ? string.Empty : InvoiceDate.ToString())
+				, ((InvoiceDate == null) ? string.Empty : InvoiceDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((BrandId == null) ? string.Empty : BrandId.ToString())
 				, ((CustomerId == null) ? string.Empty : CustomerId.ToString())
 				, ((CustomerName == null) ? string.Empty : CustomerName.ToString())
 				, LineAmountExTax
-				, ((LineCost == null) ? string.Empty : LineCost.ToString())
+				, ((LineCost == null) ? string.Empty : LineCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((CustCompanyName == null) ? string.Empty : CustCompanyName.ToString())
 				, Environment.NewLine
 				, this.GetType());

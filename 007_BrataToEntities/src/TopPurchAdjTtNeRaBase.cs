@@ -686,14 +686,14 @@ namespace BrataTo.Entities
 				+ "- CompanyCode: {10}{11}"
 				, ((SupplierId == null) ? string.Empty : SupplierId.ToString())
 				, ((SupplierName == null) ? string.Empty : SupplierName.ToString())
-				, ((NetAmountNeg == null) ? string.Empty : NetAmountNeg.ToString())
-				, ((NetAmountPos == null) ? string.Empty : NetAmountPos.ToString())
-				, ((NetAmountAdj == null) ? string.Empty : NetAmountAdj.ToString())
-				, ((POGrossAmount == null) ? string.Empty : POGrossAmount.ToString())
-				, ((PurchAdjGrossAmount == null) ? string.Empty : PurchAdjGrossAmount.ToString())
-				, ((ReceiveAmountToDate == null) ? string.Empty : ReceiveAmountToDate.ToString())
-				, ((InvoiceAmountToDate == null) ? string.Empty : InvoiceAmountToDate.ToString())
-				, ((InvoiceAmountForPeriod == null) ? string.Empty : InvoiceAmountForPeriod.ToString())
+				, ((NetAmountNeg == null) ? string.Empty : NetAmountNeg.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((NetAmountPos == null) ? string.Empty : NetAmountPos.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((NetAmountAdj == null) ? string.Empty : NetAmountAdj.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((POGrossAmount == null) ? string.Empty : POGrossAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((PurchAdjGrossAmount == null) ? string.Empty : PurchAdjGrossAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((ReceiveAmountToDate == null) ? string.Empty : ReceiveAmountToDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((InvoiceAmountToDate == null) ? string.Empty : InvoiceAmountToDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
+				, ((InvoiceAmountForPeriod == null) ? string.Empty : InvoiceAmountForPeriod.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((CompanyCode == null) ? string.Empty : CompanyCode.ToString())
 				, Environment.NewLine
 				, this.GetType());

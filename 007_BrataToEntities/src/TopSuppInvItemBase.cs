@@ -618,12 +618,12 @@ namespace BrataTo.Entities
 				+ "- SupplierCompanyName: {8}{9}"
 				, ((ItemId == null) ? string.Empty : ItemId.ToString())
 				, LineAmountIncTax
-				, ((InvoiceDate == null) ? string.Empty : InvoiceDate.ToString())
+				, ((InvoiceDate == null) ? string.Empty : InvoiceDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((BrandId == null) ? string.Empty : BrandId.ToString())
 				, ((SupplierId == null) ? string.Empty : SupplierId.ToString())
 				, ((SupplierName == null) ? string.Empty : SupplierName.ToString())
 				, LineAmountExTax
-				, ((LineCost == null) ? string.Empty : LineCost.ToString())
+				, ((LineCost == null) ? string.Empty : LineCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))
 				, ((SupplierCompanyName == null) ? string.Empty : SupplierCompanyName.ToString())
 				, Environment.NewLine
 				, this.GetType());

@@ -1232,7 +1232,7 @@ namespace BrataTo.Entities
 			// is non-empty. Nulls print as empty text.
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{6}{5}- UnitCost: {0}{5}- MarkupPercent: {1}{5}- Id: {2}{5}- Ts: {3}{5}- ItemPriceGroupId: {4}{5}{7}"
 				, UnitCost
-				, (MarkupPercent == null) ? string.Empty : MarkupPercent.ToString()
+				, (MarkupPercent == null) ? string.Empty : MarkupPercent.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 				, Id
 				, (Ts == null) ? string.Empty : Ts.ToString()
 				, (ItemPriceGroupId == null) ? string.Empty : ItemPriceGroupId.ToString()

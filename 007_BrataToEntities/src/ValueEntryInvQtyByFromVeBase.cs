@@ -333,7 +333,7 @@ namespace BrataTo.Entities
 			// A null value prints as an empty string.
 			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{3}{2}- FromValueEntryId: {0}{2}- InvoicedQuantityTotal: {1}{2}", 
 				(FromValueEntryId == null) ? String.Empty : FromValueEntryId.ToString(), 
-				(InvoicedQuantityTotal == null) ? String.Empty : InvoicedQuantityTotal.ToString(), 
+				(InvoicedQuantityTotal == null) ? String.Empty : InvoicedQuantityTotal.Value.ToString(System.Globalization.CultureInfo.InvariantCulture), 
 				Environment.NewLine,
 				this.GetType());
 		}

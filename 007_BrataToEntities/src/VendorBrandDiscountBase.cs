@@ -1161,7 +1161,7 @@ namespace BrataTo.Entities
 		{
 			// Argument 8 is the runtime type and 7 is the newline. The error line is added only
 			// when Error is not empty.
-			return string.Format(CultureInfo.InvariantCulture, "{8}{7}- Id: {0}{7}- VendorId: {1}{7}- BrandId: {2}{7}- Quantity: {3}{7}- DiscountPercent: {4}{7}- Ts: {5}{7}- CostsLastUpdatedDate: {6}{7}{9}", Id, !VendorId.HasValue ? String.Empty : VendorId.ToString(), !BrandId.HasValue ? String.Empty : BrandId.ToString(), !Quantity.HasValue ? String.Empty : Quantity.ToString(), !DiscountPercent.HasValue ? String.Empty : DiscountPercent.ToString(), Ts == null ? String.Empty : Ts.ToString(), !CostsLastUpdatedDate.HasValue ? String.Empty : CostsLastUpdatedDate.ToString(), Environment.NewLine, this.GetType(), Error.Length == 0 ? String.Empty : "- Error: " + Error + "\n");
+			return string.Format(CultureInfo.InvariantCulture, "{8}{7}- Id: {0}{7}- VendorId: {1}{7}- BrandId: {2}{7}- Quantity: {3}{7}- DiscountPercent: {4}{7}- Ts: {5}{7}- CostsLastUpdatedDate: {6}{7}{9}", Id, !VendorId.HasValue ? String.Empty : VendorId.ToString(), !BrandId.HasValue ? String.Empty : BrandId.ToString(), !Quantity.HasValue ? String.Empty : Quantity.Value.ToString(CultureInfo.InvariantCulture), !DiscountPercent.HasValue ? String.Empty : DiscountPercent.Value.ToString(CultureInfo.InvariantCulture), Ts == null ? String.Empty : Ts.ToString(), !CostsLastUpdatedDate.HasValue ? String.Empty : CostsLastUpdatedDate.Value.ToString(CultureInfo.InvariantCulture), Environment.NewLine, this.GetType(), Error.Length == 0 ? String.Empty : "- Error: " + Error + "\n");
 		}
 		
 		#endregion 

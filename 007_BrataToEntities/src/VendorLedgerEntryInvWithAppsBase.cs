@@ -693,9 +693,8 @@ namespace BrataTo.Entities
 		{
 			// Index 12 is the runtime type name and 11 is the newline, so the output starts with
 			// the type name and puts each field on its own line. Missing nullable values print as
-			// empty. Nullable values are turned into text by their own ToString, so the current
-			// culture, not the invariant one, governs their format.
-			return string.Format(CultureInfo.InvariantCulture, "{12}{11}- Id: {0}{11}- VendorId: {1}{11}- Date: {2}{11}- TransactionTypeId: {3}{11}- TransactionId: {4}{11}- Amount: {5}{11}- RemainingAmount: {6}{11}- IsOpen: {7}{11}- DueDate: {8}{11}- CreditAmount: {9}{11}- PaymentAmount: {10}{11}", Id, VendorId, (!Date.HasValue ? string.Empty : Date.ToString()), TransactionTypeId, TransactionId, Amount, RemainingAmount, IsOpen, (!DueDate.HasValue ? string.Empty : DueDate.ToString()), (!CreditAmount.HasValue ? string.Empty : CreditAmount.ToString()), (!PaymentAmount.HasValue ? string.Empty : PaymentAmount.ToString()), System.Environment.NewLine, this.GetType() );
+			// empty. Nullable values are turned into text with the invariant culture too.
+			return string.Format(CultureInfo.InvariantCulture, "{12}{11}- Id: {0}{11}- VendorId: {1}{11}- Date: {2}{11}- TransactionTypeId: {3}{11}- TransactionId: {4}{11}- Amount: {5}{11}- RemainingAmount: {6}{11}- IsOpen: {7}{11}- DueDate: {8}{11}- CreditAmount: {9}{11}- PaymentAmount: {10}{11}", Id, VendorId, (!Date.HasValue ? string.Empty : Date.Value.ToString(CultureInfo.InvariantCulture)), TransactionTypeId, TransactionId, Amount, RemainingAmount, IsOpen, (!DueDate.HasValue ? string.Empty : DueDate.Value.ToString(CultureInfo.InvariantCulture)), (!CreditAmount.HasValue ? string.Empty : CreditAmount.Value.ToString(CultureInfo.InvariantCulture)), (!PaymentAmount.HasValue ? string.Empty : PaymentAmount.Value.ToString(CultureInfo.InvariantCulture)), System.Environment.NewLine, this.GetType() );
 		}
 	}
 	#endregion

@@ -774,7 +774,7 @@ namespace BrataTo.Entities
 			@"{12}- Positive: {9}" +
 			@"{12}- Ts: {10}" +
 			@"{12}- IsOpen: {11}" +@"{12}"
-			, Id , VendorId , !Date.HasValue?string.Empty:Date.ToString() , TransactionTypeId , TransactionId , Description==null ? string.Empty : Description.ToString() , Amount , RemainingAmount , !DueDate.HasValue?string.Empty:DueDate.ToString() , Positive , Ts==null ? string.Empty : Ts.ToString() , IsOpen , System.Environment.NewLine, base.GetType());
+			, Id , VendorId , !Date.HasValue?string.Empty:Date.Value.ToString(CultureInfo.InvariantCulture) , TransactionTypeId , TransactionId , Description==null ? string.Empty : Description.ToString() , Amount , RemainingAmount , !DueDate.HasValue?string.Empty:DueDate.Value.ToString(CultureInfo.InvariantCulture) , Positive , Ts==null ? string.Empty : Ts.ToString() , IsOpen , System.Environment.NewLine, base.GetType());
 	}
 
 	}//End of Class

@@ -1606,7 +1606,7 @@ namespace BrataTo.Entities
 				(this.Note != null) ? this.Note.ToString() : string.Empty,
 				this.RemainingAmount,
 				this.IsOpen,
-				(this.EntryDateTime.HasValue) ? this.EntryDateTime.ToString() : string.Empty,
+				(this.EntryDateTime.HasValue) ? this.EntryDateTime.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty,
 				System.Environment.NewLine, 
 				this.GetType(),
 				this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error));

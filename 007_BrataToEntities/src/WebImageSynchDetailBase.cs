@@ -1466,7 +1466,7 @@ namespace BrataTo.Entities
 		{
 			// Argument 6 is the line break and 7 is the type name. The error line is added only
 			// when Error is non-empty. A null Ts, SynchDate or RecordTs prints as empty.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- LinkTableName: {0}{6}- LinkRecordId: {1}{6}- Ts: {2}{6}- SynchDate: {3}{6}- RecordTs: {4}{6}- LastActionId: {5}{6}{8}", this.LinkTableName,this.LinkRecordId,this.Ts == null ? string.Empty : this.Ts.ToString(),this.SynchDate == null ? string.Empty : this.SynchDate.ToString(),this.RecordTs == null ? string.Empty : this.RecordTs.ToString(),this.LastActionId, System.Environment.NewLine, this.GetType(), (this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error)));
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{7}{6}- LinkTableName: {0}{6}- LinkRecordId: {1}{6}- Ts: {2}{6}- SynchDate: {3}{6}- RecordTs: {4}{6}- LastActionId: {5}{6}{8}", this.LinkTableName,this.LinkRecordId,this.Ts == null ? string.Empty : this.Ts.ToString(),this.SynchDate == null ? string.Empty : this.SynchDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture),this.RecordTs == null ? string.Empty : this.RecordTs.ToString(),this.LastActionId, System.Environment.NewLine, this.GetType(), (this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error)));
 		}
 		#endregion To String
 

@@ -1163,7 +1163,7 @@ namespace BrataTo.Entities
 				CultureInfo.InvariantCulture,
 				"{6}{5}- ItemId: {0}{5}- Quantity: {1}{5}- UnitPrice: {2}{5}- Id: {3}{5}- Ts: {4}{5}{7}",
 				(this.ItemId == null) ? String.Empty : ItemId.ToString(),
-				(this.Quantity == null) ? String.Empty : Quantity.ToString(),
+				(this.Quantity == null) ? String.Empty : Quantity.Value.ToString(CultureInfo.InvariantCulture),
 				this.UnitPrice,
 				this.Id,
 				(this.Ts == null) ? String.Empty : Ts.ToString(),

@@ -549,7 +549,7 @@ namespace BrataTo.Entities
 				WebstoreId, 
 				WebsiteId, 
 				!ItemId.HasValue ? String.Empty : ItemId.ToString(), 
-				!Quantity.HasValue ? String.Empty : Quantity.ToString(), 
+				!Quantity.HasValue ? String.Empty : Quantity.Value.ToString(CultureInfo.InvariantCulture), 
 				UnitPrice, 
 				Id, 
 				Ts == null ? String.Empty : Ts.ToString(), 

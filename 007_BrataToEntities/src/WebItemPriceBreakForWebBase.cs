@@ -453,7 +453,7 @@ namespace BrataTo.Entities
 				"- Id: {3}{5}" + 
 				"- Ts: {4}{5}", 
 				!ItemId.HasValue ? String.Empty : ItemId.ToString(), 
-				!Quantity.HasValue ? String.Empty : Quantity.ToString(), 
+				!Quantity.HasValue ? String.Empty : Quantity.Value.ToString(CultureInfo.InvariantCulture), 
 				UnitPrice, 
 				Id, 
 				Ts == null ? String.Empty : Ts.ToString(), 

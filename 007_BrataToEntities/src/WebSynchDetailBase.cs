@@ -1598,7 +1598,7 @@ namespace BrataTo.Entities
 				string.Format(
 					CultureInfo.InvariantCulture, 
 					"{10}{9}- TableId: {0}{9}- RecordId: {1}{9}- SynchDate: {2}{9}- RecordTs: {3}{9}- LastActionId: {4}{9}- Ts: {5}{9}- UnitPrice: {6}{9}- ParentRecordId: {7}{9}- RecordTypeId: {8}{9}{11}"
-					, this.TableId, this.RecordId, (!this.SynchDate.HasValue ? string.Empty : this.SynchDate.ToString()), (this.RecordTs == null ? string.Empty : this.RecordTs.ToString()), this.LastActionId, (this.Ts == null ? string.Empty : this.Ts.ToString()), (!this.UnitPrice.HasValue ? string.Empty : this.UnitPrice.ToString()), (!this.ParentRecordId.HasValue ? string.Empty : this.ParentRecordId.ToString()), (!this.RecordTypeId.HasValue ? string.Empty : this.RecordTypeId.ToString()), Environment.NewLine, GetType(),
+					, this.TableId, this.RecordId, (!this.SynchDate.HasValue ? string.Empty : this.SynchDate.Value.ToString(CultureInfo.InvariantCulture)), (this.RecordTs == null ? string.Empty : this.RecordTs.ToString()), this.LastActionId, (this.Ts == null ? string.Empty : this.Ts.ToString()), (!this.UnitPrice.HasValue ? string.Empty : this.UnitPrice.Value.ToString(CultureInfo.InvariantCulture)), (!this.ParentRecordId.HasValue ? string.Empty : this.ParentRecordId.ToString()), (!this.RecordTypeId.HasValue ? string.Empty : this.RecordTypeId.ToString()), Environment.NewLine, GetType(),
 					(Error.Length == 0 ? String.Empty : string.Format( "- Error: {0}\n" , Error))
 					);
 		}

@@ -1285,7 +1285,7 @@ namespace BrataTo.Entities
 				this.ParentRecordId,
 				this.TableId,
 				this.RecordId,
-				!this.SynchDate.HasValue ? String.Empty : this.SynchDate.ToString(),
+				!this.SynchDate.HasValue ? String.Empty : this.SynchDate.Value.ToString(CultureInfo.InvariantCulture),
 				this.RecordTs == null ? String.Empty : this.RecordTs.ToString(),
 				this.LastActionId,
 				this.Ts == null ? String.Empty : this.Ts.ToString(),

@@ -651,17 +651,16 @@ namespace BrataTo.Entities
 		{
 			string result = "";
 			// The type name, index 10, is printed first, and each field follows on its own line.
-			// SynchDate and UnitPrice are formatted with the current culture, because the nullable
-			// ToString ignores the invariant culture passed to Format.
+			// SynchDate and UnitPrice are formatted with the invariant culture too.
 			result += string.Format(System.Globalization.CultureInfo.InvariantCulture
 					, "{10}{9}- TableId: {0}{9}- RecordId: {1}{9}- SynchDate: {2}{9}- RecordTs: {3}{9}- LastActionId: {4}{9}- Ts: {5}{9}- UnitPrice: {6}{9}- ParentRecordId: {7}{9}- RecordTypeId: {8}{9}"
 					, this.TableId
 					, this.RecordId
-					, this.SynchDate == null ? string.Empty : this.SynchDate.ToString()
+					, this.SynchDate == null ? string.Empty : this.SynchDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 					, this.RecordTs == null ? string.Empty : this.RecordTs.ToString()
 					, this.LastActionId
 					, this.Ts == null ? string.Empty : this.Ts.ToString()
-					, this.UnitPrice == null ? string.Empty : this.UnitPrice.ToString()
+					, this.UnitPrice == null ? string.Empty : this.UnitPrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
 					, this.ParentRecordId == null ? string.Empty : this.ParentRecordId.ToString()
 					, this.RecordTypeId == null ? string.Empty : this.RecordTypeId.ToString()
 					, System.Environment.NewLine, this.GetType());

@@ -1640,7 +1640,7 @@ namespace BrataTo.Entities
 		{
 			// Index 10 is the line break, 11 the runtime type and 12 the error line, which is left
 			// out when Error is empty.
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{11}{10}- WebsiteId: {0}{10}- ParentRecordId: {1}{10}- TableId: {2}{10}- RecordId: {3}{10}- SynchDate: {4}{10}- RecordTs: {5}{10}- LastActionId: {6}{10}- Ts: {7}{10}- RecordTypeId: {8}{10}- WebId: {9}{10}{12}", WebsiteId, ParentRecordId, TableId, RecordId, (!SynchDate.HasValue ? string.Empty : SynchDate.ToString()), (RecordTs == null ? string.Empty : RecordTs.ToString()), LastActionId, (Ts == null ? string.Empty : Ts.ToString()), (!RecordTypeId.HasValue ? string.Empty : RecordTypeId.ToString()), (WebId == null ? string.Empty : WebId.ToString()), Environment.NewLine, this.GetType(), Error.Length == 0 ? string.Empty : $"- Error: {Error}\n");
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{11}{10}- WebsiteId: {0}{10}- ParentRecordId: {1}{10}- TableId: {2}{10}- RecordId: {3}{10}- SynchDate: {4}{10}- RecordTs: {5}{10}- LastActionId: {6}{10}- Ts: {7}{10}- RecordTypeId: {8}{10}- WebId: {9}{10}{12}", WebsiteId, ParentRecordId, TableId, RecordId, (!SynchDate.HasValue ? string.Empty : SynchDate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), (RecordTs == null ? string.Empty : RecordTs.ToString()), LastActionId, (Ts == null ? string.Empty : Ts.ToString()), (!RecordTypeId.HasValue ? string.Empty : RecordTypeId.ToString()), (WebId == null ? string.Empty : WebId.ToString()), Environment.NewLine, this.GetType(), Error.Length == 0 ? string.Empty : $"- Error: {Error}\n");
 		}
 		#endregion
 		#region Object Model

@@ -625,8 +625,8 @@ namespace BrataTo.Entities
 		{
 			// The type name comes first, then one "- Name: value" line per property, each followed
 			// by a newline. A null value prints as nothing, for example "- Quantity: ". Decimals
-			// use their own ToString, so their format follows the current culture.
-			return string.Format(CultureInfo.InvariantCulture, @"{10}{9}- JobId: {0}{9}- Brand: {1}{9}- Bic: {2}{9}- Description: {3}{9}- SizeRange: {4}{9}- Quantity: {5}{9}- LineAmountIncTax: {6}{9}- LineAmountExTax: {7}{9}- UnitPrice: {8}{9}", JobId == null ? string.Empty : JobId.ToString(), this.Brand == null ? string.Empty : this.Brand.ToString(), Bic == null ? string.Empty : Bic.ToString(), Description == null ? string.Empty : Description.ToString(), SizeRange, Quantity == null ? string.Empty : Quantity.ToString(), LineAmountIncTax == null ? string.Empty : LineAmountIncTax.ToString(), LineAmountExTax == null ? string.Empty : LineAmountExTax.ToString(), UnitPrice == null ? string.Empty : UnitPrice.ToString(), System.Environment.NewLine, this.GetType());
+			// are formatted with the invariant culture too.
+			return string.Format(CultureInfo.InvariantCulture, @"{10}{9}- JobId: {0}{9}- Brand: {1}{9}- Bic: {2}{9}- Description: {3}{9}- SizeRange: {4}{9}- Quantity: {5}{9}- LineAmountIncTax: {6}{9}- LineAmountExTax: {7}{9}- UnitPrice: {8}{9}", JobId == null ? string.Empty : JobId.ToString(), this.Brand == null ? string.Empty : this.Brand.ToString(), Bic == null ? string.Empty : Bic.ToString(), Description == null ? string.Empty : Description.ToString(), SizeRange, Quantity == null ? string.Empty : Quantity.Value.ToString(CultureInfo.InvariantCulture), LineAmountIncTax == null ? string.Empty : LineAmountIncTax.Value.ToString(CultureInfo.InvariantCulture), LineAmountExTax == null ? string.Empty : LineAmountExTax.Value.ToString(CultureInfo.InvariantCulture), UnitPrice == null ? string.Empty : UnitPrice.Value.ToString(CultureInfo.InvariantCulture), System.Environment.NewLine, this.GetType());
 		}
 
 		#endregion
