@@ -689,9 +689,12 @@ namespace BrataTo.Tests
 
 		// W2: "Web Auto Synch" opens the automatic multi-web synchronisation; a store whose upload window is open now and
 		// whose download is due is uploaded (its two web items) and downloaded (the order placed on the website) by the
-		// screen's timer, and both runs are logged for the store.
-		[Fact]
-		public void AutoWebSynchUploadsAndDownloadsTheDueStore()
+		// screen's timer, and both runs are logged for the store. An overnight window (23:59 to a little after now) that
+		// began yesterday is still open now, so its store is due too.
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void AutoWebSynchUploadsAndDownloadsTheDueStore(bool overnight)
 		{
 			using (var server = new MagentoServer())
 			{
@@ -702,8 +705,8 @@ namespace BrataTo.Tests
 				var stores = new MultiWebstoreSetupService();
 				MultiWebstoreSetup store = stores.InitialiseValues(new MultiWebstoreSetup { Name = Unique("store-"), WebsiteSetupId = website.Id, UploadItems = true });
 				store.AutoUpload = true;
-				store.AutoUploadStartTime = DateTime.Now.AddMinutes(-5);
-				store.AutoUploadEndTime = DateTime.Now.AddMinutes(30);
+				store.AutoUploadStartTime = overnight ? DateTime.Today.AddMinutes(23 * 60 + 59) : DateTime.Now.AddMinutes(-5);
+				store.AutoUploadEndTime = DateTime.Now.AddMinutes(overnight ? 5 : 30);
 				store.AutoDownload = true;
 				store = stores.Save(store);
 				var items = new ItemService();
@@ -720,7 +723,7 @@ namespace BrataTo.Tests
 					var form = TheProgram.Press<FrmAutoMultiWebSynch>("Web Auto Synch");
 					try
 					{
-						Assert.Contains(DateTime.Today.ToShortDateString(), Field<Control>(form, "tbxNextUploadStartTime").Text);
+						Assert.Contains(DateTime.Today.AddDays(overnight ? -1 : 0).ToShortDateString(), Field<Control>(form, "tbxNextUploadStartTime").Text);
 						var logs = new MultiWebSynchLogService();
 						Assert.True(WaitFor(() =>
 						{
