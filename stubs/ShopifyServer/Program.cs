@@ -55,7 +55,7 @@ namespace ShopifyServer
             }
         }
 
-        /// <summary>The self-signed certificate with its private key; made with makecert when missing.</summary>
+        /// <summary>The self-signed certificate with its private key; made with makecert when missing or unreadable.</summary>
         private static X509Certificate2 LoadCertificate(string dir)
         {
             string p12 = Path.Combine(dir, "shopify.p12"), cer = Path.Combine(dir, "shopify.cer");
@@ -76,6 +76,13 @@ namespace ShopifyServer
                 }
             }
             var certificate = new X509Certificate2(p12, "", X509KeyStorageFlags.Exportable);
+            // makecert now and then writes a key part a byte short (its leading zero dropped), which Mono cannot read;
+            // such a certificate has no private key, so a new one is made.
+            if (certificate.PrivateKey == null)
+            {
+                File.Delete(p12);
+                return LoadCertificate(dir);
+            }
             File.WriteAllBytes(cer, certificate.Export(X509ContentType.Cert));
             return certificate;
         }
