@@ -105,14 +105,11 @@ namespace BrataTo.Entities
 				// 22:00 to 02:00 ends at 02:00 the next day.
 				if(dtWindowEnd <= dtNow)
 				{
-					dtWindowEnd = dtWindowEnd.AddDays(1);
-
 					// After midnight the window that began yesterday may still be open.
-					if(dtWindowEnd.AddDays(-1) > DateTime.Now)
-					{
+					if(dtWindowEnd > DateTime.Now)
 						dtNow = dtNow.AddDays(-1);
-						dtWindowEnd = dtWindowEnd.AddDays(-1);
-					}
+					else
+						dtWindowEnd = dtWindowEnd.AddDays(1);
 				}
 
 				// One upload per window: a start already recorded at or after the window's start time
