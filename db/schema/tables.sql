@@ -1,4 +1,4 @@
--- Tables: one per table entity (007_BrataToEntities XxxColumn enums). Generated from the entity sources.
+-- Tables: one per table entity (BrataTo.Entities XxxColumn enums). Generated from the entity sources.
 -- InnoDB keeps long VARCHARs off the row page; its strict check of the widest possible row is off here.
 SET SESSION innodb_strict_mode = OFF;
 

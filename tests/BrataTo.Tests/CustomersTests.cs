@@ -11,7 +11,7 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Customer, marketing and account jobs (JOBS.md MK2-MK4, C3, C5, A3, A7, A9, A10, S14, X7) driven through the
-	// screens of helper "customers" (001_BrataTo/src Sales/, Marketing/, Purch/, Tax/, Misc/, Dec/), checked in the
+	// screens of helper "customers" (BrataTo/src Sales/, Marketing/, Purch/, Tax/, Misc/, Dec/), checked in the
 	// company database.
 	public class CustomersTests
 	{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BrataTo.Tests
 {
-	// Through DataRepository as the app configures it: the test assembly's config is 001_BrataTo/app.config,
+	// Through DataRepository as the app configures it: the test assembly's config is BrataTo/app.config,
 	// whose netTiersService section names SqlNetTiersProvider over the BrataTo database (db/create.sh).
 	public class DataRepositoryTests
 	{

@@ -153,7 +153,7 @@ namespace BrataTo.Tests
 			Assert.True(problems.Count == 0, problems.Count + " procedures:\n" + string.Join("\n", problems));
 		}
 
-		// --- The providers' procedure calls, read from 003_BrataToDataSqlClient/src as check.py reads them. ---
+		// --- The providers' procedure calls, read from BrataTo.Data.SqlClient/src as check.py reads them. ---
 
 		struct Param { public string Dir, Name; public DbType Type; }
 
@@ -168,7 +168,7 @@ namespace BrataTo.Tests
 			while (!File.Exists(Path.Combine(root, "BrataTo.sln")))
 				root = Path.GetDirectoryName(root);
 			var calls = new Dictionary<string, List<Param[]>>();
-			foreach (string file in Directory.GetFiles(Path.Combine(root, "003_BrataToDataSqlClient", "src"), "*.cs", SearchOption.AllDirectories))
+			foreach (string file in Directory.GetFiles(Path.Combine(root, "BrataTo.Data.SqlClient", "src"), "*.cs", SearchOption.AllDirectories))
 			{
 				string s = Regex.Replace(Regex.Replace(File.ReadAllText(file), @"/\*.*?\*/", " ", RegexOptions.Singleline), @"//[^\n]*", "");
 				var names = lit.Matches(s).Cast<Match>().Where(m => !m.Groups[1].Value.EndsWith("_Find_Dynamic")).ToList();

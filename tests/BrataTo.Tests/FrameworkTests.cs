@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BrataTo.Tests
 {
-	// The window framework of 001_BrataTo (CCardForm / FormMngt) that every card rests on: the card's OK
+	// The window framework of BrataTo (CCardForm / FormMngt) that every card rests on: the card's OK
 	// button saves the record through EntityMngt and closes the card; Delete removes a record from the
 	// database and from its list.
 	public class FrameworkTests

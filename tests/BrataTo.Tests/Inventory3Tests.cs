@@ -14,7 +14,7 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Inventory and pricing jobs (JOBS.md I3, I7, I8, I14, I15, I16, R13, R17, SC4, X6, DB7 "Fix Brand Transfer"),
-	// driven through the screens of 001_BrataTo/src/Inventory, checked in the company database.
+	// driven through the screens of BrataTo/src/Inventory, checked in the company database.
 	public class Inventory3Tests
 	{
 		static Brand NewBrand()

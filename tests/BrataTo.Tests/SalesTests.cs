@@ -11,7 +11,7 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Customer jobs (JOBS.md C1: the customer's branches, employees and comments), driven through the
-	// customer screens of 001_BrataTo/src/Sales, checked in the company database.
+	// customer screens of BrataTo/src/Sales, checked in the company database.
 	public class SalesTests
 	{
 		static Customer NewCustomer()
