@@ -13,7 +13,7 @@ namespace BrataTo.Tests
 {
 	// Issue 18: the customer, vendor and account jobs of JOBS.md (C1-C7, A1-A10) not yet started from their main-window
 	// menu entry elsewhere: each opened with TheProgram.Press as a user clicks it, run on typed records, checked on
-	// screen and in the company database. (The list jobs C2-C5, A3, A5, A7-A9 are in CustomersTests/SalesTests/Misc3Tests.)
+	// screen and in the company database. (The list jobs C2-C5, A3, A5, A7-A9 are in CustomersTests/SalesTests/MiscMenuEntriesTests.)
 	public class AccountsJobsTests
 	{
 		static void Click(object form, string button)

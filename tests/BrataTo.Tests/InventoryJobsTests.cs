@@ -15,8 +15,8 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Inventory and pricing jobs of issue 16 (JOBS.md I1, I6, I9) started from their main-window menu entries, and the
-	// mistakes the code checks on them. The other I-jobs' tests (InventoryTests, Inventory3Tests, Inventory3LoopTests,
-	// ItemMngtTests, ItemPriceMngtTests, Misc3Tests) start from the menu entries too.
+	// mistakes the code checks on them. The other I-jobs' tests (InventoryTests, InventoryScreensTests, StandardItemAndPriceQueryTests,
+	// ItemMngtTests, ItemPriceMngtTests, MiscMenuEntriesTests) start from the menu entries too.
 	public class InventoryJobsTests
 	{
 		static void Pump(Func<bool> busy)

@@ -16,7 +16,7 @@ namespace BrataTo.Tests
 	// The sales jobs of JOBS.md not proven elsewhere (S2 web quotes, S11 uninvoiced despatch, S14 statements), each
 	// started from its main-window menu entry, and the mistakes the code itself checks on the sales path (issue 14).
 	// The other sales jobs' tests: JobCardTests (S1, S4, S5, S9), JobsTests (S3, S8, S10, S13, S15),
-	// JobsLoopTests (S6, S7), JobsListTests (S12).
+	// JobListsAndInvoicingTests (S6, S7), JobsListTests (S12).
 	public class SalesJobsTests
 	{
 		public SalesJobsTests()

@@ -998,7 +998,7 @@ namespace BrataTo.Tests
 			NavSetup before = navSetups.GetNavSetup();
 			string url = before.ServiceUrl, user = before.Username, password = before.Password, location = before.NavLocationCode;
 			DateTime? from = before.SynchFromDate;
-			using (var server = new Web3Tests.NavServerProcess("navuser", "s3cret"))
+			using (var server = new NavSchedulingAndWebsiteTests.NavServerProcess("navuser", "s3cret"))
 			{
 				try
 				{

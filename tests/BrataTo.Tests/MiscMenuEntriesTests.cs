@@ -15,7 +15,7 @@ namespace BrataTo.Tests
 	// A5 "Bank Account Reconciliation", I10 "Item Price List", I13 "Price Management",
 	// X4 "Item Cost Import - Generic", DB7 "Fix Credit Application Issue", W10 "Fix Item Web Info". X8 "Load Data From Access" (Test/ImportFromEmbroidery) cannot be opened under Mono:
 	// its OleDbConnection field throws NotImplementedException there, so it has no test here.
-	public class Misc3Tests
+	public class MiscMenuEntriesTests
 	{
 		static Brand NewBrand()
 		{

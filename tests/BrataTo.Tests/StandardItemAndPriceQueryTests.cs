@@ -15,7 +15,7 @@ namespace BrataTo.Tests
 {
 	// Inventory and pricing jobs that landed with the start loop (JOBS.md I4 standard items, I11 item price query):
 	// their screens read Program or need a screen that does.
-	public class Inventory3LoopTests
+	public class StandardItemAndPriceQueryTests
 	{
 		// I4 customer standard items: "Add New" in the standard item list opens the card on a new standard item;
 		// the user types its description, a design line (the standard item is stored first: the line takes its id)

@@ -15,7 +15,7 @@ namespace BrataTo.Tests
 {
 	// Inventory and pricing jobs (JOBS.md I3, I7, I8, I14, I15, I16, R13, R17, SC4, X6, DB7 "Fix Brand Transfer"),
 	// driven through the screens of BrataTo/src/Inventory, checked in the company database.
-	public class Inventory3Tests
+	public class InventoryScreensTests
 	{
 		static Brand NewBrand()
 		{

@@ -10,10 +10,10 @@ namespace BrataTo.Tests
 {
 	// Jobs that run once the start loop lands (helper "jobs", session 3): invoicing sales orders (S7), converting
 	// POS sales to invoices (S6), the job list of a customer, an item's job lines and the item status window,
-	// and answering a reminder (M2), a mistake of the return copy (S9). Move in as tests/BrataTo.Tests/JobsLoopTests.cs
+	// and answering a reminder (M2), a mistake of the return copy (S9). Move in as tests/BrataTo.Tests/JobListsAndInvoicingTests.cs
 	// (tests/BrataTo.Tests/JobsListTests.cs already holds class JobsListTests, the jobs that run now). All 7 passed
 	// under xvfb-run mono against a private trial build of 001 with the loop files in (02:20 UTC).
-	public class JobsLoopTests
+	public class JobListsAndInvoicingTests
 	{
 		static Customer NewCustomer()
 		{

@@ -18,7 +18,7 @@ namespace BrataTo.Tests
     /// <summary>
     /// NAV synchronisation (001 NAV/) against the NAV service replacement (stubs/NavServer) started here.
     /// </summary>
-    public class Web3Tests
+    public class NavSchedulingAndWebsiteTests
     {
         // Q3: the customer ledger entries not yet in NAV (a manual invoice and a payment of a new customer)
         // go up after the customer; each gets NAV's document number in DocSynchDetail. With a wrong NAV
