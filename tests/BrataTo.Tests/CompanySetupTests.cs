@@ -22,7 +22,7 @@ namespace BrataTo.Tests
 			string original = before.CompanyName;
 			byte originalFormat = before.DefaultInvoiceFormatId;
 			byte originalPriceCalc = before.ItemPriceCalcMethodId;
-			string edited = "Blk3 Co " + Guid.NewGuid().ToString("N").Substring(0, 6);
+			string edited = "Test Co " + Guid.NewGuid().ToString("N").Substring(0, 6);
 			try
 			{
 				using (var form = TheProgram.Press<FrmCompanySetup>("Company Setup"))

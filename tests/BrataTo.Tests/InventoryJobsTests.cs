@@ -38,7 +38,7 @@ namespace BrataTo.Tests
 		static Brand NewBrand()
 		{
 			var brands = new BrandService();
-			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("inv16-"), Code = Guid.NewGuid().ToString("N").Substring(0, 5) }));
+			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-"), Code = Guid.NewGuid().ToString("N").Substring(0, 5) }));
 		}
 
 		// I1 item management ("Item Management"): a brand picked, two items typed into the item grid; on the first,
@@ -122,7 +122,7 @@ namespace BrataTo.Tests
 		static Item StockedItem(Brand brand, decimal onHand, string barcode, out Sizet small, out Colour red)
 		{
 			var items = new ItemService();
-			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("inv16-item-"), BrandItemCode = Unique("K"), BrandId = brand.Id }));
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("inv-item-"), BrandItemCode = Unique("K"), BrandId = brand.Id }));
 			var sizes = new SizetService();
 			small = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S" }));
 			var colours = new ColourService();

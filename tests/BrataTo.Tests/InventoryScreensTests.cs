@@ -27,7 +27,7 @@ namespace BrataTo.Tests
 		static Item NewItem(Brand brand, string code, out Sizet small, out Sizet large, out Colour red, bool inRange = false)
 		{
 			var items = new ItemService();
-			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("inv3-item-"), BrandItemCode = code, BrandId = brand.Id }));
+			Item item = items.Save(items.InitialiseValues(new Item { Description = Unique("inv-item-"), BrandItemCode = code, BrandId = brand.Id }));
 			var sizes = new SizetService();
 			Sizet range = inRange ? sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S-L", IsRange = true })) : null;
 			small = sizes.Save(sizes.InitialiseValues(new Sizet { ItemId = item.Id, Name = "S", Range = range == null ? (int?)null : range.Id }));

@@ -26,7 +26,7 @@ namespace BrataTo.Tests
 		static Item NewItem(Brand brand, decimal unitPrice)
 		{
 			var items = new ItemService();
-			return items.Save(items.InitialiseValues(new Item { Description = Unique("misc3-"), BrandItemCode = Unique("C"), BrandId = brand.Id, UnitPrice = unitPrice }));
+			return items.Save(items.InitialiseValues(new Item { Description = Unique("item-"), BrandItemCode = Unique("C"), BrandId = brand.Id, UnitPrice = unitPrice }));
 		}
 
 		static void AddCost(Item item, int? sizeId, decimal unitCost)

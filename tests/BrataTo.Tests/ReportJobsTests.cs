@@ -68,13 +68,13 @@ namespace BrataTo.Tests
 		{
 			List<string> boxes = MenuAnsweringBoxes("A/R Ageing Detailed", form =>
 			{
-				R3Set(form, "tbxNoOfperiods", "3");
-				R3Set(form, "tbxPeriodLength", "0");
+				SetPromptControl(form, "tbxNoOfperiods", "3");
+				SetPromptControl(form, "tbxPeriodLength", "0");
 			});
 			Assert.Contains(boxes, b => b.Contains("period length must be a whole number of days of at least 1"));
 			Assert.DoesNotContain("previewed", boxes);
 
-			Assert.Empty(MenuAnsweringBoxes("A/R Ageing Detailed", form => R3Set(form, "tbxPeriodLength", "30"), false));
+			Assert.Empty(MenuAnsweringBoxes("A/R Ageing Detailed", form => SetPromptControl(form, "tbxPeriodLength", "30"), false));
 		}
 
 		// Issues 45 R7 and 49: an open invoice and an open credit note on "A/R Ageing Detailed" show the invoice's and the
@@ -82,11 +82,11 @@ namespace BrataTo.Tests
 		[Fact]
 		public void ReceivablesAgeingShowsTheInvoicesNumber()
 		{
-			DateTime asAt = R3Day();
-			Customer customer = R3Customer("AgeingNo-");
-			PostedSalesInvHeader invoice = R3Invoice(customer, asAt, Job.JobType.Job, 40m, 4m, 1m, 1m, 0m, 0m);
+			DateTime asAt = FarDay();
+			Customer customer = NewCustomer("AgeingNo-");
+			PostedSalesInvHeader invoice = NewPostedInvoice(customer, asAt, Job.JobType.Job, 40m, 4m, 1m, 1m, 0m, 0m);
 			PostedJobReturnHeaderService returns = new PostedJobReturnHeaderService();
-			PostedJobReturnHeader credit = returns.InitialiseValues(new PostedJobReturnHeader { CustomerId = customer.Id, JobReturnNo = 700000 + r3Random.Next(100000000), JobTypeId = (byte)Job.JobType.CreditNote });
+			PostedJobReturnHeader credit = returns.InitialiseValues(new PostedJobReturnHeader { CustomerId = customer.Id, JobReturnNo = 700000 + random.Next(100000000), JobTypeId = (byte)Job.JobType.CreditNote });
 			returns.Save(credit);
 			CustLedgerEntryService ledger = new CustLedgerEntryService();
 			foreach (var posted in new[] { new { Type = CustLedgerEntry.TransTypeEnum.Invoice, Id = (long)invoice.Id, Amount = 44m }, new { Type = CustLedgerEntry.TransTypeEnum.CreditNote, Id = (long)credit.Id, Amount = -11m } })
@@ -104,12 +104,12 @@ namespace BrataTo.Tests
 
 			string text = RunFromMenu("A/R Ageing Detailed", form =>
 			{
-				R3Set(form, "dteAsOfDate", asAt);
-				R3Set(form, "tbxNoOfperiods", "2");
-				R3Set(form, "tbxPeriodLength", "30");
+				SetPromptControl(form, "dteAsOfDate", asAt);
+				SetPromptControl(form, "tbxNoOfperiods", "2");
+				SetPromptControl(form, "tbxPeriodLength", "30");
 			}, true);
-			Assert.Contains(R3Rows(text), r => r.Contains("\t" + invoice.Number + "\t" + customer.Name + "\t"));
-			Assert.Contains(R3Rows(text), r => r.Contains("\t" + credit.JobReturnNo + "\t" + customer.Name + "\t"));
+			Assert.Contains(TextRows(text), r => r.Contains("\t" + invoice.Number + "\t" + customer.Name + "\t"));
+			Assert.Contains(TextRows(text), r => r.Contains("\t" + credit.JobReturnNo + "\t" + customer.Name + "\t"));
 		}
 
 		// R2 "Item Sales Summary By Item": the POS sales of the chosen brand in the dates, per item line; the job invoice
@@ -117,29 +117,29 @@ namespace BrataTo.Tests
 		[Fact]
 		public void ItemSalesSummaryByItemFromTheMenuListsThePosSalesOfTheChosenBrand()
 		{
-			DateTime day = R3Day();
+			DateTime day = FarDay();
 			BrandService brands = new BrandService();
 			Func<Brand> newBrand = () => { Brand b = brands.InitialiseValues(new Brand { Code = Unique("B").Substring(0, 5), Name = Unique("ByItemBrand-") }); brands.Save(b); return b; };
 			Brand brand = newBrand(), other = newBrand();
 			ItemService items = new ItemService();
 			Func<Brand, Item> newItem = b => { Item i = items.InitialiseValues(new Item { Code = Unique("SI-"), Name = Unique("Cap-"), BrandItemCode = Unique("BI-"), BrandId = b.Id }); items.Save(i); return i; };
 			Item cap = newItem(brand), otherCap = newItem(other);
-			Customer customer = R3Customer("ByItem-");
-			R3Invoice(customer, day, Job.JobType.DirectSale, 36m, 3.6m, 2m, 4m, 0m, 0m, cap.Id);
-			R3Invoice(customer, day, Job.JobType.DirectSale, 54.5m, 5.45m, 2m, 6m, 0m, 0m, cap.Id);
-			R3Invoice(customer, day, Job.JobType.Job, 71.71m, 0m, 2m, 1m, 0m, 0m, cap.Id);
-			R3Invoice(customer, day, Job.JobType.DirectSale, 82.82m, 0m, 2m, 1m, 0m, 0m, otherCap.Id);
+			Customer customer = NewCustomer("ByItem-");
+			NewPostedInvoice(customer, day, Job.JobType.DirectSale, 36m, 3.6m, 2m, 4m, 0m, 0m, cap.Id);
+			NewPostedInvoice(customer, day, Job.JobType.DirectSale, 54.5m, 5.45m, 2m, 6m, 0m, 0m, cap.Id);
+			NewPostedInvoice(customer, day, Job.JobType.Job, 71.71m, 0m, 2m, 1m, 0m, 0m, cap.Id);
+			NewPostedInvoice(customer, day, Job.JobType.DirectSale, 82.82m, 0m, 2m, 1m, 0m, 0m, otherCap.Id);
 
 			string text = RunFromMenu("Item Sales Summary By Item", form =>
 			{
-				R3Set(form, "dteDateFrom", day);
-				R3Set(form, "dteDateTo", day);
-				R3Set(form, "cmeInvoiceType", 1);
-				R3Set(form, "cmbBrand", brand.Id);
+				SetPromptControl(form, "dteDateFrom", day);
+				SetPromptControl(form, "dteDateTo", day);
+				SetPromptControl(form, "cmeInvoiceType", 1);
+				SetPromptControl(form, "cmbBrand", brand.Id);
 			});
 
 			// The cap's heading, its two POS sales and their total.
-			List<string> rows = R3Rows(text).Select(r => r.Trim()).ToList();
+			List<string> rows = TextRows(text).Select(r => r.Trim()).ToList();
 			Assert.Contains(rows, r => r.Contains(brand.Name));
 			int capRow = rows.FindIndex(r => r.StartsWith(cap.BrandItemCode));
 			Assert.True(capRow >= 0, text);
@@ -166,11 +166,11 @@ namespace BrataTo.Tests
 		[Fact]
 		public void TopCustomersFromTheMenuRanksTheCustomersSalesOfThePeriod()
 		{
-			DateTime day = R3Day();
-			Customer big = R3Customer("TopBig-"), small = R3Customer("TopSmall-");
-			R3Invoice(big, day, Job.JobType.Job, 900m, 90m, 1m, 1m, 0m, 0m);
-			R3Invoice(small, day, Job.JobType.Job, 300m, 30m, 1m, 1m, 0m, 0m);
-			R3Invoice(small, day.AddDays(1), Job.JobType.Job, 5000m, 500m, 1m, 1m, 0m, 0m);
+			DateTime day = FarDay();
+			Customer big = NewCustomer("TopBig-"), small = NewCustomer("TopSmall-");
+			NewPostedInvoice(big, day, Job.JobType.Job, 900m, 90m, 1m, 1m, 0m, 0m);
+			NewPostedInvoice(small, day, Job.JobType.Job, 300m, 30m, 1m, 1m, 0m, 0m);
+			NewPostedInvoice(small, day.AddDays(1), Job.JobType.Job, 5000m, 500m, 1m, 1m, 0m, 0m);
 			BrataTo.Sales.FrmTopCustomers frm = OpenFromMenu<BrataTo.Sales.FrmTopCustomers>("Top Customers");
 			try
 			{
@@ -189,16 +189,16 @@ namespace BrataTo.Tests
 		[Fact]
 		public void TopItemsFromTheMenuListsTheBrandsItemsSoldMostFirst()
 		{
-			DateTime day = R3Day();
+			DateTime day = FarDay();
 			BrandService brands = new BrandService();
 			Brand brand = brands.InitialiseValues(new Brand { Code = Unique("T").Substring(0, 5), Name = Unique("TopBrand-") });
 			brands.Save(brand);
 			ItemService items = new ItemService();
 			Func<Item> newItem = () => { Item i = items.InitialiseValues(new Item { Code = Unique("TI-"), Name = Unique("Tee-"), BrandItemCode = Unique("TB-"), BrandId = brand.Id }); items.Save(i); return i; };
 			Item most = newItem(), less = newItem();
-			Customer customer = R3Customer("TopItems-");
-			R3Invoice(customer, day, Job.JobType.Job, 50m, 5m, 4m, 5m, 0m, 0m, most.Id);
-			R3Invoice(customer, day, Job.JobType.Job, 15m, 1.5m, 5m, 1m, 0m, 0m, less.Id);
+			Customer customer = NewCustomer("TopItems-");
+			NewPostedInvoice(customer, day, Job.JobType.Job, 50m, 5m, 4m, 5m, 0m, 0m, most.Id);
+			NewPostedInvoice(customer, day, Job.JobType.Job, 15m, 1.5m, 5m, 1m, 0m, 0m, less.Id);
 			BrataTo.Inventory.FrmTopItems frm = OpenFromMenu<BrataTo.Inventory.FrmTopItems>("Top Items Report");
 			try
 			{
@@ -219,11 +219,11 @@ namespace BrataTo.Tests
 		[Fact]
 		public void SalesAnalysisFromTheMenuListsTheDaysInvoicedLinesWithTheirTotal()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("Analysis-");
-			PostedSalesInvHeader first = R3Invoice(customer, day, Job.JobType.Job, 240m, 24m, 1m, 12m, 0m, 0m);
-			PostedSalesInvHeader second = R3Invoice(customer, day, Job.JobType.Job, 110m, 11m, 1m, 2m, 0m, 0m);
-			R3Invoice(customer, day.AddDays(1), Job.JobType.Job, 999m, 0m, 1m, 1m, 0m, 0m);
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("Analysis-");
+			PostedSalesInvHeader first = NewPostedInvoice(customer, day, Job.JobType.Job, 240m, 24m, 1m, 12m, 0m, 0m);
+			PostedSalesInvHeader second = NewPostedInvoice(customer, day, Job.JobType.Job, 110m, 11m, 1m, 2m, 0m, 0m);
+			NewPostedInvoice(customer, day.AddDays(1), Job.JobType.Job, 999m, 0m, 1m, 1m, 0m, 0m);
 			BrataTo.Sales.FrmSalesAnalysis frm = OpenFromMenu<BrataTo.Sales.FrmSalesAnalysis>("Sales Analysis");
 			try
 			{
@@ -243,11 +243,11 @@ namespace BrataTo.Tests
 		[Fact]
 		public void InvoiceAnalysisFromTheMenuListsTheInvoicesOfTheRange()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("InvAnalysis-");
-			PostedSalesInvHeader first = R3Invoice(customer, day, Job.JobType.Job, 10m, 1m, 1m, 1m, 0m, 0m);
-			PostedSalesInvHeader second = R3Invoice(customer, day, Job.JobType.DirectSale, 20m, 2m, 1m, 1m, 0m, 0m);
-			PostedSalesInvHeader later = R3Invoice(customer, day.AddDays(3), Job.JobType.Job, 30m, 3m, 1m, 1m, 0m, 0m);
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("InvAnalysis-");
+			PostedSalesInvHeader first = NewPostedInvoice(customer, day, Job.JobType.Job, 10m, 1m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader second = NewPostedInvoice(customer, day, Job.JobType.DirectSale, 20m, 2m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader later = NewPostedInvoice(customer, day.AddDays(3), Job.JobType.Job, 30m, 3m, 1m, 1m, 0m, 0m);
 			BrataTo.Sales.FrmInvoiceAnalysys frm = OpenFromMenu<BrataTo.Sales.FrmInvoiceAnalysys>("Invoice Analysis");
 			try
 			{
@@ -266,7 +266,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void InventoryMovementSummaryFromTheMenuShowsEachSizesOpeningInOutAndClosing()
 		{
-			DateTime from = R3Day(), to = from.AddDays(30);
+			DateTime from = FarDay(), to = from.AddDays(30);
 			BrandService brands = new BrandService();
 			Brand brand = brands.InitialiseValues(new Brand { Code = Unique("M").Substring(0, 5), Name = Unique("MoveBrand-") });
 			brands.Save(brand);
@@ -304,7 +304,7 @@ namespace BrataTo.Tests
 			XtraReportDataService layouts = new XtraReportDataService();
 			XtraReportData saved = layouts.GetByType(XtraReportData.ReportTypeEnum.PostedDespatch);
 			if (saved != null && saved.UseCustom) { saved.UseCustom = false; layouts.Save(saved); }
-			Customer customer = R3Customer("Despatch-");
+			Customer customer = NewCustomer("Despatch-");
 			PostedPickupHeaderService headers = new PostedPickupHeaderService();
 			PostedPickupHeader header = headers.InitialiseValues(new PostedPickupHeader());
 			header.CustomerId = customer.Id;
@@ -327,7 +327,7 @@ namespace BrataTo.Tests
 			try
 			{
 				Assert.Same(card, main.ActiveMdiChild);
-				string[] rows = R3Rows(RunReport(() => TheProgram.Press("Print"), form => { }));
+				string[] rows = TextRows(RunReport(() => TheProgram.Press("Print"), form => { }));
 				Assert.True(rows.Any(r => r.Contains("Customer:\t" + customer.Name)), string.Join("\n", rows));
 				Assert.Contains(rows, r => r.Contains("PO:\t" + header.CustomerPo));
 				Assert.Contains(rows, r => r.Contains("Despatched 17.5\t17.5"));
@@ -365,7 +365,7 @@ namespace BrataTo.Tests
 				try
 				{
 					var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
-					string[] rows = R3Rows(RunReport(() => toolbars.Tools["Print Order"].PerformClick(), form => { }));
+					string[] rows = TextRows(RunReport(() => toolbars.Tools["Print Order"].PerformClick(), form => { }));
 					Assert.True(rows.Any(r => r.Contains(vendor.Name)), string.Join("\n", rows));
 					Assert.Contains(rows, r => r.Contains("Caps navy") && r.Contains("12"));
 					Assert.Contains(rows, r => r.Contains("Tees white") && r.Contains("7"));
@@ -397,7 +397,7 @@ namespace BrataTo.Tests
 				bs.Position = bs.IndexOf(((System.Collections.IEnumerable)bs.DataSource).Cast<PurchaseHeader>().Single(h => h.Id == order.Id));
 				var ddbPrint = Field<Infragistics.Win.Misc.UltraDropDownButton>(card, "ddbPrint");
 				var menu = (Infragistics.Win.UltraWinToolbars.PopupMenuTool)Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools[ddbPrint.PopupItemKey];
-				string[] rows = R3Rows(RunReport(() => menu.Tools["Print Order"].PerformClick(), form => { }));
+				string[] rows = TextRows(RunReport(() => menu.Tools["Print Order"].PerformClick(), form => { }));
 				Assert.True(rows.Any(r => r.Contains(vendor.Name)), string.Join("\n", rows));
 				Assert.Contains(rows, r => r.Contains("Polos navy") && r.Contains("9"));
 				Assert.Contains(rows, r => r.Contains("Beanies grey") && r.Contains("3"));
@@ -409,7 +409,7 @@ namespace BrataTo.Tests
 		// entered, saved.
 		static Job NewJobOnCard(BrataTo.Jobs.FrmJobCard card, string customerPrefix, params Tuple<string, decimal, decimal>[] lines)
 		{
-			Customer customer = R3Customer(customerPrefix);
+			Customer customer = NewCustomer(customerPrefix);
 			Assert.Empty(MessageBoxes.Answer(() => card.Show()));
 			Job job = card.SelectedEntity;
 			var cmbCustomer = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(card, "cmbCustomerId");
@@ -455,7 +455,7 @@ namespace BrataTo.Tests
 			{
 				Job quote = NewJobOnCard(card, "QuoteCard-", Tuple.Create("Embroidered polos", 14m, 22m), Tuple.Create("Printed caps", 30m, 9.5m));
 				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
-				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Print Custom Quote"].PerformClick(), form => { }));
+				string[] rows = TextRows(RunReport(() => toolbars.Tools["Print Custom Quote"].PerformClick(), form => { }));
 				Customer customer = new CustomerService().GetById(quote.CustomerId.Value);
 				Assert.True(rows.Any(r => r.Contains("Quote No:") && r.Contains(customer.Name)), string.Join("\n", rows));
 				Assert.Contains(rows, r => r.Contains("Embroidered polos") && r.Contains("14") && r.Contains("308"));
@@ -476,7 +476,7 @@ namespace BrataTo.Tests
 			{
 				Job job = NewJobOnCard(card, "JobCard-", Tuple.Create("Hi-vis vests", 25m, 18m), Tuple.Create("Work shirts", 12m, 31m));
 				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
-				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Custom Job By Item"].PerformClick(), form => { }));
+				string[] rows = TextRows(RunReport(() => toolbars.Tools["Custom Job By Item"].PerformClick(), form => { }));
 				Assert.True(rows.Any(r => r.Contains("Hi-vis vests") && r.Contains("25") && r.Contains("450")), string.Join("\n", rows));
 				Assert.Contains(rows, r => r.Contains("Work shirts") && r.Contains("12") && r.Contains("372"));
 			}
@@ -531,7 +531,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void CreateStatementsPrintsAStatementForEachSelectedCustomer()
 		{
-			Customer first = R3Customer("Stmt1-"), second = R3Customer("Stmt2-");
+			Customer first = NewCustomer("Stmt1-"), second = NewCustomer("Stmt2-");
 			CustLedgerEntryService ledger = new CustLedgerEntryService();
 			DateTime day = DateTime.Today.AddDays(-3);
 			ledger.PostManualEntry(first.Id, day, null, "Invoice A-77", 120m);
@@ -549,17 +549,17 @@ namespace BrataTo.Tests
 				var button = Field<Infragistics.Win.Misc.UltraButton>(frm, "btnCreateStatements");
 				List<string> previews = RunReports(() => button.PerformClick(), form =>
 				{
-					R3Set(form, "dteStatementDate", DateTime.Today);
-					R3Set(form, "dteDateFrom", day.AddDays(-1));
-					R3Set(form, "dteDateTo", DateTime.Today);
+					SetPromptControl(form, "dteStatementDate", DateTime.Today);
+					SetPromptControl(form, "dteDateFrom", day.AddDays(-1));
+					SetPromptControl(form, "dteDateTo", DateTime.Today);
 				}, true);
 				Assert.Equal(2, previews.Count);
 				string a = previews.Single(t => t.Contains(first.CompanyName)), b = previews.Single(t => t.Contains(second.CompanyName));
-				Assert.Contains(R3Rows(a), r => r.Contains("Invoice A-77") && r.Contains("120"));
-				Assert.Contains("0.00\t120.00\t0.00\t0.00\t0.00\t120.00", R3Rows(a));
-				Assert.Contains(R3Rows(b), r => r.Contains("Invoice B-88") && r.Contains("45.5"));
-				Assert.Contains(R3Rows(b), r => r.Contains("Invoice B-89") && r.Contains("30"));
-				Assert.Contains("0.00\t75.50\t0.00\t0.00\t0.00\t75.50", R3Rows(b));
+				Assert.Contains(TextRows(a), r => r.Contains("Invoice A-77") && r.Contains("120"));
+				Assert.Contains("0.00\t120.00\t0.00\t0.00\t0.00\t120.00", TextRows(a));
+				Assert.Contains(TextRows(b), r => r.Contains("Invoice B-88") && r.Contains("45.5"));
+				Assert.Contains(TextRows(b), r => r.Contains("Invoice B-89") && r.Contains("30"));
+				Assert.Contains("0.00\t75.50\t0.00\t0.00\t0.00\t75.50", TextRows(b));
 			}
 			finally { frm.Close(); }
 		}
@@ -569,7 +569,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void PostingAnInvoiceOnTheJobInvoicingCardPrintsIt()
 		{
-			Customer customer = R3Customer("InvPrint-");
+			Customer customer = NewCustomer("InvPrint-");
 			JobService jobs = new JobService();
 			Job order = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("inv-print-"), RequiredDate = DateTime.Today.AddDays(2) }));
 			JobItemService jobItems = new JobItemService();
@@ -589,7 +589,7 @@ namespace BrataTo.Tests
 				var card = (BrataTo.Jobs.FrmJobInvoicingCard)list.CardOpenedFromThis;
 				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
 				toolbars.Tools["Set To Invoice All"].PerformClick();
-				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Post Invoice"].PerformClick(), form => { }));
+				string[] rows = TextRows(RunReport(() => toolbars.Tools["Post Invoice"].PerformClick(), form => { }));
 				Assert.True(rows.Contains(customer.Name), string.Join("\n", rows));
 				Assert.Contains("Total ex tax\t780.00", rows);
 				Assert.Contains(rows, r => r.Contains("Rugby jerseys") && r.Contains("15") && r.Contains("600"));
@@ -606,7 +606,7 @@ namespace BrataTo.Tests
 		[Fact]
 		public void PostAndPrintReceiptOnTheDespatchCardPrintsThePaymentsReceipt()
 		{
-			Customer customer = R3Customer("Receipt-");
+			Customer customer = NewCustomer("Receipt-");
 			JobService jobs = new JobService();
 			Job order = jobs.Save(jobs.InitialiseValues(new Job { Type = (int)Job.JobType.Job, CustomerId = customer.Id, Description = Unique("rcpt-"), RequiredDate = DateTime.Today.AddDays(2) }));
 			JobItemService jobItems = new JobItemService();
@@ -620,7 +620,7 @@ namespace BrataTo.Tests
 			int? invoiceId;
 			Assert.Null(jobs.PostInvoice(order, out removed, out invoiceId));
 			PostedSalesInvHeader invoice = new PostedSalesInvHeaderService().GetById(invoiceId.Value);
-			PaymentMethod method = R3Method("RcptCash-");
+			PaymentMethod method = NewPaymentMethod("RcptCash-");
 
 			TheProgram.MainWindow();
 			var list = OpenFromMenu<BrataTo.Pickup.FrmInvoicedJobDespatchList>("Invoiced Job Despatch");
@@ -636,7 +636,7 @@ namespace BrataTo.Tests
 				Assert.Equal(method.Id, despatch.PaymentMethodId);
 				Assert.Equal(120m, despatch.PaymentAmount);
 				var toolbars = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(card, "ultraToolbarsManager1");
-				string[] rows = R3Rows(RunReport(() => toolbars.Tools["Post and Print Receipt"].PerformClick(), form => { }));
+				string[] rows = TextRows(RunReport(() => toolbars.Tools["Post and Print Receipt"].PerformClick(), form => { }));
 				Assert.True(rows.Any(r => r.StartsWith("Invoice No: " + invoice.Number)), string.Join("\n", rows));
 				Assert.Contains("Payment\t" + method.Name + "\t120.00", rows);
 				Assert.Contains("Invoice total\t300.00", rows);

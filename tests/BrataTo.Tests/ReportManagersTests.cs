@@ -19,7 +19,7 @@ namespace BrataTo.Tests
 	// other records do not fall in its dates.
 	public partial class ReportTests
 	{
-		static readonly Random r3Random = new Random();
+		static readonly Random random = new Random();
 
 		// The report prompts open over the program's main window (FormMngt.ShowDialogForm). When a test of the start path
 		// has run Program.Main and closed its window earlier in the suite, Program keeps the disposed window; the prompts
@@ -31,18 +31,18 @@ namespace BrataTo.Tests
 			if (main != null && main.IsDisposed) mainForm.SetValue(null, null);
 		}
 
-		static DateTime R3Day()
+		static DateTime FarDay()
 		{
-			lock (r3Random) return new DateTime(2050, 1, 1).AddDays(r3Random.Next(0, 20000));
+			lock (random) return new DateTime(2050, 1, 1).AddDays(random.Next(0, 20000));
 		}
 
-		static string[] R3Rows(string text)
+		static string[] TextRows(string text)
 		{
 			return text.Replace("\r\n", "\n").Split('\n');
 		}
 
 		// Sets a prompt control found by name: a date editor's date, a check box, a text editor's text, else Value.
-		static void R3Set(Form form, string name, object value)
+		static void SetPromptControl(Form form, string name, object value)
 		{
 			Control control = form.Controls.Find(name, true)[0];
 			if (control is UltraDateTimeEditor) ((UltraDateTimeEditor)control).Value = value;
@@ -51,7 +51,7 @@ namespace BrataTo.Tests
 			else control.GetType().GetProperty("Value").SetValue(control, value, null);
 		}
 
-		static Customer R3Customer(string prefix)
+		static Customer NewCustomer(string prefix)
 		{
 			CustomerService customers = new CustomerService();
 			Customer customer = customers.InitialiseValues(new Customer { Name = Unique(prefix), CompanyName = Unique(prefix + "Co-") });
@@ -60,14 +60,14 @@ namespace BrataTo.Tests
 		}
 
 		// A posted invoice of the day with one item line (amount ex tax, tax, unit cost x qty) and optionally a design line.
-		static PostedSalesInvHeader R3Invoice(Customer customer, DateTime day, Job.JobType type, decimal itemExTax, decimal itemTax, decimal unitCost, decimal qty, decimal decExTax, decimal outsourceCost, int? itemID = null, long? salespersonID = null, int? paymentMethodID = null)
+		static PostedSalesInvHeader NewPostedInvoice(Customer customer, DateTime day, Job.JobType type, decimal itemExTax, decimal itemTax, decimal unitCost, decimal qty, decimal decExTax, decimal outsourceCost, int? itemID = null, long? salespersonID = null, int? paymentMethodID = null)
 		{
 			PostedSalesInvHeaderService headers = new PostedSalesInvHeaderService();
 			PostedSalesInvHeader h = headers.InitialiseValues(new PostedSalesInvHeader());
 			h.CustomerId = customer.Id;
 			h.InvoiceDate = day;
-			h.Number = 800000 + r3Random.Next(100000000);
-			h.JobNumber = 900000 + r3Random.Next(100000);
+			h.Number = 800000 + random.Next(100000000);
+			h.JobNumber = 900000 + random.Next(100000);
 			h.JobType = (int)type;
 			h.SalespersonId = salespersonID;
 			h.PaymentMethod = paymentMethodID;
@@ -95,13 +95,13 @@ namespace BrataTo.Tests
 			return h;
 		}
 
-		static PostedJobReturnHeader R3Credit(Customer customer, DateTime day, Job.JobType type, decimal exTax, decimal tax, int? itemID = null)
+		static PostedJobReturnHeader NewPostedCredit(Customer customer, DateTime day, Job.JobType type, decimal exTax, decimal tax, int? itemID = null)
 		{
 			PostedJobReturnHeaderService headers = new PostedJobReturnHeaderService();
 			PostedJobReturnHeader h = headers.InitialiseValues(new PostedJobReturnHeader());
 			h.CustomerId = customer.Id;
 			h.CreditDate = day;
-			h.JobReturnNo = 600000 + r3Random.Next(100000000);
+			h.JobReturnNo = 600000 + random.Next(100000000);
 			h.JobTypeId = (byte)type;
 			headers.Save(h);
 			PostedJobReturnItemService items = new PostedJobReturnItemService();
@@ -115,7 +115,7 @@ namespace BrataTo.Tests
 			return h;
 		}
 
-		static PostedSalesInvPayment R3Payment(PostedSalesInvHeader invoice, DateTime day, decimal amount, int? methodID, long? bankAccountID)
+		static PostedSalesInvPayment NewPayment(PostedSalesInvHeader invoice, DateTime day, decimal amount, int? methodID, long? bankAccountID)
 		{
 			PostedSalesInvPaymentService payments = new PostedSalesInvPaymentService();
 			PostedSalesInvPayment p = payments.InitialiseValues(new PostedSalesInvPayment());
@@ -129,7 +129,7 @@ namespace BrataTo.Tests
 			return p;
 		}
 
-		static PaymentMethod R3Method(string prefix)
+		static PaymentMethod NewPaymentMethod(string prefix)
 		{
 			PaymentMethodService methods = new PaymentMethodService();
 			PaymentMethod method = methods.InitialiseValues(new PaymentMethod { Name = Unique(prefix) });
@@ -140,23 +140,23 @@ namespace BrataTo.Tests
 		[Fact]
 		public void SalesDetailSumsItemAndDesignRevenueCostsAndMarginOfTheDates()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("SalesDet-");
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("SalesDet-");
 			// Items 100 (10 x 6.00 cost) with an in-house design of 40; items 200 (20 x 5.00) with an outsourced design
 			// of 50 costing 30; a POS sale the same day (left out: job sales) and a job invoice the next day.
-			R3Invoice(customer, day, Job.JobType.Job, 100m, 10m, 6m, 10m, 40m, 0m);
-			R3Invoice(customer, day, Job.JobType.Job, 200m, 20m, 5m, 20m, 50m, 30m);
-			R3Invoice(customer, day, Job.JobType.DirectSale, 77.77m, 0m, 1m, 1m, 0m, 0m);
-			R3Invoice(customer, day.AddDays(1), Job.JobType.Job, 88.88m, 0m, 1m, 1m, 0m, 0m);
+			NewPostedInvoice(customer, day, Job.JobType.Job, 100m, 10m, 6m, 10m, 40m, 0m);
+			NewPostedInvoice(customer, day, Job.JobType.Job, 200m, 20m, 5m, 20m, 50m, 30m);
+			NewPostedInvoice(customer, day, Job.JobType.DirectSale, 77.77m, 0m, 1m, 1m, 0m, 0m);
+			NewPostedInvoice(customer, day.AddDays(1), Job.JobType.Job, 88.88m, 0m, 1m, 1m, 0m, 0m);
 
 			string text = RunFromMenu("Sales Detail New", form =>
 			{
-				R3Set(form, "dteFromDate", day);
-				R3Set(form, "dteToDate", day);
-				R3Set(form, "cmeGroupBy", GroupByEnum.Day);
+				SetPromptControl(form, "dteFromDate", day);
+				SetPromptControl(form, "dteToDate", day);
+				SetPromptControl(form, "cmeGroupBy", GroupByEnum.Day);
 			}, true);
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			// Revenue 390 (items 300, designs 40 + 50), costs 160 + 30: margin 200.
 			Assert.Contains(rows, r => r.Contains("390") && r.Contains("\t200"));
 			Assert.Contains(rows, r => r.Contains("300") && r.Contains("\t160") && r.Contains("\t40") && r.Contains("\t50") && r.Contains("\t30") && r.Contains("\t200"));
@@ -166,27 +166,27 @@ namespace BrataTo.Tests
 		[Fact]
 		public void AllSalesSummaryListsEachSalespersonsIncomeCostsAndTaxLessCredits()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("AllSales-");
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("AllSales-");
 			CompanyEmployeeService employees = new CompanyEmployeeService();
 			CompanyEmployee rep = employees.InitialiseValues(new CompanyEmployee { Name = Unique("Rep-"), IsSalesPerson = true });
 			employees.Save(rep);
-			PostedSalesInvHeader invoice = R3Invoice(customer, day, Job.JobType.Job, 120m, 12m, 4m, 10m, 30m, 0m, null, rep.Id);
-			R3Invoice(customer, day, Job.JobType.DirectSale, 80m, 8m, 2m, 10m, 0m, 0m, null, rep.Id);
+			PostedSalesInvHeader invoice = NewPostedInvoice(customer, day, Job.JobType.Job, 120m, 12m, 4m, 10m, 30m, 0m, null, rep.Id);
+			NewPostedInvoice(customer, day, Job.JobType.DirectSale, 80m, 8m, 2m, 10m, 0m, 0m, null, rep.Id);
 			// The credit of the first invoice counts for the invoice's salesperson.
-			PostedJobReturnHeader credit = R3Credit(customer, day, Job.JobType.Job, 25m, 2.5m);
+			PostedJobReturnHeader credit = NewPostedCredit(customer, day, Job.JobType.Job, 25m, 2.5m);
 			credit.PostedSalesInvoiceId = invoice.Id;
 			new PostedJobReturnHeaderService().Save(credit);
 
 			string text = RunFromMenu("Sales Summary New", form =>
 			{
-				R3Set(form, "dteDateFrom", day);
-				R3Set(form, "dteDateTo", day);
-				R3Set(form, "cmeGroupBy", GroupByEnum.Day);
-				R3Set(form, "cbxGroupBySalesperson", true);
+				SetPromptControl(form, "dteDateFrom", day);
+				SetPromptControl(form, "dteDateTo", day);
+				SetPromptControl(form, "cmeGroupBy", GroupByEnum.Day);
+				SetPromptControl(form, "cbxGroupBySalesperson", true);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			// Items 120 + 80 - 25 credited = 175, designs 30, item costs 40 + 20 = 60, item tax 12 + 8 - 2.5 = 17.5;
 			// margin 175 + 30 - 60 = 145.
 			Assert.Contains(rows, r => r.Contains(rep.Name));
@@ -196,21 +196,21 @@ namespace BrataTo.Tests
 		[Fact]
 		public void RevenueDetailListsTheDaysInvoicesAndCreditsWithTheirTax()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("Revenue-");
-			PostedSalesInvHeader invoice = R3Invoice(customer, day, Job.JobType.Job, 300m, 30m, 1m, 1m, 0m, 0m);
-			PostedJobReturnHeader credit = R3Credit(customer, day, Job.JobType.Job, 100m, 10m);
-			R3Invoice(customer, day.AddDays(-1), Job.JobType.Job, 66.66m, 0m, 1m, 1m, 0m, 0m);
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("Revenue-");
+			PostedSalesInvHeader invoice = NewPostedInvoice(customer, day, Job.JobType.Job, 300m, 30m, 1m, 1m, 0m, 0m);
+			PostedJobReturnHeader credit = NewPostedCredit(customer, day, Job.JobType.Job, 100m, 10m);
+			NewPostedInvoice(customer, day.AddDays(-1), Job.JobType.Job, 66.66m, 0m, 1m, 1m, 0m, 0m);
 
 			string text = RunFromMenu("Revenue Detail Report", form =>
 			{
-				R3Set(form, "dteFromDate", day);
-				R3Set(form, "dteToDate", day);
-				R3Set(form, "cmeGroupBy", GroupByEnum.Day);
-				R3Set(form, "cmeReportBasis", ReportBasisEnum.Accrual);
+				SetPromptControl(form, "dteFromDate", day);
+				SetPromptControl(form, "dteToDate", day);
+				SetPromptControl(form, "cmeGroupBy", GroupByEnum.Day);
+				SetPromptControl(form, "cmeReportBasis", ReportBasisEnum.Accrual);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			// 330 invoiced less 110 credited: 220 inc. tax, 20 tax.
 			Assert.Contains("Total\t220.00\t20.00\t200.00", rows);
 			Assert.Contains(rows, r => r.Contains(invoice.Number.ToString()) && r.Contains(customer.CompanyName) && r.Contains("330") && r.Contains("\t30") && r.Contains("\t300"));
@@ -221,24 +221,24 @@ namespace BrataTo.Tests
 		[Fact]
 		public void WrittenOffInvoicesListsTheInvoicesWrittenOffInTheDatesWithTheirTax()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("WriteOff-");
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("WriteOff-");
 			PostedSalesInvHeaderService headers = new PostedSalesInvHeaderService();
 			// Invoice of 100 + 10 tax; 55 of it written off on the day: 5 of that is tax.
-			PostedSalesInvHeader writtenOff = R3Invoice(customer, day.AddDays(-30), Job.JobType.Job, 100m, 10m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader writtenOff = NewPostedInvoice(customer, day.AddDays(-30), Job.JobType.Job, 100m, 10m, 1m, 1m, 0m, 0m);
 			writtenOff.WrittenOff = true;
 			writtenOff.WrittenOffDate = day;
 			writtenOff.WrittenOffValue = 55m;
 			headers.Save(writtenOff);
-			PostedSalesInvHeader notWrittenOff = R3Invoice(customer, day, Job.JobType.Job, 44.44m, 0m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader notWrittenOff = NewPostedInvoice(customer, day, Job.JobType.Job, 44.44m, 0m, 1m, 1m, 0m, 0m);
 
 			string text = RunFromMenu("Written Off Invoice Summary", form =>
 			{
-				R3Set(form, "dteFromDate", day);
-				R3Set(form, "dteToDate", day);
+				SetPromptControl(form, "dteFromDate", day);
+				SetPromptControl(form, "dteToDate", day);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(writtenOff.Number.ToString()) && r.Contains(customer.CompanyName) && r.Contains("\t55") && r.Contains("\t5"));
 			Assert.DoesNotContain(rows, r => r.Contains(notWrittenOff.Number.ToString()));
 		}
@@ -246,15 +246,15 @@ namespace BrataTo.Tests
 		[Fact]
 		public void ReceivablesAgeingPutsEachOpenEntryInItsPeriodPastDue()
 		{
-			DateTime asAt = R3Day();
-			Customer customer = R3Customer("Ageing-");
+			DateTime asAt = FarDay();
+			Customer customer = NewCustomer("Ageing-");
 			CustLedgerEntryService ledger = new CustLedgerEntryService();
 			Action<string, int, decimal> entry = (description, daysPastDue, remaining) =>
 			{
 				CustLedgerEntry e = ledger.InitialiseValues(new CustLedgerEntry());
 				e.CustomerId = customer.Id;
 				e.TransactionTypeId = (byte)CustLedgerEntry.TransTypeEnum.Invoice;
-				e.TransactionId = r3Random.Next(1000000);
+				e.TransactionId = random.Next(1000000);
 				e.Date = asAt.AddDays(-daysPastDue - 14);
 				e.DueDate = asAt.AddDays(-daysPastDue);
 				e.Amount = remaining;
@@ -270,13 +270,13 @@ namespace BrataTo.Tests
 
 			string text = RunFromMenu("A/R Ageing Detailed", form =>
 			{
-				R3Set(form, "dteAsOfDate", asAt);
-				R3Set(form, "tbxNoOfperiods", "2");
-				R3Set(form, "tbxPeriodLength", "30");
+				SetPromptControl(form, "dteAsOfDate", asAt);
+				SetPromptControl(form, "tbxNoOfperiods", "2");
+				SetPromptControl(form, "tbxPeriodLength", "30");
 			}, true);
 
 			// Groups: Current, 1 - 30, 31 - 60, > 60 with their open balances; each entry under its group.
-			List<string> rows = R3Rows(text).Select(r => r.Trim()).ToList();
+			List<string> rows = TextRows(text).Select(r => r.Trim()).ToList();
 			Func<string, int> group = name => rows.FindIndex(r => r.StartsWith(name + "\t"));
 			int current = group("Current"), first = group("1 - 30"), second = group("31 - 60"), over = group("> 60");
 			Assert.True(current >= 0 && first > current && second > first && over > second, text);
@@ -291,8 +291,8 @@ namespace BrataTo.Tests
 		{
 			List<string> boxes = MenuAnsweringBoxes("A/R Ageing Detailed", form =>
 			{
-				R3Set(form, "tbxNoOfperiods", "four");
-				R3Set(form, "tbxPeriodLength", "30");
+				SetPromptControl(form, "tbxNoOfperiods", "four");
+				SetPromptControl(form, "tbxPeriodLength", "30");
 			});
 			Assert.Contains(boxes, b => b.Contains("number of periods"));
 		}
@@ -300,21 +300,21 @@ namespace BrataTo.Tests
 		[Fact]
 		public void PaymentDetailByMethodListsEachMethodsPaymentsAndRefunds()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("PayMeth-");
-			PaymentMethod cash = R3Method("Cash-"), card = R3Method("Card-");
-			PostedSalesInvHeader invoice = R3Invoice(customer, day, Job.JobType.Job, 500m, 0m, 1m, 1m, 0m, 0m);
-			R3Payment(invoice, day, 120m, cash.Id, null);
-			R3Payment(invoice, day, 230m, card.Id, null);
-			R3Payment(invoice, day.AddDays(1), 99.99m, card.Id, null);
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("PayMeth-");
+			PaymentMethod cash = NewPaymentMethod("Cash-"), card = NewPaymentMethod("Card-");
+			PostedSalesInvHeader invoice = NewPostedInvoice(customer, day, Job.JobType.Job, 500m, 0m, 1m, 1m, 0m, 0m);
+			NewPayment(invoice, day, 120m, cash.Id, null);
+			NewPayment(invoice, day, 230m, card.Id, null);
+			NewPayment(invoice, day.AddDays(1), 99.99m, card.Id, null);
 
 			string text = RunFromMenu("Payment Detail By Method", form =>
 			{
-				R3Set(form, "dteDateFrom", day);
-				R3Set(form, "dteDateTo", day);
+				SetPromptControl(form, "dteDateFrom", day);
+				SetPromptControl(form, "dteDateTo", day);
 			}, true);
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(cash.Name) && r.Contains("120"));
 			Assert.Contains(rows, r => r.Contains(card.Name) && r.Contains("230"));
 			Assert.Contains(rows, r => r.Contains(invoice.Number.ToString()) && r.Contains(customer.CompanyName) && r.Contains("230"));
@@ -324,23 +324,23 @@ namespace BrataTo.Tests
 		[Fact]
 		public void PaymentDetailByBankAccountListsThePaymentsUnderTheAccountTheyWentInto()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("PayBank-");
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("PayBank-");
 			BankAccountService accounts = new BankAccountService();
 			BankAccount account = accounts.InitialiseValues(new BankAccount { Code = Unique("BA").Substring(0, 8), BankName = Unique("Bank-") });
 			accounts.Save(account);
-			PaymentMethod method = R3Method("Eft-");
-			PostedSalesInvHeader invoice = R3Invoice(customer, day, Job.JobType.Job, 400m, 0m, 1m, 1m, 0m, 0m);
-			R3Payment(invoice, day, 150m, method.Id, account.Id);
-			R3Payment(invoice, day, 50m, method.Id, account.Id);
+			PaymentMethod method = NewPaymentMethod("Eft-");
+			PostedSalesInvHeader invoice = NewPostedInvoice(customer, day, Job.JobType.Job, 400m, 0m, 1m, 1m, 0m, 0m);
+			NewPayment(invoice, day, 150m, method.Id, account.Id);
+			NewPayment(invoice, day, 50m, method.Id, account.Id);
 
 			string text = RunFromMenu("Payment Detail by Bank Account", form =>
 			{
-				R3Set(form, "dteDateFrom", day);
-				R3Set(form, "dteDateTo", day);
+				SetPromptControl(form, "dteDateFrom", day);
+				SetPromptControl(form, "dteDateTo", day);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(account.BankName) && r.Contains("200"));
 			Assert.Contains(rows, r => r.Contains(method.Name) && r.Contains("200"));
 		}
@@ -348,21 +348,21 @@ namespace BrataTo.Tests
 		[Fact]
 		public void PaymentsGroupedByDateShowEachCustomersDayOfPaymentsWithTheInvoicesPaid()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("PayDate-");
-			PaymentMethod method = R3Method("Chq-");
-			PostedSalesInvHeader first = R3Invoice(customer, day, Job.JobType.Job, 70m, 0m, 1m, 1m, 0m, 0m);
-			PostedSalesInvHeader second = R3Invoice(customer, day, Job.JobType.Job, 90m, 0m, 1m, 1m, 0m, 0m);
-			R3Payment(first, day, 70m, method.Id, null);
-			R3Payment(second, day, 40m, method.Id, null);
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("PayDate-");
+			PaymentMethod method = NewPaymentMethod("Chq-");
+			PostedSalesInvHeader first = NewPostedInvoice(customer, day, Job.JobType.Job, 70m, 0m, 1m, 1m, 0m, 0m);
+			PostedSalesInvHeader second = NewPostedInvoice(customer, day, Job.JobType.Job, 90m, 0m, 1m, 1m, 0m, 0m);
+			NewPayment(first, day, 70m, method.Id, null);
+			NewPayment(second, day, 40m, method.Id, null);
 
 			string text = RunFromMenu("Payments Grouped By Date", form =>
 			{
-				R3Set(form, "dteDateFrom", day);
-				R3Set(form, "dteDateTo", day);
+				SetPromptControl(form, "dteDateFrom", day);
+				SetPromptControl(form, "dteDateTo", day);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(customer.CompanyName) && r.Contains(method.Name) && r.Contains("110"));
 			Assert.Contains(rows, r => r.Contains(first.Number.ToString()) && r.Contains("70"));
 			Assert.Contains(rows, r => r.Contains(second.Number.ToString()) && r.Contains("40"));
@@ -378,21 +378,21 @@ namespace BrataTo.Tests
 				saved.UseCustom = false;
 				layouts.Save(saved);
 			}
-			DateTime day = R3Day();
-			Customer customer = R3Customer("PosList-");
-			PaymentMethod method = R3Method("PosCash-");
-			PostedSalesInvHeader sale = R3Invoice(customer, day, Job.JobType.DirectSale, 45m, 4.5m, 1m, 3m, 0m, 0m, null, null, method.Id);
-			PostedJobReturnHeader credit = R3Credit(customer, day, Job.JobType.DirectSale, 15m, 1.5m);
-			PostedSalesInvHeader jobSale = R3Invoice(customer, day, Job.JobType.Job, 33.33m, 0m, 1m, 1m, 0m, 0m);
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("PosList-");
+			PaymentMethod method = NewPaymentMethod("PosCash-");
+			PostedSalesInvHeader sale = NewPostedInvoice(customer, day, Job.JobType.DirectSale, 45m, 4.5m, 1m, 3m, 0m, 0m, null, null, method.Id);
+			PostedJobReturnHeader credit = NewPostedCredit(customer, day, Job.JobType.DirectSale, 15m, 1.5m);
+			PostedSalesInvHeader jobSale = NewPostedInvoice(customer, day, Job.JobType.Job, 33.33m, 0m, 1m, 1m, 0m, 0m);
 
 			string text = RunFromMenu("POS Sales List", form =>
 			{
-				R3Set(form, "dteDateFrom", day);
-				R3Set(form, "dteDateTo", day);
-				R3Set(form, "cmeGroupBy", GroupByEnum.Day);
+				SetPromptControl(form, "dteDateFrom", day);
+				SetPromptControl(form, "dteDateTo", day);
+				SetPromptControl(form, "cmeGroupBy", GroupByEnum.Day);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(method.Name));
 			Assert.Contains(rows, r => r.Contains(sale.Number.ToString()) && r.Contains("45") && r.Contains("49.5"));
 			Assert.Contains(rows, r => r.Contains(credit.JobReturnNo.ToString()) && r.Contains("15") && r.Contains("16.5"));
@@ -405,14 +405,14 @@ namespace BrataTo.Tests
 		[Fact]
 		public void DailyPosSalesListsTodaysPosInvoicesAndCreditsByPaymentMethod()
 		{
-			Customer customer = R3Customer("DailyPos-");
-			PaymentMethod method = R3Method("Till-");
-			PostedSalesInvHeader sale = R3Invoice(customer, DateTime.Today, Job.JobType.DirectSale, 61m, 6.1m, 1m, 2m, 0m, 0m, null, null, method.Id);
-			PostedSalesInvHeader yesterday = R3Invoice(customer, DateTime.Today.AddDays(-1), Job.JobType.DirectSale, 12m, 0m, 1m, 1m, 0m, 0m, null, null, method.Id);
+			Customer customer = NewCustomer("DailyPos-");
+			PaymentMethod method = NewPaymentMethod("Till-");
+			PostedSalesInvHeader sale = NewPostedInvoice(customer, DateTime.Today, Job.JobType.DirectSale, 61m, 6.1m, 1m, 2m, 0m, 0m, null, null, method.Id);
+			PostedSalesInvHeader yesterday = NewPostedInvoice(customer, DateTime.Today.AddDays(-1), Job.JobType.DirectSale, 12m, 0m, 1m, 1m, 0m, 0m, null, null, method.Id);
 
 			string text = RunFromMenu("Daily POS Sales New", form => { });
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			int methodRow = Array.FindIndex(rows, r => r.Contains(method.Name));
 			Assert.True(methodRow >= 0, text);
 			Assert.Contains(rows, r => r.Contains(sale.Number.ToString()) && r.Contains("\t61") && r.Contains("67.1"));
@@ -422,14 +422,14 @@ namespace BrataTo.Tests
 		[Fact]
 		public void ItemFinancialsSummaryTotalsEachItemsSalesAndPurchasesOfTheDates()
 		{
-			DateTime day = R3Day();
-			Customer customer = R3Customer("ItemFin-");
+			DateTime day = FarDay();
+			Customer customer = NewCustomer("ItemFin-");
 			ItemService items = new ItemService();
 			Item item = items.InitialiseValues(new Item { Code = Unique("IF-"), Name = Unique("FinItem-"), BrandItemCode = Unique("FBC-") });
 			items.Save(item);
-			R3Invoice(customer, day, Job.JobType.Job, 100m, 10m, 1m, 2m, 0m, 0m, item.Id);
-			R3Invoice(customer, day, Job.JobType.DirectSale, 50m, 5m, 1m, 1m, 0m, 0m, item.Id);
-			R3Invoice(customer, day.AddDays(1), Job.JobType.Job, 999m, 0m, 1m, 1m, 0m, 0m, item.Id);
+			NewPostedInvoice(customer, day, Job.JobType.Job, 100m, 10m, 1m, 2m, 0m, 0m, item.Id);
+			NewPostedInvoice(customer, day, Job.JobType.DirectSale, 50m, 5m, 1m, 1m, 0m, 0m, item.Id);
+			NewPostedInvoice(customer, day.AddDays(1), Job.JobType.Job, 999m, 0m, 1m, 1m, 0m, 0m, item.Id);
 			PurchInvoiceHeaderService purchHeaders = new PurchInvoiceHeaderService();
 			PurchInvoiceHeader purchInvoice = purchHeaders.InitialiseValues(new PurchInvoiceHeader());
 			purchInvoice.InvoiceDate = day;
@@ -444,26 +444,26 @@ namespace BrataTo.Tests
 
 			string text = RunFromMenu("Item Financials Summary", form =>
 			{
-				R3Set(form, "dteFromDate", day);
-				R3Set(form, "dteToDate", day);
-				R3Set(form, "cbxExcludeItemsWithZeroAmounts", true);
+				SetPromptControl(form, "dteFromDate", day);
+				SetPromptControl(form, "dteToDate", day);
+				SetPromptControl(form, "cbxExcludeItemsWithZeroAmounts", true);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			// Two sales lines: 150 ex tax, 165 inc; bought for 66.
 			Assert.Contains(rows, r => r.Contains(item.Name) && r.Contains("\t2\t") && r.Contains("150") && r.Contains("165") && r.Contains("66"));
 			Assert.DoesNotContain(rows, r => r.Contains("\t999"));
 		}
 
 		// A sales order due on the day with a design line still to do (quantity, complete) and an item line linked to it.
-		static JobDec R3OutstandingDesign(Customer customer, DateTime due, DecType decType, string description, decimal quantity, decimal complete, string itemDescription)
+		static JobDec NewOutstandingDesign(Customer customer, DateTime due, DecType decType, string description, decimal quantity, decimal complete, string itemDescription)
 		{
 			JobService jobs = new JobService();
 			Job job = jobs.InitialiseValues(new Job());
 			job.Type = (int)Job.JobType.Job;
 			job.CustomerId = customer.Id;
 			job.RequiredDate = due;
-			job.Number = 700000 + r3Random.Next(100000000);
+			job.Number = 700000 + random.Next(100000000);
 			jobs.Save(job);
 			JobDecService jobDecs = new JobDecService();
 			JobDec jobDec = jobDecs.InitialiseValues(new JobDec());
@@ -493,7 +493,7 @@ namespace BrataTo.Tests
 			return jobDec;
 		}
 
-		static DecType R3DecType(string prefix)
+		static DecType NewDecType(string prefix)
 		{
 			DecTypeService decTypes = new DecTypeService();
 			DecType decType = decTypes.InitialiseValues(new DecType { Description = Unique(prefix) });
@@ -504,20 +504,20 @@ namespace BrataTo.Tests
 		[Fact]
 		public void JobsOutstandingWithDesignsListTheOrdersDueWithTheDesignsStillToDo()
 		{
-			DateTime due = R3Day();
-			Customer customer = R3Customer("OutJobs-");
-			DecType decType = R3DecType("Embroidery-");
-			JobDec open = R3OutstandingDesign(customer, due, decType, Unique("Left chest "), 12m, 4m, null);
-			JobDec done = R3OutstandingDesign(customer, due, decType, Unique("Done logo "), 5m, 5m, null);
-			JobDec later = R3OutstandingDesign(customer, due.AddDays(30), decType, Unique("Later logo "), 5m, 0m, null);
+			DateTime due = FarDay();
+			Customer customer = NewCustomer("OutJobs-");
+			DecType decType = NewDecType("Embroidery-");
+			JobDec open = NewOutstandingDesign(customer, due, decType, Unique("Left chest "), 12m, 4m, null);
+			JobDec done = NewOutstandingDesign(customer, due, decType, Unique("Done logo "), 5m, 5m, null);
+			JobDec later = NewOutstandingDesign(customer, due.AddDays(30), decType, Unique("Later logo "), 5m, 0m, null);
 
 			string text = RunFromMenu("Jobs Outstanding with Designs", form =>
 			{
-				R3Set(form, "dteRequiredDateFrom", due);
-				R3Set(form, "dteRequiredDateTo", due);
+				SetPromptControl(form, "dteRequiredDateFrom", due);
+				SetPromptControl(form, "dteRequiredDateTo", due);
 			}, true);
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(open.Description) && r.Contains("12") && r.Contains("\t4"));
 			Assert.DoesNotContain(rows, r => r.Contains(done.Description) || r.Contains(later.Description));
 		}
@@ -525,20 +525,20 @@ namespace BrataTo.Tests
 		[Fact]
 		public void OutstandingDesignsDetailByTypeListsTheDesignsOfTheTypeWithTheirItems()
 		{
-			DateTime due = R3Day();
-			Customer customer = R3Customer("OutType-");
-			DecType print = R3DecType("ScreenPrint-"), other = R3DecType("Transfer-");
-			JobDec design = R3OutstandingDesign(customer, due, print, Unique("Back print "), 20m, 5m, Unique("Navy hoodies "));
-			JobDec otherType = R3OutstandingDesign(customer, due, other, Unique("Sleeve "), 3m, 0m, null);
+			DateTime due = FarDay();
+			Customer customer = NewCustomer("OutType-");
+			DecType print = NewDecType("ScreenPrint-"), other = NewDecType("Transfer-");
+			JobDec design = NewOutstandingDesign(customer, due, print, Unique("Back print "), 20m, 5m, Unique("Navy hoodies "));
+			JobDec otherType = NewOutstandingDesign(customer, due, other, Unique("Sleeve "), 3m, 0m, null);
 
 			string text = RunFromMenu("Outstanding Deisgns Detail by Type", form =>
 			{
-				R3Set(form, "dteRequiredDateFrom", due);
-				R3Set(form, "dteRequiredDateTo", due);
-				R3Set(form, "cmbDecType", print.Id);
+				SetPromptControl(form, "dteRequiredDateFrom", due);
+				SetPromptControl(form, "dteRequiredDateTo", due);
+				SetPromptControl(form, "cmbDecType", print.Id);
 			});
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.Contains(print.Description) && r.Contains("15"));
 			Assert.Contains(rows, r => r.Contains(design.Description) && r.Contains("20") && r.Contains("\t5"));
 			Assert.Contains(rows, r => r.Contains("Navy hoodies") && r.Contains("20"));
@@ -548,15 +548,15 @@ namespace BrataTo.Tests
 		[Fact]
 		public void OutstandingDecorationsWithItemsPutLinkedAndUnlinkedDesignsApartByType()
 		{
-			DateTime due = R3Day();
-			Customer customer = R3Customer("OutDecs-");
-			DecType decType = R3DecType("Vinyl-");
-			JobDec linked = R3OutstandingDesign(customer, due, decType, Unique("Linked name "), 8m, 2m, Unique("Caps "));
-			JobDec unlinked = R3OutstandingDesign(customer, due, decType, Unique("Loose name "), 6m, 1m, null);
+			DateTime due = FarDay();
+			Customer customer = NewCustomer("OutDecs-");
+			DecType decType = NewDecType("Vinyl-");
+			JobDec linked = NewOutstandingDesign(customer, due, decType, Unique("Linked name "), 8m, 2m, Unique("Caps "));
+			JobDec unlinked = NewOutstandingDesign(customer, due, decType, Unique("Loose name "), 6m, 1m, null);
 
 			string text = RunFromMenu("Outstanding Decorations With Items", form => { });
 
-			List<string> rows = R3Rows(text).ToList();
+			List<string> rows = TextRows(text).ToList();
 			int type = rows.FindIndex(r => r.Contains(decType.Description));
 			Assert.True(type >= 0, text);
 			int linkedRow = rows.FindIndex(r => r.Contains(linked.Description) && r.Contains("\t8"));
@@ -567,9 +567,9 @@ namespace BrataTo.Tests
 		[Fact]
 		public void UnitScheduleDetailListsWhatIsScheduledOnEachSchedulingUnitFromToday()
 		{
-			Customer customer = R3Customer("UnitSched-");
-			DecType decType = R3DecType("Press-");
-			JobDec design = R3OutstandingDesign(customer, DateTime.Today.AddDays(10), decType, Unique("Front print "), 30m, 0m, null);
+			Customer customer = NewCustomer("UnitSched-");
+			DecType decType = NewDecType("Press-");
+			JobDec design = NewOutstandingDesign(customer, DateTime.Today.AddDays(10), decType, Unique("Front print "), 30m, 0m, null);
 			UnitService units = new UnitService();
 			Unit unit = units.InitialiseValues(new Unit { Name = Unique("Press unit "), UseForScheduling = true });
 			units.Save(unit);
@@ -595,7 +595,7 @@ namespace BrataTo.Tests
 
 			string text = RunFromMenu("Unit Schedule Detail", form => { }, true);
 
-			List<string> rows = R3Rows(text).ToList();
+			List<string> rows = TextRows(text).ToList();
 			int unitRow = rows.FindIndex(r => r.Contains(unit.Name));
 			Assert.True(unitRow >= 0, text);
 			// Only the block from today on, after its unit's name.

@@ -169,7 +169,7 @@ namespace BrataTo.Tests
 			});
 
 			// The brand's heading, its two lines and their total.
-			List<string> rows = R3Rows(text).Select(r => r.Trim()).ToList();
+			List<string> rows = TextRows(text).Select(r => r.Trim()).ToList();
 			int brandRow = rows.IndexOf(brand.Name);
 			Assert.True(brandRow >= 0, text);
 			Assert.Contains(rows.Skip(brandRow), r => r.Contains(item.BrandItemCode) && r.EndsWith("\t3\t45.00"));
@@ -211,7 +211,7 @@ namespace BrataTo.Tests
 					manager.Print(second);
 			}, form => { });
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(customer.Name, rows);
 			Assert.Contains(rows, r => r.StartsWith("Payment") && r.EndsWith("\t59.75"));
 			Assert.Contains("Other payments\t40.25", rows);
@@ -260,7 +260,7 @@ namespace BrataTo.Tests
 			}
 			finally { list.Close(); }
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(rows, r => r.StartsWith(customer.Name) && r.EndsWith("31-Mar-31"));
 			Assert.Contains("Balance forward\t30.00", rows);
 			Assert.Contains(rows, r => r.Contains("Invoice 902") && r.EndsWith("\t200.00\t230.00"));
@@ -489,7 +489,7 @@ namespace BrataTo.Tests
 					manager.Print(headers.GetById(header.Id));
 			}, form => { });
 
-			string[] rows = R3Rows(text);
+			string[] rows = TextRows(text);
 			Assert.Contains(customer.Name, rows);
 			int jacketRow = Array.FindIndex(rows, r => r.Contains("Club jackets") && r.EndsWith("\t6\t480.00"));
 			Assert.True(jacketRow >= 0, text);
