@@ -11,9 +11,9 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Issue 18: the customer, vendor and account jobs of JOBS.md (C1-C7, A1-A10) not yet started from their main-window
-	// menu entry elsewhere: each opened with TheProgram.Press as a user clicks it, run on typed records, checked on
-	// screen and in the company database. (The list jobs C2-C5, A3, A5, A7-A9 are in CustomersTests/SalesTests/MiscMenuEntriesTests.)
+	// The customer, vendor and account jobs not started from their main-window menu entry elsewhere: each opened
+	// with TheProgram.Press as a user clicks it, run on typed records, checked on screen and in the company database.
+	// (The customer, vendor and account lists are in CustomersTests/SalesTests/MiscMenuEntriesTests.)
 	public class AccountsJobsTests
 	{
 		static void Click(object form, string button)
@@ -34,7 +34,7 @@ namespace BrataTo.Tests
 			foreach (var cell in cells) row.Cells[cell.Key].Value = cell.Value;
 		}
 
-		// C1 customer management: "Customer Management" opens the list; two customers typed into its add row are saved;
+		// Customer management: "Customer Management" opens the list; two customers typed into its add row are saved;
 		// "Open Card" on one of them opens the customer card, where the phone is changed and OK'd.
 		[Fact]
 		public void CustomerManagementAddsCustomersAndEditsOneInItsCard()
@@ -65,7 +65,7 @@ namespace BrataTo.Tests
 			finally { frm.Close(); }
 		}
 
-		// C6 postcodes: "Post Codes" opens the list; two postcodes typed in are saved and listed when it is opened again.
+		// Postcodes: "Post Codes" opens the list; two postcodes typed in are saved and listed when it is opened again.
 		[Fact]
 		public void PostCodeListSavesTypedPostcodes()
 		{
@@ -84,7 +84,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// C7 update postcodes in existing customers: a customer with only the town and one with only the postcode of a
+		// Update postcodes in existing customers: a customer with only the town and one with only the postcode of a
 		// known postcode are suggested its postcode / town and state; "Save" writes them to the customers.
 		[Fact]
 		public void UpdatePostcodesFillsTheCustomersTownStateAndPostcode()
@@ -114,7 +114,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A1 chart of accounts: "Chart of Accounts"; two accounts typed into the list are saved; with entries posted to
+		// Chart of accounts: "Chart of Accounts"; two accounts typed into the list are saved; with entries posted to
 		// them, Refresh shows each account's balance.
 		[Fact]
 		public void ChartOfAccountsSavesTypedAccountsAndShowsTheirBalances()
@@ -143,7 +143,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A2 accounts setup: "Accounts Setup"; the receivables and bank accounts picked and OK'd are the company's default
+		// Accounts setup: "Accounts Setup"; the receivables and bank accounts picked and OK'd are the company's default
 		// posting accounts (put back afterwards).
 		[Fact]
 		public void AccountsSetupSavesTheDefaultPostingAccounts()
@@ -180,7 +180,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A4 bank reconciliation: "Bank Account Reconciliation2" lists the reconciliations; "Create New" asks for the
+		// Bank reconciliation: "Bank Account Reconciliation2" lists the reconciliations; "Create New" asks for the
 		// account and statement; OK opens the card on the new statement with the account's unreconciled entries; the two
 		// ticked are reconciled on it and its reconciled balance is their sum, as the list shows when opened again.
 		[Fact]
@@ -231,7 +231,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A6 pay tax: "Pay Tax", then "Tax Liability": two tax ledger entries of a day are in the liability up to that day
+		// Pay tax: "Pay Tax", then "Tax Liability": two tax ledger entries of a day are in the liability up to that day
 		// (its total grows by their tax) and not in the liability of the day before.
 		[Fact]
 		public void PayTaxShowsTheTaxLiabilityUpToTheDate()
@@ -261,7 +261,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Mistakes the lists check (C6, A3): a postcode longer than its 20 characters and a bank account code longer than
+		// Mistakes the lists check: a postcode longer than its 20 characters and a bank account code longer than
 		// its 10 are refused with a message naming the field when the row is left, and nothing is stored.
 		[Fact]
 		public void PostcodeAndBankAccountListsRefuseTooLongCodes()
@@ -294,7 +294,7 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(new BankAccountService().GetAll(), a => a.AccountName == name);
 		}
 
-		// Issue 57.1: "Bank Accounts" shows a new row under its accounts. The user clicks its Code cell and types a code,
+		// "Bank Accounts" shows a new row under its accounts. The user clicks its Code cell and types a code,
 		// Tabs to the bank name and types it, then clicks the new row again for the second account; both are stored.
 		[Fact]
 		public void BankAccountsTakesAccountsTypedIntoItsNewRow()
@@ -321,7 +321,7 @@ namespace BrataTo.Tests
 			Assert.All(codes, code => Assert.Equal("Bank " + code, new BankAccountService().GetAll().Single(a => a.Code == code).BankName));
 		}
 
-		// Issue 61.3: on "Payment Methods" the user empties a method's Name in the grid and clicks another row: the method's own
+		// On "Payment Methods" the user empties a method's Name in the grid and clicks another row: the method's own
 		// message (its name cannot be null) is shown and the empty name is not stored. The cleared cell gave an empty text.
 		[Fact]
 		public void AClearedPaymentMethodNameShowsTheMethodsMessageAndIsNotStored()
@@ -344,7 +344,7 @@ namespace BrataTo.Tests
 			Assert.Equal(method.Name, methods.GetById(method.Id).Name);
 		}
 
-		// Issue 61.4: "Bank Accounts" shows no cell for a child list of the accounts (their terms, refunds...), as Infragistics
+		// "Bank Accounts" shows no cell for a child list of the accounts (their terms, refunds...), as Infragistics
 		// makes such a list a child band; nor (65.3) the layout's CurrentColumnList, which the accounts have nothing for.
 		[Fact]
 		public void BankAccountsShowsNoChildListAsACell()

@@ -13,7 +13,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Setup, administration, scheduling, marketing and misc jobs (JOBS.md U1-U15, DB1-DB9, SC1-SC5, MK1-MK4, M1-M5),
+	// Setup, administration, scheduling, marketing and misc jobs,
 	// each started from its main-window menu key, on records typed in, through the screens to the company database.
 	public class AdminJobsTests
 	{
@@ -70,7 +70,7 @@ namespace BrataTo.Tests
 			MessageBoxes.Answer(() => { form.Close(); form.Dispose(); }, true);
 		}
 
-		// U2: the setup wizard ("Setup Wizard") takes the company's address and phone (its name is read-only there) and two tax codes typed into its tax step,
+		// The setup wizard ("Setup Wizard") takes the company's address and phone (its name is read-only there) and two tax codes typed into its tax step,
 		// and Finish on its last step saves them.
 		[Fact]
 		public void SetupWizardSavesTheCompanyDetailsAndTaxCodes()
@@ -138,7 +138,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U5: company employees typed into the list ("Company Employees") are saved with their roles; a name longer than
+		// Company employees typed into the list ("Company Employees") are saved with their roles; a name longer than
 		// the field takes is refused and nothing is saved.
 		[Fact]
 		public void CompanyEmployeesAreSavedAndATooLongNameIsRefused()
@@ -166,7 +166,7 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(employees, e => e.Name == tooLong);
 		}
 
-		// U6: the SMTP settings typed into "EmailSetup" are saved with OK; "Setup Gmail" over settings already there
+		// The SMTP settings typed into "EmailSetup" are saved with OK; "Setup Gmail" over settings already there
 		// asks first, and without a Yes they stay.
 		[Fact]
 		public void EmailSetupSavesTheSmtpSettingsAndAsksBeforeGmailReplacesThem()
@@ -209,7 +209,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U7: report options ticked in "Report Settings" (a custom quote's, the purchase order's "Show Costs", a grouped
+		// Report options ticked in "Report Settings" (a custom quote's, the purchase order's "Show Costs", a grouped
 		// invoice's) and the paper size chosen there are kept as the reports' defaults and shown next time; the paper size
 		// is the one "Report Defaults" shows.
 		[Fact]
@@ -247,7 +247,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U8: a user's report setups typed into "User/Reports Setup" (one report to the default printer, one to a named
+		// A user's report setups typed into "User/Reports Setup" (one report to the default printer, one to a named
 		// printer) are saved; a printer name longer than the field takes is refused.
 		[Fact]
 		public void UserReportSetupsAreSavedForTheUser()
@@ -280,7 +280,7 @@ namespace BrataTo.Tests
 			Assert.Equal("Laser 2", setups.Single(s => s.ReportId == (int)ReportSetup.ReportEnum.Statement).PrinterName);
 		}
 
-		// U12: "Record Tracking" lists what was recorded about sales orders and quotes (the rows the job card's service
+		// "Record Tracking" lists what was recorded about sales orders and quotes (the rows the job card's service
 		// writes while the licence's record tracking is on), with the user and the cause.
 		[Fact]
 		public void RecordTrackingListsTheRecordedChanges()
@@ -305,7 +305,7 @@ namespace BrataTo.Tests
 			Close(form);
 		}
 
-		// U13: receipt lines typed into "POS Printing Setup" (two header lines) and its invoice text are saved with OK;
+		// Receipt lines typed into "POS Printing Setup" (two header lines) and its invoice text are saved with OK;
 		// an invoice text longer than the field takes is refused.
 		[Fact]
 		public void PosPrintingSetupSavesTheReceiptLinesAndTexts()
@@ -344,7 +344,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U14: scanners added in "Barcode Scanner Setup" by their device id are saved and listed; an empty id and an id
+		// Scanners added in "Barcode Scanner Setup" by their device id are saved and listed; an empty id and an id
 		// already set up are refused.
 		[Fact]
 		public void BarcodeScannersAreAddedByTheirDeviceId()
@@ -368,7 +368,7 @@ namespace BrataTo.Tests
 			Close(form);
 			Assert.Single(new BarcodeScannerService().GetAll(), s => s.Hid == hid1);
 		}
-			// DB1/DB2: a connection typed into "Login" is saved and connects the program; "Logout" disconnects it; logging in
+			// A connection typed into "Login" is saved and connects the program; "Logout" disconnects it; logging in
 		// again picks the saved connection by its name (only the password is typed). A wrong password is refused.
 		[Fact]
 		public void LoggingOutAndBackInWithTheSavedConnection()
@@ -432,7 +432,7 @@ namespace BrataTo.Tests
 			return login.IsDisposed;
 		}
 
-		// DB3: "Database Backup/Restore": a backup needs a file name; with one, the screen sends SQL Server's BACKUP
+		// "Database Backup/Restore": a backup needs a file name; with one, the screen sends SQL Server's BACKUP
 		// statement to the server, and MariaDB here refuses it (its error is shown, not "complete"). A restore stops at its
 		// first warning unless the user answers Yes (SQL Server's RESTORE is not run here); it is offered once logged out.
 		[Fact]
@@ -471,7 +471,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// DB8: with no log file yet, "Open Log File" and "Email Log File" name the missing file; "Test Log File Error" raises
+		// With no log file yet, "Open Log File" and "Email Log File" name the missing file; "Test Log File Error" raises
 		// the log file error on purpose.
 		[Fact]
 		public void LogFileEntriesNameAMissingLogAndTheTestErrorIsRaised()
@@ -494,7 +494,7 @@ namespace BrataTo.Tests
 			Assert.Contains("Here is some message", error.ToString());
 		}
 
-		// DB9: "Check For New Version" asks BrataTo Online (its local stand-in, which publishes no version) and shows this
+		// "Check For New Version" asks BrataTo Online (its local stand-in, which publishes no version) and shows this
 		// version and that no later one was found; with the service not reachable it says the information could not be had.
 		[Fact]
 		public void CheckForNewVersionShowsWhatTheOnlineServiceSays()
@@ -540,7 +540,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// U15: the status bar size, tool tips and side menu toggles and the language are kept in the settings; the grid
+		// The status bar size, tool tips and side menu toggles and the language are kept in the settings; the grid
 		// settings are cleared (also before any are loaded), saved as the company's standard settings only after a Yes,
 		// loaded back, and cleared.
 		[Fact]
@@ -609,7 +609,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// M1: "MainMenuButton" opens the dashboard: its job summary shows the outstanding, overdue, due-today and on-hold jobs
+		// "MainMenuButton" opens the dashboard: its job summary shows the outstanding, overdue, due-today and on-hold jobs
 		// (two typed due today among them) and its Reminders button opens the reminder list.
 		[Fact]
 		public void DashboardSummarisesTheJobsAndOpensTheReminders()
@@ -635,7 +635,7 @@ namespace BrataTo.Tests
 			Close(dashboard);
 		}
 
-		// M2: reminders typed for a customer (the reminder list its card opens) show in "Reminders" with the customer's
+		// Reminders typed for a customer (the reminder list its card opens) show in "Reminders" with the customer's
 		// name until dismissed there; the main window's reminder poller shows a due reminder's alert and stamps it as shown.
 		[Fact]
 		public void RemindersAreListedUntilDismissedAndThePollerShowsTheDueOnes()
@@ -680,7 +680,7 @@ namespace BrataTo.Tests
 			alert().Close();
 		}
 
-		// M3: messages typed into "Message List" are saved; a text longer than the field takes is refused.
+		// Messages typed into "Message List" are saved; a text longer than the field takes is refused.
 		[Fact]
 		public void MessagesTypedIntoTheListAreSaved()
 		{
@@ -701,7 +701,7 @@ namespace BrataTo.Tests
 			Assert.Contains(messages, m => m.Text == second);
 			Assert.DoesNotContain(messages, m => m.Text == tooLong);
 		}
-			// DB7: "Fix Duplicate Item Dimensions" merges two item categories typed with the same name and says it is done;
+			// "Fix Duplicate Item Dimensions" merges two item categories typed with the same name and says it is done;
 		// "Populate Posted Invoice Received Date" asks first and does nothing without a Yes.
 		[Fact]
 		public void DataRepairsMergeDuplicatesAndAskBeforeAOneOffUpdate()

@@ -22,10 +22,10 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Administration, database and report-setup screens (JOBS.md DB1, DB5, U4, U7, U10, M4 ...), on the company database.
+	// Administration, database and report-setup screens, on the company database.
 	public class AdminTests
 	{
-		// Log in (DB1): a connection typed in the Login window is tried on the server (a wrong password is refused),
+		// Log in: a connection typed in the Login window is tried on the server (a wrong password is refused),
 		// saved to the settings file without its password, and removed again.
 		[Fact]
 		public void AConnectionIsTestedSavedAndRemoved()
@@ -64,7 +64,7 @@ namespace BrataTo.Tests
 			AppSettings.LoadAppSettingsStatic();
 			Assert.False(AppSettings.Instance.DuplicateConnectionCheck(name));
 		}
-			// About (M4): the window names the program's version and the connected company database with its version.
+			// About: the window names the program's version and the connected company database with its version.
 		[Fact]
 		public void AboutShowsTheVersionAndTheDatabase()
 		{
@@ -78,7 +78,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Current users (U4): a session recorded for a login shows in the list; once it ends, Refresh leaves it out.
+		// Current users: a session recorded for a login shows in the list; once it ends, Refresh leaves it out.
 		[Fact]
 		public void CurrentUsersListsTheSessionsConnected()
 		{
@@ -100,7 +100,7 @@ namespace BrataTo.Tests
 				Assert.DoesNotContain(listed, u => u.UserName == login);
 			}
 		}
-			// Execute SQL Query (DB5): a statement typed in runs on the company database; a change reports the rows it
+			// Execute SQL Query: a statement typed in runs on the company database; a change reports the rows it
 		// changed, a query shows its rows, and a wrong statement gives the server's error.
 		[Fact]
 		public void AQueryTypedInRunsOnTheDatabase()
@@ -134,7 +134,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Report defaults (U7): the paper size chosen is kept as the reports' default and shown again next time.
+		// Report defaults: the paper size chosen is kept as the reports' default and shown again next time.
 		[Fact]
 		public void TheReportsDefaultPaperSizeIsKept()
 		{
@@ -158,7 +158,7 @@ namespace BrataTo.Tests
 				}
 			}
 		}
-			// Report e-mail settings (U10): the subject, file name and body typed for a document kind are kept and read
+			// Report e-mail settings: the subject, file name and body typed for a document kind are kept and read
 		// by the services that e-mail it; Default puts the default text back.
 		[Fact]
 		public void AnEmailTextIsKeptForADocumentKind()
@@ -189,7 +189,7 @@ namespace BrataTo.Tests
 			}
 			new EmailTextService().Delete(saved);
 		}
-			// Extra admin (DB7): the duplicate item dimensions repair leaves one category of a name typed twice.
+			// Extra admin: the duplicate item dimensions repair leaves one category of a name typed twice.
 		[Fact]
 		public void ExtraAdminMergesDuplicateItemDimensions()
 		{
@@ -204,7 +204,7 @@ namespace BrataTo.Tests
 			}
 			Assert.Single(categories.GetAll(), c => string.Equals(c.Name.Trim(), name, StringComparison.OrdinalIgnoreCase));
 		}
-			// POS printers (U13): a receipt printer setup typed into the list is stored; made this computer's setup with a
+			// POS printers: a receipt printer setup typed into the list is stored; made this computer's setup with a
 		// printer it is kept in the settings file; without a printer named it is refused.
 		[Fact]
 		public void APosPrinterSetupIsStoredAndUsedForThisComputer()
@@ -233,7 +233,7 @@ namespace BrataTo.Tests
 			Assert.Equal(saved.Id, AppSettings.Instance.PosPrinterSetupId);
 			Assert.Equal("Counter printer", AppSettings.Instance.PosPrinterName);
 		}
-			// Image file list (W9): a stored picture is listed with the record it belongs to and shown when its row is current.
+			// Image file list: a stored picture is listed with the record it belongs to and shown when its row is current.
 		[Fact]
 		public void TheImageFileListShowsAStoredPicture()
 		{
@@ -262,7 +262,7 @@ namespace BrataTo.Tests
 				Assert.Equal(4, picture.Width);
 			}
 		}
-			// Import mapping (X3): a supplier's size name typed for a brand is stored against the size name used here, for
+			// Import mapping: a supplier's size name typed for a brand is stored against the size name used here, for
 		// that brand and kind only.
 		[Fact]
 		public void AnImportNameIsMappedForABrand()
@@ -289,7 +289,7 @@ namespace BrataTo.Tests
 			Assert.Equal("XXXXXL", saved.BrataToValue);
 			Assert.Empty(new ImportMapService().GetByTypeIdBrandId(ImportMap.TypeEnum.Colour, brand.Id));
 		}
-			// POS printing test (M5): the receipt layout's own lines are laid out for the chosen printer setup's width.
+			// POS printing test: the receipt layout's own lines are laid out for the chosen printer setup's width.
 		[Fact]
 		public void APosTestReceiptIsLaidOutForThePrinterWidth()
 		{
@@ -318,7 +318,7 @@ namespace BrataTo.Tests
 				setups.Delete(narrow);
 			}
 		}
-			// Database wizard (DB4): the connection details a new database needs are checked before the install package
+			// Database wizard: the connection details a new database needs are checked before the install package
 		// runs: a connection name that is new, a server and a database name.
 		[Fact]
 		public void TheDatabaseWizardChecksTheNewConnection()
@@ -341,7 +341,7 @@ namespace BrataTo.Tests
 				Assert.Equal(BrataTo.ML.MLMsg.DatabaseConnectionNotAdded, create().Last());
 			}
 		}
-			// Custom reports (U9): a template named for an editable report takes its layout from a layout file and writes
+			// Custom reports: a template named for an editable report takes its layout from a layout file and writes
 		// it back out; the stored template carries the layout for the report prompts.
 		[Fact]
 		public void ACustomReportTemplateKeepsItsLayoutFile()
@@ -374,7 +374,7 @@ namespace BrataTo.Tests
 				System.IO.File.Delete(copyFile);
 			}
 		}
-			// Import mapping setup (X3): a size name used here is stored with another name an import may use for it.
+			// Import mapping setup: a size name used here is stored with another name an import may use for it.
 		[Fact]
 		public void ASizeNameIsStoredWithItsOtherNames()
 		{
@@ -398,7 +398,7 @@ namespace BrataTo.Tests
 			Assert.Equal("Sml" + name, from.Name);
 			Assert.Equal(saved.TypeId, from.TypeId);
 		}
-			// Sales analysis (R14): the lines of the invoices posted in the dates chosen are listed with their customer and
+			// Sales analysis: the lines of the invoices posted in the dates chosen are listed with their customer and
 		// invoice date, and totalled; lines of other dates are left out.
 		[Fact]
 		public void SalesAnalysisListsTheLinesOfThePeriod()
@@ -436,7 +436,7 @@ namespace BrataTo.Tests
 				Assert.Contains(240m.ToString("c"), Field<UltraLabel>(form, "lblTotals").Text);
 			}
 		}
-			// Log in (DB1): a connection typed in the Login window is saved, made the default and connected: the main window
+			// Log in: a connection typed in the Login window is saved, made the default and connected: the main window
 		// is connected to that database, the dashboard is open and the session shows among the current users.
 		[Fact]
 		public void LoggingInConnectsTheMainWindowAndRecordsTheSession()

@@ -11,7 +11,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Company setup (helper blk3): the setup screen shows the stored company settings, takes an edit and saves it
+	// Company setup: the setup screen shows the stored company settings, takes an edit and saves it
 	// with OK; without a licence the licensed tabs stay hidden and no user count is shown.
 	public class CompanySetupTests
 	{
@@ -81,7 +81,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Issue 57: on "Accounts Setup" the user empties the Bank box and clicks OK: the company has no default bank account
+		// On "Accounts Setup" the user empties the Bank box and clicks OK: the company has no default bank account
 		// (put back afterwards). The old account was kept.
 		[Fact]
 		public void AnEmptiedAccountsSetupAccountBoxStoresNoAccount()

@@ -11,7 +11,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// X: publishing and importing item cost files (FrmItemCostExport through ItemCostExportService), helper "costexport".
+	// Publishing and importing item cost files (FrmItemCostExport through ItemCostExportService).
 	public class CostExportTests
 	{
 		// A brand's costs written to a file (encrypted for this company, as the screen's Export does) and

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace BrataTo.Tests
 {
-	// The older customer list (Sales/FrmCustomerList.cs) of helper "customers"; the other customer jobs are tested in
+	// The older customer list (Sales/FrmCustomerList.cs); the other customer jobs are tested in
 	// CustomersTests.cs.
 	public class CustomerListTests
 	{
-		// C1 / A10 customer list: the list shows every customer with its balance (filled by the background worker): a
+		// Customer list: the list shows every customer with its balance (filled by the background worker): a
 		// customer invoiced 120 and paid 50 through the account dialogs shows 70.
 		[Fact]
 		public void CustomerListShowsTheBalanceOfTheAccount()

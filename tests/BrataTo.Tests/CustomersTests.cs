@@ -10,8 +10,8 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Customer, marketing and account jobs (JOBS.md MK2-MK4, C3, C5, A3, A7, A9, A10, S14, X7) driven through the
-	// screens of helper "customers" (BrataTo/src Sales/, Marketing/, Purch/, Tax/, Misc/, Dec/), checked in the
+	// Customer, marketing and account jobs driven through the screens
+	// (BrataTo/src Sales/, Marketing/, Purch/, Tax/, Misc/, Dec/), checked in the
 	// company database.
 	public class CustomersTests
 	{
@@ -40,7 +40,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// C5 industries, MK3 campaign types, MK2 campaign results, C3 vendors, A7 tax codes: rows typed into the list are saved
+		// Industries, campaign types, campaign results, vendors, tax codes: rows typed into the list are saved
 		// and listed when it is opened again.
 		[Fact]
 		public void IndustryListSavesTypedIndustries()
@@ -48,7 +48,7 @@ namespace BrataTo.Tests
 			TypedIntoList<Industry>(() => TheProgram.Press<BrataTo.Sales.FrmIndustryList>("Industries"), "Name", i => i.Name);
 		}
 
-		// C5: a list saves its typed rows when it closes; a row it cannot save (a name over 50 characters) keeps it open
+		// A list saves its typed rows when it closes; a row it cannot save (a name over 50 characters) keeps it open
 		// until the row is put right.
 		[Fact]
 		public void IndustryListStaysOpenWhileARowCannotBeSaved()
@@ -95,7 +95,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A7 group tax codes: a code typed into the list's new row and double-clicked opens its detail card; marked as a group,
+		// Group tax codes: a code typed into the list's new row and double-clicked opens its detail card; marked as a group,
 		// two codes picked in the child grid's new row (the drop-down gives the code's Id) and OK: opened again from the
 		// list, the card shows both children, and leaving one rolls their rates up into the group's.
 		[Fact]
@@ -140,7 +140,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A7: a group stored with its two children's summed rates, reopened from Tax Codes, shows the sums in the list and on
+		// A group stored with its two children's summed rates, reopened from Tax Codes, shows the sums in the list and on
 		// its card; after Cancel and closing the list it is still stored with them.
 		[Fact]
 		public void TaxCodeListShowsAndKeepsAGroupsSummedRates()
@@ -167,9 +167,9 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { 8m, 6m }, new[] { stored.SalesTaxRate, stored.PurchaseTaxRate });
 		}
 
-		// Issue 65: on a tax code group's detail card the user types a child code key by key into the child grid's new row
+		// On a tax code group's detail card the user types a child code key by key into the child grid's new row
 		// and tabs on: the group stores that child. The cell took only picks from its list, each key going to the next entry
-		// starting with it. Issue 68: reopened, the stored child's cell shows its code (it showed the id) and another code
+		// starting with it. Reopened, the stored child's cell shows its code (it showed the id) and another code
 		// typed over it and Tab leave the cell and replace the child (the cell could not be left).
 		[Fact]
 		public void AChildTaxCodeTypedIntoAGroupsCardIsStored()
@@ -218,7 +218,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { other.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
 		}
 
-		// Issue 76: on a tax code group's detail card the user types a code that is not listed into the child grid's new row
+		// On a tax code group's detail card the user types a code that is not listed into the child grid's new row
 		// and tabs on: the new tax code prompt opens, Create is clicked, then OK: the group stores the new code as its child.
 		// An error box told that the typed text could not be stored as the child's id.
 		[Fact]
@@ -259,7 +259,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { added.Id }, new TaxCodeChildService().GetByParentId(group.Id).Select(c => c.ChildId));
 		}
 
-		// MK4 prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the
+		// Prospects: a prospect typed into the list (with a comment) is converted to a customer: the customer has the
 		// prospect's details and comment, the prospect is gone.
 		[Fact]
 		public void ProspectListConvertsAProspectToACustomer()
@@ -290,7 +290,7 @@ namespace BrataTo.Tests
 			Assert.Contains(comments, c => c.Comment == "Met at the show");
 		}
 
-		// MK4 prospect card: "Open Card" on a new prospect of the list; the name typed and OK saves it.
+		// Prospect card: "Open Card" on a new prospect of the list; the name typed and OK saves it.
 		[Fact]
 		public void ProspectCardSavesANewProspect()
 		{
@@ -312,7 +312,7 @@ namespace BrataTo.Tests
 			Assert.Single(new ProspectService().GetAll(), p => p.Name == name);
 		}
 
-		// A3 bank accounts: an account typed into the list is saved; opened again, the list shows its balance from its
+		// Bank accounts: an account typed into the list is saved; opened again, the list shows its balance from its
 		// bank ledger entries.
 		[Fact]
 		public void BankAccountListShowsTheBalanceOfItsLedger()
@@ -338,7 +338,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S14 create statements: a customer with an open balance is listed with it, one with nothing owing is not.
+		// Create statements: a customer with an open balance is listed with it, one with nothing owing is not.
 		[Fact]
 		public void CreateStatementsListsCustomersWithABalance()
 		{
@@ -353,7 +353,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// X7 import open customer transactions: a file with an invoice and a payment of a customer (by account number) and
+		// Import open customer transactions: a file with an invoice and a payment of a customer (by account number) and
 		// a line of an unknown customer: the two are entered open on the customer's ledger, the third stays with its error.
 		[Fact]
 		public void CustomerHistoryImportEntersTheOpenTransactions()
@@ -384,7 +384,7 @@ namespace BrataTo.Tests
 			File.Delete(file);
 		}
 
-		// A9 pay vendor invoices: the unpaid invoice of the vendor is listed with what is outstanding (110 less 40 paid);
+		// Pay vendor invoices: the unpaid invoice of the vendor is listed with what is outstanding (110 less 40 paid);
 		// "Pay Selected" pays the 70, marks it fully paid and it leaves the list.
 		[Fact]
 		public void PurchaseInvoicePaymentsPayWhatIsOutstanding()
@@ -416,7 +416,7 @@ namespace BrataTo.Tests
 			Assert.Equal(110m, BrataTo.Data.DataRepository.VendorPaymentApplicationProvider.GetByPurchaseInvoiceId(invoice.Id).Sum(a => a.Amount));
 		}
 
-		// A10 customer account: the customer is invoiced 100, pays 60 (applied to the invoice, 40 left open), is credited
+		// Customer account: the customer is invoiced 100, pays 60 (applied to the invoice, 40 left open), is credited
 		// 25; a refund of more than the credit is refused, a refund of 25 uses the credit up.
 		[Fact]
 		public void CustomerAccountInvoicePaymentCreditAndRefund()
@@ -452,7 +452,7 @@ namespace BrataTo.Tests
 			Assert.Equal(40m, new CustomerService().PopulateTotalBalanceC(customer).TotalBalanceC);
 		}
 
-		// A10 detailed payment: the user types 50 against an invoice with 30 open: refused; 30 applied, the rest stays as credit.
+		// Detailed payment: the user types 50 against an invoice with 30 open: refused; 30 applied, the rest stays as credit.
 		[Fact]
 		public void DetailedPaymentCannotApplyMoreThanIsOpen()
 		{
@@ -482,7 +482,7 @@ namespace BrataTo.Tests
 			foreach (Binding binding in box.DataBindings) binding.WriteValue();
 		}
 
-		// C1 customer management: opened on one customer (as a reminder opens it), the whole list loads, the grid moves to
+		// Customer management: opened on one customer (as a reminder opens it), the whole list loads, the grid moves to
 		// the customer and its tabs show its jobs, branches and designs.
 		[Fact]
 		public void CustomerManagementOpensOnTheCustomerWithItsJobsAndBranches()
@@ -506,14 +506,14 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// A8 payment methods: methods typed into the list are saved.
+		// Payment methods: methods typed into the list are saved.
 		[Fact]
 		public void PaymentMethodListSavesTypedMethods()
 		{
 			TypedIntoList<PaymentMethod>(() => TheProgram.Press<BrataTo.Sales.FrmPaymentMethodList>("Payment Methods"), "Name", m => m.Name);
 		}
 
-		// U3 users: users typed into the user setup list (the app's own user name; the SQL login and access flags are
+		// Users: users typed into the user setup list (the app's own user name; the SQL login and access flags are
 		// columns of the same row) are saved.
 		[Fact]
 		public void UserSetupListSavesTypedUsers()
@@ -521,9 +521,9 @@ namespace BrataTo.Tests
 			TypedIntoList<UserSetup>(() => TheProgram.Press<BrataTo.Users.FrmUserSetupList>("User Setup"), "BrataToUserName", u => u.BrataToUserName);
 		}
 
-		// Issue 76: on "User Setup" the user opens a user's Employee list, picks "Add New", types the new employee's name
+		// On "User Setup" the user opens a user's Employee list, picks "Add New", types the new employee's name
 		// into the employee card, clicks OK and closes the list: the user is stored with the new employee. "Add New" (-10)
-		// stayed in the cell and the user was not stored. Issue 80: the new employee is then in another user's Employee list
+		// stayed in the cell and the user was not stored. The new employee is then in another user's Employee list
 		// too, and clicked there is stored with that user.
 		[Fact]
 		public void UserSetupListStoresTheEmployeeAddedFromItsList()
@@ -561,7 +561,7 @@ namespace BrataTo.Tests
 			Assert.Equal(added.Id, users.GetAll().Single(x => x.Id == other.Id).CompanyEmployeeId);
 		}
 
-		// U11 custom fields: the name typed for customer custom field 1 is saved with the company's custom field definition
+		// Custom fields: the name typed for customer custom field 1 is saved with the company's custom field definition
 		// (put back afterwards).
 		[Fact]
 		public void CustomFieldSetupSavesTheFieldName()
@@ -588,7 +588,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// D1 designs: a design typed into a new design card of the customer's design list and OK'd is saved and listed;
+		// Designs: a design typed into a new design card of the customer's design list and OK'd is saved and listed;
 		// another customer's design saved meanwhile is not listed there.
 		[Fact]
 		public void DecorationCardSavesANewDesignOfTheCustomer()
@@ -626,7 +626,7 @@ namespace BrataTo.Tests
 			Assert.Equal(8500, saved.StitchCount);
 		}
 
-		// J3 / J2 processing by job: the open job is listed; its card's "Completely Process" marks every processing line done.
+		// Processing by job: the open job is listed; its card's "Completely Process" marks every processing line done.
 		[Fact]
 		public void ProcessingByJobListsTheJobAndTheCardProcessesItCompletely()
 		{

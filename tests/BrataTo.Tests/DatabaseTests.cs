@@ -12,7 +12,7 @@ using Xunit;
 namespace BrataTo.Tests
 {
 	/// <summary>
-	/// The company database (db/, issue 7) as the SQL providers in 003 call it: stored procedures through
+	/// The company database (db/) as the SQL providers in BrataTo.Data.SqlClient call it: stored procedures through
 	/// the Enterprise Library SqlDatabase, with the parameter names and DbTypes the provider code adds.
 	/// Needs the database made by db/create.sh.
 	/// </summary>
@@ -149,7 +149,7 @@ namespace BrataTo.Tests
 						problems.Add("DIFFER " + call.Key + ": caller " + string.Join(",", want.OrderBy(s => s)) + " / db " + string.Join(",", got.OrderBy(s => s)));
 				}
 			}
-			Assert.True(ProviderCalls.Value.Count > 2000, "found only " + ProviderCalls.Value.Count + " procedure calls in 003");
+			Assert.True(ProviderCalls.Value.Count > 2000, "found only " + ProviderCalls.Value.Count + " procedure calls in BrataTo.Data.SqlClient");
 			Assert.True(problems.Count == 0, problems.Count + " procedures:\n" + string.Join("\n", problems));
 		}
 

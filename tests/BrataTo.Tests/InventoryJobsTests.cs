@@ -14,9 +14,9 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Inventory and pricing jobs of issue 16 (JOBS.md I1, I6, I9) started from their main-window menu entries, and the
-	// mistakes the code checks on them. The other I-jobs' tests (InventoryTests, InventoryScreensTests, StandardItemAndPriceQueryTests,
-	// ItemMngtTests, ItemPriceMngtTests, MiscMenuEntriesTests) start from the menu entries too.
+	// Inventory and pricing jobs (item management, stocktake, size sort order) started from their main-window menu
+	// entries, and the mistakes the code checks on them. The other inventory tests (InventoryTests, InventoryScreensTests,
+	// StandardItemAndPriceQueryTests, ItemMngtTests, ItemPriceMngtTests, MiscMenuEntriesTests) start from the menu entries too.
 	public class InventoryJobsTests
 	{
 		static void Pump(Func<bool> busy)
@@ -41,7 +41,7 @@ namespace BrataTo.Tests
 			return brands.Save(brands.InitialiseValues(new Brand { Name = Unique("brand-"), Code = Guid.NewGuid().ToString("N").Substring(0, 5) }));
 		}
 
-		// I1 item management ("Item Management"): a brand picked, two items typed into the item grid; on the first,
+		// Item management ("Item Management"): a brand picked, two items typed into the item grid; on the first,
 		// sizes S and L and colour Red typed into their grids, a barcode typed into the barcode matrix, a cost into the
 		// cost matrix and a price break into the price break grid. All is stored, and shown when the item is opened again.
 		[Fact]
@@ -153,7 +153,7 @@ namespace BrataTo.Tests
 			Field<UltraToolbarsManager>(form, "ultraToolbarsManager1").Tools[key].PerformClick();
 		}
 
-		// I6 stocktake ("Stocktake"): a new stocktake of a brand with two stocked items; "Generate Lines" stores the
+		// Stocktake ("Stocktake"): a new stocktake of a brand with two stocked items; "Generate Lines" stores the
 		// stocktake and lists the stock on hand; the Android scanner counts 3 of the second item over the TCP link, the
 		// user types 5 for the first on the screen; "Post Stocktake" makes the counts the stock and completes the stocktake.
 		[Fact]
@@ -202,7 +202,7 @@ namespace BrataTo.Tests
 			Assert.Equal(3m, items.GetQtyInStock(second.Id, secondSize.Id, secondRed.Id));
 		}
 
-		// I6 mistakes the stocktake card checks: a barcode of another brand's item scanned on a brand's stocktake is
+		// Mistakes the stocktake card checks: a barcode of another brand's item scanned on a brand's stocktake is
 		// refused (the device is told which brand it is) and nothing is counted; a posted stocktake cannot be posted
 		// again (the stock stays as the first posting left it).
 		[Fact]
@@ -251,7 +251,7 @@ namespace BrataTo.Tests
 			Assert.Equal(1m, new ItemService().GetQtyInStock(otherItem.Id, otherSize.Id, otherRed.Id));
 		}
 
-		// Mistakes the item lists check (I1, I9, I5): a brand item code longer than 20 characters typed into the item
+		// Mistakes the item lists check: a brand item code longer than 20 characters typed into the item
 		// grid, and a size name longer than 50 into the size sort order, are refused with a message and not stored
 		// until shortened; a stock journal line without a quantity is not posted and stays in the journal.
 		[Fact]
@@ -313,7 +313,7 @@ namespace BrataTo.Tests
 			Assert.Equal(0m, service.GetQtyInStock(journalItem.Id, null, null) ?? 0m);
 		}
 
-		// I1 the item card (FrmItemCard, "New Item From Item Management"; nothing in the menus opens it): an item typed on
+		// The item card (FrmItemCard, "New Item From Item Management"; nothing in the menus opens it): an item typed on
 		// the card and "Next" saves it and starts another of the same brand; the second typed and OK saves it too.
 		[Fact]
 		public void ItemCardSavesItemsOneAfterAnother()
@@ -345,7 +345,7 @@ namespace BrataTo.Tests
 			Assert.Contains(source.Cast<Item>(), i => i.BrandItemCode == codes[0]);
 		}
 
-		// I9 size sort order ("Size Sort Order"): two sizes typed into the list are stored with their sort numbers and
+		// Size sort order ("Size Sort Order"): two sizes typed into the list are stored with their sort numbers and
 		// listed when the list is loaded again.
 		[Fact]
 		public void SizeSortOrderListSavesTypedSizes()

@@ -13,7 +13,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Inventory and pricing jobs (JOBS.md I3, I7, I8, I14, I15, I16, R13, R17, SC4, X6, DB7 "Fix Brand Transfer"),
+	// Inventory and pricing jobs (lists, non-stock items, movement summary, barcode import, "Fix Brand Transfer"...),
 	// driven through the screens of BrataTo/src/Inventory, checked in the company database.
 	public class InventoryScreensTests
 	{
@@ -37,7 +37,7 @@ namespace BrataTo.Tests
 			return item;
 		}
 
-		// I7 brands: a brand typed into the brand list is saved when its row is left.
+		// Brands: a brand typed into the brand list is saved when its row is left.
 		[Fact]
 		public void BrandListSavesATypedBrand()
 		{
@@ -59,7 +59,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2m, new BrandService().GetAll().Single(b => b.Name == other).SalesDiscountPercent);
 		}
 
-		// I8 item categories: a category typed into the list is saved when its row is left.
+		// Item categories: a category typed into the list is saved when its row is left.
 		[Fact]
 		public void ItemCategoryListSavesATypedCategory()
 		{
@@ -75,7 +75,7 @@ namespace BrataTo.Tests
 			Assert.Contains(new ItemCategoryService().GetAll(), c => c.Name == other && !c.Inactive);
 		}
 
-		// SC4 units (machines): a unit typed into the list with its hours on Monday is saved.
+		// Units (machines): a unit typed into the list with its hours on Monday is saved.
 		[Fact]
 		public void UnitListSavesATypedUnit()
 		{
@@ -94,7 +94,7 @@ namespace BrataTo.Tests
 			Assert.Equal((byte)8, saved.MonAvail);
 		}
 
-		// I14 default price breaks: a break typed into the list is stored as a price break of no item.
+		// Default price breaks: a break typed into the list is stored as a price break of no item.
 		[Fact]
 		public void DefaultPriceBreaksAreStoredWithoutAnItem()
 		{
@@ -116,7 +116,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2.25m, new ItemPriceBreakService().GetDefaults().Single(b => b.Quantity == quantity + 0.5m).UnitPrice);
 		}
 
-		// I15 price groups: a group typed into the upper grid is saved; with it current, a bulk discount typed into
+		// Price groups: a group typed into the upper grid is saved; with it current, a bulk discount typed into
 		// the lower grid is saved for that group.
 		[Fact]
 		public void PriceGroupListSavesAGroupAndItsBulkDiscount()
@@ -148,7 +148,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new decimal?[] { 10m, 15m }, saved.Select(d => d.DiscountPercentage).ToArray());
 		}
 
-		// I3 non-stock items: "Add New" in the non-stock list opens the card on a new item; the user types it and
+		// Non-stock items: "Add New" in the non-stock list opens the card on a new item; the user types it and
 		// presses OK; it is stored as a non-stock item and listed.
 		[Fact]
 		public void NonStockItemCardAddsANonStockItem()
@@ -183,7 +183,7 @@ namespace BrataTo.Tests
 				binding.WriteValue();
 		}
 
-		// R17 inventory movement summary: an item's stock before the period, what came in and went out in it and
+		// Inventory movement summary: an item's stock before the period, what came in and went out in it and
 		// the stock at its end, for the item's brand.
 		[Fact]
 		public void MovementSummaryShowsOpeningInOutAndClosing()
@@ -214,7 +214,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// X6 barcode import: a file of item code, size, colour, barcode lines gives each size/colour its barcode;
+		// Barcode import: a file of item code, size, colour, barcode lines gives each size/colour its barcode;
 		// a line naming an unknown item is reported and skipped.
 		[Fact]
 		public void BarcodeImportGivesTheSizeAndColourItsBarcode()
@@ -240,7 +240,7 @@ namespace BrataTo.Tests
 			Assert.Equal(barcode, new ItemBarcodeService().GetByItemIdColourIdSizeId(item.Id, red.Id, large.Id).Barcode);
 		}
 
-		// DB7 "Fix Brand Transfer": the barcodes left on the old brand's item move to the new brand's item of the
+		// "Fix Brand Transfer": the barcodes left on the old brand's item move to the new brand's item of the
 		// same code, onto the size and colour of the same name.
 		[Fact]
 		public void FixBrandTransferMovesBarcodesToTheNewBrandsItem()
@@ -267,7 +267,7 @@ namespace BrataTo.Tests
 			Assert.Equal(newRed.Id, moved.ColourId);
 		}
 
-		// I16 size range cost update: the brand's item range "S-L" is listed; a new cost typed on it and "Update"
+		// Size range cost update: the brand's item range "S-L" is listed; a new cost typed on it and "Update"
 		// give both sizes of the range that cost.
 		[Fact]
 		public void SizeRangeCostUpdateGivesEverySizeOfTheRangeTheCost()
@@ -296,7 +296,7 @@ namespace BrataTo.Tests
 			Assert.Equal(6m, items.ReturnBestUnitCost(other.Id, false, null, otherLarge.Id, otherRed.Id, 1m, costParam));
 		}
 
-		// R13 top items: posted invoice lines of two items of a brand; the top one item by revenue is the one that
+		// Top items: posted invoice lines of two items of a brand; the top one item by revenue is the one that
 		// sold more, with its quantity, revenue and cost summed over its lines.
 		[Fact]
 		public void TopItemsListsTheBestSellingItem()
@@ -358,7 +358,7 @@ namespace BrataTo.Tests
 			Assert.Equal(5m, service.GetAll().Single(r => r.ItemId == item.Id).QtyCalculated);
 		}
 
-		// I2 item search: searching a brand for the items in stock finds the stocked item only, and shows its stock by
+		// Item search: searching a brand for the items in stock finds the stocked item only, and shows its stock by
 		// size and colour.
 		[Fact]
 		public void ItemSearchFindsTheBrandsItemsInStock()

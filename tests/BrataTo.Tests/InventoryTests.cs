@@ -17,7 +17,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Inventory jobs (JOBS.md I5/I6 and the stock adjustment of the job card), through the management classes
+	// Inventory jobs (stock journal, stocktake and the stock adjustment of the job card), through the management classes
 	// and services the inventory screens call, on the company database.
 	public class InventoryTests
 	{
@@ -78,7 +78,7 @@ namespace BrataTo.Tests
 			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 		}
 
-		// Stock journal (I5): a line typed into FrmInvJnl is posted to the item ledger by "Process Line".
+		// Stock journal: a line typed into FrmInvJnl is posted to the item ledger by "Process Line".
 		[Fact]
 		public void ProcessingAJournalLinePostsItToStock()
 		{
@@ -109,7 +109,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2m, new ItemService().GetQtyInStock(item.Id, small.Id, red.Id));
 		}
 
-		// Stocktake (I6) with the Android scanner's TCP link: the stocktake card listens, a device on this machine sends a scan
+		// Stocktake with the Android scanner's TCP link: the stocktake card listens, a device on this machine sends a scan
 		// through the Eneter stand-in's wire format, the card counts it on the line and answers with the item.
 		[Fact]
 		public void AScanFromTheAndroidScannerIsCountedOnTheStocktake()

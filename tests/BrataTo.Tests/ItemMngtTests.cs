@@ -12,9 +12,8 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Item maintenance (JOBS.md I1, helper "items"): the item management screen FrmItemMngt, which lands with
-	// the start loop (the dashboard's Items button and the "Item Management" tool open it). Move to
-	// tests/BrataTo.Tests/ once Program and the FrmItemMngt files are in the real build.
+	// Item maintenance: the item management screen FrmItemMngt, which the dashboard's Items button and the
+	// "Item Management" tool open.
 	public class ItemMngtTests
 	{
 		static Brand NewBrand()
@@ -102,7 +101,7 @@ namespace BrataTo.Tests
 			Assert.Equal(19.5m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 24m).UnitPrice);
 		}
 
-		// Issue 57.1: on "Item Management" an item's Sizes, Colours and Price Breaks grids each show a new row. The user types
+		// On "Item Management" an item's Sizes, Colours and Price Breaks grids each show a new row. The user types
 		// a size, a colour and a break (quantity, Tab, price) into them, Tabs on and clicks the new row: all are stored.
 		[Fact]
 		public void SizesColoursAndPriceBreaksTypedIntoTheirNewRowsAreStored()
@@ -137,7 +136,7 @@ namespace BrataTo.Tests
 			Assert.Equal(19.5m, Assert.Single(new ItemPriceBreakService().GetByItemId(item.Id), b => b.Quantity == 24m).UnitPrice);
 		}
 
-		// Issue 61.2: on the Price Breaks grid the user types 250 into the new row's Quantity, clicks its Unit Price cell (mouse
+		// On the Price Breaks grid the user types 250 into the new row's Quantity, clicks its Unit Price cell (mouse
 		// down and up on it) and types 12.75: the break is stored with both. The click did not move, the price was lost.
 		[Fact]
 		public void AClickOnTheNewRowsSecondCellAfterItsFirstValueTakesTheSecondValue()

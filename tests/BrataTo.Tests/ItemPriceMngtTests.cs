@@ -12,7 +12,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Bulk item price management (JOBS.md I12): FrmItemPriceMngt lists the item price breaks with the item's code,
+	// Bulk item price management: FrmItemPriceMngt lists the item price breaks with the item's code,
 	// cost and markup; a price changed in the grid is saved when the row is left.
 	public class ItemPriceMngtTests
 	{

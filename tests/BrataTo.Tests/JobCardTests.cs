@@ -14,7 +14,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// The sales cards (JOBS.md S1 quote, S4 job, S5 direct sale, S9 job return, J5 a job to history): the one card
+	// The sales cards (quote, job, direct sale, job return, a job to history): the one card
 	// class FrmJobCard opened as FrmQuoteCard / FrmJobCard / FrmPosCard / FrmSalesCreditCard, driven as the user does
 	// (a new record on opening, the customer chosen, lines entered, saved, the tools of the card's menus clicked),
 	// checked in the company database.
@@ -86,7 +86,7 @@ namespace BrataTo.Tests
 			return job;
 		}
 
-		// S1: "Quote" opens FrmQuoteCard(false) on a new quote numbered after the last one; the user picks the
+		// "Quote" opens FrmQuoteCard(false) on a new quote numbered after the last one; the user picks the
 		// customer, enters two item lines and saves: the quote and its lines are in the database.
 		[Fact]
 		public void QuoteCardSavesNewQuoteWithItsLines()
@@ -110,7 +110,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S4: "Job Card" opens FrmJobCard(2) on a new sales order; the user enters a line, saves, reserves the
+		// "Job Card" opens FrmJobCard(2) on a new sales order; the user enters a line, saves, reserves the
 		// line's stock and releases the job for ordering (the card's menu); the navigator's new record is the next order.
 		[Fact]
 		public void JobCardSavesOrderReservesStockAndReleasesIt()
@@ -151,7 +151,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S5: "Direct  Sales" opens FrmPosCard on a new sale; the user picks the customer and payment method and
+		// "Direct  Sales" opens FrmPosCard on a new sale; the user picks the customer and payment method and
 		// scans the item's barcode twice (one line of 2); the sale is posted as the till's Process and Print does:
 		// invoiced, paid in full with the payment method, taken off the open sales, stock out; the next sale is a direct sale.
 		[Fact]
@@ -198,7 +198,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S5 on the till, line by line: each item's barcode typed into the barcode box and the box left with Tab adds its line;
+		// On the till, line by line: each item's barcode typed into the barcode box and the box left with Tab adds its line;
 		// the user clicks into the item grid, which saves the sale with no message, and "Process and Print" posts the sale
 		// with both lines and starts the next one. The grid's own edit-mode changes raised its Enter again and again (each
 		// saving and editing anew) until the program died.
@@ -227,7 +227,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new PostedSalesInvItemService().GetByHeaderId(invoice.Id).Count);
 		}
 
-		// S5 on the till: a barcode typed into the barcode box and the box left into the item grid, which edits the scanned
+		// On the till: a barcode typed into the barcode box and the box left into the item grid, which edits the scanned
 		// line; one click back into the barcode box puts the focus there and the next barcode typed there is taken. The
 		// grid's editing control, taken away as the focus left, pulled the focus back: it took a second click.
 		[Fact]
@@ -251,7 +251,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S5 on the till, two sales in a row: the customer picked, the item's barcode typed into the barcode box, the Amount
+		// On the till, two sales in a row: the customer picked, the item's barcode typed into the barcode box, the Amount
 		// due shows what the sale has to be paid and "Process and Print" posts it (paid that) with the number its No. box
 		// showed and starts the next sale. The next sale (the navigator's Add New) showed no number and saving it wrote the empty box back, so it
 		// could not be posted; the Amount due read 0.00.
@@ -294,7 +294,7 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(0m, due);
 		}
 
-		// S4: on "Job Card" the user clicks into the item grid and types two lines into its new rows (the description, Tab,
+		// On "Job Card" the user clicks into the item grid and types two lines into its new rows (the description, Tab,
 		// the quantity); closing the card saves both. The grid's own edit-mode changes raised its Enter again and again
 		// (saving, which left edit mode, which raised it again) until the program died.
 		[Fact]
@@ -321,9 +321,9 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Caps 2", "Polo shirts 4" }, lines.Select(l => l.Description + " " + l.Quantity.ToString("0")).OrderBy(l => l));
 		}
 
-		// Issue 65: on "Job Card" the user types an item line key by key: a listed brand item code, the quantity, and the
+		// On "Job Card" the user types an item line key by key: a listed brand item code, the quantity, and the
 		// size and colour listed for the item, each cell left with Tab; the card closed, the line is stored with that size
-		// and colour. The typed text went to the id cells as it was, which took none. Issue 68: the size cell clicked again
+		// and colour. The typed text went to the id cells as it was, which took none. The size cell clicked again
 		// (its editor opens on M) is left with Tab, and another listed size typed there is stored; Tab did not leave it.
 		[Fact]
 		public void JobCardLineStoresTheSizeAndColourTyped()
@@ -353,7 +353,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new object[] { item.Id, large.Id, navy.Id }, new object[] { line.ItemId, line.SizeId, line.ColourId });
 		}
 
-		// Issue 73.2: on "Job Card" the user types a stock item's code into the item grid's new row, Tab, opens the line's Size
+		// On "Job Card" the user types a stock item's code into the item grid's new row, Tab, opens the line's Size
 		// cell, picks the item's size S from its drop-down, Tab, and closes the card: the line is stored with size S. The cell
 		// opened a text box that offered the sizes only as suggestions of text typed, and never a one-letter one.
 		[Fact]
@@ -384,10 +384,10 @@ namespace BrataTo.Tests
 			Assert.Equal(small.Id, Assert.Single(BrataTo.Data.DataRepository.JobItemProvider.GetByJobId(job.Id)).SizeId);
 		}
 
-		// Issue 76: on "Job Card" the user types a stock item's code into the item grid's new row, opens the line's Size list and
+		// On "Job Card" the user types a stock item's code into the item grid's new row, opens the line's Size list and
 		// clicks its "Add New" entry: the new size prompt opens, "XXL" is typed and Create clicked; a second line's "Add New" is
 		// answered Cancel. The first line is stored with the new size of the item, the second with none. -10 was stored.
-		// Issue 80: the prompt is titled "Add New Size" (it read "Add New Sizet").
+		// The prompt is titled "Add New Size" (it read "Add New Sizet").
 		[Fact]
 		public void JobCardLineStoresTheSizeAddedFromItsList()
 		{
@@ -423,7 +423,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new int?[] { added.Id, null }, lines);
 		}
 
-		// Issue 60: on "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
+		// On "Job Card" the user types a listed brand item code into the item grid's new row, Tab, the quantity,
 		// and closes the card: the line is stored with that item and its description. It was stored with neither.
 		[Fact]
 		public void JobCardLineTakesTheItemOfTheBrandItemCodeTyped()
@@ -451,7 +451,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new object[] { item.Id, item.Description, 2m }, new object[] { line.ItemId, line.Description, line.Quantity });
 		}
 
-		// S4: on "Job Card" beside a design line (6.00, outsourced for 2.00) the user types two item lines (quantity, price,
+		// On "Job Card" beside a design line (6.00, outsourced for 2.00) the user types two item lines (quantity, price,
 		// unit cost) into the item grid: the item, decoration and job summaries show their sums and, with target margins of
 		// 20% at a cost of 0 and 40% at 100, the item target margin shows the 28.4% the item cost of 42 gives. The summary
 		// boxes had no formulas (they read 0.00) and nothing worked out the target margin.
@@ -484,7 +484,7 @@ namespace BrataTo.Tests
 			margins.Delete(band);
 		}
 
-		// J1: a stored job with an item line (4 at 20, cost 8) and a design line (2 at 3) double-clicked on "Outstanding Job
+		// A stored job with an item line (4 at 20, cost 8) and a design line (2 at 3) double-clicked on "Outstanding Job
 		// Overview" opens in the job card with its item, design and job totals in the summary boxes. They read 0.00 until a
 		// cell was edited: the calc manager did not count the lines loaded into the grids.
 		[Fact]
@@ -524,7 +524,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S4: on "Job Card" the user types a design line (quantity 3 at 12.50) into the design grid and closes the card: the
+		// On "Job Card" the user types a design line (quantity 3 at 12.50) into the design grid and closes the card: the
 		// line is stored with its amounts (37.50 ex tax) and the job total showed them. Nothing worked them out: they stayed 0.
 		[Fact]
 		public void JobCardWorksOutTheAmountsOfADesignLineTypedIntoItsGrid()
@@ -551,7 +551,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { 37.5m, Math.Round(37.5m * (1m + line.TaxRatep / 100m), 2) }, new[] { line.LineAmountExTax, line.LineAmountIncTax });
 		}
 
-		// Issue 73: on "Job Card" the user types a design line's description, then opens its Design Type cell's drop-down
+		// On "Job Card" the user types a design line's description, then opens its Design Type cell's drop-down
 		// (the list the card's layout handler gives the column), picks a design type in it with the mouse, leaves with Tab
 		// and closes the card: the line is stored with that design type. The cell was a text box with no list.
 		[Fact]
@@ -584,7 +584,7 @@ namespace BrataTo.Tests
 			Assert.Equal(decType.Id, line.DecTypeId);
 		}
 
-		// Issue 76: on "Job Card" the user types a design line's description, clicks "Add New" in its Design Type list, types
+		// On "Job Card" the user types a design line's description, clicks "Add New" in its Design Type list, types
 		// the new design type's name into the prompt and clicks Create, then closes the card: the line is stored with the new
 		// design type. Nothing opened and -10 was stored.
 		[Fact]
@@ -613,7 +613,7 @@ namespace BrataTo.Tests
 			Assert.Equal(added.Id, Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id)).DecTypeId);
 		}
 
-		// Issue 79: on "Job Card" with no design line the user clicks "Add New" in the new row's Design Type list and creates a
+		// On "Job Card" with no design line the user clicks "Add New" in the new row's Design Type list and creates a
 		// design type, then does the same in the next new row and cancels: one line is stored, with the new design type. The
 		// first stored -10 and put the new type into a second line; the cancel stored a line with -10.
 		[Fact]
@@ -644,7 +644,7 @@ namespace BrataTo.Tests
 			Assert.Equal(added.Id, Assert.Single(BrataTo.Data.DataRepository.JobDecProvider.GetByJobId(job.Id)).DecTypeId);
 		}
 
-		// S4: on "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
+		// On "Job Card" the user saves a job, starts the next with the navigator's "Add New", picks its customer and
 		// closes the card: the second job is stored with the next number. Its No. box stayed empty and closing the card
 		// wrote that back: the job was stored with no number.
 		[Fact]
@@ -663,7 +663,7 @@ namespace BrataTo.Tests
 			Assert.Equal(first.Number + 1, new JobService().GetById(second.Id).Number);
 		}
 
-		// S4: on "Job Card" the user picks the customer, types the description, customer PO and required date, picks the
+		// On "Job Card" the user picks the customer, types the description, customer PO and required date, picks the
 		// terms and the despatch method and closes the card, which saves them; the card opened again shows them.
 		[Fact]
 		public void JobCardStoresAndShowsTheJobsHeaderBoxes()
@@ -714,7 +714,7 @@ namespace BrataTo.Tests
 			grid.View.EditingControl.Text = text;
 		}
 
-		// S9: "Job Return" opens FrmSalesCreditCard(4) on a new return; the user enters the returned line and
+		// "Job Return" opens FrmSalesCreditCard(4) on a new return; the user enters the returned line and
 		// posts it ("Post"): a posted return, a credit on the customer's account, the stock back on the shelf.
 		[Fact]
 		public void SalesCreditCardPostsReturnCreditAndStock()
@@ -745,7 +745,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// J5: a sales order's lines, then the order, go to the job history from the card's menu. "Invoice Entire Job
+		// A sales order's lines, then the order, go to the job history from the card's menu. "Invoice Entire Job
 		// NTS" invoices the shirts and their design (the shirts are then despatched), "Send Invoiced Lines To History"
 		// moves them to the history (the caps added after stay); the caps invoiced too (their despatch to be done),
 		// "Complete" sends the order to the history and takes it off the open orders. The despatches of both stay.

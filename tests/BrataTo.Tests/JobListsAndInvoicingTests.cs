@@ -8,11 +8,8 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Jobs that run once the start loop lands (helper "jobs", session 3): invoicing sales orders (S7), converting
-	// POS sales to invoices (S6), the job list of a customer, an item's job lines and the item status window,
-	// and answering a reminder (M2), a mistake of the return copy (S9). Move in as tests/BrataTo.Tests/JobListsAndInvoicingTests.cs
-	// (tests/BrataTo.Tests/JobsListTests.cs already holds class JobsListTests, the jobs that run now). All 7 passed
-	// under xvfb-run mono against a private trial build of 001 with the loop files in (02:20 UTC).
+	// Invoicing sales orders, converting POS sales to invoices, the job list of a customer, an item's job lines and
+	// the item status window, answering a reminder, and a mistake of the return copy.
 	public class JobListsAndInvoicingTests
 	{
 		static Customer NewCustomer()
@@ -43,7 +40,7 @@ namespace BrataTo.Tests
 			while (!done() && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
 		}
 
-		// S7: "Job Invoicing List" opens FrmJobInvoicingList on the sales orders ready to invoice; its card
+		// "Job Invoicing List" opens FrmJobInvoicingList on the sales orders ready to invoice; its card
 		// (double-click / "Open Card") sets every line to invoice ("Set To Invoice All") and "Post Invoice NTS"
 		// posts the invoice: a posted invoice of 110.00 for the order, the line invoiced, the order gone from the list.
 		[Fact]
@@ -81,7 +78,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S7 mistake: a card with nothing set to invoice does not post (the message box is answered).
+		// A mistake: a card with nothing set to invoice does not post (the message box is answered).
 		[Fact]
 		public void JobInvoicingCardRefusesToPostNothing()
 		{
@@ -103,7 +100,7 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(new PostedSalesInvHeaderService().GetAll(), h => h.JobId == order.Id);
 		}
 
-		// S6: "Convert POS Sales To Invoices" (JobFunctions.PostAllPOSSales): every open POS sale is invoiced in full
+		// "Convert POS Sales To Invoices" (JobFunctions.PostAllPOSSales): every open POS sale is invoiced in full
 		// and leaves the open sales.
 		[Fact]
 		public void ConvertPosSalesToInvoicesPostsEveryOpenSale()
@@ -120,7 +117,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S4 list: a customer's "Jobs" (FrmJobList(Job, customer)) lists that customer's sales orders with what is
+		// A customer's "Jobs" (FrmJobList(Job, customer)) lists that customer's sales orders with what is
 		// outstanding on them.
 		[Fact]
 		public void JobListShowsTheCustomersOrdersWithWhatIsOutstanding()
@@ -198,7 +195,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// M2: a reminder's desktop alert opens FrmReminderQuery; "Dismiss" marks the reminder dismissed. (It is due
+		// A reminder's desktop alert opens FrmReminderQuery; "Dismiss" marks the reminder dismissed. (It is due
 		// tomorrow: the main window's reminder poller shows no alert of it in other tests.)
 		[Fact]
 		public void ReminderQueryDismissesTheReminder()
@@ -214,7 +211,7 @@ namespace BrataTo.Tests
 			}
 			Assert.True(reminders.GetAll().Single(r => r.Id == reminder.Id).Dismissed);
 		}
-			// S9 mistake the return card's "Copy Open Job" checks (JobFunctions, before its pick list): a return that
+		// A mistake the return card's "Copy Open Job" checks (JobFunctions, before its pick list): a return that
 		// already has lines is not filled from a job.
 		[Fact]
 		public void CopyToAReturnThatHasLinesIsRefused()

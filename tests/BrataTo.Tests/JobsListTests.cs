@@ -7,7 +7,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Invoicing a sales order and despatching what was invoiced (JOBS.md S7 service part, S12), the posted line
+	// Invoicing a sales order through its service and despatching what was invoiced, the posted line
 	// lists of an item, and reserving stock for a job line by hand, through the app's own screens and
 	// services, checked in the company database.
 	public class JobsListTests
@@ -32,7 +32,7 @@ namespace BrataTo.Tests
 			return job;
 		}
 
-		// S7 (posting) + S12, two orders: posting an order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
+		// Posting and despatch, two orders: posting an order's invoice leaves its shirts to despatch ("Invoiced Job Despatch");
 		// the despatch card the list opens on it ("Open Card", a double-click) posts the pickup with a payment method picked:
 		// no message box, the card closed, a posted despatch of 5, the job line picked up, the payment, and the despatch
 		// gone from the list (the second post leaves the list empty).
@@ -102,7 +102,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S7 mistake the service checks: an order with nothing set to invoice is not posted.
+		// A mistake the service checks: an order with nothing set to invoice is not posted.
 		[Fact]
 		public void PostingAnOrderWithNothingToInvoiceIsRefused()
 		{
@@ -180,7 +180,7 @@ namespace BrataTo.Tests
 			Assert.Equal(3m, new ItemService().GetQtyReservedFromInv(item.Id, null, null, line.JobId, line.Id));
 			Assert.Equal(3m, line.QtyReservedFromInventory);
 		}
-			// S9 "Copy Open Job" (the return card, JobFunctions.CopyReturnFromOpenJob after the order is picked): the
+			// "Copy Open Job" (the return card, JobFunctions.CopyReturnFromOpenJob after the order is picked): the
 		// return takes the order's invoiced lines, for the quantity invoiced, saved on the return.
 		[Fact]
 		public void ReturnCopiedFromAnOpenOrderTakesItsInvoicedLines()
@@ -203,7 +203,7 @@ namespace BrataTo.Tests
 			Assert.Equal(3m, saved.Quantity);
 			Assert.Equal(66m, saved.LineAmountIncTax);
 		}
-			// S5/S6 posting of a direct (POS) sale: everything is invoiced, the payment taken at the till (a prepayment
+			// Posting of a direct (POS) sale: everything is invoiced, the payment taken at the till (a prepayment
 		// of the sale) is applied to the invoice, and the sale leaves the open sales.
 		[Fact]
 		public void PostingADirectSaleAppliesItsPaymentAndClosesTheSale()
@@ -253,7 +253,7 @@ namespace BrataTo.Tests
 			Assert.Equal("Logo", invoice.ItemLinesWithLinkedDecs.Single().LinkedDecLines.Single().Description);
 		}
 
-		// S9: "Job Return" opens the sales credit card on a new return; the customer picked and saved, the user types two
+		// "Job Return" opens the sales credit card on a new return; the customer picked and saved, the user types two
 		// lines (20 and 25) into the item grid and presses "Post" with the second still on the grid: both are credited.
 		[Fact]
 		public void SalesCreditPostsEveryLineTypedOnTheCard()
@@ -283,7 +283,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { 20m, 25m }, new PostedJobReturnItemService().GetAll().Where(l => l.HeaderId == posted.Id).Select(l => l.UnitPrice).OrderBy(p => p));
 		}
 
-		// J2: "Job Processing" opens the decoration processing card on the orders in production; the first one's
+		// "Job Processing" opens the decoration processing card on the orders in production; the first one's
 		// processing lines show at once.
 		[Fact]
 		public void JobProcessingShowsTheFirstJobsLinesOnOpening()

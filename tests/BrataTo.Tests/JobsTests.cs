@@ -8,7 +8,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Production and decoration jobs (JOBS.md J1-J6, D1-D7) and the sales job path, driven through the app's
+	// Production and decoration jobs and the sales job path, driven through the app's
 	// own screens and management classes, checked in the company database.
 	public class JobsTests
 	{
@@ -21,7 +21,7 @@ namespace BrataTo.Tests
 			foreach (System.Windows.Forms.Binding binding in control.DataBindings) binding.WriteValue();
 		}
 
-		// D5: "Dec Brands" opens FrmDecBrandList; the user types a brand into the grid's new row and the row is
+		// "Dec Brands" opens FrmDecBrandList; the user types a brand into the grid's new row and the row is
 		// saved when it is left (GridValidationMngt).
 		[Fact]
 		public void DecBrandListSavesTypedBrands()
@@ -39,7 +39,7 @@ namespace BrataTo.Tests
 			Assert.All(saved, b => Assert.True(b.Id > 0));
 		}
 
-		// S15: "Despatch Method List" opens FrmDespatchMethodList; its "New" opens FrmDespatchMethodCard on a new
+		// "Despatch Method List" opens FrmDespatchMethodList; its "New" opens FrmDespatchMethodCard on a new
 		// method added to the list, and OK saves it.
 		[Fact]
 		public void DespatchMethodCardAddsMethodsToTheList()
@@ -66,7 +66,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2, saved.Count);
 		}
 
-		// SC3: "Machine Models" opens FrmMachineModelList; the user types machine models into the grid's new row
+		// "Machine Models" opens FrmMachineModelList; the user types machine models into the grid's new row
 		// (an embroidery machine with its heads and stitch rate, a screen printer) and each row is saved when left.
 		[Fact]
 		public void MachineModelListSavesTypedModels()
@@ -93,7 +93,7 @@ namespace BrataTo.Tests
 			Assert.Equal(6, Convert.ToInt32(embModel.EmbHeadCount));
 		}
 
-		// Issue 76: on "Machine Models" the user opens an embroidery model's Design Type list, picks "Add New", types the
+		// On "Machine Models" the user opens an embroidery model's Design Type list, picks "Add New", types the
 		// new type's name into the prompt, clicks Create and closes the list: the model is stored with the new (embroidery)
 		// type. The type was made of no kind, missing from the row's list: a second prompt came and -10 stayed in the cell.
 		[Fact]
@@ -119,7 +119,7 @@ namespace BrataTo.Tests
 			Assert.Equal(added.Id, models.GetAll().Single(m => m.Id == model.Id).DesignTypeId);
 		}
 
-		// Issue 80: on "Machine Models" a model's Type shows the type's text; the user picks another type from the cell's list and
+		// On "Machine Models" a model's Type shows the type's text; the user picks another type from the cell's list and
 		// the model is stored with it, the row's design types then those of that type. The cell showed 0/1/2 and had no list.
 		[Fact]
 		public void MachineModelListStoresTheTypePickedFromItsList()
@@ -144,7 +144,7 @@ namespace BrataTo.Tests
 			Assert.Equal(MachineModel.MachineModelTypeEnum.Embroidery, models.GetAll().Single(m => m.Id == model.Id).Type);
 		}
 
-		// D4: "Decoration Position List" opens FrmDecPosList; positions typed into the grid's new row are saved
+		// "Decoration Position List" opens FrmDecPosList; positions typed into the grid's new row are saved
 		// when the row is left.
 		[Fact]
 		public void DecPosListSavesTypedPositions()
@@ -160,7 +160,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new DecPositionService().GetAll().Count(p => names.Contains(p.Description)));
 		}
 
-		// J5: "Job History" opens FrmJobHistoryList on the jobs in history (from a customer, on the customer's jobs);
+		// "Job History" opens FrmJobHistoryList on the jobs in history (from a customer, on the customer's jobs);
 		// a double-click opens FrmJobHistoryCard on the job.
 		[Fact]
 		public void JobHistoryListShowsTheCustomersJobs()
@@ -205,7 +205,7 @@ namespace BrataTo.Tests
 			return jobs.Save(job);
 		}
 
-		// J1: "Outstanding Job Overview" opens FrmOutstandingJobOverview on every open job; from the dashboard's
+		// "Outstanding Job Overview" opens FrmOutstandingJobOverview on every open job; from the dashboard's
 		// "Overdue" row FrmOutstandingJobOverview(Overdue) shows the open jobs required before today, not those due later.
 		[Fact]
 		public void OutstandingJobOverviewShowsOverdueJobs()
@@ -227,7 +227,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// J4: "Job Processing Lines List" opens FrmDecorationProcessingByDec on the released lines still to do; the
+		// "Job Processing Lines List" opens FrmDecorationProcessingByDec on the released lines still to do; the
 		// quantity done is typed into the lines and saved when the list closes; a finished line leaves the list.
 		[Fact]
 		public void ProcessingByDesignRecordsTheQuantityDone()
@@ -255,7 +255,7 @@ namespace BrataTo.Tests
 			frm.Close();
 		}
 
-		// J6: "Job Packing" opens FrmJobPackingList on the open jobs; the jobs ticked Packed are saved when the list closes.
+		// "Job Packing" opens FrmJobPackingList on the open jobs; the jobs ticked Packed are saved when the list closes.
 		[Fact]
 		public void JobPackingListMarksJobsPacked()
 		{
@@ -274,7 +274,7 @@ namespace BrataTo.Tests
 			Assert.True(new JobService().GetById(second.Id).IsPacked);
 		}
 
-		// D2: "Outstanding Decorations" opens FrmOutstandingDecsList on the designs of open jobs with quantity still
+		// "Outstanding Decorations" opens FrmOutstandingDecsList on the designs of open jobs with quantity still
 		// to do; a decoration type's row on the dashboard opens FrmOutstandingDecsList(decType) on that type's.
 		[Fact]
 		public void OutstandingDecsListShowsTheTypesOpenDesigns()
@@ -298,7 +298,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S3: "Quote History" (here a customer's) opens FrmQuoteHistoryList on the quotes sent to history; "Open
+		// "Quote History" (here a customer's) opens FrmQuoteHistoryList on the quotes sent to history; "Open
 		// Card" opens FrmQuoteHistoryCard on the selected quote with its item lines.
 		[Fact]
 		public void QuoteHistoryListOpensTheQuoteCard()
@@ -325,7 +325,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// D7: a design's colour schema card (FrmDecColourSchemaCard, opened from the quote card on a new schema of
+		// A design's colour schema card (FrmDecColourSchemaCard, opened from the quote card on a new schema of
 		// the design): the schema is saved before its first line, the colour lines typed into the grid are saved
 		// with it by OK.
 		[Fact]
@@ -355,7 +355,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Gold", "Navy" }, lines.Select(l => l.Colour).OrderBy(c => c).ToArray());
 		}
 
-		// S13: "Pickup History List" opens FrmPostedPickupList on the posted despatches; a despatch opens
+		// "Pickup History List" opens FrmPostedPickupList on the posted despatches; a despatch opens
 		// FrmPostedPickupCard with its lines.
 		[Fact]
 		public void DespatchHistoryListOpensTheDespatchCard()
@@ -383,7 +383,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S10: "Posted Job Returns" (here a customer's) opens FrmPostedJobReturnList on the posted sales credits; a
+		// "Posted Job Returns" (here a customer's) opens FrmPostedJobReturnList on the posted sales credits; a
 		// return opens FrmPostedJobReturnCard with its item lines.
 		[Fact]
 		public void PostedJobReturnListOpensTheReturnCard()
@@ -411,7 +411,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S8: "Posted Sales Invoice List" (here a customer's) opens FrmPostedSalesInvoiceList with what is still to
+		// "Posted Sales Invoice List" (here a customer's) opens FrmPostedSalesInvoiceList with what is still to
 		// pay on each invoice; the invoice card (InvoiceFunctions.OpenInvoiceCard) shows the invoice and its lines.
 		[Fact]
 		public void PostedInvoiceListShowsWhatIsStillToPay()
@@ -442,7 +442,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// D3: "Decoration Type List" opens FrmDecTypeList; a type typed into the grid's new row is saved when the
+		// "Decoration Type List" opens FrmDecTypeList; a type typed into the grid's new row is saved when the
 		// row is left (for a new row, or by a click on another row), and its "Web Colours" (FrmDecTypeWebColourList)
 		// take the colours typed there.
 		[Fact]
@@ -474,7 +474,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2, new DecTypeWebColourService().GetByDecTypeId(saved.Id).Count);
 		}
 
-		// MK1: "Campaigns" opens FrmCampaignCard over the campaigns; a new campaign (navigator "Add new") typed in with a
+		// "Campaigns" opens FrmCampaignCard over the campaigns; a new campaign (navigator "Add new") typed in with a
 		// target customer on its lines is saved with its line when the next one is added, and that one when the card
 		// closes. A campaign that cannot be saved (its description too long) keeps the user on it.
 		[Fact]

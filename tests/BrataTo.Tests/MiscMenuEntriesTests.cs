@@ -11,9 +11,9 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Menu entries of FrmMain.ButtonPressed that named classes or members nothing defined (helper "misc3"):
-	// A5 "Bank Account Reconciliation", I10 "Item Price List", I13 "Price Management",
-	// X4 "Item Cost Import - Generic", DB7 "Fix Credit Application Issue", W10 "Fix Item Web Info". X8 "Load Data From Access" (Test/ImportFromEmbroidery) cannot be opened under Mono:
+	// Menu entries of FrmMain.ButtonPressed that named classes or members nothing defined:
+	// "Bank Account Reconciliation", "Item Price List", "Price Management",
+	// "Item Cost Import - Generic", "Fix Credit Application Issue", "Fix Item Web Info". "Load Data From Access" (Test/ImportFromEmbroidery) cannot be opened under Mono:
 	// its OleDbConnection field throws NotImplementedException there, so it has no test here.
 	public class MiscMenuEntriesTests
 	{
@@ -34,7 +34,7 @@ namespace BrataTo.Tests
 			DataRepository.ItemCostMatrixProvider.Insert(new ItemCostMatrix { ItemId = item.Id, SizeId = sizeId, UnitCost = unitCost, DateUpdated = DateTime.Now });
 		}
 
-		// A5: the older entry point opens the reconciliation card on every reconciliation, the new one among them.
+		// The older entry point opens the reconciliation card on every reconciliation, the new one among them.
 		[Fact]
 		public void BankRecCardListsTheReconciliations()
 		{
@@ -50,7 +50,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Issue 57: on "Bank Account Reconciliation2" the user ticks Reconcile on a new statement's two entries; the
+		// On "Bank Account Reconciliation2" the user ticks Reconcile on a new statement's two entries; the
 		// card's reconciliation boxes show the reconciled figures at once.
 		[Fact]
 		public void BankRecCardShowsTheReconciledFiguresAsEntriesAreTicked()
@@ -88,7 +88,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Issue 57: the drop-down button of "Bank Accounts" opens its menu; closing the window closes the menu too.
+		// The drop-down button of "Bank Accounts" opens its menu; closing the window closes the menu too.
 		[Fact]
 		public void DropDownButtonsMenuClosesWithItsWindow()
 		{
@@ -102,7 +102,7 @@ namespace BrataTo.Tests
 			Assert.False(menu.IsOpen);
 		}
 
-		// I10: the price list of a brand lists its items' prices and the sizes priced on their own.
+		// The price list of a brand lists its items' prices and the sizes priced on their own.
 		[Fact]
 		public void ItemPriceListListsTheBrandsPrices()
 		{
@@ -123,7 +123,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// I13: a 20% margin on an item costing 80 makes it a 25% markup item priced 100; a 100% margin is refused.
+		// A 20% margin on an item costing 80 makes it a 25% markup item priced 100; a 100% margin is refused.
 		[Fact]
 		public void PriceManagementAppliesAMarginAsMarkup()
 		{
@@ -174,7 +174,7 @@ namespace BrataTo.Tests
 			Assert.NotEqual(Item.PriceCalcMethodEnum.Markup, new ItemService().GetById(item.Id).PriceCalcMethodEnumAsEnum);
 		}
 
-		// X4: a generic cost file writes the good lines' costs to the item's cost matrix; an unknown item stays listed.
+		// A generic cost file writes the good lines' costs to the item's cost matrix; an unknown item stays listed.
 		[Fact]
 		public void GenericCostImportWritesTheCostsOfKnownItems()
 		{
@@ -223,7 +223,7 @@ namespace BrataTo.Tests
 			File.Delete(file);
 		}
 
-		// DB7: a credit applied the wrong way round (credit as the positive side) is turned round and the invoice's
+		// A credit applied the wrong way round (credit as the positive side) is turned round and the invoice's
 		// remaining amount worked out again.
 		[Fact]
 		public void FixCreditApplicationsTurnsRoundAWrongWayApplication()
@@ -249,7 +249,7 @@ namespace BrataTo.Tests
 			Assert.False(creditNow.IsOpen);
 		}
 
-		// W10: the web details of the older ItemWebInfo table are copied to the item's empty web fields; a field the item
+		// The web details of the older ItemWebInfo table are copied to the item's empty web fields; a field the item
 		// already holds is kept.
 		[Fact]
 		public void FixItemWebInfoCopiesTheOldWebDetailsOver()

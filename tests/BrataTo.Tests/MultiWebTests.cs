@@ -18,11 +18,11 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
     /// <summary>
-    /// The multi-web synchronisation screen (W1 when Program.MutliWeb) against the Magento replacement.
+    /// The multi-web synchronisation screen (when Program.MutliWeb) against the Magento replacement.
     /// </summary>
     public class MultiWebTests
     {
-        // W1 (multi-web): for the website picked, the screen uploads its store's web items and then downloads the order
+        // Multi-web: for the website picked, the screen uploads its store's web items and then downloads the order
         // placed on the website into a job of the customer with the order's e-mail address: a line for each item at the
         // web's quantity and price, the store's freight item for the shipping, the order number as web order number and
         // PO number; the order is recorded as downloaded with the job, the store keeps its last order id and the log
@@ -82,7 +82,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // W1 download rules: an order of an item BrataTo does not have is recorded with the reason and makes no job (the
+        // Download rules: an order of an item BrataTo does not have is recorded with the reason and makes no job (the
         // screen lists it as failed); an order whose e-mail address is in the customer match exclusions goes to a new
         // customer, though a customer has that address; an order downloaded again (the store's last order id cleared)
         // makes no second job.

@@ -16,11 +16,11 @@ using Xunit;
 namespace BrataTo.Tests
 {
     /// <summary>
-    /// NAV synchronisation (001 NAV/) against the NAV service replacement (stubs/NavServer) started here.
+    /// NAV synchronisation (BrataTo/src/NAV/) against the NAV service replacement (stubs/NavServer) started here.
     /// </summary>
     public class NavSchedulingAndWebsiteTests
     {
-        // Q3: the customer ledger entries not yet in NAV (a manual invoice and a payment of a new customer)
+        // The customer ledger entries not yet in NAV (a manual invoice and a payment of a new customer)
         // go up after the customer; each gets NAV's document number in DocSynchDetail. With a wrong NAV
         // password nothing is posted and each record's result carries the refusal.
         [Fact]
@@ -85,7 +85,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // Q3: a NAV setup without a service address is refused before anything is sent.
+        // A NAV setup without a service address is refused before anything is sent.
         [Fact]
         public void NavSynchRefusesASetupWithoutServiceUrl()
         {
@@ -93,7 +93,7 @@ namespace BrataTo.Tests
             Assert.Equal("The NAV location code has not been set up (NAV Setup).", NAVSynchMngt.ReturnSetupError(new NavSetup { ServiceUrl = "http://127.0.0.1:1/NAV" }));
         }
 
-        // Q4: the NAV setup screen keeps the NAV address, login and location the synchronisation uses.
+        // The NAV setup screen keeps the NAV address, login and location the synchronisation uses.
         [Fact]
         public void NavSetupScreenSavesTheConnectionTheSynchUses()
         {
@@ -117,7 +117,7 @@ namespace BrataTo.Tests
             Assert.Null(NAVSynchMngt.ReturnSetupError(saved));
         }
 
-        // SC2: the scheduling setup screen keeps the default production time the schedule board uses; a
+        // The scheduling setup screen keeps the default production time the schedule board uses; a
         // production time that is not a number is not taken.
         [Fact]
         public void SchedulingSetupScreenSavesTheDefaultProductionTime()
@@ -148,7 +148,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // SC4: the machine setup screen lists the machines with their names, for editing.
+        // The machine setup screen lists the machines with their names, for editing.
         [Fact]
         public void MachineSetupScreenListsTheMachines()
         {
@@ -163,7 +163,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // SC1: auto-scheduling puts what is outstanding of a design type's open designs on the machine of that
+        // Auto-scheduling puts what is outstanding of a design type's open designs on the machine of that
         // type, in its working hours, at the setup's production minutes per piece; without a production time
         // the designs are listed as not schedulable instead.
         [Fact]
@@ -227,7 +227,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // SC1: the schedule board shows the design type's machine as a calendar owner and its open designs in
+        // The schedule board shows the design type's machine as a calendar owner and its open designs in
         // the list; a design dropped on the machine (ScheduleThing) gets a block of its outstanding pieces.
         [Fact]
         public void ScheduleBoardListsTheDesignsAndSchedulesOneOnTheMachine()
@@ -289,7 +289,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // W5: a website added from the website list gets the default values; its type may be changed until a
+        // A website added from the website list gets the default values; its type may be changed until a
         // store is set up on it.
         [Fact]
         public void WebsiteTypeIsLockedOnceAStoreIsSetUp()
@@ -304,7 +304,7 @@ namespace BrataTo.Tests
             Assert.Equal("The website type cannot be changed: 1 store(s) are set up on this website.", websites.ReturnWebsiteTypeChangeError(website));
         }
 
-        // W5: the website card (opened from the website list for a Magento site) shows the site and keeps
+        // The website card (opened from the website list for a Magento site) shows the site and keeps
         // the attribute codes typed into it.
         [Fact]
         public void WebsiteCardSavesTheMagentoAttributeCodes()
@@ -327,7 +327,7 @@ namespace BrataTo.Tests
             Assert.Equal(code, websites.Get(new MultiWebsiteSetupKey(website.Id)).MagBrandAttCode);
         }
 
-        // W1 (upload progress screen): the customers kept in step with the web get web accounts on the Magento
+        // Upload progress screen: the customers kept in step with the web get web accounts on the Magento
         // replacement; a second customer with an e-mail the website already has is refused, and the screen's
         // error list names it.
         [Fact]

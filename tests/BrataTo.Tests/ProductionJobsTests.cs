@@ -14,11 +14,10 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Production and decoration jobs of issue 15 (JOBS.md J2 processing by job, J3 its list, D1 designs, D6 the
-	// embroidery price calculator and D7 a design line's colour schema from the job card) and issue 35 (J1 opening a
-	// job, D2 typed designs outstanding) started from the main window's menu (TheProgram.Press) or the screen JOBS.md
-	// names, driven through the screens' own controls, checked on screen and in the company database. The other jobs of
-	// issue 15 (J4-J6, D3-D5) are in JobsTests.
+	// Production and decoration jobs (processing by job, its list, designs, the embroidery price calculator, a design
+	// line's colour schema from the job card, opening a job, typed designs outstanding) started from the main window's
+	// menu (TheProgram.Press) or the screen that opens them, driven through the screens' own controls, checked on screen
+	// and in the company database. The other production and decoration jobs are in JobsTests.
 	public class ProductionJobsTests
 	{
 		public ProductionJobsTests()
@@ -94,7 +93,7 @@ namespace BrataTo.Tests
 			Assert.Empty(MessageBoxes.Answer(() => Assert.True(lines.Rows.Cast<UltraGridRow>().First(r => r != row).Activate())));
 		}
 
-		// J2: two orders typed into the job card with their designs and sent to production; "Job Processing" opens
+		// Two orders typed into the job card with their designs and sent to production; "Job Processing" opens
 		// FrmDecProcessingByJobCard on the orders in production, each with a processing line per design. On the first
 		// the user types the quantity done into a line and leaves the row; on the second "Completely Process" records
 		// every line done. The lines are saved and the card's totals by decoration type show the second order done.
@@ -124,7 +123,7 @@ namespace BrataTo.Tests
 			Assert.All(service.GetByJobId(second.Id), l => Assert.Equal(l.Quantity, l.QuantityComplete));
 		}
 
-		// J2, a mistake: "UnRelease" on an order whose processing has begun is refused with the reason; the order stays
+		// A mistake: "UnRelease" on an order whose processing has begun is refused with the reason; the order stays
 		// in the card and its lines stay released. An order with nothing done is taken out of production and leaves it.
 		[Fact]
 		public void UnreleasingAJobWithProcessingDoneIsRefused()
@@ -149,7 +148,7 @@ namespace BrataTo.Tests
 			Assert.Equal((int)Job.StatusEnum.NotProcessing, new JobService().GetById(untouched.Id).Status);
 		}
 
-		// J3: "Job Processing List" opens FrmDecProcessingByJobList on the open orders with how much of their designs is
+		// "Job Processing List" opens FrmDecProcessingByJobList on the open orders with how much of their designs is
 		// done; a double-clicked order opens its processing card on its lines.
 		[Fact]
 		public void JobProcessingListShowsWhatIsDoneAndOpensTheJob()
@@ -194,7 +193,7 @@ namespace BrataTo.Tests
 			((Button)form.Controls.Find(buttonName, true)[0]).PerformClick();
 		}
 
-		// D1: "Decoration List" opens FrmDecorationList; "New" opens FrmDecorationCard on a new design added to the
+		// "Decoration List" opens FrmDecorationList; "New" opens FrmDecorationCard on a new design added to the
 		// list; two designs are typed in and saved by OK and show in the list; "Open Card" on one opens it, a changed
 		// stitch count is saved.
 		[Fact]
@@ -227,7 +226,7 @@ namespace BrataTo.Tests
 			Assert.Equal(9000, Convert.ToInt32(new DecorationService().GetById(saved.Single(d => d.Description == names[1]).Id).StitchCount));
 		}
 
-		// D1, D3, D4, D5, D7 mistakes: a design description, decoration type, position, brand or colour code longer than
+		// Mistakes: a design description, decoration type, position, brand or colour code longer than
 		// the record allows is refused with a message naming the field, and nothing of it is stored.
 		[Fact]
 		public void DesignAndDecorationListsRefuseTooLongText()
@@ -262,7 +261,7 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(new DecPositionService().GetAll(), p => p.Description == tooLong);
 			Assert.DoesNotContain(new DecBrandService().GetAll(), b => b.Name == tooLong);
 
-			// D7: a colour code longer than the schema line allows.
+			// A colour code longer than the schema line allows.
 			var designs = new DecorationService();
 			Decoration design = designs.Save(designs.InitialiseValues(new Decoration { Description = Unique("schema-design-") }));
 			using (var schemaCard = new FrmDecColourSchemaCard(new DecColourSchemaService().InitialiseValues(new DecColourSchema { DecId = design.Id })))
@@ -320,7 +319,7 @@ namespace BrataTo.Tests
 			return dec;
 		}
 
-		// D2: design lines of 20 and 12 typed into a sales order's decoration grid on "Job Card" and saved: "Outstanding
+		// Design lines of 20 and 12 typed into a sales order's decoration grid on "Job Card" and saved: "Outstanding
 		// Decorations" lists both with all of their quantity outstanding, and so does the list their decoration type's row on
 		// the dashboard opens (double-clicked).
 		[Fact]
@@ -381,7 +380,7 @@ namespace BrataTo.Tests
 				Description = design.Description, Quantity = 9m, QtyOutstanding = 9m, Approved = true, Released = true }));
 		}
 
-		// D2: "Outstanding Decorations" shows on a design line's row its job's number and customer, its design, type and
+		// "Outstanding Decorations" shows on a design line's row its job's number and customer, its design, type and
 		// position.
 		[Fact]
 		public void OutstandingDecorationsShowTheJobCustomerAndDesign()
@@ -395,7 +394,7 @@ namespace BrataTo.Tests
 			list.Close();
 		}
 
-		// R11: "Outstanding Decorations With Items" previewed (Preview pressed on its prompt) prints under the design type
+		// "Outstanding Decorations With Items" previewed (Preview pressed on its prompt) prints under the design type
 		// the design line's row with its job's number, customer and required date.
 		[Fact]
 		public void OutstandingDecorationsWithItemsPrintsTheJobCustomerAndRequiredDate()
@@ -410,7 +409,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { names[0], names[1], required.ToString("dd-MMM-yy"), names[2] }, rows[line].Trim().Split('\t').Take(4));
 		}
 
-		// J1: "Outstanding Job Overview" lists an open sales order; the job double-clicked there opens in the job card.
+		// "Outstanding Job Overview" lists an open sales order; the job double-clicked there opens in the job card.
 		[Fact]
 		public void OutstandingJobOverviewOpensTheDoubleClickedJob()
 		{
@@ -456,7 +455,7 @@ namespace BrataTo.Tests
 			Type(calc, "tbxDesignSetupCost", 45); Type(calc, "tbxHeadSetupMins", 15); Type(calc, "tbxMarginAdjustment", 10);
 		}
 
-		// D6: on a sales order's design lines, the job card's "Calculate Decoration Price" opens FrmEmbPriceCalculator
+		// On a sales order's design lines, the job card's "Calculate Decoration Price" opens FrmEmbPriceCalculator
 		// on the line's design (its stitch count) and quantity; as the machine settings are typed in it works out, for 30
 		// of an 8500-stitch design, setup 45/30 = 1.50, head setup (15/60) * (40 / ceiling(30/1)) = 0.3333, production
 		// (8500/700) * (40/60) = 8.0952, 9.9286 a unit; no heads is a division by zero, which empties the boxes it reaches
@@ -493,7 +492,7 @@ namespace BrataTo.Tests
 			Assert.Equal(8.18m, saved.GetById(smallLine.Id).UnitPrice);
 		}
 
-		// D6, mistakes: the price calculator is refused for a design line with no decoration type, and for one whose
+		// Mistakes: the price calculator is refused for a design line with no decoration type, and for one whose
 		// type has no price calculation; no calculator opens and the line's price is left as it was.
 		[Fact]
 		public void DecorationPriceNeedsATypeWithAPriceCalculation()
@@ -514,7 +513,7 @@ namespace BrataTo.Tests
 			Assert.Equal(3m, new JobDecService().GetById(noCalc.Id).UnitPrice);
 		}
 
-		// D7: on a sales order's design line with a colour schema, "Open Colour Schema Card" (the design line's menu)
+		// On a sales order's design line with a colour schema, "Open Colour Schema Card" (the design line's menu)
 		// opens FrmDecColourSchemaCard again on the line's schema with its colours.
 		[Fact]
 		public void DesignLineReopensItsColourSchemaCard()

@@ -15,7 +15,7 @@ using static BrataTo.Tests.Reach;
 namespace BrataTo.Tests
 {
 	// Purchasing documents already posted (history, receipts, invoices) and the receipt allocation rule, through
-	// the purchasing screens and services on the company database (helper "purch").
+	// the purchasing screens and services on the company database.
 	public class PurchDocumentTests
 	{
 		static Vendor NewVendor()
@@ -30,7 +30,7 @@ namespace BrataTo.Tests
 			return items.Save(items.InitialiseValues(new Item { Description = Unique("purch-item-"), BrandItemCode = Unique("P") }));
 		}
 
-		// Purchase order history (P7): the list shows an archived order; "Open Card" shows it with its lines; printed
+		// Purchase order history: the list shows an archived order; "Open Card" shows it with its lines; printed
 		// again as a purchase order, the report holds the vendor and both lines.
 		[Fact]
 		public void AnArchivedOrderOpensFromTheHistoryAndPrintsWithItsLines()
@@ -62,7 +62,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2, report.Lines.Count);
 		}
 
-		// Purchase order history (P7): with today typed as the end date and Reload clicked, an order archived today
+		// Purchase order history: with today typed as the end date and Reload clicked, an order archived today
 		// after midnight is listed.
 		[Fact]
 		public void TheHistoryListsTheOrdersArchivedOnItsEndDay()
@@ -79,7 +79,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Posted purchase invoices (P10): the list shows a posted invoice; "Open Card" shows its lines, what was paid and
+		// Posted purchase invoices: the list shows a posted invoice; "Open Card" shows its lines, what was paid and
 		// what is still outstanding.
 		[Fact]
 		public void APostedInvoiceOpensWithWhatIsPaidAndOutstanding()
@@ -116,7 +116,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Receipt allocation (P3 receiving): of 10 ordered with 6 reserved for a job, receiving 7 must give the job
+		// Receipt allocation: of 10 ordered with 6 reserved for a job, receiving 7 must give the job
 		// 3 to 6; the screen's check refuses more than the reservation and less than the minimum.
 		[Fact]
 		public void AReceiptAllocationOutsideItsLimitsIsRefused()
@@ -168,7 +168,7 @@ namespace BrataTo.Tests
 				card.Dispose();
 			}
 		}
-			// Receiving with the Android scanner (P6): the screen lists the open order; the device names the order, scans
+			// Receiving with the Android scanner: the screen lists the open order; the device names the order, scans
 		// a barcode twice over the TCP link (3 + 2 to receive) and asks to post the receipt: a receipt of 5 is posted,
 		// the line counts 5 received and 5 are in stock. A barcode not on the order is refused.
 		[Fact]

@@ -12,8 +12,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Purchasing jobs that land with the start loop (helper "purch"; the purchase order card test is helper "des"'s).
-	// Move to tests/BrataTo.Tests/ once Program, FrmMain and the Purch files below are in the real build.
+	// Purchasing jobs whose screens read Program or FrmMain.
 	public class PurchTests
 	{
 		static Vendor NewVendor()
@@ -58,8 +57,8 @@ namespace BrataTo.Tests
 			return lines.Save(line);
 		}
 
-		// Purchase orders (P3): a new order for a vendor through the card's navigator, two lines, saved by the
-		// toolbar's Save; the card shows the total, and the order opens again with its lines. (Helper "des".)
+		// Purchase orders: a new order for a vendor through the card's navigator, two lines, saved by the
+		// toolbar's Save; the card shows the total, and the order opens again with its lines.
 		[Fact]
 		public void ANewPurchaseOrderWithTwoLinesIsSavedAndTotalled()
 		{
@@ -102,7 +101,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Requisitions (P2): "Generate" on the requisition list makes a requisition for the default vendor of a sales
+		// Requisitions: "Generate" on the requisition list makes a requisition for the default vendor of a sales
 		// order's item; on its card the ticked lines become a purchase order that reserves the quantity for the job,
 		// and the order's "jobs" window shows that job. Nothing ticked: no order (the card's own check).
 		[Fact]
@@ -157,7 +156,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// Purchase returns (P8): a return of 2 of an item with 5 in stock, opened on its card and posted: a posted
+		// Purchase returns: a return of 2 of an item with 5 in stock, opened on its card and posted: a posted
 		// return with its line, 3 left in stock, the return gone. A return without lines is not posted.
 		[Fact]
 		public void PostingAPurchaseReturnTakesItOutOfStock()
@@ -185,7 +184,7 @@ namespace BrataTo.Tests
 			Assert.Throws<InvalidOperationException>(() => new PurchaseHeaderService().PostPurchaseReturn(empty));
 		}
 
-		// Outstanding purchase order lines (P4): a line 4 of 10 received is listed, a fully received one is not.
+		// Outstanding purchase order lines: a line 4 of 10 received is listed, a fully received one is not.
 		[Fact]
 		public void OutstandingOrderLinesListOnlyWhatIsStillToCome()
 		{

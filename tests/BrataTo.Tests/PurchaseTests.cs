@@ -14,7 +14,7 @@ namespace BrataTo.Tests
 	// Purchasing jobs, through the purchasing screens on the company database.
 	public class PurchaseTests
 	{
-		// Posted purchase returns (P9): the list shows the posted returns; "Open Card" opens the one chosen with its
+		// Posted purchase returns: the list shows the posted returns; "Open Card" opens the one chosen with its
 		// lines; ticking "Don't synchronise" there and pressing OK stores it.
 		[Fact]
 		public void APostedReturnOpensFromTheListAndKeepsDontSynchronise()

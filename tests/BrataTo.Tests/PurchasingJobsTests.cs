@@ -14,8 +14,8 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Purchasing jobs of issue 17 (P1, P3 receiving, P5, P8 typed in) started from the main window's menu, and the
-	// mistakes the purchasing screens check (helper "purch17").
+	// Purchasing jobs (inventory requests, receiving, posted receipts, purchase returns typed in) started from the main
+	// window's menu, and the mistakes the purchasing screens check.
 	public class PurchasingJobsTests
 	{
 		static Vendor NewVendor()
@@ -104,7 +104,7 @@ namespace BrataTo.Tests
 			for (int i = 0; i < view.ColumnCount && view.CurrentCell.OwningColumn.Name != column; i++) Key(view, key);
 		}
 
-		// Inventory requests (P1): "Inventory Request" opens the list; two requests typed into the new row (item,
+		// Inventory requests: "Inventory Request" opens the list; two requests typed into the new row (item,
 		// quantity, notes), each saved on leaving the row, the base quantity following the quantity.
 		[Fact]
 		public void InventoryRequestsTypedIntoTheListAreSaved()
@@ -125,7 +125,7 @@ namespace BrataTo.Tests
 			Assert.All(saved, r => Assert.Equal("for stock", r.Notes));
 		}
 
-		// Receiving an order (P3) and its posted receipt (P5): the order's two lines are scanned in its card (2 + 1 to
+		// Receiving an order and its posted receipt: the order's two lines are scanned in its card (2 + 1 to
 		// receive, stored on the lines at each scan); the receipt is posted from "Purchase Receipt Scanning" (a second
 		// post, with nothing left to receive, is refused); "Purchase Receipts" lists it and a double-click shows it with
 		// both lines.
@@ -174,7 +174,7 @@ namespace BrataTo.Tests
 			Assert.Equal(2m, Line(shirtLine).QtyReceived);
 		}
 
-		// Purchase returns (P8) typed in: "Purchase Returns" opens the return card; on a new return for a vendor, before
+		// Purchase returns typed in: "Purchase Returns" opens the return card; on a new return for a vendor, before
 		// any save, the user enters the line grid and types two lines (item, quantity, unit cost), then "Post" (answered
 		// Yes): the posted return has the return's number and both lines with their costs, and the stock goes down.
 		[Fact]
@@ -219,10 +219,10 @@ namespace BrataTo.Tests
 			Assert.Null(new PurchaseHeaderService().GetById(purchaseReturn.Id));
 		}
 
-		// Issue 60: on "Purchase Returns" the user types a listed brand item code into the line grid's new row, Tab, the
+		// On "Purchase Returns" the user types a listed brand item code into the line grid's new row, Tab, the
 		// quantity, and posts the return: the posted line has that item and its description, and the stock goes down. The
 		// line had no item and posting skipped it.
-		// Issue 69, item 2: the line's brand is typed by name first; the Brand cell had no list, so it took no name.
+		// The line's brand is typed by name first; the Brand cell had no list, so it took no name.
 		[Fact]
 		public void APurchaseReturnLineTakesTheItemOfTheBrandItemCodeTyped()
 		{
@@ -258,7 +258,7 @@ namespace BrataTo.Tests
 			Assert.Equal(3m, items.GetQtyInStock(shirt.Id, null, null));
 		}
 
-		// Issue 45 P3: "Purchase Orders", Add New: the card shows the new order's number and dates; with a vendor picked
+		// "Purchase Orders", Add New: the card shows the new order's number and dates; with a vendor picked
 		// and the card closed, the order is stored with them.
 		[Fact]
 		public void ANewPurchaseOrderShowsAndKeepsItsNumberAndDates()
@@ -280,7 +280,7 @@ namespace BrataTo.Tests
 			Assert.NotNull(saved.DateCreated);
 		}
 
-		// Issue 53: on "Purchase Orders" a line's quantity is in its cell editor when the user clicks into Expected Receipt:
+		// On "Purchase Orders" a line's quantity is in its cell editor when the user clicks into Expected Receipt:
 		// the date box takes the focus and the date typed there is stored with the order. The focus was nowhere.
 		[Fact]
 		public void AClickFromALineCellEditorIntoExpectedReceiptTakesTheFocusAndTheDate()
@@ -306,9 +306,9 @@ namespace BrataTo.Tests
 			Assert.Equal(DateTime.Today.AddDays(9), new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
 		}
 
-		// Issue 57: on "Purchase Orders" the user clicks into the empty Expected Receipt and types a date, digits and "/" as
+		// On "Purchase Orders" the user clicks into the empty Expected Receipt and types a date, digits and "/" as
 		// keys; the order stores that date. The empty box took no key and stayed empty.
-		// Issue 61: the box keeps its window and the focus while the date is typed (the first digit made the window anew,
+		// The box keeps its window and the focus while the date is typed (the first digit made the window anew,
 		// losing the focus and the keys after it).
 		[Fact]
 		public void ADateTypedIntoAnEmptyExpectedReceiptIsStored()
@@ -338,7 +338,7 @@ namespace BrataTo.Tests
 			Assert.Equal(date, new PurchaseHeaderService().GetById(order.Id).ExpectedReceiptDate);
 		}
 
-		// Issue 64, item 3: on "Purchase Orders" two lines typed by brand item code and quantity store their item's best
+		// On "Purchase Orders" two lines typed by brand item code and quantity store their item's best
 		// unit cost for the order's vendor (a vendor's row before one for any vendor) and the line cost. Both were 0.
 		[Fact]
 		public void PurchaseOrderLinesTypedByCodeTakeTheItemsCost()
@@ -373,7 +373,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "6.40 12.80", "3.15 9.45" }, lines.Select(l => l.UnitCost.ToString("0.00") + " " + l.LineCost.ToString("0.00")));
 		}
 
-		// Issue 69, item 1: on "Purchase Orders" the user types a brand's name into the new row's Brand cell and Tabs, then the
+		// On "Purchase Orders" the user types a brand's name into the new row's Brand cell and Tabs, then the
 		// item's code and quantity: the cell moves on holding the brand's id, and the order stores the one line. The cell was a
 		// text box that kept its editor on Tab, and empty lines were stored.
 		[Fact]
@@ -405,7 +405,7 @@ namespace BrataTo.Tests
 			Assert.Equal(item.Id, Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id)).ItemId);
 		}
 
-		// Issue 64.1: on "Purchase Orders" the user clicks the new row's empty Brand Item Code cell and Tabs out of it, clicks it
+		// On "Purchase Orders" the user clicks the new row's empty Brand Item Code cell and Tabs out of it, clicks it
 		// again (its editor offers the item codes, as a stored line's does) and clicks out of it; then types an item's code there
 		// (a line), ticks the line's NonStockItem, types FREIGHT as its code and Tabs and clicks out: nothing is raised. The cells
 		// had no drop-down and their leaving threw (Tab ended the program).
@@ -449,7 +449,7 @@ namespace BrataTo.Tests
 			MessageBoxes.AnswerYes(() => card.Close());
 		}
 
-		// Issue 64.2: on "Purchase Orders" the user ticks the new row's NonStockItem (Space), then types FREIGHT into that row's
+		// On "Purchase Orders" the user ticks the new row's NonStockItem (Space), then types FREIGHT into that row's
 		// code cell and Tabs: one non-stock line is stored. The tick added a line the view did not show in the new row's place,
 		// and the code typed there made a second line.
 		[Fact]
@@ -478,7 +478,7 @@ namespace BrataTo.Tests
 			Assert.True(Assert.Single(new PurchaseLineService().GetByPurchaseHeaderId(order.Id)).NonStockItem);
 		}
 
-		// Issue 45 P8: two returns typed and posted one after another on "Purchase Returns": each new return gets the
+		// Two returns typed and posted one after another on "Purchase Returns": each new return gets the
 		// number after the one posted before it, and the posted returns keep them.
 		[Fact]
 		public void PurchaseReturnsPostedOneAfterAnotherGetNumbersOfTheirOwn()
@@ -546,7 +546,7 @@ namespace BrataTo.Tests
 				Assert.Equal("", label.Text);
 				Scan(card, code);
 				Assert.Equal(BrataTo.ML.MLMsg.BarcodeItemHasNoMoreToReceiveError, label.Text);
-				// Issue 73.3: letters typed into the line's Quantity and Tab: the grid says so once and the cell leaves edit mode.
+				// Letters typed into the line's Quantity and Tab: the grid says so once and the cell leaves edit mode.
 				DataGridView view = Field<UltraGrid>(card, "dgvPurchaseLine").View;
 				List<string> shown = MessageBoxes.Answer(() =>
 				{
@@ -572,10 +572,10 @@ namespace BrataTo.Tests
 			returns.Close();
 		}
 
-		// Issue 69.3: on "Purchase Orders" the user types a line's brand item code, then the size and the colour listed for
+		// On "Purchase Orders" the user types a line's brand item code, then the size and the colour listed for
 		// that item (of a brand whose id is another item's), each left with Tab; the card closed, the line is stored with
 		// them and the size's cost. The lists were those of the item whose id is the brand's.
-		// Issue 73.1: then the Unit Cost cell (shown with no decimals) opened with F2 and left with Tab, nothing typed, keeps that
+		// Then the Unit Cost cell (shown with no decimals) opened with F2 and left with Tab, nothing typed, keeps that
 		// cost; it was stored as shown, rounded.
 		[Fact]
 		public void PurchaseOrderLineStoresTheItemsSizeAndColourTyped()
@@ -613,11 +613,11 @@ namespace BrataTo.Tests
 			Assert.Equal(new object[] { size.Id, colour.Id, 5.50m, 55m }, new object[] { line.SizeId, line.ColourId, line.UnitCost, line.LineCost });
 		}
 
-		// Issue 76: on "Purchase Orders" and on "Purchase Returns" the user types a line's brand item code, clicks "Add New" in
+		// On "Purchase Orders" and on "Purchase Returns" the user types a line's brand item code, clicks "Add New" in
 		// its Colour list and creates a colour, types a listed size, then clicks "Add New" in the Size list and cancels: the
 		// line is stored with the new colour and the size typed. The cancel put back the size the line had before any edit of
 		// the row (none); the return card opened nothing and stored -10.
-		// Issue 79: with the quantity 4 typed, it keeps the size's cost (5.50, line 22.00); the cancel left the item's any-size cost.
+		// With the quantity 4 typed, it keeps the size's cost (5.50, line 22.00); the cancel left the item's any-size cost.
 		[Fact]
 		public void PurchaseLinesKeepTheirSizeWhenAddNewIsCancelled()
 		{

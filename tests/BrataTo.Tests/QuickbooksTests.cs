@@ -7,7 +7,7 @@ using Xunit;
 namespace BrataTo.Tests
 {
     /// <summary>
-    /// The QuickBooks synchronisation (001 Quickbooks/*MngtQB over BrataTo.QB and CoreObjX50). QuickBooks and
+    /// The QuickBooks synchronisation (BrataTo Quickbooks/*MngtQB over BrataTo.QB and CoreObjX50). QuickBooks and
     /// its CoreObjX50 COM server are a host that cannot run here: the sync stops at its first COM call (the
     /// connection) and reports through the code's own error handling. The sync classes are internal to the
     /// app, so they are reached by name.

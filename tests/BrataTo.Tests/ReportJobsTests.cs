@@ -9,7 +9,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Issue 19 (helper rep19): the report jobs of JOBS.md started as a user starts them, from the main window's menu
+	// The report jobs started as a user starts them, from the main window's menu
 	// entry (TheProgram.Press), with the prompt filled and Preview pressed; and the checks a user can trip over.
 	public partial class ReportTests
 	{
@@ -52,7 +52,7 @@ namespace BrataTo.Tests
 			return texts;
 		}
 
-		// Issue 33: a report's Preview opens its window, which closes again, and the program goes on (the menu opens the
+		// A report's Preview opens its window, which closes again, and the program goes on (the menu opens the
 		// next screen).
 		[Fact]
 		public void PreviewWindowClosesAndTheProgramGoesOn()
@@ -61,7 +61,7 @@ namespace BrataTo.Tests
 			using (var terms = TheProgram.Press<BrataTo.Sales.FrmTermsList>("Terms")) Assert.True(terms.Visible);
 		}
 
-		// R7's prompt mistakes: a period length of 0 is refused in the error box and nothing is previewed; the prompt
+		// "A/R Ageing Detailed" prompt mistakes: a period length of 0 is refused in the error box and nothing is previewed; the prompt
 		// cancelled prints nothing and says nothing.
 		[Fact]
 		public void ReceivablesAgeingRefusesAPeriodLengthOfNoDaysAndPrintsNothingWhenCancelled()
@@ -77,7 +77,7 @@ namespace BrataTo.Tests
 			Assert.Empty(MenuAnsweringBoxes("A/R Ageing Detailed", form => SetPromptControl(form, "tbxPeriodLength", "30"), false));
 		}
 
-		// Issues 45 R7 and 49: an open invoice and an open credit note on "A/R Ageing Detailed" show the invoice's and the
+		// An open invoice and an open credit note on "A/R Ageing Detailed" show the invoice's and the
 		// credit note's numbers in the "No." column, not their record ids.
 		[Fact]
 		public void ReceivablesAgeingShowsTheInvoicesNumber()
@@ -112,7 +112,7 @@ namespace BrataTo.Tests
 			Assert.Contains(TextRows(text), r => r.Contains("\t" + credit.JobReturnNo + "\t" + customer.Name + "\t"));
 		}
 
-		// R2 "Item Sales Summary By Item": the POS sales of the chosen brand in the dates, per item line; the job invoice
+		// "Item Sales Summary By Item": the POS sales of the chosen brand in the dates, per item line; the job invoice
 		// and the other brand's POS sale of the same day left out.
 		[Fact]
 		public void ItemSalesSummaryByItemFromTheMenuListsThePosSalesOfTheChosenBrand()
@@ -159,10 +159,10 @@ namespace BrataTo.Tests
 			return form;
 		}
 
-		// The screens the report menu opens (R12-R17): each opened by its menu entry, the user's choices typed in and the
+		// The screens the report menu opens: each opened by its menu entry, the user's choices typed in and the
 		// screen's own load pressed.
 
-		// R12 "Top Customers": two customers' sales of the period ranked, the larger first; a sale after the period not counted.
+		// "Top Customers": two customers' sales of the period ranked, the larger first; a sale after the period not counted.
 		[Fact]
 		public void TopCustomersFromTheMenuRanksTheCustomersSalesOfThePeriod()
 		{
@@ -185,7 +185,7 @@ namespace BrataTo.Tests
 			finally { frm.Close(); }
 		}
 
-		// R13 "Top Items Report": the brand's items sold on the day, the one sold most first, with quantity and amount.
+		// "Top Items Report": the brand's items sold on the day, the one sold most first, with quantity and amount.
 		[Fact]
 		public void TopItemsFromTheMenuListsTheBrandsItemsSoldMostFirst()
 		{
@@ -215,7 +215,7 @@ namespace BrataTo.Tests
 			finally { frm.Close(); }
 		}
 
-		// R14 "Sales Analysis": the invoiced lines of the day with their customer, and their total.
+		// "Sales Analysis": the invoiced lines of the day with their customer, and their total.
 		[Fact]
 		public void SalesAnalysisFromTheMenuListsTheDaysInvoicedLinesWithTheirTotal()
 		{
@@ -239,7 +239,7 @@ namespace BrataTo.Tests
 			finally { frm.Close(); }
 		}
 
-		// R15 "Invoice Analysis": the invoices dated in the range with their customer; the one after it left out.
+		// "Invoice Analysis": the invoices dated in the range with their customer; the one after it left out.
 		[Fact]
 		public void InvoiceAnalysisFromTheMenuListsTheInvoicesOfTheRange()
 		{
@@ -261,7 +261,7 @@ namespace BrataTo.Tests
 			finally { frm.Close(); }
 		}
 
-		// R17 "Invenotry Movement Summary Report" (sic): per size of the brand's item, the stock before the period, in, out
+		// "Invenotry Movement Summary Report" (sic): per size of the brand's item, the stock before the period, in, out
 		// and at its end.
 		[Fact]
 		public void InventoryMovementSummaryFromTheMenuShowsEachSizesOpeningInOutAndClosing()
@@ -296,7 +296,7 @@ namespace BrataTo.Tests
 			finally { frm.Close(); }
 		}
 
-		// R18 "Print" (and the despatch print): the posted despatch card open as the main window's active child, the File
+		// "Print" (and the despatch print): the posted despatch card open as the main window's active child, the File
 		// menu's Print hands printing to it and the built-in despatch note shows the customer, order no. and both lines.
 		[Fact]
 		public void PrintFromTheMenuPrintsTheActiveDespatchCardsNote()
@@ -375,7 +375,7 @@ namespace BrataTo.Tests
 			finally { list.Close(); }
 		}
 
-		// P3: on "Purchase Orders" the order card's "Print" drop-down holds "Print Order": it saves the order and previews
+		// On "Purchase Orders" the order card's "Print" drop-down holds "Print Order": it saves the order and previews
 		// it (the plain prompt, which also e-mails it) with the vendor and both lines.
 		[Fact]
 		public void PurchaseOrderPrintsFromItsCardsPrintMenu()
@@ -646,7 +646,7 @@ namespace BrataTo.Tests
 			Assert.Contains(new PostedSalesInvPaymentService().GetAll(), p => p.PostedSalesInvHeaderId == invoice.Id && p.Amount == 120m && p.PaymentMethodId == method.Id);
 		}
 
-		// R12's mistakes: a count or an amount that is not a number, or neither items nor designs ticked: "Load" says what
+		// "Top Customers" mistakes: a count or an amount that is not a number, or neither items nor designs ticked: "Load" says what
 		// is wrong in a message box and the list stays as it was.
 		[Fact]
 		public void TopCustomersSaysWhatIsWrongWithTheFiltersAndKeepsTheList()

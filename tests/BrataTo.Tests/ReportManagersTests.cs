@@ -13,7 +13,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Report jobs R3-R11 of JOBS.md (the managers the main menu prints that the first commit lacked): records typed in
+	// Report jobs (the managers the main menu prints): records typed in
 	// through the services, the manager run as the menu runs it (its prompt filled, Preview or Save as PDF pressed), and
 	// the built-in layout's text shows the rows the manager computed. Each test uses a day of its own far ahead so
 	// other records do not fall in its dates.

@@ -18,7 +18,7 @@ namespace BrataTo.Tests
 	{
 	}
 
-	// Report jobs (JOBS.md R*): records in the company database, the app's own report manager run as the menu runs
+	// Report jobs: records in the company database, the app's own report manager run as the menu runs
 	// it (prompt -> Preview), and the text the XtraReports stand-in previews shows the values the manager computed.
 	[Collection("Reports")]
 	public partial class ReportTests

@@ -13,10 +13,10 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// The sales jobs of JOBS.md not proven elsewhere (S2 web quotes, S11 uninvoiced despatch, S14 statements), each
-	// started from its main-window menu entry, and the mistakes the code itself checks on the sales path (issue 14).
-	// The other sales jobs' tests: JobCardTests (S1, S4, S5, S9), JobsTests (S3, S8, S10, S13, S15),
-	// JobListsAndInvoicingTests (S6, S7), JobsListTests (S12).
+	// The sales jobs not tested elsewhere (web quotes, uninvoiced despatch, statements), each
+	// started from its main-window menu entry, and the mistakes the code itself checks on the sales path.
+	// The other sales jobs' tests: JobCardTests, JobsTests,
+	// JobListsAndInvoicingTests, JobsListTests.
 	public class SalesJobsTests
 	{
 		public SalesJobsTests()
@@ -60,7 +60,7 @@ namespace BrataTo.Tests
 			return new JobService().GetById(job.Id).WebStatusAsEnum;
 		}
 
-		// S2: "Web Quotes" opens the quote card on the quotes downloaded from the website (not the others); the
+		// "Web Quotes" opens the quote card on the quotes downloaded from the website (not the others); the
 		// user takes one request to manual processing, rejects the other and converts it back to a request (the
 		// card's web quote menu): the new web statuses are stored and shown on the card.
 		[Fact]
@@ -89,7 +89,7 @@ namespace BrataTo.Tests
 			Assert.Equal(Job.WebStatusEnum.NotFromWeb, StoredWebStatus(plain));
 		}
 
-		// S11: "Uninvoiced Job Despatch" lists the despatches of jobs not invoiced yet, with their customer; a
+		// "Uninvoiced Job Despatch" lists the despatches of jobs not invoiced yet, with their customer; a
 		// despatch of an invoice is not among them.
 		[Fact]
 		public void UninvoicedJobDespatchListShowsTheDespatchesOfJobsNotInvoiced()
@@ -114,7 +114,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S14: "Create Statements" lists the customers with a balance on their ledger (a customer with none is not
+		// "Create Statements" lists the customers with a balance on their ledger (a customer with none is not
 		// listed); both selected, "Create Statements" prints the statement of each (the statement prompt opens once
 		// per customer; closed here).
 		[Fact]
@@ -141,7 +141,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S4 / S1 mistake the record checks: a job's item price discount over 100 percent is refused when the card
+		// A mistake the record checks: a job's item price discount over 100 percent is refused when the card
 		// saves (the card says why) and the stored job keeps its discount.
 		[Fact]
 		public void JobCardRefusesAnItemDiscountOverAHundredPercent()
@@ -172,7 +172,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// S2 mistakes: a web quote step its status does not allow (processing by hand or rejecting a request already
+		// Mistakes: a web quote step its status does not allow (processing by hand or rejecting a request already
 		// rejected) is not offered on the card's web quote menu, and the service refuses it with the reason; the
 		// quote keeps its status.
 		[Fact]
@@ -194,7 +194,7 @@ namespace BrataTo.Tests
 			Assert.Equal(Job.WebStatusEnum.RejectedQuoteRequestNotUploaded, StoredWebStatus(quote));
 		}
 
-		// S15 mistake the record checks: a despatch method name longer than 50 characters is refused on OK (the
+		// A mistake the record checks: a despatch method name longer than 50 characters is refused on OK (the
 		// card says why) and nothing is saved; shortened, it saves.
 		[Fact]
 		public void DespatchMethodCardRefusesATooLongNameUntilItIsShortened()
@@ -235,7 +235,7 @@ namespace BrataTo.Tests
 			return card.SelectedEntity;
 		}
 
-		// J1 (issue 41): a job saved on "Job Card" without an invoice date is listed by "Outstanding Job Overview"; the
+		// A job saved on "Job Card" without an invoice date is listed by "Outstanding Job Overview"; the
 		// invoice date then picked on the card is stored, and "Invoice Entire Job NTS" dates the invoice with it.
 		[Fact]
 		public void JobSavedOnTheJobCardIsOutstandingAndItsInvoiceTakesThePickedDate()
@@ -259,7 +259,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// J6 (issue 41): a job saved on "Job Card" without an invoice date is listed by "Job Packing".
+		// A job saved on "Job Card" without an invoice date is listed by "Job Packing".
 		[Fact]
 		public void JobSavedOnTheJobCardIsOnTheJobPackingList()
 		{
@@ -274,7 +274,7 @@ namespace BrataTo.Tests
 			list.Close();
 		}
 
-		// S9 / S7 mistakes the posting checks: a return or an order without a customer is not posted (the return
+		// Mistakes the posting checks: a return or an order without a customer is not posted (the return
 		// card's "Post" says so), nothing is posted and the documents stay open.
 		[Fact]
 		public void PostingWithoutACustomerIsRefused()

@@ -10,7 +10,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Customer jobs (JOBS.md C1: the customer's branches, employees and comments), driven through the
+	// Customer jobs (the customer's branches, employees and comments), driven through the
 	// customer screens of BrataTo/src/Sales, checked in the company database.
 	public class SalesTests
 	{
@@ -21,7 +21,7 @@ namespace BrataTo.Tests
 			return customers.Save(customer);
 		}
 
-		// C1 branches: the branch card opened on a new branch of the customer; the user types the branch and
+		// Branches: the branch card opened on a new branch of the customer; the user types the branch and
 		// presses OK (SaveEntity).
 		[Fact]
 		public void BranchCardSavesNewBranches()
@@ -42,7 +42,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "North", "South" }, saved.Select(b => b.Name).OrderBy(n => n).ToArray());
 		}
 
-		// C1 employees: the customer's employee list; the user types employees into the grid's new row, each
+		// Employees: the customer's employee list; the user types employees into the grid's new row, each
 		// saved when the row is left, under the customer.
 		[Fact]
 		public void EmployeeListSavesTypedEmployees()
@@ -60,7 +60,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Ann", "Bob" }, saved.Select(e => e.Name).OrderBy(n => n).ToArray());
 		}
 
-		// C1 comments: the customer's comments window; two comments typed, an empty new row left out, OK.
+		// Comments: the customer's comments window; two comments typed, an empty new row left out, OK.
 		[Fact]
 		public void CommentsWindowSavesComments()
 		{
@@ -84,7 +84,7 @@ namespace BrataTo.Tests
 			Assert.All(saved, c => Assert.Equal(CustomerComment.CustomerTypeEnum.Customer, c.CustomerType));
 		}
 
-		// C1 add/edit customers, with C4 terms: the customer card opened from the customer list on a new
+		// Add/edit customers, with terms: the customer card opened from the customer list on a new
 		// customer (Add New), the user types name and phone, picks the payment terms and presses OK; opened
 		// again on the saved customer, the phone is changed and saved.
 		[Fact]
@@ -123,7 +123,7 @@ namespace BrataTo.Tests
 			Assert.Equal(terms.Id, stored.TermsId);
 		}
 
-		// C4 terms: "Terms" opens the terms list; two terms typed into the grid's new row, each saved on
+		// Terms: "Terms" opens the terms list; two terms typed into the grid's new row, each saved on
 		// leaving the row.
 		[Fact]
 		public void TermsListSavesTypedTerms()
@@ -146,7 +146,7 @@ namespace BrataTo.Tests
 			Assert.All(saved, t => Assert.Equal(14, t.DueDays));
 		}
 
-		// C4 terms, a mistake: a name longer than the 31 characters the terms allow is refused with a message
+		// Terms, a mistake: a name longer than the 31 characters the terms allow is refused with a message
 		// when the row is left, and nothing is stored; shortened, the same row saves.
 		[Fact]
 		public void TermsListRefusesATooLongNameUntilItIsShortened()
@@ -167,7 +167,7 @@ namespace BrataTo.Tests
 			Assert.Contains(new TermsService().GetAll(), t => t.Name == name);
 		}
 
-		// C1 ledger (A10 view): the customer's "Transactions" window lists that customer's ledger entries.
+		// Ledger: the customer's "Transactions" window lists that customer's ledger entries.
 		[Fact]
 		public void LedgerListShowsTheCustomersEntries()
 		{
@@ -194,7 +194,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// C2 customer levels: "Customer Level List"; two levels typed into the grid's new row, each saved on
+		// Customer levels: "Customer Level List"; two levels typed into the grid's new row, each saved on
 		// leaving the row.
 		[Fact]
 		public void CustomerLevelListSavesTypedLevels()
@@ -232,7 +232,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// R15 invoice analysis (FrmInvoiceAnalysys): the dates typed and "Load" pressed list the posted sales
+		// Invoice analysis (FrmInvoiceAnalysys): the dates typed and "Load" pressed list the posted sales
 		// invoices dated in the range, with their customer's name.
 		[Fact]
 		public void InvoiceAnalysisListsInvoicesOfTheRange()

@@ -92,7 +92,7 @@ namespace BrataTo.Tests
 			return rows;
 		}
 
-		// SC1: Auto Schedule with the dialog's defaults (by job, no design type) puts the design lines of a job's two design
+		// Auto Schedule with the dialog's defaults (by job, no design type) puts the design lines of a job's two design
 		// types, in a work unit each, only on the machine of their own type and leaves out a line of no design type and one of
 		// a type with no machine, closing as usual; the can't-be-scheduled list shows those with their reasons, and dragging the typeless one onto the board
 		// is refused with its reason.

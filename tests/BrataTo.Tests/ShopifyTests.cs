@@ -85,7 +85,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // W1 (multi-web) for a Shopify website: "WebSynch" uploads the store's web item as a product with a variant for
+        // Multi-web, for a Shopify website: "WebSynch" uploads the store's web item as a product with a variant for
         // each colour and size and keeps its id, a second upload updates that product; the order placed on the shop is
         // downloaded into a job of a new customer (no customer has the buyer's address) with the ordered colour and size
         // and the freight item for the shipping, recorded as downloaded under its order number.

@@ -13,11 +13,11 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Inventory and pricing jobs that landed with the start loop (JOBS.md I4 standard items, I11 item price query):
+	// Inventory and pricing jobs (standard items, the item price query, the item ledger):
 	// their screens read Program or need a screen that does.
 	public class StandardItemAndPriceQueryTests
 	{
-		// I4 customer standard items: "Add New" in the standard item list opens the card on a new standard item;
+		// Customer standard items: "Add New" in the standard item list opens the card on a new standard item;
 		// the user types its description, a design line (the standard item is stored first: the line takes its id)
 		// and its price, and closes the card: the standard item is stored with its price and listed.
 		[Fact]
@@ -52,7 +52,7 @@ namespace BrataTo.Tests
 			Assert.Equal(4m, new StandardItemService().GetAll().Single(s => s.Description == other).UnitPriceExTax);
 		}
 
-		// I4 standard item of a brand: the user picks the brand, then a brand item code of it, then another one (the
+		// Standard item of a brand: the user picks the brand, then a brand item code of it, then another one (the
 		// card's item follows), a colour of that item, types a design line and closes the card: stored with the item's id.
 		[Fact]
 		public void StandardItemCardStoresTheBrandItemCodePicked()
@@ -96,7 +96,7 @@ namespace BrataTo.Tests
 			Assert.Equal("Logo " + description, new StandardItemDesignService().GetByStandardItemId(saved.Id).Single().Description);
 		}
 
-		// I11 item price query: a line for an item with a price break from 10 at 3.00 (unit price 5.00) asks for 12;
+		// Item price query: a line for an item with a price break from 10 at 3.00 (unit price 5.00) asks for 12;
 		// the line shows the break's price, the line amount and the stock on hand.
 		[Fact]
 		public void ItemPriceQueryShowsThePriceBreakForTheQuantity()

@@ -18,7 +18,7 @@ using static BrataTo.Tests.Reach;
 
 namespace BrataTo.Tests
 {
-	// Issues 20/21 (helper web20): the web shop, import/export and accounting-package jobs (JOBS.md W, X, Q) started
+	// The web shop, import/export and accounting-package jobs started
 	// from their main-window menu keys, on records typed in, checked on screen and in the company database.
 	public class WebJobsTests
 	{
@@ -48,7 +48,7 @@ namespace BrataTo.Tests
 			tool.PerformClick();
 		}
 
-		// W7: web colour attributes typed into their list, then colour names mapped to them (primary / secondary) in
+		// Web colour attributes typed into their list, then colour names mapped to them (primary / secondary) in
 		// the mapping list; both lists show what is stored.
 		[Fact]
 		public void WebColourAttributesAreTypedAndColourNamesMappedToThem()
@@ -91,7 +91,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W8: texts the web customer matching leaves out, typed into their list, are stored and listed again.
+		// Texts the web customer matching leaves out, typed into their list, are stored and listed again.
 		[Fact]
 		public void CustomerMatchExclusionsAreTypedAndListed()
 		{
@@ -115,7 +115,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W7/W8 mistakes: a text longer than its column (50) is refused by the list with a message, and nothing is stored.
+		// Mistakes: a text longer than its column (50) is refused by the list with a message, and nothing is stored.
 		[Fact]
 		public void WebListsRefuseATooLongText()
 		{
@@ -134,7 +134,7 @@ namespace BrataTo.Tests
 			Assert.DoesNotContain(new WebColourAttributeService().GetAll(), x => x.Name == tooLong);
 		}
 
-		// W4 + W6: the single website is set up on its screen (address, API login, uploads), then "Upgrade to Multi Web"
+		// The single website is set up on its screen (address, API login, uploads), then "Upgrade to Multi Web"
 		// (answered Yes) makes it a website of the websites list; pressed again it says the website is there already.
 		// An API key longer than its column is refused and not stored.
 		[Fact]
@@ -183,7 +183,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W5: two websites added from the websites list; the second opened in its (Magento) card, its attribute code typed
+		// Two websites added from the websites list; the second opened in its (Magento) card, its attribute code typed
 		// and saved; a store added to it from its store list. The first is made a Shopify website in the list and opens
 		// in the Shopify card. A website with a store can no longer change type (its type cell is locked).
 		[Fact]
@@ -246,7 +246,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W5: with the Shopify card open, opening another Shopify website from the list shows that website's store in
+		// With the Shopify card open, opening another Shopify website from the list shows that website's store in
 		// the card; a company name typed there and saved goes to that website's store.
 		[Fact]
 		public void ShopifyCardOpenedAgainForAnotherWebsiteSavesThatWebsitesStore()
@@ -276,7 +276,7 @@ namespace BrataTo.Tests
 			Assert.Equal(company, new MultiWebstoreSetupService().GetFirstOrCreateNew(second.Id).CompanyName);
 		}
 
-		// W10: "Fix Item Web Info" answered Yes copies the old web details of two items onto their empty web fields;
+		// "Fix Item Web Info" answered Yes copies the old web details of two items onto their empty web fields;
 		// answered No it changes nothing.
 		[Fact]
 		public void FixItemWebInfoFromTheMenuCopiesTheOldWebDetailsWhenAnsweredYes()
@@ -312,7 +312,7 @@ namespace BrataTo.Tests
 			return done();
 		}
 
-		// X1/X2: a brand's two items' costs written to a cost file from the "Export Item Costs" screen (brand, its vendor and
+		// A brand's two items' costs written to a cost file from the "Export Item Costs" screen (brand, its vendor and
 		// a file typed in, Export), the costs removed, then the same file read back by the screen's "Import From File" (the
 		// file picked, the question answered Yes) gives the same costs.
 		// Publishing to BrataTo Online without a valid-from date is refused before anything is sent.
@@ -363,7 +363,7 @@ namespace BrataTo.Tests
 			Assert.Equal(4.20m, costs.GetByItemId(cap.Id).Single().UnitCost);
 		}
 
-		// X9: the supplier web scraper, pointed at a supplier site served on this machine (menu, a category of two
+		// The supplier web scraper, pointed at a supplier site served on this machine (menu, a category of two
 		// products, their pages), lists both products with their codes, details and image addresses.
 		[Fact]
 		public void ItemScraperListsTheProductsOfASupplierSiteServedHere()
@@ -429,7 +429,7 @@ namespace BrataTo.Tests
 				+ "<div class=\"high-res\">\n<a href=\"/img/" + code + "-large.jpg\">large</a></div></body></html>";
 		}
 
-		// Q1: the accounting package synchronisation screen counts the customers not yet in QuickBooks (two typed here);
+		// The accounting package synchronisation screen counts the customers not yet in QuickBooks (two typed here);
 		// sending them stops at the QuickBooks connection (a COM host that cannot run here) with the code's own message,
 		// and they stay unsynchronised.
 		[Fact]
@@ -450,7 +450,7 @@ namespace BrataTo.Tests
 			Assert.Null(customers.GetById(second.Id).QbListId);
 		}
 
-		// Q2: the QuickBooks item import wizard (no menu entry) reads QuickBooks' inventory items first; that stops at
+		// The QuickBooks item import wizard (no menu entry) reads QuickBooks' inventory items first; that stops at
 		// the QuickBooks connection with the code's own message.
 		[Fact]
 		public void QuickBooksItemImportStopsAtTheQuickBooksConnection()
@@ -467,7 +467,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// X1 publish / X2 import: BrataTo Online (stubs/ItemDataServer, started on this machine; its address typed into
+		// Publish and import: BrataTo Online (stubs/ItemDataServer, started on this machine; its address typed into
 		// the cost export screen, which keeps it with the login when closed) refuses a cost file upload and the list of
 		// cost files for an unknown user; both screens show the refusal and nothing is imported.
 		[Fact]
@@ -588,7 +588,7 @@ namespace BrataTo.Tests
 			});
 		}
 
-		// W1 (single site, Program.MutliWeb off): "WebSynch" opens the single-site screen; Upload sends the company's two
+		// Single site (Program.MutliWeb off): "WebSynch" opens the single-site screen; Upload sends the company's two
 		// web items to its Magento website (the replacement here), Download fetches the order placed there and keeps its
 		// number in the web setup.
 		[Fact]
@@ -643,7 +643,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W1 mistakes (multi web): a Magento website set up with a wrong API key is listed in the screen's failed records
+		// Mistakes (multi web): a Magento website set up with a wrong API key is listed in the screen's failed records
 		// with the website's refusal; a customer portal website (neither Magento nor Shopify) is not run, and the failed
 		// records and the sync log say so; nothing reaches the shop.
 		[Fact]
@@ -687,7 +687,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W2: "Web Auto Synch" opens the automatic multi-web synchronisation; a store whose upload window is open now and
+		// "Web Auto Synch" opens the automatic multi-web synchronisation; a store whose upload window is open now and
 		// whose download is due is uploaded (its two web items) and downloaded (the order placed on the website) by the
 		// screen's timer, and both runs are logged for the store. An overnight window (23:59 to a little after now) that
 		// began yesterday is still open now, so its store is due too.
@@ -759,7 +759,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// X5: the pictures of a brand's two items are exported to an image package ("Export Item Images": brand and file
+		// The pictures of a brand's two items are exported to an image package ("Export Item Images": brand and file
 		// typed in) and the package read back into a folder ("Import Item Images"), one file per item named by its code.
 		// Exporting with no brand chosen shows the error and writes no package; importing a package that is not
 		// there shows the error too.
@@ -805,7 +805,7 @@ namespace BrataTo.Tests
 			System.IO.Directory.Delete(folder, true);
 		}
 
-		// X6: "Barcode Import" reads a brand's barcode file (two lines for two sizes of an item) into the item's barcodes
+		// "Barcode Import" reads a brand's barcode file (two lines for two sizes of an item) into the item's barcodes
 		// and shows the count; a file name that does not exist is reported on screen and nothing is read.
 		[Fact]
 		public void BarcodeImportFromTheMenuStoresTheBarcodesOfTheFile()
@@ -840,7 +840,7 @@ namespace BrataTo.Tests
 			Assert.Equal(largeBarcode, barcodes.GetByItemIdColourIdSizeId(item.Id, navy.Id, large.Id).Barcode);
 		}
 
-		// X7: "Import Open Customer Transactions" reads the open invoices of two customers from a file and enters them as
+		// "Import Open Customer Transactions" reads the open invoices of two customers from a file and enters them as
 		// their ledger entries; a file whose first line does not name the columns is refused with the columns it needs.
 		[Fact]
 		public void OpenCustomerTransactionsImportFromTheMenuEntersTwoCustomersInvoices()
@@ -878,7 +878,7 @@ namespace BrataTo.Tests
 			Assert.Equal(75.50m, new CustLedgerEntryService().GetByCustomerId(second.Id).Single().RemainingAmount);
 		}
 
-		// X10: the customer list's (FrmCustomerMngt) Customer button lists its designer's tools; its "Export" tool opens the grid export prompt with the list's default export schema
+		// The customer list's (FrmCustomerMngt) Customer button lists its designer's tools; its "Export" tool opens the grid export prompt with the list's default export schema
 		// (saved for the customer list); exporting to a file writes the listed customers (two typed here) under the
 		// schema's column headings. The schema opens in its card with its columns; deleting it answered No keeps it.
 		[Fact]
@@ -928,7 +928,7 @@ namespace BrataTo.Tests
 			System.IO.File.Delete(file);
 		}
 
-		// X3 setup: "Import Mapping Setup" keeps a size name used here and, for it, the names suppliers use (two typed in
+		// "Import Mapping Setup" keeps a size name used here and, for it, the names suppliers use (two typed in
 		// its lower grid); a name longer than its column (50) is refused and not stored.
 		[Fact]
 		public void ImportMappingSetupKeepsTheSupplierNamesOfASizeName()
@@ -962,7 +962,7 @@ namespace BrataTo.Tests
 			}
 		}
 
-		// W3 (single site, Program.MutliWeb off): "Web Synch Log" opens the single site's log, listing the entries of the
+		// Single site (Program.MutliWeb off): "Web Synch Log" opens the single site's log, listing the entries of the
 		// last two weeks (two here) and not an older one.
 		[Fact]
 		public void SingleSiteWebSynchLogListsTheRecentEntries()
@@ -988,7 +988,7 @@ namespace BrataTo.Tests
 			finally { SetMultiWeb(true); }
 		}
 
-		// Q3: "NAV Synch" with no NAV address set up refuses to send and says why; with the NAV replacement set up, "Send
+		// "NAV Synch" with no NAV address set up refuses to send and says why; with the NAV replacement set up, "Send
 		// All Transactions" sends the two customers and their payments typed here, NAV's payment numbers are kept for both
 		// entries and the Results tab lists the run.
 		[Fact]

@@ -18,7 +18,7 @@ using Xunit;
 namespace BrataTo.Tests
 {
     /// <summary>
-    /// Web shop jobs of the app (001 Web/) on the company database.
+    /// Web shop jobs of the app (BrataTo/src/Web/) on the company database.
     /// </summary>
     public class WebTests
     {
@@ -27,7 +27,7 @@ namespace BrataTo.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
-        // W3: the multi-web sync log screen lists the entries of the last two weeks with the names of
+        // The multi-web sync log screen lists the entries of the last two weeks with the names of
         // their website and store.
         [Fact]
         public void SyncLogScreenShowsRecentEntriesWithWebsiteAndStoreNames()
@@ -58,7 +58,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // W5: a store's root category is chosen from the Magento website's root categories, read through the
+        // A store's root category is chosen from the Magento website's root categories, read through the
         // website's API user and key (the Magento replacement, stubs/MagentoServer, started here).
         [Fact]
         public void StoreRootCategoryLookupReadsTheMagentoWebsitesRootCategories()
@@ -88,7 +88,7 @@ namespace BrataTo.Tests
             }
         }
 
-        // W6: the automatic web synchronisation (FrmAutoWebSynch's upload and download) sends the web items to
+        // The automatic web synchronisation (FrmAutoWebSynch's upload and download) sends the web items to
         // the company's Magento website and fetches the orders placed there since the last download.
         [Fact]
         public void AutoUploadSendsWebItemsAndAutoDownloadFetchesOnlyNewOrders()
