@@ -1,5 +1,5 @@
 // Stand-in for the FreeImageAPI enumerations of the FreeImage .NET wrapper (not served by any registry):
-// only the members the callers name (001 Misc/FreeImageWrapper.cs, 007 App_Code/WebSetup.cs, ImageFile.cs).
+// only the members the callers name (BrataTo Misc/FreeImageWrapper.cs, BrataTo.Entities App_Code/WebSetup.cs, ImageFile.cs).
 // The numeric values are this stand-in's own.
 namespace FreeImageAPI
 {

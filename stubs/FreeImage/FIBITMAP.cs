@@ -1,6 +1,6 @@
 // Stand-in for FreeImageAPI.FIBITMAP of the FreeImage .NET wrapper (not served by any registry): the handle
 // of a loaded bitmap. Here it holds the System.Drawing bitmap the stand-in loaded. Written from the callers
-// (001 Misc/FreeImageWrapper.cs, 007 App_Code/WebSetup.cs and ImageFile.cs).
+// (BrataTo Misc/FreeImageWrapper.cs, BrataTo.Entities App_Code/WebSetup.cs and ImageFile.cs).
 using System.Drawing;
 
 namespace FreeImageAPI

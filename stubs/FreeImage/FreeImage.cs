@@ -1,6 +1,6 @@
 // Stand-in for FreeImageAPI.FreeImage of the FreeImage .NET wrapper (not served by any registry): loading
 // from a file or stream, rescaling and saving as JPEG or PNG, handed on to System.Drawing. Only the methods
-// the callers use (001 Misc/FreeImageWrapper.cs; 007 App_Code/WebSetup.cs FreeImageWrapper, ImageFile.cs
+// the callers use (BrataTo Misc/FreeImageWrapper.cs; BrataTo.Entities App_Code/WebSetup.cs FreeImageWrapper, ImageFile.cs
 // SaveToTempPathAsJpg and the byte-array variant).
 using System;
 using System.Drawing;

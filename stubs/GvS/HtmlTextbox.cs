@@ -1,5 +1,5 @@
 // Stand-in for GvS.Controls.HtmlTextbox (not served by any registry): only the members the callers use
-// (001 CustomControls/FrmHtmlEditor, Misc/FrmEmailMessage). The HTML is edited as source text in a
+// (BrataTo CustomControls/FrmHtmlEditor, Misc/FrmEmailMessage). The HTML is edited as source text in a
 // multi-line text box; no rendering, no toolbar.
 using System;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 // Stand-in for ScrapySharp.Extensions of ScrapySharp (not served by any registry): CssSelect on an
-// HtmlAgilityPack node. Written from the callers (001 WebScraping/DncAuScraper.cs, which selects by class
+// HtmlAgilityPack node. Written from the callers (BrataTo WebScraping/DncAuScraper.cs, which selects by class
 // names such as ".ProductGrid" and ".product-image").
 using System;
 using System.Collections.Generic;
