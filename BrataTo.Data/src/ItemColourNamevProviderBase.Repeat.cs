@@ -1,4 +1,4 @@
-// Taken out of ItemColourNamevProviderBase.2.cs (lines 12-29): a repeated or other-version class; kept out of the build.
+// Taken out of ItemColourNamevBuilders.cs (lines 12-29): a repeated or other-version class; kept out of the build.
 using System;
 using System.Data.SqlClient;
 using System.Transactions;
