@@ -551,8 +551,6 @@ namespace BrataTo.Entities
         /// </summary>
         public bool MatchesStandardItemDesign(StandardItemDesign sid)
         {
-            int hl = 100; 
-
             if (DecTypeId != sid.DecTypeId) return false;
             if (DecId != sid.DecId) return false;
             if (DecFileId != sid.DecFileId) return false;
@@ -565,11 +563,10 @@ namespace BrataTo.Entities
                 if (PricesIncludeTax)
                 {
                     decimal compareToUnitPrice = UnitPrice;
-                    decimal hlAmountConverted = (decimal)hl;
                     // The standard design stores an ex-tax price, so it is grossed up before the
                     // compare. For example, UnitPriceExGst 10 with TaxRatep 15 gives 10 * 115 /
                     // 100 = 11.5. TaxRatep is a percentage, not a fraction.
-                    decimal? wholeNumConvertedUnitPriceExPlusGST = (sid.UnitPriceExGst * (100 + TaxRatep))/hlAmountConverted;
+                    decimal? wholeNumConvertedUnitPriceExPlusGST = (sid.UnitPriceExGst * (100 + TaxRatep))/100m;
 
                     // This is an exact decimal comparison with no rounding, so a stored UnitPrice
                     // rounded to fewer places than the computed value counts as a mismatch.
