@@ -1,5 +1,5 @@
 // The card of one employee of a customer (the person an item line is for), opened from the job card's item
-// line menu ("Open Employee Details", FrmQuoteCard.2.cs): name, phone numbers, email and whether the employee
+// line menu ("Open Employee Details", FrmJobCard.OpenRelated.cs): name, phone numbers, email and whether the employee
 // is no longer active. OK saves, Cancel drops the changes.
 using System;
 using System.Drawing;

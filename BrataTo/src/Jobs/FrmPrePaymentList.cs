@@ -1,5 +1,5 @@
 // The payments a customer made on a job before it is invoiced (the job card's "Pre-Payments",
-// FrmQuoteCard.2.cs OpenPrePayments): a grid of the job's prepayments in which the user enters new ones
+// FrmJobCard.OpenRelated.cs OpenPrePayments): a grid of the job's prepayments in which the user enters new ones
 // (date, amount, payment method, note) and corrects those not applied to an invoice yet. Closing the
 // window saves them; the card then reads the job's payment figures again.
 using System;

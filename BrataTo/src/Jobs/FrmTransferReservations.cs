@@ -1,5 +1,5 @@
 // Moving a job item line's stock reservations to another sales order line of the same item, size and colour
-// (the job card's "Transfer Reservations", FrmQuoteCard.2.cs): the user picks the line and how much to move;
+// (the job card's "Transfer Reservations", FrmJobCard.OpenRelated.cs): the user picks the line and how much to move;
 // OK moves it (JobItemService.TransferReservations).
 using System;
 using System.Drawing;

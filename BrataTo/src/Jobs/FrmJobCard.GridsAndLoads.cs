@@ -664,7 +664,7 @@ namespace BrataTo.Jobs
 
         /// <summary>
         /// Hooks up the background workers' handlers (item lines, decoration lines, links, prepayments; the
-        /// quote-focus worker is wired where it runs, in FrmJobCard.4.cs).
+        /// quote-focus worker is wired where it runs, in FrmJobCard.KeysAndScanning.cs).
         /// </summary>
         private void InitBackgroundWorkers()
         {
