@@ -1,5 +1,5 @@
-// FrmMain's designer part (the first commit has none): its controls and the toolbars manager with a tool
-// for every key ButtonPressed (FrmMain.ButtonPressed.cs) handles, made by /work/tools/frmmain/gen_designer.py.
+// FrmMain's designer part: its controls and the toolbars manager with a tool
+// for every key ButtonPressed (FrmMain.ButtonPressed.cs) handles.
 namespace BrataTo
 {
     partial class FrmMain

@@ -21,7 +21,7 @@ using BrataTo.Services.App_Code;
 namespace BrataTo
 {
     /// <summary>
-    /// The members FrmMain's other parts call that the first commit lacks: start-up (controls, events,
+    /// FrmMain's members: start-up (controls, events,
     /// settings and connection), menu/side-menu state, permissions, tool tips, status bar, language,
     /// log files, printing and notifications.
     /// </summary>

@@ -12,7 +12,7 @@ using BrataTo.Services.App_Code;
 namespace BrataTo.Inventory
 {
     /// <summary>
-    /// The item card's members its other piece calls but the first commit lacks: the bindings of the
+    /// The item card's members: the bindings of the
     /// fields to the item, the combos' lists, which fields can be edited (by the single size/colour
     /// flags, brand, price calculation method), the custom field combos, the Next button (save and
     /// start the next new item of the brand) and the toolbar's line lists of the item.

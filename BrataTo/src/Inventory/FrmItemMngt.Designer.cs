@@ -1,5 +1,4 @@
-// The window of FrmItemMngt (the first commit has no designer and declares none of the controls its code uses): filters on top, the item grid beside the item details tabs (sizes/colours, costs, barcodes, stock, price breaks, images).
-// Written by /work/tools/items/gen.py (a copy of /work/tools/des/gen.py) from the controls the form's code declares and uses.
+// The window of FrmItemMngt: filters on top, the item grid beside the item details tabs (sizes/colours, costs, barcodes, stock, price breaks, images).
 namespace BrataTo.Inventory
 {
     partial class FrmItemMngt

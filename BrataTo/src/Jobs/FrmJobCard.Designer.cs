@@ -1,7 +1,6 @@
-// The window of FrmJobCard (the first commit has the control fields in FrmJobCard.cs but no InitializeComponent): the tools its
+// The window of FrmJobCard (its control fields are declared in FrmJobCard.cs): the tools its
 // code handles, in the job, item, decoration and reports menus of its drop-down buttons, record navigator, header tabs, the item
 // and decoration grids and their summaries, laid out plainly.
-// Written by /work/tools/des/gen.py from the controls the form's code declares and uses.
 namespace BrataTo.Jobs
 {
     partial class FrmJobCard

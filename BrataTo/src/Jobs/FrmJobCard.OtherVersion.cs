@@ -1,4 +1,4 @@
-// Other-version copies of members of the job card (FrmJobCard) that stand twice in the first commit's pieces.
+// Other-version copies of members of the job card (FrmJobCard) that stand twice among its pieces.
 // The job card is one class over the pieces FrmJobCard*.cs, FrmQuoteCard*.cs, FrmQuoteCardJobGrids.cs, FrmPosCard.cs and
 // BrataTo.Jobs.FrmSalesCreditCard.cs. Where a member stood in two pieces, the fuller copy (or the one working on the card's
 // type) stays in its piece and the other was moved here unchanged: the first block came from FrmQuoteCard.Designer.cs (kept:

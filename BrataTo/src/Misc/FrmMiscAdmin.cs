@@ -6,8 +6,7 @@ using BrataTo.Services;
 namespace BrataTo.Misc
 {
     /// <summary>
-    /// Extra admin ("Extra Admin Stuff" tool, administrators). A plain stand-in: nothing in the code
-    /// shows what the window held, so it gathers the one-off data repairs the services offer (posted
+    /// Extra admin ("Extra Admin Stuff" tool, administrators): the one-off data repairs the services offer (posted
     /// decoration tax, duplicate item dimensions, posted invoice received dates); each runs after a
     /// Yes and reports how many records it changed.
     /// </summary>

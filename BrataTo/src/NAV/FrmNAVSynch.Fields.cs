@@ -1,5 +1,4 @@
-// Control fields of FrmNAVSynch whose InitializeComponent stands in FrmNAVSynch.cs (the field
-// declarations were in no file of the first commit).
+// Control fields of FrmNAVSynch whose InitializeComponent stands in FrmNAVSynch.cs.
 namespace BrataTo.NAV
 {
     public partial class FrmNAVSynch

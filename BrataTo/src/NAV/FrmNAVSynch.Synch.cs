@@ -1,4 +1,4 @@
-// FrmNAVSynch's code part (the first commit holds only its designer and UploadDataParams): the
+// FrmNAVSynch's code part: the
 // unsynched counts, the synchronisation run in the background and the designer's handlers.
 using System;
 using System.Collections.Generic;

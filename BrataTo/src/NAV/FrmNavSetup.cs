@@ -8,11 +8,11 @@ using BrataTo.Services;
 namespace BrataTo.NAV
 {
     /// <summary>
-    /// The company's NAV connection (NavSetup, menu "NAV Setup"; the class is not in the first commit):
+    /// The company's NAV connection (NavSetup, menu "NAV Setup"):
     /// the address of the NAV web service (codeunit BrataToIntegration), the NAV login, the NAV location
     /// the documents are posted to and the date from which FrmNAVSynch sends transactions. Opens the one
     /// NavSetup record (a new one when NAV was never set up); OK saves it, Cancel drops the changes.
-    /// Written in the form of FrmWebsiteSetup.
+    /// Laid out as FrmWebsiteSetup is.
     /// </summary>
     public class FrmNavSetup : CCardForm
     {

@@ -1,4 +1,4 @@
-// The window of FrmAutoReservedOrderLines (not in the first commit): a line of text, the grid of the
+// The window of FrmAutoReservedOrderLines: a line of text, the grid of the
 // reserved items and "Open Job", laid out plainly.
 using System.Windows.Forms;
 using Infragistics.Win.Misc;

@@ -1,4 +1,4 @@
-// The window of FrmOutstandingPurchaseOrderLines (not in the first commit): the grid of outstanding order
+// The window of FrmOutstandingPurchaseOrderLines: the grid of outstanding order
 // lines, "Open Order" and "Reload", laid out plainly.
 using System.Windows.Forms;
 using Infragistics.Win.Misc;

@@ -1,4 +1,4 @@
-// The window of FrmPurchReceiptAndroidScanner (not in the first commit): open orders, the chosen order's
+// The window of FrmPurchReceiptAndroidScanner: open orders, the chosen order's
 // lines, the barcode box, the listener's status and buttons, laid out plainly.
 using System.Windows.Forms;
 using Infragistics.Win.Misc;

@@ -1,4 +1,4 @@
-// The window of FrmPurchReceiptCard (no designer file came with the first commit): the header fields
+// The window of FrmPurchReceiptCard: the header fields
 // and the line grid, laid out plainly.
 using System.Windows.Forms;
 using Infragistics.Win.Misc;

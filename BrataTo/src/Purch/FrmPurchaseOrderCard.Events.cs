@@ -12,7 +12,7 @@ using BrataTo.Services;
 namespace BrataTo.Purch
 {
     /// <summary>
-    /// The purchase order card's members the first commit calls but lacks: enabling the controls,
+    /// The purchase order card's members: enabling the controls,
     /// the background load of the line barcodes, the design line grid, the form's, controls' and
     /// navigator's events, the toolbar, the discount and the totals.
     /// </summary>

@@ -1,5 +1,4 @@
-// The window of FrmPurchaseOrderCard (the first commit has the control fields in FrmPurchaseOrderCard.cs but no InitializeComponent): toolbar, record navigator, header tabs, the line grids and the totals, laid out plainly.
-// Written by /work/tools/des/gen.py from the controls the form's code declares and uses.
+// The window of FrmPurchaseOrderCard (its control fields are declared in FrmPurchaseOrderCard.cs): toolbar, record navigator, header tabs, the line grids and the totals, laid out plainly.
 namespace BrataTo.Purch
 {
     partial class FrmPurchaseOrderCard

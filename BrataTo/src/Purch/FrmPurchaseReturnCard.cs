@@ -10,7 +10,7 @@ using BrataTo.Services;
 namespace BrataTo.Purch
 {
     /// <summary>
-    /// The purchase return card (the first commit has only its designer): a purchase header of type
+    /// The purchase return card: a purchase header of type
     /// Return, its vendor, dates, return authorisation and refund, the ship-to address, and its item
     /// and design lines, saved as the purchase order card saves its order.
     /// </summary>

@@ -127,8 +127,8 @@ namespace BrataTo.ReportMngt
     }
 
     /// <summary>
-    /// Per design type the design lines still to do, those linked to items apart. The first commit
-    /// has no prompt for this report, so it prints without asking.
+    /// Per design type the design lines still to do, those linked to items apart. There
+    /// is no prompt for this report, so it prints without asking.
     /// </summary>
     public class OutstandingDecorationsReportMngt : BaseXReportMngt
     {

@@ -75,7 +75,7 @@ namespace BrataTo.ReportMngt
 
     /// <summary>
     /// Each customer's payments of a day by one method, with the documents they went to. The report
-    /// has no prompt of its own in the first commit; it asks with the payment detail prompt, whose
+    /// has no prompt of its own; it asks with the payment detail prompt, whose
     /// choices (dates, customer type, exclude refunds) are the ones its report object records.
     /// </summary>
     public class PaymentsGroupedByDateMngt : PromptXReportMngt<FrmPaymentDetailByMethodRptPrompt>

@@ -13,7 +13,7 @@ namespace BrataTo.ReportMngt
 {
     /// <summary>
     /// The POS invoices and credits listed by period, payment method and salesperson (the built-in
-    /// XrptPosSalesList). The report has no prompt of its own in the first commit; it asks with the
+    /// XrptPosSalesList). The report has no prompt of its own; it asks with the
     /// all-sales summary prompt, whose choices (dates, grouping period, transaction type, grouping by
     /// salesperson and the salespeople) are the ones its report object records. POS takings are
     /// listed under their payment method.
@@ -81,7 +81,7 @@ namespace BrataTo.ReportMngt
     }
 
     /// <summary>
-    /// The day's POS sales: per payment method today's POS invoices and credits. The first commit has
+    /// The day's POS sales: per payment method today's POS invoices and credits. There is
     /// no prompt for this report, so it prints without asking (as the managers without a prompt do).
     /// </summary>
     public class DailyPosDetailXtraReportMngt : BaseXReportMngt

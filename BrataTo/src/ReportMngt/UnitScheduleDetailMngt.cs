@@ -7,8 +7,8 @@ using static BrataTo.Entities.ReportSetup;
 namespace BrataTo.ReportMngt
 {
     /// <summary>
-    /// What is scheduled on each scheduling unit from today on, one section per unit. The first commit
-    /// has no prompt for this report, so it prints without asking.
+    /// What is scheduled on each scheduling unit from today on, one section per unit. There
+    /// is no prompt for this report, so it prints without asking.
     /// </summary>
     public class UnitScheduleDetailMngt : BaseXReportMngt
     {

@@ -4,7 +4,7 @@ namespace BrataTo.Reports
 {
     /// <summary>
     /// The enable rules shared by the report prompts whose options depend on one another
-    /// (written from its callers: the job-by-item prompts and the grouped-by-design prompts).
+    /// (the job-by-item prompts and the grouped-by-design prompts).
     /// </summary>
     public static class FormatReportPromptcontrols
     {

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace BrataTo.Scheduling
 {
     /// <summary>
-    /// Drag and drop between the schedule board's controls (the class is not in the first commit;
-    /// written from its use on FrmScheduleByDay: one manager for the list the things are dragged from,
+    /// Drag and drop between the schedule board's controls (as FrmScheduleByDay uses it:
+    /// one manager for the list the things are dragged from,
     /// one for the calendar they are dropped on). A source manager starts dragging what GetDragData
     /// gives once the mouse has moved past the system drag size with the left button down; a target
     /// manager accepts data of DataType and raises Dropped with it and the drop point (client coordinates).

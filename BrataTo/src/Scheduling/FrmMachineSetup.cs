@@ -10,8 +10,8 @@ using BrataTo.Services;
 namespace BrataTo.Scheduling
 {
     /// <summary>
-    /// The machines (and people) work is scheduled on (Unit, menu "Machine Setup"; the class is not in the
-    /// first commit): an editable list in the form of FrmMachineModelList: name, type, machine model,
+    /// The machines (and people) work is scheduled on (Unit, menu "Machine Setup"):
+    /// an editable list in the form of FrmMachineModelList: name, type, machine model,
     /// design type, whether the schedule board uses it, and per weekday its availability (default /
     /// yes / no) and working hours.
     /// </summary>

@@ -14,7 +14,7 @@ using BrataTo.Services.App_Code;
 namespace BrataTo.Scheduling
 {
     /// <summary>
-    /// The schedule board's working part (the first commit holds only its fields, OnLoad/InitControls and
+    /// The schedule board's working part (FrmScheduleByDay.cs holds its fields, OnLoad/InitControls and
     /// the combo fills): the machines of the chosen design type as calendar owners, their schedule blocks
     /// as appointments (moved, resized or deleted on the calendar, saved at once), the list of things to
     /// schedule with their scheduled percentage (dragged onto a machine's time to schedule them), the

@@ -9,8 +9,8 @@ using BrataTo.Services;
 namespace BrataTo.Scheduling
 {
     /// <summary>
-    /// The company's scheduling defaults (SchedulingSetup, menu "Scheduling Setup"; the class is not in
-    /// the first commit): the design type and "schedule by" level the schedule board opens with, the
+    /// The company's scheduling defaults (SchedulingSetup, menu "Scheduling Setup"):
+    /// the design type and "schedule by" level the schedule board opens with, the
     /// working days and hours a machine has unless it sets its own, the default production time and
     /// stitch count, and the priority bands (days before the required date). Opens the one setup record
     /// (a new one when scheduling was never set up); OK saves it, Cancel drops the changes. Written in the

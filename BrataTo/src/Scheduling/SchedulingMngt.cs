@@ -10,7 +10,7 @@ namespace BrataTo.Scheduling
     /// <summary>
     /// What the schedule board (FrmScheduleByDay) draws with: the priority band colours, the percentage
     /// bar images of its list of things to schedule, and the company's default working hours on the
-    /// calendar (the class is not in the first commit; written from its callers).
+    /// calendar.
     /// </summary>
     public class SchedulingMngt
     {

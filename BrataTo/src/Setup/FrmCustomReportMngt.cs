@@ -11,7 +11,7 @@ namespace BrataTo.Setup
     /// <summary>
     /// Custom reports setup ("Custom Reports Setup" tool): the named report layouts (XtraReportTemplate)
     /// of each report whose layout may be changed (XtraReportData.ReturnReportIsEditable), which the
-    /// report prompts offer as formats. A plain stand-in for the layout designer the name suggests:
+    /// report prompts offer as formats. There is no layout designer here:
     /// templates are added and named in the grid (saved as rows are left), and a template's layout is
     /// loaded from a layout file or saved to one.
     /// </summary>

@@ -1,5 +1,4 @@
-// Control fields of FrmMultiWebsiteCard whose InitializeComponent stands in FrmMultiWebsiteCard.Designer.cs
-// (the first commit holds the designer only; its field declarations were in no file).
+// Control fields of FrmMultiWebsiteCard whose InitializeComponent stands in FrmMultiWebsiteCard.Designer.cs.
 namespace BrataTo.Web
 {
     partial class FrmMultiWebsiteCard

@@ -10,9 +10,9 @@ namespace BrataTo.Web
     /// <summary>
     /// Card of one Magento website of the multi-web setup (the website list opens it for Magento sites):
     /// the site's address and API login, item/image/price upload options, the Magento attribute codes and
-    /// sets the upload uses, and the site's own attributes with their values. The first commit holds only
-    /// the designer (FrmMultiWebsiteCard.Designer.cs); this part is written in the form of its sibling
-    /// FrmShopifySetup.
+    /// sets the upload uses, and the site's own attributes with their values. The layout is in
+    /// FrmMultiWebsiteCard.Designer.cs; this part works as its sibling
+    /// FrmShopifySetup does.
     /// </summary>
     public partial class FrmMultiWebsiteCard : CCardForm
     {

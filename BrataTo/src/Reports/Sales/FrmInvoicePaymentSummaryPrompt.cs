@@ -7,8 +7,8 @@ using BrataTo.Services;
 namespace BrataTo.Reports.Sales
 {
     /// <summary>
-    /// Prompt for the invoice payment summary (written for InvoicePaymentSummaryMngt, which reads its
-    /// date range, customer and "show only invoices with balances" option; not in the first commit).
+    /// Prompt for the invoice payment summary (for InvoicePaymentSummaryMngt, which reads its
+    /// date range, customer and "show only invoices with balances" option).
     /// </summary>
     public class FrmInvoicePaymentSummaryPrompt : CXRepPromptForm
     {
