@@ -118,8 +118,7 @@ namespace BrataTo
         /// </summary>
         public TList<T> EntityListF<T>() where T : EntityBase, new()
         {
-            TList<T> vTList = entityBindingSource.DataSource as TList<T>;
-            return vTList;
+            return entityBindingSource.DataSource as TList<T>;
         }
 
         /// <summary>

@@ -283,16 +283,16 @@ namespace BrataTo.Inventory
                 return;
             }
             BrandVendorCostBreakQuery cbq = new BrandVendorCostBreakQuery(true, true);
-            cbq.AppendEquals((BrandVendorCostBreakColumn)BrandVendorCostBreakColumn.BrandId, BrandFilterID.Value.ToString());
+            cbq.AppendEquals(BrandVendorCostBreakColumn.BrandId, BrandFilterID.Value.ToString());
             // With no vendor filter, only cost breaks that have no vendor are listed, not the cost
             // breaks of every vendor.
             if (VendorFilterID != null)
             {
-                cbq.AppendEquals((BrandVendorCostBreakColumn)BrandVendorCostBreakColumn.VendorId, VendorFilterID.Value.ToString());
+                cbq.AppendEquals(BrandVendorCostBreakColumn.VendorId, VendorFilterID.Value.ToString());
             }
             else
             {
-                cbq.AppendIsNull((BrandVendorCostBreakColumn)BrandVendorCostBreakColumn.VendorId);
+                cbq.AppendIsNull(BrandVendorCostBreakColumn.VendorId);
             }
             VList<BrandVendorCostBreak> vList = brandVendorCostBreakService.Find(cbq);
             // blankRow is built with the brand and vendor filters but is never added to vList.
@@ -531,8 +531,7 @@ namespace BrataTo.Inventory
         }
         public bool MoveToSpecificItem(Item entity)
         {
-            bool success = OpenSpecificItem(entity);
-            return success;
+            return OpenSpecificItem(entity);
         }
         /// <summary>
         /// This only searches rows that are already loaded and returns false when no row has the
