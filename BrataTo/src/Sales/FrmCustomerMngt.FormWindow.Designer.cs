@@ -1,56 +1,56 @@
 namespace BrataTo.Sales {
     partial class FrmCustomerMngt {
         private void InitializeComponentPart12() {
-            Infragistics.Win.UltraWinTabControl.UltraTab ekc = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekd = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab eke = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekf = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekg = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekh = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab eki = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekj = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekk = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab ekl = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab docsTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab docHistoryTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab salesHistoryTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab itemsTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab employeesTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab branchesTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab commentsTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab designsTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab financialsTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab notesTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
             
-            ekc.TabPage = this.ultraTabPageControl1;
-            ekc.Text = "Docs";
-            ekd.TabPage = this.ultraTabPageControl2;
-            ekd.Text = "Doc. Hist.";
-            eke.Key = "SalesHistory";
-            eke.TabPage = this.ultraTabPageControl7;
-            eke.Text = "Sales History";
-            ekf.Key = "Items";
-            ekf.TabPage = this.ultraTabPageControl8;
-            ekf.Text = "Items";
-            ekg.Key = "Employees";
-            ekg.TabPage = this.ultraTabPageControl9;
-            ekg.Text = "Employees";
-            ekh.Key = "Branches";
-            ekh.TabPage = this.ultraTabPageControl10;
-            ekh.Text = "Branches";
-            eki.Key = "Comments";
-            eki.TabPage = this.ultraTabPageControl11;
-            eki.Text = "Comments";
-            ekj.Key = "Designs";
-            ekj.TabPage = this.ultraTabPageControl12;
-            ekj.Text = "Designs";
-            ekk.Key = "Financials";
-            ekk.TabPage = this.ultraTabPageControl13;
-            ekk.Text = "Financials";
-            ekl.Key = "Notes";
-            ekl.TabPage = this.ultraTabPageControl14;
-            ekl.Text = "Notes";
+            docsTab.TabPage = this.ultraTabPageControl1;
+            docsTab.Text = "Docs";
+            docHistoryTab.TabPage = this.ultraTabPageControl2;
+            docHistoryTab.Text = "Doc. Hist.";
+            salesHistoryTab.Key = "SalesHistory";
+            salesHistoryTab.TabPage = this.ultraTabPageControl7;
+            salesHistoryTab.Text = "Sales History";
+            itemsTab.Key = "Items";
+            itemsTab.TabPage = this.ultraTabPageControl8;
+            itemsTab.Text = "Items";
+            employeesTab.Key = "Employees";
+            employeesTab.TabPage = this.ultraTabPageControl9;
+            employeesTab.Text = "Employees";
+            branchesTab.Key = "Branches";
+            branchesTab.TabPage = this.ultraTabPageControl10;
+            branchesTab.Text = "Branches";
+            commentsTab.Key = "Comments";
+            commentsTab.TabPage = this.ultraTabPageControl11;
+            commentsTab.Text = "Comments";
+            designsTab.Key = "Designs";
+            designsTab.TabPage = this.ultraTabPageControl12;
+            designsTab.Text = "Designs";
+            financialsTab.Key = "Financials";
+            financialsTab.TabPage = this.ultraTabPageControl13;
+            financialsTab.Text = "Financials";
+            notesTab.Key = "Notes";
+            notesTab.TabPage = this.ultraTabPageControl14;
+            notesTab.Text = "Notes";
             this.tabCustomerDetails.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            ekc,
-            ekd,
-            eke,
-            ekf,
-            ekg,
-            ekh,
-            eki,
-            ekj,
-            ekk,
-            ekl});
+            docsTab,
+            docHistoryTab,
+            salesHistoryTab,
+            itemsTab,
+            employeesTab,
+            branchesTab,
+            commentsTab,
+            designsTab,
+            financialsTab,
+            notesTab});
             this.tabCustomerDetails.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.tabCustomerDetails_SelectedTabChanged);
             // 
             // ultraTabSharedControlsPage1

@@ -4,10 +4,10 @@ namespace BrataTo.Sales
     {
         private void InitializeComponentPart6()
         {
-            Infragistics.Win.UltraWinTabControl.UltraTab _FrmCustomerMngt_Toolbars_Dock_Area_Top_0;
-            Infragistics.Win.UltraWinTabControl.UltraTab _FrmCustomerMngt_Toolbars_Dock_Area_Top_1;
-            Infragistics.Win.UltraWinTabControl.UltraTab _FrmCustomerMngt_Toolbars_Dock_Area_Top_2;
-            Infragistics.Win.UltraWinTabControl.UltraTab _FrmCustomerMngt_Toolbars_Dock_Area_Top_3;
+            Infragistics.Win.UltraWinTabControl.UltraTab invoicesTab;
+            Infragistics.Win.UltraWinTabControl.UltraTab quotesTab;
+            Infragistics.Win.UltraWinTabControl.UltraTab ordersTab;
+            Infragistics.Win.UltraWinTabControl.UltraTab returnsTab;
             Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("ItemHistory", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ItemID");
@@ -118,30 +118,30 @@ namespace BrataTo.Sales
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_0 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_3 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            invoicesTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            quotesTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            ordersTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            returnsTab = new Infragistics.Win.UltraWinTabControl.UltraTab();
             tabDocHistory.SharedControlsPage = ultraTabSharedControlsPage2;
             this.tabDocHistory.Size = new System.Drawing.Size(406, 418);
             this.tabDocHistory.TabIndex = 0;
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_0.Key = "Invoices";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_0.TabPage = ultraTabPageControl3;
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_0.Text = "Invoices";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_1.Key = "Quotes";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_1.TabPage = ultraTabPageControl4;
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_1.Text = "Quotes";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_2.Key = "Orders";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_2.TabPage = ultraTabPageControl5;
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_2.Text = "Orders";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_3.Key = "Returns";
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_3.TabPage = ultraTabPageControl6;
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_3.Text = "Returns";
+            invoicesTab.Key = "Invoices";
+            invoicesTab.TabPage = ultraTabPageControl3;
+            invoicesTab.Text = "Invoices";
+            quotesTab.Key = "Quotes";
+            quotesTab.TabPage = ultraTabPageControl4;
+            quotesTab.Text = "Quotes";
+            ordersTab.Key = "Orders";
+            ordersTab.TabPage = ultraTabPageControl5;
+            ordersTab.Text = "Orders";
+            returnsTab.Key = "Returns";
+            returnsTab.TabPage = ultraTabPageControl6;
+            returnsTab.Text = "Returns";
             this.tabDocHistory.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_0,
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_1,
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_2,
-            _FrmCustomerMngt_Toolbars_Dock_Area_Top_3});
+            invoicesTab,
+            quotesTab,
+            ordersTab,
+            returnsTab});
             this.ultraTabSharedControlsPage2.Location = new System.Drawing.Point(-10000, -10000);
             this.ultraTabSharedControlsPage2.Name = "ultraTabSharedControlsPage2";
             this.ultraTabSharedControlsPage2.Size = new System.Drawing.Size(402, 392);
