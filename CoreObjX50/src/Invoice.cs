@@ -7,7 +7,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch interface of the invoice: the members InvoiceClass declares. _Invoice (in Interop.CoreObjX50.8.cs) joins it with _qcBase and the event interface.
+    /// Dispatch interface of the invoice: the members InvoiceClass declares. _Invoice (in InventoryAdjustmentsClass.cs) joins it with _qcBase and the event interface.
     /// </summary>
     [ComImport]
     [Guid("C7A6847F-3CA7-5F5E-9E93-F4B1E16C7012")]

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _txnItemLine (see Interop.CoreObjX50.31.cs): the properties its callers use.
+    /// The rest of _txnItemLine (see _txnItemLine.cs): the properties its callers use.
     /// </summary>
     public partial interface _txnItemLine
     {

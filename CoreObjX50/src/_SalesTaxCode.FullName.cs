@@ -5,9 +5,9 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _PaymentMethod (see CoreObjX50.7.cs): the properties its callers use.
+    /// The rest of _SalesTaxCode (see _SalesReps.cs): the properties its callers use.
     /// </summary>
-    public partial interface _PaymentMethod
+    public partial interface _SalesTaxCode
     {
         [DispId(1745027328)]
         string FullName { [DispId(1745027328), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }

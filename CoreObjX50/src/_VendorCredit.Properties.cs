@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _VendorCredit (see Interop.CoreObjX50.29.cs): the properties its callers use.
+    /// The rest of _VendorCredit (see _ToDoList.cs): the properties its callers use.
     /// </summary>
     public partial interface _VendorCredit
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of txnExpenseLineClass (see Interop.CoreObjX50.33.cs): the members of _txnExpenseLine its callers use.
+    /// The rest of txnExpenseLineClass (see salesTaxCheckLineClass.cs): the members of _txnExpenseLine its callers use.
     /// </summary>
     public partial class txnExpenseLineClass
     {

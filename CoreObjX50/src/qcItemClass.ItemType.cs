@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of qcItemClass (see Interop.CoreObjX50.32.cs): the members of _qcItem its callers use.
+    /// The rest of qcItemClass (see qcBaseClass.cs): the members of _qcItem its callers use.
     /// </summary>
     public partial class qcItemClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _Customer (see Interop.CoreObjX50.20.cs): the properties its callers use.
+    /// The rest of _Customer (see _CustomerType.cs): the properties its callers use.
     /// </summary>
     public partial interface _Customer
     {

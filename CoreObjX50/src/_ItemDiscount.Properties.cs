@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _ItemDiscount (see Interop.CoreObjX50.23.cs): the properties its callers use.
+    /// The rest of _ItemDiscount (see _Invoices.cs): the properties its callers use.
     /// </summary>
     public partial interface _ItemDiscount
     {

@@ -5,9 +5,9 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _ItemNonInventory (see CoreObjX50.6.cs): the properties its callers use.
+    /// The rest of _PaymentMethod (see _JournalEntryLines.cs): the properties its callers use.
     /// </summary>
-    public partial interface _ItemNonInventory
+    public partial interface _PaymentMethod
     {
         [DispId(1745027328)]
         string FullName { [DispId(1745027328), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -5,9 +5,9 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _SalesTaxCode (see Interop.CoreObjX50.27.cs): the properties its callers use.
+    /// The rest of _ItemNonInventory (see _ItemSalesTaxGroup.cs): the properties its callers use.
     /// </summary>
-    public partial interface _SalesTaxCode
+    public partial interface _ItemNonInventory
     {
         [DispId(1745027328)]
         string FullName { [DispId(1745027328), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of AccountClass (see Interop.CoreObjX50.3.cs): the members of _Account its callers use.
+    /// The rest of AccountClass (see __qcEventSink_SinkHelper.cs): the members of _Account its callers use.
     /// </summary>
     public partial class AccountClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _ItemInventory (see CoreObjX50.6.cs): the properties its callers use.
+    /// The rest of _ItemInventory (see _ItemSalesTaxGroup.cs): the properties its callers use.
     /// </summary>
     public partial interface _ItemInventory
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _Address (see Interop.CoreObjX50.19.cs): the properties its callers use.
+    /// The rest of _Address (see _Accounts.cs): the properties its callers use.
     /// </summary>
     public partial interface _Address
     {

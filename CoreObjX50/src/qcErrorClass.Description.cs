@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of qcErrorClass (see Interop.CoreObjX50.32.cs): the members of _qcError its callers use.
+    /// The rest of qcErrorClass (see qcBaseClass.cs): the members of _qcError its callers use.
     /// </summary>
     public partial class qcErrorClass
     {

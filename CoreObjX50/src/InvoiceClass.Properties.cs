@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of InvoiceClass (see Interop.CoreObjX50.8.cs): the members of Invoice its callers use.
+    /// The rest of InvoiceClass (see InventoryAdjustmentsClass.cs): the members of Invoice its callers use.
     /// </summary>
     public partial class InvoiceClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of CustomerClass (see Interop.CoreObjX50.5.cs): the members of _Customer its callers use.
+    /// The rest of CustomerClass (see CurrencyTypesClass.cs): the members of _Customer its callers use.
     /// </summary>
     public partial class CustomerClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
 
     /// <summary>
     /// The rest of InventoryAdjustmentsClass: the members of _InventoryAdjustments that the piece in
-    /// Interop.CoreObjX50.8.cs does not declare, with the DispIds the interface gives them.
+    /// InventoryAdjustmentsClass.cs does not declare, with the DispIds the interface gives them.
     /// </summary>
     public partial class InventoryAdjustmentsClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _Check (see Interop.CoreObjX50_2.11.cs): the properties its callers use.
+    /// The rest of _Check (see _Bills.cs): the properties its callers use.
     /// </summary>
     public partial interface _Check
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of ReceivePaymentClass (see interop.CoreObjX50.16.cs): the members of _ReceivePayment its callers use.
+    /// The rest of ReceivePaymentClass (see QCEnumClass.cs): the members of _ReceivePayment its callers use.
     /// </summary>
     public partial class ReceivePaymentClass
     {

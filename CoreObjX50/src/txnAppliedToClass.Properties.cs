@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of txnAppliedToClass (see Interop.CoreObjX50.33.cs): the members of _txnAppliedTo its callers use.
+    /// The rest of txnAppliedToClass (see salesTaxCheckLineClass.cs): the members of _txnAppliedTo its callers use.
     /// </summary>
     public partial class txnAppliedToClass
     {

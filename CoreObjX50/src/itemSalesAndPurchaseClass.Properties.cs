@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of itemSalesAndPurchaseClass (see Interop.CoreObjX50.31.cs): the members of _itemSalesAndPurchase its callers use.
+    /// The rest of itemSalesAndPurchaseClass (see _txnItemLine.cs): the members of _itemSalesAndPurchase its callers use.
     /// </summary>
     public partial class itemSalesAndPurchaseClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of txnItemLineClass (see Interop.CoreObjX50.33.cs): the members of _txnItemLine its callers use.
+    /// The rest of txnItemLineClass (see salesTaxCheckLineClass.cs): the members of _txnItemLine its callers use.
     /// </summary>
     public partial class txnItemLineClass
     {

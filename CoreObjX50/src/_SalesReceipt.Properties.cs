@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _SalesReceipt (see Interop.CoreObjX50.26.cs): the properties its callers use.
+    /// The rest of _SalesReceipt (see _SalesOrders.cs): the properties its callers use.
     /// </summary>
     public partial interface _SalesReceipt
     {
