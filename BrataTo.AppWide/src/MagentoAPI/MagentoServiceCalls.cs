@@ -1,4 +1,4 @@
-// Members of the Magento SOAP API v2 proxy that MagentoService.cs, .2.cs and .3.cs call but that
+// Members of the Magento SOAP API v2 proxy that MagentoService.cs, .AddressesCategories.cs and .ProductAttributes.cs call but that
 // were cut off their ends, written in the form of the proxy's other calls (and of the same helpers
 // in ItemDataMngt.cs).
 #pragma warning disable 1591

@@ -1,4 +1,4 @@
-// Event handler and argument types of the Magento SOAP API v2 proxy (MagentoService.cs, .2.cs, .3.cs),
+// Event handler and argument types of the Magento SOAP API v2 proxy (MagentoService.cs, .AddressesCategories.cs, .ProductAttributes.cs),
 // one pair per ...Completed event the proxy declares, in the form wsdl.exe gives them: Result is
 // the call's return value as the Magento API v2 (urn:Magento) declares it.
 #pragma warning disable 1591

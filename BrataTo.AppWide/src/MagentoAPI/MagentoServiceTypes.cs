@@ -1,4 +1,4 @@
-// Data types of the Magento SOAP API v2 (urn:Magento) that the proxy (MagentoService.cs, .2.cs, .3.cs)
+// Data types of the Magento SOAP API v2 (urn:Magento) that the proxy (MagentoService.cs, .AddressesCategories.cs, .ProductAttributes.cs)
 // and its event arguments name, in the form wsdl.exe gives them (SOAP-encoded). No code reads their
 // members, so they hold none.
 #pragma warning disable 1591
