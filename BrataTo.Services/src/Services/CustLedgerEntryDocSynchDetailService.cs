@@ -1,4 +1,4 @@
-// Made in the form of /work/tools/gen_services.py's services (by helper web, for the NAV synchronisation);
+// The component layer over the provider, in the form of the other services (for the NAV synchronisation);
 // business members of the service are written by hand in CustLedgerEntryDocSynchDetailService.<Part>.cs (partial class).
 using System;
 using BrataTo.Data;

@@ -1,4 +1,4 @@
-// Service over the provider in the style of /work/tools/gen_services.py's output; business members
+// Service over the provider in the style of the other services; business members
 // of the service go in ItemPriceGroupService.<Part>.cs (partial class).
 using System;
 using BrataTo.Data;

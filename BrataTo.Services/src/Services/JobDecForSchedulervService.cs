@@ -1,4 +1,4 @@
-// Made in the form of /work/tools/gen_services.py's services (by helper web, for the scheduler's data).
+// The component layer over the provider, in the form of the other services (for the scheduler's data).
 using System;
 using BrataTo.Data;
 using BrataTo.Data.Bases;

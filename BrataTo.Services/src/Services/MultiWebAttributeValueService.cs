@@ -1,4 +1,4 @@
-// Made in the form of /work/tools/gen_services.py's services (by helper web, for the website card's
+// The component layer over the provider, in the form of the other services (for the website card's
 // attribute grids); business members of the service are written by hand in MultiWebAttributeValueService.<Part>.cs.
 using System;
 using BrataTo.Data;

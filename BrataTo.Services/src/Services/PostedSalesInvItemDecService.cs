@@ -1,5 +1,5 @@
 // The component layer over DataRepository.PostedSalesInvItemDecProvider (the links of posted invoice items to
-// their designs), in the form gen_services.py gives the other services.
+// their designs), in the form of the other services.
 using System;
 using BrataTo.Data;
 using BrataTo.Data.Bases;

@@ -1,4 +1,4 @@
-// Made by /work/tools/gen_services.py from the provider's members the callers use; business members
+// The component layer over the provider: the provider's members the callers use; business members
 // of the service are written by hand in XxxService.<Part>.cs (partial class).
 using System;
 using BrataTo.Data;

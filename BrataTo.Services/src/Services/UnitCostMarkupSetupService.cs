@@ -1,4 +1,4 @@
-// Made in the style of /work/tools/gen_services.py: the component layer over the provider.
+// The component layer over the provider, in the style of the other services.
 using System;
 using BrataTo.Data;
 using BrataTo.Data.Bases;
