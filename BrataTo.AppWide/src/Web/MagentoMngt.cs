@@ -10,7 +10,7 @@ namespace BrataTo.Services.App_Code.Web
     /// Talks to a Magento website's SOAP API v2 (the MagentoService proxy) for the website set up in
     /// MultiWebsitesetup: signs in with the website's API user and key. Holds what the website and
     /// store screens call (the root categories a store can be given); the upload and download of
-    /// items, menus, customers and orders are not in the repository yet.
+    /// items, menus, customers and orders are in the other pieces of MagentoMngt.
     /// </summary>
     public partial class MagentoMngt
     {
