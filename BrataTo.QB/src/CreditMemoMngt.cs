@@ -12,8 +12,7 @@ namespace BrataTo.QB
         public CreditMemo Add(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            CreditMemo creditMemo = (CoreObjX50.CreditMemo)qBCompany.CreditMemos.Add();
-            return creditMemo;
+            return qBCompany.CreditMemos.Add();
         }
 
         public txnItemLine ItemLineAdd(ref QBConnection qbConnection, ref CreditMemo qbCreditMemo)
@@ -31,8 +30,7 @@ namespace BrataTo.QB
         public Check AddCheck(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            Check check = (CoreObjX50.Check)qBCompany.Checks.Add();
-            return check;
+            return qBCompany.Checks.Add();
         }
 
         public txnExpenseLine AddCheckLine(ref Check qbCheck)

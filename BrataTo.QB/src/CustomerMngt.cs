@@ -18,8 +18,7 @@ namespace BrataTo.QB
         public Customer Add(ref QBConnection qbConnection, string name)
         {
             QBCompany qBCompany = qbConnection.Company;
-            Customer customer = (CoreObjX50.Customer)qBCompany.Customers.Add(name);
-            return customer;
+            return qBCompany.Customers.Add(name);
         }
 
         public void Commit(ref QBConnection qbConnection, ref Customer qbCustomer)

@@ -12,8 +12,7 @@ namespace BrataTo.QB
         public Invoice Add(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            Invoice invoice = (CoreObjX50.Invoice)qBCompany.Invoices.Add();
-            return invoice;
+            return qBCompany.Invoices.Add();
         }
 
         public txnItemLine ItemLineAdd(ref QBConnection qbConnection, ref Invoice qbInvoice)

@@ -25,15 +25,13 @@ namespace BrataTo.QB
         {
             QBCompany qBCompany = qbConnection.Company;
             // The new item exists only in memory until passed to Commit.
-            ItemInventory itemInventory = (CoreObjX50.ItemInventory)qBCompany.Items.AddInventory(name);
-            return (CoreObjX50.ItemInventory)itemInventory;
+            return qBCompany.Items.AddInventory(name);
         }
 
         public ItemOtherCharge AddOtherCharge(ref QBConnection qbConnection, string name)
         {
             QBCompany qBCompany = qbConnection.Company;                       
-            ItemOtherCharge itemOtherCharge = (CoreObjX50.ItemOtherCharge)qBCompany.Items.AddOtherChargeWithSalesAndPurchase(name);
-            return (CoreObjX50.ItemOtherCharge)itemOtherCharge;
+            return qBCompany.Items.AddOtherChargeWithSalesAndPurchase(name);
         }
 
         /// <summary>
@@ -46,14 +44,14 @@ namespace BrataTo.QB
             if (string.IsNullOrEmpty(parent))
             {
                 QBCompany qBCompany = qbConnection.Company;
-                itemService = (CoreObjX50.ItemService)qBCompany.Items.AddServiceWithSalesAndPurchase(name);
+                itemService = qBCompany.Items.AddServiceWithSalesAndPurchase(name);
             }
             else
             {                
                 QBCompany qBCompany = qbConnection.Company;
-                itemService = (CoreObjX50.ItemService)qBCompany.Items.AddServiceWithSalesAndPurchase(name, parent);
+                itemService = qBCompany.Items.AddServiceWithSalesAndPurchase(name, parent);
             }
-            return (CoreObjX50.ItemService)itemService;
+            return itemService;
         }
 
         /// <summary>
@@ -63,22 +61,19 @@ namespace BrataTo.QB
         public ItemInventory GetByListID(ref QBConnection qbConnection, string listID)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ItemInventory itemsById = (CoreObjX50.ItemInventory)qBCompany.Items.GetByListID(listID);
-            return (CoreObjX50.ItemInventory)itemsById;
+            return (CoreObjX50.ItemInventory)qBCompany.Items.GetByListID(listID);
         }
 
         public ItemOtherCharge GetItemOtherChangeByListID(ref QBConnection qbConnection, string listID)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ItemOtherCharge itemsById = (CoreObjX50.ItemOtherCharge)qBCompany.Items.GetByListID(listID);
-            return (CoreObjX50.ItemOtherCharge)itemsById;
+            return (CoreObjX50.ItemOtherCharge)qBCompany.Items.GetByListID(listID);
         }
 
         public ItemService GetItemServiceByListID(ref QBConnection qbConnection, string listID)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ItemService itemsById = (CoreObjX50.ItemService)qBCompany.Items.GetByListID(listID);
-            return (CoreObjX50.ItemService)itemsById;
+            return (CoreObjX50.ItemService)qBCompany.Items.GetByListID(listID);
         }
 
         /// <summary>
@@ -88,8 +83,7 @@ namespace BrataTo.QB
         public qcItem GetQCItemByListID(ref QBConnection qbConnection, string listID)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qcItem itemsById = (CoreObjX50.qcItem)qBCompany.Items.GetByListID(listID);
-            return (CoreObjX50.qcItem)itemsById;
+            return (CoreObjX50.qcItem)qBCompany.Items.GetByListID(listID);
         }
 
         /// <summary>
@@ -115,8 +109,7 @@ namespace BrataTo.QB
         {
             QBCompany qBCompany = qbConnection.Company;
             string none = null; System.DateTime txnDate = default(System.DateTime); object txnNumber = System.Type.Missing;
-            InventoryAdjustment inventoryAdjustment = (CoreObjX50.InventoryAdjustment)qBCompany.InventoryAdjustments.Add(ref account, ref none, ref none, ref none, ref none, ref txnDate, ref txnNumber);
-            return (CoreObjX50.InventoryAdjustment)inventoryAdjustment;
+            return qBCompany.InventoryAdjustments.Add(ref account, ref none, ref none, ref none, ref none, ref txnDate, ref txnNumber);
         }
 
         public void CommitInvAdjustment(ref QBConnection qbConnection, ref InventoryAdjustment qbInvAdjustment)
@@ -140,18 +133,18 @@ namespace BrataTo.QB
         {
             QBCompany qBCompany = qbConnection.Company;
             _qcItem qcItem = (CoreObjX50.qcItem)qbItem;
-            bool flag1 = (bool)qBCompany.Items.Rename(ref qcItem, ref newName);
+            bool renamed = qBCompany.Items.Rename(ref qcItem, ref newName);
             qbItem = (CoreObjX50.ItemInventory)qcItem;
-            return flag1;
+            return renamed;
         }
 
         public bool RenameQCItem(ref QBConnection qbConnection, ref qcItem qcItem, ref string newName)
         {
             QBCompany qBCompany = qbConnection.Company;
             _qcItem item = qcItem;
-            bool flag1 = (bool)qBCompany.Items.Rename(ref item, ref newName);
+            bool renamed = qBCompany.Items.Rename(ref item, ref newName);
             qcItem = (CoreObjX50.qcItem)item;
-            return (bool)flag1;
+            return renamed;
         }
  
         #endregion
@@ -172,8 +165,7 @@ namespace BrataTo.QB
         public ItemDiscount GetItemDiscountByListID(ref QBConnection qbConnection, string listID)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ItemDiscount itemsById = (CoreObjX50.ItemDiscount)qBCompany.Items.GetByListID(listID);
-            return (CoreObjX50.ItemDiscount)itemsById;
+            return (CoreObjX50.ItemDiscount)qBCompany.Items.GetByListID(listID);
         }
 
         public void GetActiveItemsNonInventory(ref QBConnection qbConnection)
@@ -184,8 +176,7 @@ namespace BrataTo.QB
         public ItemNonInventory GetItemNonInventoryByListID(ref QBConnection qbConnection, string listID)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ItemNonInventory itemsById = (CoreObjX50.ItemNonInventory)qBCompany.Items.GetByListID(listID);
-            return (CoreObjX50.ItemNonInventory)itemsById;
+            return (CoreObjX50.ItemNonInventory)qBCompany.Items.GetByListID(listID);
         }
 
         /// <summary>
@@ -195,19 +186,19 @@ namespace BrataTo.QB
         public ItemOtherCharge GetItemOtherChangeByFullName(ref QBConnection qbConnection, string fullName)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qcItem itemsById = (CoreObjX50.qcItem)qBCompany.Items.GetByFullName(fullName);
-            ItemOtherCharge qcItemCastTo;
+            qcItem item = (CoreObjX50.qcItem)qBCompany.Items.GetByFullName(fullName);
+            ItemOtherCharge otherCharge;
             // ItemType is read before any cast, so a lookup that returns null throws here rather
             // than returning null.
-            if (itemsById.ItemType == qbEnumItemType.qbItemOtherCharge)
+            if (item.ItemType == qbEnumItemType.qbItemOtherCharge)
             {
-                qcItemCastTo = (CoreObjX50.ItemOtherCharge)itemsById;
+                otherCharge = (CoreObjX50.ItemOtherCharge)item;
             }
             else
             {
-                qcItemCastTo = null;
+                otherCharge = null;
             }
-            return (CoreObjX50.ItemOtherCharge)qcItemCastTo;
+            return otherCharge;
         }
 
         /// <summary>
@@ -217,8 +208,7 @@ namespace BrataTo.QB
         public qcItem GetItemByFullName(ref QBConnection qbConnection, string fullName)
         {
             QBCompany qBCompany = qbConnection.Company;
-            qcItem itemsById = (CoreObjX50.qcItem)qBCompany.Items.GetByFullName(fullName);
-            return (CoreObjX50.qcItem)itemsById;
+            return (CoreObjX50.qcItem)qBCompany.Items.GetByFullName(fullName);
         }
         #endregion
     }

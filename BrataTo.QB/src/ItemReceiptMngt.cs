@@ -12,8 +12,7 @@ namespace BrataTo.QB
         public ItemReceipt Add(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ItemReceipt itemReceipt = (CoreObjX50.ItemReceipt)qBCompany.ItemReceipts.Add();
-            return itemReceipt;
+            return qBCompany.ItemReceipts.Add();
         }
 
         /// <summary>
@@ -52,8 +51,7 @@ namespace BrataTo.QB
         public Bill AddBill(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            Bill bill = (CoreObjX50.Bill)qBCompany.Bills.Add();
-            return bill;
+            return qBCompany.Bills.Add();
         }
 
         /// <summary>

@@ -11,8 +11,7 @@ namespace BrataTo.QB
         public VendorCredit Add(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            VendorCredit vendorCredit = (CoreObjX50.VendorCredit)qBCompany.VendorCredits.Add();
-            return vendorCredit;
+            return qBCompany.VendorCredits.Add();
         }
 
         public txnItemLine ItemLineAdd(ref QBConnection qbConnection, ref VendorCredit qbVendorCredit)

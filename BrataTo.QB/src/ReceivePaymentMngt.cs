@@ -12,8 +12,7 @@ namespace BrataTo.QB
         public ReceivePayment Add(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            ReceivePayment receivePayment = (CoreObjX50.ReceivePayment)qBCompany.ReceivePayments.Add();
-            return receivePayment;
+            return qBCompany.ReceivePayments.Add();
         }
 
         /// <summary>

@@ -11,8 +11,7 @@ namespace BrataTo.QB
         public SalesReceipt Add(ref QBConnection qbConnection)
         {
             QBCompany qBCompany = qbConnection.Company;
-            SalesReceipt salesReceipt = (CoreObjX50.SalesReceipt)qBCompany.SalesReceipts.Add();
-            return salesReceipt;
+            return qBCompany.SalesReceipts.Add();
         }
 
         public txnItemLine ItemLineAdd(ref QBConnection qbConnection, ref SalesReceipt qbSalesReceipt)

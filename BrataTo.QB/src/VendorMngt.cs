@@ -17,8 +17,7 @@ namespace BrataTo.QB
         public Vendor Add(ref QBConnection qbConnection, string name)
         {
             QBCompany qBCompany = qbConnection.Company;
-            Vendor vendor = (CoreObjX50.Vendor)qBCompany.Vendors.Add(ref name);
-            return vendor;
+            return qBCompany.Vendors.Add(ref name);
         }
 
         public void Commit(ref QBConnection qbConnection, ref Vendor qbVendor)
