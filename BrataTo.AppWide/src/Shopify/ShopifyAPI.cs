@@ -145,12 +145,12 @@ namespace BrataTo.AppWide.Shopify
             if (!string.IsNullOrEmpty(sendData))
             {
                 // Convert the string data into a byte array
-                var byte1 = Encoding.UTF8.GetBytes(sendData);
+                var body = Encoding.UTF8.GetBytes(sendData);
 
                 // Set the content length and then send the request
-                request.ContentLength = byte1.Length;
+                request.ContentLength = body.Length;
                 var newStream = request.GetRequestStream();
-                newStream.Write(byte1, 0, byte1.Length);
+                newStream.Write(body, 0, body.Length);
                 newStream.Close();
             }
 
