@@ -1,7 +1,7 @@
 // Business members of JobService the job card (001 Jobs/FrmJobCard*, FrmQuoteCard*, FrmPosCard,
 // FrmSalesCreditCard) calls: a new record's starting values, the customer figures shown on the card,
 // the web-quote request steps, releasing to production/ordering, completing, converting and the
-// prepayment checks. Posting (invoice, return) is in JobService.Posting.cs.
+// prepayment checks. Posting (invoice, return) is in JobService.Invoicing.cs and JobService.Return.cs.
 using System;
 using System.Collections.Generic;
 using BrataTo.Data;
