@@ -40,7 +40,7 @@ namespace BrataTo.Services
                 case Job.JobType.Quote:
                     job.MessageId = setup.DefaultQuoteMessageId;
                     if (setup.QuotesValidForDays.HasValue)
-                        job.ValidToDate = DateTime.Today.AddDays((double)setup.QuotesValidForDays.Value);
+                        job.ValidToDate = DateTime.Today.AddDays(setup.QuotesValidForDays.Value);
                     break;
                 case Job.JobType.Job:
                     job.MessageId = setup.DefaultJobMessageId;
