@@ -16,7 +16,7 @@ namespace BrataTo.Data.Bases
 	/// This class is the base class for any <see cref="CustomFieldDataProviderBase"/> implementation.
 	/// It exposes predefined data access methods - that is Insert, Update, Delete and Select (by pk and fks),.
 	/// </summary>
-	public abstract class CustomFieldDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.CustomFieldData, BrataTo.Entities.CustomFieldDalvoZa>
+	public abstract class CustomFieldDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.CustomFieldData, BrataTo.Entities.CustomFieldDataKey>
 	{
 		#region Delete Methods
 
@@ -35,7 +35,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.CustomFieldDalvoZa key)
+		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.CustomFieldDataKey key)
 		{
 			return Delete(transactionManager, key.Id, key.Entity == null ? new byte[]{} : key.Entity.Ts);
 		}
@@ -65,7 +65,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="start">Start Index</param>
 		/// <param name="pageLength">Maximum Rows to Retrieve</param>
 		/// <returns>Returns an instance of the <see cref="BrataTo.Entities.CustomFieldData"/> class.</returns>
-		public override BrataTo.Entities.CustomFieldData Get(TransactionManager transactionManager, BrataTo.Entities.CustomFieldDalvoZa key, int start, int pageLength)
+		public override BrataTo.Entities.CustomFieldData Get(TransactionManager transactionManager, BrataTo.Entities.CustomFieldDataKey key, int start, int pageLength)
 		{
 			// Forwards only the Id. The paging arguments pass straight through to GetById.
 			return GetById(transactionManager, key.Id, start, pageLength);

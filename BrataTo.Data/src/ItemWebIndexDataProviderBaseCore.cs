@@ -17,7 +17,7 @@ namespace BrataTo.Data.Bases
 	/// It exposes predefined (overloaded) methods to access the database, which is generated
 	/// based on the actual table structure of the 'ItemWebIndexData'.
 	///</summary>
-	public abstract class ItemWebIndexDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.ItemWebIndexData, BrataTo.Entities.ItemWebIndexDalvoZa>
+	public abstract class ItemWebIndexDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.ItemWebIndexData, BrataTo.Entities.ItemWebIndexDataKey>
 	{		
 		#region Get functions
 		///<summary>
@@ -102,7 +102,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object used if using transactions.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.ItemWebIndexDalvoZa key)
+		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.ItemWebIndexDataKey key)
 		{
 			// A key that carries no entity passes an empty byte array as the timestamp, not null,
 			// to the abstract Delete.
@@ -339,7 +339,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>
 		/// <returns><see cref="ItemWebIndexData"/> class.</returns>
-		public override BrataTo.Entities.ItemWebIndexData Get(TransactionManager transactionManager, BrataTo.Entities.ItemWebIndexDalvoZa key, int start, int pageLength)
+		public override BrataTo.Entities.ItemWebIndexData Get(TransactionManager transactionManager, BrataTo.Entities.ItemWebIndexDataKey key, int start, int pageLength)
 		{
 			// The page arguments are forwarded, but the total count is dropped.
 			return GetById(transactionManager, key.Id, start, pageLength);

@@ -16,10 +16,10 @@ namespace BrataTo.Data.Bases
 	/// It exposes methods to <b>Select/Update/Insert/Delete</b> records from the <c>StocktakeData</c> table that maps to the <c>StocktakeData</c> Entity.
 	///</summary>
 	/// <seealso cref="BrataTo.Entities.StocktakeData"/>
-	/// <seealso cref="BrataTo.Entities.StocktakeDalvoZa"/>
+	/// <seealso cref="BrataTo.Entities.StocktakeDataKey"/>
 	/// <seealso cref="BrataTo.Entities.StocktakeDataColumn"/>
 	/// <seealso cref="BrataTo.Entities.StocktakeData"/>
-	public abstract class StocktakeDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.StocktakeData, BrataTo.Entities.StocktakeDalvoZa>
+	public abstract class StocktakeDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.StocktakeData, BrataTo.Entities.StocktakeDataKey>
 	{
 		#region Abstract methods
 		
@@ -71,7 +71,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.StocktakeDalvoZa key)
+		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.StocktakeDataKey key)
 		{
 			// The composite key is unpacked in item, size, colour order, which must match the
 			// abstract Delete signature; all three parts are needed to identify one row.
@@ -101,7 +101,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="start">Row number within the resultset to start returning rows from.  Must be 0-based</param>
 		/// <param name="pageLength">Number of rows to return</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override BrataTo.Entities.StocktakeData Get(TransactionManager transactionManager, BrataTo.Entities.StocktakeDalvoZa key, int start, int pageLength)
+		public override BrataTo.Entities.StocktakeData Get(TransactionManager transactionManager, BrataTo.Entities.StocktakeDataKey key, int start, int pageLength)
 		{
 			// The count reported by the paged lookup is discarded here, because the base Get
 			// contract returns only the entity.

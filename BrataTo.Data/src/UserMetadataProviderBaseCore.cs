@@ -14,7 +14,7 @@ namespace BrataTo.Data.Bases
 	/// This class is the base class for any <see cref="UserMetadataProviderBase"/> implementation.
 	/// It exposes methods to retrieve items.
 	///</summary>
-	public abstract class UserMetadataProviderBaseCore : EntityProviderBase<BrataTo.Entities.UserMetadata, BrataTo.Entities.UserMetadalvoZa>
+	public abstract class UserMetadataProviderBaseCore : EntityProviderBase<BrataTo.Entities.UserMetadata, BrataTo.Entities.UserMetadataKey>
 	{
 		#region Delete Methods
 		
@@ -36,7 +36,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <remarks>Deletes based on primary key(s).</remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, UserMetadalvoZa key)
+		public override bool Delete(TransactionManager transactionManager, UserMetadataKey key)
 		{
 			// Only the Id part of the key object is used. The row is removed through the abstract
 			// int overload, which the concrete provider supplies.
@@ -87,7 +87,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		/// <remarks>Gets based on primary key(s).</remarks>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override UserMetadata Get(TransactionManager transactionManager, UserMetadalvoZa key, int start, int pageLength)
+		public override UserMetadata Get(TransactionManager transactionManager, UserMetadataKey key, int start, int pageLength)
 		{
 			// Start and page length pass through unchanged. The total row count reported by the
 			// out overload is dropped on the way.

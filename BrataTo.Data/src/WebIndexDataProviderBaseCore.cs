@@ -20,7 +20,7 @@ namespace BrataTo.Data.Bases
 	/// domain object in the database. This class is typically called by ASP.NET code behind and/or by other
 	/// business logic code to perform database operations and data retrieval.
 	/// </remarks>
-	public abstract partial class WebIndexDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.WebIndexData, BrataTo.Entities.WebIndexDalvoZa>
+	public abstract partial class WebIndexDataProviderBaseCore : EntityProviderBase<BrataTo.Entities.WebIndexData, BrataTo.Entities.WebIndexDataKey>
 	{	
 		#region Delete
 		///<summary>
@@ -52,7 +52,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.WebIndexDalvoZa key)
+		public override bool Delete(TransactionManager transactionManager, BrataTo.Entities.WebIndexDataKey key)
 		{
 			// A key with no attached entity passes an empty byte array as the row version, so the
 			// delete cannot match on a stored version the caller never loaded.
@@ -70,7 +70,7 @@ namespace BrataTo.Data.Bases
 		/// <param name="start">Row number at which to start reading, the first row is 0.</param>
 		/// <param name="pageLength">Number of rows to return.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override BrataTo.Entities.WebIndexData Get(TransactionManager transactionManager, BrataTo.Entities.WebIndexDalvoZa key, int start, int pageLength)
+		public override BrataTo.Entities.WebIndexData Get(TransactionManager transactionManager, BrataTo.Entities.WebIndexDataKey key, int start, int pageLength)
 		{
 			// Paging arguments are passed through to the single-row lookup by Id.
 			return GetById(transactionManager, key.Id, start, pageLength);

@@ -85,7 +85,7 @@ namespace BrataTo.Entities
 		#region Methods
 
 		/// <summary>
-		/// Loads the DalvoZaValue List with updated values.
+		/// Loads the DataKeyValue List with updated values.
 		/// </summary>
 		public override void Load(IDictionary values)
 		{

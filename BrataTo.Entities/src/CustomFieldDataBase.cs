@@ -18,7 +18,7 @@ namespace BrataTo.Entities
 	[CLSCompliant(true)]
 	[DataObject, Serializable]
 	[ToolboxItem(false)]
-	public abstract class CustomFieldDataBase : EntityBase , ICustomFieldData, IEntityId<CustomFieldDalvoZa>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class CustomFieldDataBase : EntityBase , ICustomFieldData, IEntityId<CustomFieldDataKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{		
 		#region Static Factory methods
 
@@ -1300,19 +1300,19 @@ namespace BrataTo.Entities
 
 		#region EntityId
 		// EntityId holder
-		private CustomFieldDalvoZa _entityId;
+		private CustomFieldDataKey _entityId;
 		
 		/// <summary>
 		/// EntityTrackingKey holder
 		/// </summary>
 		[XmlIgnore()]
-		public virtual CustomFieldDalvoZa EntityId
+		public virtual CustomFieldDataKey EntityId
 		{
 			get
 			{
 				// The key is created on first read and bound to this record.
 				if(this._entityId == null)
-					this._entityId = new CustomFieldDalvoZa(this);
+					this._entityId = new CustomFieldDataKey(this);
 				return this._entityId;
 			}
 			set

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 
-#region DalvoZa
+#region DataKey
 namespace BrataTo.Entities
 {
     /// <summary>

@@ -36,7 +36,7 @@ namespace BrataTo.Entities
 	/// <seealso cref="ItemWebIndexData"></seealso>
 	/// <seealso cref="IItemWebIndexData"></seealso>
 	[Serializable, DataObject, CLSCompliant(true), ToolboxItem(false)]
-	public abstract class ItemWebIndexDataBase : EntityBase, IItemWebIndexData, IEntityId<ItemWebIndexDalvoZa>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class ItemWebIndexDataBase : EntityBase, IItemWebIndexData, IEntityId<ItemWebIndexDataKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		private ItemWebIndexDataEntityData entityData;
@@ -1195,19 +1195,19 @@ namespace BrataTo.Entities
 		/// <summary>
 		///  Gets/sets the Primary Key for the ItemWebIndexData class.
 		/// </summary>
-		/// <value>Type: <see cref="ItemWebIndexDalvoZa" /></value>
+		/// <value>Type: <see cref="ItemWebIndexDataKey" /></value>
 		/// <returns>
-		/// A <see cref="ItemWebIndexDalvoZa" /> instance.
+		/// A <see cref="ItemWebIndexDataKey" /> instance.
 		/// </returns>
 		[XmlIgnore]
-		public virtual ItemWebIndexDalvoZa EntityId 
+		public virtual ItemWebIndexDataKey EntityId 
 		{
 			get
 			{
 				if (_entityId == null)
 				{
 					// The key is created on first read and bound to this entity.
-					_entityId = new ItemWebIndexDalvoZa(this);
+					_entityId = new ItemWebIndexDataKey(this);
 				}
 
 				return _entityId;
@@ -1227,7 +1227,7 @@ namespace BrataTo.Entities
 		/// <summary>
 		///  Primary Key
 		/// </summary>
-		private ItemWebIndexDalvoZa _entityId;
+		private ItemWebIndexDataKey _entityId;
 		#endregion Primary Key
 
 		#region EntityState

@@ -119,13 +119,13 @@ namespace BrataTo.Entities
    
    #endregion
 
-   #region ItemWebIndexDalvoZa
+   #region ItemWebIndexDataKey
    
    /// <summary>
    /// Represents the Primary Key of the Item Web Indexes Data Entity in the database.
    /// </summary>
    [Serializable, CLSCompliant(true)]
-   public class ItemWebIndexDalvoZa : EntityKeyBase
+   public class ItemWebIndexDataKey : EntityKeyBase
    {
      #region Variable Declarations
    
@@ -136,11 +136,11 @@ namespace BrataTo.Entities
      
      #region Constructors
      
-     public ItemWebIndexDalvoZa()
+     public ItemWebIndexDataKey()
      {
      }
    
-     public ItemWebIndexDalvoZa(ItemWebIndexDataBase entity)
+     public ItemWebIndexDataKey(ItemWebIndexDataBase entity)
      {
 	    this.Entity = entity;
 		// A null entity leaves Id at 0.
@@ -150,7 +150,7 @@ namespace BrataTo.Entities
 		}
      }
    
-     public ItemWebIndexDalvoZa(long _id)
+     public ItemWebIndexDataKey(long _id)
      {
 	     this.Id = _id;
      }

@@ -32,7 +32,7 @@ namespace BrataTo.Entities
 	[DataObject]
 	[CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class StocktakeDataBase : EntityBase, IEntityId<StocktakeDalvoZa>, IEditableObject
+	public abstract class StocktakeDataBase : EntityBase, IEntityId<StocktakeDataKey>, IEditableObject
 	{
 		#region Variable Declarations
 
@@ -1078,21 +1078,21 @@ namespace BrataTo.Entities
 
 		#region EntityId
 
-		StocktakeDalvoZa _entityId;
+		StocktakeDataKey _entityId;
 		
         /// <summary>
         /// Provides a strong-typed unique identifier for each
         /// <see cref="StocktakeData"/> instance.
         /// </summary>
 		[XmlIgnore]
-		public virtual StocktakeDalvoZa EntityId
+		public virtual StocktakeDataKey EntityId
 		{
 			get
 			{
 				// The key is created lazily from the current ids. After that it is kept in step by
 				// the key-column setters.
 				if (_entityId == null)
-					_entityId = new StocktakeDalvoZa(this);
+					_entityId = new StocktakeDataKey(this);
 					
 				return _entityId;
 			}
@@ -1357,14 +1357,14 @@ namespace BrataTo.Entities
 	}
 	#endregion StocktakeDataEventArgs
 	
-	#region StocktakeDalvoZa Class
+	#region StocktakeDataKey Class
 
 	/// <summary>
 	/// Represents the primary key of the <c>StocktakeData</c> table.
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class StocktakeDalvoZa : EntityKeyBase
+	public class StocktakeDataKey : EntityKeyBase
 	{
 		#region Private Members
 		private StocktakeDataBase _entity;
@@ -1376,16 +1376,16 @@ namespace BrataTo.Entities
 		#region Constructors
 			
 		/// <summary>
-		/// Initializes a new instance of the <see cref="StocktakeDalvoZa"/> class.
+		/// Initializes a new instance of the <see cref="StocktakeDataKey"/> class.
 		/// </summary>
-		public StocktakeDalvoZa()
+		public StocktakeDataKey()
 		{
 		}
 		
 		/// <summary>
-		/// Initializes a new instance of the <see cref="StocktakeDalvoZa"/> class.
+		/// Initializes a new instance of the <see cref="StocktakeDataKey"/> class.
 		/// </summary>
-		public StocktakeDalvoZa(StocktakeDataBase entity)
+		public StocktakeDataKey(StocktakeDataBase entity)
 		{
 			// Entity is set before the ids, so the id setters write the entity's own values back
 			// into it. They are equal, so the entity setters return early.
@@ -1399,9 +1399,9 @@ namespace BrataTo.Entities
 		}
 		
 		/// <summary>
-		/// Initializes a new instance of the <see cref="StocktakeDalvoZa"/> class.
+		/// Initializes a new instance of the <see cref="StocktakeDataKey"/> class.
 		/// </summary>
-		public StocktakeDalvoZa(int _itemId, int _sizeId, int _colourId)
+		public StocktakeDataKey(int _itemId, int _sizeId, int _colourId)
 		{
 			this.ItemId = _itemId;
 			this.SizeId = _sizeId;
@@ -1534,7 +1534,7 @@ namespace BrataTo.Entities
 		/// Returns a String that represents the current object.
 		/// </summary>
 		/// <returns>
-		/// A <see cref="System.String"/> that represents the current <see cref="StocktakeDalvoZa"/>.
+		/// A <see cref="System.String"/> that represents the current <see cref="StocktakeDataKey"/>.
 		/// </returns>
 		public override string ToString()
 		{
@@ -1542,7 +1542,7 @@ namespace BrataTo.Entities
 		}
 		#endregion
 	}
-	#endregion StocktakeDalvoZa Class
+	#endregion StocktakeDataKey Class
 	
 	#region StocktakeDataComparer
 	

@@ -15,7 +15,7 @@ namespace BrataTo.Entities
 	[DataObject]
     [CLSCompliant(true)]
 	[ToolboxItem(false)] 
-	public abstract class UserMetadataBase: EntityBase, IUserMetadata, IEntityId< UserMetadalvoZa >, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class UserMetadataBase: EntityBase, IUserMetadata, IEntityId< UserMetadataKey >, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variables
 		UserMetadataEntityData entityData;
@@ -785,14 +785,14 @@ namespace BrataTo.Entities
         #endregion		
 
 		#region Data Properties
-		private UserMetadalvoZa _entityId;
+		private UserMetadataKey _entityId;
 		
 
 		/// <summary>
 		/// Represents the complex Primary Key for this <see cref="UserMetadataBase"/> object.
 		/// </summary>
 		[XmlIgnore]
-		public virtual UserMetadalvoZa EntityId
+		public virtual UserMetadataKey EntityId
 		{
 			get
 			{
@@ -800,7 +800,7 @@ namespace BrataTo.Entities
 			    {
 				    // Created lazily from the current Id; after that the Id setter keeps it in
 				    // step.
-				    _entityId = new UserMetadalvoZa(this);
+				    _entityId = new UserMetadataKey(this);
 			    }
 			    return this._entityId;
 			}

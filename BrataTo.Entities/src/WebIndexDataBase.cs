@@ -17,7 +17,7 @@ namespace BrataTo.Entities {
 	[DataObject]
 	[System.CLSCompliant(true)]
 	[ToolboxItem(false)]
-	public abstract class WebIndexDataBase : EntityBase, IWebIndexData, IEntityId<WebIndexDalvoZa>
+	public abstract class WebIndexDataBase : EntityBase, IWebIndexData, IEntityId<WebIndexDataKey>
 	{
 		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
 		
@@ -84,7 +84,7 @@ namespace BrataTo.Entities {
 		public const string ColumnMetaDescription = "MetaDescription";
 
 		private System.ComponentModel.ISite _site;
-		private BrataTo.Entities.WebIndexDalvoZa _entityId;
+		private BrataTo.Entities.WebIndexDataKey _entityId;
 		#endregion
 
 		#region Constructors
@@ -1411,7 +1411,7 @@ namespace BrataTo.Entities {
 		/// Gets or sets the _entityId field.
 		/// </summary>
 		[XmlIgnore]
-		public virtual BrataTo.Entities.WebIndexDalvoZa EntityId
+		public virtual BrataTo.Entities.WebIndexDataKey EntityId
 		{
 			// The key is created on first use and bound to this entity. The Id setter writes
 			// through it, so the key stays in step with the Id column.
@@ -1419,7 +1419,7 @@ namespace BrataTo.Entities {
 			{
 				if (this._entityId == null)
 				{
-					this._entityId = new BrataTo.Entities.WebIndexDalvoZa(this);
+					this._entityId = new BrataTo.Entities.WebIndexDataKey(this);
 				}
 				return this._entityId;
 			}

@@ -172,14 +172,14 @@ namespace BrataTo.Entities
 	}	
 	#endregion
 
-	#region CustomFieldDalvoZa Definition
+	#region CustomFieldDataKey Definition
 
 	/// <summary>
 	/// Object representation of the 'CustomFieldData' table by primary key.
 	/// </summary>
 	[Serializable()]
 	[System.CLSCompliant(true)]
-	public class CustomFieldDalvoZa : EntityKeyBase
+	public class CustomFieldDataKey : EntityKeyBase
 	{
 		private CustomFieldDataBase _entity;
 		private long _id;
@@ -188,16 +188,16 @@ namespace BrataTo.Entities
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		/// <returns>A new instance of the <see cref="CustomFieldDalvoZa"/> class.</returns>
-		public CustomFieldDalvoZa()
+		/// <returns>A new instance of the <see cref="CustomFieldDataKey"/> class.</returns>
+		public CustomFieldDataKey()
 		{}
 		
 		/// <summary>
 		/// Constructor
 		/// </summary>
 		/// <param name="entity">An instance of <see cref="CustomFieldDataBase"/> with a valid Id.</param>
-		/// <returns>A new instance of the <see cref="CustomFieldDalvoZa"/> class.</returns>
-		public CustomFieldDalvoZa(CustomFieldDataBase entity)
+		/// <returns>A new instance of the <see cref="CustomFieldDataKey"/> class.</returns>
+		public CustomFieldDataKey(CustomFieldDataBase entity)
 		{
 			// Entity is assigned before Id so that the Id setter writes the entity's own Id back
 			// to it; with a null entity the key Id stays 0.
@@ -212,8 +212,8 @@ namespace BrataTo.Entities
 		/// Constructor
 		/// </summary>
 		/// <param name="_id">Value to assign to the key mapping to table column <c>Id</c>.</param>
-		/// <returns>A new instance of the <see cref="CustomFieldDalvoZa"/> class.</returns>
-		public CustomFieldDalvoZa(long _id)
+		/// <returns>A new instance of the <see cref="CustomFieldDataKey"/> class.</returns>
+		public CustomFieldDataKey(long _id)
 		{
 			this.Id = _id;
 		}

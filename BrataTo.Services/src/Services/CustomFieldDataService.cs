@@ -10,9 +10,9 @@ namespace BrataTo.Services
     /// <summary>
     /// The component layer over DataRepository.CustomFieldDataProvider.
     /// </summary>
-    public partial class CustomFieldDataService : ServiceBase<CustomFieldData, CustomFieldDalvoZa>
+    public partial class CustomFieldDataService : ServiceBase<CustomFieldData, CustomFieldDataKey>
     {
-        protected override EntityProviderBase<CustomFieldData, CustomFieldDalvoZa> EntityProvider
+        protected override EntityProviderBase<CustomFieldData, CustomFieldDataKey> EntityProvider
         {
             get { return DataRepository.CustomFieldDataProvider; }
         }

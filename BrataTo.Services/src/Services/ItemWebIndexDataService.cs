@@ -10,9 +10,9 @@ namespace BrataTo.Services
     /// <summary>
     /// The component layer over DataRepository.ItemWebIndexDataProvider.
     /// </summary>
-    public partial class ItemWebIndexDataService : ServiceBase<ItemWebIndexData, ItemWebIndexDalvoZa>
+    public partial class ItemWebIndexDataService : ServiceBase<ItemWebIndexData, ItemWebIndexDataKey>
     {
-        protected override EntityProviderBase<ItemWebIndexData, ItemWebIndexDalvoZa> EntityProvider
+        protected override EntityProviderBase<ItemWebIndexData, ItemWebIndexDataKey> EntityProvider
         {
             get { return DataRepository.ItemWebIndexDataProvider; }
         }

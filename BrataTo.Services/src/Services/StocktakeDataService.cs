@@ -10,9 +10,9 @@ namespace BrataTo.Services
     /// <summary>
     /// The component layer over DataRepository.StocktakeDataProvider.
     /// </summary>
-    public partial class StocktakeDataService : ServiceBase<StocktakeData, StocktakeDalvoZa>
+    public partial class StocktakeDataService : ServiceBase<StocktakeData, StocktakeDataKey>
     {
-        protected override EntityProviderBase<StocktakeData, StocktakeDalvoZa> EntityProvider
+        protected override EntityProviderBase<StocktakeData, StocktakeDataKey> EntityProvider
         {
             get { return DataRepository.StocktakeDataProvider; }
         }

@@ -10,9 +10,9 @@ namespace BrataTo.Services
     /// <summary>
     /// The component layer over DataRepository.WebIndexDataProvider.
     /// </summary>
-    public partial class WebIndexDataService : ServiceBase<WebIndexData, WebIndexDalvoZa>
+    public partial class WebIndexDataService : ServiceBase<WebIndexData, WebIndexDataKey>
     {
-        protected override EntityProviderBase<WebIndexData, WebIndexDalvoZa> EntityProvider
+        protected override EntityProviderBase<WebIndexData, WebIndexDataKey> EntityProvider
         {
             get { return DataRepository.WebIndexDataProvider; }
         }

@@ -10,7 +10,7 @@ namespace BrataTo.RecordMngt
   /// A field that the custom field definition makes depend on another field lists only the values
   /// linked to the value chosen in that other field.
   /// </summary>
-  public class CustomFieldDataMngt : BaseEntityMngt<CustomFieldData, CustomFieldDalvoZa, CustomFieldDataService>
+  public class CustomFieldDataMngt : BaseEntityMngt<CustomFieldData, CustomFieldDataKey, CustomFieldDataService>
   {
     protected override string DisplayMember
     {

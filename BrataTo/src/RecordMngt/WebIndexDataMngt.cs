@@ -7,7 +7,7 @@ namespace BrataTo.RecordMngt
   /// Record manager for the values of the item web indexes (WebIndexData of one level: 1 to 3), shown
   /// by Name; a new value takes the level of its list.
   /// </summary>
-  public class WebIndexDataMngt : BaseEntityMngt<WebIndexData, WebIndexDalvoZa, WebIndexDataService>
+  public class WebIndexDataMngt : BaseEntityMngt<WebIndexData, WebIndexDataKey, WebIndexDataService>
   {
     protected override string DisplayMember
     {

@@ -355,7 +355,7 @@ namespace BrataTo.Scheduling
             ScheduleBlock block = appointment.BindingListObject as ScheduleBlock;
             if (block != null || ScheduleBlockList == null) return block;
             long id;
-            if (appointment.DalvoZa != null && long.TryParse(appointment.DalvoZa.ToString(), out id))
+            if (appointment.DataKey != null && long.TryParse(appointment.DataKey.ToString(), out id))
                 return ScheduleBlockList.Find(b => b.Id == id);
             return null;
         }

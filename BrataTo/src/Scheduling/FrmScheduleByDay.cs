@@ -542,7 +542,7 @@ namespace BrataTo.Scheduling
             Logging.Write("FrmScheduleByDay", "InitControls", "Point 12");
             ultraCalendarInfo1.DataBindingsForAppointments.StartDateTimeMember = "StartDatetime";
             Logging.Write("FrmScheduleByDay", "InitControls", "Point 13");
-            ultraCalendarInfo1.DataBindingsForAppointments.DalvoZaMember = "Id";
+            ultraCalendarInfo1.DataBindingsForAppointments.DataKeyMember = "Id";
             Logging.Write("FrmScheduleByDay", "InitControls", "Point 14");
             ultraCalendarInfo1.DataBindingsForAppointments.SubjectMember = "Subject";
             Logging.Write("FrmScheduleByDay", "InitControls", "Point 15");

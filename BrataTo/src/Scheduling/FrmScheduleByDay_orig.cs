@@ -321,7 +321,7 @@ namespace BrataTo.Scheduling
             // below; later code turns OwnerKey back into a unit Id with Convert.ToInt32.
             this.ultraCalendarInfo1.DataBindingsForAppointments.OwnerKeyMember = "UnitIdAsString";
             this.ultraCalendarInfo1.DataBindingsForAppointments.StartDateTimeMember = "StartDatetime";
-            this.ultraCalendarInfo1.DataBindingsForAppointments.DalvoZaMember = "Id";
+            this.ultraCalendarInfo1.DataBindingsForAppointments.DataKeyMember = "Id";
             this.ultraCalendarInfo1.DataBindingsForAppointments.SubjectMember = "Subject";
 
             this.ultraCalendarInfo1.DataBindingsForOwners.BindingContextControl = this;
@@ -527,7 +527,7 @@ namespace BrataTo.Scheduling
             {
                 foreach (Appointment appointment in this.movedAppointments)
                 {
-                    ScheduleBlock scheduleBlock = GetScheduleBlockByID(appointment.DalvoZa);
+                    ScheduleBlock scheduleBlock = GetScheduleBlockByID(appointment.DataKey);
                     this.UpdateAroundBlock(scheduleBlock);
                 }
             }
@@ -609,10 +609,10 @@ namespace BrataTo.Scheduling
             }
 
             // The appointments here may be copies made by the control, so each one is matched back
-            // to its ScheduleBlock through DalvoZa and its unit and times written onto that block.
+            // to its ScheduleBlock through DataKey and its unit and times written onto that block.
             foreach (Appointment appointment in e.Appointments)
             {
-                ScheduleBlock scheduleBlock = GetScheduleBlockByID(appointment.DalvoZa);
+                ScheduleBlock scheduleBlock = GetScheduleBlockByID(appointment.DataKey);
                 // OwnerKey is the unit Id as a string (see the OwnerKeyMember and KeyMember
                 // bindings).
                 scheduleBlock.UnitId = Convert.ToInt32(appointment.OwnerKey);
@@ -894,9 +894,9 @@ namespace BrataTo.Scheduling
             {
                 long? ID;
                 //show the ID
-                if (e.Appointment != null && e.Appointment.DalvoZa != null)
+                if (e.Appointment != null && e.Appointment.DataKey != null)
                 {
-                    Calcs.ConvertObjectToLong(e.Appointment.DalvoZa, out ID);
+                    Calcs.ConvertObjectToLong(e.Appointment.DataKey, out ID);
                     if (ID.HasValue)
                     {
                         MessageBox.Show(String.Format("Workunit id is {0}", ID.Value));

@@ -363,7 +363,7 @@ namespace BrataTo.Setup
         /// </summary>
         private void UpdateTabCaptionsAndVisible()
         {
-            string[] dataKeys = { constField1DalvoZa, constField2DalvoZa, constField3DalvoZa, constField4DalvoZa };
+            string[] dataKeys = { constField1DataKey, constField2DataKey, constField3DataKey, constField4DataKey };
             string[] imageKeys = { constField1ImageKey, constField2ImageKey, constField3ImageKey, constField4ImageKey };
             for (int field = 1; field <= 4; field++)
             {
@@ -416,10 +416,10 @@ namespace BrataTo.Setup
         private ImageMngt ActiveImageMngt()
         {
             string key = tabMain.SelectedTab == null ? null : tabMain.SelectedTab.Key;
-            if (key == constField1DalvoZa) return DataBindingSource(1).Current == null ? null : imageMngt1;
-            if (key == constField2DalvoZa) return DataBindingSource(2).Current == null ? null : imageMngt2;
-            if (key == constField3DalvoZa) return DataBindingSource(3).Current == null ? null : imageMngt3;
-            if (key == constField4DalvoZa) return DataBindingSource(4).Current == null ? null : imageMngt4;
+            if (key == constField1DataKey) return DataBindingSource(1).Current == null ? null : imageMngt1;
+            if (key == constField2DataKey) return DataBindingSource(2).Current == null ? null : imageMngt2;
+            if (key == constField3DataKey) return DataBindingSource(3).Current == null ? null : imageMngt3;
+            if (key == constField4DataKey) return DataBindingSource(4).Current == null ? null : imageMngt4;
             string imageKey = tabDefinitionWebImages.SelectedTab == null ? null : tabDefinitionWebImages.SelectedTab.Key;
             if (imageKey == constField1ImageKey) return imageMngtDef1;
             if (imageKey == constField2ImageKey) return imageMngtDef2;

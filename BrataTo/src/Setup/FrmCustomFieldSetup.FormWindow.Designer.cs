@@ -118,18 +118,18 @@ namespace BrataTo.Setup {
             ultraTab2.Key = "Configuration";
             ultraTab2.TabPage = this.ultraTabPageControl1;
             ultraTab2.Text = "Item Configuration";
-            ultraTab3.Key = constField1DalvoZa;
+            ultraTab3.Key = constField1DataKey;
             ultraTab3.TabPage = this.ultraTabPageControl2;
-            ultraTab3.Text = constField1DalvoZa;
-            ultraTab4.Key = constField2DalvoZa;
+            ultraTab3.Text = constField1DataKey;
+            ultraTab4.Key = constField2DataKey;
             ultraTab4.TabPage = this.ultraTabPageControl3;
-            ultraTab4.Text = constField2DalvoZa;
-            ultraTab5.Key = constField3DalvoZa;
+            ultraTab4.Text = constField2DataKey;
+            ultraTab5.Key = constField3DataKey;
             ultraTab5.TabPage = this.ultraTabPageControl4;
-            ultraTab5.Text = constField3DalvoZa;
-            ultraTab6.Key = constField4DalvoZa;
+            ultraTab5.Text = constField3DataKey;
+            ultraTab6.Key = constField4DataKey;
             ultraTab6.TabPage = this.ultraTabPageControl5;
-            ultraTab6.Text = constField4DalvoZa;
+            ultraTab6.Text = constField4DataKey;
             this.tabMain.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTab1,
             ultraTab2,

@@ -35,10 +35,10 @@ namespace BrataTo.Setup
         private ImageMngt imageMngt3;
         private ImageMngt imageMngt4;
 
-        private const string constField1DalvoZa = "Field1Data";
-        private const string constField2DalvoZa = "Field2Data";
-        private const string constField3DalvoZa = "Field3Data";
-        private const string constField4DalvoZa = "Field4Data";
+        private const string constField1DataKey = "Field1Data";
+        private const string constField2DataKey = "Field2Data";
+        private const string constField3DataKey = "Field3Data";
+        private const string constField4DataKey = "Field4Data";
         private const string constField1ImageKey = "Field1Image";
         private const string constField2ImageKey = "Field2Image";
         private const string constField3ImageKey = "Field3Image";

@@ -71,7 +71,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public string Description { get; set; }
         public string OwnerKey { get; set; }
         public Owner Owner => CalendarInfo?.Owners[OwnerKey];
-        public object DalvoZa { get; set; }
+        public object DataKey { get; set; }
         public object BindingListObject { get; internal set; }
         public bool AllDayEvent { get; set; }
         public bool Locked { get; set; }
@@ -108,7 +108,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public string SubjectMember { get; set; }
         public string DescriptionMember { get; set; }
         public string OwnerKeyMember { get; set; }
-        public string DalvoZaMember { get; set; }
+        public string DataKeyMember { get; set; }
         public string AllDayEventMember { get; set; }
         public string AllPropertiesMember { get; set; }
     }
@@ -196,7 +196,7 @@ namespace Infragistics.Win.UltraWinSchedule
                             Subject = Convert.ToString(Get(o, ab.SubjectMember)),
                             Description = Convert.ToString(Get(o, ab.DescriptionMember)),
                             OwnerKey = Convert.ToString(Get(o, ab.OwnerKeyMember)),
-                            DalvoZa = Get(o, ab.DalvoZaMember),
+                            DataKey = Get(o, ab.DataKeyMember),
                             BindingListObject = o,
                             CalendarInfo = this,
                         });

@@ -3,14 +3,14 @@ using System.Collections;
 
 namespace BrataTo.Entities
 {
-	#region UserMetadalvoZa Class
+	#region UserMetadataKey Class
 	/// <summary>
 	/// Encapsulates the primary key
 	/// for the 'UserMetadata' table. 
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class UserMetadalvoZa : EntityKeyBase
+	public class UserMetadataKey : EntityKeyBase
 	{
 		#region Variables
 		private UserMetadataBase _entity;
@@ -18,14 +18,14 @@ namespace BrataTo.Entities
 		#endregion
 		
 		#region Constructors
-		public UserMetadalvoZa()
+		public UserMetadataKey()
 		{}
 		
 		/// <summary>
 		/// When an entity is given, the key starts from its Id; with null the key holds 0 until
 		/// set.
 		/// </summary>
-		public UserMetadalvoZa(UserMetadataBase entity)
+		public UserMetadataKey(UserMetadataBase entity)
 		{
 			Entity = entity;
 			
@@ -35,7 +35,7 @@ namespace BrataTo.Entities
 			}
 		}
 		
-		public UserMetadalvoZa(int _id)
+		public UserMetadataKey(int _id)
 		{
 			this.Id = _id;
 		}

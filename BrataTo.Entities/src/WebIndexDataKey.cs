@@ -11,7 +11,7 @@ namespace BrataTo.Entities
 	/// </summary>
 	[Serializable()]
 	[System.CLSCompliant(true)]
-	public class WebIndexDalvoZa : EntityKeyBase 
+	public class WebIndexDataKey : EntityKeyBase 
 	{
 	
 		#region Private members 
@@ -23,14 +23,14 @@ namespace BrataTo.Entities
 		/// <summary>
 		/// <see cref="WebIndexData"/> Constructor
 		/// </summary>
-		public WebIndexDalvoZa()
+		public WebIndexDataKey()
 		{
 		}
 
 		/// <summary>
 		/// <see cref="WebIndexData"/> Constructor
 		/// </summary>
-		public WebIndexDalvoZa(WebIndexDataBase entity)
+		public WebIndexDataKey(WebIndexDataBase entity)
 		{
 			// The entity is set before Id, so the Id setter below also writes the value back onto
 			// the entity.
@@ -44,7 +44,7 @@ namespace BrataTo.Entities
 		/// <summary>
 		/// <see cref="WebIndexData"/> Constructor
 		/// </summary>
-		public WebIndexDalvoZa(long _id)
+		public WebIndexDataKey(long _id)
 		{
 			Id = _id;
 		}
