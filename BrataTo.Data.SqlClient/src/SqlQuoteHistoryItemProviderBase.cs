@@ -611,7 +611,7 @@ namespace BrataTo.Data.SqlClient
 			char[] cWhitespace = new Char[] { '=' };
 			// Single quotes around a value are trimmed so that quoted and unquoted literals reach
 			// the parameter as the same text.
-			char[] cWhitespaceply = new Char[] { '\'' };
+			char[] tick = new Char[] { '\'' };
 			// If the same column appears twice, the later term overwrites the earlier value,
 			// because SetParameterValue replaces rather than adds.
 			foreach (string s in wherekeywords)
@@ -623,123 +623,123 @@ namespace BrataTo.Data.SqlClient
 				// and that count.
 				if (s.Trim().StartsWith("id ") || s.Trim().StartsWith("id="))
 				{
-					database.SetParameterValue(commandWrapper, "@Id", s.Trim().Remove(0, 2).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@Id", s.Trim().Remove(0, 2).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("headerid ") || s.Trim().StartsWith("headerid="))
 				{
-					database.SetParameterValue(commandWrapper, "@HeaderId", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@HeaderId", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("itemid ") || s.Trim().StartsWith("itemid="))
 				{
-					database.SetParameterValue(commandWrapper, "@ItemId", s.Trim().Remove(0, 6).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@ItemId", s.Trim().Remove(0, 6).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("quantity ") || s.Trim().StartsWith("quantity="))
 				{
-					database.SetParameterValue(commandWrapper, "@Quantity", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@Quantity", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("colourid ") || s.Trim().StartsWith("colourid="))
 				{
-					database.SetParameterValue(commandWrapper, "@ColourId", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@ColourId", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("sizeid ") || s.Trim().StartsWith("sizeid="))
 				{
-					database.SetParameterValue(commandWrapper, "@SizeId", s.Trim().Remove(0, 6).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@SizeId", s.Trim().Remove(0, 6).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("unitcost ") || s.Trim().StartsWith("unitcost="))
 				{
-					database.SetParameterValue(commandWrapper, "@UnitCost", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@UnitCost", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("unitprice ") || s.Trim().StartsWith("unitprice="))
 				{
-					database.SetParameterValue(commandWrapper, "@UnitPrice", s.Trim().Remove(0, 9).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@UnitPrice", s.Trim().Remove(0, 9).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("taxratep ") || s.Trim().StartsWith("taxratep="))
 				{
-					database.SetParameterValue(commandWrapper, "@TaxRatep", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@TaxRatep", s.Trim().Remove(0, 8).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("linediscountpercent ") || s.Trim().StartsWith("linediscountpercent="))
 				{
-					database.SetParameterValue(commandWrapper, "@LineDiscountPercent", s.Trim().Remove(0, 19).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@LineDiscountPercent", s.Trim().Remove(0, 19).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("lineamount ") || s.Trim().StartsWith("lineamount="))
 				{
-					database.SetParameterValue(commandWrapper, "@LineAmount", s.Trim().Remove(0, 10).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@LineAmount", s.Trim().Remove(0, 10).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("customeremployeeid ") || s.Trim().StartsWith("customeremployeeid="))
 				{
-					database.SetParameterValue(commandWrapper, "@CustomerEmployeeId", s.Trim().Remove(0, 18).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@CustomerEmployeeId", s.Trim().Remove(0, 18).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("taxcodeid ") || s.Trim().StartsWith("taxcodeid="))
 				{
-					database.SetParameterValue(commandWrapper, "@TaxCodeId", s.Trim().Remove(0, 9).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@TaxCodeId", s.Trim().Remove(0, 9).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("linetaxamount ") || s.Trim().StartsWith("linetaxamount="))
 				{
-					database.SetParameterValue(commandWrapper, "@LineTaxAmount", s.Trim().Remove(0, 13).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@LineTaxAmount", s.Trim().Remove(0, 13).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("baseqty ") || s.Trim().StartsWith("baseqty="))
 				{
-					database.SetParameterValue(commandWrapper, "@BaseQty", s.Trim().Remove(0, 7).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@BaseQty", s.Trim().Remove(0, 7).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("unitpricefromid ") || s.Trim().StartsWith("unitpricefromid="))
 				{
-					database.SetParameterValue(commandWrapper, "@UnitPriceFromId", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@UnitPriceFromId", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("jobpricediscountpercent ") || s.Trim().StartsWith("jobpricediscountpercent="))
 				{
-					database.SetParameterValue(commandWrapper, "@JobPriceDiscountPercent", s.Trim().Remove(0, 23).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@JobPriceDiscountPercent", s.Trim().Remove(0, 23).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("description ") || s.Trim().StartsWith("description="))
 				{
-					database.SetParameterValue(commandWrapper, "@Description", s.Trim().Remove(0, 11).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@Description", s.Trim().Remove(0, 11).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("pricesincludetax ") || s.Trim().StartsWith("pricesincludetax="))
 				{
-					database.SetParameterValue(commandWrapper, "@PricesIncludeTax", s.Trim().Remove(0, 16).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@PricesIncludeTax", s.Trim().Remove(0, 16).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("margindiscountpercent ") || s.Trim().StartsWith("margindiscountpercent="))
 				{
-					database.SetParameterValue(commandWrapper, "@MarginDiscountPercent", s.Trim().Remove(0, 21).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@MarginDiscountPercent", s.Trim().Remove(0, 21).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("pricecalcmethod ") || s.Trim().StartsWith("pricecalcmethod="))
 				{
-					database.SetParameterValue(commandWrapper, "@PriceCalcMethod", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@PriceCalcMethod", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("unitpriceinctax ") || s.Trim().StartsWith("unitpriceinctax="))
 				{
-					database.SetParameterValue(commandWrapper, "@UnitPriceIncTax", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@UnitPriceIncTax", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("unitpriceextax ") || s.Trim().StartsWith("unitpriceextax="))
 				{
-					database.SetParameterValue(commandWrapper, "@UnitPriceExTax", s.Trim().Remove(0, 14).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@UnitPriceExTax", s.Trim().Remove(0, 14).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("lineamountinctax ") || s.Trim().StartsWith("lineamountinctax="))
 				{
-					database.SetParameterValue(commandWrapper, "@LineAmountIncTax", s.Trim().Remove(0, 16).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@LineAmountIncTax", s.Trim().Remove(0, 16).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("lineamountextax ") || s.Trim().StartsWith("lineamountextax="))
 				{
-					database.SetParameterValue(commandWrapper, "@LineAmountExTax", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@LineAmountExTax", s.Trim().Remove(0, 15).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("nonstockitem ") || s.Trim().StartsWith("nonstockitem="))
 				{
-					database.SetParameterValue(commandWrapper, "@NonStockItem", s.Trim().Remove(0, 12).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@NonStockItem", s.Trim().Remove(0, 12).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("ts ") || s.Trim().StartsWith("ts="))
 				{
-					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply)));
+					database.SetParameterValue(commandWrapper, "@Ts", StoredProcedureProvider.HexToBytes(s.Trim().Remove(0, 2).Trim().TrimStart(cWhitespace).Trim().Trim(tick)));
 				}
 				else if (s.Trim().StartsWith("taxable ") || s.Trim().StartsWith("taxable="))
 				{
-					database.SetParameterValue(commandWrapper, "@Taxable", s.Trim().Remove(0, 7).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@Taxable", s.Trim().Remove(0, 7).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("sortorder ") || s.Trim().StartsWith("sortorder="))
 				{
-					database.SetParameterValue(commandWrapper, "@SortOrder", s.Trim().Remove(0, 9).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@SortOrder", s.Trim().Remove(0, 9).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else if (s.Trim().StartsWith("customerpo ") || s.Trim().StartsWith("customerpo="))
 				{
-					database.SetParameterValue(commandWrapper, "@CustomerPo", s.Trim().Remove(0, 10).Trim().TrimStart(cWhitespace).Trim().Trim(cWhitespaceply));
+					database.SetParameterValue(commandWrapper, "@CustomerPo", s.Trim().Remove(0, 10).Trim().TrimStart(cWhitespace).Trim().Trim(tick));
 				}
 				else
 				{

@@ -83,7 +83,7 @@ namespace BrataTo.AppWide.ItemDataMngt {
         
         private System.Threading.SendOrPostCallback GetVendorBrandDetailsAsCsvOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetVendorBrandDetailsAsCsvWithDeliixriTraperationCompleted;
+        private System.Threading.SendOrPostCallback GetVendorBrandDetailsAsCsvWithDelimiterOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetUserNewAvailableDataOperationCompleted;
         
@@ -1662,16 +1662,16 @@ namespace BrataTo.AppWide.ItemDataMngt {
         }
         
         public void GetVendorBrandDetailsAsCsvWithDelimiterAsync(string countryCode, string delimiter, string enclosure, object userState) {
-            if ((this.GetVendorBrandDetailsAsCsvWithDeliixriTraperationCompleted == null)) {
-                this.GetVendorBrandDetailsAsCsvWithDeliixriTraperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetVendorBrandDetailsAsCsvWithDeliixriTraperationCompleted);
+            if ((this.GetVendorBrandDetailsAsCsvWithDelimiterOperationCompleted == null)) {
+                this.GetVendorBrandDetailsAsCsvWithDelimiterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetVendorBrandDetailsAsCsvWithDelimiterOperationCompleted);
             }
             this.InvokeAsync("GetVendorBrandDetailsAsCsvWithDelimiter", new object[] {
                         countryCode,
                         delimiter,
-                        enclosure}, this.GetVendorBrandDetailsAsCsvWithDeliixriTraperationCompleted, userState);
+                        enclosure}, this.GetVendorBrandDetailsAsCsvWithDelimiterOperationCompleted, userState);
         }
         
-        private void OnGetVendorBrandDetailsAsCsvWithDeliixriTraperationCompleted(object arg) {
+        private void OnGetVendorBrandDetailsAsCsvWithDelimiterOperationCompleted(object arg) {
             if ((this.GetVendorBrandDetailsAsCsvWithDelimiterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetVendorBrandDetailsAsCsvWithDelimiterCompleted(this, new GetVendorBrandDetailsAsCsvWithDelimiterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

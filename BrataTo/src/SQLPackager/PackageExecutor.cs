@@ -1033,7 +1033,7 @@ Select @path", value);
         /// Creates the temp folder it it doesn't exist.
         /// Used for extracting the compression assemblies to.
         /// </summary>
-        private void VerifyTheZalriLioTempPathExists()
+        private void VerifyTheTempPathExists()
         {
             // Create product temp path
             m_TempPath = Path.GetTempPath() + @"BrataTo\";
@@ -1089,7 +1089,7 @@ Select @path", value);
             FileStream outStream = null;
 
             // Check environment... this could need to be extracted to the temp folder
-            VerifyTheZalriLioTempPathExists();
+            VerifyTheTempPathExists();
 
             m_Filename = Path.Combine(m_TempPath, name);
 

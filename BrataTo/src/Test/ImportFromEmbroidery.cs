@@ -773,10 +773,10 @@ namespace BrataTo.Test
                         jih.SizeId = sizeID;
                         jih.ColourId = colourID;
 
-                        string embllPrice = dtGar.Rows[garRecord]["wsale"].ToString();
-                        if (!string.IsNullOrEmpty(embllPrice))
+                        string wsalePrice = dtGar.Rows[garRecord]["wsale"].ToString();
+                        if (!string.IsNullOrEmpty(wsalePrice))
                         {
-                            jih.UnitCost = Convert.ToDecimal(embllPrice);
+                            jih.UnitCost = Convert.ToDecimal(wsalePrice);
                         }
                         string strOrderQty = dtGar.Rows[garRecord]["NoOrder"].ToString();
                         string strStockQty = dtGar.Rows[garRecord]["NoStock"].ToString();
