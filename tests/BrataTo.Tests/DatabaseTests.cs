@@ -117,7 +117,7 @@ namespace BrataTo.Tests
 			Assert.Equal(new[] { "Alpha" }, names);
 		}
 
-		/// <summary>Every procedure the SQL providers call exists with the parameters (names, directions) the caller adds (mirrors /work/tools/dbgen/check.py).</summary>
+		/// <summary>Every procedure the SQL providers call exists with the parameters (names, directions) the caller adds (as read from the providers' sources).</summary>
 		[Fact]
 		public void EveryProcedureTheProvidersCallExistsWithTheirParameters()
 		{

@@ -1,4 +1,4 @@
-// GUILayerMngt: hands the records a service call changed to the client (001 Jobs/FrmJobCard.3.cs
+// GUILayerMngt: hands the records a service call changed to the client (BrataTo/src/Jobs/FrmJobCard.PricingEditing.cs
 // RecalculateItemPrice), which tells its open windows (CForm.RaiseRecordModified).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Business members of DecBrandService the decoration screens use (001 Dec/FrmDecBrandList).
+// Business members of DecBrandService the decoration screens use (BrataTo/src/Dec/FrmDecBrandList).
 using BrataTo.Data;
 using BrataTo.Entities;
 

@@ -1,4 +1,4 @@
-// Members of DecTypeWebColourService the decoration type web colour list uses (001 Dec/FrmDecTypeWebColourList).
+// Members of DecTypeWebColourService the decoration type web colour list uses (BrataTo/src/Dec/FrmDecTypeWebColourList).
 using BrataTo.Data;
 using BrataTo.Entities;
 

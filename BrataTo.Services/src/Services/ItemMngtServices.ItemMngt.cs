@@ -1,4 +1,4 @@
-// Members the item management screen (001 Inventory/FrmItemMngt) calls on the services of an item's
+// Members the item management screen (BrataTo/src/Inventory/FrmItemMngt) calls on the services of an item's
 // sizes, barcodes, price breaks, cost breaks, catalogue and web index data.
 using System;
 using System.Collections.Generic;

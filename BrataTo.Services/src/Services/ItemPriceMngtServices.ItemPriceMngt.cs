@@ -1,4 +1,4 @@
-// Members the bulk item price management screen (001 Inventory/FrmItemPriceMngt) calls: the four price lists it
+// Members the bulk item price management screen (BrataTo/src/Inventory/FrmItemPriceMngt) calls: the four price lists it
 // loads (items, item price breaks, customer prices, web price breaks of a website) with the item's brand, code,
 // description and unit cost filled for showing the markup.
 using System;

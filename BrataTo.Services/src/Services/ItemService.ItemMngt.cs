@@ -1,4 +1,4 @@
-// Members of ItemService the item management screen (001 Inventory/FrmItemMngt) and the web store set-up
+// Members of ItemService the item management screen (BrataTo/src/Inventory/FrmItemMngt) and the web store set-up
 // screens call: the item list's calculated fields (specific cost, sales price, web details) and its loads.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Business members of ItemService for reserving stock by hand (001 Inventory/FrmReserveFromInvQuery): the
+// Business members of ItemService for reserving stock by hand (BrataTo/src/Inventory/FrmReserveFromInvQuery): the
 // quantities reserved from stock and from purchase orders, and reserving a quantity from stock for a job line.
 using System;
 using BrataTo.Data;

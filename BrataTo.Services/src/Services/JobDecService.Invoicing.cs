@@ -1,4 +1,4 @@
-// Business members of JobDecService the invoicing card uses (001 Jobs/FrmJobInvoicingCard).
+// Business members of JobDecService the invoicing card uses (BrataTo/src/Jobs/FrmJobInvoicingCard).
 using BrataTo.Data;
 using BrataTo.Entities;
 

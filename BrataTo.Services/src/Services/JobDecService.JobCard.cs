@@ -1,4 +1,4 @@
-// Business members of JobDecService the job card (001 Jobs/FrmJobCard.3.cs, BrataTo.Jobs.FrmSalesCreditCard.cs)
+// Business members of JobDecService the job card (BrataTo/src/Jobs/FrmJobCard.PricingEditing.cs, BrataTo.Jobs.FrmSalesCreditCard.cs)
 // calls: which decoration-line cells may be edited, saving lines with their outstanding quantity, and reopening
 // lines sent to production.
 using System;

@@ -1,5 +1,5 @@
-// Business member of JobDecService the job card's design grid and design price calculator (001 Jobs/FrmQuoteCardJobGrids.cs,
-// FrmJobCard.3.cs) call: a design line's amounts from its unit prices and quantity.
+// Business member of JobDecService the job card's design grid and design price calculator (BrataTo/src/Jobs/FrmQuoteCardJobGrids.cs,
+// FrmJobCard.PricingEditing.cs) call: a design line's amounts from its unit prices and quantity.
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;
 

@@ -1,4 +1,4 @@
-// Members of JobItemHistoryService the job history card uses (001 Jobs/FrmJobHistoryCard).
+// Members of JobItemHistoryService the job history card uses (BrataTo/src/Jobs/FrmJobHistoryCard).
 using BrataTo.Data;
 using BrataTo.Entities;
 

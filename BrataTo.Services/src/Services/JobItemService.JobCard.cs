@@ -1,4 +1,4 @@
-// Business members of JobItemService the job card (001 Jobs/FrmJobCard*, FrmQuoteCard*, FrmPosCard,
+// Business members of JobItemService the job card (BrataTo/src/Jobs/FrmJobCard*, FrmQuoteCard*, FrmPosCard,
 // FrmSalesCreditCard) calls: the shown fields of the item lines (names, stock, reservations, the item's
 // single size/colour), price and cost updates, which cells may be edited, the warnings before a line's
 // stock flags change, and reserving stock for the lines.

@@ -1,4 +1,4 @@
-// Business member of JobItemService the job card's barcode scan (001 Jobs/FrmJobCard.4.cs AddItemBarcodeToSale)
+// Business member of JobItemService the job card's barcode scan (BrataTo/src/Jobs/FrmJobCard.KeysAndScanning.cs AddItemBarcodeToSale)
 // calls: a line's amounts from its unit prices, quantity and line discount.
 using BrataTo.Entities;
 using BrataTo.Entities.App_Code;

@@ -1,4 +1,4 @@
-// Business members of JobItemService the stock reservation dialog uses (001 Inventory/FrmReserveFromInvQuery).
+// Business members of JobItemService the stock reservation dialog uses (BrataTo/src/Inventory/FrmReserveFromInvQuery).
 using BrataTo.Entities;
 
 namespace BrataTo.Services

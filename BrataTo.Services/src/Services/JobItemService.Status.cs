@@ -1,4 +1,4 @@
-// Business members of JobItemService for the item status window (001 Jobs/FrmJobItemStatus): what each
+// Business members of JobItemService for the item status window (BrataTo/src/Jobs/FrmJobItemStatus): what each
 // job item needs from stock and where it is reserved from (inventory receipts, purchase orders).
 using System.Collections.Generic;
 using BrataTo.Data;

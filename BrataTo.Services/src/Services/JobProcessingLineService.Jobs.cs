@@ -1,4 +1,4 @@
-// Business members of JobProcessingLineService the job processing screen uses (001 Jobs/FrmDecProcessingByJobCard).
+// Business members of JobProcessingLineService the job processing screen uses (BrataTo/src/Jobs/FrmDecProcessingByJobCard).
 using System.Collections.Generic;
 using System.Linq;
 using BrataTo.Data;

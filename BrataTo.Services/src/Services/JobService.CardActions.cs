@@ -1,4 +1,4 @@
-// Business members of JobService the job card (001 Jobs/FrmJobCard*, FrmQuoteCard*, FrmPosCard,
+// Business members of JobService the job card (BrataTo/src/Jobs/FrmJobCard*, FrmQuoteCard*, FrmPosCard,
 // FrmSalesCreditCard) calls: a new record's starting values, the customer figures shown on the card,
 // the web-quote request steps, releasing to production/ordering, completing, converting and the
 // prepayment checks. Posting (invoice, return) is in JobService.Invoicing.cs and JobService.Return.cs.

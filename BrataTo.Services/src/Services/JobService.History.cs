@@ -1,4 +1,4 @@
-// Business members of JobService the job card (001 Jobs/FrmQuoteCard.2.cs menu, FrmJobCard.6.cs) calls for the
+// Business members of JobService the job card (BrataTo/src/Jobs/FrmJobCard.OpenRelated.cs menu, FrmJobCard.GridsAndLoads.cs) calls for the
 // history tables: a quote sent to the quote history, lines copied from the quote or job history into a job,
 // and a sales order's fully invoiced lines moved to the job history.
 using System;

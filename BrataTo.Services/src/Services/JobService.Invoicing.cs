@@ -1,5 +1,5 @@
 // Business members of JobService for invoicing sales orders and direct (POS) sales: which jobs are ready
-// to invoice (001 Jobs/FrmJobInvoicingList), posting the invoice (FrmJobInvoicingCard, the direct-sale
+// to invoice (BrataTo/src/Jobs/FrmJobInvoicingList), posting the invoice (FrmJobInvoicingCard, the direct-sale
 // card, JobFunctions.PostAllPOSSales) and the pro forma invoice of a job (JobFunctions.PrintProformaInvoice).
 using System;
 using System.Collections.Generic;

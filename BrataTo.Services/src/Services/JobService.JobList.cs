@@ -1,4 +1,4 @@
-// Business members of JobService the job list uses (001 Jobs/FrmJobList).
+// Business members of JobService the job list uses (BrataTo/src/Jobs/FrmJobList).
 using System;
 using BrataTo.Data;
 using BrataTo.Entities;

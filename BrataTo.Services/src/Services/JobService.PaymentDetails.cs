@@ -1,4 +1,4 @@
-// Business member of JobService the job card's "Payments Detail" print (001 ReportMngt SalesDocPaymentDetailsMngt)
+// Business member of JobService the job card's "Payments Detail" print (BrataTo/src/ReportMngt: SalesDocPaymentDetailsMngt)
 // uses: the payments made on a quote or sales order (its prepayments).
 using System;
 using BrataTo.Data;

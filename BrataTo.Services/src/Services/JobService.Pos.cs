@@ -1,4 +1,4 @@
-// Business member of JobService the direct-sale (POS) card (001 Jobs/FrmJobCard.6.cs PostPOS) calls:
+// Business member of JobService the direct-sale (POS) card (BrataTo/src/Jobs/FrmJobCard.GridsAndLoads.cs PostPOS) calls:
 // posting a direct sale paid at the till. The invoice itself is posted by PostInvoice (JobService.Invoicing.cs).
 using System;
 using BrataTo.Data;

@@ -1,4 +1,4 @@
-// Business members of JobService the job processing screen uses (001 Jobs/FrmDecProcessingByJobCard).
+// Business members of JobService the job processing screen uses (BrataTo/src/Jobs/FrmDecProcessingByJobCard).
 using System;
 using BrataTo.Data;
 using BrataTo.Entities;

@@ -1,4 +1,4 @@
-// Business members of JobService the job card's "grouped by designs" prints (001 ReportMngt
+// Business members of JobService the job card's "grouped by designs" prints (BrataTo/src/ReportMngt:
 // QuoteGroupedByDesignsMngt, JobGroupedByDesignsMngt) use: the quote or sales order with its item lines grouped
 // by the set of designs (decoration lines) linked to them.
 using System;

@@ -1,4 +1,4 @@
-// Business member of JobService the return card (001 Jobs/BrataTo.Jobs.FrmSalesCreditCard.cs PostReturn) calls:
+// Business member of JobService the return card (BrataTo/src/Jobs/BrataTo.Jobs.FrmSalesCreditCard.cs PostReturn) calls:
 // posting a job return (sales credit). Posting a sales invoice is in JobService.Invoicing.cs.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Business members of JobService that fill a job return (credit note) from the job it returns: an open
-// sales order or a completed one in the job history (001 Jobs/JobFunctions.CopyReturnFromOpenJob /
+// sales order or a completed one in the job history (BrataTo/src/Jobs/JobFunctions.CopyReturnFromOpenJob /
 // CopyReturnFromJobHistory, called from the return card).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Business member of JobTargetMarginService the job card uses (001 Jobs/FrmQuoteCard.2.cs UpdateTargetMargin,
+// Business member of JobTargetMarginService the job card uses (BrataTo/src/Jobs/FrmJobCard.OpenRelated.cs UpdateTargetMargin,
 // JobService.AutoAdjustJobMargin).
 using System;
 using BrataTo.Data;

@@ -1,4 +1,4 @@
-// Members of MachineModelService the machine model list uses (001 Scheduling/FrmMachineModelList).
+// Members of MachineModelService the machine model list uses (BrataTo/src/Scheduling/FrmMachineModelList).
 using BrataTo.Entities;
 
 namespace BrataTo.Services

@@ -1,4 +1,4 @@
-// Business members of PickupHeaderService for despatching invoiced jobs (001 Pickup/FrmInvoicedJobDespatchCard):
+// Business members of PickupHeaderService for despatching invoiced jobs (BrataTo/src/Pickup/FrmInvoicedJobDespatchCard):
 // the despatch an invoice leaves to do, the payment suggested for what is despatched, and posting the despatch.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Business members of PickupLineService the despatch card uses (001 Pickup/FrmInvoicedJobDespatchCard).
+// Business members of PickupLineService the despatch card uses (BrataTo/src/Pickup/FrmInvoicedJobDespatchCard).
 using BrataTo.Data;
 using BrataTo.Entities;
 

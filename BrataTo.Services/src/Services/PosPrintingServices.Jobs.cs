@@ -1,4 +1,4 @@
-// Members of the POS printing services the POS printing setup screen uses (001 POS/FrmPosPrintingSetup).
+// Members of the POS printing services the POS printing setup screen uses (BrataTo/src/POS/FrmPosPrintingSetup).
 using BrataTo.Data;
 using BrataTo.Entities;
 

@@ -1,4 +1,4 @@
-// Business member of PostedJobReturnHeaderService the posted job return report (001 ReportMngt
+// Business member of PostedJobReturnHeaderService the posted job return report (BrataTo/src/ReportMngt:
 // PostedJobReturnMngt, printed by the return card after posting) uses: the report's data of one posted return.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Business members of PostedJobReturnItemService the posted return line list uses (001 Jobs/FrmPostedJobReturnItemList).
+// Business members of PostedJobReturnItemService the posted return line list uses (BrataTo/src/Jobs/FrmPostedJobReturnItemList).
 using BrataTo.Data;
 using BrataTo.Entities;
 

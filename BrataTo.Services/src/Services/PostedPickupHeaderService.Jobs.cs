@@ -1,4 +1,4 @@
-// Business members of PostedPickupHeaderService the despatch history card uses (001 Pickup/FrmPostedPickupCard).
+// Business members of PostedPickupHeaderService the despatch history card uses (BrataTo/src/Pickup/FrmPostedPickupCard).
 using BrataTo.Data;
 using BrataTo.Entities;
 

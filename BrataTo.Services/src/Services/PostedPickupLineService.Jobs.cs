@@ -1,4 +1,4 @@
-// Members of PostedPickupLineService the despatch history card and its report use (001 Pickup/FrmPostedPickupCard).
+// Members of PostedPickupLineService the despatch history card and its report use (BrataTo/src/Pickup/FrmPostedPickupCard).
 using BrataTo.Data;
 using BrataTo.Entities;
 

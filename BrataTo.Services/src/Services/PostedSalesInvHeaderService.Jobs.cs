@@ -1,4 +1,4 @@
-// Members of PostedSalesInvHeaderService the posted invoice screens use (001 Jobs/InvoiceFunctions).
+// Members of PostedSalesInvHeaderService the posted invoice screens use (BrataTo/src/Jobs/InvoiceFunctions).
 using BrataTo.Data;
 using BrataTo.Entities;
 

@@ -1,4 +1,4 @@
-// Business members of PostedSalesInvItemService the posted invoice line list uses (001 Jobs/FrmPostedSalesInvItemList).
+// Business members of PostedSalesInvItemService the posted invoice line list uses (BrataTo/src/Jobs/FrmPostedSalesInvItemList).
 using BrataTo.Data;
 using BrataTo.Entities;
 

@@ -1,4 +1,4 @@
-// The sales analysis (001 Reports/FrmSalesAnalysis): the posted sales invoice lines of a period.
+// The sales analysis (BrataTo/src/Reports/FrmSalesAnalysis): the posted sales invoice lines of a period.
 using System;
 using System.Globalization;
 using BrataTo.Data;

@@ -1,4 +1,4 @@
-// Business members of RecordTrackingService the job card (001 Jobs/FrmQuoteCard.cs, deleting a job or quote)
+// Business members of RecordTrackingService the job card (BrataTo/src/Jobs/FrmQuoteCard.cs, deleting a job or quote)
 // calls: a tracking row for a sales order or quote.
 using System;
 using BrataTo.Data;

@@ -1,4 +1,4 @@
-// Members of the tax code services the tax code detail card uses (001 Tax/FrmTaxCodeDetailCard).
+// Members of the tax code services the tax code detail card uses (BrataTo/src/Tax/FrmTaxCodeDetailCard).
 using BrataTo.Data;
 using BrataTo.Entities;
 
