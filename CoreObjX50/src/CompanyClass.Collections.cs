@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of CompanyClass (see CoreObjX50.cs): the members of _Company its callers use.
+    /// The rest of CompanyClass (see ClassesClass.cs): the members of _Company its callers use.
     /// </summary>
     public partial class CompanyClass
     {

@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of CreditMemoClass (see svGen.CreditMemoClass.cs): the members of _CreditMemo its callers use.
+    /// The rest of CreditMemoClass (see CreditMemoClass.cs): the members of _CreditMemo its callers use.
     /// </summary>
     public partial class CreditMemoClass
     {

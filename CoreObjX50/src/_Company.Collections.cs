@@ -5,7 +5,7 @@ namespace CoreObjX50
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The rest of _Company (see CoreObjX50_Interface.cs): the properties its callers use.
+    /// The rest of _Company (see _Company.cs): the properties its callers use.
     /// </summary>
     public partial interface _Company
     {

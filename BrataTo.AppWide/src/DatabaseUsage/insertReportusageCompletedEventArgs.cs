@@ -1,4 +1,4 @@
-// Argument of insertReportusageCompletedEventHandler (declared in NAVConnService/BrataTo.AppWide-cs.cs),
+// Argument of insertReportusageCompletedEventHandler (declared in NAVConnService/BrataToIntegration_PortClient.cs),
 // the completion of the report-usage web call, in the form wsdl.exe gives it. The proxy that raises
 // it is not among the project's files; Result is the call's success flag.
 namespace BrataTo.AppWide.DatabaseUsage {

@@ -1,5 +1,5 @@
 // Contract and messages of the NAV web service (codeunit BrataToIntegration) that the client in
-// BrataTo.AppWide-cs.cs and the messages in Reference.cs lack, in the form svcutil gives them.
+// BrataToIntegration_PortClient.cs and the messages in Reference.cs lack, in the form svcutil gives them.
 #pragma warning disable 1591
 
 namespace BrataTo.AppWide.NAVConnService {
