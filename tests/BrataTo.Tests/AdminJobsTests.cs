@@ -667,11 +667,12 @@ namespace BrataTo.Tests
 			Close(list);
 
 			// The program started again: its main window, connected, starts the reminder poller, which (10 s later) shows
-			// the due, undismissed reminder's alert and stamps it as shown.
-			var reminders = new ReminderService();
-			Reminder due = reminders.Save(reminders.InitialiseValues(new Reminder { Type = Reminder.TypeEnum.Customer, RecordId = customer.Id, Description = Unique("due "), ReminderDatetime = DateTime.Now.AddMinutes(-1) }));
+			// the due, undismissed reminder's alert and stamps it as shown. The reminder falls due once the window is up, as
+			// the pollers of the main windows earlier tests opened also stamp a due reminder and drop it while none is open.
 			Close(TheProgram.MainWindow());
 			TheProgram.MainWindow();
+			var reminders = new ReminderService();
+			Reminder due = reminders.Save(reminders.InitialiseValues(new Reminder { Type = Reminder.TypeEnum.Customer, RecordId = customer.Id, Description = Unique("due "), ReminderDatetime = DateTime.Now.AddMinutes(-1) }));
 			Func<Form> alert = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => AllControls(f).Any(c => c is LinkLabel && c.Text.Contains(due.Description)));
 			WaitFor(() => alert() != null, 40);
 			Assert.Equal(BrataTo.ML.MLText.ReminderNotificationCaption, alert().Text);
