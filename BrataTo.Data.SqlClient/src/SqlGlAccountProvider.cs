@@ -59,7 +59,7 @@ namespace BrataTo.Data.SqlClient
 					base.GetTotalsByCustomerLevel(entity.Id, (int)dimension.Id, fromDate, toDate, ref netChange, ref debits, ref credits);
 					break;
 				case GlAccount.DimensionEnum.DesignType:
-					// The customer type slice is totalled through the design type query.
+					// The design type slice is totalled through the design type query.
 					base.GetTotalsByDesignType(entity.Id, (int)dimension.Id, fromDate, toDate, ref netChange, ref debits, ref credits); 
 					break;
 				case GlAccount.DimensionEnum.ItemBrand:

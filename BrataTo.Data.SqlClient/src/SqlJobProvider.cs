@@ -184,7 +184,7 @@ namespace BrataTo.Data.SqlClient
 			string out_CustInactiveReasonC = null;
 			string out_CustomerContactNameC = null;
 
-			GetDetails(Convert.ToInt32(entity.Id), ref resultCustomerNameC, ref resultCustomerBranchNameC, ref resultForeignTaxCode, ref resultSalespersonNameC, ref resultOperatorNameC, ref resultPackerNameC, ref resultDespatchMethodNameC, ref resultEnteredByNameC, ref resultForeignBranchCurrencyCode, ref resultCustInactiveC, ref out_CustInactiveReasonC, ref out_CustomerContactNameC);
+			GetDetails(Convert.ToInt32(entity.JobId), ref resultCustomerNameC, ref resultCustomerBranchNameC, ref resultForeignTaxCode, ref resultSalespersonNameC, ref resultOperatorNameC, ref resultPackerNameC, ref resultDespatchMethodNameC, ref resultEnteredByNameC, ref resultForeignBranchCurrencyCode, ref resultCustInactiveC, ref out_CustInactiveReasonC, ref out_CustomerContactNameC);
 
 			entity.CustomerNameC = resultCustomerNameC;
 			entity.CustomerBranchNameC = resultCustomerBranchNameC;

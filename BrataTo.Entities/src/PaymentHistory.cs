@@ -74,6 +74,7 @@ namespace BrataTo.Entities
 			PaymentId = prepayment.Id;
 			JobId = prepayment.JobId;
 			Date = prepayment.PaymentDate;
+			Amount = prepayment.Amount;
 			CreditFromCleid = prepayment.CreditFromCleid;
 			PaymentMethodId = prepayment.PaymentMethodId;
 			FromCredit = prepayment.FromCredit;
@@ -89,6 +90,7 @@ namespace BrataTo.Entities
 			Type = TypeEnum.PostedPayment;
 			PaymentId = invPayment.Id;
 			Date = invPayment.Date;
+			Amount = invPayment.Amount;
 			CreditFromCleid = invPayment.CreditFromCleid;
 			PaymentMethodId = invPayment.PaymentMethodId;
 			FromCredit = invPayment.FromCredit;
@@ -104,6 +106,7 @@ namespace BrataTo.Entities
 			Type = TypeEnum.PostedRefund;
 			PaymentId = postedRefund.Id;
 			Date = postedRefund.Date;
+			Amount = postedRefund.Amount;
 			PaymentMethodId = postedRefund.PaymentMethodId;
 			CustomerId = postedRefund.CustomerId;
 			BankAccountId = postedRefund.BankAccountId;

@@ -33,7 +33,7 @@ namespace CoreObjX50
     /// </summary>
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(InventoryAdjustmentsClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    [global::System.Runtime.InteropServices.Guid("6B519916-8B0F-463C-84D9-4F5513DB3716")]
+    [global::System.Runtime.InteropServices.Guid("70C696D7-D0F9-4701-98B4-5C8BCAAF31C4")]
     public interface _InventoryAdjustments : global::System.Collections.IEnumerable
     {
 

@@ -24,7 +24,7 @@ namespace CoreObjX50
 
         [DispId(1610809349)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        qoEnumListObjectType Item( [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+        qbMnuConditions Item( [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
 
         [DispId(1610809350)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -484,7 +484,7 @@ namespace CoreObjX50 {
         
         [DispId(1610809349)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern qoEnumListObjectType Item(
+        public virtual extern qbMnuConditions Item(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] 
                         ref object vntIndexKey);
         

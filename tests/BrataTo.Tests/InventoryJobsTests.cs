@@ -345,6 +345,36 @@ namespace BrataTo.Tests
 			Assert.Contains(source.Cast<Item>(), i => i.BrandItemCode == codes[0]);
 		}
 
+		// The item card's "Customers" opens the item's customer prices (FrmItemCustomerList): a row added there, with no
+		// brand yet, leaves the brand item code of the saved row, which has the item's brand, editable.
+		[Fact]
+		public void ItemCustomerListKeepsTheSavedRowsCodeEditableWhenARowIsAdded()
+		{
+			var service = new ItemService();
+			Item item = service.Save(service.InitialiseValues(new Item { Description = Unique("ci-"), BrandItemCode = Unique("K"), BrandId = NewBrand().Id }));
+			var customers = new CustomerService();
+			Customer customer = customers.Save(customers.InitialiseValues(new Customer { Name = Unique("cust-") }));
+			new CustomerItemService().Save(new CustomerItem { CustomerId = customer.Id, ItemId = item.Id, UnitPrice = 5m });
+			var card = new FrmItemCard(item);
+			FormMngt.ShowChildForm(card);
+			Application.DoEvents();
+			try
+			{
+				Field<UltraToolbarsManager>(card, "ultraToolbarsManager1").Tools["Customers"].PerformClick();
+				var list = Application.OpenForms.OfType<BrataTo.Sales.FrmItemCustomerList>().Single();
+				try
+				{
+					UltraGrid grid = Field<UltraGrid>(list, "dgvEntityList");
+					UltraGridRow saved = grid.Rows.Single();
+					UltraGridRow added = grid.DisplayLayout.Bands[0].AddNew();
+					Assert.Equal(Activation.Disabled, added.Cells["BrandItemCodeC"].ActivationResolved);
+					Assert.Equal(Activation.AllowEdit, saved.Cells["BrandItemCodeC"].ActivationResolved);
+				}
+				finally { list.Close(); }
+			}
+			finally { card.Close(); }
+		}
+
 		// Size sort order ("Size Sort Order"): two sizes typed into the list are stored with their sort numbers and
 		// listed when the list is loaded again.
 		[Fact]

@@ -382,6 +382,47 @@ namespace BrataTo.Tests
 			}
 		}
 
+		// Item search with item field 2 depending on item field 1 (the definition put back afterwards): a value picked
+		// in field 1, then one of its values in field 2, stays picked when the user goes back through field 1 unchanged.
+		[Fact]
+		public void ItemSearchKeepsTheDependentFieldWhenTheParentIsLeftUnchanged()
+		{
+			var defs = new CustomFieldDefService();
+			CustomFieldDef def = defs.GetCustomFieldDef();
+			var before = new { def.ItemField1Name, def.ItemField2Name, def.ItemField2DepOn };
+			def.ItemField1Name = "Range";
+			def.ItemField2Name = "Style";
+			def.ItemField2DepOn = (byte)CustomFieldData.FieldTypeEnum.ItemField1;
+			defs.Save(def);
+			try
+			{
+				var data = new CustomFieldDataService();
+				CustomFieldData range = data.Save(new CustomFieldData { FieldTypeId = (byte)CustomFieldData.FieldTypeEnum.ItemField1, Name = Unique("r-") });
+				CustomFieldData style = data.Save(new CustomFieldData { FieldTypeId = (byte)CustomFieldData.FieldTypeEnum.ItemField2, Name = Unique("s-"), LinkedTo = range.Id });
+				using (var frm = TheProgram.Press<FrmItemSearchCard>("Item Search"))
+				{
+					frm.Show();
+					UltraCombo field1 = Field<UltraCombo>(frm, "cmbCustomField1"), field2 = Field<UltraCombo>(frm, "cmbCustomField2");
+					field1.Focus();
+					field1.Value = range.Id;
+					field2.Focus();
+					field2.Value = style.Id;
+					field1.Focus();
+					Field<UltraCombo>(frm, "cmbBrand").Focus();
+					Assert.Equal(style.Id, field2.Value);
+					frm.Close();
+				}
+			}
+			finally
+			{
+				def = defs.GetCustomFieldDef();
+				def.ItemField1Name = before.ItemField1Name;
+				def.ItemField2Name = before.ItemField2Name;
+				def.ItemField2DepOn = before.ItemField2DepOn;
+				defs.Save(def);
+			}
+		}
+
 		// Unit of measure sets (the item card's UOM set, FrmUOMSetCard): a new set typed on its card is saved by OK;
 		// another new set given up with Cancel is not stored.
 		[Fact]

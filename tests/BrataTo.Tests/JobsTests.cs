@@ -32,6 +32,8 @@ namespace BrataTo.Tests
 				UltraGrid grid = frm.DGVEntityList;
 				foreach (string name in names)
 					grid.DisplayLayout.Bands[0].AddNew().Cells["Name"].Value = name;
+				// The first row, saved when the second was added, is listed once.
+				Assert.Single(frm.EntityListF<DecBrand>(), b => b.Name == names[0]);
 				frm.Close();
 			}
 			var saved = new DecBrandService().GetAll().Where(b => names.Contains(b.Name)).ToList();

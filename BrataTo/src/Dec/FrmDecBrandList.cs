@@ -112,7 +112,9 @@ namespace BrataTo.Dec
                         break;
                     case BrataTo.Entities.App_Code.EntityUpdateType.Created:
                         {
-                            entityBindingSource.Add(CopyEntity(modifiedDecBrand));
+                            // A brand saved from this list's own grid is already in it.
+                            if (EntityListF<Entities.DecBrand>().FindIndex((Entities.DecBrand searchDB) => searchDB.Id == modifiedDecBrand.Id) < 0)
+                                entityBindingSource.Add(CopyEntity(modifiedDecBrand));
                         }
                         break;
                     case BrataTo.Entities.App_Code.EntityUpdateType.Modified:

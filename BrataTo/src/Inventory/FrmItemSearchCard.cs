@@ -205,6 +205,7 @@ namespace BrataTo.Inventory {
             // Otherwise a leave with no change would wipe child selections.
             if (origCustomField4ID != CustomField4ID)
                 ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField4);
+            origCustomField4ID = CustomField4ID;
 
             // This repopulates every combo even when nothing changed, so each child list matches
             // the parent value now shown.
@@ -214,6 +215,7 @@ namespace BrataTo.Inventory {
         private void cmbCustomField3_Validated(object sender, EventArgs e) {
             if (origCustomField3ID != CustomField3ID)
                 ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField3);
+            origCustomField3ID = CustomField3ID;
 
             LoadCustomFieldCombos();
         }
@@ -221,6 +223,7 @@ namespace BrataTo.Inventory {
         private void cmbCustomField2_Validated(object sender, EventArgs e) {
             if (origCustomField2ID != CustomField2ID)
                 ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField2);
+            origCustomField2ID = CustomField2ID;
 
             LoadCustomFieldCombos();
         }
@@ -232,6 +235,7 @@ namespace BrataTo.Inventory {
         private void cmbCustomField1_Validated(object sender, EventArgs e) {
             if (origCustomField1ID != CustomField1ID)
                 ClearFieldsDependantOnThis(CustomFieldData.FieldTypeEnum.ItemField1);
+            origCustomField1ID = CustomField1ID;
 
             LoadCustomFieldCombos();
         }

@@ -385,8 +385,9 @@ namespace BrataTo.Inventory
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ErrorBox.Show(ex);
             }
         }
 

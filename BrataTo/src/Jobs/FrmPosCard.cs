@@ -147,11 +147,17 @@ namespace BrataTo.Jobs
                 if (SelectedEntity == null)
                     return;
 
+                if (e.Error != null)
+                {
+                    ErrorBox.Show(e.Error);
+                    return;
+                }
+
                 if (e.Cancelled)
                 {
-                    // A cancelled run is either superseded by a newer request or failed in DoWork,
-                    // so a fresh load for the current job is started here. Together with the early
-                    // return on a busy worker, this lets the newest request win.
+                    // A cancelled run is superseded by a newer request, so a fresh load for the
+                    // current job is started here. Together with the early return on a busy
+                    // worker, this lets the newest request win.
                     ThreadedPrepaymentLoad();
                     return;
                 }
@@ -224,9 +230,8 @@ namespace BrataTo.Jobs
             }
             catch (Exception ex)
             {
-                // Any exception is reported as a cancellation, and the completed handler then
-                // restarts the load for the current job.
-                e.Cancel = true;
+                // The exception reaches the completed handler as e.Error, which shows it.
+                throw;
             }
         }
         private void UnLoadControlEvents()

@@ -323,7 +323,7 @@ namespace BrataTo.Jobs
                     // Can't save if item or job is in error
                     if (!SaveJobDecs()) return 1;
                     if (!SaveJobItems()) return 1;
-                    SaveJobItemDecs();
+                    if (!SaveJobItemDecs()) return 1;
 
                     if (isNew)
                     {

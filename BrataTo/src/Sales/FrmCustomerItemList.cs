@@ -390,11 +390,11 @@ namespace BrataTo.Sales
             {
                 if (((CustomerItem)(row.ListObject)).BrandIdC != null)
                 {
-                    row.Band.Columns["BrandItemCodeC"].CellActivation = Activation.AllowEdit;
+                    row.Cells["BrandItemCodeC"].Activation = Activation.AllowEdit;
                 }
                 else
                 {
-                    row.Band.Columns["BrandItemCodeC"].CellActivation = Activation.Disabled;
+                    row.Cells["BrandItemCodeC"].Activation = Activation.Disabled;
                 }
             }
 

@@ -232,22 +232,21 @@ namespace BrataTo.Sales
 
         /// <summary>
         /// The brand item code list depends on the row's brand, so it is rebuilt per row. With no
-        /// brand the code column is disabled.
+        /// brand the code cell is disabled.
         /// </summary>
         private void dgvEntityList_InitializeRow(object sender, InitializeRowEventArgs e)
         {
-            // CellActivation is set on the band's column, not the cell, so it applies to every
-            // row. The last row initialised decides editability for all. The new row has no item yet.
+            // The list and editability are set on the row's own cell. The new row has no item yet.
             if (e.Row.ListObject == null) return;
-            e.Row.Band.Columns["BrandItemCodeC"].ValueList =
+            e.Row.Cells["BrandItemCodeC"].ValueList =
                 Itemmngt.CreateBrandItemCodeDropDown(GridValidationmngt.DropDownSelectedmngt, ((CustomerItem)e.Row.ListObject).BrandIdC, null, true, false);
             if (((CustomerItem)e.Row.ListObject).BrandIdC.HasValue)
             {
-                e.Row.Band.Columns["BrandItemCodeC"].CellActivation = Activation.AllowEdit;
+                e.Row.Cells["BrandItemCodeC"].Activation = Activation.AllowEdit;
             }
             else
             {
-                e.Row.Band.Columns["BrandItemCodeC"].CellActivation = Activation.Disabled;
+                e.Row.Cells["BrandItemCodeC"].Activation = Activation.Disabled;
             }
         }
 
@@ -264,8 +263,7 @@ namespace BrataTo.Sales
         }
 
         /// <summary>
-        /// Same rule as InitializeRow, applied to all rows. The final row processed wins because
-        /// the setting is per column.
+        /// Same rule as InitializeRow, applied to all rows.
         /// </summary>
         void ResetBrandItemCodeEditable()
         {
@@ -273,11 +271,11 @@ namespace BrataTo.Sales
             {
                 if (((CustomerItem)row.ListObject).BrandIdC.HasValue)
                 {
-                    row.Band.Columns["BrandItemCodeC"].CellActivation = Activation.AllowEdit;
+                    row.Cells["BrandItemCodeC"].Activation = Activation.AllowEdit;
                 }
                 else
                 {
-                    row.Band.Columns["BrandItemCodeC"].CellActivation = Activation.Disabled;
+                    row.Cells["BrandItemCodeC"].Activation = Activation.Disabled;
                 }
             }
             dgvEntityList.Refresh();

@@ -61,7 +61,7 @@ namespace BrataTo.Web
 
             PostSubmitter post = new PostSubmitter()
             {
-                Url = "http://www.decsync.example/bratato/webservices/uploadsinglebrand",
+                Url = "https://www.decsync.example/bratato/webservices/uploadsinglebrand",
                 PostItems =
                 {
                     {"uname",a_name},
@@ -98,7 +98,7 @@ namespace BrataTo.Web
 
             PostSubmitter myPost = new PostSubmitter()
             {
-                Url = "http://www.decsync.example/bratato/webservices/uploadsingleitems",
+                Url = "https://www.decsync.example/bratato/webservices/uploadsingleitems",
                 PostItems =
                 {
                     {"uname",a_uname},
@@ -141,7 +141,7 @@ namespace BrataTo.Web
 
         void TestUploadColour()
         {
-            string url = "http://www.decsync.example/bratato/webservices/uploadsingleitemcolors";
+            string url = "https://www.decsync.example/bratato/webservices/uploadsingleitemcolors";
             string name = "admin";
             string pass = "<password>";
             string id = "645";

@@ -222,8 +222,7 @@ namespace BrataTo.Entities.App_Code.Web
 
 
         /// <summary>
-        /// Any failure is swallowed, leaving the fields read before the failing column set and the
-        /// rest at their old values.
+        /// A column that is missing or fails to convert throws to the caller.
         /// </summary>
         public void PopulateFromDatarow(DataRow datarow)
         {
@@ -263,7 +262,7 @@ namespace BrataTo.Entities.App_Code.Web
             }
             catch (Exception )
             {
-
+                throw;
             }
         }
 

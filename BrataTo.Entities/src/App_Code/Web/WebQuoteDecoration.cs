@@ -153,7 +153,7 @@ namespace BrataTo.Entities.App_Code.Web
 
 
         /// <summary>
-        /// Errors are swallowed, so a bad column leaves every later field unset.
+        /// A column that is missing or fails to convert throws to the caller.
         /// </summary>
         public void PopulateFromDatarow(DataRow datarow)
         {
@@ -236,7 +236,7 @@ namespace BrataTo.Entities.App_Code.Web
             }
             catch (Exception )
             {
-
+                throw;
             }
         }
 
