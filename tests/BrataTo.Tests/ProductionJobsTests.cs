@@ -146,6 +146,18 @@ namespace BrataTo.Tests
 			Assert.All(new JobProcessingLineService().GetByJobId(started.Id), l => Assert.True(l.Released));
 			Assert.All(new JobProcessingLineService().GetByJobId(untouched.Id), l => Assert.False(l.Released));
 			Assert.Equal((int)Job.StatusEnum.NotProcessing, new JobService().GetById(untouched.Id).Status);
+
+			// Opened from "Job Processing List" on one order, "UnRelease" takes the card's only order: the card shows no
+			// lines.
+			Job alone = SentToProduction(decType, 5m);
+			var list = TheProgram.Press<FrmDecProcessingByJobList>("Job Processing List");
+			UltraGridRow row = list.DGVEntityList.Rows.Cast<UltraGridRow>().Single(r => ((Job)r.ListObject).Id == alone.Id);
+			var single = Opened(() => DoubleClick(list.DGVEntityList, row)).OfType<FrmDecProcessingByJobCard>().Single();
+			Assert.Single(single.JobProcLineList);
+			Assert.Empty(MessageBoxes.Answer(() => Field<UltraToolbarsManager>(single, "ultraToolbarsManager1").Tools["UnRelease"].PerformClick()));
+			Assert.Empty(single.JobProcLineList);
+			single.Close();
+			list.Close();
 		}
 
 		// "Job Processing List" opens FrmDecProcessingByJobList on the open orders with how much of their designs is

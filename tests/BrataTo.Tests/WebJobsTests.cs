@@ -988,6 +988,22 @@ namespace BrataTo.Tests
 			finally { SetMultiWeb(true); }
 		}
 
+		// Single site: "Web Auto Synch" opens FrmAutoWebSynch, whose timer checks the upload and download times; closed
+		// as the user closes it, its timer stops.
+		[Fact]
+		public void SingleSiteAutoWebSynchStopsItsTimerWhenClosed()
+		{
+			try
+			{
+				SetMultiWeb(false);
+				var form = TheProgram.Press<FrmAutoWebSynch>("Web Auto Synch");
+				Assert.True(Field<System.Windows.Forms.Timer>(form, "timer").Enabled);
+				form.Close();
+				Assert.False(Field<System.Windows.Forms.Timer>(form, "timer").Enabled);
+			}
+			finally { SetMultiWeb(true); }
+		}
+
 		// "NAV Synch" with no NAV address set up refuses to send and says why; with the NAV replacement set up, "Send
 		// All Transactions" sends the two customers and their payments typed here, NAV's payment numbers are kept for both
 		// entries and the Results tab lists the run.

@@ -134,16 +134,13 @@ namespace BrataTo.CustomControls
             get { return _text; }
             set { _text = value; }
         }
-        /// <summary>
-        /// This setter does not repaint. A new left value shows on the next repaint, for example
-        /// after RightValue or a colour is set.
-        /// </summary>
         public int? LeftValue
         {
             get { return _leftValue; }
             set
             {
                 _leftValue = value;
+                ImagePanel.Refresh();
             }
         }
 

@@ -74,7 +74,7 @@ namespace BrataTo.Jobs
 			this.EnableOnSetEnabledStatusOfEverything = false;
 
 			// Three ways to open the form: with an external binding source (navigable), with no
-			// job (loads orders not yet processed), or with a single passed job (navigation
+			// job (loads the jobs in processing), or with a single passed job (navigation
 			// disabled).
 			if (this.EntityListBindingSource != null)
 			{
@@ -349,6 +349,14 @@ namespace BrataTo.Jobs
 
 		private void LoadJobProcessingLines()
 		{
+			// With no job left in the list (its last job unreleased), no lines are shown.
+			if (SelectedEntity == null)
+			{
+				JobProcLineList = new TList<JobProcessingLine>();
+				JobProcLineByDecTypeList = new List<JobProcessingLineByDecType>();
+				return;
+			}
+
 			JobProcessingLineQuery query = new JobProcessingLineQuery(true, true);
 
 			// Lines are filtered to the selected job and ordered by Id.
@@ -665,7 +673,7 @@ namespace BrataTo.Jobs
 
 							// Membership rule for this form. Opened for one job, only that job
 							// belongs. Opened in list mode without a list binding source, any
-							// order still NotProcessed belongs. Otherwise addEntity stays false,
+							// job in Processing belongs. Otherwise addEntity stays false,
 							// so a matching entry is removed.
 							if (this.PassedEntity != null)
 							{

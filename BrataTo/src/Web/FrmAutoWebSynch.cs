@@ -121,6 +121,13 @@ namespace BrataTo.Web
             timer.Start();
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (timer != null)
+                timer.Stop();
+            base.OnFormClosed(e);
+        }
+
         /// <summary>
         /// Ticks on the UI thread (Windows Forms timer), so the text boxes can be set directly. An
         /// upload only starts while no download is running, and a download only while neither is
